@@ -1,0 +1,115 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Frame;
+using System.Collections.Generic;
+
+using System.Linq;
+
+namespace Common
+{
+    public partial class FrmD_SelectGoodsX : FrmBaseDialog
+    {
+        public event BoiledEventHandler do_销售出库_对赠品标记为红色字体
+        {
+            add { v = (BoiledEventHandler)Delegate.Combine(v, value); }
+            remove { v = (BoiledEventHandler)Delegate.Remove(v, value); }
+        }
+        #region 查看数量
+
+        void MenuItem_查看数量_Click(object sender, System.EventArgs e)
+        {
+            if (dgv_Goods.RowCount < 1) return;
+            if (dgv_Goods.SelectedRows.Count < 1) return;
+            string str_商品主键 = dgv_Goods.SelectedRows[0].Cells[clhq_商品主键.Name].Value.ToString();
+            decimal cbNum = Convert.ToDecimal(dgv_Goods.SelectedRows[0].Cells["clhq_Min_Packing"].Value);
+            string str_BatchNo = "", str_OrderID = "";
+            // Both filters apply only when a warehouse is set and the scope is the current
+            // warehouse. Otherwise they stay empty and stock is totalled across all warehouses.
+            if (_oLib != null && _rule.str_查询范围 == "当前仓库")
+            {
+                str_BatchNo = " and KuID=" + _oLib.RKID.ToString();
+                str_OrderID = " and RKID=" + _oLib.RKID.ToString();
+            }
+            decimal qty = new Parameters.db_Piao_In().Get_总账数量(str_商品主键, str_BatchNo, str_OrderID);
+            // Shown stock is the minimum packing times the ledger quantity, e.g. 2 × 5.5 = 11.
+            cbNum = cbNum * qty;
+            MessageDialog.ShowPromptMessage(cbNum.ToString("#.########"));
+        }
+        #endregion
+        #region Dispose
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+        private void 刷新商品分类树ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            _Refresh_商品树();
+        }
+        private void txt_编码_KeyDown(object sender, KeyEventArgs e)
+        {
+            Refresh_商品资料列表();
+        }
+        private void btn_设置_Click(object sender, EventArgs e)
+        {
+            FrmD_设置查询方式 frm = new FrmD_设置查询方式();
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                // The chosen mode is applied through the by-code option, relabelled with the mode
+                // name.
+                rb_按编码.Checked = true;
+                rb_按编码.Text = frm._str_查询模式 + "查询";
+                _queryStyle = frm._queryStyle;
+                Refresh_商品资料列表();
+            }
+        }
+        private void Click_KeyEnter(KeyEnterNumber Number)
+        {
+            // With query style 1, the first Enter only reruns the search and arms the next Enter
+            // to pick goods. Any other Enter bulk-adds or confirms.
+            if (Number == KeyEnterNumber.Refresh && _queryStyle == 1)  //回车查询
+            {
+                Refresh_商品资料列表();
+                _KeyEnter_Num = KeyEnterNumber.SelectGoods;
+                return;
+            }
+            if (chk_批量添加商品.Checked)
+                Begin_批量添加商品();
+            else
+                btn_Ok.PerformClick();
+        }
+        private void dgv_NowLib_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            if (!Frame.global_Set.Is_启用有效期) return;
+            if (e.RowIndex < 0) return;
+            DataGridViewRow row = dgv_NowLib.Rows[e.RowIndex];
+            if (row == null) return;
+            if (row.Cells[cmln_Lib_dtt_有效期限.Name].Value == null) return;
+            DateTime dt_有效期限 = DateTime.Parse(row.Cells[cmln_Lib_dtt_有效期限.Name].Value.ToString());
+            // DateTime.MinValue means no expiry date, so the row stays uncoloured.
+            if (dt_有效期限 == DateTime.MinValue) return;
+            // A past expiry date marks the row red. A date from today through today plus the
+            // near-expiry day count, inclusive, marks it orange.
+            if (dt_有效期限 < DateTime.Now.Date)
+            {
+                row.DefaultCellStyle.BackColor = Color.Red;
+                // The selection colour is set too, so a selected row keeps its warning colour.
+                row.DefaultCellStyle.SelectionBackColor = Color.Red;
+            }
+            else if (dt_有效期限 >= DateTime.Now.Date && dt_有效期限 <= DateTime.Now.Date.AddDays((double)Frame.global_Set.i商品近效期天数))
+            {
+                row.DefaultCellStyle.BackColor = Color.FromArgb(255, 128, 0);
+                row.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 128, 0);
+            }
+        }
+        private void dgv_Goods_Scroll(object sender, ScrollEventArgs e)
+        {
+            if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll) dgv_Goods.Refresh();
+        }
+    }
+}

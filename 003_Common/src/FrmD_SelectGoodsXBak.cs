@@ -1,0 +1,245 @@
+using System;
+using System.Windows.Forms;
+using Frame;
+using Parameters;
+using Frame.MyControls;
+
+namespace Common
+{
+    public partial class FrmD_SelectGoodsX : FrmBaseDialog
+    {
+        private  string setCurrentValue_Good(string CellName)
+        {
+            string strValue = "";
+            // Returns "" unless both grids have rows and a selected row, even though this getter
+            // reads only the goods grid.
+            if (dgv_Goods.RowCount < 1 || dgv_Goods.SelectedRows.Count < 1 || dgv_NowLib.RowCount < 1 || dgv_NowLib.SelectedRows.Count < 1)
+            {
+                strValue = "";
+            }
+            else
+            {
+                strValue = this.dgv_Goods.SelectedRows[0].Cells[CellName].Value.ToString();
+            }
+            return strValue;
+        }
+
+        private  string setCurrentValue_Lib(string CellName)
+        {
+            string strValue = "";
+            // Same guard as the goods getter: both grids must have a selected row, or the result
+            // is "".
+            if (dgv_Goods.RowCount < 1 || dgv_Goods.SelectedRows.Count < 1 || dgv_NowLib.RowCount < 1 || dgv_NowLib.SelectedRows.Count < 1)
+            {
+                strValue = "";
+            }
+            else
+            {
+                strValue = this.dgv_NowLib.SelectedRows[0].Cells[CellName].Value.ToString();
+            }
+            return strValue;
+        }
+
+        private void rb_按分类树_CheckedChanged(object sender, EventArgs e)
+        {
+            // Both radio buttons raise this handler, and each branch acts only for the button that
+            // is now checked.
+            if (this.rb_按编码.Checked == true)
+            {
+                this.set_分类树或编码查询(Type_商品选择方式.按编码);
+            }
+            if (this.rb_按分类树.Checked == true)
+            {
+                // Clearing the code box also raises txt_编码_TextChanged.
+                this.txt_编码.Text = "";
+                this.txt_历史价.Text = "";
+                this.set_分类树或编码查询(Type_商品选择方式.按商品树);
+            }
+        }
+
+        private void txt_编码_TextChanged(object sender, EventArgs e)
+        {
+            // The Enter state is reset on every edit, before the query-style check, so it is reset
+            // even when the list is not refreshed.
+            this._KeyEnter_Num = KeyEnterNumber.Refresh;
+            // Typing refreshes the list only when _queryStyle is 0.
+            if (this._queryStyle != 0)
+            {
+                return;
+            }
+            this.Refresh_商品资料列表();
+        }
+
+        private void btn_商品菜单_Click(object sender, EventArgs e)
+        {
+            // The offsets put the menu above the button with their right edges lined up. For
+            // example, a 120-wide menu on an 80-wide button gets x = -40, and y = -menu height.
+            this.Menu_商品菜单.Show(this.btn_商品菜单,
+                -(this.Menu_商品菜单.Width - this.btn_商品菜单.Width), -this.Menu_商品菜单.Height);
+            this.Menu_商品菜单.Show(this.btn_商品菜单,
+                -(this.Menu_商品菜单.Width - this.btn_商品菜单.Width), -this.Menu_商品菜单.Height);
+        }
+
+        #region 商品菜单
+        private void MenuItem_复制新增商品_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (LongCommon.IsReadOnlyShop()) { return; }
+                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "新增") == false) { return; }
+                if (this.dgv_Goods.RowCount < 1) { return; }
+                string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
+                // _商品ID is set before the lookup, so it stays updated even if the lookup returns
+                // null.
+                this._商品ID = LongCommon.MyParseInt(strGoodsID);
+                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                if (oo_Goods == null) { return; }
+                FrmD_InputGoods child = new FrmD_InputGoods();
+                child._strOperatorType = "Input";
+                child._GoodsTypeNumber = oo_Goods.GoodsTypeNumber;
+                Parameters.o_GoodsType retoType = (Parameters.o_GoodsType)LongCommon.GoodsType得到资料(Frame.Global.GlobalSet.Folder_CacheData,oo_Goods.GoodsTypeNumber,"S");
+                if (retoType == null) { Msg.ShowInformation("商品对应的分类已删除,请放心使用该功能!");return; }
+                child._GoodsTypeName = retoType.GoodsTypeName;
+                child._oGoods = oo_Goods;
+                // The copy starts from the fetched record with its code cleared, so the input
+                // dialog opens with every field but the code filled in. This runs after _oGoods is
+                // assigned because it edits that same object.
+                child._oGoods.Goods编码 = "";
+                if (child.ShowDialog() == DialogResult.Cancel) { return; }
+                // The list is reloaded only when the dialog was not cancelled.
+                this.Refresh_商品资料列表();
+            }
+            catch (Exception ex)
+            { Msg.ShowError(ex.Message); }
+        }
+
+        private void MenuItem_修改商品信息_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (LongCommon.IsReadOnlyShop()) { return; }
+                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "修改") == false) { return; }
+                if (this.dgv_Goods.RowCount < 1) { return; }
+                string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
+                this._商品ID = LongCommon.MyParseInt(strGoodsID);
+                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                if (oo_Goods == null) { return; }
+                FrmD_InputGoods child = new FrmD_InputGoods();
+                child._strOperatorType = "Modify";
+                child._GoodsTypeNumber = oo_Goods.GoodsTypeNumber;
+                Parameters.o_GoodsType retoType = (Parameters.o_GoodsType)LongCommon.GoodsType得到资料(Frame.Global.GlobalSet.Folder_CacheData, oo_Goods.GoodsTypeNumber, "S");
+                if (retoType == null) { Msg.ShowInformation("商品对应的分类已删除,请放心使用该功能!"); return; }
+                child._GoodsTypeName = retoType.GoodsTypeName;
+                child._oGoods = oo_Goods;
+                if (child.ShowDialog() == DialogResult.Cancel) { return; }
+                this.Refresh_商品资料列表();
+            }
+            catch (Exception ex)
+            { Msg.ShowError(ex.Message); }
+        }
+
+        private void MenuItem_显示商品图片_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Show_商品图片();
+            }
+            catch (Exception er)
+            {
+                Msg.ShowError(er.Message);
+            }
+        }
+
+        private void Show_商品图片()
+        {
+            // Only one picture window is kept; any earlier one is closed before a new one is made.
+            if (this._FrmD_商品图片 != null)
+            {
+                this._FrmD_商品图片.Close();
+                this._FrmD_商品图片 = null;
+            }
+            this._FrmD_商品图片 = new FrmD_商品图片();
+            // Needs an Owner; without one this throws and the menu handler shows the message.
+            this._FrmD_商品图片._groupName = this.Owner.GetType().FullName;
+            this.AddOwnedForm(this._FrmD_商品图片);
+            // The window is given the goods ID, or "" when no row is current.
+            this._FrmD_商品图片.strFilePath = this.dgv_Goods.CurrentRow == null ? "" : this.dgv_Goods.CurrentRow.Cells["商品ID"].Value.ToString();
+            this._FrmD_商品图片.Monitor = true;
+            this._FrmD_商品图片.Show();
+            // Show moves focus to the picture window, so it is taken back here.
+            this.Activate();
+            reset_返回上级焦点();
+        }
+
+        private void MenuItem_拆分商品_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (LongCommon.IsReadOnlyShop()) { return; }
+                Msg.ShowInformation("请自己计算拆分箱条码!");
+                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "拆分商品") == false) { return; }
+                if (this.dgv_Goods.RowCount < 1) { return; }
+                string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
+                int iGoodsID = LongCommon.MyParseInt(strGoodsID);
+                // IDs below 1 cannot be split.
+                if (iGoodsID < 1) { Msg.ShowInformation("该商品不能拆分:" + iGoodsID.ToString()); return; }
+                this._商品ID = iGoodsID;
+                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                if (oo_Goods == null) { return; }
+                decimal dc = oo_Goods.卖价;
+                // A zero selling price is refused before the split dialog opens.
+                if (dc == 0) { Msg.ShowInformation("该商品卖价为零,将不能参与拆分!"); return; }
+                FrmD_拆分 child = new FrmD_拆分();
+                child._yourGoodsIDString = strGoodsID;
+                child._oLib = this._oLib;
+                // A stock row must be current; otherwise this returns without a message.
+                if (FormsUtils.Instance.GetDataGridViewCurrentRowOrNull(this.dgv_NowLib) == null) { return; }
+                Parameters.o_NowLib oo_NowLib = LongCommon.nowLib得到资料_根据当前库存ID(this.dgv_NowLib.CurrentRow.Cells["当前库存ID"].Value.ToString()); 
+                if (oo_NowLib == null) {return; }
+                child.nowLib = oo_NowLib;
+                child._oGoods_当前商品 = oo_Goods;
+                if (child.ShowDialog() == DialogResult.OK)
+                {
+                    this.Refresh_商品资料列表();
+                }
+            }
+            catch (Exception ex)
+            { Msg.ShowError(ex.Message); }
+        }
+
+        private void MenuItem_合并商品_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (LongCommon.IsReadOnlyShop()) { return; }
+                Msg.ShowInformation("请自己计算拆分箱条码!");
+                // Merging is checked against the same "拆分商品" right as splitting.
+                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "拆分商品") == false) { return; }
+                if (this.dgv_Goods.RowCount < 1) { return; }
+                string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
+                int iGoodsID = LongCommon.MyParseInt(strGoodsID);
+                if (iGoodsID < 1) { Msg.ShowInformation("该商品不能合并:" + iGoodsID.ToString()); return; }
+                this._商品ID = iGoodsID;
+                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                if (oo_Goods == null) { return; }
+                decimal dc = oo_Goods.卖价;
+                if (dc == 0) { Msg.ShowInformation("该商品卖价为零,将不能参与合并!"); return; }
+                FrmD_合并 child = new FrmD_合并();
+                child._oLib = this._oLib;
+                if (FormsUtils.Instance.GetDataGridViewCurrentRowOrNull(this.dgv_NowLib) == null) { return; }
+                Parameters.o_NowLib oo_NowLib = LongCommon.nowLib得到资料_根据当前库存ID(this.dgv_NowLib.CurrentRow.Cells["当前库存ID"].Value.ToString());
+                if (oo_NowLib == null) { return; }
+                child.nowLib = oo_NowLib;
+                child._oGoods_当前商品 = oo_Goods;
+                child._yourGoodsIDString = strGoodsID;
+                if (child.ShowDialog() == DialogResult.OK)
+                {
+                    this.Refresh_商品资料列表();
+                }
+            }
+            catch (Exception ex)
+            { Msg.ShowError(ex.Message); }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using RightManage;
+
+namespace Finance
+{
+    public partial class FrmD_CustomerPay : Frame.FrmBaseDialog
+    {
+        /// <summary>
+        /// True only when an entry has this category and its flag reads "是" or "True"; a null list
+        /// or no match gives false.
+        /// </summary>
+        private bool Is_用预付款(int ID_资产分类)
+        {
+            bool flag = false;
+            if (this._osFinance_ZiChan != null)
+            {
+                foreach (Parameters.o_Finance_ZiChan o_Finance_ZiChan in this._osFinance_ZiChan.objs)
+                {
+                    if (o_Finance_ZiChan.ID_资产分类 == ID_资产分类 && (o_Finance_ZiChan.Is_否回款主收款 == "是" || o_Finance_ZiChan.Is_否回款主收款 == "True"))
+                        return true;
+                }
+            }
+            return flag;
+        }
+
+        private void btn_自动填金额_Click(object sender, EventArgs e)
+        {
+            FrmD_自动填金额 frmDAutoFillMoney = new FrmD_自动填金额();
+            frmDAutoFillMoney._payMoney = this._payMoney;
+            frmDAutoFillMoney._payType = this._payType;
+            frmDAutoFillMoney.ShowDialog();
+            // The dialog's values are adopted only after this check, so a rejected amount leaves
+            // the current pay type and amount unchanged.
+            if (frmDAutoFillMoney._payMoney > Convert.ToDecimal(this.txt_金额.Text))
+            {
+                MessageBox.Show("自动填充金额不能大于本次收款金额!");
+                return;
+            }
+            this._payType = frmDAutoFillMoney._payType;
+            this._payMoney = frmDAutoFillMoney._payMoney;
+            this.set_自动填充金额();
+        }
+
+        private void set_自动填充金额()
+        {
+            if (this.dgv_票 == null && this.dgv_票.Rows.Count > 0)
+                return;
+            DataTable dataSource = (DataTable)this.dgv_票.DataSource;
+            string sort = "";
+            if (this._payType == 0)
+                sort = "额度_申请";
+            else
+                sort = "该月预估完工额";
+            dataSource.DefaultView.Sort = sort;
+            // ToTable copies the rows in sorted order, so the writes below do not touch the grid's
+            // table until copied back by ID.
+            DataTable sorted = (DataTable)dataSource.DefaultView.ToTable();
+            if (sorted != null && sorted.Rows.Count > 0)
+            {
+                decimal used = new decimal(0);
+                for (int index = 0; index < sorted.Rows.Count; index++)
+                {
+                    decimal rest = new decimal(0);
+                    decimal received = new decimal(0);
+                    DataRow row = sorted.Rows[index];
+                    if (row["额度_申请"] == null && row["额度_申请"].ToString() == "")
+                        continue;
+                    if (row["额度_已收"] != null && row["额度_已收"].ToString() != "")
+                        received = Convert.ToDecimal(row["额度_已收"].ToString());
+                    rest = Convert.ToDecimal(row["额度_申请"].ToString()) - received;
+                    // Fully received or overpaid bills get 0 and use none of the money.
+                    if (rest <= new decimal(0))
+                    {
+                        row["额度_已申请"] = (object)0;
+                        continue;
+                    }
+                    // With 150 to pay and open balances 100 and 80, the first bill gets 100, the
+                    // second 50, and any later ones 0.
+                    if (this._payMoney - used >= rest)
+                        row["额度_已申请"] = (object)rest;
+                    else if (this._payMoney > used)
+                        row["额度_已申请"] = (object)(this._payMoney - used);
+                    else
+                        row["额度_已申请"] = (object)0;
+                    used = used + rest;
+                }
+            }
+            dataSource.DefaultView.Sort = "";
+            dataSource.DefaultView.ToTable();
+            // Results are matched back to grid rows by the string form of ID.
+            for (int i = 0; i < sorted.Rows.Count; i++)
+            {
+                for (int j = 0; j < this.dgv_票.Rows.Count; j++)
+                {
+                    if (sorted.Rows[i]["ID"].ToString() == this.dgv_票.Rows[j].Cells["ID"].Value.ToString())
+                        this.dgv_票.Rows[j].Cells["额度_已申请"].Value = sorted.Rows[i]["额度_已申请"];
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+                this.components.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Windows.Forms;
+using System.Linq;
+using Frame;
+using Frame.UI;
+using Frame.Control;
+using EntityModel;
+
+namespace Finance
+{
+	#region FrmD_销售_Pay
+	public partial class FrmD_销售_Pay : FrmBaseDialog{
+
+		private void change_积分显示(){
+			// Both labels are hidden first so that switching a line away from points hides them.
+			// The shared balance label shows if any visible line pays by points.
+			this.lb_积分折现1.Visible = false;
+			this.lb_积分余额.Visible = false;
+			if ( this.cb_收款方式1.Text.Contains("积分") ){
+				this.lb_积分折现1.Visible = true;
+				this.lb_积分余额.Visible = true;
+				// For example, an amount of 100 at rate 10 shows 10.00 in "N" format; a rate of
+				// zero throws DivideByZeroException.
+				decimal num1 = (this.txt_收款1.Text.ToDecimal() / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
+				this.lb_积分折现1.Text = ("(折积分：" + num1.ToString("N") + (")"));
+			}
+			if ( this.pl_2种付款.Visible ){
+				this.lb_积分折现2.Visible = false;
+				if ( this.cb_收款方式2.Text.Contains("积分") ){
+					this.lb_积分折现2.Visible = true;
+					this.lb_积分余额.Visible = true;
+					decimal num2 = (this.txt_收款2.Text.ToDecimal() / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
+					this.lb_积分折现2.Text = ("(折积分：" + num2.ToString("N") + (")"));
+				}
+			}
+			if ( this.pl_3种付款.Visible ){
+				this.lb_积分折现3.Visible = false;
+				if ( this.cb_收款方式3.Text.Contains("积分") ){
+					this.lb_积分折现3.Visible = true;
+					this.lb_积分余额.Visible = true;
+					decimal num3 = (this.txt_收款3.Text.ToDecimal() / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
+					this.lb_积分折现3.Text = ("(折积分：" + num3.ToString("N") + (")"));
+				}
+			}
+		}
+
+		protected override void Dispose(bool disposing){
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	};
+	#endregion
+}

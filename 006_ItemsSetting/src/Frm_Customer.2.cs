@@ -1,0 +1,291 @@
+using System;
+using System.Windows.Forms;
+using Common;
+using Frame;
+using System.Linq;
+using System.Data;
+using Parameters;
+using System.Drawing;
+namespace ItemsSetting
+{
+    public partial class Frm_Customer : FrmBaseFrame
+    {
+        #region Add
+        private void Add(bool IsCopyNew)
+        {
+            o_Customer oCustomer = null;
+            string strCustomerNumber = "";
+            FrmD_InputCustomer frm = new FrmD_InputCustomer();
+            if (IsCopyNew)
+            {
+                if (tabControl1.SelectedTab == tabItem_表格)
+                {
+                    if (dgv_Main.Rows.Count < 1)
+                        return;
+                    if (dgv_Main.SelectedRows.Count < 1)
+                        return;
+                    strCustomerNumber = dgv_Main.SelectedRows[0].Cells[_strObjectName + "_OID"].Value.ToString();
+                    oCustomer = (o_Customer)UtilityHelper._Customer._oCustomer(strCustomerNumber);
+                }
+                else if (tabControl1.SelectedTab == tabItem_图形)
+                {
+                    if (lstv_顾客.Items.Count < 1)
+                        return;
+                    if (lstv_顾客.SelectedItems.Count < 1)
+                        return;
+                    strCustomerNumber = lstv_顾客.SelectedItems[0].Tag.ToString();
+                    oCustomer = (o_Customer)UtilityHelper._Customer._oCustomer(strCustomerNumber);
+                }
+                if (oCustomer == null)
+                {
+                    MsgBoxHelper.Warning("未能读取所选" + _strObjectName + "的资料！");
+                    return;
+                }
+                // The copy keeps the profile fields but clears every count, total and balance, so
+                // the new customer starts from zero.
+                oCustomer._消费次数 = 0;
+                oCustomer._累计消费金额 = 0;
+                oCustomer._累计收款金额 = 0;
+                oCustomer._欠款余额 = 0;
+                oCustomer._累计退货金额 = 0;
+                oCustomer._期初应收余额 = 0;
+                oCustomer._预收余额 = 0;
+                oCustomer._累计优惠金额 = 0;
+                oCustomer._累计积分 = 0;
+                oCustomer._积分余额 = 0;
+                frm._CustomerTreeNumber = (string)oCustomer._ParentNumber;
+                // The category text is read from the grid's current row, whichever tab is
+                // selected.
+                frm._CustomerTreeText = dgv_Main.CurrentRow.Cells["_CustomerTreeText"].Value.ToString();
+                frm._strOperatorType = "复制新增";
+            }
+            else
+            {
+                // The root node gives no preset category.
+                if (custTree.SelectedNode != null && custTree.SelectedNode.Level > 0)
+                {
+                    frm._CustomerTreeNumber = ((o_CustomerTree)custTree.SelectedNode.Tag)._Number;
+                    frm._CustomerTreeText = (string)custTree.GetFullPath(custTree.SelectedNode);
+                }
+                frm._strOperatorType = "新增";
+            }
+            frm._oCustomer = oCustomer;
+            // On cancel the list is not refreshed.
+            if (frm.ShowDialog() == DialogResult.Cancel)
+                return;
+            refresh_列表和头像_并合计();
+            if (tabControl1.SelectedTab == tabItem_表格)
+            {
+                // The new row is reselected by OID only on the grid tab.
+                GridViewUtilityNumBook.SelectRow(dgv_Main, "_OID", frm._oCustomer._OID.ToString());
+            }
+        }
+        #endregion
+        #region 刷新以及合计
+        public void refresh_列表和头像_并合计()
+        {
+            DataSet ds = null;
+            // Nothing is loaded until initialisation has finished.
+            if (_IsInitOk)
+                ds = getCustomerDataSet();
+            else
+                return;
+            // Both views are filled from one DataSet, so only one query runs.
+            refresh_列表和头像(ds);
+            Refresh_dgv_并计算合计(ds);
+        }
+        public DataSet getCustomerDataSet()
+        {
+            // An empty strTop means no row limit. Only the two "top" choices set one.
+            string strTop = "";
+            if (cb_数量显示类型.SelectedItem == ci_前100名)
+                strTop = " top 100 ";
+            if (cb_数量显示类型.SelectedItem == ci_前1000名)
+                strTop = " top 1000 ";
+            string s = getSQL();
+            DataSet ds = (System.Data.DataSet)new db_Customer().GetList_DataSet(s, strTop);
+            return ds;
+        }
+        private void Refresh_dgv_并计算合计(DataSet ds)
+        {
+            if (ds != null)
+            {
+                dgv_Main.DataSource = ds.Tables[0];
+                txt_合计.MyText = "记录数：" + ds.Tables[0].Rows.Count.ToString();
+                // The sums are read from the grid, so DataSource must be bound first.
+                txt_合计.MyText = txt_合计.MyText + "  期初应收余额：" + GridViewUtilityNumBook.SumColumn(dgv_Main, "_期初应收余额", "").ToString();
+                txt_合计.MyText = txt_合计.MyText + "  欠款余额：" + GridViewUtilityNumBook.SumColumn(dgv_Main, "_欠款余额", "").ToString();
+            }
+            else
+            {
+                dgv_Main.DataSource = null;
+                txt_合计.MyText = "";
+            }
+        }
+        #endregion
+        #region getSQL
+        private string getSQL()
+        {
+            // Every query starts with this clause, so each later filter can begin with " and ".
+            string sql = " IsDeleted=0 ";
+            if (chk_显示分类树.Checked)
+            {
+                if (custTree.SelectedNode != null && custTree.SelectedNode.Level != 0 && custTree.SelectedNode.Tag != null)
+                {
+                    o_CustomerTree oCustomerTree = (o_CustomerTree)custTree.SelectedNode.Tag;
+                    // The prefix match also takes every number that starts with the node's number.
+                    // The root node (level 0) adds no category filter.
+                    if (oCustomerTree.Flag级别 > 0)
+                        sql += " and CustomerTreeNumber like '" + oCustomerTree._Number + "%'";
+                }
+            }
+            sql += " and " + Query_销售单.GetSQLWhere();
+            // Quotes are doubled so that a name containing an apostrophe stays inside the SQL
+            // literal.
+            string strName = txt_顾客名称.MyText.Trim().Replace("'", "''");
+            if (strName != "")
+                sql += " and Name like '%" + strName + "%'";
+            string strKey = txt_电话拼音码条码.MyText.Trim().Replace("'", "''");
+            if (strKey != "")
+            {
+                // The brackets keep the four OR terms as one condition beside the AND filters.
+                sql += " and (Tel like '%" + strKey + "%'";
+                sql += " or PY like '%" + strKey + "%'";
+                sql += " or Barcode like '%" + strKey + "%'";
+                sql += " or Mobile like '%" + strKey + "%')";
+            }
+            if (sql.Length != 0)
+                sql += " order by _BM";
+            else
+                sql = " 1=1 order by _BM";
+            return sql;
+        }
+        #endregion
+        #region 双击弹出修改界面
+
+        private void dgv_Main_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // A double-click runs the same handler as the edit button.
+            btn_修改.PerformClick();
+        }
+        #endregion
+        #region 刷新控制
+
+        private void custTree_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            refresh_列表和头像_并合计();
+        }
+        #endregion
+        #region set期初应收
+        private void set期初应收()
+        {
+            o_Customer oCustomer = null;
+
+            string strCustomerNumber = "";
+            if (tabControl1.SelectedTab == tabItem_表格)
+            {
+                if (dgv_Main.Rows.Count < 1 || dgv_Main.SelectedRows.Count < 1)
+                {
+                    MsgBoxHelper.Warning("未选择需要设置的行.");
+                    return;
+                }
+                strCustomerNumber = dgv_Main.SelectedRows[0].Cells[_strObjectName + "_OID"].Value.ToString();
+            }
+            if (tabControl1.SelectedTab == tabItem_图形)
+            {
+                if (lstv_顾客.Items.Count < 1 || lstv_顾客.SelectedItems.Count < 1)
+                {
+                    MsgBoxHelper.Warning("未选择需要设置的行.");
+                    return;
+                }
+                strCustomerNumber = lstv_顾客.SelectedItems[0].Tag.ToString();
+            }
+
+            oCustomer = (o_Customer)UtilityHelper._Customer._oCustomer(strCustomerNumber);
+            if (oCustomer == null)
+            {
+                MsgBoxHelper.Warning("未能读取所选顾客的资料！");
+                return;
+            }
+
+            decimal d应收余额 = 0;
+            Frame.Frm_InputDialog frm = new Frame.Frm_InputDialog();
+            frm.CaptionText = "期初应收余额修改";
+            frm.PromptText = "请输入顾客初始应收余额:";
+            string s应收余额 = "";
+            frm.returnText = oCustomer._期初应收余额.ToString();
+            if (frm.ShowDialog() == DialogResult.Cancel)
+                return;
+            s应收余额 = frm.returnText;
+            // Non-numeric or out-of-range text makes Convert.ToDecimal throw. A warning is shown
+            // and the customer is left untouched.
+            try
+            {
+                d应收余额 = Convert.ToDecimal(s应收余额);
+            }
+            catch
+            {
+                MsgBoxHelper.Warning("输入值错误！");
+                return;
+            }
+
+            // An unchanged value returns silently without writing anything.
+            if (oCustomer._期初应收余额 == d应收余额)
+            {
+                return;
+            }
+            // A value equal to _应收余额 plus 调整差额 is turned away with a warning showing that sum, and
+            // nothing is saved.
+            if (d应收余额 == oCustomer._应收余额 + oCustomer.调整差额)
+            {
+                MsgBoxHelper.Warning("期初应收余额未发生变化！" + (oCustomer._应收余额 + oCustomer.调整差额).ToString() + "。");
+                return;
+            }
+
+            // The difference is old minus new, and it is subtracted from both running balances.
+            // Example: opening balance 500 changed to 800 gives d差额 = -300, so 欠款余额 and 累计欠款 each
+            // rise by 300.
+            decimal d差额 = oCustomer._期初应收余额 - d应收余额;
+            oCustomer._期初应收余额 = d应收余额;
+            oCustomer._欠款余额 = oCustomer._欠款余额 - d差额;
+            oCustomer._累计欠款 = oCustomer._累计欠款 - d差额;
+
+            if (oCustomer.Update("期初应收余额"))
+            {
+                // Only the grid and totals are reloaded here, not the icon view.
+                DataSet ds = getCustomerDataSet();
+                Refresh_dgv_并计算合计(ds);
+                MsgBoxHelper.Warning("修改成功！");
+            }
+            else
+            {
+                MsgBoxHelper.Warning("修改失败！");
+            }
+        }
+        #endregion
+        #region InitImageList
+        private void InitImageList()
+        {
+            // The colour depth must be set before any image is added, because changing ColorDepth
+            // on an ImageList empties it.
+            imageListMain.ColorDepth = ColorDepth.Depth32Bit;
+            {
+                Image im = UtilityHelper.GetImage("Customer");
+                imageListMain.Images.Add("Customer", im);
+            }
+            {
+                Image im = UtilityHelper.GetImage("DataTable");
+                imageListMain.Images.Add("DataTable", im);
+            }
+            {
+                Image im = UtilityHelper.GetImage("Graph");
+                tabItem_图形.Image = im;
+            }
+            {
+                Image im = UtilityHelper.GetImage("Table");
+                tabItem_表格.Image = im;
+            }
+        }
+        #endregion
+    }
+}

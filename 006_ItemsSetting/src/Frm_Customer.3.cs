@@ -1,0 +1,214 @@
+using Common;
+using Frame;
+using System;
+using System.Windows.Forms;
+
+namespace ItemsSetting
+{
+    public partial class Frm_Customer : FrmBaseFrame
+    {
+
+        /// <summary>
+        /// 设置默认的付款方式
+        /// </summary>
+        private void 默认付款方式ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var d = new Common.FrmD_ChooseMyCombox();
+            d.myTitle = "请选择一个默认的 付款方式 ";
+            // Only enabled payment types are offered, and 记账 is always excluded.
+            string sql = "select  名称 from data_付款方式类型 where 是否启用=1 and 名称<>'记账' ";
+            System.Data.DataSet ds = Common.DBLocalOp.GetDataSet(new Parameters.db_Finance_ZiChan(), sql, true);
+            d.mycombox.DataSource = ds.Tables[0];
+            d.mycombox.ValueMember = "名称";
+            d.mycombox.DisplayMember = "名称";
+
+            // The payment method list is loaded first, but the dialog is only shown when at least
+            // one customer is selected.
+            string ids = GetCustomersIDs().Trim();
+            if (ids == "")
+            {
+                Common.MyMessageBox.ShowInformation("请先选一个顾客");
+                return;
+            }
+            if (d.ShowDialog() == DialogResult.OK)
+            {
+                if (DBLocalOp.SetDataInDB(new Parameters.db_Customer(), d.mycombox.Value.ToString(), ids))
+                {
+                    refresh_列表和头像_并合计();
+                    Common.MyMessageBox.ShowInformation("设置成功");
+                }
+                else
+                {
+                    Common.MyMessageBox.ShowInformation("设置失败");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 设置默认的业务员
+        /// </summary>
+        private void 默认业务员ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            #region
+            var d = new Common.FrmD_ChooseMyCombox();
+            d.myTitle = "请选择一个默认的 业务员 ";
+
+            d.mycombox.ContentType = Common.EnumContentType.业务员ID;
+
+            d.mycombox.ValueVisible = false;
+            d.mycombox.Text = "请选择一个默认的 业务员 ";
+
+            string ids = GetCustomersIDs().Trim();
+            if (ids == "")
+            {
+                Common.MyMessageBox.ShowInformation("请先选一个顾客");
+                return;
+            }
+
+            if (d.ShowDialog() == DialogResult.OK)
+            {
+                if (DBLocalOp.SetDataInDB(new Parameters.db_Customer(), d.mycombox.Value.ToString(), ids))
+                {
+                    refresh_列表和头像_并合计();
+                    Common.MyMessageBox.ShowInformation("设置成功");
+                }
+                else
+                {
+                    Common.MyMessageBox.ShowInformation("设置失败");
+                }
+            }
+            #endregion
+        }
+
+        #region ==查询
+        /// <summary>
+        /// 顾客查询:快速
+        /// </summary>
+        private void Query_销售单_MagicQuery查询事件()
+        {
+            refresh_列表和头像_并合计();
+        }
+        private void btn_查询_Click(object sender, EventArgs e)
+        {
+            Query_销售单_MagicQuery查询事件();
+        }
+        /// <summary>
+        /// 编号和方块拼音
+        /// 回车执行查询
+        /// </summary>
+        private void txt_顾客名称_KeyPress(object sender, KeyPressEventArgs e)
+        {
+
+            // 13 is the Enter key. Pressing it moves focus and then runs the search.
+            if (e.KeyChar == 13)
+            {
+                //切换焦点
+                ChangeFoucs(txt_顾客名称);
+                Query_销售单_MagicQuery查询事件();
+
+            }
+
+        }
+
+        /// <summary>
+        /// 电话 拼音  条码
+        /// 回车执行查询
+        /// </summary>
+        private void txt_电话拼音码条码_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == 13)
+            {
+                ChangeFoucs(txt_电话拼音码条码);
+                Query_销售单_MagicQuery查询事件();
+                return;
+            }
+            
+        }
+        #endregion
+
+        private void 修改期初预收额ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            set期初预收();
+        }
+        private void set期初预收()
+        {
+            string CaptionText = "";
+            var sp = new Parameters.o_Customer();
+
+            if (tabControl1.SelectedTab == tabItem_图形)
+            {
+                if (lstv_顾客.Items.Count < 1 || lstv_顾客.SelectedItems.Count < 1)
+                {
+                    MyMessageBox.ShowInformation("请先选一个顾客");
+                    return;
+                }
+                CaptionText = lstv_顾客.SelectedItems[0].Text.ToString();
+            }
+            if (tabControl1.SelectedTab == tabItem_表格)
+            {
+                if (dgv_Main.RowCount < 1 || dgv_Main.SelectedRows.Count < 1)
+                {
+                    MyMessageBox.ShowInformation("请先选一个顾客");
+                    return;
+                }
+                CaptionText = dgv_Main.SelectedRows[0].Cells[_strObjectName + "名称"].Value.ToString();
+            }
+            // Single quotes are doubled because the name is placed inside a SQL string literal.
+            sp = sp.Get_data_Model_From_DB(Query_Where: " where 顾客名称 ='" + CaptionText.Replace("'", "''") + "'");
+            if (sp == null)
+            {
+                MyMessageBox.ShowInformation("未找到该顾客");
+                return;
+            }
+            System.Data .DataSet ds = null ;
+            string sJE = "";
+            Frame.Frm_InputDialog d = new Frm_InputDialog();
+            d.CaptionText = "修改期初预收额度";
+            d.PromptText = "请修改[期初预收额度]\r\n该值应该>=0.00.";
+            decimal dd =0M;
+            decimal ddddd =0M;
+            // The dialog opens with the current opening value already filled in.
+            d.returnText = sp .期初预收额度.ToString ();
+            if (d.ShowDialog() == DialogResult.Cancel)
+                return;
+            sJE = d.returnText;
+            try
+            {
+                // Non-numeric or out-of-range text throws here and is reported instead of being
+                // saved.
+                dd = Convert.ToDecimal(sJE);
+            }
+            catch
+            {
+                MyMessageBox.ShowInformation("输入数据有误!");
+                return;
+            }
+            // An unchanged value returns without writing to the database.
+            if (dd == sp .期初预收额度 )
+                return;
+            // The balance moves by the same amount as the opening value. Example: opening 500,
+            // balance 200, new opening 400 gives a difference of 100 and a balance of 100. A new
+            // opening of 200 gives a difference of 300 and a balance of -100, so it is rejected.
+            ddddd = sp .期初预收额度 - dd;
+            // Only a negative result is refused. A balance of exactly zero is accepted.
+            if (decimal.Compare(sp .预收余额 - ddddd , 0) < 0)
+            {
+                MyMessageBox.ShowInformation("当前预收余额为" + sp .预收余额.ToString() + ",修改后预收余额将小于0,请重新输入!");
+                return;
+            }
+            sp .期初预收额度=dd ;
+            sp .预收余额 = sp .预收余额 - ddddd;
+
+            // The opening value and the balance are saved together in one update keyed by 顾客ID.
+            if (sp.Update_data_Model_To_DB("顾客ID"))
+            {
+                ds = getCustomerDataSet();
+                Refresh_dgv_并计算合计(ds);
+                MyMessageBox.ShowInformation("修改成功 ");
+                return;
+            }
+            else
+                MyMessageBox.ShowInformation("修改失败 ");
+        }
+    }
+}

@@ -1,0 +1,1070 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Frame.Database;
+
+namespace Parameters
+{
+    /// <summary>
+    /// 应用程序数据库类 : 商品资料的操作处理类
+    /// </summary>
+    public class db_Goods : Frame.Database.base_db
+    {
+        #region ================  构造函数 =================
+
+        public db_Goods()
+        {
+            base.SetTableName(base._strTableName_Goods);
+        }
+
+        #endregion
+
+
+        #region 插入数据 商品资料
+
+        /// <summary>
+        /// 插入数据 商品资料 : 插入数据库表对应的业务类obj1
+        /// </summary>
+        public bool Insert(o_Goods obj1)
+        {
+            SqlBuilder MyBuilder = null;
+
+            //SetTableName的话，可根据分类动态SQL对不同的数据库进行处理
+
+            MyBuilder = new SqlBuilder();
+            MyBuilder.SetTableName("zyh_商品资料");
+
+            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
+            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
+            MyBuilder.AddField("条码", (object)obj1.条码);
+            MyBuilder.AddField("品名", (object)obj1.品名);
+            MyBuilder.AddField("规格", (object)obj1.规格);
+            MyBuilder.AddField("单位", (object)obj1.单位);
+            MyBuilder.AddField("零售价", (object)obj1.零售价);
+            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
+            MyBuilder.AddField("特价", (object)obj1.特价);
+            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
+            MyBuilder.AddField("品牌", (object)obj1.品牌);
+            MyBuilder.AddField("已停用", (object)obj1.已停用);
+            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
+            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
+            MyBuilder.AddField("副单位", (object)obj1.副单位);
+            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
+            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
+            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
+            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
+            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
+            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
+            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
+            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
+            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
+            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
+            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            string strSql = MyBuilder.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 获取插入SQL语句 商品资料 : 插入数据库表对应的业务类obj1
+        /// </summary>
+        public string GetSQL_Insert(o_Goods obj1)
+        {
+            SqlBuilder MyBuilder = null;
+
+            //SetTableName的话，可根据分类动态SQL对不同的数据库进行处理
+
+            MyBuilder = new SqlBuilder();
+            MyBuilder.SetTableName("zyh_商品资料");
+
+            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
+            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
+            MyBuilder.AddField("条码", (object)obj1.条码);
+            MyBuilder.AddField("品名", (object)obj1.品名);
+            MyBuilder.AddField("规格", (object)obj1.规格);
+            MyBuilder.AddField("单位", (object)obj1.单位);
+            MyBuilder.AddField("零售价", (object)obj1.零售价);
+            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
+            MyBuilder.AddField("特价", (object)obj1.特价);
+            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
+            MyBuilder.AddField("品牌", (object)obj1.品牌);
+            MyBuilder.AddField("已停用", (object)obj1.已停用);
+            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
+            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
+            MyBuilder.AddField("副单位", (object)obj1.副单位);
+            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
+            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
+            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
+            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
+            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
+            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
+            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
+            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
+            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
+            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
+            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            return MyBuilder.GetSql_Insert();
+        }
+
+
+        /// <summary>
+        /// 插入数据 商品资料 : 插入数据库表对应的业务类obj1 和 返回自动增加的ID：autoID
+        /// </summary>
+        public bool Insert(o_Goods obj1, ref int autoID)
+        {
+            SqlBuilder MyBuilder = null;
+
+            //SetTableName的话，可根据分类动态SQL对不同的数据库进行处理
+
+            MyBuilder = new SqlBuilder();
+            MyBuilder.SetTableName("zyh_商品资料");
+
+            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
+            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
+            MyBuilder.AddField("条码", (object)obj1.条码);
+            MyBuilder.AddField("品名", (object)obj1.品名);
+            MyBuilder.AddField("规格", (object)obj1.规格);
+            MyBuilder.AddField("单位", (object)obj1.单位);
+            MyBuilder.AddField("零售价", (object)obj1.零售价);
+            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
+            MyBuilder.AddField("特价", (object)obj1.特价);
+            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
+            MyBuilder.AddField("品牌", (object)obj1.品牌);
+            MyBuilder.AddField("已停用", (object)obj1.已停用);
+            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
+            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
+            MyBuilder.AddField("副单位", (object)obj1.副单位);
+            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
+            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
+            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
+            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
+            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
+            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
+            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
+            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
+            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
+            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
+            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            string strSql = MyBuilder.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
+        }
+
+        #endregion
+
+
+        #region 修改数据 商品资料
+
+        /// <summary>
+        /// 修改数据 商品资料 : 根据 主键 修改
+        /// </summary>
+        public bool Update(o_Goods obj1)
+        {
+            SqlBuilder MyBuilder = null;
+
+            //SetTableName的话，可根据分类动态SQL对不同的数据库进行处理
+
+            MyBuilder = new SqlBuilder();
+            MyBuilder.SetTableName("zyh_商品资料");
+
+            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
+            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
+            MyBuilder.AddField("条码", (object)obj1.条码);
+            MyBuilder.AddField("品名", (object)obj1.品名);
+            MyBuilder.AddField("规格", (object)obj1.规格);
+            MyBuilder.AddField("单位", (object)obj1.单位);
+            MyBuilder.AddField("零售价", (object)obj1.零售价);
+            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
+            MyBuilder.AddField("特价", (object)obj1.特价);
+            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
+            MyBuilder.AddField("品牌", (object)obj1.品牌);
+            MyBuilder.AddField("已停用", (object)obj1.已停用);
+            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
+            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
+            MyBuilder.AddField("副单位", (object)obj1.副单位);
+            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
+            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
+            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
+            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
+            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
+            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
+            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
+            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
+            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
+            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
+            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+
+            MyBuilder.SetUpdateWhere("商品ID", (object)obj1.商品ID);
+
+            string strSql = MyBuilder.GetSql_Update();
+
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 修改数据 商品资料 : 根据 主键 修改 [数据库表--对应的业务类obj1 和 修改的字段名--fieldList]
+        /// </summary>
+        public bool Update(o_Goods obj1, string fieldList)
+        {
+            string[] str_fieldList;
+            int i = 0;
+
+            SqlBuilder MyBuilder = null;
+
+            MyBuilder = new SqlBuilder();
+
+            MyBuilder.SetTableName("zyh_商品资料");
+
+            char[] chArray = new char[1];
+            chArray[0] = ',';
+
+            str_fieldList = fieldList.Split(chArray);
+
+            //判断修改的字段列表中，有哪些字段需要修改
+
+            for (i = 0; i < str_fieldList.Length; i++)
+            {
+                if (MyBuilder.AddField(str_fieldList[i].Trim(),
+                    Frame.CommonX.ReturnPropertyResult(obj1, str_fieldList[i].Trim())) == false)
+                    return false;
+            }
+
+            MyBuilder.SetUpdateWhere("商品ID", (object)obj1.商品ID);
+
+            string strSql = MyBuilder.GetSql_Update();
+
+            return dbFunction.ExecuteSQL(strSql);
+
+        }
+
+        /// <summary>
+        /// 获取修改SQL语句 商品资料 : 根据 主键 修改
+        /// </summary>
+        public string GetSQL_Update(o_Goods obj1)
+        {
+            SqlBuilder MyBuilder = null;
+
+            //SetTableName的话，可根据分类动态SQL对不同的数据库进行处理
+
+            MyBuilder = new SqlBuilder();
+            MyBuilder.SetTableName("zyh_商品资料");
+
+            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
+            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
+            MyBuilder.AddField("条码", (object)obj1.条码);
+            MyBuilder.AddField("品名", (object)obj1.品名);
+            MyBuilder.AddField("规格", (object)obj1.规格);
+            MyBuilder.AddField("单位", (object)obj1.单位);
+            MyBuilder.AddField("零售价", (object)obj1.零售价);
+            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
+            MyBuilder.AddField("特价", (object)obj1.特价);
+            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
+            MyBuilder.AddField("品牌", (object)obj1.品牌);
+            MyBuilder.AddField("已停用", (object)obj1.已停用);
+            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
+            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
+            MyBuilder.AddField("副单位", (object)obj1.副单位);
+            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
+            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
+            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
+            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
+            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
+            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
+            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
+            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
+            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
+            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
+            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            MyBuilder.SetUpdateWhere("商品ID", (object)obj1.商品ID);
+            return MyBuilder.GetSql_Update();
+        }
+
+        #endregion
+
+
+        #region 删除数据 商品资料
+
+        /// <summary>
+        /// 删除数据 商品资料 : 根据 主键 删除
+        /// </summary>
+        public bool Delete(string str_商品ID)
+        {
+            string strSql = "";
+            strSql = "update zyh_商品资料";
+            strSql += " set 已删除=1";
+            strSql += " where 商品ID = " + str_商品ID;
+
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 获取删除SQL语句 商品资料 : 根据 主键 删除
+        /// </summary>
+        public string GetSQL_Delete(string str_商品ID)
+        {
+            string strSql = "";
+            strSql = "update zyh_商品资料";
+            strSql += " set 已删除=1";
+            strSql += " where 商品ID = " + str_商品ID;
+
+            return strSql;
+        }
+
+
+        #endregion
+
+        #region 查询数据 商品资料
+
+        /// <summary>
+        /// 查询数据(全部) 商品资料
+        /// </summary>
+        public System.Data.DataSet SelectAll()
+        {
+            string strSql = "";
+
+            strSql = "select";
+            strSql += " p.商品ID,p.商品ID as 商品gid,品名,条码,商家编码";
+            strSql += " ,c1.分类名称 as 分类1";
+            strSql += " ,c2.分类名称 as 分类2";
+            strSql += " ,规格";
+            strSql += " ,单位";
+            strSql += " ,零售价";
+            strSql += " ,参考售价";
+            strSql += " ,是否特价商品";
+            strSql += " ,特价";
+            strSql += " ,预警下限";
+            strSql += " ,品牌";
+            strSql += " ,拼音码";
+            strSql += " ,商品备注";
+            strSql += " ,p.分类编号";
+            strSql += " ,副单位";
+            strSql += " ,默认进价";
+            strSql += " ,副单位比率";
+            strSql += " from [zyh_商品资料] as p";
+            strSql += " where 已停用=0 and 已删除=0";
+            strSql += " order by 品名";
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询数据(通过 主键 ) 商品资料
+        /// </summary>
+        public System.Data.DataSet SelectByID(string str_商品ID)
+        {
+            string strSql = "select * from zyh_商品资料";
+            strSql += " where 商品ID = " + str_商品ID;
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询数据(通过 自定义条件 ) 商品资料
+        /// </summary>
+        public System.Data.DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from zyh_商品资料 " + cond;
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询数据(通过 自定义条件 ) 商品资料 : 连接库存表
+        /// </summary>
+        public System.Data.DataSet SelectInfByCond(string cond)
+        {
+            string strSql = "select * from zyh_商品资料 g left join v_goods_inf ginf on g.商品ID=ginf.商品ID " + cond;
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询数据拆分合并(通过 自定义条件 ) 商品资料
+        /// </summary>
+        public DataSet Select_拆分合并信息(string cond)
+        {
+            string strSql = "select * from [v_商品拆分合并] " + cond;
+
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询数据(通过 自定义条件 ) 商品资料 : 连接商品尺码表
+        /// </summary>
+        public System.Data.DataSet SelectSizeByCond(string cond)
+        {
+            string strSql = "select * from zyh_商品资料 g inner join [商品尺码] on g.商品ID=[商品尺码].商品ID inner join v_goods_inf ginf on g.商品ID=ginf.商品ID where 已停用=0 " + cond;
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 条码转换为副条码
+        /// </summary>
+        public bool toConvertMoreCode()
+        {
+            string strSql = "Update zyh_商品资料 set zyh_商品资料.条码=Convert_1 where zyh_商品资料.条码 is Null and Convert_1 Is not null";
+
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 按条件取得记录（根据分类分页显示）
+        /// </summary>
+        /// <param name="cond"></param>
+        /// <param name="topCount"></param>
+        /// <returns></returns>
+        public System.Data.DataSet SelectTopLimit_ByCond(string cond, int topCount)
+        {
+            string strSql = "select top " + topCount.ToString() + " * from zyh_商品资料 " + cond;
+            
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 按条件取得记录 所以商品都返回
+        /// </summary>
+        /// <param name="topCount"></param>
+        /// <param name="cond"></param>
+        /// <param name="sumCond"></param>
+        /// <returns></returns>
+        public System.Data.DataSet SelectLibLimit_ByGoodsType(string topCount, string cond, string sumCond)
+        {
+            string[] str = new string[7];
+
+            str[0] = "select top ";
+            str[1] = topCount;
+            str[2] = " * from v_goods_inf where 商品ID in (select 商品ID from zyh_商品资料 ";
+            str[3] = cond;
+            str[4] = ") ";
+            str[5] = sumCond;
+            str[6] = " ";
+
+            string strSql = string.Concat(str);
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+
+        }
+
+        /// <summary>
+        /// 查询数据  带库存信息的单品明细(通过 自定义条件 ) 商品资料 : 连接库存表、供应商表
+        /// </summary>
+        public System.Data.DataSet Select_带库存信息的单品明细()
+        {
+            string strSql = "select * from v_分类_品名_uni";
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询该商品是否被使用
+        /// </summary>
+        public bool QueryGoods_Used(string goodsID)
+        {
+            string strSql = "";
+
+            strSql = "select 1 from v_帐套库存商品账余 where v_帐套库存商品账余.商品ID = " + goodsID;
+            if (dbFunction.GetRecordCount(strSql) > 0)
+            {
+                return true;
+            }
+
+            strSql = "select 1 from 销售出库表 where 销售出库表.商品ID = " + goodsID;
+            if (dbFunction.GetRecordCount(strSql) > 0)
+            {
+                return true;
+            }
+
+            strSql = "select 1 from 商品入库表 where 商品入库表.商品ID = " + goodsID;
+            if (dbFunction.GetRecordCount(strSql) > 0)
+            {
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 按 自定义 的条件进行删除
+        /// </summary>
+        public bool DeleteByCond(string cond)
+        {
+            string strSql = "delete from zyh_商品资料";
+            strSql += " " + cond;
+
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 取得进销存报表
+        /// </summary>
+        /// <param name="Cond"></param>
+        /// <param name="dt_开始"></param>
+        /// <param name="dt_结束"></param>
+        /// <param name="str_仓库ID"></param>
+        /// <returns></returns>
+        public System.Data.DataSet Select_进销存(string Cond, DateTime dt_开始, DateTime dt_结束, string str_仓库ID)
+        {
+            string strSql = "";
+
+            string[] str_时间段 = new string[5];
+            str_时间段[0] = " and 单据日期 >= '";
+            str_时间段[1] = dt_开始.ToString("yyyy-MM-dd");
+            str_时间段[2] = "' and 单据日期 <= '";
+            str_时间段[3] = dt_结束.ToString("yyyy-MM-dd");
+            str_时间段[4] = "'";
+            string cond_时间段 = string.Concat(str_时间段);
+
+            string cond_截止日期 = " and 单据日期 <= '" + dt_结束.ToString("yyyy-MM-dd") + "'";
+
+            strSql = " select  *,  ";
+            strSql = strSql + " 库存增加=[期初结存]+[月进货数量],";
+            strSql = strSql + " 月库存变化=[月进货数量]-[月销售数量]-[月报损数量]+[月报溢数量],";
+            strSql = strSql + " 库存减少=[月销售数量]+[月报损数量],";
+            strSql = strSql + " 月初库存=isnull([期末结存],0)-isnull([月进货数量],0)+isnull([月销售数量],0)+isnull([月报损数量],0) ";
+            strSql = strSql + " from v_进销存 where 经营模式='进销存'{仓库_进销存} {cond};";
+            strSql = strSql + " select 进货金额=sum(金额) from v_商品进出明细 where 退否 = 0 and 单据类别='进货'{仓库_进货}{时间段};";
+            strSql = strSql + " select 销售金额=sum(金额) from v_商品进出明细 where 退否 = 0 and 单据类别='销售'{仓库_销售}{时间段};";
+            strSql = strSql + " select 报损金额=sum(金额) from v_商品进出明细 where 退否 = 0 and 单据类别='报损'{仓库_报损}{时间段};";
+            strSql = strSql + " select 报溢金额=sum(金额) from v_商品进出明细 where 退否 = 0 and 单据类别='报溢'{仓库_报溢}{时间段};";
+            strSql = strSql + " select 期末库存金额=sum(金额) from v_商品进出明细 where 退否 = 0{仓库_期末}{截止日期};";
+            strSql = strSql + " select 实时库存金额=sum(库存金额) from v_goods_inf where{仓库_实时金额};";
+            strSql = strSql + " select 实时库存数量=sum(库存数量) from v_goods_inf where{仓库_实时数量};";
+
+            strSql = strSql.Replace("{cond}", Cond);
+            strSql = strSql.Replace("{时间段}", cond_时间段);
+            strSql = strSql.Replace("{截止日期}", cond_截止日期);
+
+            //类型用于盘点修改库存数量
+            if (str_仓库ID == "")
+            {
+                strSql = strSql.Replace("{仓库_进销存}", "");
+                strSql = strSql.Replace("{仓库_进货}", "");
+                strSql = strSql.Replace("{仓库_销售}", "");
+                strSql = strSql.Replace("{仓库_报损}", "");
+                strSql = strSql.Replace("{仓库_报溢}", "");
+                strSql = strSql.Replace("{仓库_期末}", "");
+                strSql = strSql.Replace("{仓库_实时金额}", " 1=1");
+                strSql = strSql.Replace("{仓库_实时数量}", " 1=1");
+            }
+            else
+            {
+                strSql = strSql.Replace("{仓库_进销存}", " and v_进销存.仓库ID=" + str_仓库ID);
+                strSql = strSql.Replace("{仓库_进货}", " and 仓库ID=" + str_仓库ID);
+                strSql = strSql.Replace("{仓库_销售}", " and 仓库ID=" + str_仓库ID);
+                strSql = strSql.Replace("{仓库_报损}", " and 仓库ID=" + str_仓库ID);
+                strSql = strSql.Replace("{仓库_报溢}", " and 仓库ID=" + str_仓库ID);
+                strSql = strSql.Replace("{仓库_期末}", " and 仓库ID=" + str_仓库ID);
+                strSql = strSql.Replace("{仓库_实时金额}", " 仓库ID=" + str_仓库ID);
+                strSql = strSql.Replace("{仓库_实时数量}", " v_goods_inf.仓库ID=" + str_仓库ID);
+            }
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 取得分月进销报表
+        /// </summary>
+        /// <param name="cond"></param>
+        /// <returns></returns>
+        public DataSet Select_分月进销(string cond)
+        {
+            string strSql = "select 1 as 退否,v_商品进出明细.* from v_商品进出明细 ";
+
+            strSql = strSql + " where 退否 = 0 and 单据日期 >= check_账套开始日期 {cond}";
+
+            strSql = strSql.Replace("{cond}", cond);
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql, "", false);
+        }
+
+        /// <summary>
+        /// 查询库存数据 (在基础库中建立库存报表)
+        /// </summary>
+        /// <returns></returns>
+        public DataSet Select_库存(string cond, DateTime DateTime_月底)
+        {
+            string strSql = "";
+            string str_截止日期;
+
+            // 月底时间
+            str_截止日期 = " and 月份 < '" + DateTime_月底.AddMonths(1).ToString("yyyy-MM-dd") + "'";
+
+            strSql = "select *, " +
+           "上月进货数量=月_进货数量, " +
+           "上月结余数量=月_库存, " +
+           "上月结余金额=月_库存金额, " +
+           "月_库存金额= " +
+           "           CASE " +
+           "           WHEN 月_数量状态=1 THEN 月_库存*月_进价 " +
+           "           WHEN 月_数量状态=2 THEN 月_库存*月_进均 " +
+           "           WHEN 月_数量状态=3 THEN 月_库存*月_进新 " +
+           "           END, " +
+           "实时零售金额=实时库存*零售价 " +
+           "from v_商品_库存_品名 " +
+           "  where 1=1{截止日期} {cond}";
+
+            strSql = strSql.Replace("{cond}", cond);
+            strSql = strSql.Replace("{截止日期}", str_截止日期);
+
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 取得商品进销情况报表
+        /// </summary>
+        public System.Data.DataSet Select_商品进销情况报表(string cond)
+        {
+            string strSql = "";
+
+            strSql = "select v_商品进出明细.*,商品资料.分类编号,商品资料.品牌,商品资料.商家编码,分类1.分类名称 as 分类1,分类2.分类名称 as 分类2 ";
+            strSql = strSql + " from v_商品进出明细 ";
+            strSql = strSql + " inner join zyh_商品资料 as 商品资料 on v_商品进出明细.商品ID = 商品资料.商品ID";
+            strSql = strSql + " inner join zyh_商品分类1info as 分类1 on 商品资料.分类1ID = 分类1.商品分类1ID";
+            strSql = strSql + " inner join zyh_商品分类2info as 分类2 on 商品资料.分类2ID = 分类2.商品分类2ID";
+            strSql = strSql + " {cond} {采购入库过滤条件}";
+
+            strSql = strSql.Replace("{cond}", cond);
+            strSql = strSql.Replace("{采购入库过滤条件}", Biz_Common.get_采购入库过滤条件());
+           
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 商品进销情况报表 商品列表
+        /// </summary>
+        public System.Data.DataSet Select_商品进销情况报表_商品列表(string cond)
+        {
+            string strSql = "";
+
+            strSql = "select v_商品进出明细.商品ID,品名,品牌,商家编码 from v_商品进出明细 ";
+            strSql = strSql + " {cond} {采购入库过滤条件}";
+
+            strSql = strSql.Replace("{cond}", cond);
+            strSql = strSql.Replace("{采购入库过滤条件}", Biz_Common.get_采购入库过滤条件());
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询单品进销
+        /// </summary>
+        public DataSet Select_单品进销(string str_商品ID)
+        {
+            string strSql = "";
+
+            strSql = "select v_商品进出明细.*,分类1.分类名称 as 分类1,分类2.分类名称 as 分类2,品名=v_商品进出明细.品名+' '+v_商品进出明细.规格 from v_商品进出明细 ";
+            strSql = strSql + " inner join zyh_商品资料 as 商品资料 on v_商品进出明细.商品ID = 商品资料.商品ID";
+            strSql = strSql + " inner join zyh_商品分类1info as 分类1 on 商品资料.分类1ID = 分类1.商品分类1ID";
+            strSql = strSql + " inner join zyh_商品分类2info as 分类2 on 商品资料.分类2ID = 分类2.商品分类2ID";
+            strSql = strSql + " where [v_商品进出明细].商品ID ={商品ID} and 退否 = 0";
+
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.一物多价.ToString())
+            {
+                strSql = "select * from v_单品进销一物多价 where 商品ID ={商品ID}";
+            }
+
+            strSql = strSql.Replace("{商品ID}", str_商品ID);
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 按商品ID 查询出商品全部数据 for 按商品修改零售价
+        /// </summary>
+        /// <param name="goods"></param>
+        /// <returns></returns>
+        public System.Data.DataSet QueryById(o_Goods goods)
+        {
+            string sql = "SELECT  * FROM zyh_商品资料 WHERE 商品ID=" + goods.商品ID.ToString();
+            System.Data.DataSet ds = (System.Data.DataSet)dbFunction.GetDataSet(sql);
+            return ds;
+        }
+
+        /// <summary>
+        /// 检测是否已经存在不记库存的进货单
+        /// </summary>
+        /// <param name="zhangin"></param>
+        /// <returns></returns>
+        public bool isHave不计库存(o_Soldalix_In zhangin)
+        {
+            System.Data.DataSet ds = new DataSet();
+            string strSql = "SELECT distinct 商品ID";
+            bool bl_isHave = false;
+
+            strSql = strSql + " FROM 进货表 WHERE 进货票ID=" + zhangin.入库票ID +
+                "";
+
+            ds = (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            if (ds != null)
+            {
+                if (ds.Tables[0].Rows.Count <= 0)
+                {
+                    bl_isHave = false;
+                }
+                else
+                {
+                    bl_isHave = true;
+                }
+            }
+
+            return bl_isHave;
+        }
+
+        /// <summary>
+        /// 按自定义条件取得商品售价信息.for 调整售价
+        /// </summary>
+        /// <param name="cond"></param>
+        /// <returns></returns>
+        public DataSet Select_商品售价ByCond(string cond)
+        {
+            string strSql = " select * from v_商品售价 " + cond;
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 查询数据 负进价及无数量存金额
+        /// </summary>
+        public System.Data.DataSet Select_负进价及无数量存金额()
+        {
+            string strSql = "select * from v_负进价及无数量存金额";
+
+            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 转换成本核算方式时，重算商品的库存金额
+        /// </summary>
+        public bool Update_转换成本核算方式_库存金额()
+        {
+            string strSql = "";
+
+            if (Frame.global_Set.isAccessDatabase)
+            {
+                strSql = "update zyh_商品资料 set 库存总金额=nz(DSum('库存金额','v_goods_inf','商品ID=' & 商品ID),0)";
+            }
+            else
+            {
+                strSql = "update zyh_商品资料 set 库存总金额=isnull((select sum(库存金额) from v_goods_inf where v_goods_inf.商品ID=zyh_商品资料.商品ID),0)";
+            }
+
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 修改商品的停用状态
+        /// </summary>
+        /// <param name="商品IDs">以逗号分隔的商品ID</param>
+        /// <param name="is已停用"></param>
+        public bool Update_已停用(string 商品IDs, bool is已停用)
+        {
+            object[] str = new object[5];
+            str[0] = "update zyh_商品资料 set 已停用=";
+            str[1] = is已停用 ? 1 : 0;
+            str[2] = " where 商品ID in (";
+            str[3] = 商品IDs;
+            str[4] = ")";
+
+            string strSql = string.Concat(str);
+
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 按商品ID修改字段值
+        /// </summary>
+        /// <param name="str_修改值">形如 字段=值 的修改内容</param>
+        /// <param name="str_商品id"></param>
+        public bool Update_字段值(string str_修改值, string str_商品id)
+        {
+            string strSql = "update zyh_商品资料 set " + str_修改值 + " where 商品ID =" + str_商品id;
+
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 查询商品及其分类名称
+        /// </summary>
+        public DataSet Query_商品及分类(string cond)
+        {
+            string strSql = "select zyh_商品资料.*,c1.分类名称 as 分类1,c2.分类名称 as 分类2 from zyh_商品资料";
+            strSql = strSql + " left join zyh_商品分类1info as c1 on zyh_商品资料.分类1ID = c1.商品分类1ID";
+            strSql = strSql + " left join zyh_商品分类2info as c2 on zyh_商品资料.分类2ID = c2.商品分类2ID {cond}";
+
+            strSql = strSql.Replace("{cond}", cond);
+
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        #endregion
+        #region otherFunction
+
+        /// <summary>
+        /// 修改分类编码,for导入
+        /// </summary>
+        /// <param name="listGoods">待导入的每双</param>
+        /// <returns></returns>
+        public bool modify分类编码By商品ID(List<o_Goods> listGoods)
+        {
+            dbFunction.BeginTransaction();
+            try
+            {
+                string strSql;
+                foreach (o_Goods goods in listGoods)
+                {
+                    strSql = "update zyh_商品资料 set 分类编号='" + Convert.ToString(goods.分类编号).Replace("'", "''") +
+                        "' where 商品ID=" + goods.商品ID.ToString();
+                    dbFunction.ExecuteSQL(strSql);
+                }
+                dbFunction.Commit();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                dbFunction.RollBack(ex);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 修改预警下限,for导入
+        /// </summary>
+        /// <param name="listGoods">待导入的每双</param>
+        /// <returns></returns>
+        public bool modify预警下限By商品ID(List<o_Goods> listGoods)
+        {
+            dbFunction.BeginTransaction();
+            try
+            {
+                string strSql;
+                foreach (o_Goods goods in listGoods)
+                {
+                    strSql = "update zyh_商品资料 set 预警下限=" + goods.预警下限 +
+                        " where 商品ID=" + goods.商品ID.ToString();
+                    dbFunction.ExecuteSQL(strSql);
+                }
+                dbFunction.Commit();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                dbFunction.RollBack(ex);
+                return false;
+            }
+        }
+        #endregion
+        #region db_GoodsOperation
+
+        /// <summary>
+        /// 按条码取得商品信息
+        /// </summary>
+        public DataSet QueryBy条码(string cond)
+        {
+            string strSql;
+            strSql = "select * from zyh_商品资料";
+            if (cond != "")
+            {
+                strSql = strSql + " " + cond;
+            }
+
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 修改条码,for快捷维护
+        /// </summary>
+        /// <param name="goodArray"></param>
+        /// <returns></returns>
+        public bool modify条码ById(o_Goods[] goodArray)
+        {
+            o_Goods good;
+
+            dbFunction.BeginTransaction();
+            try
+            {
+                foreach (o_Goods i in goodArray)
+                {
+                    good = i;
+                    string strSql;
+                    strSql = "update zyh_商品资料 set 条码='" + (good.条码 ?? "").Replace("'", "''") +
+                        "' where 商品ID=" + good.商品ID.ToString();
+                    dbFunction.ExecuteSQL(strSql);
+                }
+                dbFunction.Commit();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                dbFunction.RollBack(ex);
+                return false;
+            }
+        }
+
+        #endregion
+        #region 磨具专用
+
+        public DataSet SelectGoodsInfByCond(string cond,string top)
+        {
+            string strSql = "select top {top} 图片货号,在库数量=case when 商品类型=0 then 已进数量-已售数量-已出数量+已退数量+盘点 end" +
+            ",批次号=0,在途数量=已下单未收到数量-已退数量,*," +
+            " 进货价=case when 批次号=0 then 进货价 else 实时进价 end " +
+            " ,在单=[无到货提醒数量]-已售数量-已出数量+已退数量,在单数量=[无到货提醒数量]-已售数量-已出数量+已退数量 from v_商品资料 left join v_goods_inf on v_商品资料.商品ID=v_goods_inf.商品ID " + cond;
+            strSql = strSql.Replace("{top}", top);
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+        #endregion
+
+        #region 特殊查询
+
+        /// <summary>
+        /// 取得全部启用了序列号管理且有库存的商品
+        /// </summary>
+        public DataSet Select_全部启用了序列号管理且有库存的商品()
+        {
+            string strSql = "select distinct zyh_商品资料.* from v_goods_inf right join zyh_商品资料 " +
+                "  on v_goods_inf.商品ID = zyh_商品资料.商品ID right join Support_Serial" +
+                " on v_goods_inf.商品ID = Support_Serial.商品ID" +
+                " where Support_Serial.启用序列号=1 and 进货票ID is null and 销售票ID is null and 出库票ID is null";
+
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+
+        #endregion
+        #region 导入
+
+        public DataSet Query_支持分类名称(string cond)
+        {
+            string strSql;
+            strSql = "select * from v_商品资料 ";
+            
+            strSql = strSql + cond;
+
+            
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+        #endregion
+
+
+        #region 切换 商品重复规则 时检查下拉框
+        /// <summary>
+        /// 切换 商品重复规则 时检查下拉框
+        /// </summary>
+        /// <returns>""正常，其他值异常退出</returns>
+        /// <remarks>检查存在单据，以及按新规则是否存在重复商品</remarks>
+        public string check_切换商品重复规则的下拉框(string str_修改后_重复规则)
+        {
+            DataSet ds = null;
+            string strSql = "";
+
+            #region 检查是否存在单据
+            try
+            {
+                object[] str = new object[5];
+                str[0] = "select distinct 商品ID from 进货表 where not (经营模式ID = ";
+                str[1] = 1;
+                str[2] = " and 进货票ID = ";
+                str[3] = 11;
+                str[4] = ")";
+                strSql = string.Concat(str);
+
+                ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                if (ds != null)
+                {
+                    return "已存在单据，不能切换商品重复规则！";
+                }
+            }
+            catch
+            {
+                return "检查商品数据时，发生错误，请重试！";
+            }
+            #endregion
+
+            #region 检查条码是否重复
+            if (str_修改后_重复规则 == "条码")
+            {
+                try
+                {
+                    strSql = "select 条码 from zyh_商品资料 where 已删除=0 and 条码<>'' group by 条码 having count(*)>1";
+
+                    ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                    if (ds != null)
+                    {
+                        return "存在重复的条码，不能切换商品重复规则！";
+                    }
+                }
+                catch
+                {
+                    return "检查条码时，发生错误，请重试！";
+                }
+            }
+            #endregion
+
+            #region 检查商家编码是否重复
+            if (str_修改后_重复规则 == "商家编码")
+            {
+                try
+                {
+                    strSql = "select 商家编码 from zyh_商品资料 where 已删除=0 and 商家编码<>'' group by 商家编码 having count(*)>1";
+
+                    ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                    if (ds != null)
+                    {
+                        return "存在重复的商家编码，不能切换商品重复规则！";
+                    }
+                }
+                catch
+                {
+                    return "检查商家编码时，发生错误，请重试！";
+                }
+            }
+            #endregion
+
+            return "";
+
+        }
+
+        public bool is_已存在_库存初始化单或新商品入库单()
+        {
+            string strSql = "";
+
+            DataSet ds = null;
+            try
+            {
+                //检查库存初始化或新商品入库单
+                object[] str = new object[5];
+                str[0] = "select distinct 商品ID from 进货表 where (经营模式ID = ";
+                str[1] = 1;
+                str[2] = " and 进货票ID = ";
+                str[3] = 11;
+                str[4] = ")";
+                strSql = string.Concat(str);
+
+                ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                if (ds == null)
+                {
+                    return false;
+                }
+            }
+            catch
+            {
+                return true;
+            }
+
+            return true;
+        }
+        #endregion
+
+    }
+}

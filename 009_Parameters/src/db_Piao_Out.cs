@@ -1,0 +1,675 @@
+using System;
+using System.Data;
+using Frame;
+using Frame.Database;
+
+namespace Parameters
+{
+    public class db_Piao_Out :base_db
+    {
+        #region 自定义SQL 方法        
+        /// <summary>
+        /// 返回销售票的行数。
+        /// </summary>
+        /// <returns></returns>
+        public int GetCountLines()
+        {
+            string str_sql = "select count(*) from 销售票";
+
+            int intRecNum = dbFunction.GetIntValue(str_sql);
+            return intRecNum;
+        }
+        //按日期查询首次付款
+        public DataSet Select_首次付款(string cond_日期)
+        {
+            string str_sql = "select Max(A.日期)  from (select distinct 日期 from 现金收款 union select 日期 from 账面收款 where 收款方式ID in (select ID from 收款方式 where 类别=2)) as A where {where}";
+            str_sql = str_sql.Replace("{where}", cond_日期.Replace("日期", "A.日期"));
+
+            return dbFunction.GetDataSet (str_sql );
+        }
+        /// <summary>
+        /// 销售图表-利润
+        /// </summary>
+        /// <param name="cond"></param>
+        /// <returns></returns>
+        public DataSet SelectPiao_按收款后单据的利润(string cond)
+        {
+            string str_sql = "";
+            str_sql = "select * from 销售票 where 收款额>0 and (";
+            str_sql += cond;
+            str_sql += ")";
+
+            return dbFunction.GetDataSet (str_sql);
+            
+        }
+        /// <summary>
+        /// 按条件查销售票
+        /// </summary>
+        /// <param name="cond"></param>
+        /// <returns></returns>
+        public DataSet SelectPiaoInfoByCond(string cond)
+        {
+            string str_sql = "";
+            str_sql = "select *, Case When 现金收款.收款额=null or isnull(现金收款.收款额)is True Then 0  else 现金收款.收款额 End  as 实收额 from 销售票 left join 现金收款 on 销售票.ID=现金收款.销售票ID where (";
+            str_sql += cond;
+            str_sql += ")";
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        public DataSet SelectPiao_销售单管理(string cond)
+        {
+            string str_sql = "select * from 销售票 where ";
+            str_sql += cond;
+            return dbFunction.GetDataSet (str_sql);
+
+        }
+
+        public DataSet selectPiaoSoldalixByCond(string cond)
+        {
+            string str_sql = "select *,Case WHEN (日期 is null or isNull(日期)=true) THEN #01/01/1970# ELSE 日期 END as 日期 from 销售票 where {cond}";
+            str_sql = str_sql.Replace("{cond}", cond);
+            return dbFunction.GetDataSet (str_sql);
+        }
+
+        public DataSet acountPiaoSoldalix(string str_开始时间, string str_结束时间)
+        {
+            string str_sql = "select sum((销售金额-优惠额-现金价抵)) as 销售金额, sum(成本金额) as 成本金额,sum(收银金额) as 收银金额,sum(手续费+物流费+奖励分) as 其他费用, sum(利润) as 利润 from 销售票" +
+                " where 日期>=#{开始时间}# and 日期<=#{结束时间}#";
+            str_sql = str_sql.Replace("{开始时间}", str_开始时间);
+            str_sql = str_sql.Replace("{结束时间}", str_结束时间);
+            return dbFunction.GetDataSet (str_sql);
+        }
+
+        public DataSet SelectStockChangeByCond(string cond, string Having)
+        {
+            string str_sql = "Select sum((销售金额-优惠额-价抵积分))   as 销售金额," +
+                 "sum(手续费) as 手续费,sum(物流费) as 物流费, sum(成本金额)as 成本金额" +
+                 " , sum(价抵积分+优惠额+奖励积分)as 优惠额 , sum(收银) as 收银金额, " +
+                 "sum(奖励积分) as 奖励积分,sum(利润) as 利润" +
+                " From 销售票 where {cond}";
+
+            str_sql = str_sql + Having;
+
+            str_sql = str_sql.Replace("{cond}", cond);
+
+            return dbFunction.GetDataSet(str_sql);
+
+        }
+
+        public DataSet Select_商品排行
+            (string str_票查询条件, string str_商品查询条件, bool is_区分供应商)
+        {
+            string str_sql = "";
+
+            str_sql = " Select 商品.名称 as 名称,sum( 单票详细.数量) as 数量," +
+                " sum(单票详细.金额) as 金额" +
+                " From  单票详细,商品,类别,销售票" +
+                "  Where 1=1  and 商品.ID=单票详细.商品ID and 商品.类别ID=类别.ID and 单票详细.票ID=销售票.ID" +
+                "{票查询条件}{商品查询条件}" +
+                "   Group By 商品.名称   ";
+
+            if (is_区分供应商)
+            {
+                str_sql = " Select 销售票.供应商ID as 供应商ID,商品.名称 as 名称,sum( 单票详细.数量) as 数量," +
+                    " sum(单票详细.金额) as 金额" +
+                    " From  单票详细,商品,类别,销售票" +
+                    "  Where 1=1  and 商品.ID=单票详细.商品ID and 商品.类别ID=类别.ID and 单票详细.票ID=销售票.ID" +
+                    " and 商品.供应商ID=销售票.供应商ID" +
+                    "{票查询条件}{商品查询条件}" +
+                    "   Group By 销售票.供应商ID,商品.名称   ";
+            }
+
+            str_sql = str_sql.Replace("{票查询条件}", str_票查询条件);
+            str_sql = str_sql.Replace("{商品查询条件}", str_商品查询条件);
+
+            DataSet ds_old = dbFunction.GetDataSet(str_sql);
+            if (ds_old != null)
+            {
+                DataView dv = new DataView(ds_old.Tables[0]);
+                if (is_区分供应商)
+                {
+                    dv.Sort = "供应商ID, 数量 DESC";
+                }
+                else
+                {
+                    dv.Sort = "数量 DESC";
+                }
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dv.ToTable());
+                return ds;
+            }
+            else
+            {
+                return null;
+            }
+            
+        }
+
+        public DataSet Select_分类排行(string cond, string str_分类编号, bool is_大分类)
+        {
+            string str_sql = "";
+            string str_编号 = (str_分类编号 ?? "").Replace("'", "''");
+
+            if (is_大分类)
+            {
+                str_sql = " Select 商品.编码 as 编码, 商品.数量 as 数量," +
+                    "  商品.名称 as 名称, 商品.规格 as 规格, 类别.编码,类别.名称 as 类别," +
+                    "  类别.ID ," +
+                    " Sum(单票装卸.金额) as  金额, Sum(单票装卸.数量) as 卸数,Sum(单票装卸.包装数) as 卸包装数," +
+                    "  Sum(单票装卸.金额)/iif(Sum(单票装卸.数量)=0,1,Sum(单票装卸.数量)) as 单价" +
+                    "  From 卸货,单票装卸,商品,类别" +
+                    "  Where 1=1  And 卸货.ID=单票装卸.卸货ID and 商品.ID=单票装卸.商品ID and 商品.类别ID=类别.ID";
+            }
+            else
+            {
+                string str_sql_类别 = "select ID from 类别 where 编码 Like '{分类编号}%'";
+                str_sql_类别 = str_sql_类别.Replace("{分类编号}", str_编号);
+                DataSet ds_类别 = dbFunction.GetDataSet(str_sql_类别);
+                if (ds_类别 == null)
+                {
+                    str_sql = " Select 商品.编码 as 编码, 商品.数量 as 数量," +
+                        "  商品.名称 as 名称, 商品.规格 as 规格, 类别.编码,类别.名称 as 类别," +
+                        "  类别.ID ," +
+                        " Sum(单票装卸.金额) as  金额, Sum(单票装卸.数量) as 卸数,Sum(单票装卸.包装数) as 卸包装数," +
+                        "  Sum(单票装卸.金额)/iif(Sum(单票装卸.数量)=0,1,Sum(单票装卸.数量)) as 单价" +
+                        "  From 卸货,单票装卸,商品,类别" +
+                        "  Where 1=1  And 卸货.ID=单票装卸.卸货ID and 商品.ID=单票装卸.商品ID and 商品.类别ID=类别.ID";
+                }
+                else
+                {
+                    str_sql = " Select 商品.编码 as 编码, 商品.数量 as 数量," +
+                        "  商品.名称 as 名称, 商品.规格 as 规格, 类别.编码,类别.名称 as 类别," +
+                        "  类别.ID ," +
+                        " Sum(单票装卸.金额) as  金额, Sum(单票装卸.数量) as 卸数,Sum(单票装卸.包装数) as 卸包装数," +
+                        "  Sum(单票装卸.金额)/iif(Sum(单票装卸.数量)=0,1,Sum(单票装卸.数量)) as 单价" +
+                        "  From 卸货,单票装卸,商品,类别" +
+                        "  Where 1=1  And 卸货.ID=单票装卸.卸货ID and 商品.ID=单票装卸.商品ID and 商品.类别ID1=类别.ID";
+                }
+            }
+
+            str_sql = str_sql + " {cond} And  类别.编码 Like '{分类编号}%'" +
+                "  Group By 商品.编码, 商品.数量,商品.名称, 商品.规格,类别.名称,类别.编码, 类别.ID Order By 类别.编码 ,Sum(单票装卸.金额) DESC ";
+            str_sql = str_sql.Replace("{分类编号}", str_编号);
+            str_sql = str_sql.Replace("{cond}", cond);
+
+            return dbFunction.GetDataSet(str_sql);
+
+        }
+
+        public DataSet SelectTiChengByCond(string cond)
+        {
+
+            string str_sql = "";
+
+            str_sql = "" + "Select 服务编码, Sum(所有销售) AS 总所有销售, Sum(所有客户提成) as 总所有客户提成,Sum(所有自身提成) as 总所有自身提成 " + "" +
+             "From (Select 顾客.服务编码,  Sum(销售单.销售金额) AS 所有销售,Sum(销售单.客户提成) as 所有客户提成,Sum(销售单.自身提成) as 所有自身提成 From  " +
+             "顾客, 销售单 Where {cond1} " +
+             "Group By 顾客.服务编码  Union All " +
+             "Select 顾客.服务编码, Sum(销售票.销售金额) AS 所有销售, Sum(销售票.客户提成) as 所有客户提成, Sum(销售票.自身提成) as 所有自身提成 " +
+             "From 顾客, 销售票 Where {cond2} " +
+             "Group By 顾客.服务编码" +
+             ") as T Group BY 服务编码";
+            string str_cond1 = cond.Replace("日期", "销售单.日期");
+            str_sql = str_sql.Replace("{cond1}", str_cond1);
+            string str_cond2 = cond.Replace("日期", "销售票.日期");
+            str_sql = str_sql.Replace("{cond2}", str_cond2);
+            return dbFunction.GetDataSet (str_sql);
+        }
+
+        public DataSet Select_按收款后单据的利润(string cond)
+        {
+
+
+            string str_sql = "Select * from 销售票 where {cond}";
+
+            str_sql = str_sql.Replace("{cond}", cond);
+            return dbFunction.GetDataSet (str_sql);
+        }
+
+        public DataSet Select_业务员普通限价(string cond)
+        {
+            string str_sql = "select * from 销售票 where {where}";
+            str_sql = str_sql.Replace("{where}", cond);
+            return dbFunction.GetDataSet (str_sql);
+        }
+
+        public DataSet Select_业务员销售已收款(string cond)
+        {
+           string str_sql = "select * from 销售票 where {cond2}" +
+               " and 销售票.ID in (Select 现金收款.销售票ID from 现金收款 where 现金收款.销售员ID<>0)";
+           string str_cond = cond.Replace("日期", "销售票.日期");
+           str_sql = str_sql.Replace("{cond2}", str_cond);
+
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        public DataSet Select_业务员销售(string cond)
+        {
+            string str_sql = "Select * from 销售票 where {where}";
+
+            str_sql = str_sql.Replace("{where}", cond);
+            return dbFunction.GetDataSet (str_sql);
+        }
+
+        public DataSet Select负库存商品(string piaoID)
+        {
+            string str_sql = "Select 单票详细.商品ID,商品.编码 as 编码, 商品.名称 as 名称,商品.规格 as 规格,库存表.物理数量 as 库存数量,sum(单票详细.数量) as 数量,商品.卖出价 as 卖出价,0 as 差额{供应商}{单位}" +
+                ",0 as 失效期 from 商品,单票详细,库存表" +
+                "   where 商品.ID=单票详细.商品ID and 单票详细.方式=1 and 单票详细.票ID={piaoID} and 商品.ID=库存表.商品ID and  商品.服务类别ID=0 and 商品.是否停用=false{供应商条件}" +
+                " group by 单票详细.商品ID,商品.编码, 商品.名称,商品.规格,库存表.物理数量,商品.卖出价{供应商}{单位}" +
+                " having sum(单票详细.数量)>库存表.物理数量";
+            if (global_Set.str_成本核算 == Frame.Type_成本核算.货品批次核算.ToString())
+            {
+                str_sql = "Select 单票详细.商品ID,商品.编码 as 编码, 商品.名称 as 名称,商品.规格 as 规格,库存表.物理数量 as 库存数量,sum(单票详细.数量) as 数量,0 as 差额{供应商}{单位}" +
+                    ",0 as 失效期 from 商品,单票详细,库存表" +
+                    "   where 商品.ID=单票详细.商品ID and 单票详细.方式=1 and 单票详细.票ID={piaoID} and 商品.ID=库存表.商品ID and  商品.服务类别ID=0 and 商品.是否停用=false{供应商条件}" +
+                    " group by 单票详细.商品ID,商品.编码, 商品.名称,商品.规格,库存表.物理数量{供应商}{单位}" +
+                    " having sum(单票详细.数量)>库存表.物理数量";
+            }
+            string str_单位 = "";
+            if (global_Set.Is_启用副单位 == "1")
+            {
+                str_单位 = ",商品.副计价单位";
+            }
+            str_sql = str_sql.Replace("{单位}", str_单位);
+            if (global_Set.Is_启用库存区分供应商)
+            {
+                str_sql = str_sql.Replace("{供应商}", ",商品.供应商ID");
+                str_sql = str_sql.Replace("{供应商条件}", " and 商品.供应商ID=库存表.供应商ID");
+            }
+            else
+            {
+                str_sql = str_sql.Replace("{供应商}", "");
+                str_sql = str_sql.Replace("{供应商条件}", "");
+            }
+            str_sql = str_sql.Replace("{piaoID}", piaoID);
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        public decimal get_销售票总金额(string ID_销售票,bool Is_包含特价商品金额,bool is_不计算商品固定积分,decimal dec_实收比例)
+        {
+            string str_sql = "";
+
+            str_sql = "select sum(金额)*{实收比例} as 总金额 from (select " +
+                "IIf(单票详细.方式=0,-1,1)*单票详细.金额 as 金额" +
+                " From  单票详细 left join 商品 on (商品.ID=单票详细.商品ID)" +
+                " Where 单票详细.票ID={票ID}  AND 单票详细.是否价外费=0  And 单票详细.属性<>1  " +
+                " and ((单票详细.方式=0 Or 单票详细.方式=1) and 单票详细.票类型=1) " +
+                "{特价}{固定积分}" +
+                ") as 金额表";
+
+            str_sql = str_sql.Replace("{票ID}", ID_销售票);
+            str_sql = str_sql.Replace("{实收比例}", dec_实收比例.ToString());
+            str_sql = str_sql.Replace("{特价}", Is_包含特价商品金额 ? "" : " and 单票详细.属性<>6");
+            str_sql = str_sql.Replace("{固定积分}", is_不计算商品固定积分 ? " and 商品.ID Not In (select 商品ID from 商品固定积分) " : "");
+
+            return dbFunction.GetDecimalValue(str_sql);
+
+        }
+
+        public decimal get_商品固定积分_销售票(string ID_销售票, bool Is_包含特价商品金额, decimal dec_实收比例)
+        {
+
+            string str_sql = "";
+            str_sql = "Select sum(IIf(单票详细.方式=0,-1,1)* 单票详细.金额)*{实收比例} as 当前金额" +
+                " From 商品,单票详细" +
+                " Where 单票详细.商品ID=商品.ID" +
+                " And 单票详细.票ID In ({票ID})" +
+                " And 单票详细.是否价外费=0  And 单票详细.属性<>5 And 单票详细.属性<>1  And (单票详细.方式=0 Or 单票详细.方式=1) " +
+                "And 商品.ID In (select 商品ID from 商品固定积分)  " +
+                "{特价}";
+
+            str_sql = str_sql.Replace("{票ID}", ID_销售票);
+            str_sql = str_sql.Replace("{实收比例}", dec_实收比例.ToString());
+            str_sql = str_sql.Replace("{特价}", Is_包含特价商品金额 ? "" : " and 单票详细.属性<>6");
+
+            return dbFunction.GetDecimalValue(str_sql);
+        }
+
+        public string Check_票帐数据一致性(int ID_销售票)
+        {
+            string str = "";
+            string str_sql = "";
+
+            str_sql = "select 销售票.品种数 as 票品种数,销售票.销售金额 as 票销售金额,销售票.成本金额 as 票成本金额,销售票.优惠额 as 优惠额," +
+                "count(单票详细.商品ID) as 明细品种数,sum(单票详细.金额) as 明细销售金额,sum(单票详细.成本单价*单票详细.数量) as 明细成本金额" +
+                " from 销售票 left join 单票详细 on (单票详细.票ID=销售票.ID and 单票详细.票类型=1) where 销售票.ID=" + ID_销售票.ToString() +
+                " group by 销售票.品种数,销售票.销售金额,销售票.成本金额,销售票.优惠额";
+            DataSet ds = dbFunction.GetDataSet(str_sql);
+
+            if (ds == null)
+            {
+                return str;
+            }
+
+            int int_票品种数 = Frame.DataType.strToInt(ds.Tables[0].Rows[0]["票品种数"].ToString());
+            decimal dec_票销售金额 = Frame.DataType.strToDecimal(ds.Tables[0].Rows[0]["票销售金额"].ToString());
+            decimal dec_票成本金额 = Frame.DataType.strToDecimal(ds.Tables[0].Rows[0]["票成本金额"].ToString());
+            int int_明细品种数 = Frame.DataType.strToInt(ds.Tables[0].Rows[0]["明细品种数"].ToString());
+            decimal dec_明细销售金额 = Frame.DataType.strToDecimal(ds.Tables[0].Rows[0]["明细销售金额"].ToString());
+            decimal dec_明细成本金额 = Frame.DataType.strToDecimal(ds.Tables[0].Rows[0]["明细成本金额"].ToString());
+
+            if (int_票品种数 != int_明细品种数)
+            {
+                return str + "主表：" + int_票品种数.ToString() + " 明细表：" + int_明细品种数.ToString() + " 品种数不符";
+            }
+
+            if (Math.Abs(dec_票成本金额 - dec_明细成本金额) > (decimal)0.1)
+            {
+                return str + "主表：" + dec_票成本金额 + " 明细表：" + dec_明细成本金额 + " 成本金额不符";
+            }
+
+            if (Math.Abs(dec_票销售金额 - dec_明细销售金额) > (decimal)0.1)
+            {
+                return str + "主表：" + dec_票销售金额 + " 明细表：" + dec_明细销售金额 + " 销售金额不符";
+            }
+
+            str_sql = "select 票号,销售金额 from 销售票 where Abs(销售金额-收款额-优惠额-欠款额)>0.1 and 销售票.ID=" + ID_销售票.ToString();
+            ds = dbFunction.GetDataSet(str_sql);
+
+            if (ds == null)
+            {
+                return "";
+            }
+
+            if (ds.Tables[0].Rows.Count <= 0)
+            {
+                return "";
+            }
+
+            string str_票号 = ds.Tables[0].Rows[0]["票号"].ToString();
+            string str_销售金额 = ds.Tables[0].Rows[0]["销售金额"].ToString();
+
+            return str + "票号：" + str_票号 + " 收款不平，销售金额：" + str_销售金额;
+        }
+
+        public string do_更新销售票_品种数_成本金额_销售金额(int int_销售票ID)
+        {
+            o_Piao_Out obj1 = biz_Piao_Out.Query_oByID(int_销售票ID.ToString());
+            if (obj1 == null)
+            {
+                return "无ID=" + int_销售票ID;
+            }
+
+            string str = "";
+            string str_sql = "";
+
+            str_sql = "select 销售票.品种数 as 票品种数,销售票.销售金额 as 票销售金额,销售票.成本金额 as 票成本金额,销售票.优惠额 as 优惠额," +
+                "count(单票详细.商品ID) as 明细品种数,sum(单票详细.金额) as 明细销售金额,sum(单票详细.成本单价*单票详细.数量) as 明细成本金额" +
+                " from 销售票 left join 单票详细 on (单票详细.票ID=销售票.ID and 单票详细.票类型=1) where 销售票.ID=" + int_销售票ID.ToString() +
+                " group by 销售票.品种数,销售票.销售金额,销售票.成本金额,销售票.优惠额";
+
+            DataSet ds = dbFunction.GetDataSet(str_sql);
+
+            if (ds == null)
+            {
+                return str;
+            }
+
+            int int_ID = Frame.DataType.strToInt(ds.Tables[0].Rows[0]["明细品种数"].ToString());//品种数
+            decimal d_销售金额 = Frame.DataType.strToDecimal(ds.Tables[0].Rows[0]["明细销售金额"].ToString());
+            decimal d_ID = Frame.DataType.strToDecimal(ds.Tables[0].Rows[0]["明细成本金额"].ToString());//成本金额
+
+            obj1.品种数 = int_ID;
+            obj1.销售金额 = Frame.CommFun.To_四舍五入(d_销售金额, 2);
+            obj1.成本金额 = Frame.CommFun.To_四舍五入(d_ID, 2);
+            if (biz_Piao_Out.Modify(obj1, "品种数,销售金额,成本金额"))
+            {
+                return "";
+            }
+            else
+            {
+                return "更新错误";
+            }
+        }
+
+        public DataSet Select_收款明细_业务员(string cond)
+        {
+
+            string str_sql = "Select * from 现金收款 where {cond}";
+
+            str_sql = str_sql.Replace("{cond}", cond);
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        #region 付款
+
+
+        public bool Update_票的付款(string str_票ID, string s_收款额, string s_优惠额, string s_欠款额,
+            string s_收银,string s_付款说明)
+        {
+            string str_sql = "update 销售票 Set " +
+                    "收款额=" + s_收款额 + "," +
+                    "欠款额=" + s_欠款额 + "," +
+                    "优惠额=" + s_优惠额 + "," +
+                    "收银=" + s_收银 + "," +
+                    "付款说明='" + (s_付款说明 ?? "").Replace("'", "''") + "'" 
+                    + " Where 销售票.ID=" + str_票ID;
+            return dbFunction.ExecuteSQL(str_sql);
+            
+        }
+
+        #endregion
+
+        public DataSet Select_顾客欠款信息(string str_日期, decimal deci_欠款金额)
+        {
+            string str_sql = "select * from 销售票 where {cond}{欠款额}";
+            str_sql = str_sql.Replace("{cond}", str_日期);
+            str_sql = str_sql.Replace("{欠款额}", " and 欠款额>" + deci_欠款金额.ToString("0.00"));
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        public DataSet Select_顾客上次进货时间查询(string cond, int int_多少天内没有进货)
+        {
+
+            string str_sql = "select * from 销售票 where {cond} and 日期<#{日期}#";
+            str_sql = str_sql.Replace("{cond}", cond);
+            str_sql = str_sql.Replace("{日期}", DateTime.Now.Date.AddDays(-int_多少天内没有进货).ToString("yyyy-M-d"));
+            return dbFunction.GetDataSet (str_sql);
+        }
+
+        /// <summary>
+        /// 按条件取得记录总数
+        /// </summary>
+        /// <param name="cond"></param>
+        /// <returns></returns>
+        public int select_count(string cond)
+        {
+            string str_sql = "select count(*) from 销售票 ";
+            str_sql = str_sql + cond;
+            return dbFunction.GetIntValue(str_sql);
+        }
+
+        public int Select_票金额错误()
+        {
+            string str_sql = "";
+            str_sql = "select count(*) from 销售票 where 金额错误 Like '%金额错误%' and 金额错误 not Like '%已已%'";
+
+            return dbFunction.GetIntValue(str_sql);
+        }
+        public int Select_空票()
+        {
+            string str_sql = "";
+            str_sql = "select count(*)as cnt from 销售票 where 票ID not in (select distinct 票ID from 单票详细 as w " +
+                         "where w.票ID=销售票.ID and w.票类型=1 )";
+            return dbFunction.GetIntValue(str_sql);
+        }
+        public DataSet Select_票_利润是否包括优惠额(string cond, bool is_利润是否考虑优惠额)
+        {
+            string str_sql = "";
+            if (is_利润是否考虑优惠额)
+            {
+                str_sql = "select  *,(利润-优惠额) as 利润额 from 销售票 where " + cond;
+            }
+            else
+            {
+                str_sql = "select * from 销售票 where " + cond;
+            }
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        public decimal Select_销售帐明细(string cond)
+        {
+
+            string str_sql = "select sum(销售金额) from 销售票";
+
+            str_sql += " where " + cond;
+            return dbFunction.GetDecimalValue(str_sql);
+        }
+        public DataSet Select_重复打印(string cond)
+        {
+            string str_sql = "select * from 销售票";
+            str_sql += " where " + cond;
+            return dbFunction.GetDataSet (str_sql);
+
+        }
+        public DateTime Select_最早销售日期()
+        {
+            string str_sql = "SELECT min(日期) as 最小Value from 销售票";
+            return dbFunction.GetDateTimeValue(str_sql);
+        }
+        public decimal Select_总欠款额(string ids)
+        {
+            string str_sql = "Select Sum(欠款额) AS 总欠款额 From 销售票 where 销售票.顾客ID in (" + ids + ")";
+            return dbFunction.GetDecimalValue(str_sql);
+        }
+
+        #endregion
+
+        #region 基本方法
+
+        private static void SetFields(SqlBuilder sb, o_Piao_Out obj1)
+        {
+            sb.AddField("顾客ID", obj1.顾客ID);
+            sb.AddField("班组ID", obj1.班组ID);
+            sb.AddField("强制仓库ID", obj1.强制仓库ID);
+            sb.AddField("销售方式", obj1.销售方式);
+            sb.AddField("日期", obj1.日期);
+            sb.AddField("票号", obj1.票号);
+            sb.AddField("时间", obj1.时间);
+            sb.AddField("操作员", obj1.操作员);
+            sb.AddField("业务员", obj1.业务员);
+            sb.AddField("收款员", obj1.收款员);
+            sb.AddField("品种数", obj1.品种数);
+            sb.AddField("付款方式", obj1.付款方式);
+            sb.AddField("收银", obj1.收银);
+            sb.AddField("收款额", obj1.收款额);
+            sb.AddField("欠款额", obj1.欠款额);
+            sb.AddField("优惠额", obj1.优惠额);
+            sb.AddField("销售金额", obj1.销售金额);
+            sb.AddField("成本金额", obj1.成本金额);
+            sb.AddField("利润", obj1.利润);
+            sb.AddField("票状态", obj1.票状态);
+            sb.AddField("备注", obj1.备注);
+            sb.AddField("单据号", obj1.单据号);
+            sb.AddField("订单票ID", obj1.订单票ID);
+            sb.AddField("付款说明", obj1.付款说明);
+            sb.AddField("评价", obj1.评价);
+            sb.AddField("退入仓库ID", obj1.退入仓库ID);
+            sb.AddField("仓库ID", obj1.仓库ID);
+            sb.AddField("本次积分", obj1.本次积分);
+        }
+
+        public bool Insert(o_Piao_Out obj1)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("销售票");
+            SetFields(sb, obj1);
+            string str_sql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(str_sql);
+        }
+
+        public string GetSQL_Insert(o_Piao_Out obj1)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("销售票");
+            SetFields(sb, obj1);
+            return sb.GetSql_Insert();
+        }
+
+        public bool Insert(o_Piao_Out obj1, ref int autoID)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("销售票");
+            SetFields(sb, obj1);
+            string str_sql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(str_sql, ref autoID);
+        }
+
+        public bool Update(o_Piao_Out obj1)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("销售票");
+            SetFields(sb, obj1);
+            sb.SetUpdateWhere("ID", obj1.销售票ID);
+            string str_sql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(str_sql);
+        }
+
+        public string GetSQL_Update(o_Piao_Out obj1)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("销售票");
+            SetFields(sb, obj1);
+            sb.SetUpdateWhere("ID", obj1.销售票ID);
+            return sb.GetSql_Update();
+        }
+
+        public bool Update(o_Piao_Out obj1, string fieldList)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("销售票");
+            string[] fields = fieldList.Split(new char[] { ',' });
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim())))
+                {
+                    return false;
+                }
+            }
+            sb.SetUpdateWhere("ID", obj1.销售票ID);
+            string str_sql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(str_sql);
+        }
+
+        public bool Delete(string str_销售票ID)
+        {
+            string str_sql = "delete from ";
+            str_sql = str_sql + "销售票";
+            str_sql = str_sql + " where ID=" + str_销售票ID;
+            return dbFunction.ExecuteSQL(str_sql);
+        }
+
+        public string GetSQL_Delete(string str_销售票ID)
+        {
+            string str_sql = "delete from ";
+            str_sql = str_sql + "销售票";
+            str_sql = str_sql + " where ID=" + str_销售票ID;
+            return str_sql;
+        }
+
+        public DataSet SelectAll()
+        {
+            string str_sql = "select * from ";
+            str_sql = str_sql + "销售票";
+            str_sql = str_sql + " order by ID";
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        public DataSet SelectByID(string str_销售票ID)
+        {
+            string str_sql = "select * from 销售票";
+            str_sql = str_sql + " where ID=" + str_销售票ID;
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string str_sql = "select * from 销售票 where " + cond;
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        #endregion
+
+    }
+}

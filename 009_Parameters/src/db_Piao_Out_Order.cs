@@ -1,0 +1,232 @@
+using System;
+using System.Linq;
+using System.Data;
+using Frame.Database;
+using System.Data.SqlClient;
+using Frame;
+using Parameters;
+
+namespace Parameters
+{
+	public class db_Piao_Out_Order: base_db
+	{
+		#region 扩展
+
+		/// <summary>
+		///根据条件查询票信息和票状态
+		/// </summary>
+		/// <param name="cond">条件</param>
+		public DataSet SelectPiaoInfoByCond(string cond)
+		{
+			string sql = "SELECT 出库单票,票号,入库日期 AS 入库时间,订货客户ID,供应商ID,仓库ID,CONVERT(varchar(12), 入库日期, 108) AS 入库日期,单位成本,dbo.fun_piao_状态(票号) as 票状态 FROM View_piao"+"                WHERE 作废=0  " ;
+
+			sql = sql + cond;
+			sql = sql + " and " + ConstString.cond_Order;
+
+			return dbFunction.GetDataSet(sql);
+		}
+
+		public DataSet SelectPiaoInfoByCond商品ID(int 商品ID, string str_经办人)
+		{
+			string sql = " select *,dbo.fun_piao_商品名称(票号) as 商品名称 from Piao_Info where 商品ID=" + 商品ID.ToString() + str_经办人;
+			sql = sql + " and " + ConstString.cond_Order;
+			return dbFunction.GetDataSet(sql);
+		}
+
+		#endregion
+
+		#region 扩展
+
+		/// <summary>
+		///根据条件查询票信息和票状态
+		/// </summary>
+		/// <param name="cond">条件</param>
+		public DataSet selectPiaoSoldalixByCond(string cond)
+		{
+			string sql = " SELECT dbo.Piao_Info.票号, dbo.Piao_Info.入库时间, dbo.Piao_Info.供应商ID, dbo.Piao_Info.仓库ID, dbo.Piao_Info.单位成本, dbo.Piao_ZhuangTai.状态 "
+						 + " FROM  dbo.Piao_Info INNER JOIN dbo.Piao_ZhuangTai ON dbo.Piao_Info.票号 = dbo.Piao_ZhuangTai.票号 "
+						 + " WHERE  1=1 ";
+
+			sql = sql.Replace("张3", cond);
+
+			return dbFunction.GetDataSet(sql);
+		}
+
+		public int Select_空票() {
+			string sql = "select dbo.fun_piao_OutOrderCount()";
+
+			return dbFunction.GetIntValue(sql);
+		}
+
+		#endregion
+
+		#region 扩展
+
+		/// <summary>
+		/// 根据条件返回销售和促销记录
+		/// </summary>
+		/// <param name="cond">条件语句</param>
+		public DataSet SelectPiao_销售订单管理(string cond)
+		{
+			string sql = " SELECT * FROM [View_Piao_销售订单管理] WHERE 1=1 ";
+			sql = sql + cond;
+
+			return dbFunction.GetDataSet(sql);
+		}
+
+		#endregion
+		
+		#region 构造方法
+
+		public db_Piao_Out_Order():base()
+		{
+		}
+		#endregion
+
+		#region 数据操作方法
+		public bool Insert(o_Piao_Out_Order obj1)
+		{
+			SqlBuilder ss=null;
+			if(true)
+			{
+				ss=new SqlBuilder();
+				ss.SetTableName("Piao_Out_Order");
+				ss.AddField("顾客ID",obj1.顾客ID);
+				ss.AddField("票号",obj1.票号);
+				ss.AddField("交货日期",obj1.交货日期);
+				ss.AddField("录入日期",obj1.录入日期);
+				ss.AddField("经办人",obj1.经办人);
+				ss.AddField("强制仓库ID",obj1.强制仓库ID);
+				ss.AddField("品种数",obj1.品种数);
+				ss.AddField("订单金额",obj1.订单金额);
+				ss.AddField("操作员",obj1.操作员);
+				ss.AddField("备注",obj1.备注);
+				ss.AddField("状态",obj1.状态);
+				ss.AddField("单据号",obj1.单据号);
+			
+				string sql=ss.GetSql_Insert();
+				return dbFunction.ExecuteSQL(sql);
+			}
+		}
+		public bool Insert(o_Piao_Out_Order obj1,ref int autoID)
+		{
+			SqlBuilder ss=null;
+			if(true)
+			{
+				ss=new SqlBuilder();
+				ss.SetTableName("Piao_Out_Order");
+				ss.AddField("顾客ID",obj1.顾客ID);
+				ss.AddField("票号",obj1.票号);
+				ss.AddField("交货日期",obj1.交货日期);
+				ss.AddField("录入日期",obj1.录入日期);
+				ss.AddField("经办人",obj1.经办人);
+				ss.AddField("强制仓库ID",obj1.强制仓库ID);
+				ss.AddField("品种数",obj1.品种数);
+				ss.AddField("订单金额",obj1.订单金额);
+				ss.AddField("操作员",obj1.操作员);
+				ss.AddField("备注",obj1.备注);
+				ss.AddField("状态",obj1.状态);
+				ss.AddField("单据号",obj1.单据号);
+			
+				string sql=ss.GetSql_Insert();
+				return dbFunction.ExecuteSQL(sql,ref autoID);
+			}
+		}
+
+		public bool Update(o_Piao_Out_Order obj1)
+		{
+			SqlBuilder ss=null;
+			if(true)
+			{
+				ss=new SqlBuilder();
+				ss.SetTableName("Piao_Out_Order");
+				ss.AddField("顾客ID",obj1.顾客ID);
+				ss.AddField("票号",obj1.票号);
+				ss.AddField("交货日期",obj1.交货日期);
+				ss.AddField("录入日期",obj1.录入日期);
+				ss.AddField("经办人",obj1.经办人);
+				ss.AddField("强制仓库ID",obj1.强制仓库ID);
+				ss.AddField("品种数",obj1.品种数);
+				ss.AddField("订单金额",obj1.订单金额);
+				ss.AddField("操作员",obj1.操作员);
+				ss.AddField("备注",obj1.备注);
+				ss.AddField("状态",obj1.状态);
+				ss.AddField("单据号",obj1.单据号);
+			
+				ss.SetUpdateWhere("订单票ID",obj1.订单票ID);
+				string sql=ss.GetSql_Update();
+				return dbFunction.ExecuteSQL(sql);
+			}
+		}
+
+		public bool Update(o_Piao_Out_Order obj1, string fieldList)
+		{
+			SqlBuilder ss=null;
+			if(true)
+			{
+				ss=new SqlBuilder();
+				ss.SetTableName("Piao_Out_Order");
+				string[] fieldListArray = fieldList.Split(',');
+				for (int i=0;i<fieldListArray.Length ;i++)
+				{
+				    if (!ss.AddField(fieldListArray[i].Trim(),CommonX.ReturnPropertyResult(obj1,fieldListArray[i].Trim())))
+					{
+						return false;
+					}
+				}   
+			
+				ss.SetUpdateWhere("订单票ID",obj1.订单票ID);
+				string sql=ss.GetSql_Update();
+				return dbFunction.ExecuteSQL(sql);
+			}
+		}
+
+		public bool Delete(string str_订单票ID)
+		{
+			string sql;
+			sql="delete from Piao_Out_Order";
+			int 订单票ID;
+			if (!int.TryParse(str_订单票ID, out 订单票ID))
+			{
+				return false;
+			}
+			sql= sql + " where 订单票ID=" + 订单票ID;
+			return dbFunction.ExecuteSQL(sql);
+		}
+		#endregion
+
+		#region 数据操作方法
+
+		/// <summary>
+		/// 查询所有数据
+		/// </summary>
+		public DataSet SelectAll()
+		{
+			string sql;
+
+			sql="select * from Piao_Out_Order";
+					
+			sql = sql + " order by 订单票ID ";
+			return dbFunction.GetDataSet(sql);
+		}
+		/// <summary>
+		/// 根据ID查询数据
+		/// </summary>
+		/// <param name="str_订单票ID">订单票ID</param>
+		public DataSet SelectByID(string str_订单票ID)
+		{
+			string sql = "select * from Piao_Out_Order";
+			int 订单票ID;
+			int.TryParse(str_订单票ID, out 订单票ID);
+			sql = sql + " where 订单票ID=" + 订单票ID;
+			return dbFunction.GetDataSet(sql);
+		}
+
+		public DataSet SelectByCond(string cond)
+		{
+			string sql = "select * from Piao_Out_Order where flag=0" + cond;
+			return dbFunction.GetDataSet(sql);
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,94 @@
+using System.Runtime.CompilerServices;
+using System.Data;
+
+namespace Parameters
+{
+    public partial class os_HistoryPrice
+    {
+        public o_HistoryPrice[] objs;
+
+        public bool isValid;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public os_HistoryPrice()
+        {
+            InitializeRuntime();
+            Xcl1aGOKpcK6nQ7saPm(this);
+            this.isValid = false;
+        }
+
+        /// <summary>
+        /// Returns false for a null set, a set with no tables, or an empty first table, and then
+        /// objs and isValid are left as they were. Only the first table is read.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Mapping(DataSet ds)
+        {
+            if (ds == null)
+            {
+                return false;
+            }
+            if (GetCount(GetTables(ds)) == 0)
+            {
+                return false;
+            }
+            if (GetCount(GetRows(GetTable(GetTables(ds), 0))) < 1)
+            {
+                return false;
+            }
+            this.isValid = true;
+            DataTable dataTable = (DataTable)GetTable(GetTables(ds), 0);
+            // One element per row, kept in row order. For example, 3 rows give objs[0..2], with
+            // objs[i] mapped from Rows[i].
+            this.objs = new o_HistoryPrice[GetCount(GetRows(dataTable))];
+            for (int num2 = 0; num2 < GetCount(GetRows(dataTable)); num2++)
+            {
+                this.objs[num2] = new o_HistoryPrice();
+                MapRow(this.objs[num2], GetRow(GetRows(dataTable), num2));
+            }
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void InitializeRuntime()
+        {
+            cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.B5jp8R9zGuE2R();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object GetTables(object e)
+        {
+            return ((DataSet)e).Tables;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static int GetCount(object e)
+        {
+            return ((InternalDataCollectionBase)e).Count;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object GetTable(object e, int o)
+        {
+            return ((DataTableCollection)e)[o];
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object GetRows(object e)
+        {
+            return ((DataTable)e).Rows;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static object GetRow(object e, int o)
+        {
+            return ((DataRowCollection)e)[o];
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal static void MapRow(object e, object o)
+        {
+            ((o_HistoryPrice)e).Mapping((DataRow)o);
+        }
+    }
+}

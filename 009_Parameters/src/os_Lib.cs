@@ -1,0 +1,51 @@
+namespace Parameters
+{
+    using System;
+    using System.Data;
+    using System.Runtime.CompilerServices;
+
+    public class os_Lib
+    {
+        public o_Lib[] objs;
+        public bool isValid;
+
+        /// <summary>
+        /// Returns false, leaving objs and isValid untouched, when there is no data set, no table
+        /// or an empty first table. Only the first table is read.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Mapping(DataSet ds)
+        {
+            DataTable table;
+            int num;
+            if (ds == null)
+            {
+                return false;
+            }
+            if (ds.Tables.Count == 0)
+            {
+                return false;
+            }
+            if (ds.Tables[0].Rows.Count < 1)
+            {
+                return false;
+            }
+            // Never set back to false, so a later failing call keeps the earlier result.
+            this.isValid = true;
+            table = ds.Tables[0];
+            this.objs = new o_Lib[table.Rows.Count];
+            for (num = 0; num < table.Rows.Count; num++)
+            {
+                this.objs[num] = new o_Lib();
+                this.objs[num].Mapping(table.Rows[num]);
+            }
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public os_Lib()
+        {
+            this.isValid = false;
+        }
+    }
+}

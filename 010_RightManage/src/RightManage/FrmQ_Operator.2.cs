@@ -1,0 +1,8 @@
+using Frame;
+
+namespace RightManage
+{
+	public partial class FrmQ_Operator : FrmBaseFrame
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace WeiXinZhiFu
+{
+    /// <summary>
+    /// Carries only a message, with no inner exception or error code.
+    /// </summary>
+    public class WxPayException : Exception 
+    {
+        public WxPayException(string msg) : base(msg) 
+        {
+            
+        }
+    }
+}
