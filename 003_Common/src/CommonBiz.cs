@@ -29,7 +29,7 @@ namespace Common
 
         public static FrmD_SelectGoodsX GetWindows_SelectGoods()
         {
-            return global_Set.IInteraction.GetWindows_SelectGoods();
+            return (FrmD_SelectGoodsX)global_Set.IInteraction.GetWindows_SelectGoods();
         }
 
         public static void RefreshTree_SelectGoods()

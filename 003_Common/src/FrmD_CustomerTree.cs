@@ -55,8 +55,8 @@ namespace Common
                 o_CustomerTree _o;
                 // Single quotes are doubled so a name containing an apostrophe stays inside the
                 // SQL string literal.
-                _o = (o_CustomerTree)biz_CustomerTree.Query_oByCond("类型名称='" + txt_名称.Text.Replace("'", "''") + "' and 同一级类型='" +
-                    _string编号 + "'");
+                _o = (o_CustomerTree)biz_CustomerTree.Query_oByCond("名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级ID=" +
+                    (_ParentType == null ? 0 : _ParentType.分类ID).ToString());
                 if (_o != null)
                 {
                     MessageBox.Show("该类型已存在！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -71,23 +71,22 @@ namespace Common
                     _oCustomerTree.分类编号 = new db_CustomerTree()
                         .Get新编号(_ParentType);
 
-                    // The sequence number is the table-wide maximum plus one, or 1 when no row
-                    // comes back.
-                    _o = (o_CustomerTree )biz_CustomerTree.Query_oByCond ("select max(序号) as 序号 " +
-                    "from o_CustomerTree");
-                    if (_o != null)
+                    // The sequence number is the table-wide maximum plus one, or 1 when there is
+                    // no row yet.
+                    _oCustomerTree.序号 = 1;
+                    os_CustomerTree _os = biz_CustomerTree.QueryAll();
+                    if (_os != null && _os.objs != null)
                     {
-                        _oCustomerTree.序号 = _o.序号 + 1;
-                    }
-                    else
-                    {
-                        _oCustomerTree.序号 = 1;
+                        foreach (o_CustomerTree _item in _os.objs)
+                        {
+                            if (_item.序号 >= _oCustomerTree.序号) _oCustomerTree.序号 = _item.序号 + 1;
+                        }
                     }
                 }
             }
             else
             {
-                if (biz_CustomerTree.Query_oByCond("类型名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级类型ID=" + _EditTypeID.ToString()) != null)
+                if (biz_CustomerTree.Query_oByCond("名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级ID=" + _EditTypeID.ToString()) != null)
                 {
                     MessageBox.Show("该类型已存在！", "提示", MessageBoxButtons.OK, 
                         MessageBoxIcon.Exclamation);

@@ -85,16 +85,16 @@ namespace Common
                 db_GoodsType db = new db_GoodsType();
                 model.分类编号 = db.Get新编号(_ParentType);
                 //新增时保存的序号
-                Object obj = biz_GoodsType.Query_oByCond(" and 上级ID=" + model.上级ID);
-                // No sibling under this parent gives sequence 1. Otherwise it is the returned
-                // sibling's 序号 plus 1, e.g. 4 gives 5.
-                if (obj == null)
+                // No sibling under this parent gives sequence 1. Otherwise it is the largest
+                // sibling 序号 plus 1, e.g. 4 gives 5.
+                model.序号 = 1;
+                os_GoodsType os = biz_GoodsType.Query_osByCond("上级ID=" + model.上级ID);
+                if (os != null && os.objs != null)
                 {
-                    model.序号 = 1;
-                }
-                else
-                {
-                    model.序号 = ((o_GoodsType)obj).序号 + 1;
+                    foreach (o_GoodsType item in os.objs)
+                    {
+                        if (item.序号 >= model.序号) model.序号 = item.序号 + 1;
+                    }
                 }
                 _oGoodsType = model;
             }

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Frame;
-using Frame.SetCs;
-using Frame.op_Function;
 using Parameters;
-using Frame.Class;
 
 namespace Common
 {
@@ -73,7 +70,7 @@ namespace Common
             {
                 // The points checkbox is shown for a new record or one whose 是否积分 is 0; otherwise
                 // it keeps its designer visibility.
-                if (_oCustomer == null || _oCustomer.是否积分 == 0)
+                if (_oCustomer == null || _oCustomer.是否正式会员 == 0)
                 {
                     this.chk_是否积分.Visible = true;
                 }

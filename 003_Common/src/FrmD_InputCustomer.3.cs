@@ -16,7 +16,8 @@ namespace Common
         {
             switch (_strOperatorType)
             {
-                case "追加":
+                case "新增":
+                case "复制新增":
                     lb_Msg.Text = "F9 = 保存   Esc = 退出不保存";
                     // This is cleared before the customer block runs, so when a customer is
                     // loaded, its 拼音码 replaces this empty value.
@@ -40,23 +41,23 @@ namespace Common
                 try
                 {
                     txt_条码.Text = _oCustomer.条码 == null ? "" : _oCustomer.条码.ToString();
-                    chk_是否积分.Checked = _oCustomer.是否积分 == 1;
+                    chk_是否积分.Checked = _oCustomer.是否正式会员 == 1;
                     _str顾客ID = _oCustomer.顾客ID.ToString();
                     txt_证件号码.Text = _oCustomer.证件号码 == null ? "" : _oCustomer.证件号码.ToString();
-                    cb_顾客类型.SelectedValue = _oCustomer.顾客类型;
+                    cb_顾客类型.SelectedValue = _oCustomer.顾客类型ID;
                     dtp_开户日期.Text = _oCustomer.开户日期.ToString();
-                    cb_默认业务员.SelectedValue = _oCustomer.默认业务员;
+                    cb_默认业务员.SelectedValue = _oCustomer.默认业务员ID;
                     dtp_生日.Text = _oCustomer.生日.ToString();
                     txt_联系电话.Text = _oCustomer.联系电话 == null ? "" : _oCustomer.联系电话.ToString();
-                    txt_联系电话2.Text = _oCustomer.联系电话2 == null ? "" : _oCustomer.联系电话2.ToString();
-                    txt_传真.Text = _oCustomer.传真 == null ? "" : _oCustomer.传真.ToString();
+                    txt_联系电话2.Text = _oCustomer.联系方式2 == null ? "" : _oCustomer.联系方式2.ToString();
+                    txt_传真.Text = _oCustomer.传真号 == null ? "" : _oCustomer.传真号.ToString();
                     cb_选定价格.Text = _oCustomer.选定价格;
                     txt_顾客名称.Text = _oCustomer.顾客名称 == null ? "" : _oCustomer.顾客名称.ToString();
                     txt_联系人.Text = _oCustomer.联系人 == null ? "" : _oCustomer.联系人.ToString();
                     txt_QQ.Text = _oCustomer.QQ == null ? "" : _oCustomer.QQ.ToString();
                     txt_Email.Text = _oCustomer.Email == null ? "" : _oCustomer.Email.ToString();
                     txt_顾客地址.Text = _oCustomer.顾客地址 == null ? "" : _oCustomer.顾客地址.ToString();
-                    cb_默认付款方式.SelectedValue = _oCustomer.默认付款方式;
+                    cb_默认付款方式.SelectedValue = _oCustomer.默认资产分类ID;
                     txt_所属区域.Text = _oCustomer.所属区域 == null ? "" : _oCustomer.所属区域.ToString();
                     txt_积分.Text = _oCustomer.积分.ToString();
                     txt_累计积分.Text = _oCustomer.累计积分.ToString();
@@ -70,7 +71,7 @@ namespace Common
                     txt_顾客备注.Text = _oCustomer.顾客备注 == null ? "" : _oCustomer.顾客备注.ToString();
                     // When this setting is 1, the points box is always unchecked, overriding the
                     // customer's own 是否积分 value set above.
-                    if (Config.Instance.顾客默认值设置_所有 == 1)
+                    if (_oCustomer.是否默认顾客 == 1)
                     {
                         lb_默认顾客.Text = "本店当前默认顾客";
                         chk_是否积分.Checked = false;
@@ -87,17 +88,17 @@ namespace Common
                 {
                     // An exception stops filling at the failing field, so later fields keep their
                     // previous contents.
-                    ShowMsgBox._ShowCleanErrorMsg("在窗体ShowTexts()中产生错误，请联系开发者。异常信息为：" + ex.Message);
+                    MessageBox.Show("在窗体ShowTexts()中产生错误，请联系开发者。异常信息为：" + ex.Message);
                 }
             }
-            lb_Caption.Text = CmnVars.GetOperatorObjectName(_strOperatorType,_strObjectName , "顾客");
+            lb_Caption.Text = "顾客资料 " + _strOperatorType;
             // This depends on the SelectedValue set earlier matching an item in the list; if
             // nothing matches, there is no type and the discount text stays empty.
             o_CustomerType customerType = cb_顾客类型.SelectedItem == null ? null : (o_CustomerType)cb_顾客类型.SelectedItem;
-            Decimal TypeDiscount = customerType == null ? 0 : (Decimal)(customerType.类型折扣 / 100);
+            Decimal TypeDiscount = customerType == null ? 0 : (Decimal)(customerType.折扣 / 100);
             // This shows the customer discount to two places, a slash, then the type discount; for
             // example, 折扣 0.9 shows as "0.90/" followed by the type value.
-            txt_折扣.Text = _oCustomer == null ? "" : (customerType == null ? "" : _oCustomer.折扣.ToString("0.00") + "/" + TypeDiscount);
+            txt_折扣.Text = _oCustomer == null ? "" : (customerType == null ? "" : TypeDiscount.ToString("0.00"));
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Parameters;
+using Frame;
 
 namespace Common
 {
@@ -26,11 +27,11 @@ namespace Common
 
    //顾客名称重复检查
    string where = "顾客名称='" + txt_顾客名称.Text.Trim().Replace("'", "''") + "'";
-   if (_strOperatorType == "Modify" || _strOperatorType == "Update")
+   if (_strOperatorType == "修改")
    {
     where = where + " and 顾客ID<>" + (_str顾客ID != "" ? _str顾客ID : int.MinValue.ToString());
    }
-   os_Customer c = (os_Customer)Parameters.biz_Customer.Search(where);
+   os_Customer c = (os_Customer)Parameters.biz_Customer.Query_osByCond(where);
    if (c != null && c.objs != null && c.objs.Length > 0)
    {
     // A duplicate name only asks for confirmation, while a duplicate barcode below always blocks
@@ -45,11 +46,11 @@ namespace Common
    if (txt_条码.Text.Trim() != "")
    {
     where = "条码='" + txt_条码.Text.Trim().Replace("'", "''") + "'";
-    if (_strOperatorType == "Modify" || _strOperatorType == "Update")
+    if (_strOperatorType == "修改")
     {
      where = where + " and 顾客ID<>" + (_str顾客ID != "" ? _str顾客ID : int.MinValue.ToString());
     }
-    c = (os_Customer)Parameters.biz_Customer.Search(where);
+    c = (os_Customer)Parameters.biz_Customer.Query_osByCond(where);
     if (c != null && c.objs != null && c.objs.Length > 0)
     {
      MessageBox.Show("条码已存在，不能保存", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -72,8 +73,8 @@ namespace Common
 
    try
    {
-    _oCustomer.短信签名开关 = (chk_是否积分.Checked ? 1 : 0);//短信签名开关
-    if (_strOperatorType == "Modify" || _strOperatorType == "Update")
+    _oCustomer.是否正式会员 = (chk_是否积分.Checked ? 1 : 0);
+    if (_strOperatorType == "修改")
     {
      // curr names the field being filled, so the catch message reports the field whose conversion
      // failed.
@@ -84,7 +85,7 @@ namespace Common
     _oCustomer.顾客名称 = txt_顾客名称.Text;//顾客名称
     if (txt_拼音码.Text == "")
     {
-     string pinyin = Function.GetPinyin(txt_顾客名称.Text);
+     string pinyin = My_数据转换.ShuRuMa(txt_顾客名称.Text);
      txt_拼音码.Text = pinyin.ToUpper();
     }
     curr = "拼音码";
@@ -97,7 +98,7 @@ namespace Common
     if (cb_顾客类型.SelectedValue != null)
     {
      // With no selection the previous 顾客类型 is kept.
-     _oCustomer.顾客类型 = Convert.ToInt32(cb_顾客类型.SelectedValue.ToString());//顾客类型
+     _oCustomer.顾客类型ID = Convert.ToInt32(cb_顾客类型.SelectedValue.ToString());//顾客类型
     }
     curr = "所属区域";
     _oCustomer.所属区域 = txt_所属区域.Text;//所属区域
@@ -120,41 +121,41 @@ namespace Common
     curr = "顾客地址";
     _oCustomer.顾客地址 = txt_顾客地址.Text;//顾客地址
     curr = "期初应收额";
-    _oCustomer.附加费 = Function.DeleteComma(txt_期初应收额.Text);//期初应收额
+    _oCustomer.期初应收额 = get_金额(txt_期初应收额.Text);//期初应收额
     curr = "期初预收额";
-    _oCustomer.期初预收额 = Function.DeleteComma(txt_期初预收额.Text);
+    _oCustomer.期初预收额 = get_金额(txt_期初预收额.Text);
     curr = "预收款";
-    _oCustomer.预收款 = Function.DeleteComma(txt_预收款.Text);//预收款
+    _oCustomer.预收款 = get_金额(txt_预收款.Text);//预收款
     curr = "欠款限额";
-    _oCustomer.欠款限额 = Function.DeleteComma(txt_欠款限额.Text);//欠款限额
+    _oCustomer.欠款限额 = get_金额(txt_欠款限额.Text);//欠款限额
     curr = "是否允许欠款";
     _oCustomer.是否允许欠款 = (chk_是否允许欠款.Checked ? 1 : 0);//是否允许欠款
     curr = "默认顾客";
     if (lb_默认顾客.Text != "")
     {
-     _oCustomer.是否默认 = 1;
+     _oCustomer.是否默认顾客 = 1;
     }
     curr = "顾客备注";
     _oCustomer.顾客备注 = txt_顾客备注.Text;//顾客备注
     curr = "是否停用";
-    _oCustomer.是否停用 = (chk_已停用.Checked ? 1 : 0);//是否停用
+    _oCustomer.已停用 = (chk_已停用.Checked ? 1 : 0);//是否停用
     curr = "顾客分类";
-    _oCustomer.顾客分类 = _CustomerTreeNumber;
+    _oCustomer.分类编号 = _CustomerTreeNumber;
     curr = "最低价选定";
     // Stores the index as text, which is "-1" when nothing is selected.
-    _oCustomer.最低价选定 = cb_选定价格.SelectedIndex.ToString();//最低价选定
+    _oCustomer.选定价格 = cb_选定价格.Text;//最低价选定
     curr = "传真";
-    _oCustomer.传真 = txt_传真.Text;//传真
+    _oCustomer.传真号 = txt_传真.Text;//传真
     curr = "Email";
     _oCustomer.Email = txt_Email.Text;//Email
     curr = "QQ";
     _oCustomer.QQ = txt_QQ.Text;//QQ
     curr = "联系电话2";
-    _oCustomer.联系电话2 = txt_联系电话2.Text;//联系电话2
+    _oCustomer.联系方式2 = txt_联系电话2.Text;//联系电话2
     curr = "销售员";
-    _oCustomer.销售员 = Convert.ToString(cb_默认业务员.SelectedValue);//销售员
+    _oCustomer.默认业务员ID = Convert.ToInt32(cb_默认业务员.SelectedValue);//销售员
     curr = "支付方式";
-    _oCustomer.支付方式 = Convert.ToString(cb_默认付款方式.SelectedValue);//支付方式
+    _oCustomer.默认资产分类ID = Convert.ToInt32(cb_默认付款方式.SelectedValue);//支付方式
     curr = "联系人";
     _oCustomer.联系人 = txt_联系人.Text.Trim();//联系人
    }
@@ -164,11 +165,9 @@ namespace Common
     return false;
    }
 
-   if (_strOperatorType == "Add" || _strOperatorType == "Copy")
+   if (_strOperatorType == "新增" || _strOperatorType == "复制新增")
    {
     //数据行绑定
-    Parameters.biz_Customer.BindRow(_oCustomer, _oCustomer.顾客ID);
-    Parameters.biz_Customer.BindAppend(_oCustomer, _oCustomer.顾客ID);
     int newId = 0;
     ret = Parameters.biz_Customer.Add(_oCustomer, ref newId);
     if (!ret)
@@ -194,10 +193,9 @@ namespace Common
     }
    }
 
-   if (_strOperatorType == "Modify" || _strOperatorType == "Update")
+   if (_strOperatorType == "修改")
    {
-    string updateKey = "顾客ID";
-    ret = Parameters.biz_Customer.Update(_oCustomer, updateKey);
+     ret = Parameters.biz_Customer.Modify(_oCustomer);
     if (!ret)
     {
      MessageBox.Show("顾客更新失败");
@@ -213,9 +211,9 @@ namespace Common
   {
    if (txt_拼音码.Text == "")
    {
-    txt_拼音码.Text = Function.GetPinyin(txt_顾客名称.Text);
+    txt_拼音码.Text = My_数据转换.ShuRuMa(txt_顾客名称.Text);
    }
-   txt_顾客名称.Text = Function.ToDBC(txt_顾客名称.Text);
+   txt_顾客名称.Text = My_数据转换.str_转换全角为半角(txt_顾客名称.Text);
   }
  }
 }

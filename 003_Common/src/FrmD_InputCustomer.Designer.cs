@@ -1429,8 +1429,8 @@ namespace Common
             this.btn_小资料.BackColor = System.Drawing.Color.Transparent;
             this.btn_小资料.Location = new System.Drawing.Point(287, 139);
             this.btn_小资料.Name = "btn_小资料";
-            this.btn_小资料.TextControl = this.txt_所属区域;
-            this.btn_小资料.DataSouce = Small_Class.所属区域;
+            this.btn_小资料.Set_绑定MyComboBox = this.txt_所属区域;
+            this.btn_小资料.Set_资料分类 = Small_Class.所属区域;
             this.btn_小资料.Size = new System.Drawing.Size(31, 21);
             this.btn_小资料.TabIndex = 85;
             // 

@@ -4,17 +4,6 @@ namespace Common
 {
     public partial class FrmD_InputGoods : Frame.FrmBaseDialog
     {
-        private DevComponents.DotNetBar.ButtonX btn_多条码;
-        private System.Windows.Forms.CheckBox chk_已停用;
-        private System.Windows.Forms.CheckBox chk_是否特价商品;
-        private MyComboBox cb_单位;
-        private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;
-        private DevComponents.DotNetBar.ButtonX btn_商品分类;
-        private MyComboBox cb_副单位;
-        private Frame.TextNumBox txt_副单位比率;
-        private DevComponents.DotNetBar.ButtonX btn_删除图片;
-        private DevComponents.DotNetBar.ButtonX btn_选择图片;
-        private btn_SmallDoc btn_小资料;
 
         /// <summary>
         /// Switches the dialog to view-only. It only hides or disables controls and never

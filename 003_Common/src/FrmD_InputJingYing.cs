@@ -23,7 +23,7 @@ namespace Common
         {
             InitializeComponent();
 
-            _strObjectName = R.OperatorObject(R.O.收支项目);
+            _strObjectName = "收支项目";
         }
 
         private void FrmD_InputJingYing_Load(object sender, EventArgs e)

@@ -5,10 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Frame;
 using DevComponents.DotNetBar;
-using DataAccess;
+
 using DevComponents.DotNetBar.Controls;
 using Parameters;
-using DAO;
 
 namespace Common
 {
@@ -988,10 +987,10 @@ namespace Common
             // 
             // cb_默认付款方式
             // 
-            this.cb_默认付款方式.AllowEmpty = false;
-            this.cb_默认付款方式.AllowEnterNext = true;
-            this.cb_默认付款方式.AllowUpDownNext = true;
-            this.cb_默认付款方式.AutoDropDown = true;
+            this.cb_默认付款方式.AddEmptyItem = false;
+            this.cb_默认付款方式.allowEnter = true;
+            this.cb_默认付款方式.allowDown = true;
+            this.cb_默认付款方式.AutoLoad = true;
             this.cb_默认付款方式.ContentType = EnumContentType.none;
             this.cb_默认付款方式.DisplayMember = "";
             this.cb_默认付款方式.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
@@ -1001,17 +1000,17 @@ namespace Common
             this.cb_默认付款方式.MaxDropDownItems = 17;
             this.cb_默认付款方式.Location = new System.Drawing.Point(105, 214);
             this.cb_默认付款方式.Name = "cb_默认付款方式";
-            this.cb_默认付款方式.SearchText = "";
+            this.cb_默认付款方式.RowFilter = "";
             this.cb_默认付款方式.Size = new System.Drawing.Size(143, 23);
             this.cb_默认付款方式.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_默认付款方式.TabIndex = 8;
             // 
             // txt_供应商分类
             // 
-            this.txt_供应商分类.AllowEmpty = false;
-            this.txt_供应商分类.AllowEnterNext = true;
-            this.txt_供应商分类.AllowUpDownNext = true;
-            this.txt_供应商分类.AutoDropDown = true;
+            this.txt_供应商分类.AddEmptyItem = false;
+            this.txt_供应商分类.allowEnter = true;
+            this.txt_供应商分类.allowDown = true;
+            this.txt_供应商分类.AutoLoad = true;
             this.txt_供应商分类.ContentType = EnumContentType.SmallDoc;
             this.txt_供应商分类.DisplayMember = "";
             this.txt_供应商分类.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
@@ -1020,7 +1019,7 @@ namespace Common
             this.txt_供应商分类.MaxDropDownItems = 17;
             this.txt_供应商分类.Location = new System.Drawing.Point(105, 71);
             this.txt_供应商分类.Name = "txt_供应商分类";
-            this.txt_供应商分类.SearchText = "";
+            this.txt_供应商分类.RowFilter = "";
             this.txt_供应商分类.Size = new System.Drawing.Size(258, 23);
             this.txt_供应商分类.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.txt_供应商分类.TabIndex = 2;
@@ -1030,8 +1029,8 @@ namespace Common
             this.btn_小资料.BackColor = System.Drawing.Color.Transparent;
             this.btn_小资料.Location = new System.Drawing.Point(364, 71);
             this.btn_小资料.Name = "btn_小资料";
-            this.btn_小资料.Target = this.txt_供应商分类;
-            this.btn_小资料.SmallType = Small_Class.供应商分类;
+            this.btn_小资料.Set_绑定MyComboBox = this.txt_供应商分类;
+            this.btn_小资料.Set_资料分类 = Small_Class.供应商分类;
             this.btn_小资料.Size = new System.Drawing.Size(28, 23);
             this.btn_小资料.TabIndex = 100;
             // 

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Frame;
 
 using Parameters;
-using Function;
-using Authority;
 using DevComponents.DotNetBar;
 
 namespace Common
@@ -31,7 +29,10 @@ namespace Common
         {
             //
             // 禁用dgv排序
-            ForbidDgvSort(dgv_Main, false);
+            foreach (DataGridViewColumn col in dgv_Main.Columns)
+            {
+                col.SortMode = DataGridViewColumnSortMode.NotSortable;
+            }
 
             //
             // 查询并显示付款方式
@@ -58,14 +59,12 @@ namespace Common
         #region Refresh_cb_默认付款方式_and_欠款
         private void Refresh_cb付款方式_and_欠款()
         {
-            DataSet dsZiChan = new DataSet();
-            String strSoureTableName = new db_Finance_ZiChan().TableName;
-            dsZiChan = SQLControl.GetDataSetFromTable(strSoureTableName, true);
-            cb_默认付款方式.DataSource = dsZiChan.Tables[0];
-            // The first column of the account table is the stored key. The table must also have a
-            // 资产名称 column for display.
-            cb_默认付款方式.ValueMember = dsZiChan.Tables[0].Columns[0].ColumnName;
-            cb_默认付款方式.DisplayMember = dsZiChan.Tables[0].Columns["资产名称"].ColumnName;
+            os_Finance_ZiChan osZiChan = biz_Finance_ZiChan.QueryAll();
+            // The account's ID is the stored key; its 名称 is shown.
+            cb_默认付款方式.DataSource = null;
+            cb_默认付款方式.ValueMember = "资产分类ID";
+            cb_默认付款方式.DisplayMember = "名称";
+            cb_默认付款方式.DataSource = (osZiChan == null || osZiChan.objs == null) ? new o_Finance_ZiChan[0] : osZiChan.objs;
         }
         #endregion
 
@@ -75,12 +74,12 @@ namespace Common
         {
             // The detail grid is loaded only for an existing supplier. New mode starts with it
             // empty.
-            if (_strOperatorType == DES_MyCommonObjectOperatorType.vModify)
+            if (_strOperatorType == "修改")
             {
                 this.refresh_Dgv详细信息();
             }
 
-            if (_strOperatorType == DES_MyCommonObjectOperatorType.vSelect)
+            if (_strOperatorType == "查询")
             {
                 this.refresh_Dgv详细信息();
             }
@@ -93,7 +92,7 @@ namespace Common
         #region set_只读状态
         private void set_只读状态()
         {
-            if (_strOperatorType != DES_MyCommonObjectOperatorType.vSelect)
+            if (_strOperatorType != "查询")
             {
                 return;
             }
@@ -101,7 +100,7 @@ namespace Common
             this.btn_Close.Visible = true;
             this.btn_小资料.Enabled = false;
 
-            this.lb_Caption.Text = this._strObjectName + MyCommonObjectOperatorType.vSelect;
+            this.lb_Caption.Text = this._strObjectName + "查询";
             this.panel_Bottom.Visible = false;
 
             foreach (Object oo in tabControlPanel_供应商资料.Controls)
@@ -110,25 +109,23 @@ namespace Common
 
                 // Controls are matched by exact type name, so a subclass of these types is
                 // skipped.
-                if (str == "" + MyControlType.vComboBox)
+                if (oo is MyComboBox)
                 {
                     ((MyComboBox)oo).Enabled = false;
-                    ((MyComboBox)oo).Speak = false;
                 }
 
                 if (str == "Frame.TextNumBox")
                 {
                     ((Frame.TextNumBox)oo).ReadOnly = true;
-                    ((Frame.TextNumBox)oo).Speak = false;
                     ((Frame.TextNumBox)oo).BackColor = Color.White;
                 }
 
-                if (str == "" + MyControlType.vDateTimePicker)
+                if (oo is DevComponents.Editors.DateTimeAdv.DateTimeInput)
                 {
                     ((DevComponents.Editors.DateTimeAdv.DateTimeInput)oo).Enabled = false;
                 }
 
-                if (str == "" + MyControlType.vCheckBox)
+                if (oo is CheckBox)
                 {
                     ((CheckBox)oo).Enabled = false;
                 }
@@ -139,7 +136,7 @@ namespace Common
             {
                 String str = oo.GetType().ToString();
 
-                if (str == "" + MyControlType.vButton)
+                if (oo is DevComponents.DotNetBar.ButtonX)
                 {
                     ((DevComponents.DotNetBar.ButtonX)oo).Enabled = false;
                 }
@@ -188,10 +185,10 @@ namespace Common
                 return;
             }
 
-            this.lb_Caption.Text = this._strOperatorType + this._strObjectName + MyCommonObjectOperatorType.vSelect;
+            this.lb_Caption.Text = this._strOperatorType + this._strObjectName;
 
-            if (_strOperatorType == DES_MyCommonObjectOperatorType.vModify ||
-                _strOperatorType == DES_MyCommonObjectOperatorType.vSelect)
+            if (_strOperatorType == "修改" ||
+                _strOperatorType == "查询")
             {
                 // Edit and view modes need a supplier object. New mode can run without one.
                 if (this._oSupplier == null)
@@ -204,11 +201,9 @@ namespace Common
                 //
                 // 不允许修改期初大小
                 this.txt_期初应付额.ReadOnly = true;
-                this.txt_期初应付额.Speak = false;
                 this.txt_期初应付额.BackColor = SystemColors.Control;
 
                 this.txt_期初预付额.ReadOnly = true;
-                this.txt_期初预付额.Speak = false;
                 this.txt_期初预付额.BackColor = SystemColors.Control;
             }
 
@@ -223,57 +218,57 @@ namespace Common
             }
 
             // 供应商ID
-            this.ID_供应商 = this._oSupplier.ID.ToString();
+            this.ID_供应商 = this._oSupplier.供应商ID.ToString();
 
             //
             // 设置 拼音码 MyID
-            if (_strOperatorType == DES_MyCommonObjectOperatorType.vNew)
+            if (_strOperatorType == "新增" || _strOperatorType == "复制新增")
             {
                 // In new mode a given supplier's fields are copied, but its MyID is not.
                 this.txt_拼音码.Text = "";
             }
             else
             {
-                this.txt_拼音码.Text = this._oSupplier.MyID.ToString();
+                this.txt_拼音码.Text = this._oSupplier.拼音码.ToString();
             }
 
-            this.txt_名称.Text = this._oSupplier.ObjectName.ToString();
+            this.txt_名称.Text = this._oSupplier.名称.ToString();
             this.txt_地址.Text = this._oSupplier.地址.ToString();
             this.txt_联系人.Text = this._oSupplier.联系人.ToString();
-            this.txt_联系电话.Text = this._oSupplier.联系电话1.ToString();
+            this.txt_联系电话.Text = this._oSupplier.联系电话.ToString();
             this.txt_联系电话2.Text = this._oSupplier.联系电话2.ToString();
 
-            if (_strOperatorType == DES_MyCommonObjectOperatorType.vModify ||
-                _strOperatorType == DES_MyCommonObjectOperatorType.vSelect)
+            if (_strOperatorType == "修改" ||
+                _strOperatorType == "查询")
             {
                 // Balances are filled only for an existing supplier. In new mode the
                 // opening-balance boxes stay editable.
-                this.txt_期初应付额.Text = this._oSupplier.期初应付.ToString();
-                this.txt_期初预付额.Text = this._oSupplier.期初预付.ToString();
+                this.txt_期初应付额.Text = this._oSupplier.期初应付额.ToString();
+                this.txt_期初预付额.Text = this._oSupplier.期初预付额.ToString();
 
-                this.txt_应付额.Text = this._oSupplier.all_应付款.ToString();
+                this.txt_应付额.Text = this._oSupplier.应付额.ToString();
 
                 //
                 // 查询并显示 预付款
                 this.txt_预付款.Text = this._oSupplier.预付款.ToString();
             }
 
-            this.txt_供应商备注.Text = this._oSupplier.备注.ToString();
+            this.txt_供应商备注.Text = this._oSupplier.供应商备注.ToString();
 
             //
             // 对停用对象 进行修改
-            this.chk_已停用.Checked = this._oSupplier.ObjectState == EnumObjectState.vInvalidity ? true : false;
+            this.chk_已停用.Checked = this._oSupplier.已停用 == 1 ? true : false;
 
-            this.chk_默认供应商.Checked = this._oSupplier.是否系统默认 == 1 ? true : false;
+            this.chk_默认供应商.Checked = this._oSupplier.默认供应商 == 1 ? true : false;
 
-            this.txt_供应商分类.Text = this._oSupplier.供应商分类ID.ToString();
+            this.txt_供应商分类.Text = this._oSupplier.供应商分类.ToString();
 
             this.txt_税号.Text = this._oSupplier.税号;
-            this.txt_帐号.Text = this._oSupplier.帐号;
+            this.txt_帐号.Text = this._oSupplier.账号;
 
             //
             // 显示 默认付款方式
-            this.cb_默认付款方式.SelectedValue = this._oSupplier.付款方式Id;
+            this.cb_默认付款方式.SelectedValue = this._oSupplier.默认资产分类ID;
 
             //
             // 显示 采购折扣 未设置时按 1 处理

@@ -166,19 +166,19 @@ namespace Common
         /// </summary>
         public void set_顾客ID(int int_顾客ID)
         {
-            this._rule.Set_顾客ID(int_顾客ID);
+            this._rule.set_顾客ID(int_顾客ID);
         }
 
         public void set_仓库ID(int int_仓库ID)
         {
-            this._rule.Set_仓库ID(int_仓库ID);
+            this._rule.set_仓库ID(int_仓库ID);
             // The ID is read back from the rule rather than taken from the argument, and stock is
             // loaded only for positive IDs; otherwise _oLib keeps its earlier value.
-            if (this._rule.Get_仓库ID() <= 0)
+            if (this._rule.int_仓库ID <= 0)
             {
                 return;
             }
-            this._oLib = (o_Lib)this._get_一条库存(this._rule.Get_仓库ID().ToString());
+            this._oLib = (o_Lib)this._get_一条库存(this._rule.int_仓库ID.ToString());
         }
 
         /// <summary>
@@ -192,10 +192,5 @@ namespace Common
                 this._rule = new Rule_公共付款(IniType);
             }
         }
-
-        /// <summary>
-        /// Handlers get the chosen goods ID.
-        /// </summary>
-        public delegate void BoiledEventHandler(object sender, int int_商品ID);
     }
 }

@@ -5,8 +5,8 @@ namespace Common
     /// </summary>
     public class Rule_公共付款
     {
-        private GrproXPLib.enum_选择商品类型 _thisType;
-        public GrproXPLib.enum_选择商品类型 thisType { get { return _thisType; } }
+        private enum_选择商品类型 _thisType;
+        public enum_选择商品类型 thisType { get { return _thisType; } }
 
         private string _ShowGoods = "";
         public string ShowGoods { get { return _ShowGoods; } }
@@ -36,7 +36,7 @@ namespace Common
         /// 传入选择商品的状态，决定规则
         /// </summary>
         /// <param name="IniType"></param>
-        public Rule_公共付款(GrproXPLib.enum_选择商品类型 IniType)
+        public Rule_公共付款(enum_选择商品类型 IniType)
         {
             _ShowGoods = "";
             _thisType = IniType;
@@ -76,27 +76,27 @@ namespace Common
 
             switch (_thisType)
             {
-                case GrproXPLib.enum_选择商品类型.商品资料:
+                case enum_选择商品类型.商品资料:
                     this.setAll("代码 款号 名称 颜色 尺码 价格 折扣价", true, true, false, false, false,
                         int_顾客ID_, int_仓库ID_);
                     break;
-                case GrproXPLib.enum_选择商品类型.加工模板:
+                case enum_选择商品类型.加工模板:
                     this.setAll("代码 款号 名称 颜色 尺码 价格 折扣价", true, true, false, true, false,
                         int_顾客ID_, int_仓库ID_);
                     break;
-                case GrproXPLib.enum_选择商品类型.商品入库:
+                case enum_选择商品类型.商品入库:
                     this.setAll("代码 款号 名称 颜色 尺码 价格 折扣价", true, false, true, true, false,
                         int_顾客ID_, int_仓库ID_);
                     break;
-                case GrproXPLib.enum_选择商品类型.商品出库:
+                case enum_选择商品类型.商品出库:
                     this.setAll("代码 规格  款号 名称 价格", false, true, true, true, false,
                         int_顾客ID_, int_仓库ID_);
                     break;
-                case GrproXPLib.enum_选择商品类型.销售出库:
+                case enum_选择商品类型.销售出库:
                     this.setAll("代码 规格  款号 名称 价格", false, true, true, true, false,
                         int_顾客ID_, int_仓库ID_);
                     break;
-                case GrproXPLib.enum_选择商品类型.销售退货:
+                case enum_选择商品类型.销售退货:
                     this.setAll("代码 款号 名称 供应商 价格 零售价", false, true, true, true, false,
                         int_顾客ID_, int_仓库ID_);
                     break;
@@ -105,7 +105,7 @@ namespace Common
             // This runs after the switch because setAll overwrites every field. With negative
             // stock allowed, sales out and sales returns get this shorter column list instead.
             if (Frame.global_Set.Allow产生负库存
-                && (_thisType == GrproXPLib.enum_选择商品类型.销售出库 || _thisType == GrproXPLib.enum_选择商品类型.销售退货))
+                && (_thisType == enum_选择商品类型.销售出库 || _thisType == enum_选择商品类型.销售退货))
             {
                 this.setAll("代码 款号 名称 价格", false, true, true, true, false,
                     int_顾客ID_, int_仓库ID_);
@@ -117,19 +117,19 @@ namespace Common
             {
                 switch (_thisType)
                 {
-                    case GrproXPLib.enum_选择商品类型.商品资料:
+                    case enum_选择商品类型.商品资料:
                         this.setAll("代码 款号 名称 颜色 尺码 价格 折扣价", true, true, false, false, false,
                             int_顾客ID_, Frame.global_Set.LimitLibID);
                         break;
-                    case GrproXPLib.enum_选择商品类型.商品入库:
+                    case enum_选择商品类型.商品入库:
                         this.setAll("代码 款号 名称 颜色 尺码 价格 折扣价", true, false, true, true, false,
                             int_顾客ID_, Frame.global_Set.LimitLibID);
                         break;
-                    case GrproXPLib.enum_选择商品类型.销售出库:
+                    case enum_选择商品类型.销售出库:
                         this.setAll("代码 规格  款号 名称 价格", false, true, true, true, false,
                             int_顾客ID_, Frame.global_Set.LimitLibID);
                         break;
-                    case GrproXPLib.enum_选择商品类型.销售退货:
+                    case enum_选择商品类型.销售退货:
                         this.setAll("代码 款号 名称 供应商 价格 零售价", false, true, true, true, false,
                             int_顾客ID_, Frame.global_Set.LimitLibID);
                         break;
@@ -138,7 +138,7 @@ namespace Common
                 // The chain switch above has overwritten the negative-stock column list, so it is
                 // applied again here.
                 if (Frame.global_Set.Allow产生负库存
-                    && (_thisType == GrproXPLib.enum_选择商品类型.销售出库 || _thisType == GrproXPLib.enum_选择商品类型.销售退货))
+                    && (_thisType == enum_选择商品类型.销售出库 || _thisType == enum_选择商品类型.销售退货))
                 {
                     this.setAll("代码 款号 名称 价格", false, true, true, true, false,
                         int_顾客ID_, Frame.global_Set.LimitLibID);
@@ -164,7 +164,7 @@ namespace Common
             // accept it.
             if (_int_顾客ID < 1 )
             {
-                if (_thisType == GrproXPLib.enum_选择商品类型.销售出库 || _thisType == GrproXPLib.enum_选择商品类型.销售退货)
+                if (_thisType == enum_选择商品类型.销售出库 || _thisType == enum_选择商品类型.销售退货)
                 {
                     return "不能传入空的顾客参数！";
                 }
@@ -177,7 +177,7 @@ namespace Common
                 return "";
             }
 
-            if (_int_仓库ID < 1 && _thisType == GrproXPLib.enum_选择商品类型.商品出库)
+            if (_int_仓库ID < 1 && _thisType == enum_选择商品类型.商品出库)
             {
                 return "不能传入空的仓库参数！";
             }

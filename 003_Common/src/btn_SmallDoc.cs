@@ -33,6 +33,18 @@ namespace Common
             set { _myComboBox_Using = value; }
         }
 
+        /// <summary>
+        /// The bound list starts with the items of this button's category.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!DesignMode && _myComboBox_Using != null && _myComboBox_Using.option == "")
+            {
+                _myComboBox_Using.option = getSmall_CalssName(_showSmall_Class);
+            }
+        }
+
         private void btn_小资料_Click(object sender, EventArgs e)
         {
             // Without a bound list the editor is never opened.

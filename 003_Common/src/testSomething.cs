@@ -250,9 +250,6 @@ his = new Frame.SymmetryCrypt((string)Common.testSomething.GetString(57820));
 
         static testSomething()
         {
-            // This runs before any field is read through GetString.
-            InitRuntime();
-
             _testHenHao = true;
 
             _tested = false;
@@ -435,11 +432,6 @@ his = new Frame.SymmetryCrypt((string)Common.testSomething.GetString(57820));
 		{
 			return global::System.DateTime.Parse((string)b);
 		}
-		
-		 [MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InitRuntime()
-		{
-			cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.AjEBq71z08yeO();
-		}
+
 	}
 }

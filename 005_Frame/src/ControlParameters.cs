@@ -12,7 +12,6 @@ namespace Frame
             // Windows open as MDI children by default. isModalWindow stays false, and Caption and
             // FunctionName are empty rather than null.
             isMdiWindow = true;
-            Commen.ReflectPropExConvert(this);
         }
         public string Caption;
         public string FunctionName;

@@ -151,8 +151,6 @@ namespace Frame
 
 		public DateFun()
 		{
-			InitializeRuntime();
-			TAmlKQBFwfXL5gc7UNu(this);
 		}
 
 		internal static DateTime GetNow()
@@ -223,11 +221,6 @@ namespace Frame
 		internal static DialogResult ShowMessage(object text, object caption, MessageBoxButtons buttons)
 		{
 			return MessageBox.Show((string)text, (string)caption, buttons);
-		}
-
-		internal static void InitializeRuntime()
-		{
-			cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.jOioqn9zhcV6e();
 		}
 	}
 }

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Management;
-using cJxwT5Abi5ieaPFhYb;
 
 namespace Frame
 {
@@ -717,6 +716,23 @@ namespace Frame
         #region 内部部分常用函数
         //检查dll文件是否被替换。
         [MethodImpl(MethodImplOptions.NoInlining)]
+        /// <summary>
+        /// The native-file check that Program runs after startup; it is the same check as
+        /// checkDllFile_Base (the two files' names are hidden strings, so it refuses).
+        /// </summary>
+        public static bool checkDllFile()
+        {
+            return checkDllFile_Base();
+        }
+
+        /// <summary>
+        /// Program's second native-file check; the same check as checkDllFile_Base.
+        /// </summary>
+        public static bool checkDllFile2()
+        {
+            return checkDllFile_Base();
+        }
+
         public static bool checkDllFile_Base()
         {
             try
@@ -872,8 +888,6 @@ internal static long StreamLength(object stream){return ((Stream)(stream)).Lengt
 internal static void CloseStream(object stream){ ((Stream)(stream)).Close();}
 
 internal static int StreamRead(object stream, object buffer, int offset, int count){return ((Stream)(stream)).Read((byte[])(buffer), offset, count);}
-
-internal static void CallExternalCheck(){ cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.jOioqn9zhcV6e();}
 
         #endregion
 }

@@ -347,8 +347,8 @@ namespace Frame
             // This runs whether or not a menu was built.
             Native.getInstance().startNewForm(NativeConfig.getKey(currentForm), NativeConfig.getFormTitle(this), currentForm);
 
-            // Frm_NaviConfig is excluded so that opening it does not open the editor again.
-            if (NativeConfig.is_确定菜单 && this.GetType() != typeof(Frm_NaviConfig))
+            // FrmD_NativeBuilder is excluded so that opening it does not open the editor again.
+            if (NativeConfig.is_确定菜单 && this.GetType() != typeof(FrmD_NativeBuilder))
             {
                 show_导航编辑();
             }

@@ -114,7 +114,7 @@ namespace Frame
             this.time_close.Interval = 3000;
             this.time_close.Tick += this.time_close_Tick;
             this.lb_Msg.BackColor = Color.Transparent;
-            this.lb_Msg.Font = new Font(UiMsgData.UiData, 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
+            this.lb_Msg.Font = new Font("宋体", 10.5f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.lb_Msg.ForeColor = Color.FromArgb(0, 0, 192);
             this.lb_Msg.Location = new Point(12, 27);
             this.lb_Msg.Name = "lb_Msg";

@@ -30,6 +30,13 @@ namespace Frame
             get { return _currentFormControl; }
             set { _currentFormControl = value; }
         }
+        public FrmD_NativeBuilder(string formTitle, string type, Control formControl)
+        {
+            InitializeComponent();
+            moudle_formTitle = formTitle;
+            moudle_type = type;
+            currentFormControl = formControl;
+        }
         public static FrmD_NativeBuilder getInstance(string formTitle, string type,Control formControl)
         {
             if (formControl.GetType() == typeof(FrmBaseFrame))

@@ -30,8 +30,6 @@ namespace Frame
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public HotKey()
 		{
-			EnsureRuntime();
-			YwIhvqjhsBnQrpPD9uIE(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -44,12 +42,6 @@ namespace Frame
 		internal static bool AlwaysFalse()
 		{
 			return false;
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void EnsureRuntime()
-		{
-			cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.jOioqn9zhcV6e();
 		}
 	}
 }

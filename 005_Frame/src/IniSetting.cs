@@ -7,8 +7,6 @@ using DevComponents.DotNetBar;
 using System.Data;
 using System.Data.SqlClient;
 
-using Frame.Function;
-using Frame.xml;
 using Frame.Database;
 
 namespace Frame
@@ -103,7 +101,7 @@ namespace Frame
             }
             else
             {
-                return Function.DataType.strToDecimal(rows[0]["dValue"].ToString());
+                return DataType.strToDecimal(rows[0]["dValue"].ToString());
             }
         }
 

@@ -9,7 +9,6 @@ namespace Frame
     {
         public MyCollect()
         {
-            Commen.ReflectPropExConvert(this);
         }
 
         /// <summary>

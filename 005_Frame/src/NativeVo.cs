@@ -105,7 +105,6 @@ namespace Frame
         public NativeVo()
         {
             stepType ="";
-            Commen.ReflectPropExConvert(this);
 
         }
 

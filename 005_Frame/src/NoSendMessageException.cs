@@ -4,10 +4,11 @@ namespace Frame
 {
     public class NoSendMessageException:Exception
     {
-        public NoSendMessageException(string message)
+        /// <summary>
+        /// Receives text with the E0001 marker already stripped by throw_Exception.
+        /// </summary>
+        public NoSendMessageException(string message) : base(message)
         {
-            // Receives text with the E0001 marker already stripped by throw_Exception.
-            this.SetMessageBySource(message);
         }
     }
 }

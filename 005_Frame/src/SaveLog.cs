@@ -306,11 +306,11 @@ namespace Frame
                 string methodName = mb.Name;
 
                 //只保留需要的堆栈
-                if (t.FullName.IndexOf("Frame.SaveLog") > 0
-                    || t.FullName.IndexOf("Frame.MyMess_Engine") > 0
-                    || t.FullName.IndexOf("System") > 0
-                    || t.FullName.IndexOf("Collection") > 0
-                    || t.FullName.IndexOf("DbException") > 0)
+                if (t.FullName.IndexOf("Frame.SaveLog") < 0
+                    && t.FullName.IndexOf("Frame.MyMess_Engine") < 0
+                    && t.FullName.IndexOf("System") < 0
+                    && t.FullName.IndexOf("Collection") < 0
+                    && t.FullName.IndexOf("DbException") < 0)
                 {
                     object[] loc = new object[7];
                     loc[0] = t.FullName;

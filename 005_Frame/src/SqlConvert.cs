@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Data.OleDb;
 using System.Data.Odbc;
@@ -27,7 +28,8 @@ namespace Frame
             sql = sql.Replace("`", "#3#");
             sql = sql.Replace("\t", "#4#");
 
-            System.Text.RegularExpressions.MatchCollection matches = System.Text.RegularExpressions.Regex.Matches(sql, @"\[.*?\]");
+            // The quoted literals (quotes hidden as #1# above) get the N prefix of Unicode text.
+            System.Text.RegularExpressions.MatchCollection matches = System.Text.RegularExpressions.Regex.Matches(sql, @"#1#.*?#1#");
             Dictionary<string, string> s = new Dictionary<string, string>();
 
             foreach (System.Text.RegularExpressions.Match m in matches)
@@ -83,13 +85,13 @@ namespace Frame
             }
             else
             {
-                sql = Regex.Replace(sql, "true", "1");
-                sql = Regex.Replace(sql, "false", "0");
+                sql = Regex.Replace(sql, @"\btrue\b", "1");
+                sql = Regex.Replace(sql, @"\bfalse\b", "0");
                 sql = SqlLite_去掉str函数(sql);
 
-                // Only KingBase gets the function, top, date and LEFT conversions. Other engines
-                // stop after the boolean and str() changes.
-                if (global_Set.str_单机数据库类型 == "方正金仓KingBase")
+                // Local SQLite (and KingBase) gets the function, top, date and LEFT conversions.
+                // SQL Server stops after the boolean and str() changes.
+                if ((global_Set.isAccessDatabase && global_Set.str_单机数据库类型 == "SQLite") || global_Set.str_单机数据库类型 == "方正金仓KingBase")
                 {
                     sql = SqlLite_函数转换by_sql(sql);
                 }
@@ -228,9 +230,21 @@ namespace Frame
 
         private static string SqlLite_函数转换by_sql(object sql)
         {
-            sql = Regex.Replace(sql.ToString(), @"isnull\(", "ifnull(", RegexOptions.IgnoreCase);
+            // N'..' Unicode literals, dbo. owners and with(nolock) hints have no SQLite form.
+            sql = Regex.Replace(sql.ToString(), @"(?<![\w'])N'", "'");
+            sql = Regex.Replace(sql.ToString(), @"\bdbo\.", "", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql.ToString(), @"\bwith\s*\(\s*nolock\s*\)", "", RegexOptions.IgnoreCase);
+
+            sql = Regex.Replace(sql.ToString(), @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql.ToString(), @"\bgetdate\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql.ToString(), @"\blen\s*\(", "length(", RegexOptions.IgnoreCase);
 
             sql = SqlLite_top_to_limit(sql);
+
+            // T-SQL allows "delete 表 where ..."; SQLite needs the from.
+            sql = Regex.Replace(sql.ToString(), @"\bdelete(?=\s)(?!\s+from\b)\s+", "delete from ", RegexOptions.IgnoreCase);
+
+            sql = SqlLite_日期函数转换(sql);
 
             sql = SqlLite_年月日函数转换(sql);
 
@@ -239,6 +253,147 @@ namespace Frame
             sql = Regex.Replace(sql.ToString(), @"substring[\s]*\(", "substr(", RegexOptions.IgnoreCase);
 
             return sql.ToString();
+        }
+
+        /// <summary>
+        /// 把 name(参数,...) 换成 f 给出的文字。参数按最外层的逗号拆开，引号里的逗号、括号不算；
+        /// 参数里同名的函数先换。f 返回 null 时该处保持原样。
+        /// </summary>
+        private static string SqlLite_替换函数(string sql, string name, Func<string[], string> f)
+        {
+            Regex reg = new Regex(@"\b" + name + @"\s*\(", RegexOptions.IgnoreCase);
+            int start = 0;
+            Match m;
+            while ((m = reg.Match(sql, start)).Success)
+            {
+                List<string> args = new List<string>();
+                int from = m.Index + m.Length;
+                int end = SqlLite_括号结束位置(sql, from, args);
+                if (end < 0)
+                    break;
+                string[] a = args.Select(x => SqlLite_替换函数(x, name, f).Trim()).ToArray();
+                string s = f(a);
+                if (s == null)
+                {
+                    start = from;
+                    continue;
+                }
+                sql = sql.Substring(0, m.Index) + s + sql.Substring(end + 1);
+                start = m.Index + s.Length;
+            }
+            return sql;
+        }
+
+        /// <summary>
+        /// 从 from 起找到闭合的右括号（或语句的结尾、分号），返回其位置；没有右括号时返回 -1。
+        /// args 不为 null 时收集最外层逗号分开的各段。
+        /// </summary>
+        private static int SqlLite_括号结束位置(string sql, int from, List<string> args)
+        {
+            int depth = 0;
+            bool inQuote = false;
+            int begin = from;
+            for (int i = from; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (c == '\'')
+                    inQuote = !inQuote;
+                else if (inQuote)
+                    continue;
+                else if (c == '(')
+                    depth++;
+                else if (c == ')' && depth > 0)
+                    depth--;
+                else if (c == ')' || (c == ';' && args == null))
+                {
+                    if (args != null)
+                        args.Add(sql.Substring(begin, i - begin));
+                    return i;
+                }
+                else if (c == ',' && depth == 0 && args != null)
+                {
+                    args.Add(sql.Substring(begin, i - begin));
+                    begin = i + 1;
+                }
+            }
+            return args == null ? sql.Length : -1;
+        }
+
+        /// <summary>
+        /// T-SQL 的日期函数：datediff / dateadd / convert(类型, 日期, 样式) / cast(x as date)。
+        /// 日期按 'yyyy-MM-dd HH:mm:ss' 文本存放（SqlBuilder 的写法）。
+        /// </summary>
+        private static string SqlLite_日期函数转换(object s)
+        {
+            string sql = s.ToString();
+            sql = SqlLite_替换函数(sql, "datediff", a =>
+            {
+                if (a.Length != 3) return null;
+                switch (a[0].ToLower())
+                {
+                    case "dd": case "d": case "day":
+                        return "cast(julianday(date(" + a[2] + ")) - julianday(date(" + a[1] + ")) as integer)";
+                    case "mm": case "m": case "month":
+                        return "((strftime('%Y'," + a[2] + ") - strftime('%Y'," + a[1] + ")) * 12 + strftime('%m'," + a[2] + ") - strftime('%m'," + a[1] + "))";
+                    case "yy": case "yyyy": case "year":
+                        return "(strftime('%Y'," + a[2] + ") - strftime('%Y'," + a[1] + "))";
+                }
+                return null;
+            });
+            sql = SqlLite_替换函数(sql, "dateadd", a =>
+            {
+                if (a.Length != 3) return null;
+                string unit;
+                switch (a[0].ToLower())
+                {
+                    case "dd": case "d": case "day": unit = " days"; break;
+                    case "mm": case "m": case "month": unit = " months"; break;
+                    case "yy": case "yyyy": case "year": unit = " years"; break;
+                    default: return null;
+                }
+                return "datetime(" + a[2] + ", (" + a[1] + ") || '" + unit + "')";
+            });
+            sql = SqlLite_替换函数(sql, "convert", a =>
+            {
+                if (a.Length < 2) return null;
+                string type = a[0].ToLower();
+                if (type.StartsWith("datetime")) return "datetime(" + a[1] + ")";
+                Match len = Regex.Match(type, @"^n?(var)?char\s*\(\s*([0-9]+)\s*\)$");
+                if (a.Length == 3 && len.Success)
+                {
+                    string n = len.Groups[2].Value;
+                    switch (a[2])
+                    {
+                        case "120": case "121": case "20": case "23": case "111":
+                            return "substr(" + (a[2] == "111" ? "replace(" + a[1] + ",'-','/')" : a[1]) + ",1," + n + ")";
+                        case "112":
+                            return "substr(replace(" + a[1] + ",'-',''),1," + n + ")";
+                        case "108": case "114":
+                            return "substr(" + a[1] + ",12," + n + ")";
+                    }
+                }
+                return "cast(" + a[1] + " as " + a[0] + ")";
+            });
+            sql = SqlLite_替换函数(sql, "cast", a =>
+            {
+                Match m = Regex.Match(a[0], @"^(.*)\s+as\s+(date|datetime)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+                if (a.Length != 1 || !m.Success) return null;
+                return m.Groups[2].Value.ToLower() + "(" + m.Groups[1].Value + ")";
+            });
+            sql = SqlLite_替换函数(sql, "datepart", a =>
+            {
+                if (a.Length != 2) return null;
+                switch (a[0].ToLower())
+                {
+                    case "yy": case "yyyy": case "year": return "cast(strftime('%Y'," + a[1] + ") as integer)";
+                    case "mm": case "m": case "month": return "cast(strftime('%m'," + a[1] + ") as integer)";
+                    case "dd": case "d": case "day": return "cast(strftime('%d'," + a[1] + ") as integer)";
+                    case "dw": case "weekday": return "(cast(strftime('%w'," + a[1] + ") as integer) + 1)";
+                }
+                return null;
+            });
+            sql = SqlLite_替换函数(sql, "charindex", a => a.Length == 2 ? "instr(" + a[1] + "," + a[0] + ")" : null);
+            return sql;
         }
 
 
@@ -250,7 +405,19 @@ namespace Frame
         private static string SqlLite_top_to_limit(object str_Old)
         {
             str_Old = Replace_Top_to_limit_by_Location(str_Old);
-            return Regex.Replace(str_Old.ToString(), @"top[\s]*\([0-9][0-9]*\)", new MatchEvaluator(CorrectString), RegexOptions.IgnoreCase | RegexOptions.Compiled);
+
+            // top n / top(n) leaves the select list and becomes limit n at the end of its own
+            // select: before the parenthesis that closes a sub-query, or at the end of the
+            // statement.
+            string sql = str_Old.ToString();
+            Match m;
+            while ((m = Regex.Match(sql, @"\btop[\s]*(\([\s]*[0-9][0-9]*[\s]*\)|[0-9][0-9]*)", RegexOptions.IgnoreCase)).Success)
+            {
+                int end = SqlLite_括号结束位置(sql, m.Index + m.Length, null);
+                sql = sql.Substring(0, m.Index) + sql.Substring(m.Index + m.Length, end - m.Index - m.Length)
+                    + CorrectString(m.Value) + sql.Substring(end);
+            }
+            return sql;
         }
 
 
@@ -297,7 +464,7 @@ namespace Frame
             // The first run of digits inside top(n) becomes the limit value.
             number = Regex.Match(ss, "[0-9][0-9]*", RegexOptions.IgnoreCase).ToString();
 
-            ss = Regex.Replace(ss, @"top[\s]*\([0-9][0-9]*\)", " limit (" + number + ") ", RegexOptions.IgnoreCase);
+            ss = Regex.Replace(ss, @"top[\s]*(\([\s]*[0-9][0-9]*[\s]*\)|[0-9][0-9]*)", " limit (" + number + ") ", RegexOptions.IgnoreCase);
             ss = Regex.Replace(ss, @"top[\s]*\(", "", RegexOptions.IgnoreCase);
 
             return ss;
@@ -311,9 +478,10 @@ namespace Frame
         /// <returns></returns>
         private static string SqlLite_年月日函数转换(object s)
         {
-            s = Regex.Replace(s.ToString(), @"year\(", "strftime('%Y', ", RegexOptions.IgnoreCase);
-            s = Regex.Replace(s.ToString(), @"month\(", "strftime('%m', ", RegexOptions.IgnoreCase);
-            s = Regex.Replace(s.ToString(), @"day\(", "strftime('%d', ", RegexOptions.IgnoreCase);
+            // strftime gives text; the cast keeps comparisons with numbers such as year(x)=2024 true.
+            s = SqlLite_替换函数(s.ToString(), "year", a => a.Length == 1 ? "cast(strftime('%Y', " + a[0] + ") as integer)" : null);
+            s = SqlLite_替换函数(s.ToString(), "month", a => a.Length == 1 ? "cast(strftime('%m', " + a[0] + ") as integer)" : null);
+            s = SqlLite_替换函数(s.ToString(), "day", a => a.Length == 1 ? "cast(strftime('%d', " + a[0] + ") as integer)" : null);
 
             return s.ToString();
         }
@@ -325,30 +493,9 @@ namespace Frame
         /// <returns></returns>
         private static string Left_to_substr(object s)
         {
-
-            return Regex.Replace(s.ToString(), @"left" + @"[\s]*\(.*?(,[^,]*?\))", new MatchEvaluator(Left_to_substr_once), RegexOptions.IgnoreCase | RegexOptions.Compiled);
-        }
-
-        /// <summary>
-        /// 补充性的代码。。。 left转换为 substr
-        /// </summary>
-        /// <param name="match"></param>
-        /// <returns></returns>
-        private static string Left_to_substr_once(object match)
-        {
-            String ss;
-
-            ss = match.ToString();
-
-            //第1次替换，  left --> subste   **** 注意 参数次序颠倒，要处理************************
-            ss = Regex.Replace(ss, @"left[\s]*\(", "substr(", RegexOptions.IgnoreCase);
-
-
-            //第2次替换   比如 ：--> substr( 地区, 2)
-            ss = Regex.Replace(ss, "," + ".*?(" + @"[^,]*?)[\s]*\)$", ", 1) ");
-
-
-            return ss;
+            //left(x, n) --> substr(x, 1, n)   **** 注意 参数次序不同 ****；right(x, n) --> substr(x, -n)
+            string sql = SqlLite_替换函数(s.ToString(), "left", a => a.Length == 2 ? "substr(" + a[0] + ", 1, " + a[1] + ")" : null);
+            return SqlLite_替换函数(sql, "right", a => a.Length == 2 ? "substr(" + a[0] + ", -(" + a[1] + "))" : null);
         }
 
         /// <summary>
@@ -363,24 +510,8 @@ namespace Frame
         /// <returns></returns>
         private static string SqlLite_去掉str函数(object s)
         {
-            return Regex.Replace(s.ToString(), @"str[\s]*\(.*?\)", new MatchEvaluator(SqlLite_去掉str函数_Once), RegexOptions.IgnoreCase | RegexOptions.Compiled);
-        }
-
-        private static string SqlLite_去掉str函数_Once(object match)
-        {
-            String ss;
-
-            ss = match.ToString();
-            Regex reg = new Regex(@"str\((.*?)\,(.*?),(.*?)\)");
-            Match del_Match = reg.Match(ss);
-            if (del_Match.Success)
-            {
-                return del_Match.Result("CAST($1 as varchar(200))");
-            }
-            else
-            {
-                return "";
-            }
+            // str(x), str(x, 长度) and str(x, 长度, 小数位) all become CAST(x as varchar(200)).
+            return SqlLite_替换函数(s.ToString(), "str", a => "CAST(" + a[0] + " as varchar(200))");
         }
 
 

@@ -31,7 +31,7 @@ namespace Frame
         public static int JiFen_JinE = 10, JiFen_ZheXian = 10, JiFen_XiaoShu = 0, UseMultiCode = 0;                  //商品积分相关
         public static bool Allow特价商品积分 = true, Allow产生负库存 = true, isPrintMustCheck = true;      //允许特价商品积分，允许产生负库存，显示打印预览窗口
         public static bool isSelectSellPrice = false;                           //是否默认为批发价
-        public static string Is_启用副单位 = "?";
+        public static string Is_启用副单位 = "0";
         public static bool Is_自动计算主单位数量 = true;
         public static string date已处理日期 = "";
         public static int i几天后清空0库存 = 365, i顾客供应商显示数量 = 0;
@@ -168,7 +168,7 @@ namespace Frame
         public static DateTime dt_最后抓包时间 = DateTime.Now;
         public static bool is_找零自动变成预收款 = false;
         public static bool isAccessDatabase = true;
-        public static string str_单机数据库类型 = "?";
+        public static string str_单机数据库类型 = "SQLite";
         public static bool is_仓库软件 = false;				//软件是否为进销存系统
         public static bool is_沙箱测试 = false;				//软件沙箱测试
 
@@ -194,14 +194,15 @@ namespace Frame
         /// <summary>
         /// Static initializers run in text order. AppStartPath must stay above xmlFileName,
         /// ReportPath and save_log_Path, or those would be built while it is still null.
+        /// AppStartPath ends with a separator; the others append to it directly.
         /// </summary>
-        public static string AppStartPath = Application.StartupPath + "?";
-        public static string xmlFileName = AppStartPath + "?";
+        public static string AppStartPath = Application.StartupPath + "\\";
+        public static string xmlFileName = AppStartPath + "VBPOS.xml";
         public static string xml_RightFile = "";
         public static string ConnectString = "";
         public static bool isRegistered = false;
         public static bool willThrowSqlError = true;		//出现Sql异常错误时，是否向上抛
-        public static string ReportPath = AppStartPath + "?";		//报表路径
+        public static string ReportPath = AppStartPath + "Report\\";		//报表路径
         /// <summary>
         /// Set once at type initialization, so it does not roll over when the program runs past
         /// midnight.
@@ -218,7 +219,7 @@ namespace Frame
                                                                 //当前窗口名
         public static string sCurrentWindowName = "";
         //日志路径
-        public static string save_log_Path = AppStartPath + "?";
+        public static string save_log_Path = AppStartPath + "Log\\";
         #endregion
 
         #region 业务逻辑变量
@@ -394,7 +395,7 @@ namespace Frame
 
             str_每日一报手机号 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "每日一报手机号", "", dt);
             is_启用条码包含功能 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "条码含货号", 0, dt)) == 1;
-            Is_启用副单位 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "启用副单位", "?", dt);
+            Is_启用副单位 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "启用副单位", "0", dt);
             if ((IniSetting.LoadGlobalSet(Tables.T系统设置, "启用网店", 0, dt)) == 1) { is_启用网店功能 = true; }
             else { is_启用网店功能 = false; }
             is_检测数值过大的错误 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "检测数值过大的错误", 1, dt)) == 1;
@@ -638,8 +639,8 @@ namespace Frame
                     // every time. A renamed field no longer finds its element in existing files.
                     xnl = RecordsData.GetElementsByTagName(Add_Pass(c.Name));
                     if (xnl.Count <= 0) continue;
-                    // Dec_Pass throws on an empty element text, because Substring(1) needs at
-                    // least one character. The catch below then reports the whole load as failed.
+                    // Dec_Pass throws on an element text shorter than the Add_Pass prefix. The catch
+                    // below then reports the whole load as failed.
                     Object value = Dec_Pass(xnl[0].InnerXml);
                     // Convert.ChangeType parses the text into the field's type. Bools must read
                     // "True"/"False", and ints must be numeric. Writing an enum, Control or
@@ -665,18 +666,25 @@ namespace Frame
             SymmetryCrypt o = new SymmetryCrypt("pt");
             strMM = o.EncryptString(strMM);
             // Dec_Pass must undo these replacements pair for pair. Changing one side alone breaks
-            // reading of every existing file.
-            strMM = strMM.Replace("A", "Fg"); strMM = strMM.Replace("B", "ye"); strMM = strMM.Replace("?", "?");
-            return "C43B2C8BB4F989FEEF9582B89694C313C3F5AA834BE48B8EDC91959ABB8FA78DBFC41FC44795BE9ACF8AEE50" + strMM;
+            // reading of every existing file. A "Fg" or "ye" already in the text is marked with a
+            // '.' first, so the pairs undo exactly. The result also serves as an element name, so
+            // XmlConvert encodes the characters a name may not hold ('+', '/', '=').
+            strMM = strMM.Replace("Fg", "F.g"); strMM = strMM.Replace("ye", "y.e");
+            strMM = strMM.Replace("A", "Fg"); strMM = strMM.Replace("B", "ye");
+            strMM = XmlConvert.EncodeLocalName(strMM);
+            return str_Pass前缀 + strMM;
         }
+        private const string str_Pass前缀 = "C43B2C8BB4F989FEEF9582B89694C313C3F5AA834BE48B8EDC91959ABB8FA78DBFC41FC44795BE9ACF8AEE50";
         /// <summary>
         /// Reverses Add_Pass on element text before decrypting with the same key.
         /// </summary>
         public static string Dec_Pass(string strMM)
         {
-            // Drops only the first character of the input.
-            strMM = strMM.Substring(1);
-            strMM = strMM.Replace("Fg", "A"); strMM = strMM.Replace("ye", "B"); strMM = strMM.Replace("?", "?");
+            // Drops the prefix that Add_Pass put in front.
+            strMM = strMM.Substring(str_Pass前缀.Length);
+            strMM = XmlConvert.DecodeName(strMM);
+            strMM = strMM.Replace("Fg", "A"); strMM = strMM.Replace("ye", "B");
+            strMM = strMM.Replace("F.g", "Fg"); strMM = strMM.Replace("y.e", "ye");
             SymmetryCrypt o = new SymmetryCrypt("pt");
             return o.DecryptString(strMM);
         }

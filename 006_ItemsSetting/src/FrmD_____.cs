@@ -17,6 +17,10 @@ namespace ItemsSetting
         }
         public string _IDs;
         public string caAction;
+        /// <summary>
+        /// The part's resource table, which holds this dialog's message texts.
+        /// </summary>
+        private System.Resources.ResourceManager resMan = Properties.Resources.ResourceManager;
 
         private void btn_Ok_Click(object sender, EventArgs e)
         {

@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using dnWebService;
 using Frame;
-using Frame.Plugs;
 using Common;
 
 namespace ItemsSetting

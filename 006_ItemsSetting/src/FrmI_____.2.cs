@@ -20,25 +20,24 @@ namespace ItemsSetting
 			if (lstv_员工.Items.Count <= 0 ) return;
 			if (lstv_员工.SelectedItems.Count < 1 ) return;
 
-			// Only the first selected item is read. Its Tag holds the employee as a serialized
-			// string, and that same string is later passed to DeleteInfo.
+			// Only the first selected item is read. Its Tag holds the 员工号 (see refresh_List员工).
 			string ss = lstv_员工.SelectedItems[0].Tag.ToString();
-			o_Employee oEmployee =(o_Employee)DataConverter.BytesToObject(ss);
+			o_Employee oEmployee = GetData(ss);
 			
 			if( oEmployee == null )
 			{
-				MessageBox.Show(DAlertInfo.Select_提示2);
+				MessageBox.Show("未找到该员工信息");
 				return;
 			}
 
 			// Cancel aborts the delete. Any other result goes ahead and deletes.
-			if(MessageBox.Show((DAlertInfo.Delete_信息0 + "\r" + oEmployee._str_PC名称 + DAlertInfo.Delete_信息1),DAlertInfo.Delete_标题提示,MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
+			if(MessageBox.Show("确定删除：" + oEmployee.员工ID + "?", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
 			
-			bool b = Class1.DeleteInfo(ss); //删除一条记录
+			bool b = biz_Employee.Delete(ss); //删除一条记录
 			
 			if(!b)
 			{
-				MessageBox.Show(DAlertInfo.Delete_信息2);
+				MessageBox.Show("删除失败");
 				return;
 			}
 
@@ -70,7 +69,7 @@ namespace ItemsSetting
 			// filled object with the same operator type.
 			o_ID._oEmployee		  = null;
 			
-			o_ID._strOperatorType = DAlertInfo.FormTextAdd_新增;//操作类型
+			o_ID._strOperatorType = "新增";//操作类型
 
 			o_ID.Text = "员工信息";
 
@@ -101,7 +100,6 @@ namespace ItemsSetting
 		/// <param name="e">触发事件的对象</param>
 		private void bt_复制新增_Click(object sender, EventArgs e)
 		{			
-			string sInfo = DAlertInfo.Select_提示1;
 			o_Employee oEmployee	 	 = null;
 			
 			FrmD_InputEmployee o_ID = new FrmD_InputEmployee();
@@ -111,29 +109,26 @@ namespace ItemsSetting
 				if( dgv_Main.RowCount < 1 )return;
 				if( dgv_Main.SelectedRows.Count < 1 )return;
 
-				// The table row is read as a hashtable. The column keyed by DAlertInfo.Select_提示1
-				// holds the same serialized employee string used by the icon view.
-				string ss = Conv_String.conv_String (
-					Conv_DataGridViewRow_GetHashTable.GetHashTable ( dgv_Main.SelectedRows[0] )[sInfo] )
-					.ToString();				
-				oEmployee =(o_Employee)DataConverter.BytesToObject(ss);
+				// The table row's 员工号 is the key, as in Modification_表格.
+				string ss = dgv_Main.SelectedRows[0].Cells["员工号"].Value.ToString();
+				oEmployee = GetData(ss);
 			}
 			else if(tabControl1.SelectedTab == this.tabItem_图形) 
 			{
 				if( lstv_员工.Items.Count < 1 ) return;
 				if( lstv_员工.SelectedItems.Count < 1 ) return;
 				string ss = lstv_员工.SelectedItems[0].Tag.ToString();
-				oEmployee =(o_Employee)DataConverter.BytesToObject(ss);
+				oEmployee = GetData(ss);
 			}
 
 			if( oEmployee == null )
 			{
-				MessageBox.Show(DAlertInfo.Select_提示2);
+				MessageBox.Show("未找到该员工信息");
 				return ;
 			}
 			
 			o_ID._oEmployee		  = oEmployee;
-			o_ID._strOperatorType = DAlertInfo.FormTextAdd_新增;//操作类型
+			o_ID._strOperatorType = "新增";//操作类型
 			o_ID.Text = "员工信息";
 
 			if( o_ID.ShowDialog() == DialogResult.Cancel ) return;

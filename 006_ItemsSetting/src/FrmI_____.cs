@@ -12,6 +12,19 @@ namespace ItemsSetting
 {
     public partial class FrmI_员工管理 : FrmBaseFrame
     {
+        /// <summary>
+        /// Set at the end of Load; until then the refresh methods do nothing.
+        /// </summary>
+        private bool _IsInitOk = false;
+
+        /// <summary>
+        /// The employee whose 员工号 is StrId, or null when there is none.
+        /// </summary>
+        private Parameters.o_Employee GetData(string StrId)
+        {
+            return biz_Employee.Query_oByID(StrId);
+        }
+
         public FrmI_员工管理()
         {
             InitializeComponent();
@@ -22,20 +35,20 @@ namespace ItemsSetting
             dgv_Main.ReadOnly = false;
 
             InitImageList();
-            btn_图形.IsChecked = true;
+            btn_图形.Checked = true;
             // Falls back to "图形" when nothing is saved; any stored value other than "图形" selects
             // the grid.
-            string str显示方式 = (string)GetUserOption("用户选项", "显示方式", "员工管理", "图形");
+            string str显示方式 = CommonX.LoadReg("用户选项", "显示方式", "员工管理", "图形");
             if (str显示方式 == "图形")
             {
-                btn_图形.IsChecked = true;
-                btn_表格.IsChecked = false;
+                btn_图形.Checked = true;
+                btn_表格.Checked = false;
                 tabControl1.SelectedTab = tabItem_图形;
             }
             else
             {
-                btn_图形.IsChecked = false;
-                btn_表格.IsChecked = true;
+                btn_图形.Checked = false;
+                btn_表格.Checked = true;
                 tabControl1.SelectedTab = tabItem_表格;
             }
             // Both refresh methods return early until this flag is set, so data is first loaded in
@@ -136,12 +149,12 @@ namespace ItemsSetting
             if (o != null)
             {
                 // Cancel stops here; OK goes on to delete by 员工号.
-                if (MessageBox.Show("确定删除：" + o.员工Id + "?", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
+                if (MessageBox.Show("确定删除：" + o.员工ID + "?", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                 {
                     return;
                 }
                 // On failure nothing is reloaded, so both views stay as they were.
-                if (!o_UserInfo.Delete(StrId))
+                if (!biz_Employee.Delete(StrId))
                 {
                     MessageBox.Show("删除失败");
                     return;
@@ -160,19 +173,19 @@ namespace ItemsSetting
         private void btn_图形_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = tabItem_图形;
-            btn_图形.IsChecked = true;
+            btn_图形.Checked = true;
             // The two buttons stay mutually exclusive, and the saved value is what Load reads
             // back.
-            btn_表格.IsChecked = !btn_图形.IsChecked;
-            SaveUserOption("用户选项", "显示方式", "员工管理", btn_图形.IsChecked ? "图形" : "表格");
+            btn_表格.Checked = !btn_图形.Checked;
+            CommonX.SaveReg("用户选项", "显示方式", "员工管理", btn_图形.Checked ? "图形" : "表格");
         }
 
         private void btn_表格_Click(object sender, EventArgs e)
         {
             tabControl1.SelectedTab = tabItem_表格;
-            btn_图形.IsChecked = false;
-            btn_表格.IsChecked = !btn_图形.IsChecked;
-            SaveUserOption("用户选项", "显示方式", "员工管理", btn_图形.IsChecked ? "图形" : "表格");
+            btn_图形.Checked = false;
+            btn_表格.Checked = !btn_图形.Checked;
+            CommonX.SaveReg("用户选项", "显示方式", "员工管理", btn_图形.Checked ? "图形" : "表格");
         }
 
         private void InitImageList()

@@ -275,6 +275,70 @@ namespace ItemsSetting
             System.Windows.Forms.MessageBox.Show("设置期初余额成功！");
         }
 
+        /// <summary>
+        /// 修改选择的供应商期初预付额: the prepaid counterpart of btn_修改期初应付额_Click; the
+        /// prepaid balance moves by the same amount as the opening figure.
+        /// </summary>
+        private void btn_修改期初预付额_Click(object sender, EventArgs e)
+        {
+            o_Supplier lo_Supplier = null;
+            string 供应商编号 = "";
+            if (this.tabControl1.SelectedTab == this.tabItem_表格)
+            {
+                if (this.dgv_Main.RowCount < 1 || this.dgv_Main.SelectedRows.Count < 1)
+                {
+                    return;
+                }
+                供应商编号 = this.dgv_Main.SelectedRows[0].Cells[this._strObjectName + "编号"].Value.ToString();
+            }
+            else if (this.tabControl1.SelectedTab == this.tabItem_图形)
+            {
+                if (this.lstv_供应商.Items.Count < 1 || this.lstv_供应商.SelectedItems.Count < 1)
+                {
+                    return;
+                }
+                供应商编号 = this.lstv_供应商.SelectedItems[0].Tag.ToString();
+            }
+            lo_Supplier = (o_Supplier)db_Supplier.GetObject(供应商编号);
+            if (lo_Supplier == null)
+            {
+                System.Windows.Forms.MessageBox.Show("未找到选择的供应商！");
+                return;
+            }
+            Frm_InputDialog frm = new Frm_InputDialog();
+            frm.CaptionText = "修改期初预付额";
+            frm.PromptText = "期初预付额：";
+            frm.returnText = lo_Supplier.期初预付额.ToString();
+            if (frm.ShowDialog() == DialogResult.Cancel)
+            {
+                return;
+            }
+            decimal d;
+            try
+            {
+                d = Convert.ToDecimal(frm.returnText);
+            }
+            catch
+            {
+                System.Windows.Forms.MessageBox.Show(@"设置期初预付额失败！");
+                return;
+            }
+            if (d == lo_Supplier.期初预付额)
+            {
+                return;
+            }
+            decimal 差额 = lo_Supplier.期初预付额 - d;
+            lo_Supplier.期初预付额 = d;
+            lo_Supplier.预付额 = lo_Supplier.预付额 - 差额;
+            if (!lo_Supplier.Update("期初预付额"))
+            {
+                System.Windows.Forms.MessageBox.Show("保存期初预付额失败！");
+                return;
+            }
+            this.setListViewAndcount();
+            System.Windows.Forms.MessageBox.Show("设置期初预付额成功！");
+        }
+
         #endregion
 
         /// <summary>

@@ -58,21 +58,5 @@ namespace MainSpace
 			}
 			base.Dispose(disposing);
 		}
-
-		private CheckBox chk_启用条码识别部分匹配;
-
-		private CheckBox chk_有效期;
-
-		private CheckBox chk_启用条码包含功能;
-
-		private Label label42;
-
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cb_四舍五入到;
-
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cb_四舍五入规则;
-
-		private DevComponents.Editors.IntegerInput txt_商品近效期;
-
-		private IContainer components = null;
 	}
 }

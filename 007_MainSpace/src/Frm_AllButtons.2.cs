@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Frame;
-using Frame.Properties;
 
 
 namespace MainSpace
@@ -24,7 +23,6 @@ namespace MainSpace
             {
                 btn_在线客服.Visible = false;
             }
-            Ini_初始预警();
         }
 
         public void firstBtnClick()
@@ -78,7 +76,7 @@ namespace MainSpace
         {
             LabelX lb = (LabelX)sender;
             string tag = (string)lb.Tag;
-            if (tag == "4340")
+            if (tag == "期初建账")
             {
                 this.panel_期初建账.Visible = true;
                 this.pic_流程图.Visible = false;
@@ -94,14 +92,14 @@ namespace MainSpace
                 {
                     continue;
                 }
-                // A button stays visible only when its Name contains the section tag followed by
-                // "4462". This is a substring test, so the pair may sit anywhere in the name.
-                ctrl.Visible = ctrl.Name.Contains(tag + "4462");
+                // A button stays visible only when its Name ("<section>|<right ID>") starts with
+                // the section tag followed by "|".
+                ctrl.Visible = ctrl.Name.StartsWith(tag + "|");
             }
 
             // The workflow picture is looked up by the label's Name. GetObject returns null when
             // no such resource exists, and the picture box is then left empty.
-            pic_流程图.Image = (Image)Resources.ResourceManager.GetObject(lb.Name);
+            pic_流程图.Image = (Image)Properties.Resources.ResourceManager.GetObject(lb.Name);
             // The last control brought to front ends up on top, so the panel covers the picture
             // and the picture covers the selection lines.
             this.pic_Lines.BringToFront();

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Frame;
-using Frame.WebService;
-using Frame.Class;
 using System.Xml;
 using ItemsSetting;
 
@@ -248,7 +246,7 @@ namespace MainSpace
         /// </summary>
         private void btn_Help_Click(object sender, EventArgs e)
         {
-            Frm_透明窗口背景 frm = new Frm_透明窗口背景();
+            Frm_透明窗口控件 frm = new Frm_透明窗口控件();
             frm.Show();
 
             // The help balloon is removed and disabled after the first click so it does not pop up

@@ -4,11 +4,9 @@ using Frame;
 using Common;
 using System.Web;
 using DevComponents.DotNetBar;
-using Common.Edit;
 using System.Collections.Generic;
 using DevComponents.Editors;
 using System.Drawing.Drawing2D;
-using Common.ControlClass;
 using Parameters;
 using ItemsSetting;
 namespace MainSpace

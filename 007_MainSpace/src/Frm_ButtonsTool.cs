@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using Frame;
 
 namespace MainSpace
 {
@@ -61,7 +62,7 @@ namespace MainSpace
             FrmAllButtons.isEditMode = false;
             foreach (Control Temp in FrmAllButtons.panel_Main.Controls)
             {
-                if (Temp.GetType() == typeof(ButtonX))
+                if (Temp.GetType() == typeof(MyButton))
                 {
                     Temp.BackColor = normalColor;
                 }
@@ -104,7 +105,7 @@ namespace MainSpace
                     continue;
                 }
 
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -141,7 +142,7 @@ namespace MainSpace
                 {
                     continue;
                 }
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -166,7 +167,7 @@ namespace MainSpace
                 {
                     continue;
                 }
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -189,7 +190,7 @@ namespace MainSpace
                 {
                     continue;
                 }
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -216,7 +217,7 @@ namespace MainSpace
             int ButtonCount = 0;
             foreach (Control Temp in FrmAllButtons.panel_Main.Controls)
             {
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -289,7 +290,7 @@ namespace MainSpace
 
             foreach (Control Temp in FrmAllButtons.panel_Main.Controls)
             {
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -339,7 +340,7 @@ namespace MainSpace
                     continue;
                 }
 
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -361,7 +362,7 @@ namespace MainSpace
 
             foreach (Control Temp in FrmAllButtons.panel_Main.Controls)
             {
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -392,7 +393,7 @@ namespace MainSpace
                 {
                     continue;
                 }
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }
@@ -412,7 +413,7 @@ namespace MainSpace
 
             foreach (Control Temp in FrmAllButtons.panel_Main.Controls)
             {
-                if (Temp.GetType() != typeof(ButtonX))
+                if (Temp.GetType() != typeof(MyButton))
                 {
                     continue;
                 }

@@ -39,6 +39,22 @@ namespace MainSpace
         /// <summary>
         /// 下载来源
         /// </summary>
+        public string 下载来源
+        {
+            get { return get_下载来源(); }
+        }
+
+        /// <summary>
+        /// 剩余试用天数(主窗口的授权计时器用)
+        /// </summary>
+        public int GetRemainCount()
+        {
+            return testInstallDateOk();
+        }
+
+        /// <summary>
+        /// 下载来源
+        /// </summary>
         /// <returns></returns>
         public string get_下载来源()
         {

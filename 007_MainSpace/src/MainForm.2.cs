@@ -5,13 +5,9 @@ using Common;
 using System.Web;
 using System.IO;
 using RightManage;
-using Common.Dialog;
-using Common.UserManage;
 using Frame.Database;
-using Frame.MySys;
 using Parameters;
 using DevComponents.DotNetBar;
-using Frame.EditValue;
 
 namespace MainSpace
 {
@@ -58,14 +54,14 @@ namespace MainSpace
                 // A LimitLibID of 0 or less, or a null lookup result, adds no library name.
                 if (global_Set.LimitLibID > 0)
                 {
-                    o_Mylib = Parameters.operate.Get_AllLib(global_Set.LimitLibID.ToString());
+                    o_Mylib = Parameters.biz_Lib.Query_oByID(global_Set.LimitLibID.ToString());
                     if (o_Mylib != null)
                     {
-                        labelItem_数据库.Text += "   " + o_Mylib.s_NAME + " ";
+                        labelItem_数据库.Text += "   " + o_Mylib.仓库名称 + " ";
                     }
                 }
             }
-            string s_名称 = Frame.global_Set.Get_IniValue("系统", "名称", "");
+            string s_名称 = Frame.IniSetting.LoadGlobalSet("系统", "名称", "");
             labelItem_数据库.Text += "数据库：";
             // Server name and instance or port are added only when non-empty. For example, server
             // "S", port "1433" and database "D" give "S\1433\D (名称)".
@@ -81,7 +77,7 @@ namespace MainSpace
             // The tooltip copies the finished text, so it must come after every append above.
             labelItem_数据库.Tooltip = labelItem_数据库.Text;
 
-            string s_用户名 = Frame.global_Set.Get_用户号();
+            string s_用户名 = Frame.DogFunction.read_UserID();
             // For supervisor the log uses Used_用户号, and the prompt label keeps its previous text.
             if (s_用户名 == "supervisor")
             {
@@ -116,7 +112,7 @@ namespace MainSpace
             // When the rights are null, the table-tool flag keeps its previous value.
             if (Parameters.biz_Right.os_NowOperatorRights != null)
             {
-                global_Set.IsHave_表格工具使用权 = Parameters.biz_file.IsHaveFun(Parameters.biz_Right.os_NowOperatorRights, "_表格", "使用表格");
+                global_Set.IsHave_表格工具使用权 = Common.CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "_表格", "使用表格");
             }
             string s_xml = global_Set.AppStartPath + "\\权限.xml";
             // Only the file's presence is checked; its content is not read here.
@@ -176,14 +172,14 @@ namespace MainSpace
                 }
                 if (i == menus.DropDownItems.Count - 1)
                 {
-                    if (menus.DropDownItems[i].GetType() == typeof(ToolStripMenuItem))
+                    if (menus.DropDownItems[i].GetType() == typeof(ToolStripSeparator))
                     {
                         menus.DropDownItems.RemoveAt(i);
                         i = -1;
                         continue;
                     }
                 }
-                else if (menus.DropDownItems[i].GetType() == typeof(ToolStripMenuItem) && menus.DropDownItems[i + 1].GetType() == typeof(ToolStripMenuItem))
+                else if (menus.DropDownItems[i].GetType() == typeof(ToolStripSeparator) && menus.DropDownItems[i + 1].GetType() == typeof(ToolStripSeparator))
                 {
                     menus.DropDownItems.RemoveAt(i);
                     i = -1;

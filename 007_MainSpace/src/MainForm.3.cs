@@ -12,7 +12,7 @@ namespace MainSpace
     {
         private void Load_menu(MenuStrip mainMenu, string operator_id, string programName)
         {//加载 一级 菜单
-            os_Right osright = ranges(operator_id, (int)EditMode.查看, programName);
+            os_Right osright = biz_Right.QueryMenuByLevel(operator_id, 1, programName);
             if (osright == null || !osright.isValid)
                 return;
 
@@ -22,23 +22,23 @@ namespace MainSpace
             for (int i = 0; i < osright.objs.Length; i++)
             {//遍历第一层菜单
                 // Skipping an unauthorised entry also skips its whole subtree.
-                if (osright.objs[i].isAuthorise != 1)
+                if (osright.objs[i].是否显示菜单 != 1)
                     continue;
 
-                if (global_Set.is_显示期初建账页 == false && osright.objs[i].title_name == "期初建账")
+                if (global_Set.is_显示期初建账页 == false && osright.objs[i].菜单标题 == "期初建账")
                 {
                     continue;
                 }
 
                 o_Right rights = osright.objs[i];
-                ToolStripMenuItem newParenItem = new ToolStripMenuItem(rights.title_name, null, menuItem_Click);
-                newParenItem.Tag = rights.menu_id;
+                ToolStripMenuItem newParenItem = new ToolStripMenuItem(rights.菜单标题, null, menuItem_Click);
+                newParenItem.Tag = rights.权限ID;
                 mainMenu.Items.Add(newParenItem);
-                Load_next_level_menu(newParenItem, operator_id, rights.menu_id);
+                Load_next_level_menu(newParenItem, operator_id, rights.权限ID);
 
                 // These two items are appended after the loaded children, so they always come
                 // last. Only the second one gets Tag -1; the first has no Tag.
-                if (rights.title_name == "拿货开单")
+                if (rights.菜单标题 == "拿货开单")
                 {
                     ToolStripMenuItem initialChildItem2 = new ToolStripMenuItem((string)"划串销售", null, menuItem_Click);
                     newParenItem.DropDownItems.Add(initialChildItem2);
@@ -50,17 +50,17 @@ namespace MainSpace
                 // These three checks run after the menu item and its children are added, so they
                 // hide only the navigation label, not the menu entry. The check for 期初建账 above
                 // runs earlier and drops both.
-                if (global_Set.en_版本名称 == en_软件版本.IVA99 && rights.title_name == "工作流设置")
+                if (global_Set.en_版本名称 == en_软件版本.IVA99 && rights.菜单标题 == "工作流设置")
                 {
                     continue;
                 }
 
-                if (global_Set.is_启用网店功能 == false && rights.title_name == "商品目录")
+                if (global_Set.is_启用网店功能 == false && rights.菜单标题 == "商品目录")
                 {
                     continue;
                 }
 
-                if (rights.access_right != 1)
+                if (rights.是否显示按钮 != 1)
                     continue;
 
                 //生成系统导航按钮
@@ -69,13 +69,13 @@ namespace MainSpace
                 btnTmp.BackColor = Color.Transparent;
                 btnTmp.Font = new Font("PMingLiU-ExtB", 12f);
                 btnTmp.ForeColor = Color.Black;
-                btnTmp.Image = MyTools.GetImage("nav_" + rights.program_name);
+                btnTmp.Image = Common.CommonBiz.GetImageResource("nav_" + rights.程序访问名称);
                 btnTmp.Location = new Point(7, 55 * i_next_row);
-                btnTmp.Name = rights.image_name;
+                btnTmp.Name = rights.按钮图片;
                 btnTmp.Size = new Size(178, 48);
                 btnTmp.ImageTextSpacing = 7;
-                btnTmp.Text = (string)rights.title_name;
-                btnTmp.Tag = rights.program_name;
+                btnTmp.Text = (string)rights.菜单标题;
+                btnTmp.Tag = rights.程序访问名称;
                 btnTmp.MouseLeave += new EventHandler(FrmButtons.btn_Nav_MouseLeave);
                 btnTmp.Click += new EventHandler(FrmButtons.btn_ItemSet_Click);
                 btnTmp.MouseEnter += new EventHandler(FrmButtons.btn_Nav_MouseEnter);
@@ -87,53 +87,56 @@ namespace MainSpace
         private void Load_next_level_menu(ToolStripMenuItem menuParent, string operator_id, int menu_parent_id)
         {//加载下一级菜单
 
-            os_Right osright = ranges(operator_id, menu_parent_id);
+            os_Right osright = biz_Right.QueryMenuByParent(operator_id, menu_parent_id);
             if (osright == null || !osright.isValid)
                 return;
 
             for (int i = 0; i < osright.objs.Length; i++)
             {
-                if (osright.objs[i].isAuthorise != 1)
+                if (osright.objs[i].是否显示菜单 != 1)
                     continue;
 
                 o_Right rights = osright.objs[i];
 
                 if (global_Set.isAccessDatabase == false)
                 {
-                    if (rights.title_name == "凭证打印格式" || rights.title_name == "凭证设置")
+                    if (rights.菜单标题 == "凭证打印格式" || rights.菜单标题 == "凭证设置")
                         continue;
                 }
 
                 // The 成本核算 entry is hidden while 移动加权平均 is the chosen costing method.
-                if (global_Set.str_成本核算 == Type_成本核算.移动加权平均.ToString() && rights.title_name == "成本核算")
+                if (global_Set.str_成本核算 == Type_成本核算.移动加权平均.ToString() && rights.菜单标题 == "成本核算")
                 {
                     continue;
                 }
 
-                ToolStripMenuItem newParenItem = new ToolStripMenuItem(rights.title_name, null, menuItem_Click);
-                newParenItem.Tag = rights.menu_id;
+                ToolStripMenuItem newParenItem = new ToolStripMenuItem(rights.菜单标题, null, menuItem_Click);
+                newParenItem.Tag = rights.权限ID;
                 menuParent.DropDownItems.Add(newParenItem);
 
                 // Separators ("-") get no button. An entry also needs button_index above 0 and
                 // access_right 1.
-                if (newParenItem.Text != "-" && rights.button_index > 0 && rights.access_right == 1)
+                if (newParenItem.Text != "-" && rights.是否显示按钮 > 0 && rights.是否显示按钮 == 1)
                 {
                     MyButton btnTmp = new MyButton();
-                    // Fills the {menu_id} placeholder, so menu_id 12 turns "x{menu_id}" into
-                    // "x12".
-                    btnTmp.Name = rights.program_name.Replace("{menu_id}", rights.menu_id.ToString());
-                    btnTmp.Text = rights.title_name;
+                    // "<section>|<right ID>": the home page shows a section's buttons by the part
+                    // before "|", and the right ID after the last "|" is what the button opens and
+                    // where Frm_ButtonsTool saves its position.
+                    btnTmp.Name = rights.按钮分类 + "|" + rights.权限ID.ToString();
+                    btnTmp.Text = rights.菜单标题;
+                    btnTmp.Location = new Point(rights.按钮坐标_X + FrmButtons.GetStartX(), rights.按钮坐标_Y + FrmButtons.GetStartY());
                     btnTmp.Parent = FrmButtons.panel_Main;
 
-                    if (rights.hint != null && rights.hint != "")
+                    if (rights.功能说明 != null && rights.功能说明 != "")
                     {
                         // With a hint, a double-click also goes to btnTmp_Click.
                         btnTmp.DoubleClick += new EventHandler(btnTmp_Click);
                         btnTmp.ShowHint = true;
                     }
 
-                    btnTmp.ProgramID = rights.program_id;
-                    btnTmp.ButtonType = rights.button_type;
+                    btnTmp.ProgramID = rights.权限ID;
+                    btnTmp.isRoule = rights.关联功能ID != "";
+                    btnTmp.ButtonType = rights.按钮分类;
                     btnTmp.Tag = newParenItem;
                     btnTmp.AutoSize = false;
                     btnTmp.Click += new EventHandler(btnTmp_Click);
@@ -150,27 +153,27 @@ namespace MainSpace
                     }
 
                     // IndexOf below requires remark to be non-null.
-                    string tipText = rights.remark;
+                    string tipText = rights.功能说明;
                     // Remark format is "caption|text". The index must be above 0, so a leading "|"
                     // is not treated as a split and the whole remark stays as text. Example:
                     // "库存|查看\\n明细" gives caption "提示：库存" and text "查看", then a new line, then
                     // "明细".
-                    int splitIndex = rights.remark.IndexOf("|");
+                    int splitIndex = rights.功能说明.IndexOf("|");
                     if (splitIndex > 0)
                     {
-                        balloonTip1.SetBalloonCaption(btnTmp, "提示：" + rights.remark.Substring(0, splitIndex));
-                        tipText = rights.remark.Substring(rights.remark.IndexOf("|") + 1);
+                        balloonTip1.SetBalloonCaption(btnTmp, "提示：" + rights.功能说明.Substring(0, splitIndex));
+                        tipText = rights.功能说明.Substring(rights.功能说明.IndexOf("|") + 1);
                     }
                     balloonTip1.SetBalloonText(btnTmp, tipText.Replace("\\n", "\n"));
 
-                    string imageName = rights.image_name;
+                    string imageName = rights.按钮图片;
                     if (imageName == "" || imageName == "无")
                     {
                         imageName = "default";
                     }
-                    btnTmp.Image = MyTools.GetImage(imageName);
+                    btnTmp.Image = Common.CommonBiz.GetImageResource(imageName);
 
-                    if (rights.button_style == "大图标")
+                    if (rights.按钮样式 == "大图标")
                     {
                         // Width and Height below replace this size, so the button ends at 120 by
                         // 128.
@@ -178,7 +181,7 @@ namespace MainSpace
                         btnTmp.Width = 120;
                         btnTmp.Height = 128;
                     }
-                    else if (rights.button_style == "小图标")
+                    else if (rights.按钮样式 == "小图标")
                     {
                         btnTmp.Size = new Size(24, 24);
                         btnTmp.ImageAlign = ContentAlignment.MiddleLeft;
@@ -187,7 +190,7 @@ namespace MainSpace
                         btnTmp.Height = 40;
                         // A blank title gives an icon-only button of 32 by 30, raised above
                         // overlapping buttons.
-                        if (rights.title_name.Trim() == "")
+                        if (rights.菜单标题.Trim() == "")
                         {
                             btnTmp.Width = 32;
                             btnTmp.Height = 30;
@@ -198,7 +201,7 @@ namespace MainSpace
                 }
 
                 // Recursion follows the menu tree, with one ranges query for each item.
-                Load_next_level_menu(newParenItem, operator_id, rights.menu_id);
+                Load_next_level_menu(newParenItem, operator_id, rights.权限ID);
             }
         }
 

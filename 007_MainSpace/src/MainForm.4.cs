@@ -116,8 +116,8 @@ namespace MainSpace
                 {
                     id = item;
                     objr = getRightByID(id);
-                    ToolStripMenuItem tsi = new ToolStripMenuItem(objr.功能名, null, menuItem_Click);
-                    tsi.Checked = checkRight(objr.功能ID);
+                    ToolStripMenuItem tsi = new ToolStripMenuItem(objr.菜单标题, null, menuItem_Click);
+                    tsi.Checked = checkRight(objr.权限ID);
                     tsi.Tag = id;
                     menu.Items.Add(tsi);
                 }
@@ -133,7 +133,7 @@ namespace MainSpace
             Parameters.o_Right[] rights = right.objs;
             foreach (var item in rights)
             {
-                if (item.功能ID == rightid)
+                if (item.权限ID == rightid)
                 {
                     result = true;
                     break;
@@ -143,9 +143,8 @@ namespace MainSpace
         }
         private string get权限ID(Frame.MyButton btn1)
         {
-            // Takes the text after the first underscore. With no underscore, IndexOf gives -1 and
-            // the whole name is returned.
-            string sr = btn1.Name.Substring(btn1.Name.IndexOf("_") + 1);
+            // Takes the right ID after the last "|" of the button name "<section>|<right ID>".
+            string sr = btn1.Name.Substring(btn1.Name.LastIndexOf('|') + 1);
             return sr;
         }
         private string get关联ID(string rightid)
@@ -160,33 +159,14 @@ namespace MainSpace
             // The loop body always returns, so it runs at most once.
             while (objr != null)
             {
-                result = objr.关联ID;
+                result = objr.关联功能ID;
                 return result;
             }
             return "";
         }
         public Parameters.o_Right getRightByID(string rightid)
         {
-            DataSet dss;
-            // Doubles single quotes so the ID stays inside the quoted filter literal.
-            string safeId = rightid == null ? null : rightid.Replace("'", "''");
-            if (Common.Data.IsCacheTable(db_Right.CacheTableName))
-            {
-                dss = dbright.Query(" 功能ID ='" + safeId + "'", Parameters.RightLevelEnum.不判断);
-            }
-            else
-            {
-                dss = dbright.Query(true, " 功能ID ='" + safeId + "'", Parameters.RightLevelEnum.不判断);
-            }
-            Parameters.os_Right objrights = new Parameters.os_Right();
-            objrights.SetValue(dss);
-            Parameters.o_Right[] objr = objrights.objs;
-            if (objr.Length == 0)
-            {
-                return null;
-            }
-            Parameters.o_Right right = objr[0];
-            return right;
+            return Parameters.biz_Right.Query_oByID(rightid);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ftp;
 using Frame;
 using RightManage;
 using DevComponents.DotNetBar;
@@ -58,35 +57,35 @@ namespace MainSpace
                 MessageBox.Show("Please close the related window before opening this one.");
                 return;
             }
-            int ch = Parameters.biz_Right.os_NowOperatorRights.GetIndexByRightID(iRightID);
+            int ch = Parameters.biz_Right.os_NowOperatorRights.GetIndex(iRightID);
             Parameters.o_Right ci = Parameters.biz_Right.os_NowOperatorRights.objs[ch];
             // Set before the checks below, so it keeps the name even when the open is then
             // refused.
-            global_Set.sCurrentWindowName = ci.sRightName;
-            if (ci.sRightCode == "页面集合")
+            global_Set.sCurrentWindowName = ci.菜单标题;
+            if (ci.权限类别 == "页面集合")
             {
                 // Opens the button tool next to the module and then carries on with the module
                 // itself.
                 Frm_ButtonsTool cj = new Frm_ButtonsTool(this.FrmButtons);
                 cj.Show();
             }
-            string ck = ci.sDllFile + "/" + ci.sFormName;
+            string ck = ci.DLL名称 + "/" + ci.程序访问名称;
             // NowMdiHaveSimple is true for both Simple and Alone tabs, so an Alone window needs an
             // empty tab strip.
-            if (ci.sWindowType == "Alone" && this.NowMdiHaveSimple())
+            if (ci.多窗口限制 == "Alone" && this.NowMdiHaveSimple())
             {
                 MessageBox.Show("Please close the other open windows first.");
                 return;
             }
-            if (ci.sWindowType == "Simple")
+            if (ci.多窗口限制 == "Simple")
             {
                 // A Simple right opens once: its existing tab and the child with the same caption
                 // are brought forward instead.
-                if (this.NowMdiHaveID(ci.iRightID))
+                if (this.NowMdiHaveID(ci.权限ID))
                 {
                     for (int cl = 0; cl < this.tabStrip_Nav.Tabs.Count; cl++)
                     {
-                        if (this.tabStrip_Nav.Tabs[cl].Text != ci.sRightName)
+                        if (this.tabStrip_Nav.Tabs[cl].Text != ci.菜单标题)
                         {
                             continue;
                         }
@@ -111,11 +110,11 @@ namespace MainSpace
             }
             // With no DLL or form name configured, the click stops silently after the conflict
             // checks.
-            if (ci.sDllFile.Length <= 0 || ci.sFormName.Length <= 0)
+            if (ci.DLL名称.Length <= 0 || ci.程序访问名称.Length <= 0)
             {
                 return;
             }
-            ICommand cn = (ICommand)Common.Service20.CreateInstanceByFileName(ci.sDllFile, ci.sFormName);
+            ICommand cn = (ICommand)Common.Service20.CreateInstanceByFileName(ci.DLL名称, ci.程序访问名称);
             if (cn == null)
             {
                 MessageBox.Show("Unable to load module: " + ck);
@@ -124,12 +123,12 @@ namespace MainSpace
             ControlParameters co = new ControlParameters();
             // Numbers repeated captions; for example, with "Orders" and "Orders2" open, the new
             // one is "Orders3".
-            co.Caption = this.getNextCaption(ci.sRightName.Trim());
-            co.FunctionName = ci.sFunctionName;
+            co.Caption = this.getNextCaption(ci.菜单标题.Trim());
+            co.FunctionName = ci.系统功能;
             // Only the value 1 turns these flags on; any other value leaves them off.
-            co.isMdiWindow = ci.iMdiWindow == 1;
-            co.isModalWindow = ci.iModalWindow == 1;
-            cn.Excute(this, co);
+            co.isMdiWindow = ci.是否MDI窗口 == 1;
+            co.isModalWindow = ci.是否模式窗口 == 1;
+            cn.Execute(this, co);
             // Only MDI windows get a tab; the tab strip tracks MDI children alone.
             if (!co.isMdiWindow)
             {
@@ -138,13 +137,13 @@ namespace MainSpace
             TabItem cp = new DevComponents.DotNetBar.TabItem();
             cp.Text = co.Caption;
             Image.GetThumbnailImageAbort cq = new Image.GetThumbnailImageAbort(this.ThumbnailCallback);
-            string cr = ci.sImageFile;
+            string cr = ci.按钮图片;
             // Both an empty value and the text "null" fall back to default.png.
             if (cr == "" || cr == "null")
             {
                 cr = "default.png";
             }
-            Image cs = (Image)ftp_Get.GetFileToImage(cr);
+            Image cs = Common.CommonBiz.GetImageResource(cr);
             if (cs != null)
             {
                 cp.Image = cs.GetThumbnailImage(48, 48, cq, IntPtr.Zero);
@@ -152,7 +151,7 @@ namespace MainSpace
             cp.MouseDown += new MouseEventHandler(this.tabItem_MouseDown);
             // The right ID is kept on the tab; NowMdiHaveID and the window-type lookups read it
             // back.
-            cp.Tag = ci.iRightID;
+            cp.Tag = ci.权限ID;
             this.tabStrip_Nav.Tabs.Add(cp);
             this.tabStrip_Nav.SelectedTab = cp;
         }
@@ -175,7 +174,7 @@ namespace MainSpace
             Parameters.db_Right e = new Parameters.db_Right();
             for (int o = 0; o < this.tabStrip_Nav.Tabs.Count; o++)
             {
-                string sWindowType = e.GetWindowType(this.tabStrip_Nav.Tabs[o].Tag.ToString());
+                string sWindowType = e.getFormLimitStr(this.tabStrip_Nav.Tabs[o].Tag.ToString());
                 if (sWindowType == "Alone")
                 {
                     return true;
@@ -194,7 +193,7 @@ namespace MainSpace
             Parameters.db_Right e = new Parameters.db_Right();
             for (int o = 0; o < this.tabStrip_Nav.Tabs.Count; o++)
             {
-                string sWindowType = e.GetWindowType(this.tabStrip_Nav.Tabs[o].Tag.ToString());
+                string sWindowType = e.getFormLimitStr(this.tabStrip_Nav.Tabs[o].Tag.ToString());
                 if (sWindowType == "Simple")
                 {
                     return true;
@@ -246,9 +245,9 @@ namespace MainSpace
                 // Only one trailing character is read as the copy number, so "Orders10" does not
                 // count as a copy of "Orders".
                 string by = sCaption.Substring(0, sCaption.Length - 1);
-                if (by == sOldCaption)
+                int ch;
+                if (by == sOldCaption && int.TryParse(sCaption.Substring(sCaption.Length - 1), out ch))
                 {
-                    int ch = Convert.ToInt32(sCaption.Substring(sCaption.Length - 1));
                     if (e < ch)
                     {
                         e = ch;
@@ -285,8 +284,8 @@ namespace MainSpace
                 {
                     this.tabStrip_Nav.SelectedTab = this.tabStrip_Nav.Tabs[l];
                 }
-                // A tab captioned "_ChangePassword" is never removed here.
-                if (o == "_ChangePassword")
+                // The home tab is never removed here.
+                if (o == "首页")
                 {
                     continue;
                 }
@@ -308,6 +307,7 @@ namespace MainSpace
                 if (bRemove)
                 {
                     this.tabStrip_Nav.Tabs.RemoveAt(l);
+                    l--;
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace MainSpace
             {
                 foreach (DevComponents.DotNetBar.TabItem ti in this.tabStrip_Nav.Tabs)
                 {
-                    if (ti.Name == "{F6AAB104-D997-4A16-9A02-A71DFDF2A410}")
+                    if (ti.Name == HomeTabName)
                     {
                         this.tabStrip_Nav.SelectedTab = ti;
                     }
@@ -52,7 +52,7 @@ namespace MainSpace
             TabItem ti = (TabItem)sender;
             // A press on this tab always returns to the buttons window, even when it lands on the
             // close button.
-            if (ti.Text == "{D27FC758-4202-4E65-8731-B5FB02D37834}")
+            if (ti.Text == "首页")
             {
                 FrmButtons.Activate();
                 return;
@@ -154,20 +154,10 @@ namespace MainSpace
             }
             if (!global_Set.isAccessDatabase)
             {
-                if (!Utility.IsOfflineMode())
-                {
-                    // Marks this computer's row in 用户状态管理 as offline, keyed by ComputerNum.
-                    Run_SQLStr("Update 用户状态管理 Set A3 = False Where A1=" + global_Set.ComputerNum.ToString());
-                }
-                string falg = (string)Utility.GetExitFlag();
-                // A non-empty exit flag returns early, which skips the UpdateCSVInPara call below.
-                if (!string.IsNullOrEmpty(falg))
-                {
-                    SetGlobalPara("退出单据询问", true);
-                    return;
-                }
+                // Releases this workstation's busy-ticket locks and its login record.
+                Parameters.My_System.忙状态控制.ClearAll_忙状态();
+                Parameters.biz_ComputerLogin.ComputerLogout(Safety.Get_本机序列号());
             }
-            UpdateCSVInPara("billprinting.xml", "टैूैूैूूूूूूलำۉलϸਪϸਪٽϸϸϸϸ񆫻셏񒵢਩칢目锃칢目锐칢目锔칢目锕칢目锟칢目锅칢目锇칢目锖칢目锒칢目锑칢目锋칢目锡칢目锨칢目锧칢目锢칢目锤칢目锾칢目钍칢目铀凼钍凼铀ਬपाشאਬਬൿ", "टैूैूैूूूूूूलำۉलϸਪϸਪٽϸϸϸϸ񆫻셏񒵢਩칢目锃칢目锐칢目锔칢目锕칢目锟칢目锅칢目锇칢目锖칢目锒칢目锑칢目锋칢目锡칢目锨칢目锧칢目锢칢目锤칢目锾칢目钍칢目铀凼钍凼铀ਬपाشאਬਬൿ", global_Set.type_商品选择模式);
         }
 
         private void MainForm_Shown(object sender, EventArgs e)
@@ -178,10 +168,6 @@ namespace MainSpace
             }
             this.WindowState = FormWindowState.Maximized;
             this.Visible = true;
-            if (XMLUtility.searchParameter("billprinting.xml", "printTitle", "name", "value") != "")
-            {
-                FrmButtons.btn_Help.Hide();
-            }
             // The promotion worker runs only when dt_宣传信息不显示 is not today's date.
             if (global_Set.dt_宣传信息不显示 != DateTime.Now.Date)
             {
@@ -246,59 +232,10 @@ namespace MainSpace
         {
             bool blSucceed = false;
             int iTimes = 0;
-            if (global_Set.reg_type == "1")
-            {
-                string returnStr = "";
-                for (iTimes = 0; iTimes < 3; iTimes++) // 进行3次校验
-                {
-                    returnStr = (string)Frame.Safeguard.ReadSG();
-                    // An empty string from ReadSG counts as success, so the loop stops at the
-                    // first good read.
-                    if (returnStr == "")
-                    {
-                        break; // 验证了一次成功后就停止，这样做的目的使加快速度并减轻加密锁的压力
-                    }
-                    // The wait runs only after the first two failed reads. Each wait is 100 × 20
-                    // ms, about 2 s, so three failures take about 4 s. DoEvents keeps the UI
-                    // painting meanwhile.
-                    if (iTimes < 2)
-                    {
-                        for (int iWait = 0; iWait < 100; iWait++)
-                        {
-                            Thread.Sleep(20);
-                            Application.DoEvents();
-                        }
-                    }
-                }
-                if (returnStr == "")
-                {
-                    blSucceed = true;
-                }
-            }
-            if (global_Set.reg_type == "2")
-            {
-                for (iTimes = 0; iTimes < 3; iTimes++) // 进行3次校验
-                {
-                    if (iTimes > 0)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(300); // 延时300毫秒后再进行校验
-                    }
-                    blSucceed = Frame.Safeguard.CheckSG();
-                    if (blSucceed)
-                    {
-                        break;
-                    }
-                }
-            }
-            if (global_Set.reg_type == "3")
-            {
-                blSucceed = FrmReg.OpenAutherUDisk();
-            }
-            // 没有取得有效合法正确的验证时的处理
+            // The same registration check as at start-up (dongle, MD5 or registration code).
+            blSucceed = FrmReg.testRegCodeOk();
             if (!blSucceed && FrmReg.GetRemainCount() <= 0)
             {
-                Run_SQLStr("SuperUSECountForGrx0FromPrograme");
                 // This must be cleared before Close, otherwise FormClosing would ask the user to
                 // confirm and a Cancel would keep the program running.
                 this._is_提示退出 = false;

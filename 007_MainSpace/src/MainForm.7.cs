@@ -179,7 +179,7 @@ namespace MainSpace
 
 			if (e.KeyCode == Keys.F12)//地址
 			{
-				PanelButton btn = this.FrmButtons.btn_在线客服;
+				ButtonX btn = this.FrmButtons.btn_在线客服;
 				if (btn != null)
 				{
 					this.open指定窗口(btn.Name);
@@ -236,7 +236,7 @@ namespace MainSpace
 		private void btn_四个按钮_MouseEnter (object sender, System.EventArgs e)
 		{
 			ButtonX btn = (ButtonX)sender;
-			btn.ForeColor = Lib.ReverseColor(btn.ColorTable, 4);
+			btn.ForeColor = Color.FromArgb(255 - btn.BackColor.R, 255 - btn.BackColor.G, 255 - btn.BackColor.B);
 		}
 
 		private void btn_四个按钮_MouseLeave (object sender, System.EventArgs e)

@@ -91,8 +91,15 @@ namespace MainSpace
             // This local instance, not the field of the same name, loads the file set on the line
             // above.
             db_Right dbright = new db_Right();
-            dbright.LoadRightFile();
-            string errorMessage = dbright.ErrorMessage;
+            string errorMessage = "";
+            try
+            {
+                dbright.ReadRight_重新读文件();
+            }
+            catch (Exception ex)
+            {
+                errorMessage = ex.Message;
+            }
             // An empty string means the load succeeded. Any other value, including null, is
             // treated as an error.
             if (errorMessage != "")
@@ -106,7 +113,7 @@ namespace MainSpace
             this.MainMenuStrip = m_MainMenu;
             // Old items are cleared so that calling this again does not duplicate the menu.
             m_MainMenu.Items.Clear();
-            biz_Right.os_NowOperatorRights = biz_Right.CallOutNowOperatorRights(global_Set.sNowOperatorID);
+            biz_Right.os_NowOperatorRights = biz_Right.QueryAllByOperator_强制读取(global_Set.sNowOperatorID);
             Load_menu(this.m_MainMenu, global_Set.sNowOperatorID, "");
             for (int i = 0; i < m_MainMenu.Items.Count; i++)
             {
@@ -142,7 +149,7 @@ namespace MainSpace
             tabItem.Text = "首页";
             // Loaded from a file of this name relative to the current directory. The constructor
             // throws if the file is not there.
-            tabItem.Image = new Bitmap("业务日期");
+            tabItem.Image = Common.CommonBiz.GetImageResource("业务日期");
             tabItem.CloseButtonVisible = false;
             tabItem.Tooltip = "";
             tabItem.MouseDown += new MouseEventHandler(tabItem_MouseDown);

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using Frame.Database;
 using System.Windows.Forms;
-using Frame.Function;
 using Parameters;
-using DBAccess;
 
 namespace Parameters
 {

@@ -20,7 +20,7 @@ namespace Parameters
             // Returns an empty string on success and otherwise a message text. A number at or
             // above 213 is rejected before anything is written, so the stored record stays as it
             // was.
-            obj1 = Query_oByCond("本机号='" + EscapeSqlValue(str_本机序列号) + "'");
+            obj1 = Query_oByCond("机器编号='" + EscapeSqlValue(str_本机序列号) + "'");
 
             if (obj1 != null)
             {
@@ -66,7 +66,7 @@ namespace Parameters
                 {
                     return "增加记录错误";
                 }
-                obj1 = Query_oByCond("本机号='" + EscapeSqlValue(str_本机序列号) + "'");
+                obj1 = Query_oByCond("机器编号='" + EscapeSqlValue(str_本机序列号) + "'");
                 if (obj1 == null)
                 {
                     return "查询记录错误";
@@ -83,7 +83,7 @@ namespace Parameters
         {
             o_ComputerLogin obj1;
 
-            obj1 = Query_oByCond("本机号='" + EscapeSqlValue(str_本机序列号) + "'");
+            obj1 = Query_oByCond("机器编号='" + EscapeSqlValue(str_本机序列号) + "'");
             if (obj1 != null)
             {
                 obj1.是否上线 = 0;

@@ -1,12 +1,8 @@
 using System;
 using System.Linq;
 using System.Data;
-using FlowEngineNS;
-using Frame.Class;
 using System.Data.SqlClient;
 using Frame;
-using DataModel;
-using ArkData;
 
 namespace Parameters
 {

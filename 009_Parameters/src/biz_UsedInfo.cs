@@ -1,8 +1,6 @@
 using System.Data;
 using System.Web.Services;
 using Parameters;
-using Parameters.DB;
-using Frame.Classes;
 namespace Parameters
 {
     /// <summary>

@@ -11,8 +11,6 @@ namespace Parameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public db_Employee()
         {
-            InitializeRuntime();
-            iSGJxIXQsgneUb5tFcK(this);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -141,11 +139,6 @@ namespace Parameters
             return (DataSet) Frame.Database.base_db.dbFunction.GetDataSet(str);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InitializeRuntime()
-        {
-            cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.B5jp8R9zGuE2R();
-        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static string GetString(int id)

@@ -90,7 +90,7 @@ public class db_Picture :base_db
 			{
 				enum1=enum_连接方式.OleDb;
 			}
-			else if(type1.ToString().Contains("Devart."))
+			else if(type1.ToString().Contains("Sqlite"))
 			{
 				enum1=enum_连接方式.Sqlite;
 			}
@@ -241,9 +241,28 @@ public class db_Picture :base_db
 		cmd2.Parameters.Add("@备注", System.Data.SqlDbType.VarChar,40).Value = obj1.备注;
 		return true;
 	}
+	/// <summary>
+	/// SQLite binds the @ names of the SQL text; the provider's own parameter type is made by the
+	/// command, so the part needs no reference to it.
+	/// </summary>
 	private bool SetParameterSqlite(IDbCommand cmd1, o_Picture obj1,byte[] content)
 	{
+		AddParameter(cmd1, "@分组", DbType.String, obj1.分组);
+		AddParameter(cmd1, "@名称", DbType.String, obj1.名称);
+		AddParameter(cmd1, "@状态", DbType.String, obj1.状态);
+		AddParameter(cmd1, "@长度", DbType.Int32, obj1.长度);
+		AddParameter(cmd1, "@数据", DbType.Binary, content);
+		AddParameter(cmd1, "@Picture", DbType.String, obj1.图片格式);
+		AddParameter(cmd1, "@备注", DbType.String, obj1.备注);
 		return true;
+	}
+	private static void AddParameter(IDbCommand cmd1, string name, DbType type, object value)
+	{
+		IDbDataParameter p = cmd1.CreateParameter();
+		p.ParameterName = name;
+		p.DbType = type;
+		p.Value = value;
+		cmd1.Parameters.Add(p);
 	}
 	/// <summary>
 	/// OleDb binds ? placeholders by position, not by name, so these Add calls must stay in the

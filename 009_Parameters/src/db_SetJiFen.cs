@@ -32,10 +32,10 @@ namespace Parameters
             Bld.SetTableName(("SetJiFen"));
 
             // 设置 Insert 操作各个子段的值.
-            Bld.AddField(("sel"), (obj1.兑现商品));
-            Bld.AddField(("原子能"), (obj1.兑现商品ID));
-            Bld.AddField(("元帅"), (obj1.消耗积分));
-            Bld.AddField(("沈飞"), (obj1.备注));
+            Bld.AddField(("兑现商品"), (obj1.兑现商品));
+            Bld.AddField(("兑现商品ID"), (obj1.兑现商品ID));
+            Bld.AddField(("消耗积分"), (obj1.消耗积分));
+            Bld.AddField(("备注"), (obj1.备注));
     
             // 取出SQL语句
             String str_SQL;
@@ -60,11 +60,11 @@ namespace Parameters
             Bld.SetTableName(("SetJiFen"));
 
             // 设置 Update 操作各个子段的值.
-            Bld.AddField(("sel"), (obj1.兑现商品));
-            Bld.AddField(("原子能"), (obj1.兑现商品ID));
-            Bld.AddField(("元帅"), (obj1.消耗积分));
-            Bld.AddField(("沈飞"), (obj1.备注));
-            Bld.SetUpdateWhere(("mig"), (obj1.设置ID));
+            Bld.AddField(("兑现商品"), (obj1.兑现商品));
+            Bld.AddField(("兑现商品ID"), (obj1.兑现商品ID));
+            Bld.AddField(("消耗积分"), (obj1.消耗积分));
+            Bld.AddField(("备注"), (obj1.备注));
+            Bld.SetUpdateWhere(("设置ID"), (obj1.设置ID));
     
             // 取出SQL语句
             String str_SQL;

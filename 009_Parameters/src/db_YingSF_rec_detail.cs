@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
-using Frame.Public;
 using Frame.Database;
-using Frame.Configurations;
 
 
 namespace Parameters

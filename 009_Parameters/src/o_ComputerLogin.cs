@@ -80,8 +80,6 @@ namespace Parameters
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public o_ComputerLogin()
 		{
-			InitializeRuntime();
-			UtyvYKOcVafejbTDvDK(this);
 			this._本机号 = 0;
 			this._是否上线 = 0;
 			// Both times default to DateTime.MinValue when the column is DBNull. A MinValue logout
@@ -126,11 +124,6 @@ namespace Parameters
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InitializeRuntime()
-		{
-			cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.B5jp8R9zGuE2R();
-		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetText(int e)

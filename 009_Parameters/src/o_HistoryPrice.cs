@@ -73,8 +73,6 @@ namespace Parameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public o_HistoryPrice()
         {
-            InitializeRuntime();
-            fQb2qEONOlPsrNPhRaM(this);
             // These defaults stay in place for any column that is DBNull when Mapping runs. An
             // unset purchase date can be told from a real one by comparing it with
             // DateTime.MinValue.
@@ -114,11 +112,6 @@ namespace Parameters
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InitializeRuntime()
-        {
-            cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.B5jp8R9zGuE2R();
-        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetText(int e)

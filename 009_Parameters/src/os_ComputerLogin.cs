@@ -11,8 +11,6 @@ namespace Parameters
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public os_ComputerLogin()
 		{
-			InitializeRuntime();
-			Emh3IWOZWSu3VA7Wbld(this);
 			this.isValid = false;
 		}
 
@@ -42,11 +40,6 @@ namespace Parameters
 			return true;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void InitializeRuntime()
-		{
-			cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.B5jp8R9zGuE2R();
-		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetTables(object e)

@@ -12,8 +12,6 @@ namespace Parameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public os_HistoryPrice()
         {
-            InitializeRuntime();
-            Xcl1aGOKpcK6nQ7saPm(this);
             this.isValid = false;
         }
 
@@ -49,11 +47,6 @@ namespace Parameters
             return true;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void InitializeRuntime()
-        {
-            cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.B5jp8R9zGuE2R();
-        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetTables(object e)

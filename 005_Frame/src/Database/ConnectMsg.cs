@@ -104,7 +104,9 @@ namespace Frame.Database
 
                 if (global_Set.str_单机数据库类型 == "SQLite")
                 {
-                    sConnectString = @"Data Source=" + str_File;
+                    // SQLite opens the file itself, past the runtime's path mapping, so the path
+                    // takes the system's separator.
+                    sConnectString = @"Data Source=" + str_File.Replace('\\', Path.DirectorySeparatorChar);
                 }
 
                 if (global_Set.str_单机数据库类型 == "Access")

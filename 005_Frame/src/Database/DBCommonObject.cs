@@ -8,7 +8,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
-using Frame.Common;
 
 
 namespace Frame.Database

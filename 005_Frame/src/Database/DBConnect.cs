@@ -6,15 +6,14 @@ using System.Runtime.CompilerServices;
 
 
 
-using Frame.Check;
 
 
 
 using System.Data.OleDb;
 using System.Data.SqlClient;
+using Mono.Data.Sqlite;
 
 using System.Net.NetworkInformation;
-using ServerRent;
 
 namespace Frame.Database
 {
@@ -157,20 +156,17 @@ namespace Frame.Database
         public void CloseConnect()
         {
             // Closing is skipped while _isDoing_事务 is set, so the connection and its transaction
-            // stay open between statements. Outside a transaction only the isAccessDatabase case
-            // closes. Errors on close are ignored.
+            // stay open between statements. Outside a transaction every mode closes, since each
+            // statement opens a new connection. Errors on close are ignored.
             if (this._isDoing_事务)
                 return;
 
-            if (global_Set.isAccessDatabase)
+            try
             {
-                try
-                {
-                    if ((this.dbConnectBase.State == ConnectionState.Open))
-                        dbConnectBase.Close();
-                }
-                catch { }
+                if ((this.dbConnectBase.State == ConnectionState.Open))
+                    dbConnectBase.Close();
             }
+            catch { }
         }
 
         /// <summary>
@@ -180,15 +176,18 @@ namespace Frame.Database
         [MethodImpl(MethodImplOptions.NoInlining)]
         private System.Data.IDbConnection iMakeConnect()
         {
-            // When isAccessDatabase is set and the type is not "OleDb", this returns null.
+            // Local mode: SQLite, or OleDb for Access. Server mode: SQL Server. Any other local type
+            // returns null.
             if (global_Set.isAccessDatabase)
             {
-                if (global_Set.str_单机数据库类型 == "OleDb")
+                if (global_Set.str_单机数据库类型 == "SQLite")
+                    return new SqliteConnection();
+                if (global_Set.str_单机数据库类型 == "Access" || global_Set.str_单机数据库类型 == "OleDb")
                     return new OleDbConnection();
             }
 
             else
-                return new OleDbConnection();
+                return new SqlConnection();
 
             return null;
         }
@@ -202,11 +201,13 @@ namespace Frame.Database
         {
             if (global_Set.isAccessDatabase)
             {
-                if (global_Set.str_单机数据库类型 == "OleDb")
+                if (global_Set.str_单机数据库类型 == "SQLite")
+                    return new SqliteCommand();
+                if (global_Set.str_单机数据库类型 == "Access" || global_Set.str_单机数据库类型 == "OleDb")
                     return new OleDbCommand();
             }
             else
-                return new OleDbCommand();
+                return new SqlCommand();
 
             return null;
         }
@@ -216,11 +217,13 @@ namespace Frame.Database
         {
             if (global_Set.isAccessDatabase)
             {
-                if (global_Set.str_单机数据库类型 == "OleDb")
+                if (global_Set.str_单机数据库类型 == "SQLite")
+                    return new SqliteDataAdapter();
+                if (global_Set.str_单机数据库类型 == "Access" || global_Set.str_单机数据库类型 == "OleDb")
                     return new OleDbDataAdapter();
             }
             else
-                return new OleDbDataAdapter();
+                return new SqlDataAdapter();
 
             return null;
         }
@@ -281,6 +284,26 @@ namespace Frame.Database
             this.CloseConnect();
         }
 
+        #region 事务的其它名称
+        // The other parts call the transaction methods under these names; each one forwards to
+        // BeginTransaction, Commit or RollBack.
+        public void beginTransaction() { BeginTransaction(); }
+        public void OpenDatabaseTransaction() { BeginTransaction(); }
+        public void BeginTrans() { BeginTransaction(); }
+        public void CommitTransaction() { Commit(); }
+        public void commitTransaction() { Commit(); }
+        public void CommitDatabaseTransaction() { Commit(); }
+        public void CommitTrans() { Commit(); }
+        public void EndTransaction() { Commit(); }
+        public void RollbackTransaction(Exception ex) { RollBack(ex); }
+        public void rollbackTransaction(Exception ex) { RollBack(ex); }
+        public void RoolbackDatabaseTransaction(Exception ex) { RollBack(ex); }
+        public void RollbackTrans(Exception ex) { RollBack(ex); }
+        public void Rollback(Exception ex) { RollBack(ex); }
+        public void Rollbacktransaction(Exception ex) { RollBack(ex); }
+        public void Db_RollbackTransaction(Exception ex) { RollBack(ex); }
+        #endregion
+
         #region 执行SQL
         #region insert update delete
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -303,6 +326,13 @@ namespace Frame.Database
             int rowCount = 0;
             // In this overload AutoID receives the new identity, and no row count is reported.
             return _ExecuteSQL(strSql, false, true, ref AutoID, ref rowCount);
+        }
+        /// <summary>
+        /// Runs a statement and rethrows its error, like ExecuteSQL_throw.
+        /// </summary>
+        public void ExecuteNonQuery(string strSql)
+        {
+            ExecuteSQL_throw(strSql);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ExecuteSQL_GetRowCount(string strSql, ref int rowCount)
@@ -349,12 +379,13 @@ namespace Frame.Database
                 }
                 else if (global_Set.isAccessDatabase)
                 {
-                    // The Access path runs the statement first, then reads @@IDENTITY as a second
-                    // command on the same connection.
+                    // The local path runs the statement first, then reads the new id as a second
+                    // command on the same connection: last_insert_rowid() on SQLite, @@IDENTITY on
+                    // Access. SQLite returns a long, so Convert.ToInt32 is used.
                     _return = this.dbCommandBase.ExecuteNonQuery();
 
-                    this.dbCommandBase.CommandText = "SELECT @@IDENTITY";
-                    AutoID = (int)this.dbCommandBase.ExecuteScalar();
+                    this.dbCommandBase.CommandText = global_Set.str_单机数据库类型 == "SQLite" ? "SELECT last_insert_rowid()" : "SELECT @@IDENTITY";
+                    AutoID = Convert.ToInt32(this.dbCommandBase.ExecuteScalar());
                 }
                 else
                 {
@@ -408,6 +439,24 @@ namespace Frame.Database
             }
 
             return Result;
+        }
+
+        /// <summary>
+        /// Compacts the local database that msg names: SQLite runs VACUUM on it, Access goes
+        /// through DBCommonObject.CompactAccess on the file. A failure throws.
+        /// </summary>
+        public void CompactUsingMessage(ConnectMsg msg)
+        {
+            if (!IniConnect(msg))
+                throw new Exception(sErrMsg);
+            if (global_Set.str_单机数据库类型 == "SQLite")
+            {
+                ExecuteSQL_throw("VACUUM");
+                return;
+            }
+            // In local mode getConnectString has left the full file path in sIniDataBase.
+            this.CloseConnect();
+            DBCommonObject.CompactAccess(this.conMsg.sIniDataBase);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -506,7 +555,7 @@ namespace Frame.Database
             {
                 if (sqlBulkCopy != null)
                 {
-                    sqlBulkCopy.Dispose();
+                    sqlBulkCopy.Close();
                 }
             }
 
@@ -528,6 +577,11 @@ namespace Frame.Database
         public DataSet GetDataSet(string strSql, string strTableName, bool SpaceIsNull)
         {
             return _GetDataSet(strSql, strTableName, SpaceIsNull, false, true);
+        }
+
+        public DataSet ExecDatSet(string strSql, string strTableName, bool SpaceIsNull)
+        {
+            return GetDataSet(strSql, strTableName, SpaceIsNull);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -901,9 +955,9 @@ namespace Frame.Database
                 object o = this.dbCommandBase.ExecuteScalar();
                 if (o != null && o.GetType() != typeof(System.DBNull))
                 {
-                    // A direct cast, so a scalar that is not a DateTime, such as a string, throws
-                    // and takes the error path.
-                    result = (System.DateTime)o;
+                    // SQLite gives dates as text ('yyyy-MM-dd HH:mm:ss'), so the value is converted;
+                    // text that is no date throws and takes the error path.
+                    result = Convert.ToDateTime(o);
                 }
             }
             catch (Exception ex)
@@ -972,9 +1026,13 @@ namespace Frame.Database
 
             this.dbCommandBase.CommandText = "SELECT @@IDENTITY";
 
-            if (global_Set.str_单机数据库类型 == "OleDb")
+            if (!global_Set.isAccessDatabase)
             {
                 this.dbCommandBase.CommandText = "SELECT SCOPE_IDENTITY()";
+            }
+            else if (global_Set.str_单机数据库类型 == "SQLite")
+            {
+                this.dbCommandBase.CommandText = "SELECT last_insert_rowid()";
             }
 
             try
@@ -982,7 +1040,7 @@ namespace Frame.Database
                 if (dbCommandBase.Connection.State != ConnectionState.Open)
                     dbCommandBase.Connection.Open();
 
-                result = (int)this.dbCommandBase.ExecuteScalar();
+                result = Convert.ToInt32(this.dbCommandBase.ExecuteScalar());
             }
             catch (Exception ex)
             {
@@ -1090,17 +1148,25 @@ namespace Frame.Database
 
                 if (global_Set.isAccessDatabase)
                 {
-                    if (global_Set.str_单机数据库类型 == "OleDb")
+                    if (global_Set.str_单机数据库类型 == "SQLite")
                     {
-                        // This branch only shows a message and saves nothing, so 0 is returned.
-                        MessageBox.Show("此类型无法修改 OleDb");
+                        SqliteDataAdapter _sqliteAdapter = (SqliteDataAdapter)dbAdapter;
+                        SqliteCommandBuilder builder = new SqliteCommandBuilder(_sqliteAdapter);
+                        Result = _sqliteAdapter.Update(dtNewData);
+                        _sqliteAdapter.Dispose();
                     }
-                    else
+                    else if (dbAdapter is OleDbDataAdapter)
                     {
                         OleDbDataAdapter _oleDbAdapter = (OleDbDataAdapter)dbAdapter;
                         OleDbCommandBuilder builder = new OleDbCommandBuilder(_oleDbAdapter);
                         Result = _oleDbAdapter.Update(dtNewData);
                         _oleDbAdapter.Dispose();
+                    }
+                    else
+                    {
+                        // A local type with no adapter only shows a message and saves nothing, so
+                        // 0 is returned.
+                        MessageBox.Show("此类型无法修改 " + global_Set.str_单机数据库类型);
                     }
                 }
                 else

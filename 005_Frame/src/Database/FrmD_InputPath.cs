@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Frame.Database 
 {
-    public class FrmD_InputPath : Frame.Database.FrmBaseDialog
+    public class FrmD_InputPath : Frame.FrmBaseDialog
     {
         private System.ComponentModel.IContainer components = null;
 

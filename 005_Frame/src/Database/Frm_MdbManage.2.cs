@@ -24,15 +24,15 @@ namespace Frame.Database
                 this.cb_数据库_U盘备份还原.Items.Clear();
                 for (int index = 0; index < files.Length; index++)
                 {
-                    string item = files[index].Substring(files[index].LastIndexOf('\\') + 1);
+                    string item = Path.GetFileName(files[index]);
                     // Files without any dot are skipped before Substring, which would otherwise
                     // get a -1 index.
                     if (item.LastIndexOf('.') < 0)
                     {
                         continue;
                     }
-                    // The extension check ignores case, so ".MDB" files are listed too.
-                    if (item.Substring(item.LastIndexOf('.')).ToLower() != ".mdb")
+                    // The extension check ignores case, so ".DB" files are listed too.
+                    if (item.Substring(item.LastIndexOf('.')).ToLower() != ".db")
                     {
                         continue;
                     }
@@ -66,16 +66,16 @@ namespace Frame.Database
             {
                 for (int num = 0; num < files.Length; num++)
                 {
-                    string text3 = files[num].Substring(files[num].LastIndexOf('\\') + 1);
+                    string text3 = Path.GetFileName(files[num]);
                     if (text3.LastIndexOf('.') < 0)
                     {
                         continue;
                     }
-                    if (text3.Substring(text3.LastIndexOf('.')).ToLower() != ".mdb")
+                    if (text3.Substring(text3.LastIndexOf('.')).ToLower() != ".db")
                     {
                         continue;
                     }
-                    // Builds a comma list with a leading comma. For a.mdb and b.MDB this gives
+                    // Builds a comma list with a leading comma. For a.db and b.DB this gives
                     // ",a,b", trimmed to "a,b" and split into {"a","b"}. A comma inside a file
                     // name would split that name.
                     text = text + "," + text3.Substring(0, text3.LastIndexOf('.'));
@@ -84,7 +84,7 @@ namespace Frame.Database
             text = text.TrimStart(',');
             if (text == "")
             {
-                // No .mdb files gives null, not an empty array, which is what the cloud combo box
+                // No .db files gives null, not an empty array, which is what the cloud combo box
                 // is bound to.
                 return null;
             }
@@ -108,8 +108,8 @@ namespace Frame.Database
             }
             // Names are appended straight to _DBPath, so it is expected to end with a path
             // separator.
-            string str2 = this._DBPath + path._strName + ".mdb";
-            string str3 = this._DBPath + "\\C_C.mdb";
+            string str2 = this._DBPath + path._strName + ".db";
+            string str3 = this._DBPath + "\\C_C.db";
             if (!File.Exists(str3))
             {
                 MessageBox.Show("模板帐套不存在:" + str3, "提示");
@@ -142,14 +142,14 @@ namespace Frame.Database
             {
                 return;
             }
-            // The template set is protected because new sets are copied from it. The f_Str cell
-            // holds the full file name with its extension.
-            if (this.dgv_帐套.SelectedRows[0].Cells["f_Str"].Value.ToString().ToLower() == "C_C.mdb".ToLower())
+            // The template set is protected because new sets are copied from it. The 帐套名称 cell
+            // holds the file name without its extension.
+            if (this.dgv_帐套.SelectedRows[0].Cells["帐套名称"].Value.ToString().ToLower() + ".db" == "C_C.db".ToLower())
             {
                 MessageBox.Show("您要删除的帐套将会正在使用\r\n如果删除该账套可能引起电脑不稳定\r\n请选择其他账套！");
                 return;
             }
-            if (this.dgv_帐套.SelectedRows[0].Cells["f_State"].Value.ToString() == "使用中")
+            if (this.dgv_帐套.SelectedRows[0].Cells["当前帐套"].Value.ToString() == "当前帐套")
             {
                 MessageBox.Show("帐套正在使用请关闭帐套后，再删除!");
                 return;
@@ -158,8 +158,8 @@ namespace Frame.Database
             {
                 return;
             }
-            // Cell 0 holds the set name without extension, so ".mdb" is appended here.
-            string str = this._DBPath + this.dgv_帐套.SelectedRows[0].Cells[0].Value.ToString() + ".mdb";
+            // Cell 0 holds the set name without extension, so ".db" is appended here.
+            string str = this._DBPath + this.dgv_帐套.SelectedRows[0].Cells[0].Value.ToString() + ".db";
             if (FileUtil.DeleteFile(str))
             {
                 this.Refresh_帐套();
@@ -182,18 +182,18 @@ namespace Frame.Database
                 return;
             }
             string strName = this.dgv_帐套.SelectedRows[0].Cells[0].Value.ToString();
-            string str = global_Set.AppStartPath + @"BackUp\" + strName + ".mdb";
+            string str = global_Set.AppStartPath + @"BackUp\" + strName + ".db";
             if (global_Set.sIniDataBase.ToLower() == strName.ToLower())
             {
                 // The open connection is closed only when the chosen set is the one in use, before
                 // its files are touched.
-                DbInterface.CloseConnect(base_db.dbFunction.DbConnect1);
+                base_db.dbFunction.CloseConnect();
             }
             FileUtil.DeleteFile(str);
             if (global_Set.sIniDataBase.ToLower() == strName.ToLower())
             {
                 ConnectMsg message = new ConnectMsg();
-                message.Init();
+                message.Read_XML_File();
                 base_db.dbFunction.CompactUsingMessage(message);
             }
             MessageBox.Show("压缩完成");
@@ -215,16 +215,16 @@ namespace Frame.Database
                 MessageBox.Show("备份目录不存在");
                 return;
             }
-            string str2 = this._DBPath + this.cb_数据库_备份还原.SelectedItem + ".mdb";
+            string str2 = this._DBPath + this.cb_数据库_备份还原.SelectedItem + ".db";
             string[] fileNames = new string[5];
             fileNames[0] = this._BackUpPath;
             fileNames[1] = this.cb_数据库_备份还原.SelectedItem.ToString();
-            fileNames[2] = "_";
-            // Backup name is set name + "_" + 14-digit timestamp + ".mdb", e.g.
-            // "A_yyyyMMddHHmmss.mdb". Two backups within the same second would collide, hence the
+            fileNames[2] = "(";
+            // Backup name is set name + "(" + 14-digit timestamp + ").db", e.g.
+            // "A(yyyyMMddHHmmss).db", so Refresh_所有备份 lists it. Two backups within the same second would collide, hence the
             // overwrite prompt below.
             fileNames[3] = DateTime.Now.ToString("yyyyMMddHHmmss");
-            fileNames[4] = ".mdb";
+            fileNames[4] = ").db";
             string fileName = string.Concat(fileNames);
             if (MessageBox.Show("是否备份该帐套？", "请选择", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
@@ -258,10 +258,10 @@ namespace Frame.Database
             {
                 return;
             }
-            string srcFileName = this._BackUpPath + this.dgv_所有备份.CurrentRow.Cells["列备份数据库名称"].Value.ToString();
+            string srcFileName = this._BackUpPath + this.dgv_所有备份.CurrentRow.Cells["文件名"].Value.ToString();
             // The restore target is whichever set is chosen in the combo box, not the set the
             // backup was taken from.
-            string path = this._DBPath + this.cb_数据库_备份还原.SelectedItem + ".mdb";
+            string path = this._DBPath + this.cb_数据库_备份还原.SelectedItem + ".db";
             if (DialogResult.Cancel == MessageBox.Show("是否还原该帐套？", "请选择", MessageBoxButtons.OKCancel))
             {
                 return;
@@ -296,7 +296,7 @@ namespace Frame.Database
             {
                 return;
             }
-            string strName = this.dgv_所有备份.CurrentRow.Cells["列备份数据库名称"].Value.ToString();
+            string strName = this.dgv_所有备份.CurrentRow.Cells["文件名"].Value.ToString();
             if (MessageBox.Show("是否删除该备份数据库？", "请选择", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 return;

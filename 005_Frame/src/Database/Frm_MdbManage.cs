@@ -5,10 +5,7 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Frame.HsWebservice;
 using System.Management;
-using Frame.Base;
-using Frame.PayInterface;
 
 namespace Frame.Database
 {
@@ -101,29 +98,15 @@ namespace Frame.Database
         //设置新的备份路径
         private bool do_设置新备份路径()
         {
-            // The path is looked up in order: global setting, config, data management settings,
-            // user exe settings, and finally the fixed default. The first non-empty one wins.
+            // The global setting wins; without one the program's BackUp folder is used.
             string path = global_Set.DB_备份路径;
             if (path.Length <= 0)
             {
-                path = System_SetValueConfig.Read(TagName_路径, TagName_备份路径);
-            }
-            if (path.Length <= 0)
-            {
-                path = System_SetValueDataManage.Read(TagName_路径, TagName_备份路径);
-            }
-            if (path.Length <= 0)
-            {
-                path = System_SetValueUserExe.Read(TagName_路径, TagName_备份路径);
-            }
-            if (path.Length <= 0)
-            {
-                path = @"D:\PMSBackUp\";
-                // The default is written to the user exe settings so later lookups find it there.
-                System_SetValueUserExe.Write(TagName_路径, TagName_备份路径, path);
+                path = global_Set.AppStartPath + @"BackUp\";
             }
             global_Set.DB_备份路径 = path;
-            _BackUpPath = path;
+            // Backup names are joined to the path without a separator, so the path gets one here.
+            _BackUpPath = path.EndsWith("\\") || path.EndsWith("/") ? path : path + "\\";
             return true;
         }
 
@@ -147,7 +130,6 @@ namespace Frame.Database
                 Refresh_数据库列表();
                 Refresh_所有备份();
                 btn_刷新U盘列表.PerformClick();
-                Get_云备份参数();
                 // The cloud tab appears only when cloud backup is enabled in the settings.
                 tabItem_备份到云.Visible = global_Set.Cloud_Enable_云备份;
             }
@@ -168,10 +150,10 @@ namespace Frame.Database
         /// </summary>
         public void delOld_删除旧数据库备份()
         {
-            if (_BackUpPath.IsNullOrWhiteSpace()) return;
+            if (string.IsNullOrWhiteSpace(_BackUpPath)) return;
             DirectoryInfo BackUpDirInf = new DirectoryInfo(_BackUpPath);
-            FileInfo[] RecentFiles = BackUpDirInf.GetFiles(string.Format("{0}*.accdb", global_Set.sIniDataBase));
-            // Cleanup runs only once at least 35 files match. The count covers every .accdb file
+            FileInfo[] RecentFiles = BackUpDirInf.GetFiles(string.Format("{0}*.db", global_Set.sIniDataBase));
+            // Cleanup runs only once at least 35 files match. The count covers every .db file
             // whose name starts with the current database name.
             if (RecentFiles.Length >= 35)
             {
@@ -182,7 +164,7 @@ namespace Frame.Database
                 for (int Cnt = 0; Cnt < RecentFiles.Length; Cnt++)
                 {
                     FileTime = "";
-                    // Every match ends in ".accdb", so a dot is always found. "X(date).accdb"
+                    // Every match ends in ".db", so a dot is always found. "X(date).db"
                     // yields "X(date)" here.
                     FileTime = RecentFiles[Cnt].Name.Substring(0, RecentFiles[Cnt].Name.IndexOf("."));
                     // Backups are chosen by comparing names as strings, not by parsing dates. A
@@ -202,15 +184,15 @@ namespace Frame.Database
         {
             // Returns false when no backup path has been set, for example before do_设置新备份路径 has
             // run.
-            if (_BackUpPath.IsNullOrWhiteSpace()) return false;
-            string sTemp0 = _DBPath + global_Set.sIniDataBase + ".accdb";
+            if (string.IsNullOrWhiteSpace(_BackUpPath)) return false;
+            string sTemp0 = _DBPath + global_Set.sIniDataBase + ".db";
             string sTemp1;
             try
             {
                 DirectoryInfo DBInf = new DirectoryInfo(_BackUpPath);
 
                 FileInfo[] pFileInfos = DBInf.GetFiles(
-                    $"{global_Set.sIniDataBase}({DateTime.Now.ToString("yyyy年M月d日")}).accdb");
+                    $"{global_Set.sIniDataBase}({DateTime.Now.ToString("yyyy年M月d日")}).db");
                 // Makes at most one backup per day. If today's file already exists, this counts as
                 // success and nothing is copied.
                 if (pFileInfos.Length > 0)
@@ -218,18 +200,18 @@ namespace Frame.Database
                     return true;
                 }
 
-                // Produces "<backup path><database>(<today>).accdb". The backup path is joined
+                // Produces "<backup path><database>(<today>).db". The backup path is joined
                 // without adding a separator, so it needs to end in a backslash, as the default
-                // path does.
-                string[] sPath = new string[] { _BackUpPath, global_Set.sIniDataBase, $"({DateTime.Now.ToString("yyyy年M月d日")})", ".accdb" };
+                // path set by do_设置新备份路径 does.
+                string[] sPath = new string[] { _BackUpPath, global_Set.sIniDataBase, $"({DateTime.Now.ToString("yyyy年M月d日")})", ".db" };
 
-                sTemp1 = sPath.StringConcat();
-                string sTemp2 = FileTools.FileCopy(sTemp0, sTemp1);
-                // FileTools.FileCopy reports failure as non-empty text. The text is logged and the
+                sTemp1 = string.Concat(sPath);
+                string sTemp2 = FileUtil.CopyFile(sTemp0, sTemp1);
+                // FileUtil.CopyFile reports failure as non-empty text. The text is logged and the
                 // call returns false instead of throwing.
                 if (sTemp2 != "")
                 {
-                    LogHelper.Error(string.Concat("  备份错误 :  ", sTemp2));
+                    SaveLog.Write_App(string.Concat("  备份错误 :  ", sTemp2));
 
                     return false;
                 }
@@ -240,7 +222,7 @@ namespace Frame.Database
             }
             catch (Exception Ex)
             {
-                LogHelper.Error("备份数据库失败, " + Ex.ToString());
+                SaveLog.Write_App("备份数据库失败, " + Ex.ToString());
                 return false;
             }
         }
@@ -256,11 +238,11 @@ namespace Frame.Database
                 string sTemp = sFileName[Cnt];
                 //创建时间
                 DateTime CreateTime = new FileInfo(sTemp).LastWriteTime;
-                string sTemp1 = sTemp.Substring(sTemp.LastIndexOf('\\') + 1);
-                // Files with no extension or an extension other than .accdb are skipped. The
+                string sTemp1 = Path.GetFileName(sTemp);
+                // Files with no extension or an extension other than .db are skipped. The
                 // comparison ignores case.
                 if (sTemp1.LastIndexOf('.') < 0) continue;
-                if (sTemp1.Substring(sTemp1.LastIndexOf('.')).ToLower() != ".accdb") continue;
+                if (sTemp1.Substring(sTemp1.LastIndexOf('.')).ToLower() != ".db") continue;
 
                 string sUser = sTemp1.Substring(0, sTemp1.LastIndexOf('.'));
                 string sThis = "";
@@ -293,16 +275,16 @@ namespace Frame.Database
             {
                 string sTemp = sFileName[Cnt];
                 DateTime LastTime = new FileInfo(sTemp).LastWriteTime;
-                string sTemp1 = sTemp.Substring(sTemp.LastIndexOf('\\') + 1);
+                string sTemp1 = Path.GetFileName(sTemp);
                 if (cb_数据库_备份还原.Items.Count <= 0) continue;
                 if (sTemp1.LastIndexOf('.') < 0) continue;
-                if (sTemp1.Substring(sTemp1.LastIndexOf('.')).ToLower() != ".accdb") continue;
+                if (sTemp1.Substring(sTemp1.LastIndexOf('.')).ToLower() != ".db") continue;
                 // Keeps only names that begin with the selected database name followed by "(".
                 // This excludes other databases whose names only start with the same text.
                 if (sTemp1.IndexOf(cb_数据库_备份还原.Text + "(") != 0) continue;
 
                 string sTemp0 = sTemp1.Substring(0, sTemp1.LastIndexOf('.'));
-                dgv_所有备份.Rows.Add(new object[] { sTemp0 + ".accdb", LastTime.ToString() });
+                dgv_所有备份.Rows.Add(new object[] { sTemp0 + ".db", LastTime.ToString() });
             }
         }
     }

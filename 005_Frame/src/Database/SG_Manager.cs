@@ -9,7 +9,7 @@ namespace Frame.Database
     public partial class SG_Manager : FrmBaseFrame
     {
         private bool _isConnectOk = false;
-        private ConnectMsg _conMsg;
+        private ConnectMsg _conMsg = new ConnectMsg();
         public bool is允许数据库管理;
         public SG_Manager()
         {
@@ -309,11 +309,11 @@ namespace Frame.Database
             string ip = "";
             if (rb_使用新海账号.Checked)
             {
-                ip = WebService_API.MibeRix_GetIP(txt_客户端_输入账号.Text, txt_客户端_输入密码.Text, out strMessage);
+                ip = WebService_API.MibeRix_GetIP(txt_客户端_输入账号.Text, txt_客户端_输入密码.Text, ref strMessage);
             }
             else if (rb_租用服务器.Checked)
             {
-                ip = WebService_API.ServerRent_GetIP(txt_客户端_输入账号.Text, txt_客户端_输入密码.Text, out strMessage);
+                ip = WebService_API.ServerRent_GetIP(txt_客户端_输入账号.Text, txt_客户端_输入密码.Text, ref strMessage);
             }
 
 

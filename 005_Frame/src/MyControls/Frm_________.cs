@@ -308,7 +308,7 @@ namespace Frame.MyControls
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgv_统计结果 = new DevComponents.DotNetBar.Controls.DataGridViewX();
-            this.txt_合计 = new Frame.MyControls.TextBoxLine(this.components);
+            this.txt_合计 = new Frame.TextBoxLine(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.btn_导出 = new DevComponents.DotNetBar.ButtonX();
             this.dialog_SaveExcel = new System.Windows.Forms.SaveFileDialog();

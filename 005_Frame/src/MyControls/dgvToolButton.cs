@@ -190,7 +190,7 @@ namespace Frame.MyControls
         {
             if (dgv_Using != null)
             {
-                string strSectionName = this.FindForm().GetType().FullName + "»" + _dgv_Using.Name;
+                string strSectionName = this.FindForm().GetType().FullName + "»" + _dgv_Using.Name + GetTag();
                 string[] arrCols = new string[_dgv_Using.Columns.Count];
                 for (int i = 0; i < _dgv_Using.Columns.Count; i++)
                 {

@@ -1,8 +1,6 @@
 using System;
 
 using Parameters.ZiLiao;
-using Parameters.KaoPu;
-using Parameters.XiTong;
 using Parameters.CaiWu;
 using Parameters.KuCun;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ZiLiao;
 using Frame;
 using Frame.Database;
 

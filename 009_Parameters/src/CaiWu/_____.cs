@@ -3,7 +3,6 @@ using System.Linq;
 using Frame.Database;
 using Frame;
 using System.Windows.Forms;
-using Frame.Functions;
 using Parameters;
 namespace Parameters.CaiWu {
     /// <summary>

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using Frame;
-using Model;
-using biz;
-using Frame.UI.ctr_输入;
 
 
 namespace Parameters.ShangPin

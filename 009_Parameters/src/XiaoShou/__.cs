@@ -3,14 +3,7 @@ using System.Windows.Forms;
 
 using Frame;
 using Frame.Database;
-using DataObject.DataBase.Base;
-using DataObject.DataBase.XiaoShou;
-using DataObject.DataBase.JinHuo;
-using DataObject.DataBase.KuCun;
 
-using BLL.CommonUI;
-using BLL.Db;
-using BLL.Business;
 
 namespace Parameters.XiaoShou
 {

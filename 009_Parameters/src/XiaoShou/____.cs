@@ -614,7 +614,7 @@ namespace Parameters.XiaoShou
 			o_NowLib.供应商ID = oSoldalixOut.帐供应商ID;
 			o_NowLib.数量 = oSoldalixOut.数量 * (decimal)(bl_数量成本取反 ? (-1) : 1);
 			o_NowLib.副数量 = oSoldalixOut.副数量 * (decimal)(bl_数量成本取反 ? (-1) : 1);
-			Parameters.KuCun.库存管理.Enum是否允许新增库存 isAddNew2 = isAddNew ? Parameters.KuCun.库存管理.Enum是否允许新增库存.允许 : Parameters.KuCun.库存管理.Enum是否允许新增库存.不允许;
+			Parameters.KuCun.库存管理.Enum是否允许新增库存 isAddNew2 = isAddNew ? Parameters.KuCun.库存管理.Enum是否允许新增库存.允许新增库存 : Parameters.KuCun.库存管理.Enum是否允许新增库存.禁止新增库存;
 			string text = (string)Parameters.KuCun.库存管理.SaveNowLib(o_NowLib, isAddNew2, Frame.global_Set.Allow产生负库存);
 			if (text.Trim() != "")
 			{

@@ -157,4 +157,25 @@ namespace Parameters.ZiLiao
        }
 	
 	}
+
+    /// <summary>
+    /// 顾客
+    /// </summary>
+    public static class 顾客
+    {
+        /// <summary>An empty return means the customer's prepayment (预收款) covers deci_使用金额.</summary>
+        public static string Check_顾客预收款满足使用(string str_顾客ID, decimal deci_使用金额)
+        {
+            o_Customer o_Customer = biz_Customer.Query_oByID(str_顾客ID) as o_Customer;
+            if (o_Customer == null)
+            {
+                return "指定的顾客ID不存在";
+            }
+            if (o_Customer.预收款 < deci_使用金额)
+            {
+                return "顾客预收款不足";
+            }
+            return "";
+        }
+    }
 }

@@ -313,6 +313,79 @@ namespace Parameters
 
 
 
+        #region 当前操作员权限及权限判断
+        /// <summary>
+        /// 当前操作员姓名
+        /// </summary>
+        public static string os_NowOperatorName
+        {
+            get { return Frame.global_Set.sNowOperatorName; }
+        }
+
+        /// <summary>
+        /// 调出（强制重读）指定操作员的全部权限，登录后作为当前操作员权限
+        /// </summary>
+        public static os_Right CallOutNowOperatorRights(string strOperatorID)
+        {
+            return QueryAllByOperator_强制读取(strOperatorID);
+        }
+
+        /// <summary>
+        /// 按权限类型和权限名称判断权限集中有无该权限；无权限集时为无权限
+        /// </summary>
+        public static bool HasRight(os_Right osRight, string strType, string strName)
+        {
+            if (osRight == null || osRight.objs == null)
+                return false;
+            return osRight.HaveRight(strType, strName);
+        }
+
+        public static bool Pan_Right(os_Right osRight, string strType, string strName)
+        {
+            return HasRight(osRight, strType, strName);
+        }
+
+        public static bool CheckRight(os_Right osRight, string strType, string strName)
+        {
+            return HasRight(osRight, strType, strName);
+        }
+
+        public static bool CanUse(os_Right osRight, string strType, string strName)
+        {
+            return HasRight(osRight, strType, strName);
+        }
+
+        public static bool IsRight(os_Right osRight, string strType, string strName)
+        {
+            return HasRight(osRight, strType, strName);
+        }
+
+        public static bool IsHaveRight(os_Right osRight, string strType, string strName)
+        {
+            return HasRight(osRight, strType, strName);
+        }
+
+        /// <summary>
+        /// 按菜单标题判断权限集中有无该权限
+        /// </summary>
+        public static bool IsHaveRight(string strName, os_Right osRight)
+        {
+            if (osRight == null || osRight.objs == null)
+                return false;
+            return osRight.GetIndex(strName) >= 0;
+        }
+
+        public static bool OperatorRight_Exist(os_Right osRight, string strType, string strName)
+        {
+            return HasRight(osRight, strType, strName);
+        }
+
+        public static bool JudgeUserHaveSonRight(os_Right osRight, string strType, string strName)
+        {
+            return HasRight(osRight, strType, strName);
+        }
+        #endregion
+
         /// <summary>
         /// 获取数据库sqlex.ncEx 错误号
         /// </summary>

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using Frame.frmUtility;
 
 namespace Parameters
 {

@@ -1,6 +1,5 @@
 using System;
 using Frame.Database;
-using Frame.Log;
 using System.Linq;
 using System.Data.SqlClient;
 
@@ -99,7 +98,9 @@ namespace Parameters
 
         public System.Data.DataSet SelectByCond(string cond)
         {
-            string strSql = @"select * from comviw_Operator" + cond;
+            string strSql = @"select * from comviw_Operator";
+            if (cond != null && cond.Trim() != "")
+                strSql += " where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
 
@@ -127,7 +128,9 @@ namespace Parameters
 
         public System.Data.DataSet SelectAllByCond(string cond)
         {
-            string strSql = @"select * from Operator" + cond;
+            string strSql = @"select * from Operator";
+            if (cond != null && cond.Trim() != "")
+                strSql += " where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar;
 using System.Data;
 
 using Frame;
@@ -27,7 +26,7 @@ namespace Parameters
         public bool Insert(o_OperatorRight obj1)
         {
             SqlBuilder sql = new SqlBuilder();
-            sql.SetTableName("OperatorRight");
+            sql.SetTableName("t_操作权限");
             sql.AddField("操作员ID", obj1.操作员ID);
             sql.AddField("权限ID", obj1.权限ID);
             sql.AddField("权限值", obj1.权限值);
@@ -42,11 +41,12 @@ namespace Parameters
         public bool Update(o_OperatorRight obj1)
         {
             SqlBuilder sql = new SqlBuilder();
-            sql.SetTableName("OperatorRight");
+            sql.SetTableName("t_操作权限");
             sql.AddField("操作员ID", obj1.操作员ID);
             sql.AddField("权限ID", obj1.权限ID);
             sql.AddField("权限值", obj1.权限值);
 
+            sql.SetUpdateWhere("操作员ID", obj1.操作员ID);
             sql.SetUpdateWhere("权限ID", obj1.权限ID);
 
             string sqlStr = sql.GetSql_Update();
@@ -59,7 +59,7 @@ namespace Parameters
         public bool Delete(string strOperatorID,string strRightID)
         {
             string sql = "";
-            sql += "delete from [OperatorRight] ";
+            sql += "delete from [t_操作权限] ";
             sql += " where 操作员ID = " + strOperatorID;
             sql += " and 权限ID = " + strRightID;
             bool bResult = dbFunction.ExecuteSQL(sql);
@@ -75,9 +75,9 @@ namespace Parameters
         {
             string sql = "";
             sql += "select ";
-            sql += " OperatorRight.* ";
+            sql += " t_操作权限.* ";
             sql += " from ";
-            sql += " OperatorRight ";
+            sql += " t_操作权限 ";
             sql += " order by 权限值 ";
             return dbFunction.GetDataSet(sql);
         }
@@ -108,7 +108,7 @@ namespace Parameters
         ///</summary>
         public bool TestExist(o_OperatorRight obj1)
         {
-            string strSql = "select Count(1) from OperatorRight where " +
+            string strSql = "select Count(1) from t_操作权限 where " +
                             "操作员ID = " + obj1.操作员ID.ToString() + " and " +
                             "权限ID = " + obj1.权限ID.ToString();
             if (dbFunction.GetIntValue(strSql) > 0)
@@ -125,9 +125,9 @@ namespace Parameters
         {
             string sql = "";
             sql += "select ";
-            sql += " OperatorRight.* ";
+            sql += " t_操作权限.* ";
             sql += " from ";
-            sql += " OperatorRight ";
+            sql += " t_操作权限 ";
             sql += " where " + cond;
             sql += " order by 权限值 ";
             return dbFunction.GetDataSet(sql);

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using Frame.Database;
-using Frame.Other;
-using Frame.User;
 
 
 namespace Parameters
@@ -50,6 +48,7 @@ namespace Parameters
             objSqlBuilder.AddField(ConstValue.OperatorRole.CPOperatorRoleOperatorID, obj1.操作员ID);
             objSqlBuilder.AddField(ConstValue.OperatorRole.CPOperatorRoleRoleID, obj1.角色ID);
             objSqlBuilder.AddField(ConstValue.OperatorRole.CPOperatorRoleRightValue, obj1.权限值);
+            objSqlBuilder.SetUpdateWhere(ConstValue.OperatorRole.CPOperatorRoleOperatorID, obj1.操作员ID);
             objSqlBuilder.SetUpdateWhere(ConstValue.OperatorRole.CPOperatorRoleRoleID, obj1.角色ID);
          
             

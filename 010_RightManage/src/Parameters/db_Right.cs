@@ -128,7 +128,7 @@ namespace Parameters
                 XmlNode DocRootNode;
                 XmlNode TempNode;
                 DocBookData = ReadRight();
-                DocRootNode = DocBookData.CreateNode(XmlNodeType.Element, "t_Right", null);
+                DocRootNode = DocBookData.CreateNode(XmlNodeType.Element, "T_Right", null);
 
                 // The ID is set before the field loop so the new node carries it. For example, a
                 // highest existing ID of 57 gives 58.
@@ -189,10 +189,10 @@ namespace Parameters
                 if (DocRootNode != null)
                 {
                     // The old node is removed and a rebuilt one appended, so an updated entry
-                    // moves to the end of the root. Query results are ordered by 父菜单ID, not by
+                    // moves to the end of the root. Query results are ordered by 上级菜单ID, not by
                     // document order.
                     DocBookData.DocumentElement.RemoveChild(DocRootNode);
-                    DocRootNode = DocBookData.CreateNode(XmlNodeType.Element, "t_Right", null);
+                    DocRootNode = DocBookData.CreateNode(XmlNodeType.Element, "T_Right", null);
                     for (int i = 0; i < FiledInfoList.Length; i++)
                     {
                         string temp1 = ((FiledInfoList[i].Name).Substring(1)).ToString();
@@ -249,7 +249,7 @@ namespace Parameters
                 if (WriteRight(DocBookData) == false)
                     return false;
 
-                string DeleteStr = "Delete From t_操作权限 Where 权限ID ='" + EscapeSql(str_ID_Value);
+                string DeleteStr = "Delete From t_操作权限 Where 权限ID ='" + EscapeSql(str_ID_Value) + "'";
                 return dbFunction.ExecuteSQL(DeleteStr);
             }
             catch
@@ -289,8 +289,8 @@ namespace Parameters
                 XmlNode node纵坐标;
                 if (DocRootNode != null)
                 {
-                    node横坐标 = DocRootNode.SelectSingleNode("横坐标");
-                    node纵坐标 = DocRootNode.SelectSingleNode("纵坐标");
+                    node横坐标 = DocRootNode.SelectSingleNode("按钮坐标_X");
+                    node纵坐标 = DocRootNode.SelectSingleNode("按钮坐标_Y");
                 }
                 else
                 {
@@ -350,7 +350,7 @@ namespace Parameters
         /// <returns></returns>
         public DataSet Select_oByID(string str_权限ID)
         {
-            return AllMenuInXML("权限ID='" + EscapeSql(str_权限ID));
+            return AllMenuInXML("权限ID='" + EscapeSql(str_权限ID) + "'");
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace Parameters
         /// <returns>指定类型</returns>
         public DataSet SelectByCond(string strType, string strRoleID)
         {
-            string strCond = "操作员ID='" + EscapeSql(strType) + "'";
+            string strCond = "权限类别='" + EscapeSql(strType) + "'";
 
             if (strRoleID != null && strRoleID != "")
             {
@@ -378,7 +378,7 @@ namespace Parameters
         /// <returns>菜单树</returns>
         public DataSet SelectByType(string strType)
         {
-            string strCond = "操作员ID='" + EscapeSql(strType) + "%'";
+            string strCond = "权限类别 like '" + EscapeSql(strType) + "%'";
             return AllMenuInXML(strCond);
         }
         /// <summary>
@@ -392,7 +392,7 @@ namespace Parameters
         }
         public DataSet SelectByOperator(string strType, string strOperatorID)
         {
-            string strCond = "操作员ID='" + EscapeSql(strType) + "'";
+            string strCond = "权限类别='" + EscapeSql(strType) + "'";
 
             if (strOperatorID != null && strOperatorID != "")
             {
@@ -444,8 +444,8 @@ namespace Parameters
                         str_Cond = "";
                     }
                     // str_Cond is a DataColumn expression, not SQL. An empty filter selects every
-                    // row, and rows come back ordered by 父菜单ID.
-                    DataRow[] drows = ds.Tables[0].Select(str_Cond, "父菜单ID");
+                    // row, and rows come back ordered by 上级菜单ID.
+                    DataRow[] drows = ds.Tables[0].Select(str_Cond, "上级菜单ID");
 
                     // No match gives null, so callers have to check for null rather than for zero
                     // rows.
@@ -488,7 +488,7 @@ namespace Parameters
         /// <returns></returns>
         public DataSet SelectAllMenu(string strOperatorID)
         {
-            return SelectOperatorRightByCond(strOperatorID, "父菜单ID=0");
+            return SelectOperatorRightByCond(strOperatorID, "上级菜单ID=0");
 
         }
 
@@ -507,17 +507,17 @@ namespace Parameters
         }
         public DataSet SelectRoleRight(string strOperatorID)
         {
-            return SelectOperatorRoleRightByCond(strOperatorID, "父菜单ID=0");
+            return SelectOperatorRoleRightByCond(strOperatorID, "上级菜单ID=0");
         }
         public DataSet SelectMenuByLevel(string strOperatorID, int iLevel, string programName)
         {
-            // For iLevel 2 and programName "Sys" this builds 菜单级别 = 2 And 名称 like 'Sys%'. Doubling
+            // For iLevel 2 and programName "Sys" this builds 菜单层次 = 2 And 程序分类 like 'Sys%'. Doubling
             // quotes is also how DataColumn expressions escape them, and * or % in programName act
             // as wildcards.
             string[] strCond = new string[5];
-            strCond[0] = "菜单级别 = ";
+            strCond[0] = "菜单层次 = ";
             strCond[1] = iLevel.ToString();
-            strCond[2] = " And 名称 like '";
+            strCond[2] = " And 程序分类 like '";
             strCond[3] = EscapeSql(programName);
             strCond[4] = "%'";
             string str = string.Concat(strCond);
@@ -531,7 +531,7 @@ namespace Parameters
         /// <returns></returns>
         public DataSet SelectMenuByParent(string strOperatorID, int iParentID)
         {
-            string str_Cond = "父菜单ID=" + iParentID;
+            string str_Cond = "上级菜单ID=" + iParentID;
             return SelectOperatorRightByCond(strOperatorID, str_Cond);
         }
 
@@ -559,7 +559,7 @@ namespace Parameters
             DataRow[] Menus;
 
 
-            Menus = OperatorAllRight.Tables[0].Select(str_Cond, "父菜单ID");
+            Menus = OperatorAllRight.Tables[0].Select(str_Cond, "上级菜单ID");
 
             if (Menus == null || Menus.Length < 1)
             {
@@ -613,7 +613,7 @@ namespace Parameters
             DataRow[] Menus;
 
 
-            Menus = ds.Tables[0].Select(str_Cond, "父菜单ID");
+            Menus = ds.Tables[0].Select(str_Cond, "上级菜单ID");
 
             DataSet dsResult = new DataSet();
             DataTable menuTable = ds.Tables[0].Clone();
@@ -653,7 +653,7 @@ namespace Parameters
 
             DataRow[] Menus;
 
-            Menus = ds.Tables[0].Select(str_Cond, "父菜单ID");
+            Menus = ds.Tables[0].Select(str_Cond, "上级菜单ID");
 
             DataTable menuTable = ds.Tables[0].Clone();
 
@@ -697,7 +697,7 @@ namespace Parameters
 
             DataTable menuTable = ds.Tables[0].Clone();
 
-            Menus = ds.Tables[0].Select(str_Cond, "父菜单ID");
+            Menus = ds.Tables[0].Select(str_Cond, "上级菜单ID");
 
             if (Menus == null)
                 return null;
@@ -724,7 +724,7 @@ namespace Parameters
         /// <returns></returns>
         public string getFormLimitStr(string sRightId)
         {
-            string strSql = "权限ID ='" + EscapeSql(sRightId);
+            string strSql = "权限ID ='" + EscapeSql(sRightId) + "'";
             DataSet ds = AllMenuInXML(strSql);
             if (ds == null)
             {
@@ -732,8 +732,8 @@ namespace Parameters
             }
             if (ds.Tables[0].Rows.Count >= 1)
             {
-                // Returns 处理上限 of the first matching entry. An absent entry gives an empty string.
-                return (ds.Tables[0].Rows[0]["处理上限"].ToString());
+                // Returns 多窗口限制 of the first matching entry. An absent entry gives an empty string.
+                return (ds.Tables[0].Rows[0]["多窗口限制"].ToString());
             }
             return "";
         }
@@ -751,16 +751,16 @@ namespace Parameters
                 XmlDocument DocBookData = ReadRight();
                 foreach (XmlNode node in DocBookData.DocumentElement.SelectNodes("T_Right"))
                 {
-                    if (maxValue <= int.Parse(node.InnerText))
+                    if (maxValue <= int.Parse(node["权限ID"].InnerText))
                     {
-                        maxValue = int.Parse(node.InnerText);
+                        maxValue = int.Parse(node["权限ID"].InnerText);
                     }
                 }
                 return maxValue;
             }
             catch
             {
-                // Any exception, including an unparsable value, gives 0, so Insert then assigns ID
+                // Any exception, including an unparsable 权限ID, gives 0, so Insert then assigns ID
                 // 1.
                 return 0;
             }
@@ -809,8 +809,8 @@ namespace Parameters
             dsTemp.Tables.Add(dtblAll);
             if (dsTemp.Tables[0].Rows.Count >= 1)
             {
-                // The result is re-sorted by 父菜单ID. A list with no matching entries gives null.
-                return Sort(dsTemp, "父菜单ID");
+                // The result is re-sorted by 上级菜单ID. A list with no matching entries gives null.
+                return Sort(dsTemp, "上级菜单ID");
             }
 
             return null;
@@ -851,7 +851,7 @@ namespace Parameters
         /// <returns></returns>
         private DataSet SelectAllMenuID(string strOperatorID)
         {
-            string strSQL = "Select 权限ID From T_操作权限 ";
+            string strSQL = "Select 权限ID From t_操作权限 Where 操作员ID='?'";
             strSQL = strSQL.Replace("?", EscapeSql(strOperatorID));
 
             return (DataSet)(dbFunction.GetDataSet(strSQL));
@@ -863,7 +863,7 @@ namespace Parameters
         /// <returns></returns>
         private DataSet SelectRightRoleMenuID(string strOperatorID)
         {
-            string strSQL = "Select 权限ID From t_角色菜单 Where ";
+            string strSQL = "Select 权限ID From t_角色菜单 Where 角色ID in (select 角色ID from OperatorRole where 操作员ID='?')";
             strSQL = strSQL.Replace("?", EscapeSql(strOperatorID));
 
             return (DataSet)(dbFunction.GetDataSet(strSQL));
@@ -875,7 +875,7 @@ namespace Parameters
         /// <returns></returns>
         private DataSet SelectOperatorMenuID(string strOperatorID)
         {
-            string strSQL = "Select 权限ID From t_c操作权限 Where 操作员ID=" + "'" + EscapeSql(strOperatorID);
+            string strSQL = "Select 权限ID From t_操作权限 Where 操作员ID=" + "'" + EscapeSql(strOperatorID) + "'";
             return (DataSet)(dbFunction.GetDataSet(strSQL));
         }
         /// <summary>
@@ -885,7 +885,7 @@ namespace Parameters
         /// <returns></returns>
         private DataSet SelectRoleMenuID(string strRoleID)
         {
-            string strSQL = "Select 权限ID From t_角色菜单 Where 角色ID=" + "'" + EscapeSql(strRoleID);
+            string strSQL = "Select 权限ID From t_角色菜单 Where 角色ID=" + "'" + EscapeSql(strRoleID) + "'";
 
             return (DataSet)(dbFunction.GetDataSet(strSQL));
         }
@@ -1018,7 +1018,7 @@ namespace Parameters
             string strSQL = "";
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                strSQL = "Delete From t_操作权限 Where 权限ID ='" + EscapeSql(dr[0].ToString());
+                strSQL = "Delete From t_操作权限 Where 权限ID ='" + EscapeSql(dr[0].ToString()) + "'";
                 if (dbFunction.ExecuteSQL(strSQL) == false)
                 {
                     return false;

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar;
 using System.Data;
 
 using Frame;

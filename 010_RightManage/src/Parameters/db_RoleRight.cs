@@ -19,7 +19,7 @@ namespace Parameters
         {
             SqlBuilder mysql1;
             mysql1 = new SqlBuilder();
-            mysql1.SetTableName("[D_RoleRight]");
+            mysql1.SetTableName("[t_角色菜单]");
 
             //插入语句形成
             mysql1.AddField("[角色ID]", obj1.角色ID);
@@ -38,12 +38,13 @@ namespace Parameters
         {
             SqlBuilder mysql1;
             mysql1 = new SqlBuilder();
-            mysql1.SetTableName("[D_RoleRight]");
+            mysql1.SetTableName("[t_角色菜单]");
 
             //更新语句形成
             mysql1.AddField("[角色ID]", obj1.角色ID);
             mysql1.AddField("权限ID", obj1.权限ID);
             mysql1.AddField("权限值", obj1.权限值);
+            mysql1.SetUpdateWhere("[角色ID]", obj1.角色ID);
             mysql1.SetUpdateWhere("权限ID", obj1.权限ID);
 
             string strSql1 = mysql1.GetSql_Update();
@@ -62,7 +63,7 @@ namespace Parameters
             if (!int.TryParse(strRole, out roleId) || !int.TryParse(strRight, out rightId))
                 return false;
 
-            string strSql1 = "delete from [D_RoleRight] ";
+            string strSql1 = "delete from [t_角色菜单] ";
             strSql1 = strSql1 + " where ";
             string whereEx1 = strSql1;
             string[] temp1 = new string[5];
@@ -105,7 +106,7 @@ namespace Parameters
         /// <returns>若存在，返回true否则返回false</returns>
         public bool TestExist(o_RoleRight obj1)
         {
-            string strSql1 = "select count(*) from [D_RoleRight] where [角色ID]=" + obj1.角色ID.ToString()
+            string strSql1 = "select count(*) from [t_角色菜单] where [角色ID]=" + obj1.角色ID.ToString()
             + " and [权限ID]=" + obj1.权限ID.ToString();
             int i1 = dbFunction.GetIntValue(strSql1);
             // Any count above zero, duplicates included, means the pair exists.

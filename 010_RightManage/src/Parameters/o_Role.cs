@@ -48,7 +48,6 @@ namespace Parameters
 
 		  public o_Role()
 		  {
-				InitializeRuntime();
 				_角色ID = 0;
 				_名称 = "";
 				_备注 = "";
@@ -77,11 +76,6 @@ namespace Parameters
 				    _备注 = GetField(dr, GetString(138)).ToString();
 			   }
 		  }
-
-		internal static void InitializeRuntime()
-		{
-			cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.Eb4Gcr3z7cGy1();
-		}
 
 		internal static object GetString(int e)
 		{
@@ -112,7 +106,6 @@ namespace Parameters
 
 		public os_Role()
 		{
-			InitializeRuntime();
 			isValid = false;
 		}
 
@@ -149,11 +142,6 @@ namespace Parameters
 			{                
 				return false;
 			}
-		}
-
-		internal static void InitializeRuntime()
-		{
-			cJxwT5Abi5ieaPFhYb.VGBw0HDkD6ecRxNgrT.Eb4Gcr3z7cGy1();
 		}
 
 		internal static object GetTables(object e)

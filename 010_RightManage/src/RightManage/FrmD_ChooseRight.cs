@@ -48,7 +48,7 @@ namespace RightManage
 
         private void ReadAll_BizRights(string strRightType, string strNoShowRight)
         {
-            string strWhere = "";
+            string strWhere = "1=1";
 
             Parameters.db_Right db_RightObj = new Parameters.db_Right();
 
@@ -56,12 +56,12 @@ namespace RightManage
             // blank value skips that filter.
             if (strRightType.Trim() != "")
             {
-                strWhere = string.Concat(strWhere, " and BISPARAM_RIGHT_RIGHTTYPE in(", strRightType, ")");
+                strWhere = string.Concat(strWhere, " and 权限类别 in(", strRightType, ")");
             }
 
             if (strNoShowRight.Trim() != "")
             {
-                strWhere = string.Concat(strWhere, " and BISPARAM_RIGHT_ID not in(", _strNoShowRights, ") ");
+                strWhere = string.Concat(strWhere, " and 权限ID not in(", _strNoShowRights, ") ");
             }
 
             os_Right os_RightObj = biz_Right.QueryByCondition(strWhere) as os_Right;
@@ -125,7 +125,7 @@ namespace RightManage
             // Drops the trailing comma. intCount > 0 guarantees at least one ID, so the length is
             // never zero here.
             _strRightIDs = _strRightIDs.Substring(0, _strRightIDs.Length - 1);
-            string strWhere = string.Concat("BISPARAM_RIGHT_ID in(", _strRightIDs + ")");
+            string strWhere = string.Concat("权限ID in(", _strRightIDs + ")");
 
             // Checks the ticked IDs against the database again. Any one match counts as success.
             Parameters.os_Right os_RightObj = biz_Right.QueryByCondition(strWhere) as os_Right;

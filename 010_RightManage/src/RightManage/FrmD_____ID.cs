@@ -67,15 +67,15 @@ namespace RightManage
         /// </summary>
         private void load_tree_菜单按钮()
         {
-            DataSet ds = new db_Right().SelectByCond("","");
+            DataSet ds = new db_Right().SelectAll();
 
             if (ds == null || ds.Tables[0] == null)
                 return;
 
             DataView dv = ds.Tables[0].DefaultView;
-            dv.Sort = "RowIndex";
+            dv.Sort = "上级菜单ID";
 
-            // The view is sorted on RowIndex, which holds the parent's RightID; key 0 gives the
+            // The view is sorted on 上级菜单ID, which holds the parent's 权限ID; key 0 gives the
             // top-level rows, and CreateTreeNode looks up children by the parent's Tag.
             DataRowView[] drv = dv.FindRows(0);
             if (drv.Length == 0)
@@ -84,17 +84,14 @@ namespace RightManage
             TreeNode tn;
             foreach (DataRowView drv1 in drv)
             {
-                string _tempValue = drv1.Row["Name"].ToString();
+                string _tempValue = drv1.Row["菜单标题"].ToString();
 
                 // These entries and their whole subtrees are left out.
                 if (_tempValue== "6466" || _tempValue== "6486")
                     continue;
 
-                if (global_Set.en_版本名称 == en_软件版本.dralelix && _tempValue == "6506")
-                    continue;
-
-                tn = tree_Menu.Nodes[0].Nodes.Add(drv1.Row["Name"].ToString());
-                tn.Tag = drv1.Row["RightID"].ToString();
+                tn = tree_Menu.Nodes[0].Nodes.Add(drv1.Row["菜单标题"].ToString());
+                tn.Tag = drv1.Row["权限ID"].ToString();
                 tn.Checked = false;
                 CreateTreeNode(dv, tn);
             }
@@ -116,20 +113,12 @@ namespace RightManage
                 // On a non-Access database these two entries and their subtrees are hidden.
                 if (!global_Set.isAccessDatabase)
                 {
-                    if (drv1.Row["Name"].ToString() == "隐藏功能1" || drv1.Row["Name"].ToString() == "隐藏功能2")
-                        continue;
-                }
-                if (global_Set.en_版本名称 == en_软件版本.dralelix)
-                {
-                    if (drv1.Row["Name"].ToString() == "恢复默认方案"
-                        || drv1.Row["Name"].ToString().Contains("级联删除")
-                        || drv1.Row["Name"].ToString().Contains("隐藏功能3")
-                        || drv1.Row["Name"].ToString().Contains("隐藏功能4"))
+                    if (drv1.Row["菜单标题"].ToString() == "隐藏功能1" || drv1.Row["菜单标题"].ToString() == "隐藏功能2")
                         continue;
                 }
 
-                tn = tnParent.Nodes.Add(drv1.Row["Name"].ToString());
-                tn.Tag = drv1.Row["RightID"].ToString();
+                tn = tnParent.Nodes.Add(drv1.Row["菜单标题"].ToString());
+                tn.Tag = drv1.Row["权限ID"].ToString();
 
                 tn.Checked = this.setNodeSelectState(tn.Tag.ToString());
                 // Only the immediate parent is checked here; ancestors already added are not

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Parameters;
 using Frame;
-using Args;
 using System.Xml.Serialization;
 
 namespace RightManage
@@ -15,9 +14,9 @@ namespace RightManage
     {
         public FrmQ_Operator()
         {
-            // This name also forms the grid's ID column name ("FrmQ_OperatorID") and the message
+            // This name also forms the grid's ID column name ("操作员ID") and the message
             // texts, so changing it breaks the selected-row lookups.
-            _strObjectName = "FrmQ_Operator";
+            _strObjectName = "操作员";
 
             InitializeComponent();
         }
@@ -31,7 +30,7 @@ namespace RightManage
             string strType;
             // With no stored setting the default is "图表", the icon view; any other stored value
             // opens the table view.
-            strType = DAL.ReadHKConfiguration(strActionType, strApplicationID, "View操作员", "图表");
+            strType = Frame.CommonX.LoadReg("System", "LastSet", "View操作员", "图表");
             if (strType == "图表")
             {
                 btn_图形.Checked = true;
@@ -77,7 +76,7 @@ namespace RightManage
             Add(true);
         }
         /// <summary>
-        /// A copy fills the dialog from the selected record but still opens it as "添加", so saving
+        /// A copy fills the dialog from the selected record but still opens it as "新增", so saving
         /// creates a new account; a plain add passes null.
         /// </summary>
         private void Add(bool IsCopyNew)
@@ -119,15 +118,15 @@ namespace RightManage
                         return;
                     }
 
-                    // In the icon view an item's Text holds the record ID.
-                    strID = lstv_顾客.SelectedItems[0].Text;
+                    // In the icon view an item's Tag holds the record ID.
+                    strID = lstv_顾客.SelectedItems[0].Tag.ToString();
                 }
 
-                oV = (Parameters.o_Operator)FillObject(strID);
+                oV = biz_Operator.Query_oByID(strID);
 
                 if (oV == null)
                 {
-                    ShowInformationMsg("没有找到该" + _strObjectName + "记录。");
+                    ShowMessage("没有找到该" + _strObjectName + "记录。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 }
             }
@@ -135,7 +134,7 @@ namespace RightManage
             FrmD_InputOperator fruc = new FrmD_InputOperator();
 
             fruc._oOperator = oV;
-            fruc._strOperatorType = "添加";
+            fruc._strOperatorType = "新增";
 
             // Cancel skips the reload; any other dialog result re-queries the list.
             if (fruc.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
@@ -163,7 +162,7 @@ namespace RightManage
                 }
 
                 strID = dgv_Main.SelectedRows[0].Cells[_strObjectName + "ID"].Value.ToString();
-                oV = (Parameters.o_Operator)FillObject(strID);
+                oV = biz_Operator.Query_oByID(strID);
             }
             else if (tabControl1.SelectedTab == tabItem_图形)
             {
@@ -177,13 +176,13 @@ namespace RightManage
                     return;
                 }
 
-                strID = lstv_顾客.SelectedItems[0].Text;
-                oV = (Parameters.o_Operator)FillObject(strID);
+                strID = lstv_顾客.SelectedItems[0].Tag.ToString();
+                oV = biz_Operator.Query_oByID(strID);
             }
 
             if (oV == null)
             {
-                ShowInformationMsg("没有找到该" + _strObjectName + "记录。");
+                ShowMessage("没有找到该" + _strObjectName + "记录。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -217,7 +216,7 @@ namespace RightManage
                 }
 
                 strID = dgv_Main.SelectedRows[0].Cells[_strObjectName + "ID"].Value.ToString();
-                oV = (Parameters.o_Operator)FillObject(strID);
+                oV = biz_Operator.Query_oByID(strID);
             }
             else if (tabControl1.SelectedTab == tabItem_图形)
             {
@@ -231,8 +230,8 @@ namespace RightManage
                     return;
                 }
 
-                strID = lstv_顾客.SelectedItems[0].Text;
-                oV = (Parameters.o_Operator)FillObject(strID);
+                strID = lstv_顾客.SelectedItems[0].Tag.ToString();
+                oV = biz_Operator.Query_oByID(strID);
             }
 
             // An unfound record returns silently here, unlike edit and copy, which report it.
@@ -241,15 +240,15 @@ namespace RightManage
                 return;
             }
 
-            // The prompt shows the record through JosnSv; Cancel leaves it in place.
-            if (MessageBox.Show("确认要删除" + _strObjectName + JosnSv(oV) + "吗？", "操作确认", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel)
+            // The prompt shows the operator's name; Cancel leaves it in place.
+            if (MessageBox.Show("确认要删除" + _strObjectName + "【" + oV.姓名 + "】吗？", "操作确认", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel)
             {
                 return;
             }
 
-            if (!DeleteObject(strID))
+            if (!biz_Operator.Delete(strID))
             {
-                ShowInformationMsg("删除失败。");
+                ShowMessage("删除失败。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
@@ -276,7 +275,7 @@ namespace RightManage
 
             Parameters.db_Operator oDB = new db_Operator();
 
-            DataSet ds = (DataSet)oDB.GetDataSetFromSQL(strSQL);
+            DataSet ds = (DataSet)oDB.SelectByCond(strSQL);
 
             return ds;
         }
@@ -292,7 +291,7 @@ namespace RightManage
 
             dgv_Main.DataSource = ds.Tables[0];
 
-            // With 5 rows this reads "FrmQ_Operator记录:5".
+            // With 5 rows this reads "操作员记录:5".
             txt_合计.Text = _strObjectName + "记录:" + dgv_Main.Rows.Count.ToString();
         }
 
@@ -300,21 +299,21 @@ namespace RightManage
         {
             string strSQL;
 
-            strSQL = "SELECT [操作员].*," +
-                    "FirstLetterOfEachWord(操作员姓名) AS 输入码 FROM 操作员 ";
+            // The condition goes to db_Operator.SelectByCond, which reads comviw_Operator.
+            strSQL = "";
 
             if (txt_姓名.Text.Trim() != "")
             {
                 // Doubling single quotes keeps a name such as O'Neil inside the SQL string
                 // literal.
-                strSQL = strSQL + " WHERE ( 操作员姓名 Like'%" + txt_姓名.Text.Trim().Replace("'", "''") + "%')";
+                strSQL = strSQL + " ( 姓名 Like'%" + txt_姓名.Text.Trim().Replace("'", "''") + "%')";
             }
 
             if (txt_输入码.Text.Trim() != "")
             {
-                // AND is used only when the name filter has already opened a WHERE; with both
-                // filled the text becomes "WHERE (...) AND (...)".
-                strSQL = strSQL + (txt_姓名.Text.Trim() != "" ? " AND" : " WHERE") + " ( 输入码 Like'%" + txt_输入码.Text.Trim().Replace("'", "''") + "%')";
+                // AND is used only when the name filter is already there; with both
+                // filled the text becomes "(...) AND (...)".
+                strSQL = strSQL + (txt_姓名.Text.Trim() != "" ? " AND" : "") + " ( 输入码 Like'%" + txt_输入码.Text.Trim().Replace("'", "''") + "%')";
             }
 
             return strSQL;
@@ -332,18 +331,17 @@ namespace RightManage
 
             imageListMain.ColorDepth = ColorDepth.Depth32Bit;
 
-            // Icons are read relative to the working directory; a missing file makes
-            // Image.FromFile throw and stops the form from loading.
-            img绿灯1 = Image.FromFile(Environment.CurrentDirectory + @"\11.ico");
+            // Icons come from the part's resources.
+            img绿灯1 = (Image)GetResourceObject(GetResourceManager(), "11");
 
             imageListMain.Images.Add("VIP", img绿灯1);
 
-            img绿灯1 = Image.FromFile(Environment.CurrentDirectory + @"\12.ico");
+            img绿灯1 = (Image)GetResourceObject(GetResourceManager(), "12");
             imageListMain.Images.Add("Manage", img绿灯1);
 
-            img绿灯1 = Image.FromFile(Environment.CurrentDirectory + @"\13.ico");
+            img绿灯1 = (Image)GetResourceObject(GetResourceManager(), "13");
             imageListMain.Images.Add("Notice", img绿灯1);
-            img绿灯1 = Image.FromFile(Environment.CurrentDirectory + @"\14.ico");
+            img绿灯1 = (Image)GetResourceObject(GetResourceManager(), "14");
             imageListMain.Images.Add("Disable", img绿灯1);
 
         }
@@ -355,7 +353,7 @@ namespace RightManage
             btn_图形.Checked = false;
 
             // The choice is stored under the same key Load reads, as "图表" or "表格".
-            this.btn_表格.Checked = !btn_图形.Checked; WriteHKConfiguration(strActionType, strApplicationID, "View操作员", btn_图形.Checked == true ? "图表" : "表格");
+            this.btn_表格.Checked = !btn_图形.Checked; SaveRegistry("System", "LastSet", "View操作员", btn_图形.Checked == true ? "图表" : "表格");
         }
 
         private void btn_图形_Click(object sender, EventArgs e)
@@ -364,7 +362,7 @@ namespace RightManage
 
             btn_图形.Checked = true;
 
-            this.btn_表格.Checked = !btn_图形.Checked; WriteHKConfiguration(strActionType, strApplicationID, "View操作员", btn_图形.Checked == true ? "图表" : "表格");
+            this.btn_表格.Checked = !btn_图形.Checked; SaveRegistry("System", "LastSet", "View操作员", btn_图形.Checked == true ? "图表" : "表格");
         }
     }
 }

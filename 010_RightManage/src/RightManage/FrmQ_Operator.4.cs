@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Parameters;
-using DatabaseOperate;
 
 using Frame;
-using Frame.DgvControl;
-using Frame.DataSetControl;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 
@@ -27,35 +24,21 @@ namespace RightManage
             int iRow = 0;
             while (iRow < Convert.ToInt32(ds.Tables[0].Rows.Count))
             {
-                string s1 = ds.Tables[0].Rows[iRow]["名称"].ToString();
-                string s2 = ds.Tables[0].Rows[iRow]["类别"].ToString();
-                string s3 = ds.Tables[0].Rows[iRow]["电话"].ToString();
-                string s4 = ds.Tables[0].Rows[iRow]["id"].ToString();
+                string s1 = ds.Tables[0].Rows[iRow]["姓名"].ToString();
+                string s3 = ds.Tables[0].Rows[iRow]["是否停用"].ToString();
+                string s4 = ds.Tables[0].Rows[iRow]["操作员ID"].ToString();
                 ListViewItem lvi = new ListViewItem(s1);
                 lvi.Tag = s4;
-                // The status text is read from the 电话 column. A row matching none of these four
-                // pairs is still added, with no image and no group.
-                if (s2 == "典当" && s3 == "启用")
+                // Group 0 holds the operators in use, group 1 the disabled ones.
+                if (s3 != "是")
                 {
-                    lvi.ImageKey = "典当";
-                    // Group 0 holds enabled 典当 rows, group 1 enabled 回收 rows, and group 2 every
-                    // disabled row.
+                    lvi.ImageKey = "Manage";
                     lvi.Group = lstv_顾客.Groups[0];
                 }
-                if (s2 == "典当" && s3 == "停用")
+                else
                 {
-                    lvi.ImageKey = "典当停用";
-                    lvi.Group = lstv_顾客.Groups[2];
-                }
-                if (s2 == "回收" && s3 == "启用")
-                {
-                    lvi.ImageKey = "回收";
+                    lvi.ImageKey = "Disable";
                     lvi.Group = lstv_顾客.Groups[1];
-                }
-                if (s2 == "回收" && s3 == "停用")
-                {
-                    lvi.ImageKey = "回收停用";
-                    lvi.Group = lstv_顾客.Groups[2];
                 }
                 lstv_顾客.Items.Add(lvi);
                 iRow++;
@@ -79,22 +62,22 @@ namespace RightManage
             }
             if (btn_表格.Checked)
             {
-                if (dgv_Main.CurrentRow != null) id = Convert.ToInt32(dgv_Main.CurrentRow.Cells["id"].Value.ToString());
+                if (dgv_Main.CurrentRow != null) id = Convert.ToInt32(dgv_Main.CurrentRow.Cells["操作员ID"].Value.ToString());
             }
             // Zero means no selection in the active view. If both view buttons are checked, the
             // table selection wins because it is read last.
             if (id == 0) return;
-            o = Dal.o_Operator_GetModel(id.ToString());
+            o = biz_Operator.Query_oByID(id.ToString());
             if (o == null)
             {
                 MessageBox.Show("未找到该操作员!");
                 return;
             }
             // Cancelling below returns before the update, so only this in-memory copy is changed.
-            o.F_密码 = "";
+            SetPassword(o, "");
  
             if (MessageBox.Show("您确认要将该操作员的密码置空吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) != DialogResult.OK) return;
-            if (Dal.o_Operator_Update(o))
+            if (ModifyOperator(o))
             {
                 MessageBox.Show("密码置空成功!");
                 setListViewAndcount();

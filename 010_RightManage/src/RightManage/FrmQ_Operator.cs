@@ -2,11 +2,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Frame;
-using Frame.ClientBusinessFactory;
-using Frame.BusinessToUIFactory;
-using Product;
-using Product.ClientBusinessFactory;
-using DevComponents.AdvTree;
 using Frame.MyControls;
 
 namespace RightManage
@@ -38,7 +33,7 @@ namespace RightManage
         private dgvToolButton dgvToolButton1;
         private ButtonX btn_复制新增;
         private PanelEx panelEx1;
-        private TabControl tabControl1;
+        private DevComponents.DotNetBar.TabControl tabControl1;
         private TabControlPanel tabControlPanel1;
         private TabItem tabItem_表格;
         private TabItem tabItem_图形;

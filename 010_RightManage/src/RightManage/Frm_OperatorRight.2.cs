@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using Parameters;
-using Entity;
 using System.Collections;
 using DevComponents.DotNetBar.Controls;
 using RightManage;
@@ -27,7 +26,7 @@ namespace RightManage
             if (!_IsInitOk) return;
             // Button rights are ticked first. AddTreeRoleRight below then loads the same rights
             // again and colours matching menus yellow.
-            os_Right operatorRight = (os_Right)new db_Right().SelectByCond(ConstCode.权限级别.CN_类别_操作员, iOperatorID.ToString());
+            os_Right operatorRight = biz_Right.QueryByOperator("功能", iOperatorID.ToString());
 
             //已分配的菜单权限
             if (operatorRight != null && operatorRight.isValid)
@@ -36,7 +35,7 @@ namespace RightManage
 
                 for (int i = 0; i < operatorRight.objs.Length; i++)
                 {
-                    int iRightID = Convert.ToInt32(operatorRight.objs[i]);
+                    int iRightID = operatorRight.objs[i].权限ID;
                     Array_RightID.Add(iRightID);
                 }
 
@@ -66,47 +65,25 @@ namespace RightManage
             foreach (DataRowView dr in drv)
             {
                 // A skipped row adds no node, so its whole subtree is left out of the tree.
-                if (ConvertExt.ToString(dr["菜单名称"]) == "成本核算")
-                {
-                    // The cost-accounting menu is hidden when the costing mode is 按盘扣重.
-                    if (global_Set.str_成本核算 == ConvertExt.ToString(Frame.Type_成本核算.按盘扣重))
-                        continue;
-                }
-
                 // These two reservation menus are only shown for an Access database.
                 if (!global_Set.isAccessDatabase)
                 {
-                    if (ConvertExt.ToString(dr["菜单名称"]) == "使用项目预定（Income 软件）")
+                    if (Convert.ToString(dr["菜单标题"]) == "使用项目预定（Income 软件）")
                     {
                         continue;
                     }
-                    if (ConvertExt.ToString(dr["菜单名称"]) == "使用项目预定（IncomeGB 软件）")
+                    if (Convert.ToString(dr["菜单标题"]) == "使用项目预定（IncomeGB 软件）")
                     {
                         continue;
                     }
                 }
 
-                // The 独立版 edition drops the fuel-supply and reservation menus by name match.
-                if (global_Set.en_版本名称 == Frame.en_软件版本.独立版)
-                {
-                    if (ConvertExt.ToString(dr["菜单名称"]) == "使用项目预定（IncomeGB 软件）")
-                    {
-                        continue;
-                    }
-                    //供油系统 使用项目预定等菜单(自助加油系统 --无效菜单)
-                    if (ConvertExt.ToString(dr["菜单名称"]).Contains("自助加油系统"))
-                        continue;
-                    if (ConvertExt.ToString(dr["菜单名称"]).Contains("供油系统"))
-                        continue;
-                    if (ConvertExt.ToString(dr["菜单名称"]).Contains("使用项目预定"))
-                        continue;
-                }
-
-                node = tnParent.Nodes.Add(ConvertExt.ToString(dr["菜单名称"]));
+                node = tnParent.Nodes.Add(Convert.ToString(dr["菜单标题"]));
 
                 // The Name holds the right ID, which FindNodeExt and FindNodeExt_New compare
                 // against.
-                node.Name = ConvertExt.ToString(dr["权限ID"]);
+                node.Name = Convert.ToString(dr["权限ID"]);
+                node.Tag = node.Name;
 
                 node.Checked = false;
 
@@ -121,14 +98,14 @@ namespace RightManage
         private void CreateTreeNodeBy(TreeNode tnParent)
         {
             //权限菜单集合
-            DataSet ds = new db_Right().SelectByCond("权限菜单", "");
+            DataSet ds = new db_Right().SelectByType("功能");
             // The full 权限菜单 set is queried again for every node, and sorted because FindRows needs
             // a Sort key.
             if (ds == null) return;
             if (ds.Tables[0] == null) return;
             
             DataView dv = ds.Tables[0].DefaultView;
-            dv.Sort = "父权限ID";
+            dv.Sort = "上级菜单ID";
 
             DataRowView[] drv = (DataRowView[])dv.FindRows(tnParent.Name);
             if (drv.Length == 0)
@@ -140,10 +117,11 @@ namespace RightManage
 
             foreach (DataRowView dr in drv)
             {
-                // Sub-right nodes show the 菜单ID value as their text, not a menu name.
-                node = tnParent.Nodes.Add(ConvertExt.ToString(dr["菜单ID"]));
+                // Sub-right nodes show the function right's name.
+                node = tnParent.Nodes.Add(Convert.ToString(dr["业务权限名称"]));
 
-                node.Name = ConvertExt.ToString(dr["权限ID"]);
+                node.Name = Convert.ToString(dr["权限ID"]);
+                node.Tag = node.Name;
 
                 node.Checked = false;
 
@@ -172,7 +150,7 @@ namespace RightManage
             for (int i = 0; i < osRight.objs.Length; i++)
             {
                 // Both sides go through int, so a stored "05" matches rightID "5", but not "05".
-                if (rightID == Convert.ToInt32(osRight.objs[i]).ToString())
+                if (rightID == osRight.objs[i].权限ID.ToString())
                 {
                     return true;
                 }
@@ -290,8 +268,7 @@ namespace RightManage
         private void AddTreeRoleRight(int iOperatorID)
         {
             //加载操作员拥有的权限
-            os_Right osRight =
-                 (os_Right)new db_Right().SelectByCond(ConstCode.权限级别.CN_类别_操作员, iOperatorID.ToString());
+            os_Right osRight = biz_Right.QueryRoleRight(iOperatorID.ToString());
 
             if (osRight == null)
             {
@@ -299,7 +276,7 @@ namespace RightManage
             }
             for (int j = 0; j < osRight.objs.Length; j++)
             {          
-                int iRightID = Convert.ToInt32(osRight.objs[j]);
+                int iRightID = osRight.objs[j].权限ID;
 
                 FindNodeExt(tree_Menu.Nodes[0], iRightID, "菜单功能");
             }

@@ -21,14 +21,11 @@ namespace RightManage
             if (get_操作员ID() < 1) return;
 
             Parameters.o_OperatorRight myOperatorRight = new Parameters.o_OperatorRight();
-            myOperatorRight.OperatorID = get_操作员ID();
-            myOperatorRight.RightType = "MENU";
+            myOperatorRight.操作员ID = get_操作员ID();
+            myOperatorRight.权限值 = "MENU";
 
             // Checked before anything is saved, so a refusal leaves stored rights untouched.
             if (!checkOper()) return;
-
-            int iCount = myOperatorRight.Count();
-            Console.WriteLine(iCount.ToString());
 
             int iAddCount = 0;// 本次新增权限数
             int iDelCount = 0;// 本此删除权限数
@@ -39,11 +36,15 @@ namespace RightManage
                 strLogMemo += "菜单权限新增 " + iAddCount.ToString() + " 条操作；";
             if (iDelCount > 0)
                 strLogMemo += "菜单权限删除 " + iDelCount.ToString() + " 条操作；";
-            strLogMemo += "菜单权限无改动；";
+            if (strLogMemo == "")
+                strLogMemo += "菜单权限无改动；";
+
+            //重读权限缓存
+            biz_OperatorRight.read_权限缓存(myOperatorRight.操作员ID.ToString());
 
             //保存日志
             Frame.FrmD_CommonDialog frmCom = new Frame.FrmD_CommonDialog ();     
-            frmCom.SaveLogMessage(strLogMemo);
+            frmCom.ShowMsg(strLogMemo);
 
             #endregion
         }
@@ -56,38 +57,9 @@ namespace RightManage
         {
             #region 判断操作员权限
 
-            //业务权限编码RightCode相同，则说明有权限
-            Parameters.db_Right Objdb_Right = new Parameters.db_Right();
-            DataSet objDataSet = Objdb_Right.SelectByCond ("RIGHTCODE = 'RL0342L1'",""); 
-            DataRow[] objRows = objDataSet.Tables[0].Select("");
-            // Needs at least one row for this right code; the first row's ID is used.
-            int iRightID = Convert.ToInt32(((DataRow)objRows[0])["操作员权限ID"].ToString());
-
-            object[] osPara = new object[5] ;
-            osPara[0] = "操作员";
-            osPara[1] = get_操作员ID();
-            osPara[2] = "的";
-            osPara[3] = iRightID;
-            osPara[4] = "业务权限号无效,进行此项操作需要访问系统管理模块基础资料操作员设置菜单";
-            string strCond = string.Concat(osPara);
-
-            Parameters.db_Operator objdb_operator = new Parameters.db_Operator();
-            DataSet objDs_权限 = objdb_operator.SelectByCond(strCond);
-            // Any row from this query grants access without looking at the tree.
-            if (objDs_权限 != null && objDs_权限.Tables[0].Rows.Count != 0)
-                return true;
-
-            // Otherwise the right's check state in the current, unsaved tree decides.
-            bool bTmp = isSelect((TreeNode)tree_Menu.Nodes[0], iRightID);
-            if (!bTmp)
-            {
-                MessageBox.Show("该功能无权限");
-                return false;
-            }
-
             // The operator being edited must still exist.
-            strCond = "OPERATORID  = " + get_操作员ID();
-            objdb_operator = new Parameters.db_Operator();
+            string strCond = "操作员ID  = " + get_操作员ID();
+            Parameters.db_Operator objdb_operator = new Parameters.db_Operator();
             DataSet objDs_操作员 = objdb_operator.SelectByCond(strCond);
             if (objDs_操作员 == null)
             {
@@ -148,13 +120,13 @@ namespace RightManage
             if ((string)tnParent.Tag != "Root")
             {
                 // Every node except the root must carry a numeric string Tag, or int.Parse throws.
-                // The same object is reused, so only RightID changes per node; OperatorID and
-                // RightType stay as set by the caller.
-                objTmp.RightID = int.Parse((string)tnParent.Tag);
+                // The same object is reused, so only 权限ID changes per node; 操作员ID and
+                // 权限值 stay as set by the caller.
+                objTmp.权限ID = int.Parse((string)tnParent.Tag);
                 // Save reports whether the stored state changed, so the counters hold real changes
                 // only. For example, checking three new nodes and unchecking one gives 3 added and
                 // 1 removed.
-                bool bIsChanged = objTmp.Save(tnParent.Checked);
+                bool bIsChanged = biz_OperatorRight.SaveIt(objTmp, tnParent.Checked);
                 if (bIsChanged)
                 {
                     if (tnParent.Checked)
@@ -257,7 +229,7 @@ namespace RightManage
             if (e.Index >= 0)
             {
                 Parameters.o_Right objTmp = (Parameters.o_Right)((ComboBox)sender).Items[e.Index];
-                strText = objTmp.ToString();
+                strText = objTmp.业务权限名称;
             }
             e.Graphics.DrawString(strText, e.Font,
                 myBrush, e.Bounds, StringFormat.GenericDefault);
@@ -275,12 +247,12 @@ namespace RightManage
             if (_IsInitOk)
             {
                 lb_业务说明.Text = "";
-                if (dg_BizRight.RowCount >= 1 && dg_BizRight.SelectedRows.Count >= 1 && dg_BizRight.SelectedRows[0].Cells["操作员权限ID"].Value != null)
+                if (dg_BizRight.RowCount >= 1 && dg_BizRight.SelectedRows.Count >= 1 && dg_BizRight.SelectedRows[0].Cells["权限ID"].Value != null)
                 {
-                    Parameters.o_Right objTmp = (Parameters.o_Right)Parameters.o_Right.GetByID(dg_BizRight.SelectedRows[0].Cells["操作员权限ID"].Value.ToString());
+                    Parameters.o_Right objTmp = Parameters.biz_Right.Query_oByID(dg_BizRight.SelectedRows[0].Cells["权限ID"].Value.ToString());
                     if (objTmp == null)
                         return;
-                    lb_业务说明.Text = objTmp.Memo;
+                    lb_业务说明.Text = objTmp.功能说明;
                 }
             }
         }

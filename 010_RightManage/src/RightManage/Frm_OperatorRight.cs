@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Parameters;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.AdvTree;
 using System.Data;
 
 namespace RightManage
@@ -16,6 +15,16 @@ namespace RightManage
     /// </summary>
     public partial class Frm_OperatorRight : FrmBaseFrame
     {
+        /// <summary>
+        /// 窗口初始化完毕
+        /// </summary>
+        private bool _IsInitOk = false;
+
+        public Frm_OperatorRight()
+        {
+            InitializeComponent();
+        }
+
         #region Control 事件
 
         /// <summary>
@@ -69,26 +78,26 @@ namespace RightManage
         {
             System.Drawing.Image img = null;
             this.imageListMain.ColorDepth = ColorDepth.Depth32Bit;
-            img = (System.Drawing.Image)Telnefen.Another.Resource.图表.ResourceManager.GetObject("png_20150501_103");
+            img = (System.Drawing.Image)RightManage.Properties.Resources.ResourceManager.GetObject("png_20150501_103");
             // These keys must match the ImageKey values assigned in load_操作員, and "333.png" is
             // also the operation value compared there.
             imageListMain.Images.Add("333.png", img);
-            img = (System.Drawing.Image)Telnefen.Another.Resource.图表.ResourceManager.GetObject("png_20150501_104");
+            img = (System.Drawing.Image)RightManage.Properties.Resources.ResourceManager.GetObject("png_20150501_104");
             imageListMain.Images.Add("444.png", img);
-            img = (System.Drawing.Image)Telnefen.Another.Resource.图表.ResourceManager.GetObject("png_20150501_105");
+            img = (System.Drawing.Image)RightManage.Properties.Resources.ResourceManager.GetObject("png_20150501_105");
             imageListMain.Images.Add("555.png", img);
-            img = (System.Drawing.Image)Telnefen.Another.Resource.图表.ResourceManager.GetObject("png_20150501_101");
+            img = (System.Drawing.Image)RightManage.Properties.Resources.ResourceManager.GetObject("png_20150501_101");
             imageListMain.Images.Add("111.png", img);
-            img = (System.Drawing.Image)Telnefen.Another.Resource.图表.ResourceManager.GetObject("png_20150501_108");
+            img = (System.Drawing.Image)RightManage.Properties.Resources.ResourceManager.GetObject("png_20150501_108");
             this.btn_图形.Image = img;
-            img = (System.Drawing.Image)Telnefen.Another.Resource.图表.ResourceManager.GetObject("窗体_2_16");
+            img = (System.Drawing.Image)RightManage.Properties.Resources.ResourceManager.GetObject("窗体_2_16");
             this.btn_表格.Image = img;
         }
 
         private void load_个性化设置()
         {
             string setValue = string.Empty;
-            setValue = (string)DbCfg_个性化显示设置.GetValueByCondition(BaseInfo.UserPublic, "*", "编码", "Operator_modeOperation");
+            setValue = Frame.CommonX.LoadReg("System", "LastSet", "Operator_modeOperation", "");
             // Only "0" selects the chart view; any other value, including an empty or missing
             // setting, falls back to the table view.
             if (setValue == "0")
@@ -110,7 +119,7 @@ namespace RightManage
         /// </summary>
         private void load_操作员()
         {
-            Parameters.os_Operator os_o = Operator_SelectAll();
+            Parameters.os_Operator os_o = biz_Operator.QueryAll();
             if (os_o == null)
             {
                 return;
@@ -124,10 +133,10 @@ namespace RightManage
             lstv_operator.Items.Clear();
             foreach (Parameters.o_Operator o_operator in os_o.objs)
             {
-                string sNo = o_operator.编码;
-                string sOp = o_operator.operation;
-                string sState = o_operator.状态;
-                int iOperatorID = o_operator.ID_操作员;
+                string sNo = o_operator.姓名;
+                string sOp = o_operator.权限类别;
+                string sState = o_operator.是否停用 != "是" ? "license" : "";
+                int iOperatorID = o_operator.操作员ID;
                 string sID = iOperatorID.ToString();
                 ListViewItem lvi = new ListViewItem(sNo);
                 // The ID is stored as a string in Tag.
@@ -152,7 +161,7 @@ namespace RightManage
 
         private void load_Dgv_业务逻辑权限()
         {
-            DataSet ds = new db_Right().SelectByType("ID_操作员");
+            DataSet ds = new db_Right().SelectByType("业务权限");
             if (ds != null && ds.Tables[0] != null)
             {
                 dg_BizRight.DataSource = ds.Tables[0];
@@ -168,7 +177,7 @@ namespace RightManage
         /// </summary>
         private void load_tree_菜单按钮()
         {
-            DataSet ds = new db_Right().SelectByCond("type", "");
+            DataSet ds = new db_Right().SelectByType("菜单权限");
             if (ds == null)
             {
                 return;
@@ -178,9 +187,9 @@ namespace RightManage
                 return;
             }
             DataView dv = ds.Tables[0].DefaultView;
-            // FindRows searches the sort key, so Sort must be "id" first; rows with id 0 are the
+            // FindRows searches the sort key, so Sort must be "上级菜单ID" first; rows with 0 are the
             // top-level menus.
-            dv.Sort = "id";
+            dv.Sort = "上级菜单ID";
             DataRowView[] rows = dv.FindRows(0);
             if (rows.Length == 0)
             {
@@ -189,7 +198,7 @@ namespace RightManage
             TreeNode tn = null;
             foreach (DataRowView drv in rows)
             {
-                string s = drv["name"].ToString();
+                string s = drv["菜单标题"].ToString();
                 if (s == "DWK")
                 {
                     continue;
@@ -198,18 +207,14 @@ namespace RightManage
                 {
                     continue;
                 }
-                if (Frame.global_Set.en_版本名称 == Frame.en_软件版本.天猫版 && s == "Readme")
-                {
-                    continue;
-                }
                 if (!Frame.global_Set.is_启用网店功能 && s.Contains("备份"))
                 {
                     continue;
                 }
-                // Each remaining top-level row must match a node already in the tree whose key
-                // equals its name; the row only supplies the text.
-                tn = tree_Menu.Nodes[0].Nodes[drv["name"].ToString()];
-                tn.Text = drv["is_Type"].ToString();
+                // Each remaining top-level row becomes a node named (and tagged) by its 权限ID.
+                tn = tree_Menu.Nodes[0].Nodes.Add(s);
+                tn.Name = drv["权限ID"].ToString();
+                tn.Tag = tn.Name;
                 tn.Checked = false;
                 CreateTreeNode(dv, tn);
             }
@@ -224,7 +229,7 @@ namespace RightManage
             int id_operator = -1;
             if (lstv_operator.Items.Count > 0)
             {
-                lstv_operator.Items[0].Checked = true;
+                lstv_operator.Items[0].Selected = true;
             }
             id_operator = get_操作员ID();
             if (id_operator <= 0)
@@ -246,7 +251,7 @@ namespace RightManage
             {
                 return;
             }
-            Parameters.os_Right os_temple = Select_RightSet("ID_操作员", ID_操作员.ToString());
+            Parameters.os_Right os_temple = biz_Right.QueryByOperator("业务权限", ID_操作员.ToString());
             for (int i = 0; i < dg_BizRight.Rows.Count; i++)
             {
                 // The placeholder new row has no data to compare.
@@ -254,7 +259,7 @@ namespace RightManage
                 {
                     continue;
                 }
-                string is_Type = dg_BizRight.Rows[i].Cells["is_Type"].Value.ToString();
+                string is_Type = dg_BizRight.Rows[i].Cells["权限ID"].Value.ToString();
                 // Every row is reset to 0 first so rights left from the previously selected
                 // operator are cleared before this operator's rights are applied.
                 dg_BizRight.Rows[i].Cells["isValid"].Value = 0;
@@ -274,22 +279,36 @@ namespace RightManage
             {
                 return;
             }
-            Parameters.os_Right os_temple = Select_RightSet("type", iOperatorID.ToString());
+            Parameters.os_Right os_temple = biz_Right.QueryAllByOperator_强制读取(iOperatorID.ToString());
             // The whole tree is unchecked first for the same reason, so only the new operator's
             // menus and buttons end up ticked.
-            SetTreeAll(tree_Menu.Nodes[0], false, global_Set.Tree_NodeStyle);
+            SetTreeAll(tree_Menu.Nodes[0], false, tree_Menu.BackColor);
             if (os_temple != null && os_temple.isValid)
             {
                 ArrayList arratList_Path = new ArrayList();
                 for (int i = 0; i < os_temple.objs.Length; i++)
                 {
-                    int iRightID = os_temple.objs[i].ID_按钮栏目;
+                    int iRightID = os_temple.objs[i].权限ID;
                     arratList_Path.Add(iRightID);
                 }
-                FindNodeExt_New(tree_Menu.Nodes[0], ref arratList_Path, "菜单");
+                FindNodeExt_New(tree_Menu.Nodes[0], ref arratList_Path, "控件按钮");
             }
             AddTreeRoleRight(iOperatorID);
             Selected_控件按钮(iOperatorID);
+        }
+
+        /// <summary>
+        /// 当前选中的操作员ID：图形页取选中项的Tag，表格页取当前行；未选中时为-1
+        /// </summary>
+        private int get_操作员ID()
+        {
+            if (tabControl1.SelectedTab == tabItem_图形)
+            {
+                if (lstv_operator.SelectedItems.Count < 1) return -1;
+                return DataType.strToInt(lstv_operator.SelectedItems[0].Tag.ToString());
+            }
+            if (dg_Operator.CurrentRow == null) return -1;
+            return DataType.strToInt(dg_Operator.CurrentRow.Cells["操作员ID"].Value.ToString());
         }
 
         #endregion 

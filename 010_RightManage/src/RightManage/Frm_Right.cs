@@ -167,9 +167,9 @@ namespace RightManage
 
             //获取主视图并排序
             dv = ds.Tables[0].DefaultView;
-            // FindRows searches on the sort key, so the view must be sorted on duty_id before any
+            // FindRows searches on the sort key, so the view must be sorted on 上级菜单ID before any
             // lookup. FindRows(0) then returns the first-level menus.
-            dv.Sort = "duty_id";
+            dv.Sort = "上级菜单ID";
 
             //应用到树
             //小1：获取第一级菜单
@@ -191,7 +191,7 @@ namespace RightManage
         /// <param name="tnParent">父节点</param>
         private void CreateTreeNode(DataView dv, TreeNode tnParent)
         {
-            // Children are the rows whose duty_id equals the parent's Tag, which is the parent's
+            // Children are the rows whose 上级菜单ID equals the parent's Tag, which is the parent's
             // 权限ID. Only two menu levels are built, and function rights are hung under the second
             // level.
             DataRowView[] drvs = (DataRowView[])dv.FindRows(tnParent.Tag);
@@ -217,7 +217,7 @@ namespace RightManage
 
             //获取主视图
             dv = ds.Tables[0].DefaultView;
-            dv.Sort = "duty_id";
+            dv.Sort = "上级菜单ID";
 
             //添加节点开始
             drvs = (DataRowView[])dv.FindRows(tnParent.Tag);

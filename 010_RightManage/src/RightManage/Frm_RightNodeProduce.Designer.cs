@@ -14,7 +14,7 @@ namespace RightManage
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox txt_合计;
         private System.Windows.Forms.ContextMenuStrip Menu_菜单;
-        private DataGridViewEx dgv_业务;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_业务;
         private System.Windows.Forms.DataGridViewTextBoxColumn 业务权限名称;
         private System.Windows.Forms.DataGridViewTextBoxColumn 权限ID;
 
@@ -51,7 +51,7 @@ namespace RightManage
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.Menu_菜单 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.dgv_业务 = new Frame.DataGridViewEx();
+            this.dgv_业务 = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.业务权限名称 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.权限ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel_Top.SuspendLayout();

@@ -641,16 +641,16 @@ namespace RightManage
         private void ReadAll_BizRights()
         {
             //添加业务权限
-            os_Right BizRight = (os_Right)Parameters.biz_Right.QueryByCond("BiRightCode", "");
+            os_Right BizRight = (os_Right)Parameters.biz_Right.QueryByCond("业务权限", "");
             if (BizRight == null)
                 return;
             if (BizRight.isValid == false)
                 return;
             cb_BizRight.DataSource = BizRight.objs;
-            cb_BizRight.DisplayMember = "权限名称";
+            cb_BizRight.DisplayMember = "业务权限名称";
             // The combo's SelectedValue is this member. btn_AddRight_Click reads it as the right
             // ID.
-            cb_BizRight.ValueMember = "值标料";
+            cb_BizRight.ValueMember = "权限ID";
         }
 
 		/// <summary>
@@ -660,13 +660,13 @@ namespace RightManage
 		{
 			db_Right objMenu=new db_Right();
 			DataSet ds;
-            ds = (DataSet)objMenu.SelectByCond("RoleCode", "");
+            ds = (DataSet)objMenu.SelectByType("菜单权限");
 			if ( ds == null || ds.Tables[0] == null ) return;
 
 			DataView dv = ds.Tables[0].DefaultView;
-			dv.Sort = "ParentCode";
-			// FindRows searches on the Sort column, so the sort on ParentCode must be set first.
-			// Rows with ParentCode 0 become the first level under the root.
+			dv.Sort = "上级菜单ID";
+			// FindRows searches on the Sort column, so the sort on 上级菜单ID must be set first.
+			// Rows with 上级菜单ID 0 become the first level under the root.
 			DataRowView[] drvs = dv.FindRows(0);
 			if ( drvs.Length == 0 ) return;
 			DataRowView drv;
@@ -674,8 +674,8 @@ namespace RightManage
 			for (int i=0; i<drvs.Length; i++)
 			{
 				drv = drvs[i];
-                tnTmp = tree_Menu.Nodes[0].Nodes.Add(drv.Row["权限标料"].ToString());
-				tnTmp.Tag = drv.Row["值标料"].ToString();
+                tnTmp = tree_Menu.Nodes[0].Nodes.Add(drv.Row["菜单标题"].ToString());
+				tnTmp.Tag = drv.Row["权限ID"].ToString();
 				tnTmp.Checked = false;
 				CreateTreeNode( dv, tnTmp );
 			}
@@ -689,7 +689,7 @@ namespace RightManage
 		private void CreateTreeNode( DataView dv, TreeNode tnParent )
 		{
 			DataRowView[] drvs;
-			// A node's tag holds its row's 值标料, which is looked up as ParentCode to find the
+			// A node's tag holds its row's 权限ID, which is looked up as 上级菜单ID to find the
 			// node's children.
 			drvs = dv.FindRows(tnParent.Tag);
 			if ( drvs.Length == 0 ) return;
@@ -698,8 +698,8 @@ namespace RightManage
 			for (int i=0; i<drvs.Length;i++)
 			{
 				drv = drvs[i];
-				tnTmp = tnParent.Nodes.Add(drv.Row["权限标料"].ToString());
-				tnTmp.Tag = drv.Row["值标料"].ToString();
+				tnTmp = tnParent.Nodes.Add(drv.Row["菜单标题"].ToString());
+				tnTmp.Tag = drv.Row["权限ID"].ToString();
 				tnTmp.Checked = false;
 				CreateTreeNode( dv, tnTmp );
 			}
@@ -734,7 +734,7 @@ namespace RightManage
 		/// </summary>
 		private void ShowTab_RoleOperationRight( string RoleID )
 		{
-			os_BizRight = (os_Right)biz_Right.QueryByCond("BiRightCode", RoleID);
+			os_BizRight = (os_Right)biz_Right.QueryByCond("业务权限", RoleID);
 			if ( os_BizRight == null || os_BizRight.isValid == false )
 			{
 				dg_BizRight.DataSource = null;
@@ -750,8 +750,8 @@ namespace RightManage
 		/// <param name="iRoleID"></param>
 		private void ShowTab_RoleRight( int iRoleID )
 		{
-			os_MenuRight = (os_Right)biz_Right.QueryByCond("RoleCode", iRoleID.ToString() );
-			os_BizRight = (os_Right)biz_Right.QueryByCond("BiRightCode" , iRoleID.ToString() );
+			os_MenuRight = (os_Right)biz_Right.QueryByCond("菜单权限", iRoleID.ToString() );
+			os_BizRight = (os_Right)biz_Right.QueryByCond("业务权限" , iRoleID.ToString() );
 
 			#region 设置树 菜单
             // Every tick is cleared first so the previous role's menu rights do not carry over.
@@ -866,7 +866,7 @@ namespace RightManage
             // One object is reused for every selected row. Only 操作员ID changes between the Add
             // calls.
             objTmp.角色ID = os_Roles1.objs[iNowPoint].角色ID;
-            objTmp.权限值 = com_Const._const.conBizRight_Code;
+            objTmp.权限值 = "MENU";
 
             //检测是否选中
             for (int i = 0; i < os_Operator2.objs.Length; i++)
@@ -928,14 +928,14 @@ namespace RightManage
         private void btn_AddRight_Click(object sender, System.EventArgs e)
         {
             if (NoAnyRole() == true) return;
-            // With an empty list SelectedValue would be null. The value is the 值标料 member and must
+            // With an empty list SelectedValue would be null. The value is the 权限ID member and must
             // parse as an int.
             if (cb_BizRight.Items.Count < 1) return;
 
             o_RoleRight objTmp = new o_RoleRight();
             objTmp.权限ID = int.Parse(cb_BizRight.SelectedValue.ToString());
             objTmp.角色ID = os_Roles1.objs[iNowPoint].角色ID;
-            objTmp.权限值 = com_Const._const.conBizRight_Code;
+            objTmp.权限值 = "MENU";
             if (biz_RoleRight.Add(objTmp) == false)
             {
                 MessageBox.Show("添加业务权限失败。");
@@ -961,7 +961,7 @@ namespace RightManage
             // assign together.
             string ID = ((o_Right)(os_BizRight.objs[this.dg_BizRight.CurrentRowIndex])).权限ID.ToString();
             string RoleID = this.os_Roles1.objs[this.iNowPoint].角色ID.ToString();
-            if (this.biz_RoleRight.Delete(RoleID, ID))
+            if (biz_RoleRight.Delete(RoleID, ID))
             {
                 this.ShowTab_RoleOperationRight(this.os_Roles1.objs[this.iNowPoint].角色ID.ToString());
             }
@@ -987,7 +987,7 @@ namespace RightManage
 
             o_RoleRight objTmp = new o_RoleRight();
             objTmp.角色ID = os_Roles1.objs[iNowPoint].角色ID;
-            objTmp.权限值 = com_Const._const.conBizRight_Code;
+            objTmp.权限值 = "MENU";
             // These counts grow only when SaveIt returns true. Failed nodes are not counted and
             // are not reported.
             int iAddCount = 0;

@@ -1,0 +1,81 @@
+-- Schema of the local single-machine database (global_Set.isAccessDatabase, type "SQLite").
+-- The build runs: sqlite3 bin/DataBase/HIS.db < 008_MainExe/DataBase/HIS.sql
+-- Columns follow the given SQL of the db_ classes (SqlBuilder INSERT/UPDATE) and the o_ classes.
+-- Dates are kept as text 'yyyy-MM-dd HH:mm:ss' (SqlBuilder's form; it writes '' for an empty date).
+
+-- Settings (IniSetting) and the version rows that DBConnect.ExecuteUpdateSQL checks
+CREATE TABLE SYSSET (sGroup varchar(50) NOT NULL, sName varchar(50) NOT NULL, sValue varchar(255), dValue decimal(18,4), PRIMARY KEY (sGroup, sName));
+CREATE TABLE mkl190m (ss varchar(10));
+CREATE TABLE mkl264M (ss varchar(20));
+
+-- Operators, roles and rights (010_RightManage)
+CREATE TABLE 科室 (科室ID INTEGER PRIMARY KEY AUTOINCREMENT, 科室名称 varchar(50));
+CREATE TABLE 操作员优惠分配 (科室ID int, 授权额度 decimal(18,4) DEFAULT 0);
+CREATE TABLE Operator (操作员ID INTEGER PRIMARY KEY AUTOINCREMENT, 科室ID int DEFAULT 0, 输入码 varchar(20), 权限类别 varchar(20), 姓名 varchar(50), 性别 varchar(4), 有效日期 varchar(20), 联系方式 varchar(100), 密码 varchar(50), 是否停用 varchar(4) DEFAULT '否', 销售优惠限额 decimal(18,4) DEFAULT 0, 备注 varchar(255));
+CREATE TABLE Role (角色ID INTEGER PRIMARY KEY AUTOINCREMENT, 名称 varchar(50), 备注 varchar(255));
+CREATE TABLE OperatorRole (操作员ID int, 角色ID int, 权限值 varchar(50));
+CREATE TABLE OperatorRight (操作员ID int, 权限ID int, 权限值 varchar(50));
+CREATE TABLE t_操作权限 (操作员ID varchar(20), 权限ID int, 权限值 varchar(50));
+CREATE TABLE t_角色菜单 (角色ID int, 权限ID int, 权限值 varchar(50));
+CREATE VIEW comviw_Operator AS SELECT Operator.*, Operator.操作员ID AS 序号,
+    (SELECT 角色ID FROM OperatorRole WHERE OperatorRole.操作员ID = Operator.操作员ID LIMIT 1) AS 角色ID,
+    Operator.权限类别 AS 职务名称
+  FROM Operator;
+
+-- Master data
+CREATE TABLE 顾客表 (顾客ID INTEGER PRIMARY KEY AUTOINCREMENT, 顾客名称 varchar(100), 拼音码 varchar(50), 条码 varchar(50), 证件号码 varchar(50), 顾客类型ID int DEFAULT 0, 所属区域 varchar(50), 开户日期 varchar(20), 联系电话 varchar(50), 顾客地址 varchar(200), 积分 decimal(18,4) DEFAULT 0, 期初应收额 decimal(18,4) DEFAULT 0, 期初已收额 decimal(18,4) DEFAULT 0, 期初欠款额 decimal(18,4) DEFAULT 0, 期初优惠额 decimal(18,4) DEFAULT 0, 应收额 decimal(18,4) DEFAULT 0, 储值金额 decimal(18,4) DEFAULT 0, 上次积分兑现 varchar(20), 上次兑现内容 varchar(200), 是否允许欠款 int DEFAULT 0, 是否正式会员 int DEFAULT 0, 是否默认顾客 int DEFAULT 0, 已停用 int DEFAULT 0, 顾客备注 varchar(255), 预收款 decimal(18,4) DEFAULT 0, 期初预收额 decimal(18,4) DEFAULT 0, 分类编号 varchar(50), 生日 varchar(20), 选定价格 varchar(20), 默认资产分类ID int DEFAULT 0, 默认业务员ID int DEFAULT 0, 传真号 varchar(50), Email varchar(100), QQ varchar(50), 联系方式2 varchar(50), 联系人 varchar(50), 欠款限额 decimal(18,4) DEFAULT 0, 累计积分 decimal(18,4) DEFAULT 0, 累计消费金额 decimal(18,4) DEFAULT 0, 付款方式ID int DEFAULT 0, 最近消费日期 varchar(20));
+CREATE TABLE 顾客附加信息 (信息ID INTEGER PRIMARY KEY AUTOINCREMENT, 顾客ID int, 名称 varchar(50), 信息 varchar(255), 是否删除 int DEFAULT 0);
+CREATE TABLE 供应商资料 (供应商ID INTEGER PRIMARY KEY AUTOINCREMENT, 供应商分类 varchar(50), 名称 varchar(100), 拼音码 varchar(50), 地址 varchar(200), 联系人 varchar(50), 联系电话 varchar(50), 联系电话2 varchar(50), 期初应付额 decimal(18,4) DEFAULT 0, 期初已付额 decimal(18,4) DEFAULT 0, 期初欠款额 decimal(18,4) DEFAULT 0, 期初优惠额 decimal(18,4) DEFAULT 0, 应付额 decimal(18,4) DEFAULT 0, 已付额 decimal(18,4) DEFAULT 0, 欠款额 decimal(18,4) DEFAULT 0, 已停用 int DEFAULT 0, 默认供应商 int DEFAULT 0, 供应商备注 varchar(255), 账号 varchar(50), 税号 varchar(50), 预付款 decimal(18,4) DEFAULT 0, 期初预付额 decimal(18,4) DEFAULT 0, 默认资产分类ID int DEFAULT 0, 采购折扣 decimal(18,4) DEFAULT 1, 单位传真 varchar(50), 单位电话 varchar(50));
+CREATE TABLE 供应商附加信息 (信息ID INTEGER PRIMARY KEY AUTOINCREMENT, 供应商ID int, 名称 varchar(50), 信息 varchar(255), 是否删除 int DEFAULT 0);
+CREATE TABLE zyh_商品资料 (商品ID INTEGER PRIMARY KEY AUTOINCREMENT, 分类1ID int DEFAULT 0, 分类2ID int DEFAULT 0, 拼音码 varchar(50), 条码 varchar(50), 品名 varchar(100), 规格 varchar(50), 单位 varchar(20), 零售价 decimal(18,4) DEFAULT 0, 参考售价 decimal(18,4) DEFAULT 0, 是否特价商品 int DEFAULT 0, 特价 decimal(18,4) DEFAULT 0, 预警下限 decimal(18,4) DEFAULT 0, 品牌 varchar(50), 已停用 int DEFAULT 0, 商品备注 varchar(255), 分类编号 varchar(50), 副单位 varchar(20), 副单位比率 decimal(18,4) DEFAULT 0, 普通限价 decimal(18,4) DEFAULT 0, 最低限价 decimal(18,4) DEFAULT 0, 默认进价 decimal(18,4) DEFAULT 0, 商品折扣 decimal(18,4) DEFAULT 1, 参考价2 decimal(18,4) DEFAULT 0, 参考价3 decimal(18,4) DEFAULT 0, 库存总金额 decimal(18,4) DEFAULT 0, 不计算库存 int DEFAULT 0, 积分金额 decimal(18,4) DEFAULT 0, 商家编码 varchar(50), 启用序列号 int DEFAULT 0, 已删除 int DEFAULT 0);
+CREATE TABLE 货款比例 (上级ID int, 下级ID int, 拆分比例 decimal(18,4));
+CREATE TABLE 调价记录 (调价记录ID INTEGER PRIMARY KEY AUTOINCREMENT, 商品ID int, 操作员 varchar(50), 日期 varchar(20), 时间 varchar(20), 调前进价 decimal(18,4) DEFAULT 0, 调后进价 decimal(18,4) DEFAULT 0, 当时数量 decimal(18,4) DEFAULT 0, 当时金额 decimal(18,4) DEFAULT 0, 备注 varchar(255));
+CREATE TABLE Picture (PIC_ID INTEGER PRIMARY KEY AUTOINCREMENT, 分组 varchar(40), 名称 varchar(40), 状态 varchar(16), 长度 int DEFAULT 0, 数据 image, 图片格式 varchar(8), 备注 varchar(40));
+CREATE TABLE SetJiFen (设置ID INTEGER PRIMARY KEY AUTOINCREMENT, 兑现商品ID int, 兑现商品 varchar(100), 消耗积分 decimal(18,4) DEFAULT 0, 备注 varchar(255));
+
+-- Stock
+CREATE TABLE NowLib (库存ID INTEGER PRIMARY KEY AUTOINCREMENT, 商品ID int, 仓库ID int, 批号 varchar(50), 进价 decimal(18,4) DEFAULT 0, 数量 decimal(18,4) DEFAULT 0, 入库日期 varchar(20), 销完日期 varchar(20), 备注 varchar(255), 副数量 decimal(18,4) DEFAULT 0, 序列号 varchar(100), 有效期 varchar(20), 供应商ID int DEFAULT 0, 平均进价 decimal(18,4) DEFAULT 0);
+CREATE TABLE 商品序列号表 (序列号 varchar(100), 商品ID int, 仓库ID int, 状态 varchar(20), 进价 decimal(18,4) DEFAULT 0, 备注 varchar(255));
+CREATE TABLE T_VALRALIA_盘点管理 (盘点ID INTEGER PRIMARY KEY AUTOINCREMENT, 开始日期 varchar(20), 完成日期 varchar(20), 差异数量 decimal(18,4) DEFAULT 0, 差异金额 decimal(18,4) DEFAULT 0, 盘点结束 int DEFAULT 0, 备注 varchar(255), 区分批号 int DEFAULT 0, 区分供应商 int DEFAULT 0);
+CREATE TABLE 访问库_忙状态 (本机号 int, 功能 varchar(50), 打开票ID int);
+
+-- Bills and their lines
+CREATE TABLE t_Piao_In (入库票ID INTEGER PRIMARY KEY AUTOINCREMENT, 操作员 varchar(50), 票号 varchar(50), 时间 varchar(20), 日期 varchar(20), 供应商ID int DEFAULT 0, 仓库ID int DEFAULT 0, 采购员 varchar(50), 入库方式 varchar(20), 品种数 int DEFAULT 0, 入库金额 decimal(18,4) DEFAULT 0, 票状态 varchar(20), 付款方式 varchar(50), 付款额 decimal(18,4) DEFAULT 0, 欠款额 decimal(18,4) DEFAULT 0, 优惠额 decimal(18,4) DEFAULT 0, 备注 varchar(255), 单据号 varchar(50), 新商品标志 int DEFAULT 0, 订单票ID int DEFAULT 0, 评价 varchar(255));
+CREATE TABLE YS_入库帐 (入库帐ID INTEGER PRIMARY KEY AUTOINCREMENT, 入库票ID int, 商品ID int, 序号 int DEFAULT 0, 时间 varchar(20), 数量 decimal(18,4) DEFAULT 0, 进价 decimal(18,4) DEFAULT 0, 金额 decimal(18,4) DEFAULT 0, 批号 varchar(50), 副数量 decimal(18,4) DEFAULT 0, 序列号 varchar(100), 有效期 varchar(20), 帐备注 varchar(255), 帐供应商ID int DEFAULT 0);
+CREATE TABLE Soldalix_InNew (入库帐ID INTEGER PRIMARY KEY AUTOINCREMENT, 入库票ID int, 商品ID int, 序号 int DEFAULT 0, 时间 varchar(20), 数量 decimal(18,4) DEFAULT 0, 副数量 decimal(18,4) DEFAULT 0, 进价 decimal(18,4) DEFAULT 0, 金额 decimal(18,4) DEFAULT 0, 品名 varchar(100), 规格 varchar(50), 单位 varchar(20), 副单位 varchar(20), 零售价 decimal(18,4) DEFAULT 0, 分类编号 varchar(50), 条码 varchar(50), 批号 varchar(50), 备注 varchar(255), 品牌 varchar(50), 序列号 varchar(100), 帐备注 varchar(255), 有效期 varchar(20), 商家编码 varchar(50), 预警下限 decimal(18,4) DEFAULT 0, 默认进价 decimal(18,4) DEFAULT 0, 参考售价1 decimal(18,4) DEFAULT 0, 参考售价2 decimal(18,4) DEFAULT 0, 参考售价3 decimal(18,4) DEFAULT 0, 最低限价 decimal(18,4) DEFAULT 0);
+CREATE TABLE 销售票 (销售票ID INTEGER PRIMARY KEY AUTOINCREMENT, 顾客ID int DEFAULT 0, 班组ID int DEFAULT 0, 强制仓库ID int DEFAULT 0, 销售方式 varchar(20), 日期 varchar(20), 票号 varchar(50), 时间 varchar(20), 操作员 varchar(50), 业务员 varchar(50), 收款员 varchar(50), 品种数 int DEFAULT 0, 付款方式 varchar(50), 收银 decimal(18,4) DEFAULT 0, 收款额 decimal(18,4) DEFAULT 0, 欠款额 decimal(18,4) DEFAULT 0, 优惠额 decimal(18,4) DEFAULT 0, 销售金额 decimal(18,4) DEFAULT 0, 成本金额 decimal(18,4) DEFAULT 0, 利润 decimal(18,4) DEFAULT 0, 票状态 varchar(20), 备注 varchar(255), 单据号 varchar(50), 订单票ID int DEFAULT 0, 付款说明 varchar(255), 评价 varchar(255), 退入仓库ID int DEFAULT 0, 仓库ID int DEFAULT 0, 本次积分 decimal(18,4) DEFAULT 0, 支付流水号 varchar(100), 多销售票ID varchar(255), 使用预收款 decimal(18,4) DEFAULT 0);
+CREATE TABLE Soldalix_Out (销售帐ID INTEGER PRIMARY KEY AUTOINCREMENT, 销售票ID int, 商品ID int, 仓库ID int DEFAULT 0, 序号 int DEFAULT 0, 时间 varchar(20), 数量 decimal(18,4) DEFAULT 0, 进价 decimal(18,4) DEFAULT 0, 卖价 decimal(18,4) DEFAULT 0, 成本金额 decimal(18,4) DEFAULT 0, 销售金额 decimal(18,4) DEFAULT 0, 利润 decimal(18,4) DEFAULT 0, 批号 varchar(50), 是否积分 varchar(4), 副数量 decimal(18,4) DEFAULT 0, 赠品标志 int DEFAULT 0, 序列号 varchar(100), 帐备注 varchar(255), 有效期 varchar(20), 帐供应商ID int DEFAULT 0, 折前售价 decimal(18,4) DEFAULT 0, 退入仓库ID int DEFAULT 0, 折扣 decimal(18,4) DEFAULT 1);
+CREATE TABLE Piao_Out_Order (订单票ID INTEGER PRIMARY KEY AUTOINCREMENT, 顾客ID int DEFAULT 0, 票号 varchar(50), 交货日期 varchar(20), 录入日期 varchar(20), 经办人 varchar(50), 强制仓库ID int DEFAULT 0, 品种数 int DEFAULT 0, 订单金额 decimal(18,4) DEFAULT 0, 操作员 varchar(50), 备注 varchar(255), 状态 varchar(20), 单据号 varchar(50), flag int DEFAULT 0);
+CREATE TABLE piao_To (调库票ID INTEGER PRIMARY KEY AUTOINCREMENT, 日期 varchar(20), 时间 varchar(20), 票号 varchar(50), 品种数 int DEFAULT 0, 到仓库ID int DEFAULT 0, 从仓库ID int DEFAULT 0, 调库金额 decimal(18,4) DEFAULT 0, 操作员 varchar(50), 票状态 varchar(20), 备注 varchar(255));
+CREATE TABLE Soldalix_To (调库帐ID INTEGER PRIMARY KEY AUTOINCREMENT, 调库票ID int, 商品ID int, 序号 int DEFAULT 0, 时间 varchar(20), 数量 decimal(18,4) DEFAULT 0, 进价 decimal(18,4) DEFAULT 0, 金额 decimal(18,4) DEFAULT 0, 批号 varchar(50), 副数量 decimal(18,4) DEFAULT 0, 序列号 varchar(100), 帐供应商ID int DEFAULT 0);
+CREATE TABLE Piao_Change (转换票ID INTEGER PRIMARY KEY AUTOINCREMENT, 商品ID int, 数量 decimal(18,4) DEFAULT 0, 单价 decimal(18,4) DEFAULT 0, 金额 decimal(18,4) DEFAULT 0, 批号 varchar(50), 备注 varchar(255), 仓库ID int DEFAULT 0, 拆分或合并 varchar(10), 日期 varchar(20), 时间 varchar(20), 票号 varchar(50), 操作员 varchar(50), 经办人 varchar(50), 票供应商ID int DEFAULT 0);
+CREATE TABLE Soldalix_Change (转换帐ID INTEGER PRIMARY KEY AUTOINCREMENT, 转换票ID int, 商品ID int, 仓库ID int DEFAULT 0, 数量 decimal(18,4) DEFAULT 0, 单价 decimal(18,4) DEFAULT 0, 金额 decimal(18,4) DEFAULT 0, 批号 varchar(50), 帐供应商ID int DEFAULT 0);
+
+-- Money
+CREATE TABLE 付款记录 (付款记录ID INTEGER PRIMARY KEY AUTOINCREMENT, 单位ID int DEFAULT 0, 来源 varchar(50), 单据号 varchar(50), 付款人 varchar(50), 收款人 varchar(50), 操作员 varchar(50), 日期 varchar(20), 金额 decimal(18,4) DEFAULT 0, 优惠额 decimal(18,4) DEFAULT 0, 收款或付款 varchar(10), 付款方式 varchar(50), 已红冲 int DEFAULT 0, 备注 varchar(255), 作废人员 varchar(50), 作废时间 varchar(20));
+CREATE TABLE YingSF_rec_detail (明细ID INTEGER PRIMARY KEY AUTOINCREMENT, 付款记录ID int, 修改金额 decimal(18,4) DEFAULT 0, 修改优惠额 decimal(18,4) DEFAULT 0, 关联票ID int DEFAULT 0, YingSF_ID int DEFAULT 0);
+CREATE TABLE 费用记录 (费用记录ID INTEGER PRIMARY KEY AUTOINCREMENT, 资产分类ID int DEFAULT 0, 收入或支出 varchar(10), 日期 varchar(20), 金额 decimal(18,4) DEFAULT 0, 余额 decimal(18,4) DEFAULT 0, 经营分类ID int DEFAULT 0, 经办人 varchar(50), 操作员 varchar(50), 已作废 int DEFAULT 0, 备注 varchar(255), 自动记录 int DEFAULT 0, 付款记录ID int DEFAULT 0, 移动支付交易号 varchar(100), 移动支付商户订单号 varchar(100));
+CREATE TABLE Finance_ZiChan (资产分类ID INTEGER PRIMARY KEY AUTOINCREMENT, 资产分类 varchar(50), 名称 varchar(50), 金额 decimal(18,4) DEFAULT 0, 图片编号 varchar(50), 备注 varchar(255), 停用 int DEFAULT 0);
+
+-- Machine, shift and usage records
+CREATE TABLE ComputerLogin (本机号 INTEGER PRIMARY KEY AUTOINCREMENT, 是否上线 int DEFAULT 0, 登录时间 varchar(20), 退出时间 varchar(20), 机器编号 varchar(100));
+CREATE TABLE ChangeGroup (班组ID INTEGER PRIMARY KEY AUTOINCREMENT, 交班时间 varchar(20), 交班操作员 varchar(50), 接班操作员 varchar(50), 收款金额 decimal(18,4) DEFAULT 0, 交班金额 decimal(18,4) DEFAULT 0, 备注 varchar(255));
+CREATE TABLE UsedInfo (日期 varchar(20), 模块名称 varchar(100), 频率 int DEFAULT 0);
+
+-- Seed: what the program needs to run.
+-- DBConnect.ExecuteUpdateSQL: mkl190m.ss must be '1'; mkl264M.ss is the schema version
+-- (Frm_DatabaseUpdate's default version).
+INSERT INTO mkl190m (ss) VALUES ('1');
+INSERT INTO mkl264M (ss) VALUES ('0.0.16.10');
+-- IniSetting.selectAll returns null for an empty SYSSET, and LoadAll_ServerSetting then fails:
+-- the version row and the defaults of the field initializers.
+INSERT INTO SYSSET (sGroup, sName, sValue) VALUES ('数据库', '数据库版本', '0.0.16.10');
+INSERT INTO SYSSET (sGroup, sName, dValue) VALUES ('系统设置', '产生负库存', 1);
+INSERT INTO SYSSET (sGroup, sName, sValue) VALUES ('系统设置', '启用副单位', '0');
+-- One operator to log in. 密码 holds SymmetryCrypt.MD5_Encrypt of the password; this is the
+-- empty password, as after 密码置空.
+INSERT INTO 科室 (科室ID, 科室名称) VALUES (1, '管理部');
+INSERT INTO Role (角色ID, 名称, 备注) VALUES (1, '系统管理员', '');
+INSERT INTO Operator (操作员ID, 科室ID, 输入码, 权限类别, 姓名, 性别, 有效日期, 联系方式, 密码, 是否停用, 销售优惠限额, 备注)
+  VALUES (1, 1, 'GLY', '管理员', '管理员', '男', '2099-12-31 00:00:00', '', 'd41d8cd98f00b204e9800998ecf8427e', '否', 0, '');
+INSERT INTO OperatorRole (操作员ID, 角色ID, 权限值) VALUES (1, 1, '');

@@ -1,0 +1,122 @@
+using System;
+using System.Data;
+using Frame.Database;
+
+namespace Parameters
+{
+    /// <summary>数据表 Piao_In_Order 的数据层 (采购-采购订单)</summary>
+    public class db_Piao_In_Order : base_db
+    {
+        private SqlBuilder Fill(o_Piao_In_Order obj1)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("Piao_In_Order");
+            sb.AddField("票号", obj1.票号);
+            sb.AddField("供应商ID", obj1.供应商ID);
+            sb.AddField("交货日期", obj1.交货日期);
+            sb.AddField("录入日期", obj1.录入日期);
+            sb.AddField("经办人", obj1.经办人);
+            sb.AddField("品种数", obj1.品种数);
+            sb.AddField("订单金额", obj1.订单金额);
+            sb.AddField("仓库ID", obj1.仓库ID);
+            sb.AddField("操作员", obj1.操作员);
+            sb.AddField("备注", obj1.备注);
+            sb.AddField("状态", obj1.状态);
+            sb.AddField("单据号", obj1.单据号);
+            return sb;
+        }
+
+        public bool Insert(o_Piao_In_Order obj1)
+        {
+            return dbFunction.ExecuteSQL(Fill(obj1).GetSql_Insert());
+        }
+
+        public bool Insert(o_Piao_In_Order obj1, ref int autoID)
+        {
+            return dbFunction.ExecuteSQL(Fill(obj1).GetSql_Insert(), ref autoID);
+        }
+
+        public bool Update(o_Piao_In_Order obj1)
+        {
+            SqlBuilder sb = Fill(obj1);
+            sb.SetUpdateWhere("订单票ID", obj1.订单票ID);
+            return dbFunction.ExecuteSQL(sb.GetSql_Update());
+        }
+
+        /// <summary>Writes only the named properties (comma-separated).</summary>
+        public bool Update(o_Piao_In_Order obj1, string fieldList)
+        {
+            SqlBuilder sb = new SqlBuilder();
+            sb.SetTableName("Piao_In_Order");
+            foreach (string f in fieldList.Split(','))
+            {
+                if (!sb.AddField(f.Trim(), Frame.CommonX.ReturnPropertyResult(obj1, f.Trim()))) return false;
+            }
+            sb.SetUpdateWhere("订单票ID", obj1.订单票ID);
+            return dbFunction.ExecuteSQL(sb.GetSql_Update());
+        }
+
+        public bool Delete(string str_订单票ID)
+        {
+            return ParamSql.ExecuteSQL("delete from Piao_In_Order where 订单票ID=@p0", str_订单票ID);
+        }
+
+        public DataSet SelectAll()
+        {
+            return dbFunction.GetDataSet("select * from Piao_In_Order");
+        }
+
+        public DataSet SelectByID(string str_订单票ID)
+        {
+            return ParamSql.GetDataSet("select * from Piao_In_Order where 订单票ID=@p0", str_订单票ID);
+        }
+
+        /// <summary>cond is a bare condition (no WHERE); empty selects every row.</summary>
+        public DataSet SelectByCond(string cond)
+        {
+            return dbFunction.GetDataSet("select * from Piao_In_Order" + ParamSql.WhereCond(cond));
+        }
+    }
+
+    /// <summary>采购-采购订单</summary>
+    public class biz_Piao_In_Order
+    {
+        public static bool Add(o_Piao_In_Order obj1, ref int autoID)
+        {
+            db_Piao_In_Order db = new db_Piao_In_Order();
+            return db.Insert(obj1, ref autoID);
+        }
+
+        public static bool Modify(o_Piao_In_Order obj1)
+        {
+            db_Piao_In_Order db = new db_Piao_In_Order();
+            return db.Update(obj1);
+        }
+
+        public static bool Update(o_Piao_In_Order obj1)
+        {
+            db_Piao_In_Order db = new db_Piao_In_Order();
+            return db.Update(obj1);
+        }
+
+        public static o_Piao_In_Order Query_oByID(string id)
+        {
+            db_Piao_In_Order db = new db_Piao_In_Order();
+            os_Piao_In_Order os = new os_Piao_In_Order();
+            if (os.Mapping(db.SelectByID(id)))
+                return os.objs[0];
+            else
+                return null;
+        }
+
+        public static os_Piao_In_Order Query_osByCond(string cond)
+        {
+            db_Piao_In_Order db = new db_Piao_In_Order();
+            os_Piao_In_Order os = new os_Piao_In_Order();
+            if (os.Mapping(db.SelectByCond(cond)))
+                return os;
+            else
+                return null;
+        }
+    }
+}
