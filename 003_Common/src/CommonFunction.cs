@@ -57,7 +57,7 @@ namespace Common
         /// <summary>
         /// 在列表的文字中用红色标出关键字
         /// </summary>
-        public static void Search_KeyWords(ref DataGridView dgv, Font font)
+        public static void Search_KeyWords(ref DevComponents.DotNetBar.Controls.DataGridViewX dgv, Font font)
         {
             dgv.CellPainting -= dgv_CellPainting_关键字;
             dgv.CellPainting += dgv_CellPainting_关键字;

@@ -195,7 +195,7 @@ namespace Common
 
    if (_strOperatorType == "修改")
    {
-     ret = Parameters.biz_Customer.Modify(_oCustomer);
+     ret = Parameters.biz_Customer.Modify(_oCustomer, "顾客名称,拼音码,条码,证件号码,顾客类型ID,所属区域,生日,开户日期,联系电话,顾客地址,期初应收额,期初预收额,预收款,欠款限额,是否允许欠款,是否默认顾客,顾客备注,已停用,分类编号,选定价格,传真号,Email,QQ,联系方式2,默认业务员ID,默认资产分类ID,联系人,是否正式会员");
     if (!ret)
     {
      MessageBox.Show("顾客更新失败");

@@ -11,7 +11,7 @@ namespace Common
         /// </summary>
         private void set窗口为只读()
         {
-            lb_Caption.Text = "查看汇总客户信息";
+            lb_Caption.Text = "查看商品资料";
             // With the confirm button hidden, the dialog shows no button for accepting the entry.
             btn_Ok.Visible = false;
             btn_商品分类.Visible = btn_多条码.Visible = btn_小资料.Visible = false;
@@ -23,8 +23,11 @@ namespace Common
             txt_副单位比率.Enabled =
             btn_选择图片.Enabled =
             btn_删除图片.Enabled = false;
-            tabControlPanel1.SetValue("IsReadOnly", true);
-            tabControlPanel1.SetValue("IsReadOnly", false);
+            foreach (Control c in tabControlPanel1.Controls)
+            {
+                if (c is TextBoxBase)
+                    ((TextBoxBase)c).ReadOnly = true;
+            }
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Common
                 DialogResult dialogResult = MessageBox.Show("您已经选择了保存图片！确认删除图片？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 if (dialogResult != DialogResult.OK)
                     return;
-                os_Picture dboss = (os_Picture)SetDataObjs.GetDataObj_ByCondition("Goods_Pk", _oGoods.Goods_Pk.ToString());
+                os_Picture dboss = biz_Picture.Query_osByGroupAndName("商品", _oGoods.商品ID.ToString());
                 if (dboss == null)
                 {
                     MessageBox.Show("未找到图片！");
@@ -68,8 +68,8 @@ namespace Common
                 }
                 // The first field of the found record is used as the picture's primary key for the
                 // delete.
-                int picknum = Convert.ToInt32(dboss.objs[0]);
-                if (SetDataObjs.DelDataObj_ByPk(picknum.ToString()) == false)
+                int picknum = dboss.objs[0].PIC_ID;
+                if (biz_Picture.Delete(picknum.ToString()) == false)
                 {
                     MessageBox.Show("删除失败！");
                     return;
@@ -143,18 +143,18 @@ namespace Common
             }
             int Id_支持 = Convert.ToInt32(cb_选择上级商品.SelectedValue);
 
-            o_Goods vo_Goods_Supper = (o_Goods)SetDataObjs.GetDataObj_ByPk(Id_支持.ToString());
+            o_Goods vo_Goods_Supper = biz_Goods.Query_oByID(Id_支持.ToString());
             // If the record is missing, the fields stay hidden and the labels keep their earlier
             // text.
             if (vo_Goods_Supper == null)
                 return;
-            lb_规格_上级商品.Text = vo_Goods_Supper.Goods_Spec;//右边显示一下
-            lb_单位_上级商品.Text = vo_Goods_Supper.Goods_Unit;
-            lb_售价_上级商品.Text = vo_Goods_Supper.Goods_SellPrice1_Num_default.ToString("0.00");
+            lb_规格_上级商品.Text = vo_Goods_Supper.规格;//右边显示一下
+            lb_单位_上级商品.Text = vo_Goods_Supper.单位;
+            lb_售价_上级商品.Text = vo_Goods_Supper.零售价.ToString("0.00");
             // For unit "箱" this gives "1 箱= 1 ", with the trailing space left for the following
             // text.
-            this.lb_换算说明_上级商品.Text = "1" + " " + vo_Goods_Supper.Goods_Unit + "=" + " " + "1" + " ";
-            cb_单位_上级商品.Text = vo_Goods_Supper.Goods_Unit;
+            this.lb_换算说明_上级商品.Text = "1" + " " + vo_Goods_Supper.单位 + "=" + " " + "1" + " ";
+            cb_单位_上级商品.Text = vo_Goods_Supper.单位;
         }
 
         /// <summary>
@@ -175,16 +175,16 @@ namespace Common
             }
             int Id_支持 = Convert.ToInt32(cb_选择下级商品.SelectedValue);
 
-            o_Goods vo_Goods_Chlid = (o_Goods)SetDataObjs.GetDataObj_ByPk(Id_支持.ToString());
+            o_Goods vo_Goods_Chlid = biz_Goods.Query_oByID(Id_支持.ToString());
             if (vo_Goods_Chlid == null)
                 return;
-            lb_规格_下级商品.Text = vo_Goods_Chlid.Goods_Spec;//右边显示一下
-            lb_单位_下级商品.Text = vo_Goods_Chlid.Goods_Unit;
-            lb_售价_下级商品.Text = vo_Goods_Chlid.Goods_SellPrice1_Num_default.ToString("0.00");
+            lb_规格_下级商品.Text = vo_Goods_Chlid.规格;//右边显示一下
+            lb_单位_下级商品.Text = vo_Goods_Chlid.单位;
+            lb_售价_下级商品.Text = vo_Goods_Chlid.零售价.ToString("0.00");
             // Unlike the upper side, this text uses the current product's unit, not the lower
             // product's unit.
             this.lb_换算说明_下级商品.Text = "1" + " " + this.lb_单位_当前商品.Text + "=" + " " + "1" + " ";
-            cb_单位_下级商品.Text = vo_Goods_Chlid.Goods_Unit;
+            cb_单位_下级商品.Text = vo_Goods_Chlid.单位;
         }
 
         private void cb_单位_上级商品_SelectedIndexChanged(object sender, EventArgs e)
@@ -231,7 +231,7 @@ namespace Common
             if (_oGoods == null)
                 ID = 0;
             else
-                ID = _oGoods.Goods_Pk;
+                ID = _oGoods.商品ID;
             // The list is loaded only while empty. Later toggles reuse it. ID 0 stands for a
             // product that has not been saved yet.
             if (this.cb_选择上级商品.Items.Count < 1)
@@ -251,7 +251,7 @@ namespace Common
             }
             int ID = 0;
             if (_oGoods != null)
-                ID = _oGoods.Goods_Pk;
+                ID = _oGoods.商品ID;
             if (this.cb_选择下级商品.Items.Count < 1)
                 refresh_下级品名列表(this.txt_品名.Text, ID);
         }

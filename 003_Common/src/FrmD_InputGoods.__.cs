@@ -1,5 +1,4 @@
 using Common;
-using DevComponents.AdvTree;
 using Frame;
 using Parameters;
 using System;
@@ -27,8 +26,8 @@ namespace Common
       // The code is filled only when empty, so a hand-typed code survives leaving the name box.
       if ("".ToString() == txt_拼音码.Text)
       {
-        spy = CConvert.T2S(txt_品名.Text);
-        this.txt_拼音码.Text = StringHelper.GetPingyin(spy);
+        spy = txt_品名.Text;
+        this.txt_拼音码.Text = My_数据转换.ShuRuMa(spy).ToUpper();
       }
 
       this.txt_品名.Text = txt_品名.Text.Trim();
@@ -41,8 +40,8 @@ namespace Common
     {
       string strName = "";
 
-      strName = CConvert.T2S(txt_品名.Text);
-      this.txt_拼音码.Text = StringHelper.GetPingyin(strName);
+      strName = txt_品名.Text;
+      this.txt_拼音码.Text = My_数据转换.ShuRuMa(strName).ToUpper();
 
       // MaxLength limits only typing, not text set in code, so the generated code is cut here.
       if (this.txt_拼音码.Text.Length > this.txt_拼音码.MaxLength)
@@ -70,10 +69,10 @@ namespace Common
       if (frmD_SelectGoodsType.ShowDialog() == System.Windows.Forms.DialogResult.OK)
       {
         o_GoodsType _oGoodsType = frmD_SelectGoodsType._oGoodsType;
-        _GoodsTypeNumber = _oGoodsType._Number;
-        this._GoodsTypeName = _oGoodsType._Name;
+        _GoodsTypeNumber = _oGoodsType.分类编号;
+        this._GoodsTypeName = _oGoodsType.名称;
 
-        this.txt_商品分类.Text = _oGoodsType._Name;
+        this.txt_商品分类.Text = _oGoodsType.名称;
       }
     }
 
@@ -95,9 +94,9 @@ namespace Common
 
       wheres = Biz_Goods条码规则.getTodaySqlWhere(Biz_Goods条码规则.get_商品规则());
       var _db = new db_Goods();
-      ds = _db.Select(wheres);
+      ds = _db.SelectByCond(" where " + wheres + " order by 条码 desc");
 
-      if (ds != null)
+      if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
       {
         //根据 条码规则获取 数字位:
         nextV = Convert.ToInt32(Biz_Goods条码规则.get_数字(ds.Tables[0].Rows[0]["条码"].ToString(), Biz_Goods条码规则.get_商品规则())) + 1;
@@ -128,8 +127,8 @@ namespace Common
     private void SetInfo_特价()
     {
       string s = "正常情况下，每张单据中的商品价格默认具有最高级别（您的当前操作系统开启了自动使用特价:\r\n1、商品指定特价打折，则自动使用特价定价\r\n2、商品没有指定特价打折：\r\n   1）会员使用会员折扣，所有商品在零售价上打掉指定折扣\r\n   2）未使用会员的按店铺折扣打折，所有商品在零售价上打予打掉指定折扣\r\n   3）单据操作员手工修改的商品价格优先级最高）.";
-      balloonTip_Set(this.balloonTipBase, this.chk_是否特价商品, "提示：系统已开启此功能");
-      balloonTip_Set(this.balloonTipBase, this.chk_是否特价商品, s);
+      this.balloonTipBase.SetBalloonCaption(this.chk_是否特价商品, "提示：系统已开启此功能");
+      this.balloonTipBase.SetBalloonText(this.chk_是否特价商品, s);
     }
     private void btn_Ok_Click(object sender, EventArgs e)
     {
@@ -142,10 +141,10 @@ namespace Common
       if (global_Set.is_商品条码生成)
       {
         var tc = set_条码();
-        if (CString.IsNullOrWhiteSpace(tc) == false)
+        if (string.IsNullOrWhiteSpace(tc) == false)
         {
           // Choosing OK on the barcode message still carries on with the save.
-          if (FrmD_Message.ShowMessage(tc, MessageBoxButtons.OKCancel, MessageBoxIcon.Information) != System.Windows.Forms.DialogResult.OK)
+          if (MessageBox.Show(tc, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information) != System.Windows.Forms.DialogResult.OK)
             return;
         }
       }
@@ -163,7 +162,7 @@ namespace Common
         if (this.chk_启用序列号.Checked)
         {
           // Not counting stock together with serial numbers always stops the save here.
-          FrmD_Message.ShowMessage("启用序列号进货将出现无法退货的情况，请谨慎设置！\r\n\r\n是否继续？");
+          MessageBox.Show("启用序列号进货将出现无法退货的情况，请谨慎设置！\r\n\r\n是否继续？");
           return;
         }
       }
@@ -177,24 +176,24 @@ namespace Common
 
       if (_is_切换过_多单位分页 == true)
       {
-        if (save_多单位设置(_oGoods._SysID, _oGoods._Number) == false)
+        if (save_多单位设置(_oGoods.商品ID, _oGoods.品名) == false)
           return;
       }
 
       // Either box runs both updates. The first error stops, with the product already saved.
       if (this.chk_设置上级商品.Checked || this.chk_设置下级商品.Checked)
       {
-        cn = this.Update_上级商品品名(_oGoods._SysID, _oGoods._Number);
-        if (CString.IsNullOrWhiteSpace(cn) == false)
+        cn = this.Update_上级商品品名(_oGoods.商品ID, _oGoods.品名);
+        if (string.IsNullOrWhiteSpace(cn) == false)
         {
-          FrmD_Message.ShowMessage(cn);
+          MessageBox.Show(cn);
           return;
         }
 
-        cn = this.Update_下级商品品名(_oGoods._SysID, _oGoods._Number);
-        if (CString.IsNullOrWhiteSpace(cn) == false)
+        cn = this.Update_下级商品品名(_oGoods.商品ID, _oGoods.品名);
+        if (string.IsNullOrWhiteSpace(cn) == false)
         {
-          FrmD_Message.ShowMessage(cn);
+          MessageBox.Show(cn);
           return;
         }
       }
@@ -206,10 +205,10 @@ namespace Common
     {
       if (_strOperatorType != "新增")
       {
-        var ret = new os_Picture(global_Set.commServer, _oGoods._SysID.ToString());
+        var ret = biz_Picture.Query_osByGroupAndName("商品", _oGoods.商品ID.ToString());
         if (ret != null)
         {
-          this.pic_商品.Image = ret.objs[0].P_Image;
+          this.pic_商品.Image = ret.objs[0].数据;
           _Is_新增or修改图片 = "修改";
         }
         else
@@ -232,26 +231,26 @@ namespace Common
       {
         if (_Is_新增or修改图片 == "修改")
         {
-          os_Picture _os_Picture = new os_Picture(global_Set.commServer, _oGoods._SysID.ToString());
+          os_Picture _os_Picture = biz_Picture.Query_osByGroupAndName("商品", _oGoods.商品ID.ToString());
 
           if (_os_Picture != null)
           {
-            _os_Picture.objs[0].P_Image = (Bitmap)this.pic_商品.Image;
-            _os_Picture.objs[0]._PictureType = this._sPicType;
+            _os_Picture.objs[0].数据 = (Bitmap)this.pic_商品.Image;
+            _os_Picture.objs[0].图片格式 = this._sPicType;
 
-            if (_os_Picture.objs[0].SaveDataBySysID() == true)
+            if (biz_Picture.Modify(_os_Picture.objs[0]) == true)
             {
               return true;
             }
             else
             {
-              FrmD_Message.ShowMessage("保存图片失败!");
+              MessageBox.Show("保存图片失败!");
               return false;
             }
           }
           else
           {
-            FrmD_Message.ShowMessage("更新图片失败!");
+            MessageBox.Show("更新图片失败!");
             return false;
           }
         }
@@ -259,20 +258,19 @@ namespace Common
         {
           o_Picture _Picture = new o_Picture();
 
-          _Picture._Server = global_Set.commServer;
-          _Picture._GoodsSysID = _oGoods._SysID.ToString();
-          _Picture._PictureName = "";
-          _Picture._Remark = "";
-          _Picture.P_Image = (Bitmap)this.pic_商品.Image;
-          _Picture._PictureType = this._sPicType;
+          _Picture.分组 = "商品";
+          _Picture.名称 = _oGoods.商品ID.ToString();
+          _Picture.备注 = "";
+          _Picture.数据 = (Bitmap)this.pic_商品.Image;
+          _Picture.图片格式 = this._sPicType;
 
-          if (_Picture.SaveData() == true)
+          if (biz_Picture.Add(_Picture) == true)
           {
             return true;
           }
           else
           {
-            FrmD_Message.ShowMessage("保存图片失败!");
+            MessageBox.Show("保存图片失败!");
             return false;
           }
         }
@@ -309,7 +307,7 @@ namespace Common
           else 
             _sPicType = "jpg";
 
-          img = Utility.ResizeImage(img, 640);
+          img = new Bitmap(img, get_缩放大小(img.Size, 640));
 
           // Set only after the file loads, so a failed load keeps the earlier picture and flag.
           _Is_保存图片 = true;
@@ -317,7 +315,7 @@ namespace Common
         }
         catch (Exception ex)
         {
-          FrmD_Message.ShowMessage(ex.Message);
+          MessageBox.Show(ex.Message);
           return;
         }
       }

@@ -1,6 +1,6 @@
 using DevComponents.DotNetBar;
 using Frame;
-using Frame.Class;
+
 using Parameters;
 using System.ComponentModel;
 using System.Windows.Forms;

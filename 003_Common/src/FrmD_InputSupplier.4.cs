@@ -139,7 +139,7 @@ namespace Common
                 _oSupplier.期初预付额 = dec期初预付额;
                 _oSupplier.预付款 = dec期初预付额;
                 int newID = 0;
-                if (!biz_Supplier.Add(_oSupplier, ref newID))
+                if (!new db_Supplier().Insert(_oSupplier, ref newID))
                 {
                     MessageBox.Show("供应商保存失败");
                     return false;

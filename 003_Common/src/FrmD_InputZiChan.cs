@@ -209,7 +209,7 @@ namespace Common
             }
             if (_strOperatorType == "修改")
             {
-                bb = Parameters.biz_Finance_ZiChan.Modify(_oFinance_ZiChan, "资产分类ID");
+                bb = Parameters.biz_Finance_ZiChan.Modify(_oFinance_ZiChan);
             }
             if (bb)
             {

@@ -127,7 +127,7 @@ namespace Common
             }
             // When negative stock is not allowed, the entry is blocked only if no stock row is
             // chosen and the item's total quantity is below 1.
-            if (!_rule.Is允许负库存 && _oNowLibTemp == null && _oGoodsTemp.库存数量 < 1)
+            if (!global_Set.Allow产生负库存 && _oNowLibTemp == null && (decimal.TryParse(setCurrentValue_Good("总数量"), out decimal d总数量) ? d总数量 : 0) < 1)
             {
                 MessageBox.Show((string)DecryptString(42300));
                 return;
@@ -138,7 +138,7 @@ namespace Common
             frm批量添加._oGoods = _oGoodsTemp;
             frm批量添加._oNowLib = _oNowLibTemp;
             frm批量添加.dec_折扣 = dec_折扣;
-            frm批量添加._sCustomerID = _rule.CustomerID.ToString();
+            frm批量添加._sCustomerID = _rule.int_顾客ID.ToString();
             frm批量添加._IsHave_低于进价销售权 = _IsHave_低于进价销售权;
             frm批量添加._IsHave_修改销售价权 = _IsHave_修改销售价权;
             // A _strType matching none of these leaves _strType on the batch form unchanged.
@@ -158,7 +158,7 @@ namespace Common
             {
                 if (v != null)
                 {
-                    frm批量添加.BoiledEvent += new FrmD_批量添加商品.BoiledEventHandler(v.Invoke);
+                    frm批量添加.do_销售出库_对赠品标记为红色字体 += new FrmD_批量添加商品.BoiledEventHandler(v.Invoke);
                 }
             }
             // Only after OK is the code text selected and focused, ready for the next code. On
@@ -233,7 +233,7 @@ namespace Common
             // hidden are not saved.
             if (chk_批量添加商品.Visible)
             {
-                WriteIniValue((string)DecryptString(41074), (string)DecryptString(41088), (string)DecryptString(41536), chk_批量添加商品.Checked.ToString());
+                CommonX.SaveReg((string)DecryptString(41074), (string)DecryptString(41088), (string)DecryptString(41536), chk_批量添加商品.Checked.ToString());
             }
             // With no type or no main grid, focus is not restored.
             if (_strType == "")

@@ -182,7 +182,7 @@ namespace Common
                 set_窗体焦点控件("dgv_Goods");
 
                 txt_编码.Enabled = true;
-                txt_编码.Text = 编码规则.strAny;
+                txt_编码.Text = txt_编码.Text.Trim();
                 txt_编码.SelectAll();
                 txt_编码.Focus();
             }
@@ -194,7 +194,7 @@ namespace Common
                 rb_按分类树.Checked = true;
                 set_窗体焦点控件("treeView_Goods");
 
-                txt_编码.Text = 编码规则.strEmpty;
+                txt_编码.Text = "";
                 Tree_Goods.Focus();
             }
 
@@ -271,19 +271,12 @@ namespace Common
         }
 
         /// <summary>
-        /// 显示历史价格
+        /// 显示历史价格：本顾客上次购买这个商品的价格(每个顾客、商品一条，销售出库时更新)
         /// </summary>
         private void ShowHistoryPrice()
         {
-            if (dgv_Goods.RowCount < 1)
-            {
-                txt_历史价.Text = "";
-                txt_历史价.Visible = false;
-                return;
-            }
-
-            // A history-days setting below 1 turns the price display off.
-            if (dgv_Goods.SelectedRows.Count < 1 || _rule.Get_历史价格天数() < 1)
+            if (dgv_Goods.RowCount < 1 || dgv_Goods.SelectedRows.Count < 1
+                || _rule == null || !_rule.isShow_顾客购买历史价 || _rule.int_顾客ID < 1)
             {
                 txt_历史价.Text = "";
                 txt_历史价.Visible = false;
@@ -292,16 +285,13 @@ namespace Common
 
             panel_History.Visible = true;
 
-            string intGoodsId = dgv_Goods.SelectedRows[0].Cells[(int)Col_商品查询.商品ID].Value.ToString();
+            int intGoodsId = Convert.ToInt32(dgv_Goods.SelectedRows[0].Cells["商品ID"].Value);
+            string strWhere = "商品ID=" + intGoodsId.ToString() + " AND 顾客ID=" + _rule.int_顾客ID.ToString();
 
-            // For example, goods ID 15 with 30 days gives "商品ID = 15 天数 = 30".
-            string strWhere = "商品ID = " + intGoodsId + " 天数 = " + _rule.Get_历史价格天数().ToString();
+            o_HistoryPrice oHistoryPrice = (o_HistoryPrice)biz_HistoryPrice.Query_oByCond(strWhere);
 
-            o_HistoryPrice oHistoryPrice = (o_HistoryPrice)Rule_公共付款.Get_最低历史价格(strWhere);
-
-            // "0.00#" shows 12.5 as 12.50 and 3.14159 as 3.142. The total drops trailing zeros, so
-            // 100 shows as 100. A null result leaves the box empty but visible.
-            txt_历史价.Text = oHistoryPrice == null ? "" : "最低历史单价为：" + (oHistoryPrice.单价).ToString("0.00#") + "\n" + "最低历史总价为：" + (oHistoryPrice.总价).ToString("0.############");
+            // A customer who never bought the goods gets an empty box, still visible.
+            txt_历史价.Text = oHistoryPrice == null ? "" : "上次购买价为：" + oHistoryPrice.购买价格.ToString("0.00#") + "\n" + "购买时间：" + oHistoryPrice.购买时间.ToString("yyyy-MM-dd");
             txt_历史价.Visible = true;
         }
 

@@ -21,20 +21,22 @@ namespace Common
         {
             if (dgv_Goods.RowCount < 1) return;
             if (dgv_Goods.SelectedRows.Count < 1) return;
-            string str_商品主键 = dgv_Goods.SelectedRows[0].Cells[clhq_商品主键.Name].Value.ToString();
-            decimal cbNum = Convert.ToDecimal(dgv_Goods.SelectedRows[0].Cells["clhq_Min_Packing"].Value);
-            string str_BatchNo = "", str_OrderID = "";
-            // Both filters apply only when a warehouse is set and the scope is the current
-            // warehouse. Otherwise they stay empty and stock is totalled across all warehouses.
-            if (_oLib != null && _rule.str_查询范围 == "当前仓库")
+            int int_商品ID = Convert.ToInt32(dgv_Goods.SelectedRows[0].Cells[商品ID.Name].Value);
+            // The total is for the dialog's warehouse when one is set, otherwise for all of them.
+            string sql = "select sum(数量) from NowLib where 商品ID=@p0";
+            object[] values = { int_商品ID };
+            if (_oLib != null)
             {
-                str_BatchNo = " and KuID=" + _oLib.RKID.ToString();
-                str_OrderID = " and RKID=" + _oLib.RKID.ToString();
+                sql += " and 仓库ID=@p1";
+                values = new object[] { int_商品ID, _oLib.仓库ID };
             }
-            decimal qty = new Parameters.db_Piao_In().Get_总账数量(str_商品主键, str_BatchNo, str_OrderID);
-            // Shown stock is the minimum packing times the ledger quantity, e.g. 2 × 5.5 = 11.
-            cbNum = cbNum * qty;
-            MessageDialog.ShowPromptMessage(cbNum.ToString("#.########"));
+            System.Data.DataSet ds = CommonBiz.GetDataSet_参数(sql, values);
+            decimal qty = 0;
+            if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0] != DBNull.Value)
+            {
+                qty = Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
+            }
+            MessageBox.Show("库存数量：" + qty.ToString("0.########"), "查看数量");
         }
         #endregion
         #region Dispose
@@ -89,8 +91,8 @@ namespace Common
             if (e.RowIndex < 0) return;
             DataGridViewRow row = dgv_NowLib.Rows[e.RowIndex];
             if (row == null) return;
-            if (row.Cells[cmln_Lib_dtt_有效期限.Name].Value == null) return;
-            DateTime dt_有效期限 = DateTime.Parse(row.Cells[cmln_Lib_dtt_有效期限.Name].Value.ToString());
+            if (row.Cells[有效期.Name].Value == null) return;
+            DateTime dt_有效期限 = DateTime.Parse(row.Cells[有效期.Name].Value.ToString());
             // DateTime.MinValue means no expiry date, so the row stays uncoloured.
             if (dt_有效期限 == DateTime.MinValue) return;
             // A past expiry date marks the row red. A date from today through today plus the

@@ -85,57 +85,55 @@ namespace Common
         {
             try
             {
-                if (LongCommon.IsReadOnlyShop()) { return; }
-                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "新增") == false) { return; }
+                if (CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "新增") == false) { return; }
                 if (this.dgv_Goods.RowCount < 1) { return; }
                 string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
                 // _商品ID is set before the lookup, so it stays updated even if the lookup returns
                 // null.
-                this._商品ID = LongCommon.MyParseInt(strGoodsID);
-                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                this._商品ID = Convert.ToInt32(strGoodsID);
+                Parameters.o_Goods oo_Goods = Parameters.biz_Goods.Query_oByID(strGoodsID);
                 if (oo_Goods == null) { return; }
                 FrmD_InputGoods child = new FrmD_InputGoods();
-                child._strOperatorType = "Input";
-                child._GoodsTypeNumber = oo_Goods.GoodsTypeNumber;
-                Parameters.o_GoodsType retoType = (Parameters.o_GoodsType)LongCommon.GoodsType得到资料(Frame.Global.GlobalSet.Folder_CacheData,oo_Goods.GoodsTypeNumber,"S");
-                if (retoType == null) { Msg.ShowInformation("商品对应的分类已删除,请放心使用该功能!");return; }
-                child._GoodsTypeName = retoType.GoodsTypeName;
+                child._strOperatorType = "复制新增";
+                child._GoodsTypeNumber = oo_Goods.分类编号;
+                Parameters.o_GoodsType retoType = Parameters.biz_GoodsType.Query_oByCond("分类编号='" + oo_Goods.分类编号.Replace("'", "''") + "'");
+                if (retoType == null) { MessageBox.Show("商品对应的分类已删除,请放心使用该功能!");return; }
+                child._GoodsTypeName = retoType.名称;
                 child._oGoods = oo_Goods;
                 // The copy starts from the fetched record with its code cleared, so the input
                 // dialog opens with every field but the code filled in. This runs after _oGoods is
                 // assigned because it edits that same object.
-                child._oGoods.Goods编码 = "";
+                child._oGoods.商家编码 = "";
                 if (child.ShowDialog() == DialogResult.Cancel) { return; }
                 // The list is reloaded only when the dialog was not cancelled.
                 this.Refresh_商品资料列表();
             }
             catch (Exception ex)
-            { Msg.ShowError(ex.Message); }
+            { MessageBox.Show(ex.Message); }
         }
 
         private void MenuItem_修改商品信息_Click(object sender, EventArgs e)
         {
             try
             {
-                if (LongCommon.IsReadOnlyShop()) { return; }
-                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "修改") == false) { return; }
+                if (CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "修改") == false) { return; }
                 if (this.dgv_Goods.RowCount < 1) { return; }
                 string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
-                this._商品ID = LongCommon.MyParseInt(strGoodsID);
-                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                this._商品ID = Convert.ToInt32(strGoodsID);
+                Parameters.o_Goods oo_Goods = Parameters.biz_Goods.Query_oByID(strGoodsID);
                 if (oo_Goods == null) { return; }
                 FrmD_InputGoods child = new FrmD_InputGoods();
-                child._strOperatorType = "Modify";
-                child._GoodsTypeNumber = oo_Goods.GoodsTypeNumber;
-                Parameters.o_GoodsType retoType = (Parameters.o_GoodsType)LongCommon.GoodsType得到资料(Frame.Global.GlobalSet.Folder_CacheData, oo_Goods.GoodsTypeNumber, "S");
-                if (retoType == null) { Msg.ShowInformation("商品对应的分类已删除,请放心使用该功能!"); return; }
-                child._GoodsTypeName = retoType.GoodsTypeName;
+                child._strOperatorType = "修改";
+                child._GoodsTypeNumber = oo_Goods.分类编号;
+                Parameters.o_GoodsType retoType = Parameters.biz_GoodsType.Query_oByCond("分类编号='" + oo_Goods.分类编号.Replace("'", "''") + "'");
+                if (retoType == null) { MessageBox.Show("商品对应的分类已删除,请放心使用该功能!"); return; }
+                child._GoodsTypeName = retoType.名称;
                 child._oGoods = oo_Goods;
                 if (child.ShowDialog() == DialogResult.Cancel) { return; }
                 this.Refresh_商品资料列表();
             }
             catch (Exception ex)
-            { Msg.ShowError(ex.Message); }
+            { MessageBox.Show(ex.Message); }
         }
 
         private void MenuItem_显示商品图片_Click(object sender, EventArgs e)
@@ -146,7 +144,7 @@ namespace Common
             }
             catch (Exception er)
             {
-                Msg.ShowError(er.Message);
+                MessageBox.Show(er.Message);
             }
         }
 
@@ -163,9 +161,8 @@ namespace Common
             this._FrmD_商品图片._groupName = this.Owner.GetType().FullName;
             this.AddOwnedForm(this._FrmD_商品图片);
             // The window is given the goods ID, or "" when no row is current.
-            this._FrmD_商品图片.strFilePath = this.dgv_Goods.CurrentRow == null ? "" : this.dgv_Goods.CurrentRow.Cells["商品ID"].Value.ToString();
-            this._FrmD_商品图片.Monitor = true;
             this._FrmD_商品图片.Show();
+            this._FrmD_商品图片.Show_图片(this.dgv_Goods.CurrentRow == null ? "" : this.dgv_Goods.CurrentRow.Cells["商品ID"].Value.ToString());
             // Show moves focus to the picture window, so it is taken back here.
             this.Activate();
             reset_返回上级焦点();
@@ -175,26 +172,24 @@ namespace Common
         {
             try
             {
-                if (LongCommon.IsReadOnlyShop()) { return; }
-                Msg.ShowInformation("请自己计算拆分箱条码!");
-                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "拆分商品") == false) { return; }
+                MessageBox.Show("请自己计算拆分箱条码!");
+                if (CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "拆分商品") == false) { return; }
                 if (this.dgv_Goods.RowCount < 1) { return; }
                 string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
-                int iGoodsID = LongCommon.MyParseInt(strGoodsID);
+                int iGoodsID = Convert.ToInt32(strGoodsID);
                 // IDs below 1 cannot be split.
-                if (iGoodsID < 1) { Msg.ShowInformation("该商品不能拆分:" + iGoodsID.ToString()); return; }
+                if (iGoodsID < 1) { MessageBox.Show("该商品不能拆分:" + iGoodsID.ToString()); return; }
                 this._商品ID = iGoodsID;
-                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                Parameters.o_Goods oo_Goods = Parameters.biz_Goods.Query_oByID(strGoodsID);
                 if (oo_Goods == null) { return; }
-                decimal dc = oo_Goods.卖价;
+                decimal dc = oo_Goods.零售价;
                 // A zero selling price is refused before the split dialog opens.
-                if (dc == 0) { Msg.ShowInformation("该商品卖价为零,将不能参与拆分!"); return; }
+                if (dc == 0) { MessageBox.Show("该商品卖价为零,将不能参与拆分!"); return; }
                 FrmD_拆分 child = new FrmD_拆分();
-                child._yourGoodsIDString = strGoodsID;
                 child._oLib = this._oLib;
                 // A stock row must be current; otherwise this returns without a message.
-                if (FormsUtils.Instance.GetDataGridViewCurrentRowOrNull(this.dgv_NowLib) == null) { return; }
-                Parameters.o_NowLib oo_NowLib = LongCommon.nowLib得到资料_根据当前库存ID(this.dgv_NowLib.CurrentRow.Cells["当前库存ID"].Value.ToString()); 
+                if (this.dgv_NowLib.CurrentRow == null) { return; }
+                Parameters.o_NowLib oo_NowLib = Parameters.biz_NowLib.Query_oByID(this.dgv_NowLib.CurrentRow.Cells["库存ID"].Value.ToString()); 
                 if (oo_NowLib == null) {return; }
                 child.nowLib = oo_NowLib;
                 child._oGoods_当前商品 = oo_Goods;
@@ -204,41 +199,39 @@ namespace Common
                 }
             }
             catch (Exception ex)
-            { Msg.ShowError(ex.Message); }
+            { MessageBox.Show(ex.Message); }
         }
 
         private void MenuItem_合并商品_Click(object sender, EventArgs e)
         {
             try
             {
-                if (LongCommon.IsReadOnlyShop()) { return; }
-                Msg.ShowInformation("请自己计算拆分箱条码!");
+                MessageBox.Show("请自己计算拆分箱条码!");
                 // Merging is checked against the same "拆分商品" right as splitting.
-                if (Parameters.biz_Right.IsRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "拆分商品") == false) { return; }
+                if (CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "拆分商品") == false) { return; }
                 if (this.dgv_Goods.RowCount < 1) { return; }
                 string strGoodsID = (this.dgv_Goods.CurrentRow.Cells["商品ID"].Value).ToString();
-                int iGoodsID = LongCommon.MyParseInt(strGoodsID);
-                if (iGoodsID < 1) { Msg.ShowInformation("该商品不能合并:" + iGoodsID.ToString()); return; }
+                int iGoodsID = Convert.ToInt32(strGoodsID);
+                if (iGoodsID < 1) { MessageBox.Show("该商品不能合并:" + iGoodsID.ToString()); return; }
                 this._商品ID = iGoodsID;
-                Parameters.o_Goods oo_Goods = LongCommon.goods得到资料_根据商品ID(strGoodsID);
+                Parameters.o_Goods oo_Goods = Parameters.biz_Goods.Query_oByID(strGoodsID);
                 if (oo_Goods == null) { return; }
-                decimal dc = oo_Goods.卖价;
-                if (dc == 0) { Msg.ShowInformation("该商品卖价为零,将不能参与合并!"); return; }
+                decimal dc = oo_Goods.零售价;
+                if (dc == 0) { MessageBox.Show("该商品卖价为零,将不能参与合并!"); return; }
                 FrmD_合并 child = new FrmD_合并();
                 child._oLib = this._oLib;
-                if (FormsUtils.Instance.GetDataGridViewCurrentRowOrNull(this.dgv_NowLib) == null) { return; }
-                Parameters.o_NowLib oo_NowLib = LongCommon.nowLib得到资料_根据当前库存ID(this.dgv_NowLib.CurrentRow.Cells["当前库存ID"].Value.ToString());
+                if (this.dgv_NowLib.CurrentRow == null) { return; }
+                Parameters.o_NowLib oo_NowLib = Parameters.biz_NowLib.Query_oByID(this.dgv_NowLib.CurrentRow.Cells["库存ID"].Value.ToString());
                 if (oo_NowLib == null) { return; }
                 child.nowLib = oo_NowLib;
                 child._oGoods_当前商品 = oo_Goods;
-                child._yourGoodsIDString = strGoodsID;
                 if (child.ShowDialog() == DialogResult.OK)
                 {
                     this.Refresh_商品资料列表();
                 }
             }
             catch (Exception ex)
-            { Msg.ShowError(ex.Message); }
+            { MessageBox.Show(ex.Message); }
         }
         #endregion
     }

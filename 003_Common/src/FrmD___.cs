@@ -1,23 +1,13 @@
 using System;
 using System.Windows.Forms;
-using Frame.Class;
-using Frame.Dal;
 using DevComponents.DotNetBar.SuperGrid;
 using CellChangingEventArgs = DevComponents.DotNetBar.SuperGrid.CellChangingEventArgs;
 using SuperGridControl = DevComponents.DotNetBar.SuperGrid.SuperGridControl;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using Library.BLL;
-using Library.BLL.Main;
-using Library.BLL.HPT;
-using Library.Model;
 using DevComponents.DotNetBar.Controls;
 using System.Drawing;
-using Frame.Controls;
 using Frame.MyControls;
-using SystemLib = Frame.SystemLib;
 using DevComponents.Editors;
-using Frame.Component;
-using SaveFileDialog = Frame.MyControls.SaveFileDialog;
 
 namespace Common
 {
@@ -279,11 +269,9 @@ namespace Common
             // 
             // cb_仓库_当前商品
             // 
-            this.cb_仓库_当前商品.AlwaysHide = false;
-            this.cb_仓库_当前商品.AutoDropDown = true;
+            this.cb_仓库_当前商品.AutoLoad = true;
             this.cb_仓库_当前商品.AutoSelect = true;
-            this.cb_仓库_当前商品.MyReadOnly = true;
-            this.cb_仓库_当前商品.MyContentType = EnumContentType.Libs;
+            this.cb_仓库_当前商品.ContentType = EnumContentType.Libs;
             this.cb_仓库_当前商品.DisplayMember = "Text";
             this.cb_仓库_当前商品.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_仓库_当前商品.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -291,7 +279,6 @@ namespace Common
             this.cb_仓库_当前商品.ItemHeight = 17;
             this.cb_仓库_当前商品.Location = new System.Drawing.Point(46, 128);
             this.cb_仓库_当前商品.Name = "cb_仓库_当前商品";
-            this.cb_仓库_当前商品.OText = "单位:";
             this.cb_仓库_当前商品.Size = new System.Drawing.Size(113, 23);
             this.cb_仓库_当前商品.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_仓库_当前商品.TabIndex = 2;
@@ -710,11 +697,9 @@ namespace Common
             // 
             // cb_单位_下级商品
             // 
-            this.cb_单位_下级商品.AlwaysHide = false;
-            this.cb_单位_下级商品.AutoDropDown = true;
+            this.cb_单位_下级商品.AutoLoad = true;
             this.cb_单位_下级商品.AutoSelect = true;
-            this.cb_单位_下级商品.MyReadOnly = true;
-            this.cb_单位_下级商品.MyContentType = EnumContentType.SmallDoc;
+            this.cb_单位_下级商品.ContentType = EnumContentType.SmallDoc;
             this.cb_单位_下级商品.DisplayMember = "Text";
             this.cb_单位_下级商品.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_单位_下级商品.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -722,7 +707,6 @@ namespace Common
             this.cb_单位_下级商品.ItemHeight = 17;
             this.cb_单位_下级商品.Location = new System.Drawing.Point(60, 76);
             this.cb_单位_下级商品.Name = "cb_单位_下级商品";
-            this.cb_单位_下级商品.OText = "单位:";
             this.cb_单位_下级商品.Size = new System.Drawing.Size(115, 23);
             this.cb_单位_下级商品.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_单位_下级商品.TabIndex = 2;
@@ -733,17 +717,15 @@ namespace Common
             this.btn_编辑单位_下级商品.BackColor = System.Drawing.Color.Transparent;
             this.btn_编辑单位_下级商品.Location = new System.Drawing.Point(175, 76);
             this.btn_编辑单位_下级商品.Name = "btn_编辑单位_下级商品";
-            this.btn_编辑单位_下级商品.RelationControl = this.cb_单位_下级商品;
+            this.btn_编辑单位_下级商品.Set_绑定MyComboBox = this.cb_单位_下级商品;
             this.btn_编辑单位_下级商品.Size = new System.Drawing.Size(28, 25);
             this.btn_编辑单位_下级商品.TabIndex = 146;
             // 
             // cb_选择下级商品
             // 
-            this.cb_选择下级商品.AlwaysHide = false;
-            this.cb_选择下级商品.AutoDropDown = true;
+            this.cb_选择下级商品.AutoLoad = true;
             this.cb_选择下级商品.AutoSelect = true;
-            this.cb_选择下级商品.MyReadOnly = true;
-            this.cb_选择下级商品.MyContentType = EnumContentType.none;
+            this.cb_选择下级商品.ContentType = EnumContentType.none;
             this.cb_选择下级商品.DisplayMember = "Text";
             this.cb_选择下级商品.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_选择下级商品.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -751,7 +733,6 @@ namespace Common
             this.cb_选择下级商品.ItemHeight = 17;
             this.cb_选择下级商品.Location = new System.Drawing.Point(19, 19);
             this.cb_选择下级商品.Name = "cb_选择下级商品";
-            this.cb_选择下级商品.OText = "";
             this.cb_选择下级商品.Size = new System.Drawing.Size(173, 23);
             this.cb_选择下级商品.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_选择下级商品.TabIndex = 0;

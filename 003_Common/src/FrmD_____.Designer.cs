@@ -58,9 +58,9 @@ namespace Common
             this.btn_编辑上级商品 = new DevComponents.DotNetBar.ButtonX();
             this.panel_Bottom.SuspendLayout();
             this.panel_BottomBtn.SuspendLayout();
-            ((Frame.FrmBaseFrame)this).panel_Top.SuspendLayout();
-            ((Frame.FrmBaseFrame)this).panel_Close.SuspendLayout();
-            ((Frame.FrmBaseFrame)this).panel_Main.SuspendLayout();
+            this.panel_Top.SuspendLayout();
+            this.panel_Close.SuspendLayout();
+            this.panel_Main.SuspendLayout();
             this.groupPanel_当前商品.SuspendLayout();
             this.panel_设置转换规则.SuspendLayout();
             this.groupPanel_上级商品.SuspendLayout();
@@ -82,39 +82,39 @@ namespace Common
             // 
             // panel_Top
             // 
-            ((Frame.FrmBaseFrame)this).panel_Top.Controls.Add(this.btn_编辑上级商品);
-            ((Frame.FrmBaseFrame)this).panel_Top.Size = new System.Drawing.Size(520, 40);
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.Alignment = System.Drawing.StringAlignment.Center;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.BackColor1.Color = System.Drawing.Color.White;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(239)))), ((int)(((byte)(255)))));
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.GradientAngle = 90;
-            ((Frame.FrmBaseFrame)this).panel_Top.Controls.SetChildIndex(((Frame.FrmBaseFrame)this).lb_Caption, 0);
-            ((Frame.FrmBaseFrame)this).panel_Top.Controls.SetChildIndex(this.btn_编辑上级商品, 0);
-            ((Frame.FrmBaseFrame)this).panel_Top.Controls.SetChildIndex(((Frame.FrmBaseFrame)this).panel_Close, 0);
+            this.panel_Top.Controls.Add(this.btn_编辑上级商品);
+            this.panel_Top.Size = new System.Drawing.Size(520, 40);
+            this.panel_Top.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panel_Top.Style.BackColor1.Color = System.Drawing.Color.White;
+            this.panel_Top.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(239)))), ((int)(((byte)(255)))));
+            this.panel_Top.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.panel_Top.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panel_Top.Style.GradientAngle = 90;
+            this.panel_Top.Controls.SetChildIndex(this.lb_Caption, 0);
+            this.panel_Top.Controls.SetChildIndex(this.btn_编辑上级商品, 0);
+            this.panel_Top.Controls.SetChildIndex(this.panel_Close, 0);
             // 
             // panel_Close
             // 
-            ((Frame.FrmBaseFrame)this).panel_Close.Location = new System.Drawing.Point(396, 0);
+            this.panel_Close.Location = new System.Drawing.Point(396, 0);
             // 
             // lb_Caption
             // 
-            ((Frame.FrmBaseFrame)this).lb_Caption.Size = new System.Drawing.Size(486, 40);
-            ((Frame.FrmBaseFrame)this).lb_Caption.Text = "合并数量";
+            this.lb_Caption.Size = new System.Drawing.Size(486, 40);
+            this.lb_Caption.Text = "合并数量";
             // 
             // panel_Main
             // 
-            ((Frame.FrmBaseFrame)this).panel_Main.Controls.Add(this.panel_设置转换规则);
-            ((Frame.FrmBaseFrame)this).panel_Main.Size = new System.Drawing.Size(520, 301);
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.Alignment = System.Drawing.StringAlignment.Center;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(175)))), ((int)(((byte)(210)))), ((int)(((byte)(255)))));
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.GradientAngle = 90;
-            ((Frame.FrmBaseFrame)this).panel_Main.Controls.SetChildIndex(this.panel_设置转换规则, 0);
-            ((Frame.FrmBaseFrame)this).panel_Main.Controls.SetChildIndex(this.panel_Bottom, 0);
+            this.panel_Main.Controls.Add(this.panel_设置转换规则);
+            this.panel_Main.Size = new System.Drawing.Size(520, 301);
+            this.panel_Main.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panel_Main.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.panel_Main.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(175)))), ((int)(((byte)(210)))), ((int)(((byte)(255)))));
+            this.panel_Main.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.panel_Main.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panel_Main.Style.GradientAngle = 90;
+            this.panel_Main.Controls.SetChildIndex(this.panel_设置转换规则, 0);
+            this.panel_Main.Controls.SetChildIndex(this.panel_Bottom, 0);
             // 
             // txt_合并后数量
             // 
@@ -337,10 +337,7 @@ namespace Common
             // 
             // cb_仓库_当前商品
             // 
-            this.cb_仓库_当前商品.AllowInput = false;
             this.cb_仓库_当前商品.AutoComplete = true;
-            this.cb_仓库_当前商品.AutoWidth = true;
-            this.cb_仓库_当前商品.ClearOnEsc = true;
             this.cb_仓库_当前商品.ContentType = EnumContentType.Libs;
             this.cb_仓库_当前商品.DisplayMember = "Text";
             this.cb_仓库_当前商品.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
@@ -349,7 +346,6 @@ namespace Common
             this.cb_仓库_当前商品.ItemHeight = 17;
             this.cb_仓库_当前商品.Location = new System.Drawing.Point(45, 126);
             this.cb_仓库_当前商品.Name = "cb_仓库_当前商品";
-            this.cb_仓库_当前商品.PromptText = "单 位：";
             this.cb_仓库_当前商品.Size = new System.Drawing.Size(113, 23);
             this.cb_仓库_当前商品.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_仓库_当前商品.TabIndex = 49;
@@ -689,10 +685,7 @@ namespace Common
             // 
             // cb_单位_上级商品
             // 
-            this.cb_单位_上级商品.AllowInput = false;
             this.cb_单位_上级商品.AutoComplete = true;
-            this.cb_单位_上级商品.AutoWidth = true;
-            this.cb_单位_上级商品.ClearOnEsc = true;
             this.cb_单位_上级商品.ContentType = EnumContentType.SmallDoc;
             this.cb_单位_上级商品.DisplayMember = "Text";
             this.cb_单位_上级商品.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
@@ -701,7 +694,6 @@ namespace Common
             this.cb_单位_上级商品.ItemHeight = 17;
             this.cb_单位_上级商品.Location = new System.Drawing.Point(49, 77);
             this.cb_单位_上级商品.Name = "cb_单位_上级商品";
-            this.cb_单位_上级商品.PromptText = "单 位：";
             this.cb_单位_上级商品.Size = new System.Drawing.Size(116, 23);
             this.cb_单位_上级商品.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_单位_上级商品.TabIndex = 154;
@@ -710,10 +702,7 @@ namespace Common
             // 
             // cb_选择上级商品
             // 
-            this.cb_选择上级商品.AllowInput = false;
             this.cb_选择上级商品.AutoComplete = true;
-            this.cb_选择上级商品.AutoWidth = true;
-            this.cb_选择上级商品.ClearOnEsc = true;
             this.cb_选择上级商品.ContentType = EnumContentType.none;
             this.cb_选择上级商品.DisplayMember = "Text";
             this.cb_选择上级商品.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
@@ -722,7 +711,6 @@ namespace Common
             this.cb_选择上级商品.ItemHeight = 17;
             this.cb_选择上级商品.Location = new System.Drawing.Point(18, 19);
             this.cb_选择上级商品.Name = "cb_选择上级商品";
-            this.cb_选择上级商品.PromptText = "";
             this.cb_选择上级商品.Size = new System.Drawing.Size(167, 23);
             this.cb_选择上级商品.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_选择上级商品.TabIndex = 152;
@@ -733,7 +721,7 @@ namespace Common
             this.btn_编辑单位_下级商品.BackColor = System.Drawing.Color.Transparent;
             this.btn_编辑单位_下级商品.Location = new System.Drawing.Point(169, 75);
             this.btn_编辑单位_下级商品.Name = "btn_编辑单位_下级商品";
-            this.btn_编辑单位_下级商品.RelatedComboBox = this.cb_单位_上级商品;
+            this.btn_编辑单位_下级商品.Set_绑定MyComboBox = this.cb_单位_上级商品;
             this.btn_编辑单位_下级商品.Size = new System.Drawing.Size(28, 25);
             this.btn_编辑单位_下级商品.TabIndex = 173;
             // 
@@ -783,9 +771,9 @@ namespace Common
             this.Shown += new System.EventHandler(this.FrmD_合并_Shown);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
-            ((Frame.FrmBaseFrame)this).panel_Top.ResumeLayout(false);
-            ((Frame.FrmBaseFrame)this).panel_Close.ResumeLayout(false);
-            ((Frame.FrmBaseFrame)this).panel_Main.ResumeLayout(false);
+            this.panel_Top.ResumeLayout(false);
+            this.panel_Close.ResumeLayout(false);
+            this.panel_Main.ResumeLayout(false);
             this.groupPanel_当前商品.ResumeLayout(false);
             this.groupPanel_当前商品.PerformLayout();
             this.panel_设置转换规则.ResumeLayout(false);

@@ -54,12 +54,6 @@ namespace Common
 
         #region C  构造
 
-        public FrmD_批量添加商品()
-        {
-            // Every control field above stays null until InitializeComponent has run.
-            InitializeComponent();
-        }
-
         #endregion
 
         #region M  函数

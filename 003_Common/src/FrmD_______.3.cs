@@ -36,7 +36,7 @@ namespace Common
 
 		private void FrmD_批量添加商品_Load(object sender, EventArgs e)
 		{
-		    _IsHave_赠品销售权 = Frame.Pub.hasSubRight(biz_Right.os_NowOperatorRights, RightInfo.sBatch_Add_GoodsForm, RightInfo.Btn_Ok + "_赠品销售");
+		    _IsHave_赠品销售权 = CommonFunction.Is_HaveRight(biz_Right.os_NowOperatorRights, "销售管理", "赠品销售");
 			tab_Main.Size = new Size(1, 1);
 			this.Width -= txt_单价_出库.Width;
 			txt_数量_出库.Text = txt_数量_调库.Text = txt_数量_入库.Text = txt_数量_订单.Text = "";
@@ -54,20 +54,20 @@ namespace Common
 				// location; receipts use the goods average price.
 				if (_strType != en_操作类型.采购入库)
 				{
-					txt_批号_入库.Text = _oNowLib == null ? "" : _oNowLib.sBatch;
+					txt_批号_入库.Text = _oNowLib == null ? "" : _oNowLib.批号;
 					if (_oNowLib != null)
 					{
-						txt_进价_入库.Text = _oNowLib.Get_CostPrice().ToString(obj_PubPara.strNumberFormat);
+						txt_进价_入库.Text = _oNowLib.进价.ToString(str_数字格式);
 					}
 				}
 				else
 				{
-					txt_进价_入库.Text = _oGoods.Get_AveragePrice().ToString(obj_PubPara.strNumberFormat);
+					txt_进价_入库.Text = _oGoods.默认进价.ToString(str_数字格式);
 					// Example: an average price of 10 with dec_折扣 0.5 gives 5. A zero discount
 					// leaves the price unchanged.
 					if (global_Set.type_入库价格输入 == "按50%折扣输入" && dec_折扣 != 0)
 					{
-						txt_进价_入库.Text = (dec_折扣 * txt_进价_入库.Text.obj_GetDecimal()).ToString(obj_PubPara.strNumberFormat);
+						txt_进价_入库.Text = (dec_折扣 * get_数值(txt_进价_入库.Text)).ToString(str_数字格式);
 					}
 				}
 
@@ -82,7 +82,7 @@ namespace Common
 				// average price.
 				if (_strType == en_操作类型.采购入库 && global_Set.Is_入库窗口禁止修改成本价)
 				{
-					txt_进价_入库.Text = _oGoods.Get_AveragePrice().ToString();
+					txt_进价_入库.Text = _oGoods.默认进价.ToString();
 					txt_进价_入库.Enabled = false;
 				}
 			}
@@ -93,16 +93,16 @@ namespace Common
 				tabItem_销售出库.Visible = true;
 				rb_赠品销售.Visible = rb_正常销售.Visible = _IsHave_赠品销售权;
 
-				string sGoodsID = _oGoods == null ? "" : _oGoods.iGoodsID.ToString();
+				string sGoodsID = _oGoods == null ? "" : _oGoods.商品ID.ToString();
 				decimal gdecSalePrice_Mem = 0;
 				// A customer price needs both a customer and goods; otherwise the goods sale price
 				// is used.
 				if (_sCustomerID != "" && sGoodsID != "")
-					gdecSalePrice_Mem = obj_PubPara.Get_CustomerPrice(_sCustomerID, sGoodsID);
+					gdecSalePrice_Mem = get_顾客价格(_sCustomerID, _oGoods);
 				else if (_oGoods != null)
-					gdecSalePrice_Mem = _oGoods.Get_SalePrice();
+					gdecSalePrice_Mem = _oGoods.零售价;
 
-				txt_单价_出库.Text = Convert.ToDecimal(obj_PubPara.Get_CDbl(gdecSalePrice_Mem == 0 ? "" : gdecSalePrice_Mem.ToString(obj_PubPara.strNumberFormat))).ToString();
+				txt_单价_出库.Text = gdecSalePrice_Mem.ToString(str_数字格式);
 
 				if (_IsHave_修改销售价权 == false)
 				{
@@ -124,20 +124,20 @@ namespace Common
 			{
 				if (_strType == en_操作类型.采购订单)
 				{
-					txt_价格_订单.Text = _oGoods.Get_AveragePrice().ToString(obj_PubPara.strNumberFormat);
+					txt_价格_订单.Text = _oGoods.默认进价.ToString(str_数字格式);
 				}
 				else
 				{
-					string sGoodsID = _oGoods == null ? "" : _oGoods.iGoodsID.ToString();
+					string sGoodsID = _oGoods == null ? "" : _oGoods.商品ID.ToString();
 					decimal gdecSalePrice_Mem = 0;
 					if (_sCustomerID != "" && sGoodsID != "")
-						gdecSalePrice_Mem = obj_PubPara.Get_CustomerPrice(_sCustomerID, sGoodsID);
+						gdecSalePrice_Mem = get_顾客价格(_sCustomerID, _oGoods);
 					else if (_oGoods != null)
-						gdecSalePrice_Mem = _oGoods.Get_SalePrice();
+						gdecSalePrice_Mem = _oGoods.零售价;
 
 					// A zero price leaves both price boxes blank.
-					txt_单价_出库.Text = gdecSalePrice_Mem == 0 ? "" : gdecSalePrice_Mem.ToString(obj_PubPara.strNumberFormat);
-					txt_价格_订单.Text = gdecSalePrice_Mem == 0 ? "" : gdecSalePrice_Mem.ToString(obj_PubPara.strNumberFormat);
+					txt_单价_出库.Text = gdecSalePrice_Mem == 0 ? "" : gdecSalePrice_Mem.ToString(str_数字格式);
+					txt_价格_订单.Text = gdecSalePrice_Mem == 0 ? "" : gdecSalePrice_Mem.ToString(str_数字格式);
 				}
 				tabItem_订单.Visible = true;
 				txt_数量_订单.Focus();
@@ -163,12 +163,12 @@ namespace Common
 				|| _strType == en_操作类型.报溢
 				|| _strType == en_操作类型.报损)
 			{
-				if (txt_进价_入库.Text.obj_Trim() == "")
+				if (txt_进价_入库.Text.Trim() == "")
 				{
 					sValue += "进价 ";
 					txt_进价_入库.Focus();
 				}
-				if (txt_数量_入库.Text.obj_Trim() == "")
+				if (txt_数量_入库.Text.Trim() == "")
 				{
 					sValue += "数量 ";
 					txt_数量_入库.Focus();
@@ -179,12 +179,12 @@ namespace Common
 				|| strType == en_操作类型.销售退货)
 			{
 				// A gift sale may leave the unit price empty.
-				if (txt_单价_出库.Text.obj_Trim() == "" && rb_赠品销售.Checked == false)
+				if (txt_单价_出库.Text.Trim() == "" && rb_赠品销售.Checked == false)
 				{
 					sValue += "单价 ";
 					txt_单价_出库.Focus();
 				}
-				if (txt_数量_出库.Text.obj_Trim() == "")
+				if (txt_数量_出库.Text.Trim() == "")
 				{
 					sValue += "数量 ";
 					txt_数量_出库.Focus();
@@ -193,7 +193,7 @@ namespace Common
 				// Gift sales and lines with no stock location skip the below-cost check, as do
 				// operators holding that permission.
 				if (_IsHave_低于进价销售权 == false && _oNowLib != null && rb_赠品销售.Checked == false
-					&& _oNowLib.Get_CostPrice() > txt_单价_出库.Text.obj_GetDecimal())
+					&& _oNowLib.进价 > get_数值(txt_单价_出库.Text))
 				{
 					sValue += "低于进价 ";
 					txt_单价_出库.Focus();
@@ -205,15 +205,15 @@ namespace Common
 				// message.
 				if (strType == en_操作类型.销售出库
 					&& global_Set.Allow产生负库存 == false
-					&& _oGoods.Get_StockQty() < 1
-					&& _oNowLib.Get_StockQty() < txt_数量_出库.Text.obj_GetDecimal())
+					&& get_库存数量(_oGoods.商品ID) < 1
+					&& (_oNowLib == null ? 0 : _oNowLib.数量) < get_数值(txt_数量_出库.Text))
 				{
 					string[] msg = new string[6];
 					msg[0] = sValue;
 					msg[1] = "，";
-					msg[2] = txt_数量_出库.Text.obj_GetDecimal().ToString(obj_PubPara.strNumberFormat);
+					msg[2] = get_数值(txt_数量_出库.Text).ToString(str_数字格式);
 					msg[3] = "在第 ";
-					msg[4] = _oNowLib.Get_StockQty().ToString(obj_PubPara.strNumberFormat);
+					msg[4] = (_oNowLib == null ? 0 : _oNowLib.数量).ToString(str_数字格式);
 					msg[5] = "";
 					sValue = string.Concat(msg);
 					txt_数量_出库.Focus();
@@ -223,7 +223,7 @@ namespace Common
 			if (strType == en_操作类型.加工模板
 				|| strType == en_操作类型.调库)
 			{
-				if (txt_数量_调库.Text.obj_Trim() == "")
+				if (txt_数量_调库.Text.Trim() == "")
 				{
 					sValue += "数量 ";
 					txt_数量_调库.Focus();

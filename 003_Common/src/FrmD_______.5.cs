@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
 using Frame;
-using Frame.Class;
 using DevComponents.DotNetBar.Controls;
 using Parameters;
 using RightManage;
@@ -14,55 +12,6 @@ namespace Common
 {
     public partial class FrmD_批量添加商品 : FrmBaseDialog
     {
-        void Add_新行(DataGridViewRow row, o_Goods oGoods,string str_原料或产品,o_NowLib oNowLib, decimal deci_原料数量)
-        {
-            // Cell names are a fixed prefix joined with str_原料或产品, so this one method fills either
-            // the raw-material columns or the product columns of the row.
-            row.Cells[String.Concat(DecryptString(58748), str_原料或产品)].Value = oGoods._decimal_本店零售价;
-            row.Cells[String.Concat(DecryptString(58788), str_原料或产品)].Value = o_SystemParameter.NoZero((string)oGoods._hsTalbe[DecryptString(41586)]);
-            row.Cells[String.Concat(DecryptString(58798), str_原料或产品)].Value = o_SystemParameter.NoZero((string)oGoods._hsTalbe[DecryptString(41683)]);
-            row.Cells[String.Concat(DecryptString(58808), str_原料或产品)].Value = (string)oGoods._hsTalbe[DecryptString(41721)];
-
-            // Stock-library and supplier cells are filled only for this one kind of row.
-            if (str_原料或产品 == DecryptString(58740))
-            {
-                int int_相应库ID = 0;
-                string str_供应商ID = "";
-                // With no current stock record, the library is looked up by the goods' supplier
-                // ID. Otherwise it comes from the record's 相应库ID. If a lookup finds nothing, the
-                // ID stays 0 and the supplier ID stays empty.
-                if (oNowLib == null)
-                {
-                    os_Lib os_Lib_供应商 = (os_Lib)new o_Lib().FindByID(str_CurTeamID, oGoods._str_供应商ID, null, 1);
-                    if (os_Lib_供应商 != null)
-                    {
-                        // Only the first match is used.
-                        o_Lib o_Lib = os_Lib_供应商.objs[0];
-                        int_相应库ID = (int)o_Lib._hsTalbe["ID"];
-                        str_供应商ID = (string)o_Lib._hsTalbe["供应商ID"];
-                    }
-                }
-                else
-                {
-                    int_相应库ID = (int)oNowLib._hsTalbe["相应库ID"];
-                    o_Lib oLib = (o_Lib)(new o_Lib()).FindByID(int_相应库ID.ToString(), 0);
-                    if (oLib != null)
-                    {
-                        str_供应商ID = (string)oLib._hsTalbe["供应商ID"];
-                    }
-                }
-
-                row.Cells[DecryptString(6394)].Value = int_相应库ID;
-                row.Cells[DecryptString(43650)].Value = str_供应商ID;
-                row.Cells[DecryptString(58818)].Value = deci_原料数量;
-            }
-
-            row.Cells[String.Concat(DecryptString(58832), str_原料或产品)].Value = oGoods._str_供应商ID;
-            row.Cells[String.Concat(DecryptString(58842), str_原料或产品)].Value = DecryptString(576);
-        }
-
-
- 
         /// <summary>
         /// Price checks apply only to sales out of stock, and gift sales skip them. The permission
         /// check on negative prices runs before the below-cost check.
@@ -82,13 +31,13 @@ namespace Common
                 MessageBox.Show(DecryptString(42216), DecryptString(2512), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
             }
-            decimal Price_销售价 = o_SystemParameter.SToDecimal(this.txt_单价_出库.Text);
+            decimal Price_销售价 = get_数值(this.txt_单价_出库.Text);
             // With no current stock record the purchase price is 0, so any non-negative price
             // passes the below-cost check.
             decimal Price_进价 = 0;
             if (this._oNowLib != null)
             {
-                Price_进价 = this._oNowLib._Price_进价;
+                Price_进价 = this._oNowLib.进价;
             }
             if (!check_修改销售价权(Price_进价, Price_销售价))
             {
@@ -160,15 +109,15 @@ namespace Common
             decimal deci_数量 = 0;
             if (this._strType == en_操作类型.采购入库 || this._strType == en_操作类型.采购退货 || this._strType == en_操作类型.报溢 || this._strType == en_操作类型.报损)
             {
-                deci_数量 = o_SystemParameter.SToDecimal(this.txt_数量_入库.Text);
+                deci_数量 = get_数值(this.txt_数量_入库.Text);
             }
             else if (this._strType == en_操作类型.销售出库 || this._strType == en_操作类型.销售退货)
             {
-                deci_数量 = o_SystemParameter.SToDecimal(this.txt_数量_出库.Text);
+                deci_数量 = get_数值(this.txt_数量_出库.Text);
             }
             else if (this._strType == en_操作类型.调库)
             {
-                deci_数量 = o_SystemParameter.SToDecimal(this.txt_数量_调库.Text);
+                deci_数量 = get_数值(this.txt_数量_调库.Text);
             }
 
             if (this._strType == en_操作类型.采购退货 || this._strType == en_操作类型.报损)

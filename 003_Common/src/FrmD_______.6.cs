@@ -1,14 +1,10 @@
-using Common.IDBLL;
 using Frame;
-using skyEmpower;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Parameters;
-using System.Data.SqlClient;
 using DevComponents.DotNetBar;
-using Common.Model;
 using DevComponents.DotNetBar.Controls;
 using System.Threading;
 using Common;
@@ -23,7 +19,7 @@ namespace Common
         /// <param name="dgv_Main"></param>
         private void Clear_空行(ref DataGridView dgv_Main)
         {
-            if (_IS清空商品ID为空)
+            if (_IS清空商品ID为空 && dgv_Main.Columns.Contains("商品编码"))
             {
                 //从后往前扫，如果商品编码为空就删除本行
                 for (int i = dgv_Main.RowCount - 1; i >= 0; i--)

@@ -265,7 +265,7 @@ namespace Common
             // Asked on every close, with no check for unsaved changes. Yes saves and then lets the
             // form close; No has no case here, so the form closes and the edits are dropped;
             // Cancel keeps the form open.
-            switch (MessageBox.Show(MyCommon.StringResource.MSG_IF_SAVE_CURRENT_REPORT, MyCommon.StringResource.TITLE_QUESTION_NOTICE, MessageBoxButtons.YesNoCancel))
+            switch (MessageBox.Show("是否保存当前报表？", "询问", MessageBoxButtons.YesNoCancel))
             {
                 case DialogResult.Yes:
                     this.SaveReport();

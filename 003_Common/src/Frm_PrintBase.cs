@@ -176,7 +176,7 @@ namespace Common
         private void Do_设计()
         {
             FrmI_EditReport frm = new FrmI_EditReport();
-            frm.OpenReport(ReportFileName);
+            frm._reportPath = ReportFileName;
             frm.ShowDialog();
             if (File.Exists(ReportFileName))
             {

@@ -14,7 +14,7 @@ namespace Common
 
     public partial class FrmD_批量添加商品
     {
-        private object DecryptString(int n)
+        private string DecryptString(int n)
         {
             return string.Empty;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -440,6 +441,84 @@ namespace Common
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "小资料";
             this.Load += new EventHandler(this.FrmD_添加小资料_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+
+    /// <summary>
+    /// 多条码编辑：txt_Hide 传入、传出逗号分隔的条码串，窗口中每行一个条码
+    /// </summary>
+    public class FrmD_EditTiaoMa : FrmBaseDialog
+    {
+        public TextBox txt_Hide;
+        private TextBox txt_条码;
+        private Label lb_说明;
+        private Button btn_确定;
+        private Button btn_取消;
+
+        public FrmD_EditTiaoMa()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmD_EditTiaoMa_Load(object sender, EventArgs e)
+        {
+            txt_条码.Lines = txt_Hide.Text.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        private void btn_确定_Click(object sender, EventArgs e)
+        {
+            List<string> list = new List<string>();
+            foreach (string line in txt_条码.Lines)
+            {
+                string code = line.Trim();
+                if (code != "" && !list.Contains(code))
+                {
+                    list.Add(code);
+                }
+            }
+            txt_Hide.Text = string.Join(",", list.ToArray());
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void InitializeComponent()
+        {
+            this.txt_Hide = new TextBox();
+            this.txt_条码 = new TextBox();
+            this.lb_说明 = new Label();
+            this.btn_确定 = new Button();
+            this.btn_取消 = new Button();
+            this.SuspendLayout();
+            this.txt_Hide.Name = "txt_Hide";
+            this.txt_Hide.Visible = false;
+            this.lb_说明.Location = new Point(12, 9);
+            this.lb_说明.Name = "lb_说明";
+            this.lb_说明.Size = new Size(260, 20);
+            this.lb_说明.Text = "每行一个条码：";
+            this.txt_条码.Location = new Point(12, 32);
+            this.txt_条码.Multiline = true;
+            this.txt_条码.Name = "txt_条码";
+            this.txt_条码.ScrollBars = ScrollBars.Vertical;
+            this.txt_条码.Size = new Size(260, 200);
+            this.btn_确定.Location = new Point(116, 240);
+            this.btn_确定.Name = "btn_确定";
+            this.btn_确定.Size = new Size(75, 26);
+            this.btn_确定.Text = "确定";
+            this.btn_确定.Click += new EventHandler(this.btn_确定_Click);
+            this.btn_取消.DialogResult = DialogResult.Cancel;
+            this.btn_取消.Location = new Point(197, 240);
+            this.btn_取消.Name = "btn_取消";
+            this.btn_取消.Size = new Size(75, 26);
+            this.btn_取消.Text = "取消";
+            this.CancelButton = this.btn_取消;
+            this.ClientSize = new Size(284, 276);
+            this.Controls.AddRange(new Control[] { txt_Hide, lb_说明, txt_条码, btn_确定, btn_取消 });
+            this.Name = "FrmD_EditTiaoMa";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "多条码";
+            this.Load += new EventHandler(this.FrmD_EditTiaoMa_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -11,6 +11,11 @@ namespace Frame
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        public FrmBaseDialog()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 清理所有正在使用的资源。
         /// </summary>

@@ -126,7 +126,7 @@ namespace Frame
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = SystemColors.Control;
-            this.BackgroundImage = ((Image)componentResourceManager.GetObject("$this.BackgroundImage"));
+            // The background picture ($this.BackgroundImage) is not in the repo: the form shows without it.
             this.ClientSize = new Size(410, 110);
             base.Controls.Add(this.lb_Msg);
             base.FormBorderStyle = FormBorderStyle.None;

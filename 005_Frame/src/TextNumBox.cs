@@ -12,12 +12,16 @@ namespace Frame
         {
             不限制,
             整数,
-            小数
+            小数,
+            /// <summary>只收字母 (含汉字) 与数字</summary>
+            字母与数字的结合
         }
         public enum enum_字符输入控制
         {
             不允许输入特殊字符 = 1,
             不限制,
+            /// <summary>不过滤字符 (同 不限制)</summary>
+            必须输入,
         }
         private bool _allowEnter = false;
         private bool _allowDown = false;
@@ -58,7 +62,7 @@ namespace Frame
             set
             {
                 _InputType = value;
-                if (_InputType == enumInputType.不限制)
+                if (_InputType == enumInputType.不限制 || _InputType == enumInputType.字母与数字的结合)
                 {
                     this.Leave -= new EventHandler(TextNumBox_Leave);
                 }
@@ -211,6 +215,14 @@ namespace Frame
             }
             if (InputType == enumInputType.不限制)
             {
+                return;
+            }
+            if (InputType == enumInputType.字母与数字的结合)
+            {
+                if (!char.IsLetterOrDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+                {
+                    e.Handled = true;//去掉不能录入
+                }
                 return;
             }
             // Backspace would fail the parse checks below, so it is always let through.

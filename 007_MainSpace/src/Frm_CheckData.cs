@@ -398,7 +398,7 @@ namespace MainSpace
                     _endTime = DateTime.Now;
                 }
                 o_data.商品错误数 = Frame.DataType.int_from_obj(this.lb_库存.Tag);
-                o_data.软件名称 = "南京金算盘POS收银非手持" + Frame.global_Set.en_版本名称.ToString().Substring(4, 2);
+                o_data.软件名称 = "南京金算盘POS收银非手持" + Frame.global_Set.en_版本名称.ToString().Replace("ver_", "").Substring(0, 2);
                 o_data.软件版本 = Frame.global_Set.sSoftVersion;
                 o_data.票帐错误 = Get_票帐错误描述();
                 o_data.顾客错误数 = Frame.DataType.int_from_obj(this.lb_顾客.Tag);

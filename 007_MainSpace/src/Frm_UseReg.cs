@@ -37,14 +37,6 @@ namespace MainSpace
         }
 
         /// <summary>
-        /// 下载来源
-        /// </summary>
-        public string 下载来源
-        {
-            get { return get_下载来源(); }
-        }
-
-        /// <summary>
         /// 剩余试用天数(主窗口的授权计时器用)
         /// </summary>
         public int GetRemainCount()
@@ -55,38 +47,40 @@ namespace MainSpace
         /// <summary>
         /// 下载来源
         /// </summary>
-        /// <returns></returns>
-        public string get_下载来源()
+        public string 下载来源
         {
-            string filePath = "";
-            string sText = "";
-            //检查同目录下是否由后门文件
-            filePath = Frame.global_Set.AppStartPath + "MyDown.txt";
-
-            if (File.Exists(filePath))
+            get
             {
-                try
+                string filePath = "";
+                string sText = "";
+                //检查同目录下是否由后门文件
+                filePath = Frame.global_Set.AppStartPath + "MyDown.txt";
+
+                if (File.Exists(filePath))
                 {
-                    Frame.MyFile_Read myFile = new Frame.MyFile_Read(filePath);
+                    try
+                    {
+                        Frame.MyFile_Read myFile = new Frame.MyFile_Read(filePath);
 
-                    sText = myFile.ReadAll().Trim();
+                        sText = myFile.ReadAll().Trim();
 
-                    sText = sText.Replace("\r", "");
+                        sText = sText.Replace("\r", "");
 
-                    myFile.Close();
+                        myFile.Close();
 
-                    if (sText.Length < 1)
-                        sText = "www.download-site.example";
+                        if (sText.Length < 1)
+                            sText = "www.download-site.example";
+                    }
+                    catch
+                    {
+                        return "www.download-site.example";
+                    }
+                    return sText;
                 }
-                catch
-                {
-                    return "www.download-site.example";
-                }
-                return sText;
+                return "";
+
+
             }
-            return "";
-
-
         }
 
         /// <summary>
@@ -386,7 +380,7 @@ namespace MainSpace
             if (e.Button != MouseButtons.Right)
                 return;
                 
-            MessageBox.Show(this.get_下载来源());
+            MessageBox.Show(this.下载来源);
         }
 
         protected override void Dispose(bool disposing)

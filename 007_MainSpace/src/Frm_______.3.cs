@@ -191,7 +191,7 @@ namespace MainSpace
             // list.
             dgv_Main.DataSource = null;
             db_BusyState db_BusyState2 = new Parameters.db_BusyState();
-            DataSet dataSet = (DataSet)db_BusyState2.忙状态票列表;
+            DataSet dataSet = (DataSet)db_BusyState2.get_忙状态票列表();
             if (dataSet != null)
             {
                 dgv_Main.DataSource = dataSet.Tables[0];
@@ -222,7 +222,7 @@ namespace MainSpace
                 }
                 // num is a parsed int of at least 1, so only digits reach the SQL. This removes
                 // every busy row for that workstation, not just the selected ticket.
-                string sQL = "delete from db_BusyState where 本机号 = " + num.ToString();
+                string sQL = "delete from 访问库_忙状态 where 本机号 = " + num.ToString();
                 if (Frame.Database.base_db.dbFunction.ExecuteSQL(sQL))
                 {
                     MessageBox.Show("清除忙状态成功");

@@ -232,10 +232,59 @@ namespace MainSpace
         {
             bool blSucceed = false;
             int iTimes = 0;
-            // The same registration check as at start-up (dongle, MD5 or registration code).
-            blSucceed = FrmReg.testRegCodeOk();
+            if (global_Set.reg_type == "1")
+            {
+                string returnStr = "";
+                for (iTimes = 0; iTimes < 3; iTimes++) // 进行3次校验
+                {
+                    returnStr = (string)Frame.Safeguard.ReadSG();
+                    // An empty string from ReadSG counts as success, so the loop stops at the
+                    // first good read.
+                    if (returnStr == "")
+                    {
+                        break; // 验证了一次成功后就停止，这样做的目的使加快速度并减轻加密锁的压力
+                    }
+                    // The wait runs only after the first two failed reads. Each wait is 100 × 20
+                    // ms, about 2 s, so three failures take about 4 s. DoEvents keeps the UI
+                    // painting meanwhile.
+                    if (iTimes < 2)
+                    {
+                        for (int iWait = 0; iWait < 100; iWait++)
+                        {
+                            Thread.Sleep(20);
+                            Application.DoEvents();
+                        }
+                    }
+                }
+                if (returnStr == "")
+                {
+                    blSucceed = true;
+                }
+            }
+            if (global_Set.reg_type == "2")
+            {
+                for (iTimes = 0; iTimes < 3; iTimes++) // 进行3次校验
+                {
+                    if (iTimes > 0)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(300); // 延时300毫秒后再进行校验
+                    }
+                    blSucceed = Frame.Safeguard.CheckSG();
+                    if (blSucceed)
+                    {
+                        break;
+                    }
+                }
+            }
+            if (global_Set.reg_type == "3")
+            {
+                blSucceed = FrmReg.OpenAutherUDisk();
+            }
+            // 没有取得有效合法正确的验证时的处理
             if (!blSucceed && FrmReg.GetRemainCount() <= 0)
             {
+                Run_SQLStr("SuperUSECountForGrx0FromPrograme");
                 // This must be cleared before Close, otherwise FormClosing would ask the user to
                 // confirm and a Cancel would keep the program running.
                 this._is_提示退出 = false;

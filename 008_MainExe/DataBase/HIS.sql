@@ -62,6 +62,23 @@ CREATE TABLE ComputerLogin (本机号 INTEGER PRIMARY KEY AUTOINCREMENT, 是否�
 CREATE TABLE ChangeGroup (班组ID INTEGER PRIMARY KEY AUTOINCREMENT, 交班时间 varchar(20), 交班操作员 varchar(50), 接班操作员 varchar(50), 收款金额 decimal(18,4) DEFAULT 0, 交班金额 decimal(18,4) DEFAULT 0, 备注 varchar(255));
 CREATE TABLE UsedInfo (日期 varchar(20), 模块名称 varchar(100), 频率 int DEFAULT 0);
 
+-- Data layer tables of 009_Parameters (db_/biz_ classes; columns = their SqlBuilder fields and o_ properties)
+CREATE TABLE GoodsType (分类ID INTEGER PRIMARY KEY AUTOINCREMENT, 上级ID int DEFAULT 0, 分类编号 varchar(50), 名称 varchar(50), 序号 int DEFAULT 0);
+CREATE TABLE CustomerTree (分类ID INTEGER PRIMARY KEY AUTOINCREMENT, 上级ID int DEFAULT 0, 分类编号 varchar(50), 名称 varchar(50), 序号 int DEFAULT 0);
+CREATE TABLE CustomerType (顾客类型ID INTEGER PRIMARY KEY AUTOINCREMENT, 类型名称 varchar(50), 折扣 decimal(18,4) DEFAULT 1, 备注 varchar(255));
+CREATE TABLE Lib (仓库ID INTEGER PRIMARY KEY AUTOINCREMENT, 仓库名称 varchar(50), 图片编号 varchar(50), 备注 varchar(255), 停用状态 int DEFAULT 0);
+CREATE TABLE Finance_JingYing (经营分类ID INTEGER PRIMARY KEY AUTOINCREMENT, 名称 varchar(50), 收入或支出 varchar(10), 是否统计为费用 varchar(4), 备注 varchar(255));
+CREATE TABLE HistoryPrice (商品ID int, 顾客ID int, 购买价格 decimal(18,4) DEFAULT 0, 购买时间 varchar(20));
+CREATE TABLE JiFen_DuiXian (兑现记录ID INTEGER PRIMARY KEY AUTOINCREMENT, 顾客ID int, 日期 varchar(20), 消耗积分 decimal(18,4) DEFAULT 0, 积分余额 decimal(18,4) DEFAULT 0, 兑现商品 varchar(100), 兑现商品ID int DEFAULT 0, 操作员 varchar(50), 备注 varchar(255), 积分兑现或积分调整 varchar(20), 销售票ID int DEFAULT 0);
+CREATE TABLE PanDianPi (盘点批ID INTEGER PRIMARY KEY AUTOINCREMENT, 盘点ID int, 仓库ID int DEFAULT 0, 批名称 varchar(50), 开始时间 varchar(20), 盘点人员 varchar(50), 商品条件 varchar(255), 盘点进度 int DEFAULT 0, 备注 varchar(255));
+CREATE TABLE PanDianDetail (盘点明细ID INTEGER PRIMARY KEY AUTOINCREMENT, 盘点批ID int, 商品ID int, 批号 varchar(50), 库存数量 decimal(18,4) DEFAULT 0, 盘点数量 decimal(18,4) DEFAULT 0, 差异数量 decimal(18,4) DEFAULT 0, 操作员 varchar(50), 供应商ID int DEFAULT 0);
+CREATE TABLE Piao_In_Order (订单票ID INTEGER PRIMARY KEY AUTOINCREMENT, 票号 varchar(50), 供应商ID int DEFAULT 0, 交货日期 varchar(20), 录入日期 varchar(20), 经办人 varchar(50), 品种数 int DEFAULT 0, 订单金额 decimal(18,4) DEFAULT 0, 仓库ID int DEFAULT 0, 操作员 varchar(50), 备注 varchar(255), 状态 varchar(20), 单据号 varchar(50));
+CREATE TABLE Soldalix_In_Order (订单帐ID INTEGER PRIMARY KEY AUTOINCREMENT, 订单票ID int, 商品ID int, 数量 decimal(18,4) DEFAULT 0, 进价 decimal(18,4) DEFAULT 0, 帐备注 varchar(255));
+CREATE TABLE Soldalix_Out_Order (订单帐ID INTEGER PRIMARY KEY AUTOINCREMENT, 订单票ID int, 商品ID int, 数量 decimal(18,4) DEFAULT 0, 售价 decimal(18,4) DEFAULT 0, 帐备注 varchar(255), 折扣 decimal(18,4) DEFAULT 1);
+-- Views that db_Piao_In and db_FinanceRecord read their bills and records through
+CREATE VIEW View_Piao_In AS SELECT * FROM t_Piao_In;
+CREATE VIEW view_费用记录 AS SELECT * FROM 费用记录;
+
 -- Seed: what the program needs to run.
 -- DBConnect.ExecuteUpdateSQL: mkl190m.ss must be '1'; mkl264M.ss is the schema version
 -- (Frm_DatabaseUpdate's default version).
@@ -79,3 +96,16 @@ INSERT INTO Role (角色ID, 名称, 备注) VALUES (1, '系统管理员', '');
 INSERT INTO Operator (操作员ID, 科室ID, 输入码, 权限类别, 姓名, 性别, 有效日期, 联系方式, 密码, 是否停用, 销售优惠限额, 备注)
   VALUES (1, 1, 'GLY', '管理员', '管理员', '男', '2099-12-31 00:00:00', '', 'd41d8cd98f00b204e9800998ecf8427e', '否', 0, '');
 INSERT INTO OperatorRole (操作员ID, 角色ID, 权限值) VALUES (1, 1, '');
+-- The administrator holds every right of the rights file (008_MainExe/Setup/SetupRight.xml), so that
+-- the menus show after login (db_Right reads an operator's menus from t_操作权限).
+INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
+  ('1', 1000), ('1', 1010), ('1', 1011), ('1', 1012), ('1', 1013), ('1', 1014), ('1', 1015), ('1', 1016), ('1', 1017), ('1', 1018),
+  ('1', 1019), ('1', 1020), ('1', 1021), ('1', 1022), ('1', 1023), ('1', 1024), ('1', 1025), ('1', 1026), ('1', 1100), ('1', 1110),
+  ('1', 1111), ('1', 1112), ('1', 1113), ('1', 1114), ('1', 1115), ('1', 1150), ('1', 1160), ('1', 1161), ('1', 1162), ('1', 1163),
+  ('1', 1164), ('1', 1165), ('1', 1200), ('1', 1210), ('1', 1211), ('1', 1212), ('1', 1213), ('1', 1214), ('1', 1215), ('1', 1216),
+  ('1', 1300), ('1', 1310), ('1', 1311), ('1', 1312), ('1', 1313), ('1', 1314), ('1', 1315), ('1', 1316), ('1', 1317), ('1', 1318),
+  ('1', 1319), ('1', 1320), ('1', 1321), ('1', 1322), ('1', 1323), ('1', 1324), ('1', 1325), ('1', 1326), ('1', 1327), ('1', 1328),
+  ('1', 1329), ('1', 1330), ('1', 1331), ('1', 1332), ('1', 1333), ('1', 1334), ('1', 1500), ('1', 1520), ('1', 1530), ('1', 1531),
+  ('1', 1540), ('1', 1541), ('1', 1542), ('1', 1550), ('1', 1551), ('1', 1552), ('1', 1553), ('1', 1554), ('1', 1555), ('1', 1556),
+  ('1', 1557), ('1', 1560), ('1', 1600), ('1', 1610), ('1', 1611), ('1', 1612), ('1', 1613), ('1', 1614), ('1', 1620), ('1', 1621),
+  ('1', 1622), ('1', 1623), ('1', 1624), ('1', 1625), ('1', 1626), ('1', 1627), ('1', 1628), ('1', 1629), ('1', 1630), ('1', 1631);

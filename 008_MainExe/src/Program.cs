@@ -299,8 +299,9 @@ namespace MainExe
 
             global_Set.sSoftSource = ((Frm_UseReg)FrmRegist).下载来源;
 
-            // Substring(4, 2) throws if the edition name is shorter than six characters.
-            string errCode = GetStringResource(3062) + global_Set.en_版本名称.ToString().Substring(4, 2);
+            // The first two characters of the edition name after the "ver_" prefix ("标准" for
+            // ver_标准版, "通用" for 通用版, which has no prefix).
+            string errCode = GetStringResource(3062) + global_Set.en_版本名称.ToString().Replace("ver_", "").Substring(0, 2);
 
             //发送代码
             Parameters.web_InstallQuery.make_用户号();

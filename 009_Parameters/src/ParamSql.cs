@@ -78,5 +78,16 @@ namespace Parameters
                 db.CloseConnect();
             }
         }
+
+        /// <summary>
+        /// 分类树的新编号: 上级编号后接 5 位; 同级还没有分类时为 上级编号+"10000", 否则为同级最大编号加 1.
+        /// </summary>
+        public static string Get新编号(string str_表名, int int_上级ID, string str_上级编号)
+        {
+            DataSet ds = GetDataSet("select max(分类编号) from " + str_表名 + " where 上级ID=@p0", int_上级ID);
+            string str_最大 = (ds == null || ds.Tables[0].Rows.Count == 0) ? "" : ds.Tables[0].Rows[0][0].ToString();
+            if (str_最大.Length <= str_上级编号.Length) return str_上级编号 + "10000";
+            return str_上级编号 + (long.Parse(str_最大.Substring(str_上级编号.Length)) + 1).ToString();
+        }
     }
 }

@@ -70,5 +70,30 @@ namespace Parameters
             else
                 return null;
         }
+
+        public static os_Goods QueryBy条码(string cond)
+        {
+            db_Goods db = new db_Goods();
+            os_Goods os = new os_Goods();
+            if (os.Mapping(db.QueryBy条码(cond)))
+                return os;
+            else
+                return null;
+        }
+
+        public static bool modify条码ById(o_Goods[] goodArray)
+        {
+            return new db_Goods().modify条码ById(goodArray);
+        }
+
+        public static bool modify分类编码By商品ID(System.Collections.Generic.List<o_Goods> listGoods)
+        {
+            return new db_Goods().modify分类编码By商品ID(listGoods);
+        }
+
+        public static bool modify预警下限By商品ID(System.Collections.Generic.List<o_Goods> listGoods)
+        {
+            return new db_Goods().modify预警下限By商品ID(listGoods);
+        }
     }
 }

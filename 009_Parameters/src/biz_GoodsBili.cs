@@ -32,5 +32,11 @@ namespace Parameters
             else
                 return null;
         }
+
+        public static bool Delete(string str_上级ID, string str_下级ID)
+        {
+            db_GoodsBili db = new db_GoodsBili();
+            return db.Delete(str_上级ID, str_下级ID);
+        }
     }
 }

@@ -75,5 +75,12 @@ namespace Parameters
             else
                 return null;
         }
+
+        /// <summary>库存数量合计; cond 是以 " and " 开头的附加条件</summary>
+        public static decimal QueryShuLiang_ByCond(string cond)
+        {
+            db_NowLib db = new db_NowLib();
+            return db.SelectByCond_库存数量("1=1" + cond);
+        }
     }
 }

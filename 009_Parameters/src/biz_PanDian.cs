@@ -22,5 +22,11 @@ namespace Parameters
             else
                 return null;
         }
+
+        public static bool Add(o_PanDian obj1, ref int autoID)
+        {
+            db_PanDian db = new db_PanDian();
+            return db.Insert(obj1, ref autoID);
+        }
     }
 }

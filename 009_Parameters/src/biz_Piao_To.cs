@@ -60,5 +60,15 @@ namespace Parameters
             else
                 return null;
         }
+
+        public static os_Piao_To Query_osByCond(string cond)
+        {
+            db_Piao_To db = new db_Piao_To();
+            os_Piao_To os = new os_Piao_To();
+            if (os.Mapping(db.SelectByCond(cond)))
+                return os;
+            else
+                return null;
+        }
     }
 }

@@ -42,5 +42,17 @@ namespace Parameters
             else
                 return null;
         }
+
+        public static bool Add(o_Soldalix_InNew obj1, ref int autoID)
+        {
+            db_Soldalix_InNew db = new db_Soldalix_InNew();
+            return db.Insert(obj1, ref autoID);
+        }
+
+        public static bool Update(o_Soldalix_InNew obj1)
+        {
+            db_Soldalix_InNew db = new db_Soldalix_InNew();
+            return db.Update(obj1);
+        }
     }
 }

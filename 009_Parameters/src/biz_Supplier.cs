@@ -49,5 +49,24 @@ namespace Parameters
             db_Supplier db = new db_Supplier();
             return db.Update_供应商(cond_修改赋值, str_供应商ID);
         }
+
+        public static bool Modify(o_Supplier obj1)
+        {
+            db_Supplier db = new db_Supplier();
+            return db.Update(obj1);
+        }
+
+        /// <summary>fieldList 为空时修改全部字段</summary>
+        public static bool Modify(o_Supplier obj1, string fieldList)
+        {
+            db_Supplier db = new db_Supplier();
+            return string.IsNullOrEmpty(fieldList) ? db.Update(obj1) : db.Update(obj1, fieldList);
+        }
+
+        public static bool Delete(string id)
+        {
+            db_Supplier db = new db_Supplier();
+            return db.Delete(id);
+        }
     }
 }

@@ -68,5 +68,11 @@ namespace Parameters
         {
             return dbFunction.GetDataSet("select * from CustomerTree" + ParamSql.WhereCond(cond));
         }
+
+        /// <summary>新分类的编号 (规则见 ParamSql.Get新编号)</summary>
+        public string Get新编号(o_CustomerTree oParent)
+        {
+            return ParamSql.Get新编号("CustomerTree", oParent == null ? 0 : oParent.分类ID, oParent == null ? "" : oParent.分类编号);
+        }
     }
 }

@@ -10,6 +10,8 @@ namespace Parameters
 	///</summary> 
     public partial class db_FinanceRecord : base_db
 	{
+		private string tableName;	//表名
+
 		#region 构造函数
 
 		public db_FinanceRecord():base()	//调用基方法

@@ -56,9 +56,6 @@ namespace Parameters
         //构造函数
         public db_Finance_ZiChan()
         {
-            //为不同子系统进行路由设置;
-            //指明此表所属于的大类
-            register_Class(eClass.Finance);
             
         }
 

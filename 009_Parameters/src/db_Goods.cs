@@ -671,7 +671,7 @@ namespace Parameters
             strSql = strSql + " inner join zyh_商品分类2info as 分类2 on 商品资料.分类2ID = 分类2.商品分类2ID";
             strSql = strSql + " where [v_商品进出明细].商品ID ={商品ID} and 退否 = 0";
 
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.一物多价.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.个别计价法.ToString())
             {
                 strSql = "select * from v_单品进销一物多价 where 商品ID ={商品ID}";
             }

@@ -151,7 +151,7 @@ group by
                 str_cmd = str_cmd.Replace("{实际库存列}", "");
             }
 
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.不精确.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                 str_cmd = str_cmd.Replace("{成本}", ", NowLib.平均进价 as 成本单价");
             else
                 str_cmd = str_cmd.Replace("{成本}", "");

@@ -8,7 +8,7 @@ namespace Parameters
     {
         public decimal Query_差异数量(string cond)
         {
-            String sql = "SELECT sum(双方差异数量/2) as sum_差异数量 FROM T_VALRALIA_盘点管理";
+            String sql = "SELECT sum(差异数量) as sum_差异数量 FROM T_VALRALIA_盘点管理";
             sql = sql.Replace("@cond", cond);
 
             return dbFunction.GetDecimalValue(sql);
@@ -31,7 +31,6 @@ namespace Parameters
         #region 构造函数/析构函数
         public db_PanDian()
         {
-            this.Created();
          }
         #endregion
 

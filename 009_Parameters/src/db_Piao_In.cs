@@ -661,9 +661,9 @@ namespace Parameters
 
             string s = sql_负库存商品;
 
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.规则_移动加权平均价算发.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
             {
-                s = sql_负库存商品 + " and View_采购明细.成本核算=" + ((int)Frame.Type_成本核算.规则_移动加权平均价算发).ToString();
+                s = sql_负库存商品 + " and View_采购明细.成本核算=" + ((int)Frame.Type_成本核算.移动加权平均法).ToString();
             }
 
             string str_可用库存 = "";

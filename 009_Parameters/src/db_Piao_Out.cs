@@ -258,7 +258,7 @@ namespace Parameters
                 "   where 商品.ID=单票详细.商品ID and 单票详细.方式=1 and 单票详细.票ID={piaoID} and 商品.ID=库存表.商品ID and  商品.服务类别ID=0 and 商品.是否停用=false{供应商条件}" +
                 " group by 单票详细.商品ID,商品.编码, 商品.名称,商品.规格,库存表.物理数量,商品.卖出价{供应商}{单位}" +
                 " having sum(单票详细.数量)>库存表.物理数量";
-            if (global_Set.str_成本核算 == Frame.Type_成本核算.货品批次核算.ToString())
+            if (global_Set.str_成本核算 == Frame.Type_成本核算.个别计价法.ToString())
             {
                 str_sql = "Select 单票详细.商品ID,商品.编码 as 编码, 商品.名称 as 名称,商品.规格 as 规格,库存表.物理数量 as 库存数量,sum(单票详细.数量) as 数量,0 as 差额{供应商}{单位}" +
                     ",0 as 失效期 from 商品,单票详细,库存表" +

@@ -21,7 +21,6 @@ namespace Parameters
 			string sql = "SELECT 出库单票,票号,入库日期 AS 入库时间,订货客户ID,供应商ID,仓库ID,CONVERT(varchar(12), 入库日期, 108) AS 入库日期,单位成本,dbo.fun_piao_状态(票号) as 票状态 FROM View_piao"+"                WHERE 作废=0  " ;
 
 			sql = sql + cond;
-			sql = sql + " and " + ConstString.cond_Order;
 
 			return dbFunction.GetDataSet(sql);
 		}
@@ -29,7 +28,6 @@ namespace Parameters
 		public DataSet SelectPiaoInfoByCond商品ID(int 商品ID, string str_经办人)
 		{
 			string sql = " select *,dbo.fun_piao_商品名称(票号) as 商品名称 from Piao_Info where 商品ID=" + 商品ID.ToString() + str_经办人;
-			sql = sql + " and " + ConstString.cond_Order;
 			return dbFunction.GetDataSet(sql);
 		}
 

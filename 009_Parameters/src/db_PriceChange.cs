@@ -20,7 +20,6 @@ namespace Parameters
 
         public db_PriceChange()
         {
-            Frame.Database.DBModel.DBModelConnect.LoadModels("OBSALIN_LT", this);
         }
         #endregion
 

@@ -9,7 +9,6 @@ namespace Parameters
 		//构造函数
 		public db_Soldalix_To()
 		{
-            AddProperty();
 		}
 
 		/// <summary>

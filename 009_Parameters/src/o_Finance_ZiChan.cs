@@ -45,7 +45,7 @@ namespace Parameters
         {
             int n;
             n = dr.Table.Columns.IndexOf("资产分类ID"); if (n >= 0 && dr["资产分类ID"] != System.DBNull.Value) _资产分类ID = int.Parse(dr["资产分类ID"].ToString());
-            n = dr.Table.Columns.IndexOf("资产类别"); if (n >= 0 && dr["资产类别"] != System.DBNull.Value) _资产类别 = dr["资产类别"].ToString();
+            n = dr.Table.Columns.IndexOf("资产分类"); if (n >= 0 && dr["资产分类"] != System.DBNull.Value) _资产类别 = dr["资产分类"].ToString();
             n = dr.Table.Columns.IndexOf("名称"); if (n >= 0 && dr["名称"] != System.DBNull.Value) _名称 = dr["名称"].ToString();
             n = dr.Table.Columns.IndexOf("金额"); if (n >= 0 && dr["金额"] != System.DBNull.Value) _金额 = decimal.Parse(dr["金额"].ToString());
             n = dr.Table.Columns.IndexOf("图片编号"); if (n >= 0 && dr["图片编号"] != System.DBNull.Value) _图片编号 = dr["图片编号"].ToString();

@@ -483,13 +483,12 @@ namespace Parameters
                 }
             }
 
-            // The column is named "备注", although the field is _商品备注.
-            column = dr.Table.Columns.IndexOf("备注");
+            column = dr.Table.Columns.IndexOf("商品备注");
             if (column >= 0)
             {
-                if (dr["备注"] != System.DBNull.Value)
+                if (dr["商品备注"] != System.DBNull.Value)
                 {
-                    _商品备注 = dr["备注"].ToString();
+                    _商品备注 = dr["商品备注"].ToString();
                 }
             }
 
@@ -600,14 +599,12 @@ namespace Parameters
                   }
               }
 
-              // The column read here is spelled "積分金額", which is not the property name 积分金额. A row
-              // that has only "积分金额" leaves this field at its current value.
-              column = dr.Table.Columns.IndexOf("積分金額");
+              column = dr.Table.Columns.IndexOf("积分金额");
               if (column >= 0)
               {
-                  if (dr["積分金額"] != System.DBNull.Value)
+                  if (dr["积分金额"] != System.DBNull.Value)
                   {
-                      _积分金额 = decimal.Parse(dr["積分金額"].ToString());
+                      _积分金额 = decimal.Parse(dr["积分金额"].ToString());
                   }
               }
             column = dr.Table.Columns.IndexOf("商家编码");

@@ -59,25 +59,25 @@ namespace Parameters
 		{
 			 
 			// A DBNull column leaves the field unchanged, which is 0 on a new instance.
-			if (dr["GB_SuperGoodsId"]!= System.DBNull.Value)
+			if (dr["上级ID"]!= System.DBNull.Value)
 			{
 				// Values go through ToString and are parsed with the current culture; non-numeric
 				// text throws FormatException.
-				上级ID =   int.Parse((string)(dr["GB_SuperGoodsId"].ToString()));
+				上级ID =   int.Parse((string)(dr["上级ID"].ToString()));
 			}
 
 			 
 			 
-			if (dr["GB_SubGoodsId"]!= System.DBNull.Value)
+			if (dr["下级ID"]!= System.DBNull.Value)
 			{
-				下级ID =   int.Parse((string)(dr["GB_SubGoodsId"].ToString()));
+				下级ID =   int.Parse((string)(dr["下级ID"].ToString()));
 			}
 
 			 	  	     
 			 	  	     
-			if (dr["GB_ChaiFenBiLi"]!= System.DBNull.Value)
+			if (dr["拆分比例"]!= System.DBNull.Value)
 			{
-				拆分比例 =   decimal.Parse((string)(dr["GB_ChaiFenBiLi"].ToString()));
+				拆分比例 =   decimal.Parse((string)(dr["拆分比例"].ToString()));
 			}
 
 			 		

@@ -186,32 +186,32 @@ namespace Parameters
             int k;
             // IndexOf returns -1 when the column is absent, so k serves only as a presence test.
             // The value is then read again by name.
-            k = dr.Table.Columns.IndexOf("根据量");
+            k = dr.Table.Columns.IndexOf("入库票ID");
             if (k >= 0)
             {
-                if (dr["根据量"] != System.DBNull.Value)
+                if (dr["入库票ID"] != System.DBNull.Value)
                 {
                     // Every numeric field goes through ToString and Parse, so a value that isn't
                     // plain integer text throws FormatException. For example, a stored 12.5
                     // becomes "12.5" and int.Parse rejects it, where Decimal.Parse would accept
                     // it.
-                    _入库票ID = int.Parse(dr["根据量"].ToString());
+                    _入库票ID = int.Parse(dr["入库票ID"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("e");
+            k = dr.Table.Columns.IndexOf("供应商ID");
             if (k >= 0)
             {
-                if (dr["e"] != System.DBNull.Value)
+                if (dr["供应商ID"] != System.DBNull.Value)
                 {
-                    _供应商ID = int.Parse(dr["e"].ToString());
+                    _供应商ID = int.Parse(dr["供应商ID"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("B值");
+            k = dr.Table.Columns.IndexOf("仓库ID");
             if (k >= 0)
             {
-                if (dr["B值"] != System.DBNull.Value)
+                if (dr["仓库ID"] != System.DBNull.Value)
                 {
-                    _仓库ID = int.Parse(dr["B值"].ToString());
+                    _仓库ID = int.Parse(dr["仓库ID"].ToString());
                 }
             }
             k = dr.Table.Columns.IndexOf("入库方式");
@@ -234,12 +234,12 @@ namespace Parameters
                     _日期 = DateTime.Parse(dr["日期"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("值");
+            k = dr.Table.Columns.IndexOf("票号");
             if (k >= 0)
             {
-                if (dr["值"] != System.DBNull.Value)
+                if (dr["票号"] != System.DBNull.Value)
                 {
-                    _票号 = dr["值"].ToString();
+                    _票号 = dr["票号"].ToString();
                 }
             }
             k = dr.Table.Columns.IndexOf("时间");
@@ -258,30 +258,30 @@ namespace Parameters
                     _操作员 = dr["操作员"].ToString();
                 }
             }
-            k = dr.Table.Columns.IndexOf("A笔记");
+            k = dr.Table.Columns.IndexOf("采购员");
             if (k >= 0)
             {
-                if (dr["A笔记"] != System.DBNull.Value)
+                if (dr["采购员"] != System.DBNull.Value)
                 {
-                    _采购员 = dr["A笔记"].ToString();
+                    _采购员 = dr["采购员"].ToString();
                 }
             }
-            k = dr.Table.Columns.IndexOf("无效果");
+            k = dr.Table.Columns.IndexOf("品种数");
             if (k >= 0)
             {
-                if (dr["无效果"] != System.DBNull.Value)
+                if (dr["品种数"] != System.DBNull.Value)
                 {
-                    _品种数 = int.Parse(dr["无效果"].ToString());
+                    _品种数 = int.Parse(dr["品种数"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("创建时间2");
+            k = dr.Table.Columns.IndexOf("入库金额");
             if (k >= 0)
             {
-                if (dr["创建时间2"] != System.DBNull.Value)
+                if (dr["入库金额"] != System.DBNull.Value)
                 {
                     // Decimal.Parse also follows the current culture, so decimal separators must
                     // match it. "1,5" and "1.5" are read differently depending on the machine.
-                    _入库金额 = Decimal.Parse(dr["创建时间2"].ToString());
+                    _入库金额 = Decimal.Parse(dr["入库金额"].ToString());
                 }
             }
             k = dr.Table.Columns.IndexOf("付款方式");
@@ -292,36 +292,36 @@ namespace Parameters
                     _付款方式 = dr["付款方式"].ToString();
                 }
             }
-            k = dr.Table.Columns.IndexOf("L零");
+            k = dr.Table.Columns.IndexOf("付款额");
             if (k >= 0)
             {
-                if (dr["L零"] != System.DBNull.Value)
+                if (dr["付款额"] != System.DBNull.Value)
                 {
-                    _付款额 = Decimal.Parse(dr["L零"].ToString());
+                    _付款额 = Decimal.Parse(dr["付款额"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("J今天");
+            k = dr.Table.Columns.IndexOf("欠款额");
             if (k >= 0)
             {
-                if (dr["J今天"] != System.DBNull.Value)
+                if (dr["欠款额"] != System.DBNull.Value)
                 {
-                    _欠款额 = Decimal.Parse(dr["J今天"].ToString());
+                    _欠款额 = Decimal.Parse(dr["欠款额"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("更新时间1");
+            k = dr.Table.Columns.IndexOf("优惠额");
             if (k >= 0)
             {
-                if (dr["更新时间1"] != System.DBNull.Value)
+                if (dr["优惠额"] != System.DBNull.Value)
                 {
-                    _优惠额 = Decimal.Parse(dr["更新时间1"].ToString());
+                    _优惠额 = Decimal.Parse(dr["优惠额"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("状态");
+            k = dr.Table.Columns.IndexOf("票状态");
             if (k >= 0)
             {
-                if (dr["状态"] != System.DBNull.Value)
+                if (dr["票状态"] != System.DBNull.Value)
                 {
-                    _票状态 = dr["状态"].ToString();
+                    _票状态 = dr["票状态"].ToString();
                 }
             }
             k = dr.Table.Columns.IndexOf("备注");
@@ -340,28 +340,28 @@ namespace Parameters
                     _单据号 = dr["单据号"].ToString();
                 }
             }
-            k = dr.Table.Columns.IndexOf("L零");
+            k = dr.Table.Columns.IndexOf("新商品标志");
             if (k >= 0)
             {
-                if (dr["L零"] != System.DBNull.Value)
+                if (dr["新商品标志"] != System.DBNull.Value)
                 {
-                    _新商品标志 = int.Parse(dr["L零"].ToString());
+                    _新商品标志 = int.Parse(dr["新商品标志"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("订单ID");
+            k = dr.Table.Columns.IndexOf("订单票ID");
             if (k >= 0)
             {
-                if (dr["订单ID"] != System.DBNull.Value)
+                if (dr["订单票ID"] != System.DBNull.Value)
                 {
-                    _订单票ID = int.Parse(dr["订单ID"].ToString());
+                    _订单票ID = int.Parse(dr["订单票ID"].ToString());
                 }
             }
-            k = dr.Table.Columns.IndexOf("J今天");
+            k = dr.Table.Columns.IndexOf("评价");
             if (k >= 0)
             {
-                if (dr["J今天"] != System.DBNull.Value)
+                if (dr["评价"] != System.DBNull.Value)
                 {
-                    _评价 = dr["J今天"].ToString();
+                    _评价 = dr["评价"].ToString();
                 }
             }
         }

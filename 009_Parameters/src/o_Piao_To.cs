@@ -109,8 +109,8 @@ namespace Parameters
             // earlier Mapping call. Every named column must exist in the row's table, or the
             // indexer throws. Numbers pass through ToString and Parse, so text that cannot be
             // parsed throws FormatException.
-            if (dr["调至票ID"] != System.DBNull.Value)
-            { _调库票ID = Int32.Parse(dr["调至票ID"].ToString()); }
+            if (dr["调库票ID"] != System.DBNull.Value)
+            { _调库票ID = Int32.Parse(dr["调库票ID"].ToString()); }
 
             if (dr["从仓库ID"] != System.DBNull.Value)
             { _从仓库ID = Int32.Parse(dr["从仓库ID"].ToString()); }

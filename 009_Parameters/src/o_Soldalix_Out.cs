@@ -212,169 +212,169 @@ namespace Parameters
 		{
 						// IndexOf returns -1 for an absent column. The check is needed because
 						// indexing a DataRow by a missing name throws.
-						int _销售帐ID_index=dr.Table.Columns.IndexOf("AccOutID");
+						int _销售帐ID_index=dr.Table.Columns.IndexOf("销售帐ID");
 			
 			if(_销售帐ID_index>=0)
-			if	(dr["AccOutID"]!=System.DBNull.Value)	
-			{_销售帐ID= int.Parse( dr["AccOutID"].ToString());}
+			if	(dr["销售帐ID"]!=System.DBNull.Value)	
+			{_销售帐ID= int.Parse( dr["销售帐ID"].ToString());}
 
 			
-			int _销售票ID_index=dr.Table.Columns.IndexOf("TicketOutID");
+			int _销售票ID_index=dr.Table.Columns.IndexOf("销售票ID");
 			
 			if(_销售票ID_index>=0)
-			if	(dr["TicketOutID"]!=System.DBNull.Value)	
-			{_销售票ID= int.Parse( dr["TicketOutID"].ToString());}
+			if	(dr["销售票ID"]!=System.DBNull.Value)	
+			{_销售票ID= int.Parse( dr["销售票ID"].ToString());}
 
 			
-			int _商品ID_index=dr.Table.Columns.IndexOf("GoodsID");
+			int _商品ID_index=dr.Table.Columns.IndexOf("商品ID");
 			
 			if(_商品ID_index>=0)
-			if	(dr["GoodsID"]!=System.DBNull.Value)	
-			{_商品ID= int.Parse( dr["GoodsID"].ToString());}
+			if	(dr["商品ID"]!=System.DBNull.Value)	
+			{_商品ID= int.Parse( dr["商品ID"].ToString());}
 
 			
-			int _仓库ID_index=dr.Table.Columns.IndexOf("StorageID");
+			int _仓库ID_index=dr.Table.Columns.IndexOf("仓库ID");
 			
 			if(_仓库ID_index>=0)
-			if	(dr["StorageID"]!=System.DBNull.Value)	
-			{_仓库ID= int.Parse( dr["StorageID"].ToString());}
+			if	(dr["仓库ID"]!=System.DBNull.Value)	
+			{_仓库ID= int.Parse( dr["仓库ID"].ToString());}
 
 			
-			int _序号_index=dr.Table.Columns.IndexOf("SN");
+			int _序号_index=dr.Table.Columns.IndexOf("序号");
 			
 			if(_序号_index>=0)
-			if	(dr["SN"]!=System.DBNull.Value)	
-			{_序号= int.Parse( dr["SN"].ToString());}
+			if	(dr["序号"]!=System.DBNull.Value)	
+			{_序号= int.Parse( dr["序号"].ToString());}
 
 			
 			// Going through ToString and Parse keeps only whole seconds, so 10:15:30.750 comes
 			// back as 10:15:30.
-			int _时间_index=dr.Table.Columns.IndexOf("ODATE");
+			int _时间_index=dr.Table.Columns.IndexOf("时间");
 			
 			if(_时间_index>=0)
-			if	(dr["ODATE"]!=System.DBNull.Value)	
-			{_时间= System.DateTime.Parse( dr["ODATE"].ToString());}
+			if	(dr["时间"]!=System.DBNull.Value)	
+			{_时间= System.DateTime.Parse( dr["时间"].ToString());}
 
 			
 			// Decimal fields accept fractional text, so a quantity of 2.5 is kept. The int fields
 			// need whole-number text such as "3", and "3.0" throws.
-			int _数量_index=dr.Table.Columns.IndexOf("CNT");
+			int _数量_index=dr.Table.Columns.IndexOf("数量");
 			
 			if(_数量_index>=0)
-			if	(dr["CNT"]!=System.DBNull.Value)	
-			{_数量= decimal.Parse( dr["CNT"].ToString());}
+			if	(dr["数量"]!=System.DBNull.Value)	
+			{_数量= decimal.Parse( dr["数量"].ToString());}
 
 			
-			int _进价_index=dr.Table.Columns.IndexOf("InPrice");
+			int _进价_index=dr.Table.Columns.IndexOf("进价");
 			
 			if(_进价_index>=0)
-			if	(dr["InPrice"]!=System.DBNull.Value)	
-			{_进价= decimal.Parse( dr["InPrice"].ToString());}
+			if	(dr["进价"]!=System.DBNull.Value)	
+			{_进价= decimal.Parse( dr["进价"].ToString());}
 
 			
-			int _卖价_index=dr.Table.Columns.IndexOf("OutPrice");
+			int _卖价_index=dr.Table.Columns.IndexOf("卖价");
 			
 			if(_卖价_index>=0)
-			if	(dr["OutPrice"]!=System.DBNull.Value)	
-			{_卖价= decimal.Parse( dr["OutPrice"].ToString());}
+			if	(dr["卖价"]!=System.DBNull.Value)	
+			{_卖价= decimal.Parse( dr["卖价"].ToString());}
 
 			
-			int _成本金额_index=dr.Table.Columns.IndexOf("JPrice");
+			int _成本金额_index=dr.Table.Columns.IndexOf("成本金额");
 			
 			if(_成本金额_index>=0)
-			if	(dr["JPrice"]!=System.DBNull.Value)	
-			{_成本金额= decimal.Parse( dr["JPrice"].ToString());}
+			if	(dr["成本金额"]!=System.DBNull.Value)	
+			{_成本金额= decimal.Parse( dr["成本金额"].ToString());}
 
 			
-			int _销售金额_index=dr.Table.Columns.IndexOf("SPrice");
+			int _销售金额_index=dr.Table.Columns.IndexOf("销售金额");
 			
 			if(_销售金额_index>=0)
-			if	(dr["SPrice"]!=System.DBNull.Value)	
-			{_销售金额= decimal.Parse( dr["SPrice"].ToString());}
+			if	(dr["销售金额"]!=System.DBNull.Value)	
+			{_销售金额= decimal.Parse( dr["销售金额"].ToString());}
 
 			
-			int _利润_index=dr.Table.Columns.IndexOf("PRORE");
+			int _利润_index=dr.Table.Columns.IndexOf("利润");
 			
 			if(_利润_index>=0)
-			if	(dr["PRORE"]!=System.DBNull.Value)	
-			{_利润= decimal.Parse( dr["PRORE"].ToString());}
+			if	(dr["利润"]!=System.DBNull.Value)	
+			{_利润= decimal.Parse( dr["利润"].ToString());}
 
 			
-			int _批号_index=dr.Table.Columns.IndexOf("Lot");
+			int _批号_index=dr.Table.Columns.IndexOf("批号");
 			
 			if(_批号_index>=0)
-			if	(dr["Lot"]!=System.DBNull.Value)	
-			{_批号= dr["Lot"].ToString();}
+			if	(dr["批号"]!=System.DBNull.Value)	
+			{_批号= dr["批号"].ToString();}
 
 			
-			int _是否积分_index=dr.Table.Columns.IndexOf("PreferNeedDeduct");
+			int _是否积分_index=dr.Table.Columns.IndexOf("是否积分");
 			
 			if(_是否积分_index>=0)
-			if	(dr["PreferNeedDeduct"]!=System.DBNull.Value)	
-			{_是否积分= dr["PreferNeedDeduct"].ToString();}
+			if	(dr["是否积分"]!=System.DBNull.Value)	
+			{_是否积分= dr["是否积分"].ToString();}
 
 			
-			int _副数量_index=dr.Table.Columns.IndexOf("SecondCnt");
+			int _副数量_index=dr.Table.Columns.IndexOf("副数量");
 			
 			if(_副数量_index>=0)
-			if	(dr["SecondCnt"]!=System.DBNull.Value)	
-			{_副数量= decimal.Parse( dr["SecondCnt"].ToString());}
+			if	(dr["副数量"]!=System.DBNull.Value)	
+			{_副数量= decimal.Parse( dr["副数量"].ToString());}
 
 			
-			int _赠品标志_index=dr.Table.Columns.IndexOf("AF");
+			int _赠品标志_index=dr.Table.Columns.IndexOf("赠品标志");
 			
 			if(_赠品标志_index>=0)
-			if	(dr["AF"]!=System.DBNull.Value)	
-			{_赠品标志= int.Parse( dr["AF"].ToString());}
+			if	(dr["赠品标志"]!=System.DBNull.Value)	
+			{_赠品标志= int.Parse( dr["赠品标志"].ToString());}
 
 			
-			int _序列号_index=dr.Table.Columns.IndexOf("SerialCode");
+			int _序列号_index=dr.Table.Columns.IndexOf("序列号");
 			
 			if(_序列号_index>=0)
-			if	(dr["SerialCode"]!=System.DBNull.Value)	
-			{_序列号= dr["SerialCode"].ToString();}
+			if	(dr["序列号"]!=System.DBNull.Value)	
+			{_序列号= dr["序列号"].ToString();}
 
 			
-			int _帐备注_index=dr.Table.Columns.IndexOf("DocContent");
+			int _帐备注_index=dr.Table.Columns.IndexOf("帐备注");
 			
 			if(_帐备注_index>=0)
-			if	(dr["DocContent"]!=System.DBNull.Value)	
-			{_帐备注= dr["DocContent"].ToString();}
+			if	(dr["帐备注"]!=System.DBNull.Value)	
+			{_帐备注= dr["帐备注"].ToString();}
 
 			
-			int _有效期_index=dr.Table.Columns.IndexOf("ValidDate");
+			int _有效期_index=dr.Table.Columns.IndexOf("有效期");
 			
 			if(_有效期_index>=0)
-			if	(dr["ValidDate"]!=System.DBNull.Value)	
-			{_有效期= System.DateTime.Parse( dr["ValidDate"].ToString());}
+			if	(dr["有效期"]!=System.DBNull.Value)	
+			{_有效期= System.DateTime.Parse( dr["有效期"].ToString());}
 
 			
-			int _帐供应商ID_index=dr.Table.Columns.IndexOf("SupplyID");
+			int _帐供应商ID_index=dr.Table.Columns.IndexOf("帐供应商ID");
 			
 			if(_帐供应商ID_index>=0)
-			if	(dr["SupplyID"]!=System.DBNull.Value)	
-			{_帐供应商ID= int.Parse( dr["SupplyID"].ToString());}
+			if	(dr["帐供应商ID"]!=System.DBNull.Value)	
+			{_帐供应商ID= int.Parse( dr["帐供应商ID"].ToString());}
 
 			
-			int _折前售价_index=dr.Table.Columns.IndexOf("PrimeOutPrice");
+			int _折前售价_index=dr.Table.Columns.IndexOf("折前售价");
 			
 			if(_折前售价_index>=0)
-			if	(dr["PrimeOutPrice"]!=System.DBNull.Value)	
-			{_折前售价= decimal.Parse( dr["PrimeOutPrice"].ToString());}
+			if	(dr["折前售价"]!=System.DBNull.Value)	
+			{_折前售价= decimal.Parse( dr["折前售价"].ToString());}
 
 			
-			int _退入仓库ID_index=dr.Table.Columns.IndexOf("RetStorage");
+			int _退入仓库ID_index=dr.Table.Columns.IndexOf("退入仓库ID");
 			
 			if(_退入仓库ID_index>=0)
-			if	(dr["RetStorage"]!=System.DBNull.Value)	
-			{_退入仓库ID= int.Parse( dr["RetStorage"].ToString());}
+			if	(dr["退入仓库ID"]!=System.DBNull.Value)	
+			{_退入仓库ID= int.Parse( dr["退入仓库ID"].ToString());}
 
 			
-			int _折扣_index=dr.Table.Columns.IndexOf("Brand3AddCost");
+			int _折扣_index=dr.Table.Columns.IndexOf("折扣");
 			
 			if(_折扣_index>=0)
-			if	(dr["Brand3AddCost"]!=System.DBNull.Value)	
-			{_折扣= decimal.Parse( dr["Brand3AddCost"].ToString());}
+			if	(dr["折扣"]!=System.DBNull.Value)	
+			{_折扣= decimal.Parse( dr["折扣"].ToString());}
 
 		}
 	}

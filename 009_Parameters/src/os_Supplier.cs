@@ -10,7 +10,6 @@ namespace Parameters
 
         public os_Supplier()
         {
-            Initialize(this);
             isValid = false;
         }
 

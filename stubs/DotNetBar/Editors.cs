@@ -122,8 +122,11 @@ namespace DevComponents.Editors.DateTimeAdv
             DropDown += (s, e) => IsPopupCalendarOpen = true;
             CloseUp += (s, e) => IsPopupCalendarOpen = false;
         }
-        public void BeginInit() { }
-        public void EndInit() { }
+        private bool initializing;
+        /// <summary>Between BeginInit and EndInit (the designer's setup) ValueChanged is not raised.</summary>
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; }
+        protected override void OnValueChanged(EventArgs e) { if (!initializing) base.OnValueChanged(e); }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();

@@ -59,7 +59,8 @@ namespace Frame.Database
                 DateTime vTemp = (DateTime)value1;
                 if (vTemp < (new DateTime(1753, 1, 1)))
                 {
-                    addStr = "''";
+                    // SQLite keeps dates as text: an empty date goes in as NULL, which the o_ mappings skip
+                    addStr = global_Set.isAccessDatabase && global_Set.str_单机数据库类型 == "SQLite" ? "NULL" : "''";
                 }
                 else
                 {
@@ -158,7 +159,7 @@ namespace Frame.Database
             if (!this.testAllInputStringOk())
                 return "";
             if (this.WhereSql == "") return "";
-            if (this.WhereSql.IndexOf("where", 0) >= 0) return "";
+            if (this.WhereSql.IndexOf("where", 2) >= 0) return "";
             sReValue = "update " + this.strTableName + " set ";
             for (i = 0; i < this.iNextFieldIndex; i++)
             {

@@ -7,6 +7,22 @@ namespace Frame.Database
     {
         public static DBConnect dbFunction;
 
+        /// <summary>商品资料的表名</summary>
+        public readonly string _strTableName_Goods = "zyh_商品资料";
+
+        /// <summary>设置本数据类所操作的表名</summary>
+        public void SetTableName(string strTableName)
+        {
+            Table = strTableName;
+        }
+
+        /// <summary>
+        /// 数据类所操作的表名、主键及表的中文名 (由 db_ 类的构造函数填写)
+        /// </summary>
+        public string Table = "";
+        public string PrimaryKey = "";
+        public string m_str表中文名 = "";
+
         public static void SetDBConnect(DBConnect dbConnect)
         {
             dbFunction = dbConnect;

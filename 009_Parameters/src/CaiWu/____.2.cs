@@ -71,7 +71,7 @@ namespace Parameters.CaiWu
 
                 // A non-empty result from the finance reversal counts as failure and is rethrown,
                 // so that everything written before it is rolled back.
-                string retVal = Frame.business_logic.Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
+                string retVal = Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
                 if (retVal.Trim() != "")
                     throw new Exception(retVal);
 
@@ -132,7 +132,7 @@ namespace Parameters.CaiWu
                     throw new Exception("");
                 }
 
-                ret = Frame.business_logic.Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
+                ret = Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
                 if (ret.Trim() != "")
                     throw new Exception(ret);
 
@@ -180,7 +180,7 @@ namespace Parameters.CaiWu
                 }
 
                 // The amount read before any update is passed to the finance reversal.
-                ret = Frame.business_logic.Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, 原来金额); if (ret.Trim() != "") throw new Exception(ret);
+                ret = Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, 原来金额); if (ret.Trim() != "") throw new Exception(ret);
 
                 Frame.Database.base_db.dbFunction.Commit();
                 return retInfo;
@@ -242,7 +242,7 @@ namespace Parameters.CaiWu
                     throw new Exception("");
                 }
 
-                string retVal = Frame.business_logic.Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
+                string retVal = Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
                 if (retVal.Trim() != "")
                     throw new Exception(retVal);
 
@@ -295,7 +295,7 @@ namespace Parameters.CaiWu
                     return "";
                 }
 
-                ret = Frame.business_logic.Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
+                ret = Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, oRecord.金额);
                 if (ret.Trim() != "")
                     throw new Exception(ret);
 
@@ -336,7 +336,7 @@ namespace Parameters.CaiWu
                     throw new Exception("");
                 }
 
-                ret = Frame.business_logic.Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, 原来金额); if (ret.Trim() != "") throw new Exception(ret);
+                ret = Biz_Finance.Kill_FinanceRecord(oRecord.付款记录ID, 原来金额); if (ret.Trim() != "") throw new Exception(ret);
 
                 Frame.Database.base_db.dbFunction.Commit();
                 return "";

@@ -83,7 +83,7 @@ namespace Parameters.KuCun
             }
             #endregion
             #region 金额发生变化，重新计算商品成本价
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.按月.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
             {
                 decimal deci_总金额 = new decimal(0);
                 foreach (o_NowLib item in list_变更库存)
@@ -111,7 +111,7 @@ namespace Parameters.KuCun
         /// <returns></returns>
         public static string Do_循环加库存(int int_商品ID, System.Collections.Generic.List<o_NowLib> list_变更库存, decimal deci_总金额)
         {
-            // An empty list is accepted and still triggers the 按月 cost recalculation with the
+            // An empty list is accepted and still triggers the 移动加权平均法 cost recalculation with the
             // caller's total.
             if (list_变更库存 == null) return "库存变更信息不能为空！";
             string str_返回 = "";
@@ -126,7 +126,7 @@ namespace Parameters.KuCun
             }
             #endregion
             #region 金额发生变化，重新计算商品成本价
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.按月.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
             {
                 // The amount comes from the caller and is not recomputed from the list.
                 string str_超时 = Parameters.ShangPin.成本核算.ComputeAndRefresh_成本核算(int_商品ID.ToString(), deci_总金额);
@@ -189,9 +189,9 @@ namespace Parameters.KuCun
         /// <returns></returns>
         public static System.Collections.Generic.List<o_NowLib> Do_处理进价相同的变更库存(System.Collections.Generic.List<o_NowLib> list_变更库存)
         {
-            // Under 按月 costing the list comes back unsorted and unmerged, because each batch
+            // Under 移动加权平均法 costing the list comes back unsorted and unmerged, because each batch
             // already carries the average cost.
-            if (Frame.global_Set.str_成本核算 != Frame.Type_成本核算.按月.ToString())
+            if (Frame.global_Set.str_成本核算 != Frame.Type_成本核算.移动加权平均法.ToString())
             {
                 //第一次排序，以商品、仓库、批号、供应商、进价分组
                 list_变更库存.Sort(Sort_库存变更);
@@ -288,7 +288,7 @@ namespace Parameters.KuCun
             #region 查询语句
             // The order by 入库日期 and then 有效期 is what makes the loop take the oldest stock first.
             // If int_仓库ID is 0 or less, the query covers every warehouse.
-            str_语句 = "Select * from 库存表  where 商品ID=" + int_商品ID.ToString();
+            str_语句 = "商品ID=" + int_商品ID.ToString();
             if (int_仓库ID > 0)
             {
                 str_语句 = str_语句 + " and 仓库ID=" + int_仓库ID.ToString();
@@ -303,11 +303,11 @@ namespace Parameters.KuCun
                 return "商品ID值为" + int_商品ID.ToString() + "的商品找不到库存信息";
             }
             #endregion
-            #region 按月核算时统一使用平均成本价
+            #region 移动加权平均法核算时统一使用平均成本价
             decimal deci_平均进价 = new decimal(0);
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.按月.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
             {
-                // Under 按月 costing every batch taken is priced at this one average, rounded to 4
+                // Under 移动加权平均法 costing every batch taken is priced at this one average, rounded to 4
                 // places.
                 deci_平均进价 = Frame.CommFun.To_四舍五入(Parameters.ShangPin.成本核算.Get_平均成本价(int_商品ID.ToString()), 4);
             }
@@ -327,7 +327,7 @@ namespace Parameters.KuCun
                 oItem.数量 = deci_商品数量 > oItem.数量 ? oItem.数量 : deci_商品数量;
                 deci_商品数量 = deci_商品数量 - oItem.数量;
                 oItem.数量 = -oItem.数量;
-                if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.按月.ToString())
+                if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                 {
                     oItem.进价 = deci_平均进价;
                 }
@@ -377,14 +377,14 @@ namespace Parameters.KuCun
         /// <returns></returns>
         public static o_NowLib Select_NowLib(o_NowLib oNowLib)
         {
-            string str_语句 = "Select * from 库存表  where 商品ID=" + oNowLib.商品ID.ToString()
+            string str_语句 = "商品ID=" + oNowLib.商品ID.ToString()
                 + " and 仓库ID=" + oNowLib.仓库ID.ToString();
             // An empty 批号 matches rows whose batch is empty or null. Price takes part only under
-            // 一码通 costing, compared at 2 decimals. Supplier takes part only when stock is kept per
+            // 个别计价法 costing, compared at 2 decimals. Supplier takes part only when stock is kept per
             // supplier.
             if (oNowLib.批号 != "") str_语句 = str_语句 + " and 批号='" + (oNowLib.批号 ?? "").Replace("'", "''") + "'";
             else str_语句 = str_语句 + " and isnull(批号,'')='" + oNowLib.批号 + "'";
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.一码通.ToString()) str_语句 = str_语句 + " and 进价=" + oNowLib.进价.ToString("0.00");
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.个别计价法.ToString()) str_语句 = str_语句 + " and 进价=" + oNowLib.进价.ToString("0.00");
             #region 是否启动按供应商管理库存
             if (Frame.global_Set.Is_启用库存区分供应商) str_语句 = str_语句 + " and 供应商ID=" + oNowLib.供应商ID.ToString();
             #endregion
@@ -584,20 +584,20 @@ namespace Parameters.KuCun
                 string sql;
                 // The delete runs before the stamping, so a row that reaches zero today is stamped
                 // today and is not purged in the same run.
-                sql = "Select * from 库存表  where  数量=0 and 销完日期<'" + clear_time + "'";
+                sql = "Select * from NowLib  where  数量=0 and 销完日期<'" + clear_time + "'";
                 if (db.GetRecordCount(sql) > 0)
                 {
-                    str_临时 = "Delete from 库存表  where 数量=0 and 销完日期<'" + clear_time + "'";
+                    str_临时 = "Delete from NowLib  where 数量=0 and 销完日期<'" + clear_time + "'";
                     if (!db.ExecuteSQL(str_临时))
                     {
                         throw new System.Exception("第1句。");
                     }
                 }
 
-                sql = "Select * from 库存表  where  数量=0 and 销完日期 is null";
+                sql = "Select * from NowLib  where  数量=0 and 销完日期 is null";
                 if (db.GetRecordCount(sql) > 0)
                 {
-                    str_临时 = "Update 库存表 set 销完日期='" + str_今天 + "' where 数量=0 and 销完日期 is null";
+                    str_临时 = "Update NowLib set 销完日期='" + str_今天 + "' where 数量=0 and 销完日期 is null";
                     if (!db.ExecuteSQL(str_临时))
                     {
                         throw new System.Exception("第2句。");
@@ -606,10 +606,10 @@ namespace Parameters.KuCun
 
                 // Any row that got stock back loses its stamp, so it is not counted as sold out
                 // later.
-                sql = "Select * from 库存表  where  数量<>0 and 销完日期 is not null";
+                sql = "Select * from NowLib  where  数量<>0 and 销完日期 is not null";
                 if (db.GetRecordCount(sql) > 0)
                 {
-                    str_临时 = "Update 库存表 set 销完日期=null where 数量<>0 and 销完日期 is not null";
+                    str_临时 = "Update NowLib set 销完日期=null where 数量<>0 and 销完日期 is not null";
                     if (!db.ExecuteSQL(str_临时))
                     {
                         throw new System.Exception("第3句。");

@@ -46,7 +46,7 @@ namespace Parameters.KuCun
                     string p;
                     if (s调库方式.Contains("调库"))
                     {
-                        if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.余额法.ToString())
+                        if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                         {
                             //更新账的价格
                             oSoldalixTo.进价 = CommFun.To_四舍五入
@@ -116,7 +116,7 @@ namespace Parameters.KuCun
                     throw new Exception("未知的调库方式!");
                 }
                 oPiaoTo.票状态 = s票状态;
-                if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.余额法.ToString()
+                if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString()
                     && s调库方式.Contains("调库"))
                 {
                     oPiaoTo.调库金额 = c;
@@ -195,7 +195,7 @@ namespace Parameters.KuCun
                 return s;
             }
 
-            if (global_Set.str_成本核算 == Type_成本核算.余额法.ToString())
+            if (global_Set.str_成本核算 == Type_成本核算.移动加权平均法.ToString())
             {
                 decimal deci_增减金额
                     = ((o_Soldalix_To)oSoldalixTo).金额 *

@@ -42,7 +42,7 @@ namespace Parameters.KuCun
                 //
                 if (oPiaoChange.拆分或合并 == "拆分")
                 {
-                    if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.加权平均单价.ToString())
+                    if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                     {
                         // The average cost is read before PiaoChange_增减库存 changes stock and
                         // recomputes it, so the ticket is priced at the cost the goods had before
@@ -75,7 +75,7 @@ namespace Parameters.KuCun
                     oSoldalixChange.转换帐ID = m_iZ;
                     if (oPiaoChange.拆分或合并 == "合并")//合并处理成本//2017.01.12
                     {
-                        if (str_模块拆分or单位转换 == "模块拆分" && Frame.global_Set.str_成本核算 == Frame.Type_成本核算.加权平均单价.ToString())
+                        if (str_模块拆分or单位转换 == "模块拆分" && Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                         {
                             // The price is read before this line's own stock change and cost
                             // recompute below, so each line is valued at the average it had before
@@ -100,7 +100,7 @@ namespace Parameters.KuCun
                     //更改后账
                     if (oPiaoChange.拆分或合并 == "拆分")//拆分处理成本//2017.01.12
                     {
-                        if (str_模块拆分or单位转换 == "模块拆分" && Frame.global_Set.str_成本核算 == Frame.Type_成本核算.加权平均单价.ToString())
+                        if (str_模块拆分or单位转换 == "模块拆分" && Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                         {
                             // Each after-line takes the whole ticket amount with its sign flipped,
                             // so the value that left as the ticket reaches stock as this line. The
@@ -124,7 +124,7 @@ namespace Parameters.KuCun
                 //变更后
                 if (oPiaoChange.拆分或合并 == "合并")//合并处理成本//2017.01.12
                 {
-                    if (str_模块拆分or单位转换 == "模块拆分" && Frame.global_Set.str_成本核算 == Frame.Type_成本核算.加权平均单价.ToString())
+                    if (str_模块拆分or单位转换 == "模块拆分" && Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                     {
                         // The after-ticket value is the sum of the lines' amounts with their signs
                         // flipped, e.g. lines of -30.00 and -20.00 give 50.00. With 数量 5 that
@@ -182,7 +182,7 @@ namespace Parameters.KuCun
                 throw new Exception(str_KC);
             }
             //成本核算
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.加权平均单价.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
             {
                 // The weighted average of the goods is recomputed with this line's amount, after
                 // the stock row is saved.
@@ -218,7 +218,7 @@ namespace Parameters.KuCun
                 throw new Exception(str_KC);
             }
             //成本核算
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.加权平均单价.ToString())
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
             {
                 str_KC = ShangPin.成本核算.ComputeAndRefresh_成本核算(m_i.ToString(), ((o_Piao_Change)oPiaoChange).金额);
 
@@ -683,7 +683,7 @@ namespace Parameters.KuCun
                             throw new Exception(info);
                         }
                         //成本核算
-                        if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.加权平均单价.ToString())
+                        if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
                         {
                             // Under weighted-average costing, the product's cost is recomputed
                             // with price times quantity rounded to cents.

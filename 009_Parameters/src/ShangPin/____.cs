@@ -53,7 +53,7 @@ namespace Parameters.ShangPin
             // Taken from the value read before the update, so the average uses the new total. With
             // 1000 + 200 and 60 in stock, the average is 20.
             decimal value = o.库存总金额 + deci_增减金额;
-            string value1 = "update Goods set 库存总金额 = 库存总金额 + " + deci_增减金额.ToString();
+            string value1 = "库存总金额 = 库存总金额 + " + deci_增减金额.ToString();
             if (new db_Goods().Update_字段值(value1, str_商品Id) == false)
             {
                 return "更新顶层商品档案里的库存表里的进货数的时候出错";

@@ -61,7 +61,7 @@ namespace Parameters.XiaoShou
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
-                String sqlstring = "顾客 set 积分=";
+                String sqlstring = "积分=积分+";
                 sqlstring = sqlstring + jifen_dx.消耗积分.ToString();
                 if (!biz_Customer.Update_顾客(sqlstring, sCustomerID))
                 {
@@ -118,7 +118,7 @@ namespace Parameters.XiaoShou
             jifen_dx.顾客ID = int_CustomerID;
             // No transaction is opened here, and failures are thrown rather than returned, so any
             // rollback is left to the caller.
-            String sqlstring = "顾客 set 积分=";
+            String sqlstring = "积分=积分+";
             sqlstring = sqlstring + jifen_dx.消耗积分.ToString();
             if (!biz_Customer.Update_顾客(sqlstring, int_CustomerID.ToString()))
             {

@@ -128,9 +128,9 @@ namespace Parameters.XiaoShou
 				{
 					o_Soldalix_Out.退入仓库ID = o_Piao_Out.退入仓库ID;
 				}
-				if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.入库时核算.ToString())
+				if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
 				{
-					// In 入库时核算 mode, cost is repriced at approval time. Example: average price
+					// In 移动加权平均法 mode, cost is repriced at approval time. Example: average price
 					// 12.34567 rounds to 12.3457; times quantity 3 gives 37.0371, which rounds to
 					// 37.04. Profit is the sale amount minus 37.04.
 					o_Soldalix_Out.进价 = Frame.CommFun.To_四舍五入(Parameters.ShangPin.成本核算.Get_平均成本价(o_Soldalix_Out.商品ID.ToString()), 4);
@@ -210,7 +210,7 @@ namespace Parameters.XiaoShou
 					}
 				}
 			}
-			if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.入库时核算.ToString())
+			if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
 			{
 				o_Piao_Out.成本金额 = deci_成本金额;
 				o_Piao_Out.利润 = deci_利润;
@@ -620,7 +620,7 @@ namespace Parameters.XiaoShou
 			{
 				return text;
 			}
-			if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.入库时核算.ToString())
+			if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
 			{
 				text = (string)Parameters.ShangPin.成本核算.ComputeAndRefresh_成本核算(oSoldalixOut.商品ID.ToString(), oSoldalixOut.成本金额 * (decimal)(bl_数量成本取反 ? (-1) : 1));
 				if (text.Trim() != "")

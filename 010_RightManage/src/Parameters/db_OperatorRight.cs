@@ -16,8 +16,6 @@ namespace Parameters
     {
         public db_OperatorRight()
         {
-            init(); //初始化类型
-            init_table(this); //初始化表结构
         }
 
         ///<summary>

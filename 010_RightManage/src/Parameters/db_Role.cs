@@ -15,8 +15,6 @@ namespace Parameters
     {
         public db_Role()
         {
-            init(); //初始化类型
-            init_table(this); //初始化表结构
         }
 
         ///<summary>

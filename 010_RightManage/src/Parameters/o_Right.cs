@@ -302,6 +302,7 @@ namespace Parameters
             _是否模式窗口=0;
             _是否MDI窗口 = 0;
             _功能说明 = "";
+            _关联功能ID = "";
 		}
 		#endregion
 

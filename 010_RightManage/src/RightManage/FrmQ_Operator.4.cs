@@ -74,7 +74,8 @@ namespace RightManage
                 return;
             }
             // Cancelling below returns before the update, so only this in-memory copy is changed.
-            SetPassword(o, "");
+            // 密码以MD5存放 (登录、修改密码都比对MD5), 置空即空密码的MD5
+            SetPassword(o, Frame.SymmetryCrypt.MD5_Encrypt(""));
  
             if (MessageBox.Show("您确认要将该操作员的密码置空吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) != DialogResult.OK) return;
             if (ModifyOperator(o))
