@@ -63,6 +63,21 @@ namespace Parameters
                 sql = "Select Max(i.调发ID) from 商品购销存_调发单表 i Where cast(绝对日期 as date) = '";
             }
 
+            // The types this program's own bills ask for: their numbers are kept in 表.列 and those of
+            // one day start with yyMMdd, so the next is the day's largest counter plus 1.
+            string str_表 = "", str_列 = "";
+            if (type == "票_入库") { str_表 = "t_Piao_In"; str_列 = "票号"; }
+            if (type == "采购订单票") { str_表 = "Piao_In_Order"; str_列 = "票号"; }
+            if (type == "票号") { str_表 = "Piao_Change"; str_列 = "票号"; }
+            if (type == "单据号" || type == "o_Yingfkjh") { str_表 = "付款记录"; str_列 = "单据号"; }
+            if (str_表 != "")
+            {
+                DataSet ds = ParamSql.GetDataSet("select max(" + str_列 + ") from " + str_表 + " where " + str_列 + " like @p0", PiaoDate.ToString("yyMMdd") + "%");
+                string str_最大 = ds == null ? "" : ds.Tables[0].Rows[0][0].ToString();
+                if (str_最大.Length <= 6) return PiaoDate.ToString("yyMMdd") + "001";
+                return PiaoDate.ToString("yyMMdd") + (int.Parse(str_最大.Substring(6)) + 1).ToString("000");
+            }
+
             sql = sql + PiaoDate.ToString("yyyy-MM-dd") + "'";
 
             string maxNum;
