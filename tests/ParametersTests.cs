@@ -136,5 +136,42 @@ namespace Tests
 
             Assert.Equal("210309008", Biz_Common.SelectMaxNum("采购订单票", day));
         }
+
+        private static o_FinanceRecord NewRecord(int 资产分类ID, DateTime 日期, decimal 金额)
+        {
+            o_FinanceRecord record = new o_FinanceRecord();
+            record.资产分类ID = 资产分类ID;
+            record.收入或支出 = "收入";
+            record.日期 = 日期;
+            record.金额 = 金额;
+            return record;
+        }
+
+        [Fact]
+        public void Ledger_records_carry_the_running_balance_and_a_void_takes_it_back()
+        {
+            o_Finance_ZiChan account = new o_Finance_ZiChan();
+            account.名称 = "测试现金";
+            account.资产类别 = "短期资产";
+            Assert.True(biz_Finance_ZiChan.Add(account));
+            int accountId = biz_Finance_ZiChan.Query_oByCond("名称='测试现金'").资产分类ID;
+
+            o_FinanceRecord today = NewRecord(accountId, DateTime.Today, 100m);
+            Assert.Equal("", Biz_Finance.Save_FinanceRecord_收支(today));
+            // An earlier day's record shifts the balance of every later day
+            o_FinanceRecord yesterday = NewRecord(accountId, DateTime.Today.AddDays(-1), 30m);
+            Assert.Equal("", Biz_Finance.Save_FinanceRecord_收支(yesterday));
+
+            Assert.Equal(30m, biz_FinanceRecord.Query_oByCond("费用记录ID=" + yesterday.费用记录ID).余额);
+            Assert.Equal(130m, biz_FinanceRecord.Query_oByCond("费用记录ID=" + today.费用记录ID).余额);
+            Assert.Equal(130m, biz_Finance_ZiChan.Query_oByID(accountId.ToString()).金额);
+
+            Assert.Equal("", Biz_Finance.Kill_FinanceRecord(biz_FinanceRecord.Query_oByCond("费用记录ID=" + yesterday.费用记录ID)));
+
+            Assert.Equal(1, biz_FinanceRecord.Query_oByCond("费用记录ID=" + yesterday.费用记录ID).已作废);
+            Assert.Equal(100m, biz_FinanceRecord.Query_oByCond("费用记录ID=" + today.费用记录ID).余额);
+            Assert.Equal(100m, biz_Finance_ZiChan.Query_oByID(accountId.ToString()).金额);
+            Assert.Equal("短期资产", biz_Finance_ZiChan.Query_oByID(accountId.ToString()).资产类别);
+        }
     }
 }

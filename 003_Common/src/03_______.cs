@@ -52,7 +52,7 @@ namespace Common
                     小于等于,
                     不等于
                 });
-                txt_条件值.InputType = TextNumBox.enumInputType.Float;
+                txt_条件值.InputType = TextNumBox.enumInputType.小数;
             }
             else if (_DataType == typeof(System.String))
             {
@@ -65,7 +65,7 @@ namespace Common
                     开头,
                     包含
                 });
-                txt_条件值.InputType = TextNumBox.enumInputType.NoneLimit;
+                txt_条件值.InputType = TextNumBox.enumInputType.不限制;
             }
             else if (_DataType == typeof(DateTime))
             {
@@ -79,7 +79,7 @@ namespace Common
                     小于等于,
                     不等于
                 });
-                txt_条件值.InputType = TextNumBox.enumInputType.NoneLimit;
+                txt_条件值.InputType = TextNumBox.enumInputType.不限制;
             }
         }
 
@@ -271,7 +271,7 @@ namespace Common
             // 
             this.txt_条件值.Border.Class = "";
             this.txt_条件值.DecimalPlaces = 4;
-            this.txt_条件值.InputType = Frame.TextNumBox.enumInputType.NoneLimit;
+            this.txt_条件值.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_条件值.Location = new System.Drawing.Point(162, 19);
             this.txt_条件值.Margin = new System.Windows.Forms.Padding(4);
             this.txt_条件值.Name = "txt_条件值";
@@ -356,7 +356,7 @@ namespace Common
             // 
             this.txt_dgv列名.Border.Class = "";
             this.txt_dgv列名.DecimalPlaces = 0;
-            this.txt_dgv列名.InputType = Frame.TextNumBox.enumInputType.NoneLimit;
+            this.txt_dgv列名.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_dgv列名.Location = new System.Drawing.Point(13, 4);
             this.txt_dgv列名.Margin = new System.Windows.Forms.Padding(4);
             this.txt_dgv列名.Name = "txt_dgv列名";

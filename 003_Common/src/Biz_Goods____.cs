@@ -57,7 +57,12 @@ namespace Common
             {
                 return "0";
             }
-            str_value = str_value.Replace("'", "");
+            // A multi-code value (",code1,code2,") gives the last code.
+            str_value = str_value.Replace("'", "").Trim(',');
+            if (str_value.Contains(","))
+            {
+                str_value = str_value.Substring(str_value.LastIndexOf(',') + 1);
+            }
             int int_数字位数 = DataType.strToInt(dictonary["数字位数"]);
             string str_返回值;
             // Keeps the last 数字位数 characters and throws if the value is shorter. With 6 digits,
@@ -173,7 +178,7 @@ namespace Common
                 str_返回值 += "_";
             }
             // Quotes are doubled so the pattern stays inside the SQL literal.
-            return " his.bc_id like '" + str_返回值.Replace("'", "''") + "' ";
+            return " 条码 like '" + str_返回值.Replace("'", "''") + "' ";
         }
         /// <summary>
         /// 根据输入设置的规则将his
@@ -211,11 +216,10 @@ namespace Common
             }
             if (global_Set.UseMultiCode==1)
             {
-                // With UseMultiCode 1, the pattern is matched against bond_code, '*' and bc_id
-                // joined.
-                return " his.bond_code || '*' || his.bc_id like '" + str_返回值.Replace("'", "''") + "' ";
+                // With UseMultiCode 1, 条码 holds the codes between commas (",code1,code2,").
+                return " 条码 like '%," + str_返回值.Replace("'", "''") + ",%' ";
             }
-            return " his.bc_id like '" + str_返回值.Replace("'", "''") + "' ";
+            return " 条码 like '" + str_返回值.Replace("'", "''") + "' ";
 
         }
     }

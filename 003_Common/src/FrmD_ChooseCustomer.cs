@@ -391,8 +391,8 @@ namespace Common
             this.txt_拼音码.Border.Class = "TextBoxBorder";
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.允许全部;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(158, 12);
             this.txt_拼音码.MaxLength = 100;
             this.txt_拼音码.Name = "txt_拼音码";

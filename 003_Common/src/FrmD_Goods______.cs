@@ -91,12 +91,12 @@ namespace Common
                 startNumber = 1;
                 where = Biz_Goods条码规则.getTodaySqlWhere(Biz_Goods条码规则.get_商品规则());
                 Parameters.db_Goods db_goods = new Parameters.db_Goods();
-                DataSet ds = (DataSet)db_goods.SelectByCond(where);
+                DataSet ds = (DataSet)db_goods.SelectByCond(" where " + where + " order by 条码 desc");
                 int num;
-                if (ds != null)
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
-                    // Numbering continues after the number parsed from the first returned row's
-                    // barcode. With no DataSet it starts at 1.
+                    // Numbering continues after the highest of today's barcodes. With none it
+                    // starts at 1.
                     num = DataType.strToInt(Biz_Goods条码规则.get_数字(ds.Tables[0].Rows[0]["条码"].ToString(), Biz_Goods条码规则.get_商品规则()));
                     num++;
                     startNumber = num;

@@ -215,14 +215,14 @@ namespace Common
             // 
             this.txt_拼音码.AllowChinese = true;
             this.txt_拼音码.AllowEnglish = true;
-            this.txt_拼音码.AllowMinus = true;
+            this.txt_拼音码.AllowNegative = true;
             this.txt_拼音码.AllowNull = true;
             this.txt_拼音码.Border.Class = "TextBoxBorder";
-            this.txt_拼音码.DecimalLength = 0;
+            this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(96, 50);
             this.txt_拼音码.MaxLength = 60;
             this.txt_拼音码.Name = "txt_拼音码";
@@ -243,14 +243,14 @@ namespace Common
             // 
             this.txt_条码.AllowChinese = true;
             this.txt_条码.AllowEnglish = true;
-            this.txt_条码.AllowMinus = true;
+            this.txt_条码.AllowNegative = true;
             this.txt_条码.AllowNull = true;
             this.txt_条码.Border.Class = "TextBoxBorder";
-            this.txt_条码.DecimalLength = 0;
+            this.txt_条码.DecimalPlaces = 0;
             this.txt_条码.FocusHighlightEnabled = true;
             this.txt_条码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_条码.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_条码.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_条码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_条码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_条码.Location = new System.Drawing.Point(96, 79);
             this.txt_条码.MaxLength = 20;
             this.txt_条码.Name = "txt_条码";
@@ -271,14 +271,14 @@ namespace Common
             // 
             this.txt_证件号码.AllowChinese = true;
             this.txt_证件号码.AllowEnglish = true;
-            this.txt_证件号码.AllowMinus = true;
+            this.txt_证件号码.AllowNegative = true;
             this.txt_证件号码.AllowNull = true;
             this.txt_证件号码.Border.Class = "TextBoxBorder";
-            this.txt_证件号码.DecimalLength = 0;
+            this.txt_证件号码.DecimalPlaces = 0;
             this.txt_证件号码.FocusHighlightEnabled = true;
             this.txt_证件号码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_证件号码.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_证件号码.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_证件号码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_证件号码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_证件号码.Location = new System.Drawing.Point(96, 108);
             this.txt_证件号码.MaxLength = 20;
             this.txt_证件号码.Name = "txt_证件号码";
@@ -309,14 +309,14 @@ namespace Common
             // 
             this.txt_积分.AllowChinese = true;
             this.txt_积分.AllowEnglish = true;
-            this.txt_积分.AllowMinus = true;
+            this.txt_积分.AllowNegative = true;
             this.txt_积分.AllowNull = true;
             this.txt_积分.BackColor = System.Drawing.Color.White;
             this.txt_积分.Border.Class = "TextBoxBorder";
-            this.txt_积分.DecimalLength = 0;
+            this.txt_积分.DecimalPlaces = 0;
             this.txt_积分.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_积分.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_积分.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_积分.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_积分.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_积分.Location = new System.Drawing.Point(687, 344);
             this.txt_积分.Name = "txt_积分";
             this.txt_积分.ReadOnly = true;
@@ -338,14 +338,14 @@ namespace Common
             // 
             this.txt_应收额.AllowChinese = true;
             this.txt_应收额.AllowEnglish = true;
-            this.txt_应收额.AllowMinus = true;
+            this.txt_应收额.AllowNegative = true;
             this.txt_应收额.AllowNull = true;
             this.txt_应收额.BackColor = System.Drawing.Color.White;
             this.txt_应收额.Border.Class = "TextBoxBorder";
-            this.txt_应收额.DecimalLength = 0;
+            this.txt_应收额.DecimalPlaces = 0;
             this.txt_应收额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_应收额.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_应收额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_应收额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_应收额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_应收额.Location = new System.Drawing.Point(532, 282);
             this.txt_应收额.Name = "txt_应收额";
             this.txt_应收额.ReadOnly = true;
@@ -377,14 +377,14 @@ namespace Common
             // 
             this.txt_联系电话.AllowChinese = true;
             this.txt_联系电话.AllowEnglish = true;
-            this.txt_联系电话.AllowMinus = true;
+            this.txt_联系电话.AllowNegative = true;
             this.txt_联系电话.AllowNull = true;
             this.txt_联系电话.Border.Class = "TextBoxBorder";
-            this.txt_联系电话.DecimalLength = 0;
+            this.txt_联系电话.DecimalPlaces = 0;
             this.txt_联系电话.FocusHighlightEnabled = true;
             this.txt_联系电话.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_联系电话.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_联系电话.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_联系电话.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_联系电话.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_联系电话.Location = new System.Drawing.Point(532, 79);
             this.txt_联系电话.MaxLength = 40;
             this.txt_联系电话.Name = "txt_联系电话";
@@ -405,13 +405,13 @@ namespace Common
             // 
             this.txt_顾客地址.AllowChinese = true;
             this.txt_顾客地址.AllowEnglish = true;
-            this.txt_顾客地址.AllowMinus = true;
+            this.txt_顾客地址.AllowNegative = true;
             this.txt_顾客地址.AllowNull = true;
             this.txt_顾客地址.Border.Class = "TextBoxBorder";
-            this.txt_顾客地址.DecimalLength = 0;
+            this.txt_顾客地址.DecimalPlaces = 0;
             this.txt_顾客地址.FocusHighlightEnabled = true;
-            this.txt_顾客地址.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_顾客地址.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_顾客地址.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_顾客地址.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_顾客地址.Location = new System.Drawing.Point(96, 282);
             this.txt_顾客地址.MaxLength = 100;
             this.txt_顾客地址.Name = "txt_顾客地址";
@@ -433,13 +433,13 @@ namespace Common
             // 
             this.txt_顾客备注.AllowChinese = true;
             this.txt_顾客备注.AllowEnglish = true;
-            this.txt_顾客备注.AllowMinus = true;
+            this.txt_顾客备注.AllowNegative = true;
             this.txt_顾客备注.AllowNull = true;
             this.txt_顾客备注.Border.Class = "TextBoxBorder";
-            this.txt_顾客备注.DecimalLength = 0;
+            this.txt_顾客备注.DecimalPlaces = 0;
             this.txt_顾客备注.FocusHighlightEnabled = true;
-            this.txt_顾客备注.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_顾客备注.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_顾客备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_顾客备注.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_顾客备注.Location = new System.Drawing.Point(96, 311);
             this.txt_顾客备注.MaxLength = 75;
             this.txt_顾客备注.Name = "txt_顾客备注";
@@ -469,15 +469,15 @@ namespace Common
             // 
             this.txt_期初应收额.AllowChinese = false;
             this.txt_期初应收额.AllowEnglish = false;
-            this.txt_期初应收额.AllowMinus = false;
+            this.txt_期初应收额.AllowNegative = false;
             this.txt_期初应收额.AllowNull = true;
             this.txt_期初应收额.BackColor = System.Drawing.SystemColors.Window;
             this.txt_期初应收额.Border.Class = "TextBoxBorder";
-            this.txt_期初应收额.DecimalLength = 2;
+            this.txt_期初应收额.DecimalPlaces = 2;
             this.txt_期初应收额.FocusHighlightEnabled = true;
             this.txt_期初应收额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_期初应收额.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_期初应收额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_期初应收额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_期初应收额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_期初应收额.Location = new System.Drawing.Point(532, 253);
             this.txt_期初应收额.MaxLength = 15;
             this.txt_期初应收额.Name = "txt_期初应收额";
@@ -802,15 +802,15 @@ namespace Common
             // 
             this.txt_顾客名称.AllowChinese = true;
             this.txt_顾客名称.AllowEnglish = true;
-            this.txt_顾客名称.AllowMinus = true;
+            this.txt_顾客名称.AllowNegative = true;
             this.txt_顾客名称.AllowNull = false;
             this.txt_顾客名称.BackColor = System.Drawing.SystemColors.Window;
             this.txt_顾客名称.Border.Class = "TextBoxBorder";
-            this.txt_顾客名称.DecimalLength = 0;
+            this.txt_顾客名称.DecimalPlaces = 0;
             this.txt_顾客名称.FocusHighlightEnabled = true;
             this.txt_顾客名称.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.txt_顾客名称.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_顾客名称.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_顾客名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_顾客名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_顾客名称.Location = new System.Drawing.Point(96, 21);
             this.txt_顾客名称.MaxLength = 60;
             this.txt_顾客名称.Name = "txt_顾客名称";
@@ -864,14 +864,14 @@ namespace Common
             // 
             this.txt_联系人.AllowChinese = true;
             this.txt_联系人.AllowEnglish = true;
-            this.txt_联系人.AllowMinus = true;
+            this.txt_联系人.AllowNegative = true;
             this.txt_联系人.AllowNull = true;
             this.txt_联系人.Border.Class = "TextBoxBorder";
-            this.txt_联系人.DecimalLength = 0;
+            this.txt_联系人.DecimalPlaces = 0;
             this.txt_联系人.FocusHighlightEnabled = true;
             this.txt_联系人.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.txt_联系人.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_联系人.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_联系人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_联系人.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_联系人.Location = new System.Drawing.Point(532, 50);
             this.txt_联系人.MaxLength = 20;
             this.txt_联系人.Name = "txt_联系人";
@@ -892,14 +892,14 @@ namespace Common
             // 
             this.txt_联系电话2.AllowChinese = true;
             this.txt_联系电话2.AllowEnglish = true;
-            this.txt_联系电话2.AllowMinus = true;
+            this.txt_联系电话2.AllowNegative = true;
             this.txt_联系电话2.AllowNull = true;
             this.txt_联系电话2.Border.Class = "TextBoxBorder";
-            this.txt_联系电话2.DecimalLength = 0;
+            this.txt_联系电话2.DecimalPlaces = 0;
             this.txt_联系电话2.FocusHighlightEnabled = true;
             this.txt_联系电话2.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_联系电话2.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_联系电话2.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_联系电话2.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_联系电话2.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_联系电话2.Location = new System.Drawing.Point(532, 108);
             this.txt_联系电话2.MaxLength = 40;
             this.txt_联系电话2.Name = "txt_联系电话2";
@@ -920,14 +920,14 @@ namespace Common
             // 
             this.txt_QQ.AllowChinese = true;
             this.txt_QQ.AllowEnglish = true;
-            this.txt_QQ.AllowMinus = true;
+            this.txt_QQ.AllowNegative = true;
             this.txt_QQ.AllowNull = true;
             this.txt_QQ.Border.Class = "TextBoxBorder";
-            this.txt_QQ.DecimalLength = 0;
+            this.txt_QQ.DecimalPlaces = 0;
             this.txt_QQ.FocusHighlightEnabled = true;
             this.txt_QQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_QQ.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_QQ.InputType = Frame.TextNumBox.enumInputType.Integer;
+            this.txt_QQ.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_QQ.InputType = Frame.TextNumBox.enumInputType.整数;
             this.txt_QQ.Location = new System.Drawing.Point(532, 166);
             this.txt_QQ.MaxLength = 40;
             this.txt_QQ.Name = "txt_QQ";
@@ -948,14 +948,14 @@ namespace Common
             // 
             this.txt_Email.AllowChinese = true;
             this.txt_Email.AllowEnglish = true;
-            this.txt_Email.AllowMinus = true;
+            this.txt_Email.AllowNegative = true;
             this.txt_Email.AllowNull = true;
             this.txt_Email.Border.Class = "TextBoxBorder";
-            this.txt_Email.DecimalLength = 0;
+            this.txt_Email.DecimalPlaces = 0;
             this.txt_Email.FocusHighlightEnabled = true;
             this.txt_Email.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_Email.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_Email.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_Email.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_Email.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_Email.Location = new System.Drawing.Point(532, 137);
             this.txt_Email.MaxLength = 40;
             this.txt_Email.Name = "txt_Email";
@@ -976,14 +976,14 @@ namespace Common
             // 
             this.txt_传真.AllowChinese = true;
             this.txt_传真.AllowEnglish = true;
-            this.txt_传真.AllowMinus = true;
+            this.txt_传真.AllowNegative = true;
             this.txt_传真.AllowNull = true;
             this.txt_传真.Border.Class = "TextBoxBorder";
-            this.txt_传真.DecimalLength = 0;
+            this.txt_传真.DecimalPlaces = 0;
             this.txt_传真.FocusHighlightEnabled = true;
             this.txt_传真.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_传真.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_传真.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_传真.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_传真.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_传真.Location = new System.Drawing.Point(532, 195);
             this.txt_传真.MaxLength = 40;
             this.txt_传真.Name = "txt_传真";
@@ -1103,14 +1103,14 @@ namespace Common
             // 
             this.txt_预收款.AllowChinese = true;
             this.txt_预收款.AllowEnglish = true;
-            this.txt_预收款.AllowMinus = true;
+            this.txt_预收款.AllowNegative = true;
             this.txt_预收款.AllowNull = true;
             this.txt_预收款.BackColor = System.Drawing.Color.White;
             this.txt_预收款.Border.Class = "TextBoxBorder";
-            this.txt_预收款.DecimalLength = 0;
+            this.txt_预收款.DecimalPlaces = 0;
             this.txt_预收款.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_预收款.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_预收款.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_预收款.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_预收款.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_预收款.Location = new System.Drawing.Point(533, 344);
             this.txt_预收款.Name = "txt_预收款";
             this.txt_预收款.ReadOnly = true;
@@ -1132,14 +1132,14 @@ namespace Common
             // 
             this.txt_累计消费金额.AllowChinese = true;
             this.txt_累计消费金额.AllowEnglish = true;
-            this.txt_累计消费金额.AllowMinus = true;
+            this.txt_累计消费金额.AllowNegative = true;
             this.txt_累计消费金额.AllowNull = true;
             this.txt_累计消费金额.BackColor = System.Drawing.Color.White;
             this.txt_累计消费金额.Border.Class = "TextBoxBorder";
-            this.txt_累计消费金额.DecimalLength = 0;
+            this.txt_累计消费金额.DecimalPlaces = 0;
             this.txt_累计消费金额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_累计消费金额.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_累计消费金额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_累计消费金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_累计消费金额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_累计消费金额.Location = new System.Drawing.Point(533, 373);
             this.txt_累计消费金额.Name = "txt_累计消费金额";
             this.txt_累计消费金额.ReadOnly = true;
@@ -1151,14 +1151,14 @@ namespace Common
             // 
             this.txt_累计积分.AllowChinese = true;
             this.txt_累计积分.AllowEnglish = true;
-            this.txt_累计积分.AllowMinus = true;
+            this.txt_累计积分.AllowNegative = true;
             this.txt_累计积分.AllowNull = true;
             this.txt_累计积分.BackColor = System.Drawing.Color.White;
             this.txt_累计积分.Border.Class = "TextBoxBorder";
-            this.txt_累计积分.DecimalLength = 0;
+            this.txt_累计积分.DecimalPlaces = 0;
             this.txt_累计积分.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_累计积分.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_累计积分.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_累计积分.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_累计积分.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_累计积分.Location = new System.Drawing.Point(687, 373);
             this.txt_累计积分.Name = "txt_累计积分";
             this.txt_累计积分.ReadOnly = true;
@@ -1190,15 +1190,15 @@ namespace Common
             // 
             this.txt_欠款限额.AllowChinese = true;
             this.txt_欠款限额.AllowEnglish = true;
-            this.txt_欠款限额.AllowMinus = false;
+            this.txt_欠款限额.AllowNegative = false;
             this.txt_欠款限额.AllowNull = true;
             this.txt_欠款限额.BackColor = System.Drawing.SystemColors.Window;
             this.txt_欠款限额.Border.Class = "TextBoxBorder";
-            this.txt_欠款限额.DecimalLength = 2;
+            this.txt_欠款限额.DecimalPlaces = 2;
             this.txt_欠款限额.FocusHighlightEnabled = true;
             this.txt_欠款限额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_欠款限额.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_欠款限额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_欠款限额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_欠款限额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_欠款限额.Location = new System.Drawing.Point(532, 224);
             this.txt_欠款限额.MaxLength = 15;
             this.txt_欠款限额.Name = "txt_欠款限额";
@@ -1278,15 +1278,15 @@ namespace Common
             // 
             this.txt_期初预收额.AllowChinese = false;
             this.txt_期初预收额.AllowEnglish = false;
-            this.txt_期初预收额.AllowMinus = false;
+            this.txt_期初预收额.AllowNegative = false;
             this.txt_期初预收额.AllowNull = true;
             this.txt_期初预收额.BackColor = System.Drawing.SystemColors.Window;
             this.txt_期初预收额.Border.Class = "TextBoxBorder";
-            this.txt_期初预收额.DecimalLength = 2;
+            this.txt_期初预收额.DecimalPlaces = 2;
             this.txt_期初预收额.FocusHighlightEnabled = true;
             this.txt_期初预收额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_期初预收额.InputControl = Frame.TextNumBox.enum_字符输入控制.限制;
-            this.txt_期初预收额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_期初预收额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_期初预收额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_期初预收额.Location = new System.Drawing.Point(533, 311);
             this.txt_期初预收额.MaxLength = 15;
             this.txt_期初预收额.Name = "txt_期初预收额";

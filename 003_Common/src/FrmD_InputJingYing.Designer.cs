@@ -137,7 +137,7 @@ namespace Common
             this.txt_名称.Border.Class = "TextBoxBorder";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_名称.Location = new System.Drawing.Point(112, 36);
             this.txt_名称.MaxLength = 20;
             this.txt_名称.Name = "txt_名称";
@@ -162,7 +162,7 @@ namespace Common
             this.txt_备注.Border.Class = "TextBoxBorder";
             this.txt_备注.DecimalPlaces = 0;
             this.txt_备注.FocusHighlightEnabled = true;
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_备注.Location = new System.Drawing.Point(112, 65);
             this.txt_备注.MaxLength = 40;
             this.txt_备注.Name = "txt_备注";
@@ -189,7 +189,7 @@ namespace Common
             this.txt_经营分类ID.Border.Class = "TextBoxBorder";
             this.txt_经营分类ID.DecimalPlaces = 0;
             this.txt_经营分类ID.FocusHighlightEnabled = true;
-            this.txt_经营分类ID.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_经营分类ID.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_经营分类ID.Location = new System.Drawing.Point(360, 32);
             this.txt_经营分类ID.Name = "txt_经营分类ID";
             this.txt_经营分类ID.Size = new System.Drawing.Size(187, 23);

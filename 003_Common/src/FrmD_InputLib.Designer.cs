@@ -147,8 +147,8 @@ namespace Common
             this.txt_仓库ID.allowUp = true;
             this.txt_仓库ID.Border.Class = "TextBoxBorder";
             this.txt_仓库ID.DecimalPlaces = 0;
-            this.txt_仓库ID.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.s_字母 | Frame.TextNumBox.enum_字符输入控制.s_数字;
-            this.txt_仓库ID.InputType = Frame.TextNumBox.enumInputType.i_Int;
+            this.txt_仓库ID.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_仓库ID.InputType = Frame.TextNumBox.enumInputType.整数;
             this.txt_仓库ID.Location = new System.Drawing.Point(117, 192);
             this.txt_仓库ID.Name = "txt_仓库ID";
             this.txt_仓库ID.Size = new System.Drawing.Size(187, 23);
@@ -174,8 +174,8 @@ namespace Common
             this.txt_仓库名称.Border.Class = "TextBoxBorder";
             this.txt_仓库名称.DecimalPlaces = 0;
             this.txt_仓库名称.FocusHighlightEnabled = true;
-            this.txt_仓库名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.s_字母 | Frame.TextNumBox.enum_字符输入控制.s_数字;
-            this.txt_仓库名称.InputType = Frame.TextNumBox.enumInputType.i_Int;
+            this.txt_仓库名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_仓库名称.InputType = Frame.TextNumBox.enumInputType.整数;
             this.txt_仓库名称.Location = new System.Drawing.Point(84, 13);
             this.txt_仓库名称.MaxLength = 50;
             this.txt_仓库名称.Name = "txt_仓库名称";
@@ -201,8 +201,8 @@ namespace Common
             this.txt_备注.Border.Class = "TextBoxBorder";
             this.txt_备注.DecimalPlaces = 0;
             this.txt_备注.FocusHighlightEnabled = true;
-            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.s_字母 | Frame.TextNumBox.enum_字符输入控制.s_数字;
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.i_Int;
+            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.整数;
             this.txt_备注.Location = new System.Drawing.Point(84, 120);
             this.txt_备注.MaxLength = 25;
             this.txt_备注.Name = "txt_备注";

@@ -202,8 +202,8 @@ namespace Common
             this.txt_序列号末.allowUp = true;
             this.txt_序列号末.Border.Class = "TextBoxBorder";
             this.txt_序列号末.DecimalPlaces = 0;
-            this.txt_序列号末.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.字母数字;
-            this.txt_序列号末.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_序列号末.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_序列号末.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_序列号末.Location = new System.Drawing.Point(270, 179);
             this.txt_序列号末.Name = "txt_序列号末";
             this.txt_序列号末.Size = new System.Drawing.Size(115, 23);
@@ -218,8 +218,8 @@ namespace Common
             this.txt_序列号始.allowUp = true;
             this.txt_序列号始.Border.Class = "TextBoxBorder";
             this.txt_序列号始.DecimalPlaces = 0;
-            this.txt_序列号始.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.字母数字;
-            this.txt_序列号始.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_序列号始.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_序列号始.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_序列号始.Location = new System.Drawing.Point(270, 150);
             this.txt_序列号始.Name = "txt_序列号始";
             this.txt_序列号始.Size = new System.Drawing.Size(115, 23);
@@ -234,8 +234,8 @@ namespace Common
             this.txt_单个序列号.allowUp = true;
             this.txt_单个序列号.Border.Class = "TextBoxBorder";
             this.txt_单个序列号.DecimalPlaces = 0;
-            this.txt_单个序列号.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.字母数字;
-            this.txt_单个序列号.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_单个序列号.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_单个序列号.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_单个序列号.Location = new System.Drawing.Point(270, 44);
             this.txt_单个序列号.Name = "txt_单个序列号";
             this.txt_单个序列号.Size = new System.Drawing.Size(115, 23);

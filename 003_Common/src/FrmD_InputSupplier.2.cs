@@ -175,8 +175,8 @@ namespace Common
             // 
             // txt_拼音码
             // 
-            this.txt_拼音码.AllowEnterNext = true;
-            this.txt_拼音码.AllowUpDownNext = true;
+            this.txt_拼音码.allowEnter = true;
+            this.txt_拼音码.allowUp = this.txt_拼音码.allowDown = true;
             this.txt_拼音码.AutoSelectAll = true;
             this.txt_拼音码.AutoTrim = true;
             // 
@@ -186,8 +186,8 @@ namespace Common
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(105, 42);
             this.txt_拼音码.MaxLength = 80;
             this.txt_拼音码.Name = "txt_拼音码";
@@ -217,8 +217,8 @@ namespace Common
             // 
             // txt_名称
             // 
-            this.txt_名称.AllowEnterNext = true;
-            this.txt_名称.AllowUpDownNext = true;
+            this.txt_名称.allowEnter = true;
+            this.txt_名称.allowUp = this.txt_名称.allowDown = true;
             this.txt_名称.AutoSelectAll = true;
             this.txt_名称.AutoTrim = false;
             // 
@@ -227,8 +227,8 @@ namespace Common
             this.txt_名称.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_名称.Location = new System.Drawing.Point(105, 14);
             this.txt_名称.MaxLength = 80;
             this.txt_名称.Name = "txt_名称";
@@ -248,8 +248,8 @@ namespace Common
             // 
             // txt_地址
             // 
-            this.txt_地址.AllowEnterNext = true;
-            this.txt_地址.AllowUpDownNext = true;
+            this.txt_地址.allowEnter = true;
+            this.txt_地址.allowUp = this.txt_地址.allowDown = true;
             this.txt_地址.AutoSelectAll = true;
             this.txt_地址.AutoTrim = true;
             // 
@@ -266,8 +266,8 @@ namespace Common
             this.txt_地址.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_地址.DecimalPlaces = 0;
             this.txt_地址.FocusHighlightEnabled = true;
-            this.txt_地址.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_地址.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_地址.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_地址.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_地址.Location = new System.Drawing.Point(105, 359);
             this.txt_地址.MaxLength = 30;
             this.txt_地址.Name = "txt_地址";
@@ -286,8 +286,8 @@ namespace Common
             // 
             // txt_联系人
             // 
-            this.txt_联系人.AllowEnterNext = true;
-            this.txt_联系人.AllowUpDownNext = true;
+            this.txt_联系人.allowEnter = true;
+            this.txt_联系人.allowUp = this.txt_联系人.allowDown = true;
             this.txt_联系人.AutoSelectAll = true;
             this.txt_联系人.AutoTrim = true;
             // 
@@ -296,8 +296,8 @@ namespace Common
             this.txt_联系人.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_联系人.DecimalPlaces = 0;
             this.txt_联系人.FocusHighlightEnabled = true;
-            this.txt_联系人.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_联系人.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_联系人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_联系人.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_联系人.Location = new System.Drawing.Point(105, 100);
             this.txt_联系人.MaxLength = 10;
             this.txt_联系人.Name = "txt_联系人";
@@ -316,8 +316,8 @@ namespace Common
             // 
             // txt_联系电话
             // 
-            this.txt_联系电话.AllowEnterNext = true;
-            this.txt_联系电话.AllowUpDownNext = true;
+            this.txt_联系电话.allowEnter = true;
+            this.txt_联系电话.allowUp = this.txt_联系电话.allowDown = true;
             this.txt_联系电话.AutoSelectAll = true;
             this.txt_联系电话.AutoTrim = true;
             // 
@@ -327,8 +327,8 @@ namespace Common
             this.txt_联系电话.DecimalPlaces = 0;
             this.txt_联系电话.FocusHighlightEnabled = true;
             this.txt_联系电话.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_联系电话.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_联系电话.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_联系电话.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_联系电话.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_联系电话.Location = new System.Drawing.Point(105, 129);
             this.txt_联系电话.MaxLength = 20;
             this.txt_联系电话.Name = "txt_联系电话";
@@ -337,8 +337,8 @@ namespace Common
             // 
             // txt_供应商备注
             // 
-            this.txt_供应商备注.AllowEnterNext = false;
-            this.txt_供应商备注.AllowUpDownNext = false;
+            this.txt_供应商备注.allowEnter = false;
+            this.txt_供应商备注.allowUp = this.txt_供应商备注.allowDown = false;
             this.txt_供应商备注.AutoSelectAll = true;
             this.txt_供应商备注.AutoTrim = true;
             // 
@@ -347,8 +347,8 @@ namespace Common
             this.txt_供应商备注.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_供应商备注.DecimalPlaces = 0;
             this.txt_供应商备注.FocusHighlightEnabled = true;
-            this.txt_供应商备注.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_供应商备注.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_供应商备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_供应商备注.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_供应商备注.Location = new System.Drawing.Point(105, 387);
             this.txt_供应商备注.MaxLength = 100;
             this.txt_供应商备注.Name = "txt_供应商备注";
@@ -368,8 +368,8 @@ namespace Common
             // 
             // txt_期初应付额
             // 
-            this.txt_期初应付额.AllowEnterNext = true;
-            this.txt_期初应付额.AllowUpDownNext = true;
+            this.txt_期初应付额.allowEnter = true;
+            this.txt_期初应付额.allowUp = this.txt_期初应付额.allowDown = true;
             this.txt_期初应付额.AutoSelectAll = false;
             this.txt_期初应付额.AutoTrim = true;
             // 
@@ -387,8 +387,8 @@ namespace Common
             this.txt_期初应付额.DecimalPlaces = 2;
             this.txt_期初应付额.FocusHighlightEnabled = true;
             this.txt_期初应付额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_期初应付额.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_期初应付额.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_期初应付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_期初应付额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_期初应付额.Location = new System.Drawing.Point(105, 244);
             this.txt_期初应付额.MaxLength = 14;
             this.txt_期初应付额.Name = "txt_期初应付额";
@@ -408,8 +408,8 @@ namespace Common
             // 
             // txt_应付额
             // 
-            this.txt_应付额.AllowEnterNext = true;
-            this.txt_应付额.AllowUpDownNext = true;
+            this.txt_应付额.allowEnter = true;
+            this.txt_应付额.allowUp = this.txt_应付额.allowDown = true;
             this.txt_应付额.AutoSelectAll = true;
             this.txt_应付额.AutoTrim = true;
             this.txt_应付额.BackColor = System.Drawing.SystemColors.Control;
@@ -419,8 +419,8 @@ namespace Common
             this.txt_应付额.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_应付额.DecimalPlaces = 0;
             this.txt_应付额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_应付额.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_应付额.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_应付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_应付额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_应付额.Location = new System.Drawing.Point(105, 272);
             this.txt_应付额.Name = "txt_应付额";
             this.txt_应付额.ReadOnly = true;
@@ -498,8 +498,8 @@ namespace Common
             // 
             // txt_帐号
             // 
-            this.txt_帐号.AllowEnterNext = true;
-            this.txt_帐号.AllowUpDownNext = true;
+            this.txt_帐号.allowEnter = true;
+            this.txt_帐号.allowUp = this.txt_帐号.allowDown = true;
             this.txt_帐号.AutoSelectAll = true;
             this.txt_帐号.AutoTrim = true;
             // 
@@ -509,8 +509,8 @@ namespace Common
             this.txt_帐号.DecimalPlaces = 0;
             this.txt_帐号.FocusHighlightEnabled = true;
             this.txt_帐号.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_帐号.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_帐号.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_帐号.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_帐号.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_帐号.Location = new System.Drawing.Point(105, 158);
             this.txt_帐号.MaxLength = 30;
             this.txt_帐号.Name = "txt_帐号";
@@ -519,8 +519,8 @@ namespace Common
             // 
             // txt_税号
             // 
-            this.txt_税号.AllowEnterNext = true;
-            this.txt_税号.AllowUpDownNext = true;
+            this.txt_税号.allowEnter = true;
+            this.txt_税号.allowUp = this.txt_税号.allowDown = true;
             this.txt_税号.AutoSelectAll = false;
             this.txt_税号.AutoTrim = true;
             // 
@@ -538,8 +538,8 @@ namespace Common
             this.txt_税号.DecimalPlaces = 2;
             this.txt_税号.FocusHighlightEnabled = true;
             this.txt_税号.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_税号.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_税号.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_税号.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_税号.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_税号.Location = new System.Drawing.Point(105, 187);
             this.txt_税号.MaxLength = 30;
             this.txt_税号.Name = "txt_税号";
@@ -658,8 +658,8 @@ namespace Common
             // 
             // txt_采购折扣
             // 
-            this.txt_采购折扣.AllowEnterNext = true;
-            this.txt_采购折扣.AllowUpDownNext = true;
+            this.txt_采购折扣.allowEnter = true;
+            this.txt_采购折扣.allowUp = this.txt_采购折扣.allowDown = true;
             this.txt_采购折扣.AutoSelectAll = false;
             this.txt_采购折扣.AutoTrim = true;
             // 
@@ -677,8 +677,8 @@ namespace Common
             this.txt_采购折扣.DecimalPlaces = 2;
             this.txt_采购折扣.FocusHighlightEnabled = true;
             this.txt_采购折扣.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_采购折扣.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_采购折扣.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_采购折扣.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_采购折扣.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_采购折扣.Location = new System.Drawing.Point(322, 214);
             this.txt_采购折扣.MaxLength = 14;
             this.txt_采购折扣.Name = "txt_采购折扣";
@@ -720,8 +720,8 @@ namespace Common
             // 
             // txt_联系电话2
             // 
-            this.txt_联系电话2.AllowEnterNext = true;
-            this.txt_联系电话2.AllowUpDownNext = true;
+            this.txt_联系电话2.allowEnter = true;
+            this.txt_联系电话2.allowUp = this.txt_联系电话2.allowDown = true;
             this.txt_联系电话2.AutoSelectAll = true;
             this.txt_联系电话2.AutoTrim = true;
             // 
@@ -731,8 +731,8 @@ namespace Common
             this.txt_联系电话2.DecimalPlaces = 0;
             this.txt_联系电话2.FocusHighlightEnabled = true;
             this.txt_联系电话2.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_联系电话2.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_联系电话2.InputType = Frame.TextNumBox.enumInputType.SmallText;
+            this.txt_联系电话2.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_联系电话2.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_联系电话2.Location = new System.Drawing.Point(256, 128);
             this.txt_联系电话2.MaxLength = 20;
             this.txt_联系电话2.Name = "txt_联系电话2";
@@ -762,8 +762,8 @@ namespace Common
             // 
             // txt_预付款
             // 
-            this.txt_预付款.AllowEnterNext = true;
-            this.txt_预付款.AllowUpDownNext = true;
+            this.txt_预付款.allowEnter = true;
+            this.txt_预付款.allowUp = this.txt_预付款.allowDown = true;
             this.txt_预付款.AutoSelectAll = true;
             this.txt_预付款.AutoTrim = true;
             this.txt_预付款.BackColor = System.Drawing.SystemColors.Control;
@@ -773,8 +773,8 @@ namespace Common
             this.txt_预付款.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_预付款.DecimalPlaces = 0;
             this.txt_预付款.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_预付款.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_预付款.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_预付款.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_预付款.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_预付款.Location = new System.Drawing.Point(105, 330);
             this.txt_预付款.Name = "txt_预付款";
             this.txt_预付款.ReadOnly = true;
@@ -957,8 +957,8 @@ namespace Common
             // 
             // txt_期初预付额
             // 
-            this.txt_期初预付额.AllowEnterNext = true;
-            this.txt_期初预付额.AllowUpDownNext = true;
+            this.txt_期初预付额.allowEnter = true;
+            this.txt_期初预付额.allowUp = this.txt_期初预付额.allowDown = true;
             this.txt_期初预付额.AutoSelectAll = false;
             this.txt_期初预付额.AutoTrim = true;
             // 
@@ -976,8 +976,8 @@ namespace Common
             this.txt_期初预付额.DecimalPlaces = 2;
             this.txt_期初预付额.FocusHighlightEnabled = true;
             this.txt_期初预付额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_期初预付额.InputControl = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_期初预付额.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_期初预付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_期初预付额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_期初预付额.Location = new System.Drawing.Point(105, 301);
             this.txt_期初预付额.MaxLength = 14;
             this.txt_期初预付额.Name = "txt_期初预付额";

@@ -176,8 +176,8 @@ namespace Common
             this.txt_资产分类ID.allowUp = true;
             this.txt_资产分类ID.Border.Class = "TextBoxBorder";
             this.txt_资产分类ID.DecimalPlaces = 0;
-            this.txt_资产分类ID.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不控制;
-            this.txt_资产分类ID.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_资产分类ID.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_资产分类ID.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_资产分类ID.Location = new System.Drawing.Point(117, 192);
             this.txt_资产分类ID.Name = "txt_资产分类ID";
             this.txt_资产分类ID.Size = new System.Drawing.Size(187, 23);
@@ -203,8 +203,8 @@ namespace Common
             this.txt_名称.Border.Class = "TextBoxBorder";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不控制;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_名称.Location = new System.Drawing.Point(57, 6);
             this.txt_名称.MaxLength = 20;
             this.txt_名称.Name = "txt_名称";
@@ -230,8 +230,8 @@ namespace Common
             this.txt_备注.Border.Class = "TextBoxBorder";
             this.txt_备注.DecimalPlaces = 0;
             this.txt_备注.FocusHighlightEnabled = true;
-            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不控制;
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_备注.Location = new System.Drawing.Point(57, 36);
             this.txt_备注.MaxLength = 50;
             this.txt_备注.Name = "txt_备注";
@@ -257,8 +257,8 @@ namespace Common
             this.txt_金额.Border.Class = "TextBoxBorder";
             this.txt_金额.DecimalPlaces = 0;
             this.txt_金额.FocusHighlightEnabled = true;
-            this.txt_金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不控制;
-            this.txt_金额.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_金额.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_金额.Location = new System.Drawing.Point(57, 129);
             this.txt_金额.MaxLength = 14;
             this.txt_金额.Name = "txt_金额";

@@ -190,11 +190,11 @@ namespace Common
             this.label6.Text = "历史价";
             this.dgvToolButton_采购查询.AccessibleRole = AccessibleRole.PushButton;
             this.dgvToolButton_采购查询.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.dgvToolButton_采购查询.Dgv = this.dgv_Goods;
+            this.dgvToolButton_采购查询.dgv_Using = this.dgv_Goods;
             this.dgvToolButton_采购查询.Image = null;
             this.dgvToolButton_采购查询.IsShowMenu = true;
             this.dgvToolButton_采购查询.Location = new Point(813, 4);
-            this.dgvToolButton_采购查询.MenuDirection = ToolStripDropDownDirection.BelowLeft;
+            this.dgvToolButton_采购查询.menuLocation = ToolStripDropDownDirection.BelowLeft;
             this.dgvToolButton_采购查询.Name = "dgvToolButton_采购查询";
             this.dgvToolButton_采购查询.QueryName = "";
             this.dgvToolButton_采购查询.Size = new Size(37, 24);
@@ -469,7 +469,7 @@ namespace Common
             this.txt_历史价.BackgroundStyle.BorderBottomColor = Color.FromArgb(0, 0, 0);
             this.txt_历史价.BackgroundStyle.BorderBottomWidth = 1;
             this.txt_历史价.BackgroundStyle.Class = "";
-            this.txt_历史价.SetLineColor = Color.FromArgb(0, 0, 0);
+            this.txt_历史价.LineColor = Color.FromArgb(0, 0, 0);
             this.txt_历史价.Location = new Point(3, 4);
             this.txt_历史价.Name = "txt_历史价";
             this.txt_历史价.Size = new Size(79, 20);

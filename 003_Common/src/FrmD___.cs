@@ -140,11 +140,11 @@ namespace Common
             // 
             // 
             this.txt_售价_下级商品.Border.Class = "TextBoxBorder";
-            this.txt_售价_下级商品._Decimal = 4;
-            this.txt_售价_下级商品.EnterToNext = true;
+            this.txt_售价_下级商品.DecimalPlaces = 4;
+            this.txt_售价_下级商品.allowEnter = true;
             this.txt_售价_下级商品.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_售价_下级商品._字符输入控制 = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_售价_下级商品._InputType = Frame.TextNumBox.enumInputType.Number;
+            this.txt_售价_下级商品.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_售价_下级商品.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_售价_下级商品.Location = new System.Drawing.Point(60, 103);
             this.txt_售价_下级商品.MaxLength = 40;
             this.txt_售价_下级商品.Name = "txt_售价_下级商品";
@@ -161,11 +161,11 @@ namespace Common
             // 
             // 
             this.txt_规格_下级商品.Border.Class = "TextBoxBorder";
-            this.txt_规格_下级商品._Decimal = 4;
-            this.txt_规格_下级商品.EnterToNext = true;
+            this.txt_规格_下级商品.DecimalPlaces = 4;
+            this.txt_规格_下级商品.allowEnter = true;
             this.txt_规格_下级商品.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.txt_规格_下级商品._字符输入控制 = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_规格_下级商品._InputType = Frame.TextNumBox.enumInputType.None;
+            this.txt_规格_下级商品.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_规格_下级商品.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_规格_下级商品.Location = new System.Drawing.Point(60, 47);
             this.txt_规格_下级商品.MaxLength = 40;
             this.txt_规格_下级商品.Name = "txt_规格_下级商品";
@@ -531,11 +531,11 @@ namespace Common
             // 
             // 
             this.txt_拆分数量.Border.Class = "TextBoxBorder";
-            this.txt_拆分数量._Decimal = 4;
-            this.txt_拆分数量.EnterToNext = true;
+            this.txt_拆分数量.DecimalPlaces = 4;
+            this.txt_拆分数量.allowEnter = true;
             this.txt_拆分数量.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拆分数量._字符输入控制 = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_拆分数量._InputType = Frame.TextNumBox.enumInputType.Number;
+            this.txt_拆分数量.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_拆分数量.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_拆分数量.Location = new System.Drawing.Point(95, 246);
             this.txt_拆分数量.MaxLength = 40;
             this.txt_拆分数量.Name = "txt_拆分数量";
@@ -671,9 +671,9 @@ namespace Common
             // 
             // 
             this.txt_拆分比例.Border.Class = "TextBoxBorder";
-            this.txt_拆分比例._Decimal = 4;
-            this.txt_拆分比例._字符输入控制 = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_拆分比例._InputType = Frame.TextNumBox.enumInputType.Number;
+            this.txt_拆分比例.DecimalPlaces = 4;
+            this.txt_拆分比例.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_拆分比例.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_拆分比例.Location = new System.Drawing.Point(60, 148);
             this.txt_拆分比例.Name = "txt_拆分比例";
             this.txt_拆分比例.Size = new System.Drawing.Size(95, 23);

@@ -198,8 +198,8 @@ namespace Common
             this.txt_备注.DecimalPlaces = 0;
             this.txt_备注.FocusHighlightEnabled = true;
             this.txt_备注.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.正常;
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_备注.Location = new System.Drawing.Point(125, 135);
             this.txt_备注.MaxLength = 100;
             this.txt_备注.Name = "txt_备注";
@@ -218,8 +218,8 @@ namespace Common
             this.txt_调前价格.DecimalPlaces = 2;
             this.txt_调前价格.FocusHighlightEnabled = true;
             this.txt_调前价格.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_调前价格.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.正常;
-            this.txt_调前价格.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_调前价格.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_调前价格.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_调前价格.Location = new System.Drawing.Point(125, 67);
             this.txt_调前价格.Name = "txt_调前价格";
             this.txt_调前价格.ReadOnly = true;
@@ -236,8 +236,8 @@ namespace Common
             this.txt_调后价格.DecimalPlaces = 4;
             this.txt_调后价格.FocusHighlightEnabled = true;
             this.txt_调后价格.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_调后价格.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.正常;
-            this.txt_调后价格.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_调后价格.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_调后价格.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_调后价格.Location = new System.Drawing.Point(125, 101);
             this.txt_调后价格.MaxLength = 14;
             this.txt_调后价格.Name = "txt_调后价格";

@@ -152,11 +152,11 @@ namespace Common
             // 
             // 
             this.txt_拆分比例.Border.Class = "TextBoxBorder";
-            this.txt_拆分比例.Decimal = 4;
-            this.txt_拆分比例.EnterMoveNext = true;
+            this.txt_拆分比例.DecimalPlaces = 4;
+            this.txt_拆分比例.allowEnter = true;
             this.txt_拆分比例.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拆分比例.InputCharControl = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_拆分比例.KeyInput = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_拆分比例.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_拆分比例.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_拆分比例.Location = new System.Drawing.Point(113, 148);
             this.txt_拆分比例.MaximumSize = new System.Drawing.Size(52, 23);
             this.txt_拆分比例.MaxLength = 40;
@@ -175,11 +175,11 @@ namespace Common
             // 
             // 
             this.txt_合并数量.Border.Class = "TextBoxBorder";
-            this.txt_合并数量.Decimal = 4;
-            this.txt_合并数量.EnterMoveNext = true;
+            this.txt_合并数量.DecimalPlaces = 4;
+            this.txt_合并数量.allowEnter = true;
             this.txt_合并数量.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_合并数量.InputCharControl = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_合并数量.KeyInput = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_合并数量.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_合并数量.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_合并数量.Location = new System.Drawing.Point(360, 232);
             this.txt_合并数量.MaxLength = 40;
             this.txt_合并数量.Name = "txt_合并数量";
@@ -197,11 +197,11 @@ namespace Common
             // 
             // 
             this.txt_售价_上级商品.Border.Class = "TextBoxBorder";
-            this.txt_售价_上级商品.Decimal = 4;
-            this.txt_售价_上级商品.EnterMoveNext = true;
+            this.txt_售价_上级商品.DecimalPlaces = 4;
+            this.txt_售价_上级商品.allowEnter = true;
             this.txt_售价_上级商品.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_售价_上级商品.InputCharControl = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_售价_上级商品.KeyInput = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_售价_上级商品.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_售价_上级商品.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_售价_上级商品.Location = new System.Drawing.Point(49, 104);
             this.txt_售价_上级商品.MaxLength = 40;
             this.txt_售价_上级商品.Name = "txt_售价_上级商品";
@@ -218,11 +218,11 @@ namespace Common
             // 
             // 
             this.txt_规格_上级商品.Border.Class = "TextBoxBorder";
-            this.txt_规格_上级商品.Decimal = 4;
-            this.txt_规格_上级商品.EnterMoveNext = true;
+            this.txt_规格_上级商品.DecimalPlaces = 4;
+            this.txt_规格_上级商品.allowEnter = true;
             this.txt_规格_上级商品.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.txt_规格_上级商品.InputCharControl = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_规格_上级商品.KeyInput = Frame.TextNumBox.enumInputType.All;
+            this.txt_规格_上级商品.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_规格_上级商品.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_规格_上级商品.Location = new System.Drawing.Point(49, 48);
             this.txt_规格_上级商品.MaxLength = 40;
             this.txt_规格_上级商品.Name = "txt_规格_上级商品";

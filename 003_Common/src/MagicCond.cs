@@ -54,17 +54,17 @@ namespace Common
             if (_columnMsg.data_Type == typeof(int) || _columnMsg.data_Type == typeof(double) || _columnMsg.data_Type == typeof(decimal))
             {
                 cb_符号.Items.AddRange(new object[] { 等于, 大于, 大于等于, 小于, 小于等于, 不等于 });
-                txt_条件值.InputType = Frame.TextNumBox.enumInputType.num;
+                txt_条件值.InputType = Frame.TextNumBox.enumInputType.小数;
             }
             else if (_columnMsg.data_Type == typeof(DateTime))
             {
                 cb_符号.Items.AddRange(new object[] { 等于, 大于, 大于等于, 小于, 小于等于, 不等于 });
-                txt_条件值.InputType = Frame.TextNumBox.enumInputType.text;
+                txt_条件值.InputType = Frame.TextNumBox.enumInputType.不限制;
             }
             else if (_columnMsg.data_Type == typeof(string))
             {
                 cb_符号.Items.AddRange(new object[] { 等于, 不等于, Like, 开头, 包含 });
-                txt_条件值.InputType = Frame.TextNumBox.enumInputType.text;
+                txt_条件值.InputType = Frame.TextNumBox.enumInputType.不限制;
             }
             // Types other than numbers, DateTime and string leave the list empty, so no selection
             // is set.

@@ -804,5 +804,17 @@ namespace Frame
         #endregion
 
         #endregion
+
+        #region 注册码校验
+        /// <summary>
+        /// Stand-in for the licence check's code function (registration code in Frm_UseReg, serial
+        /// check in Safety): it ALWAYS REFUSES. It returns null, which never equals the code part a
+        /// caller compares it with, so no code passes; no working algorithm is written here.
+        /// </summary>
+        public static string ChkHexCode(string str)
+        {
+            return null;
+        }
+        #endregion
     }
 }

@@ -220,6 +220,19 @@ namespace Frame
             if (f != null && f.MdiParent != null) return f.MdiParent.BackColor;
             return c.BackColor;
         }
+
+        /// <summary>
+        /// 标记当前操作区: true 时背景换成提示色, false 时恢复窗口底色 (表格改单元格底色)
+        /// </summary>
+        public static void SetBackgroundColorChange(this Control c, bool isChange)
+        {
+            Color back = isChange ? SystemColors.Info : SystemColors.Window;
+            DataGridView dgv = c as DataGridView;
+            if (dgv != null)
+                dgv.DefaultCellStyle.BackColor = back;
+            else
+                c.BackColor = back;
+        }
         #endregion
     }
 }

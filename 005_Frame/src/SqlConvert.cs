@@ -241,6 +241,11 @@ namespace Frame
 
             sql = SqlLite_top_to_limit(sql);
 
+            // T-SQL allows "update 表 set 表.列=..."; SQLite takes the bare column name.
+            Match m_update = Regex.Match(sql.ToString(), @"^\s*update\s+([\w\u4e00-\u9fff]+)\s+set\s", RegexOptions.IgnoreCase);
+            if (m_update.Success)
+                sql = Regex.Replace(sql.ToString(), @"(?<=[\s,])" + m_update.Groups[1].Value + @"\.(?=[\w\u4e00-\u9fff]+\s*=)", "");
+
             // T-SQL allows "delete 表 where ..."; SQLite needs the from.
             sql = Regex.Replace(sql.ToString(), @"\bdelete(?=\s)(?!\s+from\b)\s+", "delete from ", RegexOptions.IgnoreCase);
 

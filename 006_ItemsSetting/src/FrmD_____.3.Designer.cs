@@ -130,7 +130,7 @@ namespace ItemsSetting
             this.cb_邻近日期.allowDown = true;
             this.cb_邻近日期.allowEnter = true;
             this.cb_邻近日期.allowUp = true;
-            this.cb_邻近日期.ContentType = Common.EnumContentType.None;
+            this.cb_邻近日期.ContentType = Common.EnumContentType.none;
             this.cb_邻近日期.DisplayMember = "Text";
             this.cb_邻近日期.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_邻近日期.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -116,7 +116,7 @@ namespace ItemsSetting
             this.cb_顾客类型.allowDown = true;
             this.cb_顾客类型.allowEnter = true;
             this.cb_顾客类型.allowUp = true;
-            this.cb_顾客类型.ContentType = Common.EnumContentType.顾客类型;
+            this.cb_顾客类型.ContentType = Common.EnumContentType.CustomerType;
             this.cb_顾客类型.DisplayMember = Jc.f("4");
             this.cb_顾客类型.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_顾客类型.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

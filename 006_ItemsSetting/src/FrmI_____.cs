@@ -75,7 +75,7 @@ namespace ItemsSetting
             db_Employee oDb_Employee = new db_Employee();
             string conditions = cond_条件();
 
-            DataSet ds = oDb_Employee.get_Employee(conditions);//得到数据集
+            DataSet ds = oDb_Employee.SelectByCond("1=1" + conditions);//得到数据集
             return ds;
         }
 

@@ -13,78 +13,21 @@ namespace ItemsSetting
         {
             if (dgv_Main.CurrentRow == null) return;
             // The queue table is created on first use and kept between clicks, so each click
-            // appends. Adding the same item twice queues its labels twice.
+            // appends. Adding the same item twice queues its label twice.
             if (_dt_价签 == null) _dt_价签 = Create_价签表();
-            string s_未打印数量 = dgv_Main.CurrentRow.Cells["未打印数量"].EditedFormattedValue.ToString();
-            if (s_未打印数量.Contains("打印份数"))
-            {
-                // When the value contains "打印份数", its first and last characters are dropped before
-                // splitting. For example, a 5-character value "{x,y}" becomes "x,y".
-                s_未打印数量 = s_未打印数量.Substring(1, s_未打印数量.Length - 2);
-            }
-            // Each comma-separated piece becomes its own label row with the other fields repeated.
-            // A value with no comma gives one row, and an empty value gives one row holding an
-            // empty string.
-            string[] str_数组 = s_未打印数量.Split(',');
-            for (int i = 0; i < str_数组.Length; i++)
-            {
-                DataRow dr1 = _dt_价签.NewRow();
-                dr1["单据号"] = dgv_Main.CurrentRow.Cells["单据号"].EditedFormattedValue.ToString();
-                // Only queued rows carry the item code. The direct-print paths leave it unset.
-                dr1["商品编码"] = dgv_Main.CurrentRow.Cells["商品编码"].EditedFormattedValue.ToString();
-                dr1["品名"] = dgv_Main.CurrentRow.Cells["品名"].EditedFormattedValue.ToString();
-                dr1["会员价"] = dgv_Main.CurrentRow.Cells["会员价"].EditedFormattedValue.ToString();
-                dr1["未打印数量"] = str_数组[i];
-                dr1["标签ID"] = dgv_Main.CurrentRow.Cells["标签ID"].EditedFormattedValue.ToString();
-                dr1["是否打印"] = AsDoubleBool(dgv_Main.CurrentRow.Cells["是否打印"].EditedFormattedValue);
-                dr1["打印模式"] = dgv_Main.CurrentRow.Cells["打印模式"].EditedFormattedValue.ToString();
-                dr1["商品类型"] = dgv_Main.CurrentRow.Cells["商品类型"].EditedFormattedValue.ToString();
-                _dt_价签.Rows.Add(dr1);
-            }
-            // The logged count is the whole queue so far, not just this click's rows.
-            AddLog_WriteLog("价签: " + _dt_价签.Rows.Count.ToString() + "   ");
+            Add_价签(_dt_价签, dgv_Main.CurrentRow);
         }
 
         private void MenuItemPrint1_Click(object sender, EventArgs e)
         {
-            if (dgv_Main.RowCount == 0)
+            if (dgv_Main.RowCount == 0 || dgv_Main.CurrentRow == null)
             {
                 MessageBox.Show("当前没有商品数据!");
                 return;
             }
-            else
-            {
-                DataTable dt = Create_价签表();
-                string s_未打印数量 = dgv_Main.CurrentRow.Cells["未打印数量"].EditedFormattedValue.ToString();
-                if (s_未打印数量.Contains("打印份数"))
-                {
-                    s_未打印数量 = s_未打印数量.Substring(1, s_未打印数量.Length - 2);
-                }
-                string[] str_数组 = s_未打印数量.Split(',');
-                for (int i = 0; i < str_数组.Length; i++)
-                {
-                    #region
-                    DataRow dr = dt.NewRow();
-                    dr["单据号"] = dgv_Main.CurrentRow.Cells["单据号"].EditedFormattedValue.ToString();
-                    dr["品名"] = dgv_Main.CurrentRow.Cells["品名"].EditedFormattedValue.ToString();
-                    dr["会员价"] = dgv_Main.CurrentRow.Cells["会员价"].EditedFormattedValue.ToString();
-                    dr["未打印数量"] = str_数组[i];
-                    dr["标签ID"] = dgv_Main.CurrentRow.Cells["标签ID"].EditedFormattedValue.ToString();
-                    dr["是否打印"] = AsDoubleBool(dgv_Main.CurrentRow.Cells["是否打印"].EditedFormattedValue);
-                    dr["打印模式"] = dgv_Main.CurrentRow.Cells["打印模式"].EditedFormattedValue.ToString();
-                    dr["商品类型"] = dgv_Main.CurrentRow.Cells["商品类型"].EditedFormattedValue.ToString();
-                    dt.Rows.Add(dr);
-                    #endregion
-                }
-                if (dt.Rows.Count >= 1)
-                {
-                    CLocaldB.Print.clsPrint_Erp.Print_商品价签_new签核1_20150603(dt);
-                }
-                else
-                {
-                    MessageBox.Show("没有需要打印的价签!");
-                }
-            }
+            DataTable dt = Create_价签表();
+            Add_价签(dt, dgv_Main.CurrentRow);
+            ToPrint.print_打印价签(dt);
         }
 
         private void MenuItemPrintDuo_Click(object sender, EventArgs e)
@@ -94,45 +37,34 @@ namespace ItemsSetting
                 MessageBox.Show("当前没有商品数据!");
                 return;
             }
+            DataTable dt = Create_价签表();
+            foreach (DataGridViewRow dr in dgv_Main.Rows)
+            {
+                Add_价签(dt, dr);
+            }
+            if (dt.Rows.Count >= 1)
+            {
+                ToPrint.print_打印价签(dt);
+            }
             else
             {
-                string[] str_数组 = null;
-                string s_未打印数量 = "";
-                DataTable dt = Create_价签表();
-                foreach (DataGridViewRow dr in dgv_Main.Rows)
-                {
-                    s_未打印数量 = dr.Cells["未打印数量"].EditedFormattedValue.ToString();
-                    if (s_未打印数量.Contains("打印份数"))
-                    {
-                        s_未打印数量 = s_未打印数量.Substring(1, s_未打印数量.Length - 2);
-                    }
-                    str_数组 = s_未打印数量.Split(',');
-                    for (int i = 0; i < str_数组.Length; i++)
-                    {
-                        #region
-                        DataRow dr1 = dt.NewRow();
-                        dr1["单据号"] = dr.Cells["单据号"].EditedFormattedValue.ToString();
-                        dr1["品名"] = dr.Cells["品名"].EditedFormattedValue.ToString();
-                        dr1["会员价"] = dr.Cells["会员价"].EditedFormattedValue.ToString();
-                        dr1["未打印数量"] = str_数组[i];
-                        dr1["标签ID"] = dr.Cells["标签ID"].EditedFormattedValue.ToString();
-                        dr1["是否打印"] = AsDoubleBool(dr.Cells["是否打印"].EditedFormattedValue);
-                        dr1["打印模式"] = dr.Cells["打印模式"].EditedFormattedValue.ToString();
-                        dr1["商品类型"] = dr.Cells["商品类型"].EditedFormattedValue.ToString();
-                        dt.Rows.Add(dr1);
-                        #endregion
-                    }
-                }
-                if (dt.Rows.Count >= 1)
-                {
-                    CLocaldB.Print.clsPrint_Erp.Print_商品价签_new签核1_20150603(dt);
-                }
-                else
-                {
-                    MessageBox.Show("没有需要打印的价签数据!");
-                }
+                MessageBox.Show("没有需要打印的价签数据!");
             }
         }
+
+        /// <summary>
+        /// 把表格中的一个商品作为一个价签加入价签表
+        /// </summary>
+        private void Add_价签(DataTable dt, DataGridViewRow row)
+        {
+            DataRow dr1 = dt.NewRow();
+            foreach (DataColumn col in dt.Columns)
+            {
+                dr1[col.ColumnName] = row.Cells[col.ColumnName].Value ?? DBNull.Value;
+            }
+            dt.Rows.Add(dr1);
+        }
+
         private void MenuItemPrintChoice_Click(object sender, EventArgs e)
         {
             FrmD_价签打印 frm = new FrmD_价签打印();
@@ -148,7 +80,7 @@ namespace ItemsSetting
             if (_FrmD_商品图片.Visible)
             {
                 // With no current row an empty code is passed.
-                _FrmD_商品图片.UpdateParam(dgv_Main.CurrentRow == null ? "" : dgv_Main.CurrentRow.Cells["商品编码"].EditedFormattedValue.ToString());
+                _FrmD_商品图片.Show_图片(dgv_Main.CurrentRow == null ? "" : dgv_Main.CurrentRow.Cells["商品ID"].EditedFormattedValue.ToString());
             }
         }
 
@@ -164,7 +96,7 @@ namespace ItemsSetting
                 // Selection changes were skipped while hidden, so the current item is loaded on
                 // showing.
                 _FrmD_商品图片.Visible = true;
-                _FrmD_商品图片.UpdateParam(dgv_Main.CurrentRow == null ? "" : dgv_Main.CurrentRow.Cells["商品编码"].EditedFormattedValue.ToString());
+                _FrmD_商品图片.Show_图片(dgv_Main.CurrentRow == null ? "" : dgv_Main.CurrentRow.Cells["商品ID"].EditedFormattedValue.ToString());
             }
         }
 

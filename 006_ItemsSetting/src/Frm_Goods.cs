@@ -456,7 +456,7 @@ namespace ItemsSetting
             btn_特定商品.Text = "特定商品";
             btn_特定商品.Click += new System.EventHandler(btn_特定商品_Click);
 
-            cb_数量显示类型.PopupSizeType = Common.EnumContentType.ArticleList;
+            cb_数量显示类型.ContentType = Common.EnumContentType.none;
             cb_数量显示类型.DisplayMember = "Text";
             cb_数量显示类型.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             cb_数量显示类型.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -488,8 +488,8 @@ namespace ItemsSetting
             lb_顾客名称.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 
             txt_品名.Border.Class = "TextBoxBorder";
-            txt_品名.控制键盘输入 = Frame.TextNumBox.enum_字符输入控制.All;
-            txt_品名.Type = Frame.TextNumBox.enumInputType.Number;
+            txt_品名.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            txt_品名.InputType = Frame.TextNumBox.enumInputType.不限制;
             txt_品名.Location = new System.Drawing.Point(45, 15);
             txt_品名.MaxLength = 100;
             txt_品名.Name = "txt_品名";
@@ -515,8 +515,8 @@ namespace ItemsSetting
 
             txt_条码.Border.Class = "TextBoxBorder";
             txt_条码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            txt_条码.控制键盘输入 = Frame.TextNumBox.enum_字符输入控制.All;
-            txt_条码.Type = Frame.TextNumBox.enumInputType.Number;
+            txt_条码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            txt_条码.InputType = Frame.TextNumBox.enumInputType.不限制;
             txt_条码.Location = new System.Drawing.Point(364, 15);
             txt_条码.MaxLength = 100;
             txt_条码.Name = "txt_条码";
@@ -526,8 +526,8 @@ namespace ItemsSetting
 
             txt_拼音码.Border.Class = "TextBoxBorder";
             txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            txt_拼音码.控制键盘输入 = Frame.TextNumBox.enum_字符输入控制.All;
-            txt_拼音码.Type = Frame.TextNumBox.enumInputType.Number;
+            txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             txt_拼音码.Location = new System.Drawing.Point(212, 15);
             txt_拼音码.MaxLength = 100;
             txt_拼音码.Name = "txt_拼音码";
@@ -682,7 +682,7 @@ namespace ItemsSetting
 
             dgvToolButton1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            dgvToolButton1.DisplayControl = dgv_Main;
+            dgvToolButton1.dgv_Using = dgv_Main;
             dgvToolButton1.Location = new System.Drawing.Point(698, 408);
             dgvToolButton1.Name = "dgvToolButton1";
             dgvToolButton1.Size = new System.Drawing.Size(75, 23);

@@ -6,7 +6,7 @@ namespace ItemsSetting
 {
     public partial class Frm_JingYing : Frame.FrmBaseFrame
     {
-        private string _strObjectName = "Frm_JingYing";
+        private string _strObjectName = "经营分类";
         public Frm_JingYing()
         {
             RightManage.biz_RightManage.RecordOpenWindow(this);

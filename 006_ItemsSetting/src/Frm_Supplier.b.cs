@@ -101,10 +101,10 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             // Images are loaded here so they exist before Shown fills the picture list.
             InitImageList();
             //取得上次使用的状态
-            strIsShowWindow = (string)Program.KeyCard.getValue("FrmQ_Supplier.Load", "strIsShowWindow", "tabItem_表格", "tabItem_图形");
+            strIsShowWindow = CommonX.LoadReg("用户选项", "显示方式", "供应商资料", "表格");
 
             //设置默认视图
-            if (strIsShowWindow == "tabItem_图形")
+            if (strIsShowWindow == "图形")
             {
                 btn_图形.Checked = true;
                 btn_表格.Checked = false;
@@ -131,15 +131,15 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             Image img;
             //初始化ImageListMini
             this.imageListMain.ColorDepth = ColorDepth.Depth32Bit;
-            img = (Image)Program.GetImage("供应商");
+            img = (Image)Properties.Resources.ResourceManager.GetObject("供应商");
             // "UnChecked" and "Checked" are the image keys for normal and selected suppliers in
             // the picture list.
             this.imageListMain.Images.Add("UnChecked", img);
-            img = (Image)Program.GetImage("供应商_选中");
+            img = (Image)Properties.Resources.ResourceManager.GetObject("供应商_选中");
             this.imageListMain.Images.Add("Checked", img);
-            img = (Image)Program.GetImage("图形");
+            img = (Image)Properties.Resources.ResourceManager.GetObject("img_图形");
             btn_图形.Image = img;
-            img = (Image)Program.GetImage("表格");
+            img = (Image)Properties.Resources.ResourceManager.GetObject("表格");
             btn_表格.Image = img;
         }
         #endregion
@@ -191,7 +191,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
                     // The ID column's name is built from _strObjectName, so it resolves to
                     // "供应商ID".
                     strID = dgv_Main.SelectedRows[0].Cells[this._strObjectName + "ID"].Value.ToString();
-                    P_o_Supp = (o_Supplier)Program.LoginCard.GetSupplier(strID);
+                    P_o_Supp = biz_Supplier.Query_oByID(strID);
                 }
                 if (tabControl1.SelectedTab == tabItem_图形)
                 {
@@ -203,13 +203,13 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
                     {
                         return;
                     }
-                    // In the picture list, an item's Text holds the supplier ID.
-                    strID = lstv_供应商.SelectedItems[0].Text;
-                    P_o_Supp = (o_Supplier)Program.LoginCard.GetSupplier(strID);
+                    // In the picture list, an item's Tag holds the supplier ID (see refresh_List供应商).
+                    strID = lstv_供应商.SelectedItems[0].Tag.ToString();
+                    P_o_Supp = biz_Supplier.Query_oByID(strID);
                 }
                 if (P_o_Supp == null)
                 {
-                    Program.ShowMessageBox("没有找到" + this._strObjectName + "的资料。");
+                    MessageBox.Show("没有找到" + this._strObjectName + "的资料。");
                     return;
                 }
                 // A copy keeps the supplier's details but starts with zero payable, prepaid and
@@ -244,7 +244,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             {
                 // The new ID is read back from the dialog's _oSupplier, which the dialog fills in
                 // on save.
-                Program.SetDgvCurrentRow(dgv_Main, "供应商ID", frm._oSupplier.供应商ID.ToString());
+                CommFun.SelectAddRow(dgv_Main, "供应商ID");
             }
             #endregion
         }
@@ -279,7 +279,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
                     return;
                 }
                 P_strID = dgv_Main.SelectedRows[0].Cells[this._strObjectName + "ID"].Value.ToString();
-                P_o_Supp = (o_Supplier)Program.LoginCard.GetSupplier(P_strID);
+                P_o_Supp = biz_Supplier.Query_oByID(P_strID);
             }
             if (tabControl1.SelectedTab == tabItem_图形)
             {
@@ -291,12 +291,12 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
                 {
                     return;
                 }
-                P_strID = lstv_供应商.SelectedItems[0].Text;
-                P_o_Supp = (o_Supplier)Program.LoginCard.GetSupplier(P_strID);
+                P_strID = lstv_供应商.SelectedItems[0].Tag.ToString();
+                P_o_Supp = biz_Supplier.Query_oByID(P_strID);
             }
             if (P_o_Supp == null)
             {
-                Program.ShowMessageBox("没有找到" + this._strObjectName + "的资料。");
+                MessageBox.Show("没有找到" + this._strObjectName + "的资料。");
                 return;
             }
             frm = new FrmD_InputSupplier();
@@ -312,7 +312,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             {
                 // An edit keeps the ID, so the row is found again by the ID taken before the
                 // dialog opened.
-                Program.SetDgvCurrentRow(dgv_Main, "供应商ID", P_strID);
+                CommFun.SelectEditRow(dgv_Main, "供应商ID", P_strID);
             }
             #endregion
         }
@@ -343,39 +343,37 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
                 {
                     return;
                 }
-                P_strID = lstv_供应商.SelectedItems[0].Text;
+                P_strID = lstv_供应商.SelectedItems[0].Tag.ToString();
             }
             // The supplier is fetched once for either view. If nothing is found, the handler stops
             // silently.
-            P_o_Supplier = (o_Supplier)Program.LoginCard.GetSupplier(P_strID);
+            P_o_Supplier = biz_Supplier.Query_oByID(P_strID);
             if (P_o_Supplier == null)
             {
                 return;
             }
-            // The filter reads "票供应商ID=<id>". Any document still pointing at the supplier blocks
-            // deletion.
-            os_Piao_In P_os_Piao_In = (os_Piao_In)Program.LoginCard.GetPiaoIn("票" + this._strObjectName + "ID=" + P_o_Supplier.供应商ID.ToString());
+            // Any in-stock slip still pointing at the supplier blocks deletion.
+            os_Piao_In P_os_Piao_In = biz_Piao_In.Query_osByCond(this._strObjectName + "ID=" + P_o_Supplier.供应商ID.ToString());
             if (P_os_Piao_In != null && P_os_Piao_In.objs != null)
             {
                 if (P_os_Piao_In.objs.Length > 0)
                 {
-                    Program.ShowMessageBox("该" + this._strObjectName + "不能被删除。请先删除相关的单据信息和代销信息。");
+                    MessageBox.Show("该" + this._strObjectName + "不能被删除。请先删除相关的单据信息和代销信息。");
                     return;
                 }
             }
             os_YingSF_rec P_os_YingSF_rec = null;
-            // The receivables record is keyed as "应收帐款_收款" followed by the ID. Any record found
-            // blocks deletion, whatever its amounts.
-            string P_strYingSF = "应收帐款_收款" + P_strID;
-            P_os_YingSF_rec = (os_YingSF_rec)Program.LoginCard.GetYingSFRec(P_strYingSF);
-            if (P_os_YingSF_rec != null)
+            // Any payment record of the supplier blocks deletion, whatever its amounts.
+            string P_strYingSF = "select * from 付款记录 where 收款或付款='付款' and 单位ID=" + P_o_Supplier.供应商ID.ToString();
+            P_os_YingSF_rec = biz_YingSF_rec.Query_应收付记录(P_strYingSF);
+            if (P_os_YingSF_rec != null && P_os_YingSF_rec.objs != null && P_os_YingSF_rec.objs.Length > 0)
             {
-                Program.ShowMessageBox("该" + this._strObjectName + "不能被删除。请先删除相关的应收信息。");
+                MessageBox.Show("该" + this._strObjectName + "不能被删除。请先删除相关的应收信息。");
                 return;
             }
             // Both reference checks run before the confirmation, so the user is never asked to
             // confirm a deletion that would then be refused.
-            if (Program.ShowMessageBox("确实要删除" + this._strObjectName + P_o_Supplier.ToString() + "吗?", "系统信息", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
+            if (MessageBox.Show("确实要删除" + this._strObjectName + P_o_Supplier.名称 + "吗?", "系统信息", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 return;
             }
@@ -384,24 +382,24 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             #region 删除
             // The supplier row goes first. If that fails, the method returns and its extra fields
             // are left untouched.
-            if (!Program.LoginCard.DeleteSupplier(P_strID))
+            if (!biz_Supplier.Delete(P_strID))
             {
-                Program.ShowMessageBox("删除失败。");
+                MessageBox.Show("删除失败。");
                 return;
             }
 
             #region 删除附加区域数据
             os_SupplierAppend P_os_SupplierAppend = null;
-            // The extra fields are keyed by "供应商附加区域" plus the ID captured before deletion, and
-            // each one is removed by its own ap_num. The results of these removals are not
+            // The extra fields are the supplier's rows captured by the ID before deletion, and
+            // each one is removed by its own 信息ID. The results of these removals are not
             // checked.
-            P_os_SupplierAppend = (os_SupplierAppend)Program.LoginCard.GetSupplierAppend("供应商附加区域" + P_strID);
+            P_os_SupplierAppend = biz_SupplierAppend.Query_osByCond("供应商ID=" + P_strID);
             if (P_os_SupplierAppend != null)
             {
                 for (int i2 = 0; i2 < P_os_SupplierAppend.objs.Length; i2++)
                 {
-                    int ap_num = P_os_SupplierAppend.objs[i2].ap_num;
-                    Program.LoginCard.DeleteSupplierAppend(ap_num.ToString());
+                    int ap_num = P_os_SupplierAppend.objs[i2].信息ID;
+                    biz_SupplierAppend.Delete(ap_num.ToString());
                 }
             }
             #endregion
@@ -624,12 +622,9 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             // 
             // txt_供应商名称
             // 
-            this.txt_供应商名称.CheckMaxLength = true;
-            this.txt_供应商名称.IntType = false;
             this.txt_供应商名称.Location = new System.Drawing.Point(50, 5);
             this.txt_供应商名称.MaxLength = 80;
             this.txt_供应商名称.Name = "txt_供应商名称";
-            this.txt_供应商名称.oldValue = "";
             this.txt_供应商名称.Size = new System.Drawing.Size(106, 23);
             this.txt_供应商名称.TabIndex = 25;
             // 
@@ -645,13 +640,10 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             // 
             // txt_电话拼音码
             // 
-            this.txt_电话拼音码.CheckMaxLength = true;
             this.txt_电话拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_电话拼音码.IntType = false;
             this.txt_电话拼音码.Location = new System.Drawing.Point(252, 5);
             this.txt_电话拼音码.MaxLength = 20;
             this.txt_电话拼音码.Name = "txt_电话拼音码";
-            this.txt_电话拼音码.oldValue = "";
             this.txt_电话拼音码.Size = new System.Drawing.Size(106, 23);
             this.txt_电话拼音码.TabIndex = 26;
             // 
@@ -781,8 +773,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             // 
             this.dgvToolButton1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton1.m_dgv = this.dgv_Main;
-            this.dgvToolButton1.m_Group_Xl = null;
+            this.dgvToolButton1.dgv_Using = this.dgv_Main;
             this.dgvToolButton1.Location = new System.Drawing.Point(554, 338);
             this.dgvToolButton1.Name = "dgvToolButton1";
             this.dgvToolButton1.Size = new System.Drawing.Size(75, 23);

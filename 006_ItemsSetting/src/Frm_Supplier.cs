@@ -22,7 +22,7 @@ namespace ItemsSetting
         {
             db_Supplier ls_db = new db_Supplier();
             string strSql = this.getSQL();//获得查询所用的sql
-            DataSet ds = ls_db.SelectBySQL(strSql);
+            DataSet ds = ls_db.SelectByCond(" where 1=1" + strSql);
             return ds;
         }
 
@@ -39,7 +39,7 @@ namespace ItemsSetting
             {
                 // Each condition starts with " and " so the fragment can follow another condition.
                 // Doubling single quotes keeps the typed text inside the string literal.
-                s += " and 供应商名称 like '%" + this.txt_供应商名称.Text.Trim().Replace("'", "''") + "%' ";
+                s += " and 名称 like '%" + this.txt_供应商名称.Text.Trim().Replace("'", "''") + "%' ";
             }
 
             //拼音码
@@ -47,8 +47,8 @@ namespace ItemsSetting
             {
                 // The parentheses keep the OR inside this condition so it cannot join the 供应商名称
                 // condition.
-                s += " and (电话拼音码 like '%" + this.txt_电话拼音码.Text.Trim().Replace("'", "''") + "%' ";
-                s += " or 电话 like '%" + this.txt_电话拼音码.Text.Trim().Replace("'", "''") + "%') ";
+                s += " and (拼音码 like '%" + this.txt_电话拼音码.Text.Trim().Replace("'", "''") + "%' ";
+                s += " or 联系电话 like '%" + this.txt_电话拼音码.Text.Trim().Replace("'", "''") + "%') ";
             }
             return s;
         }
@@ -64,8 +64,8 @@ namespace ItemsSetting
             {
                 this.dgv_Main.DataSource = ds.Tables[0];
                 this.txt_合计.Text = "合计：" + ds.Tables[0].Rows.Count.ToString();
-                this.txt_合计.Text = this.txt_合计.Text + "  期初应付额：" + getDataGridView(this.dgv_Main, "期初应付额", "").ToString();
-                this.txt_合计.Text = this.txt_合计.Text + "  应付余额：" + getDataGridView(this.dgv_Main, "应付余额", "").ToString();
+                this.txt_合计.Text = this.txt_合计.Text + "  期初应付额：" + ds.Tables[0].Compute("sum(期初应付额)", "").ToString();
+                this.txt_合计.Text = this.txt_合计.Text + "  应付额：" + ds.Tables[0].Compute("sum(应付额)", "").ToString();
             }
             else
             {
@@ -78,13 +78,19 @@ namespace ItemsSetting
         #region 刷新分类组
 
         /// <summary>
-        /// 按供应商分类重建列表的分组
+        /// 按供应商分类重建列表的分组: one group per category that the listed suppliers carry
         /// </summary>
-        private void refresh_供应商类型列表()
+        private void refresh_供应商类型列表(DataSet ds)
         {
-            // Outer commas are trimmed before splitting. Empty entries from doubled commas are
-            // skipped below.
-            string[] type = Frame.WorkingStateInfo.Current.Parameter.Supplier_ClassList.Trim(new char[] { ',' }).Split(new char[] { ',' });
+            System.Collections.Generic.List<string> type = new System.Collections.Generic.List<string>();
+            if (ds != null)
+            {
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    string s0 = dr["供应商分类"].ToString().Trim();
+                    if (!type.Contains(s0)) type.Add(s0);
+                }
+            }
             this.lstv_供应商.Groups.Clear();
             ListViewGroup li = new ListViewGroup("供应商", System.Windows.Forms.HorizontalAlignment.Left);//建立listview列表的类型组
             li.Header = "全部供应商";
@@ -93,7 +99,7 @@ namespace ItemsSetting
             // name.
             li.Tag = "";
             this.lstv_供应商.Groups.AddRange(new ListViewGroup[] { li });
-            for (int i = 0; i < type.Length; i++)
+            for (int i = 0; i < type.Count; i++)
             {
                 string s = type[i];
                 if (s != "")
@@ -118,7 +124,7 @@ namespace ItemsSetting
         {
             // Groups are rebuilt before items are added, so items attach to the current groups and
             // the configured categories.
-            this.refresh_供应商类型列表();
+            this.refresh_供应商类型列表(ds);
             this.lstv_供应商.Items.Clear();
             if (ds == null)
             {
@@ -127,11 +133,11 @@ namespace ItemsSetting
             //遍历数据表，填充 ListView
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                string 供应商名称 = ds.Tables[0].Rows[i]["供应商名称"].ToString();
-                string 供应商编号 = ds.Tables[0].Rows[i]["供应商编号"].ToString();
+                string 供应商名称 = ds.Tables[0].Rows[i]["名称"].ToString();
+                string 供应商编号 = ds.Tables[0].Rows[i]["供应商ID"].ToString();
                 string 供应商分类 = ds.Tables[0].Rows[i]["供应商分类"].ToString();
-                // Any non-empty 停用 value counts as disabled. The key picks the item's icon.
-                string 图标 = ds.Tables[0].Rows[i]["停用"].ToString().Length == 0 ? "正常" : "停用";
+                // A disabled supplier (已停用 not 0) gets the selected icon. The key picks the item's icon.
+                string 图标 = ds.Tables[0].Rows[i]["已停用"].ToString() == "1" ? "Checked" : "UnChecked";
                 string[] strLi ={ 供应商名称 };
                 ListViewItem li = new ListViewItem(strLi);
                 li.Tag = 供应商编号;
@@ -203,8 +209,8 @@ namespace ItemsSetting
                 {
                     return;
                 }
-                // The key column name is built from _strObjectName plus "编号".
-                供应商编号 = this.dgv_Main.SelectedRows[0].Cells[this._strObjectName + "编号"].Value.ToString();
+                // The key column name is built from _strObjectName plus "ID".
+                供应商编号 = this.dgv_Main.SelectedRows[0].Cells[this._strObjectName + "ID"].Value.ToString();
             }
             else if (this.tabControl1.SelectedTab == this.tabItem_图形)//图形
             {
@@ -219,7 +225,7 @@ namespace ItemsSetting
                 供应商编号 = this.lstv_供应商.SelectedItems[0].Tag.ToString();
             }
             // The id stays "" when neither tab is selected, so the lookup then finds nothing.
-            lo_Supplier = (o_Supplier)db_Supplier.GetObject(供应商编号);
+            lo_Supplier = biz_Supplier.Query_oByID(供应商编号);
             if (lo_Supplier == null)
             {
                 System.Windows.Forms.MessageBox.Show("未找到选择的供应商！");
@@ -252,20 +258,20 @@ namespace ItemsSetting
             {
                 return;
             }
-            // The new opening amount may not fall below 已付额 plus 预付额. Example: 300 paid plus 100
-            // prepaid rejects any value under 400.
-            if (d < lo_Supplier.已付额 + lo_Supplier.预付额)
+            // The new opening amount may not fall below what is already settled of it (期初已付额 plus
+            // 期初优惠额). Example: 300 paid plus 100 discount rejects any value under 400.
+            if (d < lo_Supplier.期初已付额 + lo_Supplier.期初优惠额)
             {
-                System.Windows.Forms.MessageBox.Show("期初应付额不能小于" + (lo_Supplier.已付额 + lo_Supplier.预付额).ToString() + "！");
+                System.Windows.Forms.MessageBox.Show("期初应付额不能小于" + (lo_Supplier.期初已付额 + lo_Supplier.期初优惠额).ToString() + "！");
                 return;
             }
             // 差额 is old minus new, so both balances move by the same amount as the opening figure.
-            // Example: opening 1000 raised to 1200 gives 差额 -200, and a 应付余额 of 500 becomes 700.
+            // Example: opening 1000 raised to 1200 gives 差额 -200, and a 应付额 of 500 becomes 700.
             decimal 差额 = lo_Supplier.期初应付额 - d;
             lo_Supplier.期初应付额 = d;
-            lo_Supplier.应付余额 = lo_Supplier.应付余额 - 差额;
-            lo_Supplier.应付总额 = lo_Supplier.应付总额 - 差额;
-            if (!lo_Supplier.Update("期初应付额"))
+            lo_Supplier.期初欠款额 = lo_Supplier.期初欠款额 - 差额;
+            lo_Supplier.应付额 = lo_Supplier.应付额 - 差额;
+            if (!biz_Supplier.Modify(lo_Supplier))
             {
                 System.Windows.Forms.MessageBox.Show("保存期初应付额失败！");
                 return;
@@ -289,7 +295,7 @@ namespace ItemsSetting
                 {
                     return;
                 }
-                供应商编号 = this.dgv_Main.SelectedRows[0].Cells[this._strObjectName + "编号"].Value.ToString();
+                供应商编号 = this.dgv_Main.SelectedRows[0].Cells[this._strObjectName + "ID"].Value.ToString();
             }
             else if (this.tabControl1.SelectedTab == this.tabItem_图形)
             {
@@ -299,7 +305,7 @@ namespace ItemsSetting
                 }
                 供应商编号 = this.lstv_供应商.SelectedItems[0].Tag.ToString();
             }
-            lo_Supplier = (o_Supplier)db_Supplier.GetObject(供应商编号);
+            lo_Supplier = biz_Supplier.Query_oByID(供应商编号);
             if (lo_Supplier == null)
             {
                 System.Windows.Forms.MessageBox.Show("未找到选择的供应商！");
@@ -329,8 +335,8 @@ namespace ItemsSetting
             }
             decimal 差额 = lo_Supplier.期初预付额 - d;
             lo_Supplier.期初预付额 = d;
-            lo_Supplier.预付额 = lo_Supplier.预付额 - 差额;
-            if (!lo_Supplier.Update("期初预付额"))
+            lo_Supplier.预付款 = lo_Supplier.预付款 - 差额;
+            if (!biz_Supplier.Modify(lo_Supplier))
             {
                 System.Windows.Forms.MessageBox.Show("保存期初预付额失败！");
                 return;
@@ -347,12 +353,10 @@ namespace ItemsSetting
         private void btn_图形_Click(object sender, EventArgs e)
         {
             this.tabControl1.SelectedTab = this.tabItem_图形;//显示图形的设置
-            this.btn_图形.Visible = true;//完成显示图形部分代码
-            this.btn_表格.Visible = !this.btn_图形.Visible;
-            // The saved display setting follows btn_图形 visibility: "图形" when visible, otherwise
-            // "表格".
-            this.WorkInformation.TempSheet.InsertValue("供应商设置", 
-                "供应商设置", "显示设置", this.btn_图形.Visible ? "图形" : "表格");
+            this.btn_图形.Checked = true;//完成显示图形部分代码
+            this.btn_表格.Checked = !this.btn_图形.Checked;
+            // The saved display setting is what Load reads back: "图形" or "表格".
+            CommonX.SaveReg("用户选项", "显示方式", "供应商资料", this.btn_图形.Checked ? "图形" : "表格");
         }
 
         /// <summary>
@@ -361,10 +365,9 @@ namespace ItemsSetting
         private void btn_表格_Click(object sender, EventArgs e)
         {
             this.tabControl1.SelectedTab = this.tabItem_表格;
-            this.btn_图形.Visible = false;//完成表格代码
-            this.btn_表格.Visible = !this.btn_图形.Visible;
-            this.WorkInformation.TempSheet.InsertValue("供应商设置", 
-                "供应商设置", "显示设置", this.btn_图形.Visible ? "图形" : "表格");
+            this.btn_图形.Checked = false;//完成表格代码
+            this.btn_表格.Checked = !this.btn_图形.Checked;
+            CommonX.SaveReg("用户选项", "显示方式", "供应商资料", this.btn_图形.Checked ? "图形" : "表格");
         }
 
         /// <summary>

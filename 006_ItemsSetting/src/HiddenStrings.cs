@@ -1,17 +1,6 @@
 // Stand-ins for the obfuscator's string tables that this part's files call and that are missing:
 // the program's hidden strings stay hidden, so every lookup answers string.Empty. Callers stay as
-// written. (Frame has its own copy of the first one; it is internal there.)
-namespace btFy13pd5uf4WC4h18
-{
-    internal static class kgbOBx7BanbFa22Hp9
-    {
-        internal static string ol99ukmDA(int id)
-        {
-            return string.Empty;
-        }
-    }
-}
-
+// written. (btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9 is Frame's.)
 namespace ItemsSetting
 {
     /// <summary>

@@ -21,9 +21,9 @@ namespace ItemsSetting
             if (GoodsTypeTree.SelectedNode != null && GoodsTypeTree.SelectedNode.Level != 0 && GoodsTypeTree.SelectedNode.Tag != null)
             {
                 o_goodstype = (o_GoodsType)GoodsTypeTree.SelectedNode.Tag;
-                if (o_goodstype.Level > 0)
+                if (GoodsTypeTree.SelectedNode.Level > 0)
                 {
-                    sqlstring = sqlstring + " and 品类编号 like '" + o_goodstype.类型编号 + "%'";
+                    sqlstring = sqlstring + " and 分类编号 like '" + o_goodstype.分类编号 + "%'";
                 }
             }
 
@@ -39,7 +39,7 @@ namespace ItemsSetting
 
             if (txt_品名.Text.Trim() != "")
             {
-                sqlstring = sqlstring + " and 商品品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
+                sqlstring = sqlstring + " and 品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
             }
 
             if (txt_拼音码.Text.Trim() != "")
@@ -49,33 +49,31 @@ namespace ItemsSetting
 
             if (txt_条码.Text.Trim() != "")
             {
-                sqlstring = sqlstring + " and " + CommonFunction.GetBarcodeCondition(txt_条码.Text);
+                sqlstring = sqlstring + " and 条码 like '%" + txt_条码.Text.Trim().Replace("'", "''") + "%'";
             }
 
             switch (_enum_特定商品类型)
             {
                 case enum_特定商品.非停用:
-                    sqlstring += " and 是否停用=0 ";
+                    sqlstring += " and 是否已停用=0 ";
                     break;
                 case enum_特定商品.停用:
-                    sqlstring += " and 是否停用=1 ";
+                    sqlstring += " and 是否已停用=1 ";
                     break;
                 case enum_特定商品.特价:
-                    sqlstring += " and 是否特价=1 ";
+                    sqlstring += " and 特价商品=1 ";
                     break;
                 case enum_特定商品.非特价:
-                    sqlstring += " and 是否特价=0 ";
+                    sqlstring += " and 特价商品=0 ";
                     break;
                 default:
                     break;
             }
 
-            if (Query_商品.Text != "")
-            {
-                sqlstring = sqlstring + " and " + Query_商品.Text;
-            }
+            // The conditions the user built in the query control (it answers "1=1" and more).
+            sqlstring = sqlstring + " and " + Query_商品.getWhere();
 
-            sqlstring += " order by 商品编号";
+            sqlstring += " order by 商品ID";
 
             db_Goods db_goods = new db_Goods();
             DataSet 数据 = db_goods.Query(sqlstring, Limit);
@@ -83,20 +81,20 @@ namespace ItemsSetting
             if (数据 == null || 数据.Tables == null || 数据.Tables[0].Rows.Count <= 0)
             {
                 dgv_Main.DataSource = null;
-                if (_FrmD_商品图片._Visible)
+                if (_FrmD_商品图片.Visible)
                 {
-                    _FrmD_商品图片.ShowPicture("");
+                    _FrmD_商品图片.Show_图片("");
                 }
                 txt_合计.Text = "";
-                dgvToolButton1.RefreshButtons();
+                dgvToolButton1.RefreshSort_dgv();
                 return;
             }
 
             dgv_Main.DataSource = 数据.Tables[0];
             txt_合计.Text = "合计：" + 数据.Tables[0].Rows.Count.ToString();
-            dgv_Main.SetCurrentRow("商品ID", _商品ID.ToString());
+            CommFun.SelectEditRow(dgv_Main, "商品ID", _商品ID.ToString());
             _商品ID = 0;
-            dgvToolButton1.RefreshButtons();
+            dgvToolButton1.RefreshSort_dgv();
         }
 
         private void dgv_Main_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -138,7 +136,7 @@ namespace ItemsSetting
 
             if (dgv_Main.CurrentRow == null) return;
 
-            goods = db_Goods.GetGoods(dgv_Main.CurrentRow.Cells["商品ID"].Value.ToString());
+            goods = biz_Goods.Query_oByID(dgv_Main.CurrentRow.Cells["商品ID"].Value.ToString());
             
             if (goods == null) return;
             
@@ -154,10 +152,10 @@ namespace ItemsSetting
             
             if (goodstype == null) return;
 
-            if (goodstype.Level < 1)
+            if (tn.Level < 1)
                 return;
 
-            if (goods.品类编号 == goodstype.类型编号)
+            if (goods.分类编号 == goodstype.分类编号)
             {
                 MessageBox.Show("商品已在（" + goodstype.名称 + "）中");
                 return;
@@ -167,15 +165,15 @@ namespace ItemsSetting
             {
                 FrmD_Tips frm = new FrmD_Tips();
                 string 警示;
-                if (dgv_Main.CurrentRow.Cells["商品品名"].Value != null)
+                if (dgv_Main.CurrentRow.Cells["品名"].Value != null)
                 {
-                    警示 = dgv_Main.CurrentRow.Cells["商品品名"].Value.ToString();
+                    警示 = dgv_Main.CurrentRow.Cells["品名"].Value.ToString();
                 }
                 else
                 {
                     警示 = "";
                 }
-                frm._TipText = "你确定要将选定的商品（" + goods.商品品名 + "等" + 警示 + "）都转移到（" + goodstype.名称 + "）吗？";
+                frm._TipText = "你确定要将选定的商品（" + goods.品名 + "等" + 警示 + "）都转移到（" + goodstype.名称 + "）吗？";
                 if (frm.ShowDialog() == DialogResult.Cancel)
                 {
                     return;
@@ -186,8 +184,8 @@ namespace ItemsSetting
                 }
             }
 
-            goods.品类编号 = goodstype.类型编号;
-            if (!goods.Update("品类编号"))
+            goods.分类编号 = goodstype.分类编号;
+            if (!biz_Goods.Modify(goods, "分类编号"))
             {
                 MessageBox.Show("更新失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -200,7 +198,7 @@ namespace ItemsSetting
             if (_selectionIdx < dgv_Main.Rows.Count)
             {
                 dgv_Main.Rows[_selectionIdx].Selected = true;
-                dgv_Main.CurrentCell = dgv_Main.Rows[_selectionIdx].Cells["商品编号"];
+                dgv_Main.CurrentCell = dgv_Main.Rows[_selectionIdx].Cells["品名"];
             }
         }
 
@@ -246,7 +244,7 @@ namespace ItemsSetting
                 return;
             }
 
-            GoodsTypeTree.RefreshTree();
+            GoodsTypeTree.Refresh_Tree();
 
             RefreshData();
         }
@@ -255,16 +253,16 @@ namespace ItemsSetting
 
         private DataTable Create_价签表()
         {
+            // The columns FrmD_价签打印 and ToPrint.print_打印价签 read; each takes the grid column of
+            // the same name.
             DataTable Dt = new DataTable(); // 数据存放表。
             Dt.Columns.Add("商品ID");
-            Dt.Columns.Add("商品编号");
-            Dt.Columns.Add("条形码");
+            Dt.Columns.Add("品名");
+            Dt.Columns.Add("规格");
             Dt.Columns.Add("单位");
-            Dt.Columns.Add("现价", System.Type.GetType("System.Decimal"));
-            Dt.Columns.Add("商品规格");
-            Dt.Columns.Add("原价");
-            Dt.Columns.Add("会员价");
-            Dt.Columns.Add("是否特价");
+            Dt.Columns.Add("品牌");
+            Dt.Columns.Add("条码");
+            Dt.Columns.Add("零售价", System.Type.GetType("System.Decimal"));
 
             return Dt;
         }

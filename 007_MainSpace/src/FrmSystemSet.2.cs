@@ -12,7 +12,7 @@ public partial class FrmSystemSet:Frame.FrmBaseFrame
     /// </summary>
     void init_商品条码()
     {
-        Dictionary<string, string> dict=Common.Biz_Goods条码规则.商品规则;
+        Dictionary<string, string> dict=Common.Biz_Goods条码规则.get_商品规则();
 
         DateTime 
             now=DateTime.Now;

@@ -132,7 +132,7 @@ namespace MainSpace
 
                 global_Set.i商品近效期天数 = Convert.ToInt32((object)txt_商品近效期.Value);
                 global_Set.Is_启用有效期 = chk_有效期.Checked;
-                global_Set.str_商品条码生成规则 = YYCode.Str_商品条码生成批量规则(((DictionaryEntry)cb_日期.SelectedItem).Value.ToString(), txt_固定文字.Text, ((DictionaryEntry)cb_数字位数.SelectedItem).Value.ToString(), chk_日期文字.Checked, chk_固定文字.Checked);
+                global_Set.str_商品条码生成规则 = Common.Biz_Goods条码规则.create_商品条码规则(((DictionaryEntry)cb_日期.SelectedItem).Value.ToString(), txt_固定文字.Text, ((DictionaryEntry)cb_数字位数.SelectedItem).Value.ToString(), chk_日期文字.Checked, chk_固定文字.Checked);
                 global_Set.is_商品条码生成 = cb_商品自动生成条码.Checked;
                 global_Set.UseMultiCode = (chk_启用多条码功能.Checked ? 1 : 0);
                 global_Set.is_启用条码包含功能 = chk_启用条码包含功能.Checked;
@@ -146,7 +146,7 @@ namespace MainSpace
                     global_Set.DB_备份路径 = "";
                 }
                 global_Set.is_启用顾客积分自定义 = chk_启用顾客积分自定义.Checked;
-                global_Set.JiFen_JinE = Convert.ToDouble(int_积分金额.Text);
+                global_Set.JiFen_JinE = Convert.ToInt32(int_积分金额.Text);
                 global_Set.JiFen_ZheXian = int_积分折现.Value;
                 // The index itself is stored, so the item order of this combo defines the saved
                 // value.

@@ -16,16 +16,17 @@ namespace MainSpace
         /// </summary>
         private void toConvertOneCode()
         {
-            Parameters.os_Goods os_goods_obj = Parameters.os_Goods.GetObj();
-            if (os_goods_obj == null) return;
+            Parameters.db_Goods db_goods = new Parameters.db_Goods();
+            Parameters.os_Goods os_goods_obj = new Parameters.os_Goods();
+            if (!os_goods_obj.Mapping(db_goods.QueryBy条码(""))) return;
 
             //处理每条商品信息
             for (int i = 0; i < os_goods_obj.objs.Length; i++)
             {
                 //该商品条码“可能”是由好几个子条码组合出来的
-                string str_obj = os_goods_obj.objs[i].ToString();
-                if (str_obj == "") continue;
+                string str_obj = os_goods_obj.objs[i].条码;
                 if (str_obj == null) continue;
+                if (str_obj == "") continue;
                 // Only codes joined by "," are split; a single code stays as it is.
                 if (!str_obj.Contains(",")) continue;
 
@@ -43,8 +44,8 @@ namespace MainSpace
                 }
 
                 //取第一个有效的条码
-                Parameters.db_Goods.UpdateGoodsConverted(os_goods_obj.objs[i], str_code);
-                Parameters.db_Goods.UpdateGoodsMark(os_goods_obj.objs[i], "");
+                os_goods_obj.objs[i].条码 = str_code;
+                db_goods.modify条码ById(new Parameters.o_Goods[] { os_goods_obj.objs[i] });
             }
         }
         #endregion
@@ -54,8 +55,7 @@ namespace MainSpace
         {
             // Any row in the 往来 table blocks the switch. An empty return means the switch is
             // allowed.
-            Parameters.os_Piao_To to = Parameters.os_Piao_To.GetObj("");
-            if (to != null) return "单据往来表内包含有数据，不允许切换回非连锁模式";
+            if (new Parameters.db_Piao_To().select_count("") > 0) return "单据往来表内包含有数据，不允许切换回非连锁模式";
            
             return "";
         }
@@ -114,15 +114,15 @@ namespace MainSpace
             if (Frame.global_Set.str_成本核算 != cb_成本核算方式.Text || Frame.global_Set.Is_启用库存区分供应商 != chk_启用供应商区分库存.Checked)
             {
                 string str_msg = "";
-                if (new Parameters.db_Piao_In().GetCount("") > 0)
+                if (new Parameters.db_Piao_In().GetCount() > 0)
                 {
                     str_msg = "[入库单]";
                 }
-                if (new Parameters.db_Piao_To().GetCount("") > 0)
+                if (new Parameters.db_Piao_To().select_count("") > 0)
                 {
                     str_msg = str_msg + "[往来单]";
                 }
-                if (new Parameters.db_Piao_Out().GetCount("") > 0)
+                if (new Parameters.db_Piao_Out().GetCountLines() > 0)
                 {
                     str_msg = str_msg + "[出库单]";
                 }
@@ -160,7 +160,7 @@ namespace MainSpace
             // rule is never blocked here.
             if (Frame.global_Set.str_商品重复检测 != this.cb_重复检测.Text)
             {
-                string str_重复检测 = new Parameters.db_Goods().check_商品重复检测(this.cb_重复检测.Text);
+                string str_重复检测 = new Parameters.db_Goods().check_切换商品重复规则的下拉框(this.cb_重复检测.Text);
                 if (str_重复检测 != "")
                 {
                     Alert(str_重复检测);

@@ -183,13 +183,13 @@ namespace MainSpace {
             this.chk_显示虚拟库存.Checked = global_Set.is_显示虚拟库存;
             //新增显示虚拟库存计算
             cb_显示虚拟库存方式.SelectedItem = ci_减去订单;
-            // The combo defaults to subtracting orders. Only "1" (drafts) and "2" (orders and
-            // drafts) override it, so any other stored value, including an unset one, shows as
-            // orders.
-            if (global_Set.type_显示虚拟库存方式 == "1") {
+            // The combo defaults to subtracting orders. Only the names that btn_Ok saves for drafts
+            // and for orders and drafts override it, so any other stored value, including an unset
+            // one, shows as orders.
+            if (global_Set.type_显示虚拟库存方式 == global_Set.Type_显示虚拟库存方式.Draft.ToString()) {
                 cb_显示虚拟库存方式.SelectedItem = ci_减去草稿单;
             }
-            if (global_Set.type_显示虚拟库存方式 == "2") {
+            if (global_Set.type_显示虚拟库存方式 == global_Set.Type_显示虚拟库存方式.ItemAndDraft.ToString()) {
                 cb_显示虚拟库存方式.SelectedItem = ci_减去订单和草稿单;
             }
             // Dual units count as enabled only when the stored string is exactly "1".
@@ -246,13 +246,13 @@ namespace MainSpace {
             this.Init_售价相关方案(global_Set.is_售价方案, global_Set.str_折扣规则);
             // Barcode generation settings are loaded after the sale-price setup above.
             this.init_商品条码();
-            // Stored codes and list positions do not match in order. "2" maps to index 1, "1" maps
-            // to index 2, and any other value falls back to index 0.
+            // btn_Ok saves the item text, so the stored text selects its item; any other value
+            // falls back to index 0.
             cb_重复检测.SelectedIndex = 0;
-            if (global_Set.str_商品重复检测 == "2") {
+            if (global_Set.str_商品重复检测 == Frame.cst_商品重复检测.同一个类别下) {
                 cb_重复检测.SelectedIndex = 1;
             }
-            if (global_Set.str_商品重复检测 == "1") {
+            if (global_Set.str_商品重复检测 == Frame.cst_商品重复检测.同一级唯一) {
                 cb_重复检测.SelectedIndex = 2;
             }
         }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Frame;
 using System.Xml;
 using ItemsSetting;
+using Common;
 
 namespace MainSpace
 {

@@ -230,4 +230,14 @@ namespace MainSpace
         internal const string QQ_NoLinkAvalable = "没有可用的在线客服联系方式";
         internal const string Prompt = "提示";
     }
+
+    /// <summary>程序目录下的文件名</summary>
+    internal static class Files
+    {
+        internal static class server
+        {
+            /// <summary>代理商的在线客服联系方式 (Xml: 节点"1"下每个子节点一个QQ号); 没有这个文件时从网络服务读取</summary>
+            internal const string 联系方式 = "联系方式.xml";
+        }
+    }
 }

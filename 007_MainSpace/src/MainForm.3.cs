@@ -104,8 +104,8 @@ namespace MainSpace
                         continue;
                 }
 
-                // The 成本核算 entry is hidden while 移动加权平均 is the chosen costing method.
-                if (global_Set.str_成本核算 == Type_成本核算.移动加权平均.ToString() && rights.菜单标题 == "成本核算")
+                // The 成本核算 entry is hidden while 移动加权平均法 is the chosen costing method.
+                if (global_Set.str_成本核算 == Type_成本核算.移动加权平均法.ToString() && rights.菜单标题 == "成本核算")
                 {
                     continue;
                 }

@@ -1,7 +1,7 @@
 -- Schema of the local single-machine database (global_Set.isAccessDatabase, type "SQLite").
 -- The build runs: sqlite3 bin/DataBase/HIS.db < 008_MainExe/DataBase/HIS.sql
 -- Columns follow the given SQL of the db_ classes (SqlBuilder INSERT/UPDATE) and the o_ classes.
--- Dates are kept as text 'yyyy-MM-dd HH:mm:ss' (SqlBuilder's form; it writes '' for an empty date).
+-- Dates are kept as text 'yyyy-MM-dd HH:mm:ss', 'yyyy-MM-dd' for a date without time (SqlBuilder's form; NULL for an empty date).
 
 -- Settings (IniSetting) and the version rows that DBConnect.ExecuteUpdateSQL checks
 CREATE TABLE SYSSET (sGroup varchar(50) NOT NULL, sName varchar(50) NOT NULL, sValue varchar(255), dValue decimal(18,4), PRIMARY KEY (sGroup, sName));

@@ -22,6 +22,7 @@ namespace Parameters
         {
             IDbCommand cmd = db.iMakeCommand();
             cmd.Connection = db.DbConnect1;
+            cmd.Transaction = db.DbTransaction1;
             cmd.CommandText = sql;
             for (int i = 0; i < values.Length; i++)
             {

@@ -30,11 +30,11 @@ namespace Parameters
             // Same-day records count as earlier. With the date descending and then the ID
             // descending, the newest active record dated on or before this one supplies the
             // opening balance.
-            strArray[0] = @"SELECT TOP 1 余额 FROM t_财务费用记录 WHERE 日期<='";
+            strArray[0] = @"SELECT TOP 1 余额 FROM 费用记录 WHERE 日期<='";
             strArray[1] = ((o_FinanceRecord)oFinanceRecord).日期.ToString("yyyy-MM-dd");///注意区分时间格式
             strArray[2] = @"' AND 资产分类ID=";
             strArray[3] = ((o_FinanceRecord)oFinanceRecord).资产分类ID.ToString();
-            strArray[4] = @" AND 已作废=0 ORDER BY 日期 DESC,ID DESC";
+            strArray[4] = @" AND 已作废=0 ORDER BY 日期 DESC,费用记录ID DESC";
 
             str = String.Concat(strArray);
 
@@ -64,7 +64,7 @@ namespace Parameters
             String[] strArraySelect = new String[5];
             // The strict "greater than" leaves same-day records alone. The new record's balance
             // already includes them, so only records on later days shift.
-            strArraySelect[0] = @"SELECT * FROM t_财务费用记录 WHERE 日期>'";
+            strArraySelect[0] = @"日期>'";
             strArraySelect[1] = ((o_FinanceRecord)oFinanceRecord).日期.ToString("yyyy-MM-dd");
             strArraySelect[2] = @"' AND 资产分类ID=";
             strArraySelect[3] = ((o_FinanceRecord)oFinanceRecord).资产分类ID.ToString();
@@ -86,7 +86,7 @@ namespace Parameters
             String[] strArray内 = new String[7];
             // Example: an opening balance of 100 plus an amount of 30 stores 130 here, and every
             // active later-day record in the account gains 30.
-            strArray内[0] = @"UPDATE t_财务费用记录 SET 余额=余额+";
+            strArray内[0] = @"UPDATE 费用记录 SET 余额=余额+";
             strArray内[1] = ((o_FinanceRecord)oFinanceRecord).金额.ToString();
             strArray内[2] = @" WHERE 日期>'";
             strArray内[3] = ((o_FinanceRecord)oFinanceRecord).日期.ToString("yyyy-MM-dd");
@@ -136,13 +136,13 @@ namespace Parameters
             String[] strArray = new String[11];
             // Voiding reaches further than inserting. Same-day records with a higher ID also lose
             // the amount, along with every later day.
-            strArray[0] = @"UPDATE t_财务费用记录 SET 余额=余额-";
+            strArray[0] = @"UPDATE 费用记录 SET 余额=余额-";
             strArray[1] = ((o_FinanceRecord)oKillRecord).金额.ToString();
             strArray[2] = @" WHERE (日期>'";
             strArray[3] = strDay;
             strArray[4] = @"' OR (日期='";
             strArray[5] = strDay;
-            strArray[6] = @"' AND ID>";
+            strArray[6] = @"' AND 费用记录ID>";
             strArray[7] = ((o_FinanceRecord)oKillRecord).费用记录ID.ToString();
             strArray[8] = @")) AND 资产分类ID=";
             strArray[9] = ((o_FinanceRecord)oKillRecord).资产分类ID.ToString();
@@ -274,7 +274,7 @@ namespace Parameters
             if (deci_作废金额 == 0)
                 return @"";
 
-            o_FinanceRecord oFRecord = biz_FinanceRecord.Query_oByCond(@"t_财务费用记录.ID = " + int_付款记录ID.ToString());
+            o_FinanceRecord oFRecord = biz_FinanceRecord.Query_oByCond(@"付款记录ID = " + int_付款记录ID.ToString());
             if (oFRecord == null) return @"找不到费用记录。";
 
             int i资产分类ID = oFRecord.资产分类ID;

@@ -64,5 +64,23 @@ namespace Parameters
             else
                 return null;
         }
+
+        /// <summary>收微信支付的资产账户 (名称为付款方式 "微信支付") 的资产分类ID; 没有时为 0</summary>
+        public static int Get_微信支付资产分类ID()
+        {
+            return Get_资产分类ID(PayMentString.to_微信支付);
+        }
+
+        /// <summary>收支付宝支付的资产账户 (名称为付款方式 "支付宝支付") 的资产分类ID; 没有时为 0</summary>
+        public static int Get_支付宝资产分类ID()
+        {
+            return Get_资产分类ID(PayMentString.to_支付宝支付);
+        }
+
+        private static int Get_资产分类ID(string str_名称)
+        {
+            DataSet ds = ParamSql.GetDataSet("select 资产分类ID from Finance_ZiChan where 名称=@p0", str_名称);
+            return ds == null || ds.Tables[0].Rows.Count == 0 ? 0 : Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+        }
     }
 }

@@ -64,5 +64,11 @@ namespace Parameters
             else
                 return null;
         }
+
+        /// <summary>新入库票的票号 (Biz_Common 的每日编号)</summary>
+        public static string GetNewNo()
+        {
+            return Biz_Common.SelectMaxNum("票_入库", Biz_Common.CurrentDate());
+        }
     }
 }

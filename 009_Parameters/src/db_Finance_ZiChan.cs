@@ -241,7 +241,7 @@ namespace Parameters
         //重载查询
         public DataSet SelectByCond(string cond)
         {
-            string sql = "select * from Finance_ZiChan " + cond;
+            string sql = "select * from Finance_ZiChan" + ParamSql.WhereCond(cond);
             return dbFunction.GetDataSet(sql);
         }
         

@@ -601,7 +601,7 @@ namespace Parameters
             SqlBuilder sb = new SqlBuilder();
             sb.SetTableName("销售票");
             SetFields(sb, obj1);
-            sb.SetUpdateWhere("ID", obj1.销售票ID);
+            sb.SetUpdateWhere("销售票ID", obj1.销售票ID);
             string str_sql = sb.GetSql_Update();
             return dbFunction.ExecuteSQL(str_sql);
         }
@@ -611,7 +611,7 @@ namespace Parameters
             SqlBuilder sb = new SqlBuilder();
             sb.SetTableName("销售票");
             SetFields(sb, obj1);
-            sb.SetUpdateWhere("ID", obj1.销售票ID);
+            sb.SetUpdateWhere("销售票ID", obj1.销售票ID);
             return sb.GetSql_Update();
         }
 
@@ -627,7 +627,7 @@ namespace Parameters
                     return false;
                 }
             }
-            sb.SetUpdateWhere("ID", obj1.销售票ID);
+            sb.SetUpdateWhere("销售票ID", obj1.销售票ID);
             string str_sql = sb.GetSql_Update();
             return dbFunction.ExecuteSQL(str_sql);
         }
@@ -636,7 +636,7 @@ namespace Parameters
         {
             string str_sql = "delete from ";
             str_sql = str_sql + "销售票";
-            str_sql = str_sql + " where ID=" + str_销售票ID;
+            str_sql = str_sql + " where 销售票ID=" + str_销售票ID;
             return dbFunction.ExecuteSQL(str_sql);
         }
 
@@ -644,7 +644,7 @@ namespace Parameters
         {
             string str_sql = "delete from ";
             str_sql = str_sql + "销售票";
-            str_sql = str_sql + " where ID=" + str_销售票ID;
+            str_sql = str_sql + " where 销售票ID=" + str_销售票ID;
             return str_sql;
         }
 
@@ -652,14 +652,14 @@ namespace Parameters
         {
             string str_sql = "select * from ";
             str_sql = str_sql + "销售票";
-            str_sql = str_sql + " order by ID";
+            str_sql = str_sql + " order by 销售票ID";
             return dbFunction.GetDataSet(str_sql);
         }
 
         public DataSet SelectByID(string str_销售票ID)
         {
             string str_sql = "select * from 销售票";
-            str_sql = str_sql + " where ID=" + str_销售票ID;
+            str_sql = str_sql + " where 销售票ID=" + str_销售票ID;
             return dbFunction.GetDataSet(str_sql);
         }
 

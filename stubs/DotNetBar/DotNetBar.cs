@@ -637,8 +637,11 @@ namespace DevComponents.DotNetBar
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) { return MessageBox.Show(owner, text, caption, buttons, icon); }
     }
 
-    /// <summary>Office 2007 styled form: a plain Form.</summary>
-    public class Office2007Form : Form { }
+    /// <summary>Office 2007 styled form: a plain Form; EnableGlass is a plain value.</summary>
+    public class Office2007Form : Form
+    {
+        public bool EnableGlass { get; set; } = true;
+    }
     #endregion
 
     #region other controls and components

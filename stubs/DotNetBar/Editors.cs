@@ -204,6 +204,12 @@ namespace DevComponents.Editors.DateTimeAdv
         public DateTime DisplayMonth { get; set; }
         /// <summary>False limits the selection to one day.</summary>
         public bool MultiSelect { get => MaxSelectionCount > 1; set { if (!value) MaxSelectionCount = 1; } }
+        /// <summary>Marked days are the native calendar's bolded days.</summary>
+        public DateTime[] MarkedDates { get => BoldedDates; set => BoldedDates = value; }
+        public DateTime[] AnnuallyMarkedDates { get => AnnuallyBoldedDates; set => AnnuallyBoldedDates = value; }
+        public DateTime[] MonthlyMarkedDates { get => MonthlyBoldedDates; set => MonthlyBoldedDates = value; }
+        /// <summary>The native calendar cannot mark week days: kept as a plain value.</summary>
+        public DayOfWeek[] WeeklyMarkedDays { get; set; } = new DayOfWeek[0];
         /// <summary>Raised for custom day painting; the native calendar draws its own days and does not raise it.</summary>
         public event DayPaintEventHandler PaintLabel;
     }

@@ -293,6 +293,7 @@ namespace AxgrdesLib
         public bool ShowExplorer { get; set; } = true;
         public bool ShowInspector { get; set; } = true;
         public bool Toolbar { get; set; } = true;
+        public bool StatusBar { get; set; } = true;
         public bool OutlineView { get; set; } = true;
         public bool PropertyView { get; set; } = true;
         public bool UseChinese { get; set; } = true;

@@ -57,6 +57,8 @@ namespace Frame.Database
         IDbConnection dbConnectBase;
         IDbCommand dbCommandBase;
         IDbTransaction dbTransactionBase;
+        /// <summary>The open transaction (null outside one), for commands made with iMakeCommand</summary>
+        public IDbTransaction DbTransaction1 { get { return _isDoing_事务 ? dbTransactionBase : null; } }
         /// <summary>
         /// While true, IniConnect keeps the open connection, CloseConnect does nothing, and SQL
         /// errors are always rethrown so the caller can roll back.

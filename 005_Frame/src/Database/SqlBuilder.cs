@@ -64,7 +64,10 @@ namespace Frame.Database
                 }
                 else
                 {
-                    addStr = "'" + vTemp.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                    // SQLite compares the text: a date without time goes in as yyyy-MM-dd, so a day literal
+                    // ('2020-01-31') matches and orders against it as SQL Server's datetime does
+                    bool is_SQLite日期 = global_Set.isAccessDatabase && global_Set.str_单机数据库类型 == "SQLite" && vTemp.TimeOfDay == TimeSpan.Zero;
+                    addStr = "'" + vTemp.ToString(is_SQLite日期 ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss") + "'";
                 }
                 return addStr;
             }

@@ -109,7 +109,7 @@ namespace Parameters.XiaoShou
 			{
 				throw new Exception("0909291932 系统错误,没有找到顾客，顾客ID：" + o_Piao_Out.顾客ID.ToString());
 			}
-			os_Soldalix_Out os_Soldalix_Out = (os_Soldalix_Out)biz_Soldalix_Out.Query_osByCond("票ID=" + o_Piao_Out.销售票ID.ToString());
+			os_Soldalix_Out os_Soldalix_Out = (os_Soldalix_Out)biz_Soldalix_Out.Query_osByCond("销售票ID=" + o_Piao_Out.销售票ID.ToString());
 			if (os_Soldalix_Out == null || os_Soldalix_Out.objs == null || os_Soldalix_Out.objs.Length < 1)
 			{
 				throw new Exception("0902031653系统错误,XiaoShou-销售出库 没有找到销售帐信息。");
@@ -136,7 +136,7 @@ namespace Parameters.XiaoShou
 					o_Soldalix_Out.进价 = Frame.CommFun.To_四舍五入(Parameters.ShangPin.成本核算.Get_平均成本价(o_Soldalix_Out.商品ID.ToString()), 4);
 					o_Soldalix_Out.成本金额 = Frame.CommFun.To_四舍五入(o_Soldalix_Out.进价 * o_Soldalix_Out.数量, 2);
 					o_Soldalix_Out.利润 = o_Soldalix_Out.销售金额 - o_Soldalix_Out.成本金额;
-					if (!biz_Soldalix_Out.Modify(o_Soldalix_Out, "销售帐ID"))
+					if (!biz_Soldalix_Out.Update(o_Soldalix_Out))
 					{
 						throw new Exception("0909291933 修改销售帐的成本信息错误。");
 					}
@@ -215,7 +215,7 @@ namespace Parameters.XiaoShou
 				o_Piao_Out.成本金额 = deci_成本金额;
 				o_Piao_Out.利润 = deci_利润;
 			}
-			if (!biz_Piao_Out.Modify(o_Piao_Out, "票ID"))
+			if (!biz_Piao_Out.Update(o_Piao_Out))
 			{
 				throw new Exception("0902042156票审核时发生错误。");
 			}
@@ -258,7 +258,7 @@ namespace Parameters.XiaoShou
 				stru_付款参数集.财务记录类型 = enumFinanceRec.顾客_预收;
 				stru_付款参数集.日期 = o_Piao_Out.日期;
 				stru_付款参数集.优惠额 = 0m;
-				o_Finance_ZiChan o_Finance_ZiChan = (o_Finance_ZiChan)biz_Finance_ZiChan.Query_oByCond("类型='预收款'");
+				o_Finance_ZiChan o_Finance_ZiChan = (o_Finance_ZiChan)biz_Finance_ZiChan.Query_oByCond("资产分类='预收款'");
 				stru_付款参数集.资产分类ID = o_Finance_ZiChan.资产分类ID;
 				int num = 0;
 				text = Parameters.CaiWu.预收预付.save_顾客_预收款(stru_付款参数集, ref num);
@@ -327,7 +327,7 @@ namespace Parameters.XiaoShou
 					{
 						return text;
 					}
-					if (!biz_Customer.Update_顾客("sumPrepayAmount=sumPrepayAmount-" + stru_付款参数集.金额.ToString(), stru_销售收款.顾客ID.ToString()))
+					if (!biz_Customer.Update_顾客("预收款=预收款-" + stru_付款参数集.金额.ToString(), stru_销售收款.顾客ID.ToString()))
 					{
 						return "0902041830修改顾客预收款额错误。";
 					}
@@ -338,7 +338,7 @@ namespace Parameters.XiaoShou
 			// 欠款额 again in Kill_顾客_销售付款.
 			if (stru_销售收款.deci_欠款额 != 0m)
 			{
-				if (!biz_Customer.Update_顾客("sumCreditAmount=sumCreditAmount+" + stru_销售收款.deci_欠款额.ToString(), stru_销售收款.顾客ID.ToString()))
+				if (!biz_Customer.Update_顾客("应收额=应收额+" + stru_销售收款.deci_欠款额.ToString(), stru_销售收款.顾客ID.ToString()))
 				{
 					return "0902041831修改顾客欠款额错误。";
 				}
@@ -412,14 +412,14 @@ namespace Parameters.XiaoShou
 				// Tries up to three times and stops at the first successful update.
 				for (int i = 3; i > 0; i--)
 				{
-					o_FinanceRecord o_FinanceRecord = (o_FinanceRecord)biz_FinanceRecord.Query_oByCond("财务记录ID=" + int_付款记录ID_微信支付交易号);
+					o_FinanceRecord o_FinanceRecord = (o_FinanceRecord)biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_微信支付交易号);
 					if (o_FinanceRecord == null)
 					{
 						continue;
 					}
 					o_FinanceRecord.移动支付交易号 = str_微信返回交易号;
 					o_FinanceRecord.移动支付商户订单号 = str_移动支付商户订单号;
-					if (biz_FinanceRecord.Modify(o_FinanceRecord, "财务记录ID"))
+					if (biz_FinanceRecord.Modify(o_FinanceRecord, "移动支付交易号,移动支付商户订单号"))
 					{
 						break;
 					}
@@ -429,14 +429,14 @@ namespace Parameters.XiaoShou
 			{
 				for (int j = 3; j > 0; j--)
 				{
-					o_FinanceRecord o_FinanceRecord2 = (o_FinanceRecord)biz_FinanceRecord.Query_oByCond("财务记录ID=" + int_付款记录ID_支付宝支付交易号);
+					o_FinanceRecord o_FinanceRecord2 = (o_FinanceRecord)biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_支付宝支付交易号);
 					if (o_FinanceRecord2 == null)
 					{
 						continue;
 					}
 					o_FinanceRecord2.移动支付交易号 = str_支付宝返回交易号;
 					o_FinanceRecord2.移动支付商户订单号 = str_移动支付商户订单号;
-					if (biz_FinanceRecord.Modify(o_FinanceRecord2, "财务记录ID"))
+					if (biz_FinanceRecord.Modify(o_FinanceRecord2, "移动支付交易号,移动支付商户订单号"))
 					{
 						break;
 					}
@@ -465,11 +465,11 @@ namespace Parameters.XiaoShou
 			try
 			{
 				o_Piao_Out.票状态 = "票状态可编辑";
-				if (!biz_Piao_Out.Modify(o_Piao_Out, "票ID"))
+				if (!biz_Piao_Out.Update(o_Piao_Out))
 				{
 					throw new Frame.NoSendMessageException("1003211729 反审核时修改票状态错误。");
 				}
-				os_Soldalix_Out os_Soldalix_Out = (os_Soldalix_Out)biz_Soldalix_Out.Query_osByCond("票ID=" + o_Piao_Out.销售票ID.ToString());
+				os_Soldalix_Out os_Soldalix_Out = (os_Soldalix_Out)biz_Soldalix_Out.Query_osByCond("销售票ID=" + o_Piao_Out.销售票ID.ToString());
 				if (os_Soldalix_Out == null || os_Soldalix_Out.objs == null || os_Soldalix_Out.objs.Length < 1)
 				{
 					throw new Frame.NoSendMessageException("0902031653系统错误,XiaoShou-销售出库 没有找到销售帐信息。");
@@ -517,7 +517,7 @@ namespace Parameters.XiaoShou
 					// step is skipped when that rate is zero, to avoid dividing by zero.
 					if (o_Piao_Out.付款说明.Contains("积分"))
 					{
-						o_JiFen_DuiXian o_JiFen_DuiXian = (o_JiFen_DuiXian)biz_JiFen_DuiXian.Query_oByCond("票ID=" + o_Piao_Out.销售票ID);
+						o_JiFen_DuiXian o_JiFen_DuiXian = (o_JiFen_DuiXian)biz_JiFen_DuiXian.Query_oByCond("销售票ID=" + o_Piao_Out.销售票ID);
 						if (o_JiFen_DuiXian == null)
 						{
 							throw new Exception("1003211730 没有找到该票的积分兑现记录。");
@@ -530,7 +530,7 @@ namespace Parameters.XiaoShou
 						{
 							throw new Exception("1003211731 删除积分兑现记录错误。");
 						}
-						if (!new db_Customer().Update_顾客("sumJiFen=sumJiFen-" + (o_JiFen_DuiXian.消耗积分 * -1m).ToString(), o_Piao_Out.顾客ID.ToString()))
+						if (!new db_Customer().Update_顾客("积分=积分-" + (o_JiFen_DuiXian.消耗积分 * -1m).ToString(), o_Piao_Out.顾客ID.ToString()))
 						{
 							throw new Exception("1003211732 恢复顾客积分错误。");
 						}
@@ -560,7 +560,7 @@ namespace Parameters.XiaoShou
 
 		private static string Kill_顾客_销售付款(string str_票ID, string str_顾客ID, decimal deci_欠款额)
 		{
-			os_YingSF_rec os_YingSF_rec = (os_YingSF_rec)biz_YingSF_rec.Query_应收付记录("select * from 应收付记录表 where 关联票ID=" + str_票ID);
+			os_YingSF_rec os_YingSF_rec = (os_YingSF_rec)biz_YingSF_rec.Query_应收付记录("select 付款记录.* from 付款记录 inner join YingSF_rec_detail on YingSF_rec_detail.付款记录ID=付款记录.付款记录ID where YingSF_rec_detail.关联票ID=" + str_票ID);
 			if (os_YingSF_rec != null)
 			{
 				o_YingSF_rec[] objs = os_YingSF_rec.objs;
@@ -571,14 +571,14 @@ namespace Parameters.XiaoShou
 					// customer's prepayment. A 欠款冲销 record blocks the whole reversal.
 					if (o_YingSF_rec.来源 == "销售收款")
 					{
-						if (o_YingSF_rec.付款方式 == "预收款" && !biz_Customer.Update_顾客("sumPrepayAmount=sumPrepayAmount+" + o_YingSF_rec.金额.ToString(), o_YingSF_rec.单位ID.ToString()))
+						if (o_YingSF_rec.付款方式 == "预收款" && !biz_Customer.Update_顾客("预收款=预收款+" + o_YingSF_rec.金额.ToString(), o_YingSF_rec.单位ID.ToString()))
 						{
 							return "0902041831修改顾客欠款额错误。";
 						}
 						o_YingSF_rec.已红冲 = 1;
 						o_YingSF_rec.作废时间 = DateTime.Now;
 						o_YingSF_rec.作废人员 = Frame.global_Set.sNowOperatorName;
-						if (!biz_YingSF_rec.Modify(o_YingSF_rec, "财务记录ID"))
+						if (!biz_YingSF_rec.Modify(o_YingSF_rec, "已红冲,作废时间,作废人员"))
 						{
 							return "0902041920修改应收付记录错误。";
 						}
@@ -594,7 +594,7 @@ namespace Parameters.XiaoShou
 					}
 				}
 			}
-			if (deci_欠款额 != 0m && !biz_Customer.Update_顾客("sumCreditAmount=sumCreditAmount-" + deci_欠款额.ToString(), str_顾客ID))
+			if (deci_欠款额 != 0m && !biz_Customer.Update_顾客("应收额=应收额-" + deci_欠款额.ToString(), str_顾客ID))
 			{
 				return "0902041831修改顾客欠款额错误。";
 			}
@@ -706,7 +706,7 @@ namespace Parameters.XiaoShou
 				return "";
 			}
 			oPiaoOut.本次积分 = d3;
-			if (!biz_Piao_Out.Modify(oPiaoOut, "票ID"))
+			if (!biz_Piao_Out.Update(oPiaoOut))
 			{
 				throw new Exception("0909142042 修改票的本次积分错误。");
 			}

@@ -1,0 +1,169 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Common;
+using Frame;
+using Frame.Database;
+using Parameters;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// 003_Common on the local SQLite database: the goods-category picker, the category dialog's
+    /// sequence numbers, the barcode rule and the start's database check.
+    /// </summary>
+    [Collection("global_Set")]
+    public class CommonTests : IClassFixture<HisDbFolder>
+    {
+        private readonly HisDbFolder _folder;
+        private readonly DBConnect _db;
+
+        public CommonTests(HisDbFolder folder)
+        {
+            _folder = folder;
+            global_Set.isAccessDatabase = true;
+            global_Set.str_单机数据库类型 = "SQLite";
+            _db = _folder.Connect();
+        }
+
+        private static o_GoodsType NewType(string 名称, o_GoodsType parent, int 序号)
+        {
+            o_GoodsType type = new o_GoodsType();
+            type.名称 = 名称;
+            type.上级ID = parent == null ? 0 : parent.分类ID;
+            type.分类编号 = new db_GoodsType().Get新编号(parent);
+            type.序号 = 序号;
+            int id = 0;
+            Assert.True(biz_GoodsType.Add(type, ref id));
+            return biz_GoodsType.Query_oByID(id.ToString());
+        }
+
+        private static object Call(object form, string method)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>A click on a tick box, as the tree gets it from the mouse.</summary>
+        private class ClickedTree : GoodsTree
+        {
+            public void Click(TreeNode node)
+            {
+                node.Checked = !node.Checked;
+                OnAfterCheck(new TreeViewEventArgs(node, TreeViewAction.ByMouse));
+            }
+        }
+
+        [Fact]
+        public void Picked_categories_come_back_as_codes_and_a_ticked_parent_covers_its_children()
+        {
+            o_GoodsType 饮料 = NewType("饮料", null, 1);
+            o_GoodsType 果汁 = NewType("果汁", 饮料, 1);
+            NewType("日用", null, 2);
+
+            // The picker ticks the codes it is given and returns the ticked ones on OK; with
+            // _is优化返回值 a child under a ticked parent is left out.
+            foreach (bool 优化 in new[] { false, true })
+            {
+                using (FrmD_SelectGoodsType frm = new FrmD_SelectGoodsType())
+                {
+                    frm._CheckBoxes = true;
+                    frm._is优化返回值 = 优化;
+                    frm._GoodTypeNums = 饮料.分类编号 + "," + 果汁.分类编号;
+                    Call(frm, "FrmD_选择商品分类_Load");
+                    Call(frm, "btn_Ok_Click");
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                    Assert.Equal(优化 ? 饮料.分类编号 : 饮料.分类编号 + "," + 果汁.分类编号, frm._GoodTypeNums);
+                }
+            }
+
+            // Ticking a category by hand ticks its children, and unticking clears them.
+            using (ClickedTree tree = new ClickedTree())
+            {
+                tree.CheckBoxes = true;
+                tree.Refresh_Tree();
+                TreeNode parent = tree.Nodes.Find(饮料.分类ID.ToString(), true)[0];
+                tree.Click(parent);
+                Assert.True(parent.Nodes[0].Checked);
+                Assert.Equal(饮料.分类编号 + "," + 果汁.分类编号, tree.GetSelectSQL("分类编号"));
+                Assert.Equal("饮料/果汁", tree.getFullPathName(parent.Nodes[0]));
+                tree.Click(parent);
+                Assert.False(parent.Nodes[0].Checked);
+                Assert.Equal("", tree.GetSelectSQL("分类编号"));
+            }
+        }
+
+        [Fact]
+        public void A_new_category_follows_the_highest_sibling_and_gets_a_code_under_its_parent()
+        {
+            o_GoodsType 文具 = NewType("文具", null, 3);
+            NewType("钢笔", 文具, 4);
+            o_GoodsType 铅笔 = NewType("铅笔", 文具, 7);
+            NewType("其他", null, 9);
+
+            using (FrmD_GoodType frm = new FrmD_GoodType())
+            {
+                frm._isNew = true;
+                frm._ParentType = 文具;
+                ((Control)typeof(FrmD_GoodType).GetField("txt_名称", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm)).Text = "橡皮";
+                Call(frm, "btn_Ok_Click");
+
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal(8, frm._oGoodsType.序号);
+                Assert.Equal(文具.分类ID, frm._oGoodsType.上级ID);
+                Assert.StartsWith(文具.分类编号, frm._oGoodsType.分类编号);
+                Assert.NotEqual(铅笔.分类编号, frm._oGoodsType.分类编号);
+            }
+        }
+
+        [Fact]
+        public void The_next_barcode_follows_the_highest_of_todays_barcodes()
+        {
+            string 规则 = global_Set.str_商品条码生成规则;
+            try
+            {
+                global_Set.str_商品条码生成规则 = Biz_Goods条码规则.create_商品条码规则("yyMMdd", "T", "4", true, true);
+                string today = DateTime.Now.ToString("yyMMdd") + "T";
+                foreach (string 条码 in new[] { today + "0041", today + "0007", "990101T9999" })
+                {
+                    o_Goods goods = new o_Goods();
+                    goods.品名 = "条码" + 条码;
+                    goods.条码 = 条码;
+                    int id = 0;
+                    Assert.True(biz_Goods.Add(goods, ref id));
+                }
+
+                // The goods dialog's query: today's barcodes under the rule, highest first.
+                string where = Biz_Goods条码规则.getTodaySqlWhere(Biz_Goods条码规则.get_商品规则());
+                DataSet ds = new db_Goods().SelectByCond(" where " + where + " order by 条码 desc");
+                Assert.Equal(2, ds.Tables[0].Rows.Count);
+                int next = Convert.ToInt32(Biz_Goods条码规则.get_数字(ds.Tables[0].Rows[0]["条码"].ToString(), Biz_Goods条码规则.get_商品规则())) + 1;
+
+                Assert.Equal(today + "0042", Biz_Goods条码规则.get_条码(Biz_Goods条码规则.get_商品规则(), next));
+                Assert.False(Biz_Goods条码规则.is验证数字位数(10000, Biz_Goods条码规则.get_商品规则()));
+            }
+            finally
+            {
+                global_Set.str_商品条码生成规则 = 规则;
+            }
+        }
+
+        [Fact]
+        public void The_start_accepts_only_a_database_with_the_program_settings_table()
+        {
+            Assert.True(CommonFunction.Check_软件标识());
+
+            Assert.True(_db.ExecuteSQL("alter table SYSSET rename to SYSSET_x"));
+            try
+            {
+                Assert.False(CommonFunction.Check_软件标识());
+            }
+            finally
+            {
+                _db.ExecuteSQL("alter table SYSSET_x rename to SYSSET");
+            }
+        }
+    }
+}
