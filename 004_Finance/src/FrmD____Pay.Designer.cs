@@ -654,43 +654,5 @@ namespace Finance
 
         #endregion
 
-        private Common.MyComboBox cb_收款方式1;
-        private System.Windows.Forms.Panel panel2;
-        private Frame.TextNumBox txt_收款1;
-        private Common.MyComboBox cb_收款方式2;
-        internal System.Windows.Forms.Label label5;
-        internal System.Windows.Forms.Label label3;
-        internal System.Windows.Forms.Label label2;
-        internal System.Windows.Forms.Label label1;
-        internal System.Windows.Forms.Label lb_进预收款;
-        internal System.Windows.Forms.Label lb_应收付金额;
-        internal DevComponents.DotNetBar.LabelX lb_预收款;
-        internal System.Windows.Forms.Label lb_积分折现2;
-        internal System.Windows.Forms.Label lb_积分折现1;
-        internal System.Windows.Forms.Label lb_收款人;
-        internal System.Windows.Forms.Label lb_付款人;
-        private Frame.MyControls.LableLine txt_应收金额;
-        private DevComponents.DotNetBar.ButtonX btn_计算打折;
-        private Frame.TextNumBox txt_收款人;
-        private Frame.TextNumBox txt_收款2;
-        private Frame.TextNumBox txt_付款人;
-        private Frame.TextNumBox txt_备注;
-        private Common.MyComboBox cb_收款方式3;
-        private Frame.TextNumBox txt_收款3;
-        private Frame.MyControls.LableLine txt_进预收款;
-        private Frame.MyControls.LableLine txt_找零;
-        private Frame.MyControls.LableLine txt_优惠;
-        internal System.Windows.Forms.Label lb_优惠;
-        internal System.Windows.Forms.Label lb_找零;
-        private System.Windows.Forms.CheckBox chk_收款后打印;
-        internal DevComponents.DotNetBar.LabelX lb_积分余额;
-        private DevComponents.DotNetBar.ButtonX btn_优惠;
-        private DevComponents.DotNetBar.ButtonX btn_进预收款;
-        private DevComponents.DotNetBar.ButtonX btn_说明;
-        private DevComponents.DotNetBar.ButtonX btn_增加付款方式;
-        private System.Windows.Forms.Panel pl_2种付款;
-        private System.Windows.Forms.Panel pl_3种付款;
-        internal System.Windows.Forms.Label lb_积分折现3;
-        private System.Windows.Forms.Panel panel3;
     }
 }

@@ -25,7 +25,7 @@ namespace Finance
             _oSupplier = _oSupplierIni;
             _oCustomer = _oCustomerIni;
             _JinE_应收付 = _JinE_应收付Ini;
-            _rule = new Rule_公共付款(_recTypeIni);//按付款类型确定规则
+            _rule = new Parameters.Rule_公共付款(_recTypeIni);//按付款类型确定规则
         }
 
         private void FrmD_CommonPay_Load(object sender, EventArgs e)

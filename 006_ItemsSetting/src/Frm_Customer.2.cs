@@ -24,8 +24,8 @@ namespace ItemsSetting
                         return;
                     if (dgv_Main.SelectedRows.Count < 1)
                         return;
-                    strCustomerNumber = dgv_Main.SelectedRows[0].Cells[_strObjectName + "_OID"].Value.ToString();
-                    oCustomer = (o_Customer)UtilityHelper._Customer._oCustomer(strCustomerNumber);
+                    strCustomerNumber = dgv_Main.SelectedRows[0].Cells[_strObjectName + "ID"].Value.ToString();
+                    oCustomer = biz_Customer.Query_oByID(strCustomerNumber);
                 }
                 else if (tabControl1.SelectedTab == tabItem_图形)
                 {
@@ -34,29 +34,31 @@ namespace ItemsSetting
                     if (lstv_顾客.SelectedItems.Count < 1)
                         return;
                     strCustomerNumber = lstv_顾客.SelectedItems[0].Tag.ToString();
-                    oCustomer = (o_Customer)UtilityHelper._Customer._oCustomer(strCustomerNumber);
+                    oCustomer = biz_Customer.Query_oByID(strCustomerNumber);
                 }
                 if (oCustomer == null)
                 {
-                    MsgBoxHelper.Warning("未能读取所选" + _strObjectName + "的资料！");
+                    MessageBox.Show("未能读取所选" + _strObjectName + "的资料！");
                     return;
                 }
                 // The copy keeps the profile fields but clears every count, total and balance, so
                 // the new customer starts from zero.
-                oCustomer._消费次数 = 0;
-                oCustomer._累计消费金额 = 0;
-                oCustomer._累计收款金额 = 0;
-                oCustomer._欠款余额 = 0;
-                oCustomer._累计退货金额 = 0;
-                oCustomer._期初应收余额 = 0;
-                oCustomer._预收余额 = 0;
-                oCustomer._累计优惠金额 = 0;
-                oCustomer._累计积分 = 0;
-                oCustomer._积分余额 = 0;
-                frm._CustomerTreeNumber = (string)oCustomer._ParentNumber;
+                oCustomer.累计消费金额 = 0;
+                oCustomer.应收额 = 0;
+                oCustomer.期初应收额 = 0;
+                oCustomer.期初已收额 = 0;
+                oCustomer.期初欠款额 = 0;
+                oCustomer.期初优惠额 = 0;
+                oCustomer.预收款 = 0;
+                oCustomer.期初预收额 = 0;
+                oCustomer.储值金额 = 0;
+                oCustomer.累计积分 = 0;
+                oCustomer.积分 = 0;
+                oCustomer.是否默认顾客 = 0;
+                frm._CustomerTreeNumber = oCustomer.分类编号;
                 // The category text is read from the grid's current row, whichever tab is
                 // selected.
-                frm._CustomerTreeText = dgv_Main.CurrentRow.Cells["_CustomerTreeText"].Value.ToString();
+                frm._CustomerTreeText = dgv_Main.CurrentRow == null ? "" : dgv_Main.CurrentRow.Cells["分类"].Value.ToString();
                 frm._strOperatorType = "复制新增";
             }
             else
@@ -64,8 +66,8 @@ namespace ItemsSetting
                 // The root node gives no preset category.
                 if (custTree.SelectedNode != null && custTree.SelectedNode.Level > 0)
                 {
-                    frm._CustomerTreeNumber = ((o_CustomerTree)custTree.SelectedNode.Tag)._Number;
-                    frm._CustomerTreeText = (string)custTree.GetFullPath(custTree.SelectedNode);
+                    frm._CustomerTreeNumber = ((o_CustomerTree)custTree.SelectedNode.Tag).分类编号;
+                    frm._CustomerTreeText = (string)custTree.getFullPathName(custTree.SelectedNode);
                 }
                 frm._strOperatorType = "新增";
             }
@@ -76,8 +78,8 @@ namespace ItemsSetting
             refresh_列表和头像_并合计();
             if (tabControl1.SelectedTab == tabItem_表格)
             {
-                // The new row is reselected by OID only on the grid tab.
-                GridViewUtilityNumBook.SelectRow(dgv_Main, "_OID", frm._oCustomer._OID.ToString());
+                // The new row (the highest ID) is reselected only on the grid tab.
+                CommFun.SelectAddRow(dgv_Main, "顾客ID");
             }
         }
         #endregion
@@ -111,15 +113,14 @@ namespace ItemsSetting
             if (ds != null)
             {
                 dgv_Main.DataSource = ds.Tables[0];
-                txt_合计.MyText = "记录数：" + ds.Tables[0].Rows.Count.ToString();
-                // The sums are read from the grid, so DataSource must be bound first.
-                txt_合计.MyText = txt_合计.MyText + "  期初应收余额：" + GridViewUtilityNumBook.SumColumn(dgv_Main, "_期初应收余额", "").ToString();
-                txt_合计.MyText = txt_合计.MyText + "  欠款余额：" + GridViewUtilityNumBook.SumColumn(dgv_Main, "_欠款余额", "").ToString();
+                txt_合计.Text = "记录数：" + ds.Tables[0].Rows.Count.ToString();
+                txt_合计.Text = txt_合计.Text + "  期初应收额：" + ds.Tables[0].Compute("sum(期初应收额)", "").ToString();
+                txt_合计.Text = txt_合计.Text + "  应收额：" + ds.Tables[0].Compute("sum(应收额)", "").ToString();
             }
             else
             {
                 dgv_Main.DataSource = null;
-                txt_合计.MyText = "";
+                txt_合计.Text = "";
             }
         }
         #endregion
@@ -127,7 +128,7 @@ namespace ItemsSetting
         private string getSQL()
         {
             // Every query starts with this clause, so each later filter can begin with " and ".
-            string sql = " IsDeleted=0 ";
+             string sql = " 1=1 ";
             if (chk_显示分类树.Checked)
             {
                 if (custTree.SelectedNode != null && custTree.SelectedNode.Level != 0 && custTree.SelectedNode.Tag != null)
@@ -135,29 +136,25 @@ namespace ItemsSetting
                     o_CustomerTree oCustomerTree = (o_CustomerTree)custTree.SelectedNode.Tag;
                     // The prefix match also takes every number that starts with the node's number.
                     // The root node (level 0) adds no category filter.
-                    if (oCustomerTree.Flag级别 > 0)
-                        sql += " and CustomerTreeNumber like '" + oCustomerTree._Number + "%'";
+                    sql += " and 分类编号 like '" + oCustomerTree.分类编号.Replace("'", "''") + "%'";
                 }
             }
-            sql += " and " + Query_销售单.GetSQLWhere();
+            sql += " and " + Query_销售单.getWhere();
             // Quotes are doubled so that a name containing an apostrophe stays inside the SQL
             // literal.
-            string strName = txt_顾客名称.MyText.Trim().Replace("'", "''");
+            string strName = txt_顾客名称.Text.Trim().Replace("'", "''");
             if (strName != "")
-                sql += " and Name like '%" + strName + "%'";
-            string strKey = txt_电话拼音码条码.MyText.Trim().Replace("'", "''");
+                sql += " and 顾客名称 like '%" + strName + "%'";
+            string strKey = txt_电话拼音码条码.Text.Trim().Replace("'", "''");
             if (strKey != "")
             {
                 // The brackets keep the four OR terms as one condition beside the AND filters.
-                sql += " and (Tel like '%" + strKey + "%'";
-                sql += " or PY like '%" + strKey + "%'";
-                sql += " or Barcode like '%" + strKey + "%'";
-                sql += " or Mobile like '%" + strKey + "%')";
+                sql += " and (联系电话 like '%" + strKey + "%'";
+                sql += " or 拼音码 like '%" + strKey + "%'";
+                sql += " or 条码 like '%" + strKey + "%'";
+                sql += " or 联系方式2 like '%" + strKey + "%')";
             }
-            if (sql.Length != 0)
-                sql += " order by _BM";
-            else
-                sql = " 1=1 order by _BM";
+            sql += " order by 顾客ID";
             return sql;
         }
         #endregion
@@ -186,25 +183,25 @@ namespace ItemsSetting
             {
                 if (dgv_Main.Rows.Count < 1 || dgv_Main.SelectedRows.Count < 1)
                 {
-                    MsgBoxHelper.Warning("未选择需要设置的行.");
+                    MessageBox.Show("未选择需要设置的行.");
                     return;
                 }
-                strCustomerNumber = dgv_Main.SelectedRows[0].Cells[_strObjectName + "_OID"].Value.ToString();
+                strCustomerNumber = dgv_Main.SelectedRows[0].Cells[_strObjectName + "ID"].Value.ToString();
             }
             if (tabControl1.SelectedTab == tabItem_图形)
             {
                 if (lstv_顾客.Items.Count < 1 || lstv_顾客.SelectedItems.Count < 1)
                 {
-                    MsgBoxHelper.Warning("未选择需要设置的行.");
+                    MessageBox.Show("未选择需要设置的行.");
                     return;
                 }
                 strCustomerNumber = lstv_顾客.SelectedItems[0].Tag.ToString();
             }
 
-            oCustomer = (o_Customer)UtilityHelper._Customer._oCustomer(strCustomerNumber);
+            oCustomer = biz_Customer.Query_oByID(strCustomerNumber);
             if (oCustomer == null)
             {
-                MsgBoxHelper.Warning("未能读取所选顾客的资料！");
+                MessageBox.Show("未能读取所选顾客的资料！");
                 return;
             }
 
@@ -213,7 +210,7 @@ namespace ItemsSetting
             frm.CaptionText = "期初应收余额修改";
             frm.PromptText = "请输入顾客初始应收余额:";
             string s应收余额 = "";
-            frm.returnText = oCustomer._期初应收余额.ToString();
+            frm.returnText = oCustomer.期初应收额.ToString();
             if (frm.ShowDialog() == DialogResult.Cancel)
                 return;
             s应收余额 = frm.returnText;
@@ -225,41 +222,41 @@ namespace ItemsSetting
             }
             catch
             {
-                MsgBoxHelper.Warning("输入值错误！");
+                MessageBox.Show("输入值错误！");
                 return;
             }
 
             // An unchanged value returns silently without writing anything.
-            if (oCustomer._期初应收余额 == d应收余额)
+            if (oCustomer.期初应收额 == d应收余额)
             {
                 return;
             }
-            // A value equal to _应收余额 plus 调整差额 is turned away with a warning showing that sum, and
-            // nothing is saved.
-            if (d应收余额 == oCustomer._应收余额 + oCustomer.调整差额)
+            // The new opening amount may not fall below what is already settled of it (期初已收额
+            // plus 期初优惠额); nothing is saved then.
+            if (d应收余额 < oCustomer.期初已收额 + oCustomer.期初优惠额)
             {
-                MsgBoxHelper.Warning("期初应收余额未发生变化！" + (oCustomer._应收余额 + oCustomer.调整差额).ToString() + "。");
+                MessageBox.Show("期初应收额不能小于" + (oCustomer.期初已收额 + oCustomer.期初优惠额).ToString() + "。");
                 return;
             }
 
             // The difference is old minus new, and it is subtracted from both running balances.
-            // Example: opening balance 500 changed to 800 gives d差额 = -300, so 欠款余额 and 累计欠款 each
-            // rise by 300.
-            decimal d差额 = oCustomer._期初应收余额 - d应收余额;
-            oCustomer._期初应收余额 = d应收余额;
-            oCustomer._欠款余额 = oCustomer._欠款余额 - d差额;
-            oCustomer._累计欠款 = oCustomer._累计欠款 - d差额;
+            // Example: opening balance 500 changed to 800 gives d差额 = -300, so 期初欠款额 and 应收额
+            // each rise by 300.
+            decimal d差额 = oCustomer.期初应收额 - d应收余额;
+            oCustomer.期初应收额 = d应收余额;
+            oCustomer.期初欠款额 = oCustomer.期初欠款额 - d差额;
+            oCustomer.应收额 = oCustomer.应收额 - d差额;
 
-            if (oCustomer.Update("期初应收余额"))
+            if (biz_Customer.Modify(oCustomer, "期初应收额,期初欠款额,应收额"))
             {
                 // Only the grid and totals are reloaded here, not the icon view.
                 DataSet ds = getCustomerDataSet();
                 Refresh_dgv_并计算合计(ds);
-                MsgBoxHelper.Warning("修改成功！");
+                MessageBox.Show("修改成功！");
             }
             else
             {
-                MsgBoxHelper.Warning("修改失败！");
+                MessageBox.Show("修改失败！");
             }
         }
         #endregion
@@ -270,19 +267,19 @@ namespace ItemsSetting
             // on an ImageList empties it.
             imageListMain.ColorDepth = ColorDepth.Depth32Bit;
             {
-                Image im = UtilityHelper.GetImage("Customer");
+                Image im = (Image)Properties.Resources.ResourceManager.GetObject("顾客");
                 imageListMain.Images.Add("Customer", im);
             }
             {
-                Image im = UtilityHelper.GetImage("DataTable");
+                Image im = (Image)Properties.Resources.ResourceManager.GetObject("表格");
                 imageListMain.Images.Add("DataTable", im);
             }
             {
-                Image im = UtilityHelper.GetImage("Graph");
+                Image im = (Image)Properties.Resources.ResourceManager.GetObject("img_图形");
                 tabItem_图形.Image = im;
             }
             {
-                Image im = UtilityHelper.GetImage("Table");
+                Image im = (Image)Properties.Resources.ResourceManager.GetObject("表格");
                 tabItem_表格.Image = im;
             }
         }

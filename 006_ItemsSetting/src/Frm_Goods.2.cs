@@ -47,7 +47,7 @@ namespace ItemsSetting
             _FrmD_商品图片._groupName = this.GetType().FullName;
             this._FrmD_商品图片.Visible = false;
 
-            this.Query_商品.InitQuery();
+            this.Query_商品.dgv_Using = this.dgv_Main;
 
             if (!_IsAllowShow)
             {
@@ -56,13 +56,10 @@ namespace ItemsSetting
                 this.WindowState = FormWindowState.Minimized;
             }
 
-            if (global_Set.Is_启用副单位 != true)
+            if (global_Set.Is_启用副单位 != "1")
             {
-                this.dgv_Main.Columns["Column13"].Visible = false;
+                this.dgv_Main.Columns["副单位"].Visible = false;
             }
-
-            if (global_Set.en_版本名称 == en_软件版本.云处理储存版)
-                this.MenuItem_显示图片.Visible = false;
 
             setControl(); //按钮权限
 
@@ -80,13 +77,13 @@ namespace ItemsSetting
         {
             // Each pricing mode hides its own set of columns. When is_保存 is true, nothing is
             // hidden and every column keeps its designer visibility.
-            if (global_Set.is_售价方案)
+            if (global_Set.is_售价方案 == "是")
             {
                 if (dgvToolButton1.is_保存== true)
                 {
                     return;
                 }
-                this.dgv_Main.Columns["Column9"].Visible = false;
+                this.dgv_Main.Columns["零售价"].Visible = false;
                 return;
             }
             else
@@ -95,9 +92,9 @@ namespace ItemsSetting
                 {
                     return;
                 }
-                this.dgv_Main.Columns["Column33"].Visible = false;
-                this.dgv_Main.Columns["Column34"].Visible = false;
-                this.dgv_Main.Columns["Column8"].Visible = false;
+                this.dgv_Main.Columns["参考售价2"].Visible = false;
+                this.dgv_Main.Columns["参考售价3"].Visible = false;
+                this.dgv_Main.Columns["商品折扣"].Visible = false;
                 return;
             }
            
@@ -116,7 +113,7 @@ namespace ItemsSetting
                 this.Close();
                 return;
             }
-            GoodsTypeTree.Init();
+            GoodsTypeTree.Refresh_Tree();
             this.cb_数量显示类型.SelectedIndex = 0;
             this.isloaded = true;
             // The default filter is non-disabled goods. The button caption must stay in step with
@@ -174,45 +171,45 @@ namespace ItemsSetting
                 {
                     return;
                 }
-                if (this.dgv_Main.t_GetFocusedRow() == null)
+                if (this.dgv_Main.CurrentRow == null)
                 {
                     return;
                 }
                 // The ID cell must hold an integer string. A null cell or non-numeric text throws
                 // here.
-                string strID = this.dgv_Main.t_GetFocusedRow().Cells[Parameters.db_Goods.ID].Value.ToString();
+                string strID = this.dgv_Main.CurrentRow.Cells["商品ID"].Value.ToString();
                 _商品ID = Convert.ToInt32(strID);
-                Parameters.o_Goods oGoods = (Parameters.o_Goods)new db_Goods().GetXjjObject(this.dgv_Main.t_GetFocusedRow());
+                Parameters.o_Goods oGoods = Parameters.biz_Goods.Query_oByID(strID);
                 if (oGoods == null)
                 {
                     MessageBox.Show("未找到该商品资料！");
                     return;
                 }
-                // The copied object starts with isdispower reset to 0. Every other field carries
+                // The copied object starts enabled (已停用 reset to 0). Every other field carries
                 // over into the new record.
-                oGoods.isdispower = 0;
+                oGoods.已停用 = 0;
                 frm = new Common.FrmD_InputGoods();
-                frm._strOperatorType = Const_Operator.const_Operator_Add;
+                frm._strOperatorType = "复制新增";
                 frm._oGoods = oGoods;// 复制新增，目前认为为，增加新记录，
                 // The category is taken from the source row, so the copy lands in the same
                 // category.
-                frm._GoodsTypeName = this.dgv_Main.t_GetFocusedRow().Cells[Parameters.db_GoodsType.GoodsTypeName].Value.ToString();
-                frm._GoodsTypeNumber = this.dgv_Main.t_GetFocusedRow().Cells[Parameters.db_GoodsType.GoodsTypeNumber].Value.ToString();
+                frm._GoodsTypeName = this.dgv_Main.CurrentRow.Cells["分类"].Value.ToString();
+                frm._GoodsTypeNumber = this.dgv_Main.CurrentRow.Cells["分类编号"].Value.ToString();
             }
             else
             {
                 frm = new Common.FrmD_InputGoods();
-                frm._strOperatorType = Const_Operator.const_Operator_Add;
+                frm._strOperatorType = "新增";
                 frm._oGoods = null;
 
-                if (GoodsTypeTree.GetSelectNode() != null)
+                if (GoodsTypeTree.SelectedNode != null)
                 {
                     // Only nodes below the root carry an o_GoodsType in Tag. On the root or with
                     // no selection, the dialog opens without a preset category.
-                    if (GoodsTypeTree.GetSelectNode().Level >= 1)
+                    if (GoodsTypeTree.SelectedNode.Level >= 1 && GoodsTypeTree.SelectedNode.Tag is Parameters.o_GoodsType)
                     {
-                        frm._GoodsTypeNumber = ((Parameters.o_GoodsType)this.GoodsTypeTree.GetSelectNode().Tag).GoodsTypeNumber.ToString();
-                        frm._GoodsTypeName = (string)this.GoodsTypeTree.GetSelectNode().Text;
+                        frm._GoodsTypeNumber = ((Parameters.o_GoodsType)this.GoodsTypeTree.SelectedNode.Tag).分类编号;
+                        frm._GoodsTypeName = (string)this.GoodsTypeTree.SelectedNode.Text;
                     }
                 }
             }
@@ -255,15 +252,15 @@ namespace ItemsSetting
             {
                 return;
             }
-            if (this.dgv_Main.t_GetFocusedRow() == null)
+            if (this.dgv_Main.CurrentRow == null)
             {
                 return;
             }
             // Editing works on the focused row, while delete works on the first selected row.
-            string strID = this.dgv_Main.t_GetFocusedRow().Cells[Parameters.db_Goods.ID].Value.ToString();
+            string strID = this.dgv_Main.CurrentRow.Cells["商品ID"].Value.ToString();
             _商品ID = Convert.ToInt32(strID);
 
-            Parameters.o_Goods oGoods = (Parameters.o_Goods)new db_Goods().GetXjjObject(this.dgv_Main.t_GetFocusedRow());
+            Parameters.o_Goods oGoods = Parameters.biz_Goods.Query_oByID(strID);
             if (oGoods == null)
             {
                 MessageBox.Show("未找到该商品资料！");
@@ -271,9 +268,9 @@ namespace ItemsSetting
             }
             Common.FrmD_InputGoods frm = new Common.FrmD_InputGoods();
             frm._oGoods = oGoods;
-            frm._strOperatorType = Const_Operator.const_Operator_Modi;
-            frm._GoodsTypeName = this.dgv_Main.t_GetFocusedRow().Cells[Parameters.db_GoodsType.GoodsTypeName].Value.ToString();
-            frm._GoodsTypeNumber = this.dgv_Main.t_GetFocusedRow().Cells[Parameters.db_GoodsType.GoodsTypeNumber].Value.ToString();
+            frm._strOperatorType = "修改";
+            frm._GoodsTypeName = this.dgv_Main.CurrentRow.Cells["分类"].Value.ToString();
+            frm._GoodsTypeNumber = this.dgv_Main.CurrentRow.Cells["分类编号"].Value.ToString();
            
             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
             {
@@ -305,34 +302,33 @@ namespace ItemsSetting
 
             // Deletion uses the first selected row. Quotes in the ID are doubled before it goes
             // into the filter text.
-            string strID = this.dgv_Main.SelectedRows[0].Cells[Parameters.db_Goods.ID].Value.ToString();
-            Parameters.o_Goods oo = (Parameters.o_Goods )new db_Goods().GetOneObject("id='" + strID.Replace("'", "''") + "'");
+            string strID = this.dgv_Main.SelectedRows[0].Cells["商品ID"].Value.ToString();
+            Parameters.o_Goods oo = Parameters.biz_Goods.Query_oByID(strID);
             if (oo == null)
             {
                 return;
             }
 
-            // This filter, built on the stock table's goods column, is also applied to the
-            // goods-in and goods-out tables. Those tables must therefore use the same column name.
-            string stockwhere = Parameters.um_NowLib.GoodsNumber + "=" + oo.ID.ToString();
-            // The goods-in order column name also serves as the filter for goods-out orders.
-            string ordwhere = Parameters.os_Soldalix_In_Order.GoodsNumber + "=" + oo.ID;
+            // One filter on the goods column serves the stock, goods-in and goods-out tables and
+            // both order tables.
+            string stockwhere = "商品ID=" + oo.商品ID.ToString();
+            string ordwhere = stockwhere;
 
             // The checks run in order: stock, goods-in, goods-out, goods-in orders, then goods-out
             // orders. The first table that has rows blocks the delete with its own message.
-            Parameters.os_NowLib objs = (Parameters.os_NowLib)new db_NowLib().GetXjjObjects(stockwhere);
+            Parameters.os_NowLib objs = Parameters.biz_NowLib.Query_osByCond(stockwhere);
             if (objs != null && objs.objs != null && objs.objs.Length > 0)
             {
                 MessageBox.Show("要删除的商品在当前库存中\n不可删除");
                 return;
             }
-            Parameters.os_Soldalix_In objz = (Parameters.os_Soldalix_In)new db_Soldalix_In().GetXjjObjects(stockwhere);
+            Parameters.os_Soldalix_In objz = Parameters.biz_Soldalix_In.Query_osByCond(stockwhere);
             if (objz != null && objz.objs != null && objz.objs.Length > 0)
             {
                 MessageBox.Show("要删除的商品在入库记录中\n不可删除");
                 return;
             }
-            Parameters.os_Soldalix_Out objz2 = (Parameters.os_Soldalix_Out)new db_Soldalix_Out().GetXjjObjects(stockwhere);
+            Parameters.os_Soldalix_Out objz2 = Parameters.biz_Soldalix_Out.Query_osByCond(stockwhere);
             if (objz2 != null && objz2.objs != null && objz2.objs.Length > 0)
             {
                 MessageBox.Show("要删除的商品在出库记录中\n不可删除");
@@ -341,13 +337,13 @@ namespace ItemsSetting
 
 
 
-            Parameters.os_Soldalix_In_Order objz1 = (Parameters.os_Soldalix_In_Order)new db_Soldalix_In_Order().GetXjjObjects(ordwhere);
+            Parameters.os_Soldalix_In_Order objz1 = Parameters.biz_Soldalix_In_Order.Query_osByCond(ordwhere);
             if (objz1 != null && objz1.objs != null && objz1.objs.Length > 0)
             {
                 MessageBox.Show("要删除的商品在入库订单记录中\n不可删除");
                 return;
             }
-            Parameters.os_Soldalix_Out_Order objz3 = (Parameters.os_Soldalix_Out_Order)new db_Soldalix_Out_Order().GetXjjObjects(ordwhere);
+            Parameters.os_Soldalix_Out_Order objz3 = Parameters.biz_Soldalix_Out_Order.Query_osByCond(ordwhere);
             if (objz3 != null && objz3.objs != null && objz3.objs.Length > 0)
             {
                 MessageBox.Show("要删除的商品在出库订单记录中\n不可删除");
@@ -358,7 +354,7 @@ namespace ItemsSetting
             
             // The user is asked to confirm only after every usage check has passed.
             if (MessageBox.Show("确认要删除\n“" +
-                oo.GoodsName +
+                oo.品名 +
                              "”吗？",
                              "问题",
                              MessageBoxButtons.OKCancel) == DialogResult.Cancel)
@@ -366,12 +362,10 @@ namespace ItemsSetting
                 return;
             }
 
-            string strResult = (string)new db_Goods().Delete(Parameters.db_Goods.ID + " ='" + strID.Replace("'", "''") + "'");
-            // An empty string means success. Any other text is shown as the error, and the list is
-            // not refreshed.
-            if (strResult != "")
+            // On failure the list is not refreshed.
+            if (!new db_Goods().Delete(strID))
             {
-                MessageBox.Show(strResult);
+                MessageBox.Show("删除商品失败");
                 return;
             }
             RefreshData();

@@ -90,8 +90,8 @@ namespace ItemsSetting
             {
                 o_Goods o = new o_Goods();
                 // Each object carries only the id and the category code.
-                o.iID = dgv_Main.SelectedRows[i].Cells["iID"].Value.ToString().ToInt32(); 
-                o.str分类编码 = goodsType.str分类编码;
+                o.商品ID = Convert.ToInt32(dgv_Main.SelectedRows[i].Cells["商品ID"].Value);
+                o.分类编号 = goodsType.分类编号;
                 list.Add(o);
             }
            bool flag = Parameters.biz_Goods.modify分类编码By商品ID(list);
@@ -101,7 +101,7 @@ namespace ItemsSetting
            }
            else
            {
-               "设定商品分类失败".ShowError_();
+               MessageBox.Show("设定商品分类失败");
            }
         }
 
@@ -112,15 +112,22 @@ namespace ItemsSetting
         {
             if (dgv_Main.SelectedRows.Count == 0) return;
 
-            FrmD_Input预警下限 f = new FrmD_Input预警下限();
+            Frame.Frm_InputDialog f = new Frm_InputDialog();
+            f.CaptionText = "设置预警下限";
             if (f.ShowDialog() != DialogResult.OK) return;
+            decimal deci_预警下限;
+            if (!decimal.TryParse(f.returnText, out deci_预警下限))
+            {
+                MessageBox.Show("请输入数字");
+                return;
+            }
 
             List<o_Goods> list = new List<o_Goods>();
             for (int i = 0; i < dgv_Main.SelectedRows.Count; i++)
             {
                 o_Goods o = new o_Goods();
-                o.iID = dgv_Main.SelectedRows[i].Cells["iID"].Value.ToString().ToInt32();
-                o.deci预警下限 = f._deci_预警下限;
+                o.商品ID = Convert.ToInt32(dgv_Main.SelectedRows[i].Cells["商品ID"].Value);
+                o.预警下限 = deci_预警下限;
                 list.Add(o);
             }
             bool flag = Parameters.biz_Goods.modify预警下限By商品ID(list);
@@ -130,7 +137,7 @@ namespace ItemsSetting
             }
             else
             {
-                "设置预警下限失败".ShowError_();
+                MessageBox.Show("设置预警下限失败");
             }
         }
 
@@ -148,8 +155,8 @@ namespace ItemsSetting
             for (int i = 0; i < dgv_Main.SelectedRows.Count; i++)
             {
                 o_Goods o = new o_Goods();
-                o.iID = dgv_Main.SelectedRows[i].Cells["iID"].Value.ToString().ToInt32();
-                o.str商品编码 = dgv_Main.SelectedRows[i].Cells["str商品编码"].Value.ToString();
+                o.商品ID = Convert.ToInt32(dgv_Main.SelectedRows[i].Cells["商品ID"].Value);
+                o.条码 = dgv_Main.SelectedRows[i].Cells["条码"].Value.ToString();
                 list.Add(o);
             }
             Common.FrmD_Goods条码批量生成 f = new Common.FrmD_Goods条码批量生成();
@@ -167,30 +174,31 @@ namespace ItemsSetting
             f.CaptionText = "设置积分金额";
             if (f.ShowDialog() != DialogResult.OK) return;
 
-            decimal dec = f.returnText.ToDecimal();
-            // A zero amount is refused and nothing is saved.
+            decimal dec;
+            decimal.TryParse(f.returnText, out dec);
+            // A zero (or non-numeric) amount is refused and nothing is saved.
             if (dec == 0)
             {
-                "设置积分金额为0吗？".ShowError_();
+                MessageBox.Show("设置积分金额为0吗？");
                 return;
             }
 
             for (int i = 0; i < dgv_Main.SelectedRows.Count; i++)
             {
-                int id = Convert.ToInt32(dgv_Main.SelectedRows[i].Cells["iID"].Value);
+                int id = Convert.ToInt32(dgv_Main.SelectedRows[i].Cells["商品ID"].Value);
                 // Rows with an id below 1 and ids that no longer load are skipped without a
                 // message.
                 if (id < 1) continue;
 
-                o_Goods o = Parameters.biz_Goods.getGoodsByID(id.ToString());
+                o_Goods o = Parameters.biz_Goods.Query_oByID(id.ToString());
                 if (o == null) continue;
 
-                o.deci积分金额 = dec;
+                o.积分金额 = dec;
                 // Each product is saved on its own and no transaction is opened here. The first
                 // failed save stops the loop and skips RefreshData.
-                if (o.modifyData_by一个ID("设置积分金额")) continue;
+                if (Parameters.biz_Goods.Modify(o, "积分金额")) continue;
 
-                (o.str商品编码 + " " + o.str商品名称 + " " + o.str规格 + " 设置积分金额失败：" + o.iID.ToString()).ShowError_();
+                MessageBox.Show(o.条码 + " " + o.品名 + " " + o.规格 + " 设置积分金额失败：" + o.商品ID.ToString());
                 return;
             }
 
@@ -209,12 +217,11 @@ namespace ItemsSetting
                 return;
             }
 
-            // Only rows whose bit是否修改 is 0 or null are rebuilt; rows with any other value keep
-            // their current lookup code.
-            DataSet ds = new Parameters.db_Goods().ExuseSqlToDataSet("select * from t_Goods where bit是否修改=0 or bit是否修改 is null order by iID");
+            // Every goods record that is not deleted is rebuilt.
+            DataSet ds = new Parameters.db_Goods().SelectByCond("where 已删除=0 order by 商品ID");
             if (ds == null || ds.Tables[0].Rows.Count == 0)
             {
-                "没有需要生成拼音码的商品".ShowError_();
+                MessageBox.Show("没有需要生成拼音码的商品");
                 return;
             }
 
@@ -227,21 +234,22 @@ namespace ItemsSetting
             {
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
-                    string str = ds.Tables[0].Rows[i]["str商品名称"].ToString();
+                    string str = ds.Tables[0].Rows[i]["品名"].ToString();
                     // The name is trimmed and upper-cased before it is stored.
                     string str名称 = str.Trim().ToUpper();
                     // Progress is reported with the total and the zero-based index before the row
                     // is saved.
-                    f进度条.进度条(ds.Tables[0].Rows.Count, i);
+                    f进度条.AddValue(ds.Tables[0].Rows.Count, i);
                     o_Goods o = new o_Goods();
-                    o.iID = ds.Tables[0].Rows[i]["iID"].ToString().ToInt32();
+                    o.商品ID = Convert.ToInt32(ds.Tables[0].Rows[i]["商品ID"]);
 
-                    o.拼音码拼接 = str名称;
-                    // The stored value is capped at 60 characters, so a 75-character name keeps
+                    // The lookup code is the name's input code (My_数据转换.ShuRuMa).
+                    o.拼音码 = My_数据转换.ShuRuMa(str名称);
+                    // The stored value is capped at 60 characters, so a 75-character code keeps
                     // only its first 60.
-                    o.拼音码拼接 = o.拼音码拼接.Length > 60 ? o.拼音码拼接.Substring(0, 60) : o.拼音码拼接;
+                    o.拼音码 = o.拼音码.Length > 60 ? o.拼音码.Substring(0, 60) : o.拼音码;
 
-                    if (!o.modifyData_by一个ID("重新生成拼音码"))
+                    if (!Parameters.biz_Goods.Modify(o, "拼音码"))
                     {
                         throw new Exception("商品 " + str + " 生成拼音码失败");
                     }
@@ -252,7 +260,7 @@ namespace ItemsSetting
             catch (Exception ex)
             {
                 Frame.Database.base_db.dbFunction.Rollbacktransaction(ex);
-                ex.Message.ShowError_();
+                MessageBox.Show(ex.Message);
             }
 
             // Reached after both commit and rollback, so the progress window closes either way.

@@ -26,7 +26,7 @@ namespace ItemsSetting
                 {
                     // Each selected row adds its ID and a comma, so IDs 5 and 12 give "5,12". A
                     // null cell converts to 0 rather than failing.
-                    s_targetID += Convert.ToInt32(this.dgv_Main.SelectedRows[i_currentRow].Cells["ID"].Value) + ",";
+                    s_targetID += Convert.ToInt32(this.dgv_Main.SelectedRows[i_currentRow].Cells["商品ID"].Value) + ",";
                 }
                 // Drops the one trailing comma left by the loop.
                 return s_targetID.TrimEnd(',');
@@ -59,7 +59,7 @@ namespace ItemsSetting
             // Enabling passes false and the disable handler passes true. Apart from the prompt
             // text, this flag is the only thing that tells the two handlers apart. The list
             // reloads only when the call reports success.
-            if (new Parameters.db_Goods().EnableDisable(s_targetID, false))
+            if (new Parameters.db_Goods().Update_已停用(s_targetID, false))
                 RefreshData();
             else
                 MessageBox.Show("操作失败");
@@ -84,7 +84,7 @@ namespace ItemsSetting
             if (MessageBox.Show("确定要停用这条商品吗?", "询问", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) != DialogResult.OK)
                 return;
 
-            if (new Parameters.db_Goods().EnableDisable(s_targetID, true))
+            if (new Parameters.db_Goods().Update_已停用(s_targetID, true))
                 RefreshData();
             else
                 MessageBox.Show("操作失败");

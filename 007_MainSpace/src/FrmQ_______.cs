@@ -1006,4 +1006,16 @@ namespace MainSpace
         #endregion 联动结束
 
     }
+
+    /// <summary>
+    /// 商品速查用到的权限: 权限类别(模块)及其下的权限名称
+    /// </summary>
+    internal static class RightConst
+    {
+        internal const string const_Right_进销价管理 = "进销价管理";
+        internal const string const_Right_进销价管理_进价利润查看权 = "进价利润查看权";
+        internal const string const_Right_进销价管理_出库录入 = "出库录入";
+        internal const string const_Right_库存资料 = "库存资料";
+        internal const string const_Right_库存资料_商品资料_查看 = "商品资料_查看";
+    }
 }

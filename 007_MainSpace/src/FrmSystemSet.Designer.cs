@@ -496,7 +496,7 @@ namespace MainSpace
             // 
             // int_供应商顾客显示数量
             // 
-            this.int_供应商顾客显示数量.MaxValue = 100000;
+            this.int_供应商顾客显示数量.MaxValue = 999999;
             this.int_供应商顾客显示数量.MinValue = 0;
             this.int_供应商顾客显示数量.ShowUpDown = true;
             this.int_供应商顾客显示数量.Location = new System.Drawing.Point(155, 208);
@@ -522,7 +522,7 @@ namespace MainSpace
             // 
             // int_几天后清空0库存
             // 
-            this.int_几天后清空0库存.MaxValue = 3650;
+            this.int_几天后清空0库存.MaxValue = 999999;
             this.int_几天后清空0库存.MinValue = 0;
             this.int_几天后清空0库存.ShowUpDown = true;
             this.int_几天后清空0库存.Location = new System.Drawing.Point(155, 238);
@@ -611,7 +611,7 @@ namespace MainSpace
             // 
             // int_积分金额
             // 
-            this.int_积分金额.MaxValue = 100000;
+            this.int_积分金额.MaxValue = 999999;
             this.int_积分金额.MinValue = 0;
             this.int_积分金额.ShowUpDown = true;
             this.int_积分金额.Location = new System.Drawing.Point(325, 20);
@@ -637,7 +637,7 @@ namespace MainSpace
             // 
             // int_积分折现
             // 
-            this.int_积分折现.MaxValue = 100000;
+            this.int_积分折现.MaxValue = 999999;
             this.int_积分折现.MinValue = 0;
             this.int_积分折现.ShowUpDown = true;
             this.int_积分折现.Location = new System.Drawing.Point(125, 48);
@@ -712,7 +712,7 @@ namespace MainSpace
             // 
             // txt_商品近效期
             // 
-            this.txt_商品近效期.MaxValue = 3650;
+            this.txt_商品近效期.MaxValue = 999999;
             this.txt_商品近效期.MinValue = 0;
             this.txt_商品近效期.ShowUpDown = true;
             this.txt_商品近效期.Location = new System.Drawing.Point(265, 30);
@@ -796,8 +796,8 @@ namespace MainSpace
             // 
             // txt_条码识别_开始位
             // 
-            this.txt_条码识别_开始位.MaxValue = 100;
-            this.txt_条码识别_开始位.MinValue = 1;
+            this.txt_条码识别_开始位.MaxValue = 999;
+            this.txt_条码识别_开始位.MinValue = 0;
             this.txt_条码识别_开始位.ShowUpDown = true;
             this.txt_条码识别_开始位.Location = new System.Drawing.Point(255, 247);
             this.txt_条码识别_开始位.Name = "txt_条码识别_开始位";
@@ -814,8 +814,8 @@ namespace MainSpace
             // 
             // txt_条码识别_字符长度
             // 
-            this.txt_条码识别_字符长度.MaxValue = 100;
-            this.txt_条码识别_字符长度.MinValue = 1;
+            this.txt_条码识别_字符长度.MaxValue = 999;
+            this.txt_条码识别_字符长度.MinValue = 0;
             this.txt_条码识别_字符长度.ShowUpDown = true;
             this.txt_条码识别_字符长度.Location = new System.Drawing.Point(395, 247);
             this.txt_条码识别_字符长度.Name = "txt_条码识别_字符长度";
@@ -1075,7 +1075,7 @@ namespace MainSpace
             // 
             // txt_允许退货天数
             // 
-            this.txt_允许退货天数.MaxValue = 3650;
+            this.txt_允许退货天数.MaxValue = 999999;
             this.txt_允许退货天数.MinValue = 0;
             this.txt_允许退货天数.ShowUpDown = true;
             this.txt_允许退货天数.Location = new System.Drawing.Point(115, 184);

@@ -45,6 +45,15 @@ namespace MainSpace
         }
 
         /// <summary>
+        /// 授权U盘验证(主窗口的授权计时器, reg_type "3")。
+        /// 授权U盘是这台机器上没有的设备: 验证总是不通过(stand-in, 不做任何放行)。
+        /// </summary>
+        public bool OpenAutherUDisk()
+        {
+            return false;
+        }
+
+        /// <summary>
         /// 下载来源
         /// </summary>
         public string 下载来源

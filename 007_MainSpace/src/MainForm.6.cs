@@ -139,6 +139,14 @@ namespace MainSpace
         }
 
         /// <summary>
+        /// 执行一条SQL语句(授权计时器关闭程序前调用); 执行出错时由 DBConnect 记日志
+        /// </summary>
+        private void Run_SQLStr(string strSql)
+        {
+            Frame.Database.base_db.dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
         /// If the user cancels, the method returns before the offline update, so the user stays
         /// marked online. Access databases skip the offline update and the exit-flag check.
         /// </summary>

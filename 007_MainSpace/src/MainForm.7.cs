@@ -194,13 +194,14 @@ namespace MainSpace
         /// </summary>
 		public  void open指定窗口(string strName) {
 			Boolean bIsOpen = false;
-			// Matches only controls whose exact type is MyButton, not subclasses, by Name. The
-			// first match gets a simulated left click.
+			// Matches only controls whose exact type is MyButton, not subclasses, by Name
+			// ("<section>|<right ID>", as the four top buttons' Tags) or by caption (the F-key
+			// window names). The first match gets a simulated left click.
 			foreach (Control c in this.FrmButtons.panel_Main.Controls)
 			{
 				if (c.GetType() == typeof(Frame.MyButton))
 				{
-					if (((Frame.MyButton)c).Name == strName)
+					if (((Frame.MyButton)c).Name == strName || ((Frame.MyButton)c).Text == strName)
 					{
 						Object tmp = c;
 						bIsOpen = true;

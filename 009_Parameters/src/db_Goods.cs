@@ -797,6 +797,20 @@ namespace Parameters
         /// <summary>
         /// 查询商品及其分类名称
         /// </summary>
+        /// <summary>
+        /// 商品设置的商品列表: 商品资料及其分类名称、库存数量, 列名与商品列表的列一致。
+        /// cond 为条件 (不带 where, 可用列表的列名), limit 为 " Limit 0,100" 之类或 ""
+        /// </summary>
+        public DataSet Query(string cond, string limit)
+        {
+            string strSql = "select * from (select g.*, t.名称 as 分类, g.参考售价 as 参考售价1, g.参考价2 as 参考售价2, g.参考价3 as 参考售价3"
+                + ", g.是否特价商品 as 特价商品, g.不计算库存 as 是否不计算库存, g.已停用 as 是否已停用, g.启用序列号 as 是否启用序列号"
+                + ", (select sum(n.数量) from NowLib n where n.商品ID = g.商品ID) as 库存数量"
+                + " from zyh_商品资料 g left join GoodsType t on g.分类编号 = t.分类编号 where g.已删除 = 0) v where " + cond + limit;
+
+            return (DataSet)dbFunction.GetDataSet(strSql);
+        }
+
         public DataSet Query_商品及分类(string cond)
         {
             string strSql = "select zyh_商品资料.*,c1.分类名称 as 分类1,c2.分类名称 as 分类2 from zyh_商品资料";
