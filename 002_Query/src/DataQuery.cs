@@ -5,7 +5,6 @@ using DevComponents.DotNetBar.Controls;
 using Frame;
 using Frame.MyControls;
 using Parameters;
-using Frame.MyClass;
 using Common;
 
 namespace Query

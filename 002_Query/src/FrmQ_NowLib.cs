@@ -21,6 +21,9 @@ namespace Query
     /// </summary>
     public partial class FrmQ_NowLib : FrmBaseFrame
     {
+        private bool _IsHave_进价利润查看权;
+        private bool _ISHave_全仓库查询权;
+        private FrmD_商品图片 _FrmD_商品图片;
         #region 界面加载
 
         public FrmQ_NowLib()

@@ -35,24 +35,24 @@ namespace Query
             if (cb_前后台.SelectedItem.ToString() == "后台")
             {
                 if (rb_按日收付款.Checked)
-                    ds = DBLib.getDataSet_后台收付款统计_按日(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Query_后台收付款统计_日(getSQLcond_收付款统计(), sqlExt);
                 else
-                    ds = DBLib.getDataSet_后台收付款统计_按月(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Query_后台收付款统计_月(getSQLcond_收付款统计(), sqlExt);
             }
             else if (cb_前后台.SelectedItem.ToString() == "前台")
             {
                 if (rb_按日收付款.Checked)
-                    ds = DBLib.getDataSet_前台收付款统计_按日(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Query_前台收款统计_日(getSQLcond_收付款统计(), sqlExt);
                 else
-                    ds = DBLib.getDataSet_前台收付款统计_按月(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Query_前台收款统计_月(getSQLcond_收付款统计(), sqlExt);
             }
             else
             {
                 // 前台+后台
                 if (rb_按日收付款.Checked)
-                    ds = DBLib.getDataSet_收付款统计_按日(getSQLcond_收付款统计(), false, sqlExt);
+                    ds = DBLib.Query_前后台收款统计_日(getSQLcond_收付款统计(), false, sqlExt);
                 else
-                    ds = DBLib.getDataSet_收付款统计_按月(getSQLcond_收付款统计(), false, sqlExt);
+                    ds = DBLib.Query_前后台收款统计_月(getSQLcond_收付款统计(), false, sqlExt);
             }
 
             // With no data set, the grid and summary are cleared and no totals are built.
@@ -115,9 +115,9 @@ namespace Query
                 str1 = new string[5];
                 // BETWEEN is inclusive, so both the start and end days are included.
                 str1[0] = "WHERE 会计日期 BETWEEN '";
-                str1[1] = dtp_收付款统计.StartDate.ToString("yyyy-MM-dd");
+                str1[1] = dtp_收付款统计._BeginDate.ToString("yyyy-MM-dd");
                 str1[2] = "' AND '";
-                str1[3] = dtp_收付款统计.EndDate.ToString("yyyy-MM-dd");
+                str1[3] = dtp_收付款统计._EndDate.ToString("yyyy-MM-dd");
                 str1[4] = "' ";
 
                 sqlcond = string.Concat(str1);

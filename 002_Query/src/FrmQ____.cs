@@ -136,20 +136,20 @@ namespace Query
             {
                 if (rb_按日进销存.Checked)
                 {
-                    ds = db.Get_日进销存_分库(getSQLcond_汇总统计());
+                    ds = db.Select_分库详细统计_日(getSQLcond_汇总统计());
                 }
                 else
                 {
-                    ds = db.Get_月进销存_分库(getSQLcond_汇总统计());
+                    ds = db.Select_分库详细统计_月(getSQLcond_汇总统计());
                 }
             }
             else if (rb_按日进销存.Checked)
             {
-                ds = db.Get_日进销存(getSQLcond_汇总统计());
+                ds = db.Select_汇总统计_日(getSQLcond_汇总统计());
             }
             else
             {
-                ds = db.Get_月进销存(getSQLcond_汇总统计());
+                ds = db.Select_汇总统计_月(getSQLcond_汇总统计());
             }
 
             // A null result clears both the grid and the summary text, so no figures from an
@@ -201,8 +201,8 @@ namespace Query
 
             if (rb_按日进销存.Checked)
             {
-                s = "WHERE 日期 >= #" + dtp_进销存统计.BeginTime.ToString(Frame.Frame_Public.str_形式_日期)
-                  + "# AND 日期 < #" + dtp_进销存统计.EndTime.ToString(Frame.Frame_Public.str_形式_日期) + "# ";
+                s = "WHERE 日期 >= #" + dtp_进销存统计._BeginDate.ToString(Frame.Frame_Public.str_形式_日期)
+                  + "# AND 日期 < #" + dtp_进销存统计._EndDate.ToString(Frame.Frame_Public.str_形式_日期) + "# ";
             }
             else
             {

@@ -15,6 +15,7 @@ namespace Query
 {
     public partial class FrmQ_调库查询 : Frame.FrmBaseFrame
     {
+        private bool _IsHave_进价利润查看权;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmQ_调库查询()
@@ -102,9 +103,9 @@ namespace Query
             // Every fragment starts with " and", so the result is appended after an existing
             // condition. Dates are cut to yyyy-MM-dd and between includes both end days.
             t[0] = " and 调库日期 between '";
-            t[1] = this.dtp_日期_调库单.StartInputDateTime.ToString("yyyy-MM-dd");
+            t[1] = this.dtp_日期_调库单._BeginDate.ToString("yyyy-MM-dd");
             t[2] = "' and '";
-            t[3] = this.dtp_日期_调库单.EndInputDateTime.ToString("yyyy-MM-dd");
+            t[3] = this.dtp_日期_调库单._EndDate.ToString("yyyy-MM-dd");
             t[4] = "'";
             cond = string.Concat(t);
 
@@ -179,7 +180,7 @@ namespace Query
             }
 
             // This condition carries only the date range, without the state and warehouse filters.
-            string strwhere = "调库日期 between '" + this.dtp_日期_调库单.StartInputDateTime.ToString("yyyy-MM-dd") + "' and '" + this.dtp_日期_调库单.EndInputDateTime.ToString("yyyy-MM-dd"); 
+            string strwhere = "调库日期 between '" + this.dtp_日期_调库单._BeginDate.ToString("yyyy-MM-dd") + "' and '" + this.dtp_日期_调库单._EndDate.ToString("yyyy-MM-dd"); 
             this.dgvToolButton_调库单.refreshForAccountClosing(strwhere, this.FrmName, this.txt_票合计);
         } 
         #endregion
@@ -195,9 +196,9 @@ namespace Query
 
             t = new string[5];
             t[0] = " and 调库日期 between '";
-            t[1] = this.dtp_日期_调库明细.StartInputDateTime.ToString("yyyy-MM-dd");
+            t[1] = this.dtp_日期_调库明细._BeginDate.ToString("yyyy-MM-dd");
             t[2] = "' and '";
-            t[3] = this.dtp_日期_调库明细.EndInputDateTime.ToString("yyyy-MM-dd");
+            t[3] = this.dtp_日期_调库明细._EndDate.ToString("yyyy-MM-dd");
             t[4] = "'";
             cond = string.Concat(t);
 
@@ -309,7 +310,7 @@ namespace Query
                                                 .ToString("##0.00") + " ";
             }
 
-            string strwhere = "调库日期 between '" + this.dtp_日期_调库明细.StartInputDateTime.ToString("yyyy-MM-dd") + "' and '" + this.dtp_日期_调库明细.EndInputDateTime.ToString("yyyy-MM-dd"); 
+            string strwhere = "调库日期 between '" + this.dtp_日期_调库明细._BeginDate.ToString("yyyy-MM-dd") + "' and '" + this.dtp_日期_调库明细._EndDate.ToString("yyyy-MM-dd"); 
           
             this.dgvToolButton_调库明细.refreshForAccountClosing(strwhere, this.FrmName, this.txt_票合计);
             

@@ -17,9 +17,9 @@ namespace Query
             // never used as one on its own.
             string[] _arr = new string[5];
             _arr[0] = " and t.受入日期>= to_date('";
-            _arr[1] = dtp_日期_采购明细.StartDate.ToString("yyyy-MM-dd");
+            _arr[1] = dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd");
             _arr[2] = "','yyyy-MM-dd') and t.受入日期< to_date('";
-            _arr[3] = dtp_日期_采购明细.EndDate.ToString("yyyy-MM-dd");
+            _arr[3] = dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
             // The upper bound is midnight after the end date with a strict "<", so the whole end
             // day is included: an end date of D keeps every time on D and stops before D+1 begins.
             _arr[4] = "','yyyy-MM-dd')+1 ";
@@ -143,7 +143,7 @@ namespace Query
             }
             // This runs even when no data came back, so the tool button then gets an empty totals
             // text.
-            string str = "日期:" + dtp_日期_采购明细.StartDate.ToString("yyyy-MM-dd") + " 至 " + dtp_日期_采购明细.EndDate.ToString("yyyy-MM-dd");
+            string str = "日期:" + dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd") + " 至 " + dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
             dgvToolButton_采购明细.Str_条件 = str;
             dgvToolButton_采购明细.Str_合计 = txt_明细合计.Text;
         }

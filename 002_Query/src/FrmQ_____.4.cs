@@ -11,6 +11,11 @@ namespace Query
 {
     public partial class FrmQ_销售查询 : FrmBaseFrame
     {
+        private bool _IsHave_进价利润查看权;
+        private bool _ISHave_全仓库查询权;
+        private int _flowType;
+        private Parameters.o_Customer _oCustomer;
+        private FrmD_商品图片 _FrmD_商品图片;
         #region 初始化
         public FrmQ_销售查询()
         {
@@ -109,8 +114,8 @@ namespace Query
 
             // The default range runs from midnight today to now, so the first load shows only
             // today's bills.
-            dtp_日期1.StartDate = dtp_日期_采购明细.StartDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd") + " 00:00:00");
-            dtp_日期1.EndDate = dtp_日期_采购明细.EndDate = DateTime.Now;
+            dtp_日期1._BeginDate = dtp_日期_采购明细._BeginDate = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd") + " 00:00:00");
+            dtp_日期1._EndDate = dtp_日期_采购明细._EndDate = DateTime.Now;
 
             // Loading happens only after the date defaults above are set.
             RefreshData_Piao();
@@ -133,9 +138,9 @@ namespace Query
             // date so the whole last day is included, e.g. an end time of 10:15 still covers bills
             // up to 23:59:59.
             strKey[0] = " where H_OutTime between Convert(datetime,'";
-            strKey[1] = dtp_日期1.StartDate.ToString("yyyy-MM-dd");
+            strKey[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
             strKey[2] = "') and Convert(datetime,'";
-            strKey[3] = dtp_日期1.EndDate.ToString("yyyy-MM-dd");
+            strKey[3] = dtp_日期1._EndDate.ToString("yyyy-MM-dd");
             strKey[4] = " 23:59:59')";
 
             string cond = string.Concat(strKey);
@@ -223,9 +228,9 @@ namespace Query
         {
             string[] strKey = new string[5];
             strKey[0] = " where H_OutTime >= Convert(datetime,'";
-            strKey[1] = dtp_日期1.StartDate.ToString("yyyy-MM-dd");
+            strKey[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
             strKey[2] = "') and H_OutTime <= Convert(datetime,'";
-            strKey[3] = dtp_日期1.EndDate.ToString("yyyy-MM-dd");
+            strKey[3] = dtp_日期1._EndDate.ToString("yyyy-MM-dd");
             strKey[4] = " 23:59:59')";
 
             string cond = string.Concat(strKey);
@@ -240,9 +245,9 @@ namespace Query
         {
             string[] strKey = new string[5];
             strKey[0] = " where H_OutTime between Convert(datetime,'";
-            strKey[1] = dtp_日期_采购明细.StartDate.ToString("yyyy-MM-dd");
+            strKey[1] = dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd");
             strKey[2] = "') and Convert(datetime,'";
-            strKey[3] = dtp_日期_采购明细.EndDate.ToString("yyyy-MM-dd");
+            strKey[3] = dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
             strKey[4] = " 23:59:59')";
 
             string cond = string.Concat(strKey);

@@ -13,6 +13,11 @@ namespace Query
 {
     public partial class FrmQ_采购查询 : FrmBaseFrame
     {
+        private bool _IsHave_进价利润查看权;
+        private bool _ISHave_全仓库查询权;
+        private int _flowType;
+        private o_Supplier _oSupplier_采购单;
+        private o_Supplier _oSupplier_采购明细;
         public FrmQ_采购查询()
         {
             InitializeComponent();
@@ -81,8 +86,8 @@ namespace Query
             this.dgv_明细.AutoGenerateColumns = false;
             this.dgv_全部明细.AutoGenerateColumns = false;
 
-            this.dtp_日期_采购单.日期始 = this.dtp_日期_采购明细.日期始 = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("d") + " 23:59:59");
-            this.dtp_日期_采购单.日期止 = this.dtp_日期_采购明细.日期止 = DateTime.Now;
+            this.dtp_日期_采购单._BeginDate = this.dtp_日期_采购明细._BeginDate = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("d") + " 23:59:59");
+            this.dtp_日期_采购单._EndDate = this.dtp_日期_采购明细._EndDate = DateTime.Now;
 
             RefreshData_Piao();
 
@@ -99,9 +104,9 @@ namespace Query
             string[] arr = new string[5];
 
             arr[0] = "单据日期>='";
-            arr[1] = dtp_日期_采购单.日期始.ToString("d");
+            arr[1] = dtp_日期_采购单._BeginDate.ToString("d");
             arr[2] = "' and 单据日期<='";
-            arr[3] = dtp_日期_采购单.日期止.ToString("d");
+            arr[3] = dtp_日期_采购单._EndDate.ToString("d");
             arr[4] = "' ";
 
             str_Cond = string.Concat(arr);
@@ -173,7 +178,7 @@ namespace Query
                 this.txt_票合计.Text = "";
             }
 
-            dgvToolButton_采购查询.SetTitleText("单据日期：" + dtp_日期_采购单.日期始.ToString("d") + " 至 " + dtp_日期_采购单.日期止.ToString("d"));
+            dgvToolButton_采购查询.SetTitleText("单据日期：" + dtp_日期_采购单._BeginDate.ToString("d") + " 至 " + dtp_日期_采购单._EndDate.ToString("d"));
 
             dgvToolButton_采购查询.SetStatusLableText(this.txt_票合计.Text);
         }

@@ -8,6 +8,24 @@ namespace Query
 {
     public partial class FrmQ_费用曲线图 : Frame.FrmBaseFrame
     {
+        private grproLib.GridppReport gReport;
+        private bool _IsInitOk;
+        private bool _IsShowValue;
+        private bool Is_万元;
+        private int mapType;
+        private string _ColumnNames_曲线图;
+        private string _ColumnNames_资金使用统计;
+        /// <summary>
+        /// 整体窗体初始化：建报表对象，交给显示控件，初始化报表后开始显示
+        /// </summary>
+        private void InitWindowShow()
+        {
+            gReport = new grproLib.GridppReportClass();
+            grid_view.Report = gReport;
+            gReport_Initialize();
+            grid_view.Start();
+        }
+
         public FrmQ_费用曲线图()
         {
             _ColumnNames_曲线图 = "";
@@ -188,8 +206,8 @@ namespace Query
             else
                 cond += ") dctemp where dctemp.value <> 0" + "";
 
-            cond += " and dctemp.月份 >= " + dtp_曲线图.BeginDate.ToString("yyyyMM");
-            cond += " and dctemp.月份 <= " + dtp_曲线图.EndDate.ToString("yyyyMM");
+            cond += " and dctemp.月份 >= " + dtp_曲线图._BeginDate.ToString("yyyyMM");
+            cond += " and dctemp.月份 <= " + dtp_曲线图._EndDate.ToString("yyyyMM");
             return cond;
         }
 

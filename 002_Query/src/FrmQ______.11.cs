@@ -46,9 +46,9 @@ namespace Query
             // Both date bounds are inclusive. Dates are sent as zero-padded text in the same 年月日
             // pattern.
             vs[0] = " where [核算日期]>='";
-            vs[1] = dtp_资金流动表.dateTimePick_开始日.Value.ToString("yyyy年MM月dd日");
+            vs[1] = dtp_资金流动表._BeginDate.Value.ToString("yyyy年MM月dd日");
             vs[2] = "' and [核算日期]<='";
-            vs[3] = dtp_资金流动表.dateTimePick_至日.Value.ToString("yyyy年MM月dd日");
+            vs[3] = dtp_资金流动表._EndDate.Value.ToString("yyyy年MM月dd日");
             vs[4] = "'";
             cond = string.Concat(vs);
             DataSet ds = (DataSet)new db_FinanceRecord().g_Q_资金流动表_Cash(cond);
@@ -112,8 +112,8 @@ namespace Query
                 cond = cond.AddText(",", "");
             }
 
-            cond = cond.AddText(" FROM [v_经营统计] where [核算日期]>='", dtp_资金使用统计.dateTimePick_开始日.Value.ToString("yyyy年MM月dd日"));
-            cond = cond.AddText("' and [核算日期]<='", dtp_资金使用统计.dateTimePick_至日.Value.ToString("yyyy年MM月dd日"));
+            cond = cond.AddText(" FROM [v_经营统计] where [核算日期]>='", dtp_资金使用统计._BeginDate.Value.ToString("yyyy年MM月dd日"));
+            cond = cond.AddText("' and [核算日期]<='", dtp_资金使用统计._EndDate.Value.ToString("yyyy年MM月dd日"));
             return cond;
         }
 
@@ -158,8 +158,8 @@ namespace Query
                 cond = cond.AddText(",", "");
             }
 
-            cond = cond.AddText(" FROM [v_经营统计] where [核算日期]>='", dtp_资金使用统计.dateTimePick_开始日.Value.ToString("yyyy年MM月dd日"));
-            cond = cond.AddText("' and [核算日期]<='", dtp_资金使用统计.dateTimePick_至日.Value.ToString("yyyy年MM月dd日"));
+            cond = cond.AddText(" FROM [v_经营统计] where [核算日期]>='", dtp_资金使用统计._BeginDate.Value.ToString("yyyy年MM月dd日"));
+            cond = cond.AddText("' and [核算日期]<='", dtp_资金使用统计._EndDate.Value.ToString("yyyy年MM月dd日"));
             return cond;
         }
 

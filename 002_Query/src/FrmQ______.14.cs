@@ -9,8 +9,19 @@ using grproLib;
 
 namespace Query
 {
-    public class FrmQ_采购曲线图 : Frame.FrmBaseFrame
+    public partial class FrmQ_采购曲线图 : Frame.FrmBaseFrame
     {
+        /// <summary>
+        /// 整体窗体初始化：建报表对象，交给显示控件，初始化报表后开始显示
+        /// </summary>
+        private void InitWindowShow()
+        {
+            gReport = new grproLib.GridppReportClass();
+            grid_view.Report = gReport;
+            gReport_Initialize();
+            grid_view.Start();
+        }
+
         private GridppReport gReport;
         private bool _IsShowValue;
         bool _IsInitOk = false;

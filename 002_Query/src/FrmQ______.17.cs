@@ -255,15 +255,15 @@ namespace Query
             string sql;
             string[] array = new string[5];
             array[0] = arrQ_销售排行榜库存[44];
-            array[1] = this.dtp_商品排行.Value1.ToString(arrQ_销售排行榜库存[24]);
+            array[1] = this.dtp_商品排行._BeginDate.ToString(arrQ_销售排行榜库存[24]);
             array[2] = arrQ_销售排行榜库存[48];
-            array[3] = this.dtp_商品排行.Value2.ToString(arrQ_销售排行榜库存[24]);
+            array[3] = this.dtp_商品排行._EndDate.ToString(arrQ_销售排行榜库存[24]);
             array[4] = arrQ_销售排行榜库存[45];
             sql = string.Concat(array);
             if (is推算)
             {
-                DateTime dt = this.dtp_商品排行.Value1.AddDays(-1.0);
-                TimeSpan timeSpan = this.dtp_商品排行.Value2 - this.dtp_商品排行.Value1;
+                DateTime dt = this.dtp_商品排行._BeginDate.AddDays(-1.0);
+                TimeSpan timeSpan = this.dtp_商品排行._EndDate - this.dtp_商品排行._BeginDate;
                 DateTime dtStart = dt.AddDays((double)(-timeSpan.Days));
                 array = new string[5];
                 array[0] = arrQ_销售排行榜库存[44];

@@ -158,7 +158,7 @@ namespace Query
             bool smallSort = false;
             // The key joins "all" with the start and end dates; a bracketed category EPC follows
             // only for a non-root node that has a tag.
-            string[] str = new string[5] { "all", this.dtp_分类排行.StartDateTime.ToString("yyyy年MM月dd日"), "", this.dtp_分类排行.EndDateTime.ToString("yyyy年MM月dd日"), "" };
+            string[] str = new string[5] { "all", this.dtp_分类排行._BeginDate.ToString("yyyy年MM月dd日"), "", this.dtp_分类排行._EndDate.ToString("yyyy年MM月dd日"), "" };
             string epcs = String.Join("", str);
             if (this.Tree_Goods_分类排行.SelectedNode != null
                 && this.Tree_Goods_分类排行.SelectedNode.Level != 0
@@ -203,8 +203,8 @@ namespace Query
         {
             // The query range is copied so the ledger list uses the dates of the last query, not
             // later picker edits.
-            this.dtp_分类排行_帐.StartDateTime = this.dtp_分类排行.StartDateTime;
-            this.dtp_分类排行_帐.EndDateTime = this.dtp_分类排行.EndDateTime;
+            this.dtp_分类排行_帐._BeginDate = this.dtp_分类排行._BeginDate;
+            this.dtp_分类排行_帐._EndDate = this.dtp_分类排行._EndDate;
             RefreshDgv_分类排行();
         }
 
@@ -221,9 +221,9 @@ namespace Query
             }
             string[] str = new string[5];
             str[0] = "明细";
-            str[1] = this.dtp_分类排行_帐.StartDateTime.ToString("yyyy年MM月dd日");
+            str[1] = this.dtp_分类排行_帐._BeginDate.ToString("yyyy年MM月dd日");
             str[2] = "";
-            str[3] = this.dtp_分类排行_帐.EndDateTime.ToString("yyyy年MM月dd日");
+            str[3] = this.dtp_分类排行_帐._EndDate.ToString("yyyy年MM月dd日");
             str[4] = "";
             string strDate = String.Join("", str);
             // The ledger key uses the same date format, followed by the selected row's value in

@@ -16,16 +16,16 @@ namespace Query
             string Results = "";
             string[] onameList = new string[5];
             onameList[0] = " and (a.dt_订单日期>='";
-            onameList[1] = dtp_顾客排行.os开始时间.ToString("G");
+            onameList[1] = dtp_顾客排行._BeginDate.ToString("G");
             onameList[2] = "')and(a.dt_订单日期<='";
-            onameList[3] = dtp_顾客排行.os结束时间.ToString("G");
+            onameList[3] = dtp_顾客排行._EndDate.ToString("G");
             onameList[4] = "')";
             Results = Common.Method_StringAp.GetString(onameList);
             if (is推算)
             {
-                DateTime shuangxiaoqi = dtp_顾客排行.os开始时间;
+                DateTime shuangxiaoqi = dtp_顾客排行._BeginDate;
                 DateTime qianqiJieshu = shuangxiaoqi.AddDays(-1);
-                TimeSpan xiaoqi = dtp_顾客排行.os结束时间 - dtp_顾客排行.os开始时间;
+                TimeSpan xiaoqi = dtp_顾客排行._EndDate - dtp_顾客排行._BeginDate;
                 DateTime yongxiaoqi = qianqiJieshu.AddDays(-xiaoqi.Days);
                 string[] qianqiList = new string[5];
                 qianqiList[0] = " and (a.dt_订单日期>='";
@@ -168,9 +168,9 @@ namespace Query
                 return;
             }
             onameList[0] = " and (a.dt_订单日期>='";
-            onameList[1] = dtp_顾客排行_票.os开始时间.ToString("G");
+            onameList[1] = dtp_顾客排行_票._BeginDate.ToString("G");
             onameList[2] = "')and(a.dt_订单日期<='";
-            onameList[3] = dtp_顾客排行_票.os结束时间.ToString("G");
+            onameList[3] = dtp_顾客排行_票._EndDate.ToString("G");
             onameList[4] = "')";
             tiaojian = Common.Method_StringAp.GetString(onameList);
             tiaojian = tiaojian + " and b.str_往来单位编号='" + Frame.Method_Ryan.ToSQLString(dgv_顾客排行.CurrentRow.Cells["dgv_顾客排行_往来单位编号"].Value.ToString());

@@ -26,9 +26,9 @@ namespace Query
 			}
 			array = new string[5];
 			array[0] = " F";
-			array[1] = dtp_顾客排行_票.Begin.ToString("yyyy-MM-dd");
+			array[1] = dtp_顾客排行_票._BeginDate.ToString("yyyy-MM-dd");
 			array[2] = " 00:00:00";
-			array[3] = dtp_顾客排行_票.End.ToString("yyyy-MM-dd");
+			array[3] = dtp_顾客排行_票._EndDate.ToString("yyyy-MM-dd");
 			// The end bound falls just before midnight, so rows from the whole end day are
 			// included.
 			array[4] = " 23:59:59.998";
@@ -58,8 +58,8 @@ namespace Query
 		{
 			// Copy the ranking period to the invoice range first, so the selection-driven refresh
 			// uses the same dates.
-			dtp_顾客排行_票.Begin = dtp_顾客排行.Begin;
-			dtp_顾客排行_票.End = dtp_顾客排行.End;
+			dtp_顾客排行_票._BeginDate = dtp_顾客排行._BeginDate;
+			dtp_顾客排行_票._EndDate = dtp_顾客排行._EndDate;
 			RefreshDgv_顾客排行();
 		}
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using BLL;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar.Controls;
 using Frame;

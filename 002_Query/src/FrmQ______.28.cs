@@ -14,6 +14,8 @@ namespace Query
     /// </summary>
     public partial class FrmQ_进销存统计 : FrmBaseFrame
     {
+        private grproLib.GridppReport gReport;
+        private bool _是否刷新数据;
         #region < 初 始 化 >
         public FrmQ_进销存统计()
             : base(typeof(Parameters.db_Goods), "进销存统计")

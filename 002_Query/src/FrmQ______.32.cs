@@ -9,6 +9,17 @@ namespace Query
 {
     public partial class FrmQ_销售曲线图 : Frame.FrmBaseFrame
     {
+        /// <summary>
+        /// 整体窗体初始化：建报表对象，交给显示控件，初始化报表后开始显示
+        /// </summary>
+        private void InitWindowShow()
+        {
+            gReport = new grproLib.GridppReportClass();
+            grid_view.Report = gReport;
+            gReport_Initialize();
+            grid_view.Start();
+        }
+
         bool _IsHave_进价利润查看权 = false;   //判断记录是否有查看零售价格的权限
         
         public FrmQ_销售曲线图()

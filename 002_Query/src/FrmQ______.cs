@@ -2,13 +2,14 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Frame;
-using Property;
 using RightManage;
 
 namespace Query
 {
     public partial class FrmQ_业务员报表 : FrmBaseFrame
     {
+        private bool _IsInitOk;
+        private Type_提成计算 _Type_提成方式;
         public FrmQ_业务员报表()
         {
             InitializeComponent();
@@ -23,8 +24,8 @@ namespace Query
 
             // The start date is one month before today, passed through AddSpace with the
             // day-interval setting before being parsed back to a DateTime. The end date is now.
-            this.dtp_日期1.SD = Convert.ToDateTime(Common.PF.AddSpace(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd"), Parameter_Query.cons_dtp_日间隔));
-            this.dtp_日期1.ED = DateTime.Now;
+            this.dtp_日期1._BeginDate = Convert.ToDateTime(Common.PF.AddSpace(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd"), Parameter_Query.cons_dtp_日间隔));
+            this.dtp_日期1._EndDate = DateTime.Now;
             this.cb_提成计算方式.SelectedItem = this.ci_按总金额;
             this.tabControl_业务员.SelectedTab = this.tab_销售提成;
 
@@ -53,34 +54,34 @@ namespace Query
             // "By total amount" and "by profit after discount" run the same sales query. They
             // differ only in which column is then set in bold. The bolding runs after the refresh
             // so it applies to the newly bound grid.
-            if (this.cb_提成计算方式.SelectedValue == this.ci_按总金额)
+            if (this.cb_提成计算方式.SelectedItem == this.ci_按总金额)
             {
                 this._Type_提成方式 = FrmQ_业务员报表.Type_提成计算.按总金额;
                 this.Refresh_销售金额();
                 this.Dgv_加粗字体(this.dgv_销售提成, "提成比例");
             }
-            else if (this.cb_提成计算方式.SelectedValue == this.ci_按单品提成)
+            else if (this.cb_提成计算方式.SelectedItem == this.ci_按单品提成)
             {
                 this._Type_提成方式 = FrmQ_业务员报表.Type_提成计算.按单品提成;
                 this.Refresh_单品提成();
             }
-            else if (this.cb_提成计算方式.SelectedValue == this.ci_按优惠后利润)
+            else if (this.cb_提成计算方式.SelectedItem == this.ci_按优惠后利润)
             {
                 this._Type_提成方式 = FrmQ_业务员报表.Type_提成计算.按优惠后利润;
                 this.Refresh_销售金额();
                 this.Dgv_加粗字体(this.dgv_销售提成, "提成收款");
             }
-            else if (this.cb_提成计算方式.SelectedValue == this.ci_按收款后单据的利润)
+            else if (this.cb_提成计算方式.SelectedItem == this.ci_按收款后单据的利润)
             {
                 this._Type_提成方式 = FrmQ_业务员报表.Type_提成计算.按收款后单据的利润;
                 this.Refresh_按收款后单据的利润();
             }
-            else if (this.cb_提成计算方式.SelectedValue == this.ci_按总收款)
+            else if (this.cb_提成计算方式.SelectedItem == this.ci_按总收款)
             {
                 this._Type_提成方式 = FrmQ_业务员报表.Type_提成计算.按总收款;
                 this.Refresh_收款金额();
             }
-            else if (this.cb_提成计算方式.SelectedValue == this.ci_按商品普通限价计算利润)
+            else if (this.cb_提成计算方式.SelectedItem == this.ci_按商品普通限价计算利润)
             {
                 this._Type_提成方式 = FrmQ_业务员报表.Type_提成计算.按商品普通限价;
                 this.Refresh_销售提成();
@@ -100,9 +101,9 @@ namespace Query
                 // either picker is dropped.
                 str = new string[5];
                 str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                str[1] = dtp_日期1.SD.ToString("yyyy-MM-dd");
+                str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
                 str[2] = "到";
-                str[3] = this.dtp_日期1.ED.ToString("yyyy-MM-dd");
+                str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
                 str[4] = " ";
             };
             string s_SearchCmd = Common.PF.AddSpace(str);
@@ -132,9 +133,9 @@ namespace Query
                 {
                     str = new string[5];
                     str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1.SD.ToString("yyyy-MM-dd");
+                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
                     str[2] = "到";
-                    str[3] = this.dtp_日期1.ED.ToString("yyyy-MM-dd");
+                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
                     str[4] = " ";
                 };
                 string s_SearchCmdNoFaPiao = Common.PF.AddSpace(str);
@@ -168,9 +169,9 @@ namespace Query
                 {
                     str = new string[5];
                     str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1.SD.ToString("yyyy-MM-dd");
+                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
                     str[2] = "到";
-                    str[3] = this.dtp_日期1.ED.ToString("yyyy-MM-dd");
+                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
                     str[4] = " ";
                 };
                 string s_SearchCmdNoFaPiao = Common.PF.AddSpace(str);
@@ -196,9 +197,9 @@ namespace Query
                 {
                     str = new string[5];
                     str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1.SD.ToString("yyyy-MM-dd");
+                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
                     str[2] = "到";
-                    str[3] = this.dtp_日期1.ED.ToString("yyyy-MM-dd");
+                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
                     str[4] = " ";
                 };
                 string s_SearchCmd = Common.PF.AddSpace(str);
@@ -226,9 +227,9 @@ namespace Query
                 {
                     str = new string[5];
                     str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1.SD.ToString("yyyy-MM-dd");
+                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
                     str[2] = "到";
-                    str[3] = this.dtp_日期1.ED.ToString("yyyy-MM-dd");
+                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
                     str[4] = " ";
                 };
                 string s_SearchCmdNoFaPiao = Common.PF.AddSpace(str);

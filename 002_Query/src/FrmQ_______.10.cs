@@ -1,5 +1,4 @@
 using Frame;
-using Frame.Text;
 using Parameters;
 using System;
 using System.Collections.Generic;
@@ -11,6 +10,8 @@ namespace Query
 {
     public partial class FrmQ_网店销售查询 : FrmBaseFrame
     {
+        private bool _IsHave_进价利润查看权;
+        private bool _ISHave_全仓库查询权;
         public FrmQ_网店销售查询()
         {
             InitializeComponent();
@@ -27,11 +28,11 @@ namespace Query
             // under the current culture. For example, opening at 14:35 gives a range of today
             // 00:00 to 14:35.
             DateTime dt_开始 = Convert.ToDateTime(System.DateTime.Now.ToString("d") + " 00:00:00");
-            dtp_日期_采购明细.StartDate = dt_开始;
-            dtp_日期1.StartDate = dt_开始;
+            dtp_日期_采购明细._BeginDate = dt_开始;
+            dtp_日期1._BeginDate = dt_开始;
             DateTime dt_结束 = System.DateTime.Now;
-            dtp_日期_采购明细.EndDate = dt_结束;
-            dtp_日期1.EndDate = dt_结束;
+            dtp_日期_采购明细._EndDate = dt_结束;
+            dtp_日期1._EndDate = dt_结束;
 
             this.cb_票状态.SelectedIndex = 0;
             this.cb_票明细状态.SelectedIndex = 0;
@@ -83,11 +84,11 @@ namespace Query
             cb_按赠品查询.SelectedIndex = 0;
 
             DateTime dt_开始 = Convert.ToDateTime(System.DateTime.Now.ToString("d") + " 00:00:00");
-            dtp_日期_采购明细.StartDate = dt_开始;
-            dtp_日期1.StartDate = dt_开始;
+            dtp_日期_采购明细._BeginDate = dt_开始;
+            dtp_日期1._BeginDate = dt_开始;
             DateTime dt_结束 = System.DateTime.Now;
-            dtp_日期_采购明细.EndDate = dt_结束;
-            dtp_日期1.EndDate = dt_结束;
+            dtp_日期_采购明细._EndDate = dt_结束;
+            dtp_日期1._EndDate = dt_结束;
 
             RefreshData_Piao();
             RefreshData_AllMingXi();
@@ -107,9 +108,9 @@ namespace Query
             // The range always covers whole days, from the start date's midnight to the end date's
             // 23:59:59, whatever times the pickers hold.
             strArray[0] = "销售日 >= '";
-            strArray[1] = this.dtp_日期1.StartDate.ToString("d");
+            strArray[1] = this.dtp_日期1._BeginDate.ToString("d");
             strArray[2] = " 00:00:00' and 销售日 <= '";
-            strArray[3] = this.dtp_日期1.EndDate.ToString("d");
+            strArray[3] = this.dtp_日期1._EndDate.ToString("d");
             strArray[4] = " 23:59:59'";
             str_条件 = string.Concat(strArray);
             if(!(this.txt_拼音码.Text.Trim() == ""))
@@ -145,9 +146,9 @@ namespace Query
             string str_条件 = "";
             string[] strArray = new string[5];
             strArray[0] = "and 采购日 >= '";
-            strArray[1] = this.dtp_日期1.StartDate.ToString("d");
+            strArray[1] = this.dtp_日期1._BeginDate.ToString("d");
             strArray[2] = " 00:00:00' and 采购日 <= '";
-            strArray[3] = this.dtp_日期1.EndDate.ToString("d");
+            strArray[3] = this.dtp_日期1._EndDate.ToString("d");
             strArray[4] = " 23:59:59'";
             str_条件 = string.Concat(strArray);
             return str_条件;
@@ -162,9 +163,9 @@ namespace Query
             string enumerable = "";
             string[] strArray = new string[5];
             strArray[0] = "销售日 >= '";
-            strArray[1] = dtp_日期_采购明细.StartDate.ToString("d");
+            strArray[1] = dtp_日期_采购明细._BeginDate.ToString("d");
             strArray[2] = " 00:00:00' and 销售日 <= '";
-            strArray[3] = dtp_日期_采购明细.EndDate.ToString("d");
+            strArray[3] = dtp_日期_采购明细._EndDate.ToString("d");
             strArray[4] = " 23:59:59'";
             enumerable = string.Concat(strArray);
             if(txt_拼音码_销售明细.Text.Trim() != "")
@@ -237,7 +238,7 @@ namespace Query
                 this.txt_票合计.Text = "";
             }
             // The title shows the date range even when the query returned nothing.
-            string str_日期 = "从：" + this.dtp_日期1.StartDate.ToString("d") + " 至 " + this.dtp_日期1.EndDate.ToString("d");
+            string str_日期 = "从：" + this.dtp_日期1._BeginDate.ToString("d") + " 至 " + this.dtp_日期1._EndDate.ToString("d");
             this.dgvToolButton_销售单.TitleContent = str_日期;
             this.dgvToolButton_销售单.StatisticsContent = this.txt_票合计.Text;
         }

@@ -48,7 +48,7 @@ namespace Query
 
             // The title is set even when no data loaded, and always uses the picker's current
             // range.
-            string str_标题 = "网店销售明细 " + this.dtp_日期_采购明细.StartDateTime.ToString("yyyy-MM-dd") + "---" + this.dtp_日期_采购明细.EndDateTime.ToString("yyyy-MM-dd");
+            string str_标题 = "网店销售明细 " + this.dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd") + "---" + this.dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
 
             this.dgvToolButton_销售明细.TheHeaderText = str_标题;
 

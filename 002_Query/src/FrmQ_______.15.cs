@@ -8,6 +8,9 @@ namespace Query
 {
     public partial class FrmQ_销售订单查询 : Frame.FrmBaseFrame
     {
+        private bool _IsHave_进价利润查看权;
+        private bool _ISHave_全仓库查询权;
+        private Parameters.o_Customer _oCustomer;
         public FrmQ_销售订单查询 ()
         {
             InitializeComponent ();
@@ -45,11 +48,11 @@ namespace Query
             // the 15th of the previous month at 00:00.
             System.DateTime prmMonthLastDay = System.DateTime.Now.AddMonths(-1);
             System.DateTime prmBeginDate = Convert.ToDateTime(prmMonthLastDay.ToString(DateHelper.Width4ToDate) + " 00:00:00");
-            dtp_日期_采购明细.beginDate = prmBeginDate;
-            dtp_日期1.beginDate = prmBeginDate;
+            dtp_日期_采购明细._BeginDate = prmBeginDate;
+            dtp_日期1._BeginDate = prmBeginDate;
             System.DateTime prmEndDate = System.DateTime.Now;
-            dtp_日期_采购明细.endDate = prmEndDate;
-            dtp_日期1.endDate = prmEndDate;
+            dtp_日期_采购明细._EndDate = prmEndDate;
+            dtp_日期1._EndDate = prmEndDate;
             RefreshData_Piao();
             RefreshData_AllMingXi();
             Query_销售单.Init();
@@ -62,9 +65,9 @@ namespace Query
 
             string[] ary = new string[5];
             ary[0] = " and time1 between '";
-            ary[1] = dtp_日期1.beginDate.ToString(DateHelper.Width4ToDate);
+            ary[1] = dtp_日期1._BeginDate.ToString(DateHelper.Width4ToDate);
             ary[2] = "' and '";
-            ary[3] = dtp_日期1.endDate.ToString(DateHelper.Width4ToDate);
+            ary[3] = dtp_日期1._EndDate.ToString(DateHelper.Width4ToDate);
             ary[4] = "' ";
             prmCond = string.Concat(ary);
 
@@ -114,9 +117,9 @@ namespace Query
             ary[0] = prmCond;
            
             ary[1] = @" and D_Soldalix_out.dtwait between '";
-            ary[2] = dtp_日期_采购明细.beginDate.ToString(DateHelper.Width4ToDate);
+            ary[2] = dtp_日期_采购明细._BeginDate.ToString(DateHelper.Width4ToDate);
             ary[3] = "' and '";
-            ary[4] = dtp_日期_采购明细.endDate.ToString(DateHelper.Width4ToDate);
+            ary[4] = dtp_日期_采购明细._EndDate.ToString(DateHelper.Width4ToDate);
             ary[5] = "' ";
             prmCond = string.Concat(ary);
 
@@ -166,7 +169,7 @@ namespace Query
             }
 
             string mydes;
-            mydes = "销售量查询：" + dtp_日期1.beginDate.ToString(DateHelper.Width4ToDate) + " - " + dtp_日期1.endDate.ToString(DateHelper.Width4ToDate);
+            mydes = "销售量查询：" + dtp_日期1._BeginDate.ToString(DateHelper.Width4ToDate) + " - " + dtp_日期1._EndDate.ToString(DateHelper.Width4ToDate);
             dgvToolButton_销售单.PrintTitle = mydes;
             // The footer is empty when the query returned nothing.
             dgvToolButton_销售单.PrintFooter = txt_票合计.Text;
@@ -234,7 +237,7 @@ namespace Query
             }
 
             string mydes;
-            mydes = "销售量查询：" + dtp_日期_采购明细.beginDate.ToString(DateHelper.Width4ToDate) + " - " + dtp_日期_采购明细.endDate.ToString(DateHelper.Width4ToDate);
+            mydes = "销售量查询：" + dtp_日期_采购明细._BeginDate.ToString(DateHelper.Width4ToDate) + " - " + dtp_日期_采购明细._EndDate.ToString(DateHelper.Width4ToDate);
             dgvToolButton_销售明细.PrintTitle = mydes;
             dgvToolButton_销售明细.PrintFooter = txt_明细合计.Text;
         }

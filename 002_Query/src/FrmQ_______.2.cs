@@ -131,7 +131,7 @@ namespace Query
 
 			// Built before the query so the date range is shown on both the failure and the
 			// success path.
-			string wNotes = "单据日期从 " + dtp_日期_采购明细.DateTimeFrom.ToString("yyyy-MM-dd") + " 到 " + dtp_日期_采购明细.DateTimeTo.ToString("yyyy-MM-dd");
+			string wNotes = "单据日期从 " + dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd") + " 到 " + dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
 
             if( dsResult == null )
             {

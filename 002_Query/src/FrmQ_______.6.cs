@@ -30,11 +30,11 @@ namespace Query
             // AddMonths clamps to the last valid day, so a system date of 31 March gives a start
             // date of 28 or 29 February.
             start = FN.SystemDate.AddMonths(-1);
-            date_日期经营.StartDate = start;
-            date_日期资产.StartDate = start;
+            date_日期经营._BeginDate = start;
+            date_日期资产._BeginDate = start;
             end = FN.SystemDate;
-            date_日期经营.EndDate = end;
-            date_日期资产.EndDate = end;
+            date_日期经营._EndDate = end;
+            date_日期资产._EndDate = end;
         }
 
         //显示资产树

@@ -16,6 +16,15 @@ namespace Query
     public partial class FrmQ_费用登记查询 : FrmBaseFrame 
     {
         /// <summary>
+        /// Stand-in for the program's hidden-string lookup (the owner's strings stay hidden):
+        /// every key gives an empty string, so conditions built from these keys add nothing.
+        /// </summary>
+        private static string GetString(int key)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
         /// Reads the date range of the asset tab and stores a linked value in the header tag of
         /// each marked column. It only writes tags, never cell values.
         /// </summary>
@@ -28,9 +37,9 @@ namespace Query
 
             string[] CondString = new string[5];
             CondString[0] = GetString(29314);
-            CondString[1] = date_日期资产.Date1String;
+            CondString[1] = date_日期资产._strBeginDate;
             CondString[2] = GetString(29342);
-            CondString[3] = date_日期资产.Date2String;
+            CondString[3] = date_日期资产._strEndDate;
             CondString[4] = GetString(29378);
             string sCond = string.Concat(CondString);
 
@@ -89,9 +98,9 @@ namespace Query
 
             string[] CondString = new string[5];
             CondString[0] = GetString(29314);
-            CondString[1] = date_日期经营.Date1String;
+            CondString[1] = date_日期经营._strBeginDate;
             CondString[2] = GetString(29342);
-            CondString[3] = date_日期经营.Date2String;
+            CondString[3] = date_日期经营._strEndDate;
             CondString[4] = GetString(29378);
             string sCond = string.Concat(CondString);
 
@@ -188,9 +197,9 @@ namespace Query
                 string[] CondString = new string[6];
                 CondString[0] = strRtnCond;
                 CondString[1] = GetString(30118);
-                CondString[2] = date_日期资产.Date1String;
+                CondString[2] = date_日期资产._strBeginDate;
                 CondString[3] = GetString(29342);
-                CondString[4] = date_日期资产.Date2String;
+                CondString[4] = date_日期资产._strEndDate;
                 CondString[5] = GetString(23760);
                 strRtnCond = string.Concat(CondString);
 
@@ -225,9 +234,9 @@ namespace Query
                 string[] CondString = new string[6];
                 CondString[0] = strRtnCond;
                 CondString[1] = GetString(30118);
-                CondString[2] = date_日期经营.Date1String;
+                CondString[2] = date_日期经营._strBeginDate;
                 CondString[3] = GetString(30632);
-                CondString[4] = date_日期经营.Date2String;
+                CondString[4] = date_日期经营._strEndDate;
                 CondString[5] = GetString(4900);
                 strRtnCond = string.Concat(CondString);
 

@@ -176,10 +176,10 @@ namespace  Query
             this.dgv_全部明细.AutoGenerateColumns = false;
             // The range starts at midnight one month back. AddMonths clamps the day, so running on
             // the 31st starts on the last day of a shorter month.
-            this.dtp_日期_采购单.BeginDay = this.dtp_日期_采购明细.BeginDay = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_日期_采购单._BeginDate = this.dtp_日期_采购明细._BeginDate = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
             // Only the date part of EndDay reaches the query, padded to 23:59:59, so the whole of
             // today is covered.
-            this.dtp_日期_采购单.EndDay = this.dtp_日期_采购明细.EndDay = DateTime.Now;
+            this.dtp_日期_采购单._EndDate = this.dtp_日期_采购明细._EndDate = DateTime.Now;
             // Both tabs load once on open, with the default filters.
             RefreshData_Piao();
             RefreshData_AllMingXi();
@@ -214,8 +214,8 @@ namespace  Query
             }
             // The print/export headers take the date range and the summary just computed, so this
             // must run after the total text is set.
-            dgvToolButton_采购查询.SetDateHeaderText("日期：" + this.dtp_日期_采购单.BeginDay.ToString("yyyy-MM-dd") +
-                " 至 " + this.dtp_日期_采购单.EndDay.ToString("yyyy-MM-dd"));
+            dgvToolButton_采购查询.SetDateHeaderText("日期：" + this.dtp_日期_采购单._BeginDate.ToString("yyyy-MM-dd") +
+                " 至 " + this.dtp_日期_采购单._EndDate.ToString("yyyy-MM-dd"));
             dgvToolButton_采购查询.SetAmtHeaderText(txt_票合计.Text);
         }
 
@@ -235,9 +235,9 @@ namespace  Query
             // Only the date strings of BeginDay and EndDay are used, so the time part the pickers
             // hold is ignored.
             Filters[1] = " and `DT` > '";
-            Filters[2] = this.dtp_日期_采购单.BeginDay.ToString("yyyy-MM-dd");
+            Filters[2] = this.dtp_日期_采购单._BeginDate.ToString("yyyy-MM-dd");
             Filters[3] = "' and `DT` < '";
-            Filters[4] = this.dtp_日期_采购单.EndDay.ToString("yyyy-MM-dd");
+            Filters[4] = this.dtp_日期_采购单._EndDate.ToString("yyyy-MM-dd");
             Filters[5] = " 23:59:59'";
             strWhere = string.Concat(Filters);
             // The supplier filter applies only when its box is checked and a supplier name is
@@ -274,9 +274,9 @@ namespace  Query
             string[] Filters = new string[6];
             Filters[0] = strWhere;
             Filters[1] = " and `dt` > '";
-            Filters[2] = this.dtp_日期_采购明细.BeginDay.ToString("yyyy-MM-dd");
+            Filters[2] = this.dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd");
             Filters[3] = "' and `DT` < '";
-            Filters[4] = this.dtp_日期_采购明细.EndDay.ToString("yyyy-MM-dd");
+            Filters[4] = this.dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
             Filters[5] = " 23:59:59'";
             strWhere = string.Concat(Filters);
             if (this.cb_供应商_采购明细.Checked == true)

@@ -36,7 +36,7 @@ namespace Query
             {
                 _oGoods = (o_Goods)db_Goods.get_o_Goods(this.dgv_商品列表.CurrentRow.Cells["ID"].Value.ToString());
             }
-            sql = " exec p_q_商品期初结余 '" + dtp_日期.getStartDate.ToString("yyyy-MM-dd") + "'";
+            sql = " exec p_q_商品期初结余 '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "'";
             // The category code is the second positional argument. Single quotes are doubled so
             // the code stays one string literal.
             if (_oGoodsType != null) sql = sql + ",'" + Convert.ToString(_oGoodsType.类型编码).Replace("'", "''") + "'";
@@ -168,8 +168,8 @@ namespace Query
             if (!rb_商品统计.Checked) return;
             if (dgv_商品列表.CurrentRow == null) return;
             sql = "exec p_q_商品进销情况报表 '";
-            sql = sql + dtp_日期.getStartDate.ToString("yyyy-MM-dd") + "','";
-            sql = sql + dtp_日期.getEndDate.ToString("yyyy-MM-dd") + "'";
+            sql = sql + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "','";
+            sql = sql + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "'";
             sql = sql + ",@商品ID=" + dgv_商品列表.CurrentRow.Cells["ID"].Value.ToString();
             ds = new db_Goods().get_HengDataSet(sql);
             // The grid is cleared first, so an empty result shows no rows.

@@ -34,9 +34,9 @@ namespace Query
 				// Start day is inclusive and end day exclusive, so invoices dated on the end day
 				// are left out.
 				array[0] = " and (票日期 >= '";
-				array[1] = this.dtp_供应商排行_票.dtp_beg.Value.ToString("yyyy-MM-dd");
+				array[1] = this.dtp_供应商排行_票._BeginDate.Value.ToString("yyyy-MM-dd");
 				array[2] = "' and 票日期<'";
-				array[3] = this.dtp_供应商排行_票.dtp_end.Value.ToString("yyyy-MM-dd");
+				array[3] = this.dtp_供应商排行_票._EndDate.Value.ToString("yyyy-MM-dd");
 				array[4] = "')";
 				string text = string.Concat(array);
 				text = text.AddSpcSgn("供应商ID = ", this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString());
@@ -63,9 +63,9 @@ namespace Query
 			}
 			string[] array = new string[5];
 			array[0] = " and (票日期 >= '";
-			array[1] = this.dtp_供应商排行_票.dtp_beg.Value.ToString("yyyy-MM-dd");
+			array[1] = this.dtp_供应商排行_票._BeginDate.Value.ToString("yyyy-MM-dd");
 			array[2] = "' and 票日期<'";
-			array[3] = this.dtp_供应商排行_票.dtp_end.Value.ToString("yyyy-MM-dd");
+			array[3] = this.dtp_供应商排行_票._EndDate.Value.ToString("yyyy-MM-dd");
 			array[4] = "')";
 			string text2 = string.Concat(array);
 			text2 = text2.AddSpcSgn("供应商ID = ", this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString());
@@ -89,8 +89,8 @@ namespace Query
 			// Copy the ranking range into the invoice/detail range before refreshing, since
 			// rebinding the ranking grid can raise SelectionChanged, which queries the lower pane
 			// with these dates.
-			this.dtp_供应商排行_票.dtp_beg.Value = this.dtp_供应商排行.dtp_beg.Value;
-			this.dtp_供应商排行_票.dtp_end.Value = this.dtp_供应商排行.dtp_end.Value;
+			this.dtp_供应商排行_票._BeginDate.Value = this.dtp_供应商排行._BeginDate.Value;
+			this.dtp_供应商排行_票._EndDate.Value = this.dtp_供应商排行._EndDate.Value;
 			this.Refresh_供应商排行();
 			// Cleared after the refresh, so the next radio switch re-queries even if
 			// SelectionChanged just loaded that supplier.

@@ -194,8 +194,8 @@ namespace Query
 
             // These defaults only apply to the date-range mode. Its group box is hidden below, so
             // the "from today" mode is what runs.
-            dtp_日期.StartDate = System.DateTime.Now;
-            dtp_日期.EndDate = System.DateTime.Now.AddMonths(1);
+            dtp_日期._BeginDate = System.DateTime.Now;
+            dtp_日期._EndDate = System.DateTime.Now.AddMonths(1);
             // Shown overwrites this value from the saved setting "几个月之内" (default 1) when expiry
             // tracking is enabled.
             int_几个月之内.Value = 6;
@@ -319,8 +319,8 @@ namespace Query
             }
             else
             {
-                _begdate = this.dtp_日期.StartDate.ToString("yyyy-MM-dd");
-                _enddate = this.dtp_日期.EndDate.ToString("yyyy-MM-dd");
+                _begdate = this.dtp_日期._BeginDate.ToString("yyyy-MM-dd");
+                _enddate = this.dtp_日期._EndDate.ToString("yyyy-MM-dd");
             }
 
             //近效期商品===================================================
@@ -368,45 +368,7 @@ namespace Query
         }
 
 
-        /// <summary>
-        /// Loads every member row. The SQL has no birthday filter.
-        /// </summary>
-        private void refresh_生日提醒_Data()
-        {
-            //生日提醒=======================================================
-            System.String _sql = @"select m_ID,m_姓名,m_生日,m_联系电话,m_地址,m_备注,m_类型名称,m_区域名称,m_积分,m_已停用
-                , m_拼音码
-                , m_条码 from v_店_会员";
 
-            System.Data.DataSet _ds_生日提醒 = Query_近效期商品.Query_And_calculate_float((System.Data.DataSet)new Parameters.db_NowLib().Fill(_sql), "");
-
-            if (_ds_生日提醒 == null)
-            {
-                // On a null result the grid is cleared and the total text is left as it was.
-                this.dgv_生日提醒.Data_GridView = null;
-                return;
-            }
-
-
-            this.dgv_生日提醒.Data_Load(Query.DataTableCounts.getDataTable(_ds_生日提醒, 0));
-            txt_生日提醒_合计.Text = "共" + this.dgv_生日提醒.Rows.Count + "位顾客";
-            // Places the total at the bottom-right corner just under the grid. For example, a grid
-            // at X 10 with width 500 and a label of width 120 gives X 390. BringToFront keeps it
-            // from being hidden behind neighbouring controls.
-            txt_生日提醒_合计.Location = new System.Drawing.Point(dgv_生日提醒.Location.X + dgv_生日提醒.Width - txt_生日提醒_合计.Width, dgv_生日提醒.Location.Y + dgv_生日提醒.Height);
-            txt_生日提醒_合计.BringToFront();
-            _ds_生日提醒.Dispose();
-        }
-
-        private void Query_到期订单()
-        {
-            // The order search runs only when _Edit_Record_currentCtrl is set. Otherwise the order
-            // grid stays empty and its tab is never coloured.
-            if (_Edit_Record_currentCtrl != null)
-            {
-                this.Query_订单.do_Search();
-            }
-        }
 
         private void chk_近效期提醒_CheckedChanged(object sender, EventArgs e)
         {
@@ -424,10 +386,6 @@ namespace Query
             Frame.SysSet.Set_Manager.writeString("提醒选项", "到期订单", chk_到期订单.Checked ? "1" : "0");
         }
 
-        private void btn_查询_Click(object sender, EventArgs e)
-        {
-            refresh_近效期_Data();
-        }
 
         private void txt_拼音码_SizeChanged(object sender, EventArgs e)
         {
@@ -470,15 +428,7 @@ namespace Query
             Frame.SysSet.Set_Manager.writeString("提醒选项", "提醒顾客欠款", chk_提醒顾客欠款.Checked ? "1" : "0");
         }
 
-        private void btn_查询_顾客欠款_Click(object sender, EventArgs e)
-        {
-            Query_顾客欠款();
-        }
 
-        private void btn_查询_顾客上次进货时间查询_Click(object sender, EventArgs e)
-        {
-            Query_顾客上次进货时间查询();
-        }
 
         private void dgv_顾客欠款_MouseDoubleClick(object sender, MouseEventArgs e)
         {
@@ -530,9 +480,6 @@ namespace Query
             dgvToolButton4.PrintDataGridView();
         }
 
-        private void Frm_近效期商品查询_FormClosing(object sender, FormClosingEventArgs e)
-        {
-        }
 
     }
 }

@@ -43,7 +43,7 @@ namespace Query
 			}
 
 			string _str_条件_商品表 = "";
-			_str_条件_商品表 = "and t.商品编码 in (" + this.dtp_明细.StartDate.ToString("yyMM") + "第" + this.dtp_明细.EndDate.ToString("yyMM");
+			_str_条件_商品表 = "and t.商品编码 in (" + this.dtp_明细._BeginDate.ToString("yyMM") + "第" + this.dtp_明细._EndDate.ToString("yyMM");
 			this.dgvToolButton1.TheHeaderText = _str_条件_商品表;
 			// The footer copies the totals text, so it must be set after the totals line is
 			// complete, including the optional second-unit quantity.

@@ -260,7 +260,7 @@ namespace Query
             this.dgv货品.TheEndText = "";
             this.dgv货品.TheHeaderText = "数据查询和管理";
             this.dgv货品.isToExcelAndPrint = true;
-            this.dgv货品.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv货品_CellDoubleClick);
+            this.dgv货品.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Main_CellDoubleClick);
             // 
             // dgvTextBoxColumn30
             // 

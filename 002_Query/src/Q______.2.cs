@@ -49,16 +49,16 @@ namespace Query
             // Starts one calendar month before today at 00:00. For example, today the 15th gives
             // the 15th of last month. Only the yyyy-MM-dd part reaches the query, and both ends
             // are inclusive.
-            this.dtp_商品排行.Value1 = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_商品排行.Value2 = TXDate.Today;
-            this.dtp_分类排行.Value1 = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_分类排行.Value2 = TXDate.Today;
-            this.dtp_供应商排行.Value1 = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_供应商排行.Value2 = TXDate.Today;
-            this.dtp_分类排行_帐.Value1 = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_分类排行_帐.Value2 = TXDate.Today;
-            this.dtp_供应商排行_票.Value1 = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_供应商排行_票.Value2 = TXDate.Today;
+            this.dtp_商品排行._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_商品排行._EndDate = TXDate.Today;
+            this.dtp_分类排行._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_分类排行._EndDate = TXDate.Today;
+            this.dtp_供应商排行._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_供应商排行._EndDate = TXDate.Today;
+            this.dtp_分类排行_帐._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_分类排行_帐._EndDate = TXDate.Today;
+            this.dtp_供应商排行_票._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_供应商排行_票._EndDate = TXDate.Today;
             // Only the goods ranking is loaded on open. The other tabs wait for their query
             // buttons.
             this.Refresh_商品排行();
@@ -70,9 +70,9 @@ namespace Query
             string[] str;
             str = new string[5];
             str[0] = "where d_Date >= '";
-            str[1] = this.dtp_商品排行.Value1.ToString("yyyy-MM-dd");
+            str[1] = this.dtp_商品排行._BeginDate.ToString("yyyy-MM-dd");
             str[2] = "' and d_Date <= '";
-            str[3] = this.dtp_商品排行.Value2.ToString("yyyy-MM-dd");
+            str[3] = this.dtp_商品排行._EndDate.ToString("yyyy-MM-dd");
             str[4] = "' ";
             strCond = string.Concat(str);
             // Level 0 is the tree root, so selecting it applies no category filter. Tag must hold
@@ -126,8 +126,8 @@ namespace Query
             // document list matches the ranking. Only this button copies it. A tree selection
             // refreshes the ranking with the current range but leaves the document range as it
             // was.
-            this.dtp_分类排行_帐.Value1 = this.dtp_分类排行.Value1;
-            this.dtp_分类排行_帐.Value2 = this.dtp_分类排行.Value2;
+            this.dtp_分类排行_帐._BeginDate = this.dtp_分类排行._BeginDate;
+            this.dtp_分类排行_帐._EndDate = this.dtp_分类排行._EndDate;
             this.Refresh_分类排行();
         }
 
@@ -147,9 +147,9 @@ namespace Query
             blnIsAll = false;
             str = new string[5];
             str[0] = "where d_Date >= '";
-            str[1] = this.dtp_分类排行.Value1.ToString("yyyy-MM-dd");
+            str[1] = this.dtp_分类排行._BeginDate.ToString("yyyy-MM-dd");
             str[2] = "' and d_Date <= '";
-            str[3] = this.dtp_分类排行.Value2.ToString("yyyy-MM-dd");
+            str[3] = this.dtp_分类排行._EndDate.ToString("yyyy-MM-dd");
             str[4] = "' ";
             sql = string.Concat(str);
             if (this.TreeGoods_分类排行.SelectedNode != null
@@ -207,9 +207,9 @@ namespace Query
             }
             str = new string[5];
             str[0] = "where d_Date >= '";
-            str[1] = this.dtp_分类排行_帐.Value1.ToString("yyyy-MM-dd");
+            str[1] = this.dtp_分类排行_帐._BeginDate.ToString("yyyy-MM-dd");
             str[2] = "' and d_Date <= '";
-            str[3] = this.dtp_分类排行_帐.Value2.ToString("yyyy-MM-dd");
+            str[3] = this.dtp_分类排行_帐._EndDate.ToString("yyyy-MM-dd");
             str[4] = "' ";
             strCond = string.Concat(str);
             // Prefix match on the selected row's s_GDID lists documents for that category and
@@ -232,9 +232,9 @@ namespace Query
             string[] str;
             str = new string[5];
             str[0] = "where d_Date >= '";
-            str[1] = this.dtp_供应商排行.Value1.ToString("yyyy-MM-dd");
+            str[1] = this.dtp_供应商排行._BeginDate.ToString("yyyy-MM-dd");
             str[2] = "' and d_Date <= '";
-            str[3] = this.dtp_供应商排行.Value2.ToString("yyyy-MM-dd");
+            str[3] = this.dtp_供应商排行._EndDate.ToString("yyyy-MM-dd");
             str[4] = "' ";
             strCond = string.Concat(str);
             // The ORDER BY is appended last, so nothing can be added to this condition after it.

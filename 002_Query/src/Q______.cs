@@ -7,7 +7,6 @@ using Frame.MyControls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Common;
-using DataQuery;
 
 
 

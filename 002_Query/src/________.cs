@@ -30,7 +30,7 @@ namespace Query
         {
             this.InitializeComponent();
             // The form is usable only when at least one goods category exists.
-            _IsAllowShow = new db_GoodsType().Db有无商品分类() > 0 ? true : false;//是否允许显示
+            _IsAllowShow = new db_GoodsType().GetTableCount() > 0 ? true : false;//是否允许显示
         }
 
         private void FrmQ_商品进销情况报表_Load(object sender, EventArgs e)
@@ -45,8 +45,8 @@ namespace Query
             this.dgv_商品列表.ReadOnly = false;
             this.dgv_Main.ReadOnly = false;
             //
-            this.dtp_日期.StartDate = eve_系统当前时间().AddMonths(-1).Date;
-            this.dtp_日期.EndDate = eve_系统当前时间().Date;
+            this.dtp_日期._BeginDate = eve_系统当前时间().AddMonths(-1).Date;
+            this.dtp_日期._EndDate = eve_系统当前时间().Date;
             this.Tree_Goods_明细.Dock = DockStyle.Fill;
         }
 
@@ -126,9 +126,9 @@ namespace Query
             string sql1 = "";
             string[] ss = new string[5];
             ss[0] = " 日期>='";
-            ss[1] = this.dtp_日期.StartDate.ToString("yyyy-MM-dd");
+            ss[1] = this.dtp_日期._BeginDate.ToString("yyyy-MM-dd");
             ss[2] = "' and 日期<='";
-            ss[3] = this.dtp_日期.EndDate.ToString("yyyy-MM-dd");
+            ss[3] = this.dtp_日期._EndDate.ToString("yyyy-MM-dd");
             ss[4] = "'";
             sql1 = string.Concat(ss);
             //商品统计

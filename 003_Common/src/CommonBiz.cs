@@ -77,7 +77,7 @@ namespace Common
             // Doubling single quotes keeps the name inside the SQL string literal. The trailing %
             // makes this a prefix match on 品名.
             string str_查询品名 = str_商品品名 == null ? null : str_商品品名.Replace("'", "''");
-            DataSet = new db_Goods().Query_商品及分类(db_Goods.str_商品基本信息 + " where t_商品.品名 like '" + str_查询品名 + "%'");
+            DataSet = new db_Goods().Query("品名 like '" + str_查询品名 + "%'", "");
             // One row or fewer means no other goods shares the name, so only the add-new entry is
             // returned.
             if (DataSet == null || DataSet.Tables[0].Rows.Count <= 1)
@@ -99,24 +99,24 @@ namespace Common
             int int_序号 = 0;
             for (int i = 0; i < DataTable.Rows.Count; i++)
             {
-                int_序号 = DataType.int_from_obj(DataTable.Rows[i]["序号"]);
+                int_序号 = DataType.int_from_obj(DataTable.Rows[i]["商品ID"]);
                 //商品名有时候响应的商品，分类，供应商，为空. 
                 string str_品名 = DataType.string_from_obj(DataTable.Rows[i]["品名"]);
                 string str_分类 = DataType.string_from_obj(DataTable.Rows[i]["分类"]);
-                string str_地址描述 = DataType.string_from_obj(DataTable.Rows[i]["地址描述"]);
-                string str_供应商 = DataType.string_from_obj(DataTable.Rows[i]["供应商"]);
+                string str_规格 = DataType.string_from_obj(DataTable.Rows[i]["规格"]);
+                string str_单位 = DataType.string_from_obj(DataTable.Rows[i]["单位"]);
                 // Skip the goods being edited so it is not offered as its own namesake.
                 if (int_当前商品ID == int_序号)
                     continue;
 
                 arrOGoods[int_同名的商品数] = new o_Goods();
                 arrOGoods[int_同名的商品数].商品ID = int_序号;
-                // Empty fields stay as empty segments, e.g. a name with no category or address
-                // shows as "name//supplier/".
+                // Empty fields stay as empty segments, e.g. a name with no category or unit
+                // shows as "name//spec/".
                 arrOGoods[int_同名的商品数].品名 = str_品名
                     + "/" + str_分类
-                    + "/" + str_供应商
-                    + "/" + str_地址描述;
+                    + "/" + str_规格
+                    + "/" + str_单位;
 
                 int_同名的商品数++;
             }

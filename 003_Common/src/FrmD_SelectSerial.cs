@@ -339,7 +339,7 @@ namespace Common
             // Only serials with stock above zero in this product and warehouse are listed. When
             // cost is calculated by specified serial, the purchase price must also match.
             string str_条件 = "商品ID=" + _int_商品ID.ToString() + " and 仓库ID=" + _int_仓库ID.ToString() + " and 库存数量>0";
-            if (global_Set.str_成本核算 == Type_成本核算.指定序列号计算成本.ToString())
+            if (global_Set.str_成本核算 == Type_成本核算.个别计价法.ToString())
             {
                 str_条件 = str_条件 + " and 进价=" + _deci_进价.ToString();
             }

@@ -227,7 +227,7 @@ namespace Common
         }
 
         /// <summary>
-        /// 用表的第一列作下拉内容
+        /// 用表的第一列作下拉内容；有第二列时，第二列是选中项的值
         /// </summary>
         public void 设置默认值(DataTable dt)
         {
@@ -237,7 +237,7 @@ namespace Common
                 return;
             }
             this.DisplayMember = dt.Columns[0].ColumnName;
-            this.ValueMember = dt.Columns[0].ColumnName;
+            this.ValueMember = dt.Columns[dt.Columns.Count > 1 ? 1 : 0].ColumnName;
             this.DataSource = get_筛选(dt);
         }
 

@@ -261,7 +261,7 @@ namespace Finance
             // cancelling leaves the current position unchanged.
             if (os_YingSF_rec_s.objs.Length == 1)
             {
-                set_定位(os_YingSF_rec_s.objs[0].ID);
+                定位 = os_YingSF_rec_s.objs[0].付款记录ID;
                 return;
             }
 
@@ -271,7 +271,7 @@ namespace Finance
 
             if (frmD_往来记录_显示_应收应付.ShowDialog() == DialogResult.OK)
             {
-                set_定位(frmD_往来记录_显示_应收应付.付款记录ID.ToString());
+                定位 = Convert.ToInt32(frmD_往来记录_显示_应收应付.付款记录ID);
             }
         }
     }

@@ -252,7 +252,7 @@ namespace Finance
 
                 stru_单票付款信息 oStru = new stru_单票付款信息();
                 oStru.付款额 =aFu;
-                oStru.票ID = ro.Cells["销售票ID"].Value.ToString();
+                oStru.票ID = Convert.ToInt32(ro.Cells["销售票ID"].Value);
                 oStru.优惠额 = youhui;
                 list字.Add(oStru);
             }//end foreach

@@ -114,7 +114,7 @@ namespace Finance
             string str_输入错误 = CheckInput();
             if (str_输入错误 != "")
             {
-                Show.ShowError(str_输入错误);
+                MessageBox.Show(str_输入错误, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             _stru_返回参数.金额 = txt_实际收付金额.Text.ToDecimal();

@@ -10,6 +10,12 @@ namespace Finance
 {
     public partial class FrmQ_YingShouFu : FrmBaseFrame
     {
-
+        //选择查询应收或应付
+        private void cb_应收应付_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            _yingSF = cb_应收应付.SelectedIndex == 1 ? YingSF.应付 : YingSF.应收;
+            txt_单位.Text = "";
+            Refresh_Dgv_Main_All();
+        }
     }
 }

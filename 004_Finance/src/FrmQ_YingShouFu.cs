@@ -215,7 +215,7 @@ namespace Finance
         private void ShowPiaoDetail(string str_票号)
         {
             // No ticket type can be chosen until the screen is in receivable or payable mode.
-            if (_yingSF == YingSF.未选择 || _yingSF == YingSF.无) { return; }
+            if (_yingSF == YingSF.未选择) { return; }
             if (str_票号 == "")
             {
                 L_ErrOut_N("错误vxuohsSk");
@@ -245,7 +245,7 @@ namespace Finance
                 case YingSF.应付:
                     {
                         frm._票类型 = FrmD_PiaoDetail.PiaoType.采购票;
-                        frm._票ID = Convert.ToInt32(L_DB.ExecuteScalar(string.Concat("SELECT n销售票id FROM dbo.销售票 AS a WHERE REPLACE(票号,'-','')=", str_票号值, ""))).ToString();
+                        frm._票ID = Convert.ToInt32(L_DB.ExecuteScalar(string.Concat("SELECT 入库票ID FROM t_Piao_In AS a WHERE REPLACE(票号,'-','')=", str_票号值, ""))).ToString();
                         break;
                     }
             }

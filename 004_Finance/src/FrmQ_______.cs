@@ -212,7 +212,7 @@ namespace Finance
                 return;
             }
 
-            DataSet ds = new db_YingSF_rec().FindBy_顾客ID(str_顾客ID);
+            DataSet ds = new db_YingSF_rec().Select_顾客应收明细(str_顾客ID);
 
             if (ds != null)
             {

@@ -83,7 +83,7 @@ namespace Finance {
             if (MessageBox.Show("本按钮只适合还没有录入期初付款数据的客户。\r\n如果已经有记录，请到【进出账凭证】中完成期初已收额修改！\r\n \r\n您确定本操作是对还没有录入期初付款数据的客户吗？", "确认信息", MessageBoxButtons.OKCancel) == DialogResult.Cancel) {
                 return;
             }
-            Parameters.stru_付款返回 str_付款返回 = (Parameters.stru_付款返回)oFrmD_公共付款对话框._stru_返回参数;
+            Parameters.stru_付款返回 str_付款返回 = Parameters.CaiWu.期初收付款.Save_Transact_顾客_收期初欠款(oFrmD_公共付款对话框._stru_返回参数);
             // An empty strMsg marks a saved payment. Any other text means the save failed.
             if (str_付款返回.strMsg != "") {
                 ToolBox.msgHint("收款保存失败！");

@@ -47,7 +47,7 @@ namespace Finance
                 return;
             // A non-empty strMsg means the payment failed, so nothing is logged, refreshed or
             // flagged.
-            stru_付款返回 r = (stru_付款返回)((o_进出票)i_fp.stru_收款信息).CreateObj();
+            stru_付款返回 r = Parameters.CaiWu.销售收款.Save_Transact_顾客_对销售票付款(i_fp.stru_收款信息);
             if (r.strMsg != "")
             {
                 MessageBoxEx_Manager.ShowMessage(r.strMsg + "，付款失败");

@@ -187,13 +187,13 @@ namespace Finance
             // by handover time. The two ends use different date formats, BoxDateFm2 and
             // BoxDateFm3.
             string[] ws = new string[] {
-	    "where    (班组表.开机时间 between ",
+	    "(班组表.开机时间 between ",
                      dtp_日期.DateStart.ToString (Frame.global_Set.BoxDateFm2),
                      " and ",
                      dtp_日期.DateEnd.ToString(Frame.global_Set.BoxDateFm3),
             ") order by 班组表.交班时间" };
             s = string.Concat(ws);
-            Parameters.os_ChangeGroup oBJ = (Parameters.os_ChangeGroup)os_ChangeGroup.ALL_Select_byWhere(s);
+            Parameters.os_ChangeGroup oBJ = Parameters.biz_ChangeGroup.Query_osByCond(s);
             if (oBJ != null && oBJ.objs != null && oBJ.objs.Length > 0)
             {
                 global_Set.SetDgv(dgv_His, oBJ.objs);

@@ -227,13 +227,13 @@ namespace Finance
             }
             // The record is read from storage so the stored state is checked, not only the grid's
             // copy of it.
-            Parameters.o_FinanceRecord record = Parameters.biz_FinanceRecord.Get(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"].ToString());
+            Parameters.o_FinanceRecord record = Parameters.biz_FinanceRecord.Query_oByCond("费用记录ID=" + Convert.ToInt32(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"]));
             if (record == null)
             {
                 MessageBox.Show("未找到该记帐条");
                 return false;
             }
-            if (record.i_state == 1)
+            if (record.已作废 == 1)
             {
                 MessageBox.Show("该记帐条已经作废");
                 return false;
@@ -244,13 +244,13 @@ namespace Finance
             }
             // The record is read again after the confirmation prompt, and that fresh copy is the
             // one passed to Kill.
-            Parameters.o_FinanceRecord killRecord = Parameters.biz_FinanceRecord.Get(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"].ToString());
+            Parameters.o_FinanceRecord killRecord = Parameters.biz_FinanceRecord.Query_oByCond("费用记录ID=" + Convert.ToInt32(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"]));
             if (killRecord == null)
             {
                 MessageBox.Show("读取记帐条失败");
                 return false;
             }
-            string sError = Parameters.biz_FinanceRecord.Kill(killRecord);
+            string sError = Parameters.Biz_Finance.Kill_FinanceRecord(killRecord);
             // Kill returns an empty string on success; any other text is the reason it failed.
             if (sError != "")
             {

@@ -57,7 +57,7 @@ namespace Finance
             frm._日期 = DateTime.Now.Date;
             if (frm.ShowDialog() == DialogResult.Cancel) return;
             if (MessageBox.Show(Frame.ADO.LocalAL.GetLan(5312), Frame.ADO.LocalAL.GetLan(2374), MessageBoxButtons.OKCancel) == DialogResult.Cancel) return;
-            Parameters.stru_付款返回 retM = (Parameters.stru_付款返回)frm._stru_返回参数;
+            Parameters.stru_付款返回 retM = Parameters.CaiWu.期初收付款.Save_Transact_供应商_付期初欠款(frm._stru_返回参数);
             // A non-empty message means the payment failed, so nothing is refreshed or printed.
             if (retM.strMsg.Trim() != "")
             {
@@ -168,7 +168,7 @@ namespace Finance
             frm._oSupplier = this._oSupplier;
             frm._strPiaoIDs = GetSelectPiaoID();
             if (frm.ShowDialog() == DialogResult.Cancel) return;
-            Parameters.stru_付款返回 retM = (Parameters.stru_付款返回)frm.stru_付款信息;
+            Parameters.stru_付款返回 retM = Parameters.CaiWu.采购付款.Save_Transact_供应商_对采购票收款(frm.stru_付款信息);
             if (retM.strMsg != "")
             {
                 Frame.MessageShowDialog.MyMessageBox.Show(retM.strMsg + Frame.ADO.LocalAL.GetLan(5514));

@@ -194,15 +194,15 @@ namespace ItemsSetting
 
             // Set before any image is added, so the icons are stored at 32-bit depth.
             imageListMain.ColorDepth = ColorDepth.Depth32Bit;
-            img = (Image)Properties.Resources.ResourceManager.GetObject("img_男");
+            img = Properties.Resources.GetImage("img_男");
             imageListMain.Images.Add("男", img);
-            img = (Image)Properties.Resources.ResourceManager.GetObject("img_女");
+            img = Properties.Resources.GetImage("img_女");
             imageListMain.Images.Add("女", img);
 
-            img = (Image)Properties.Resources.ResourceManager.GetObject("img_图形");
+            img = Properties.Resources.GetImage("img_图形");
             btn_图形.Image = img;
 
-            img = (Image)Properties.Resources.ResourceManager.GetObject("表格");
+            img = Properties.Resources.GetImage("表格");
             btn_表格.Image = img;
         }
 

@@ -139,7 +139,7 @@ namespace ItemsSetting
                     sql += " and 分类编号 like '" + oCustomerTree.分类编号.Replace("'", "''") + "%'";
                 }
             }
-            sql += " and " + Query_销售单.getWhere();
+            sql += " and (" + Query_销售单.getWhere() + ")";
             // Quotes are doubled so that a name containing an apostrophe stays inside the SQL
             // literal.
             string strName = txt_顾客名称.Text.Trim().Replace("'", "''");
@@ -267,19 +267,19 @@ namespace ItemsSetting
             // on an ImageList empties it.
             imageListMain.ColorDepth = ColorDepth.Depth32Bit;
             {
-                Image im = (Image)Properties.Resources.ResourceManager.GetObject("顾客");
+                Image im = Properties.Resources.GetImage("顾客");
                 imageListMain.Images.Add("Customer", im);
             }
             {
-                Image im = (Image)Properties.Resources.ResourceManager.GetObject("表格");
+                Image im = Properties.Resources.GetImage("表格");
                 imageListMain.Images.Add("DataTable", im);
             }
             {
-                Image im = (Image)Properties.Resources.ResourceManager.GetObject("img_图形");
+                Image im = Properties.Resources.GetImage("img_图形");
                 tabItem_图形.Image = im;
             }
             {
-                Image im = (Image)Properties.Resources.ResourceManager.GetObject("表格");
+                Image im = Properties.Resources.GetImage("表格");
                 tabItem_表格.Image = im;
             }
         }

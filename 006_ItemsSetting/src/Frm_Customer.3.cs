@@ -15,11 +15,11 @@ namespace ItemsSetting
         {
             var d = new Common.FrmD_ChooseMyCombox();
             d.myTitle = "请选择一个默认的 付款方式 ";
-            // Only enabled payment types are offered, and 记账 is always excluded.
-            string sql = "select  名称 from data_付款方式类型 where 是否启用=1 and 名称<>'记账' ";
-            System.Data.DataSet ds = Common.DBLocalOp.GetDataSet(new Parameters.db_Finance_ZiChan(), sql, true);
-            d.mycombox.DataSource = ds.Tables[0];
-            d.mycombox.ValueMember = "名称";
+            // The payment methods are the asset accounts (Finance_ZiChan); only enabled ones are
+            // offered. The choice is kept in the customer's 默认资产分类ID.
+            Parameters.os_Finance_ZiChan os = Parameters.biz_Finance_ZiChan.Query_osByCond("停用=0");
+            d.mycombox.DataSource = os == null ? null : os.objs;
+            d.mycombox.ValueMember = "资产分类ID";
             d.mycombox.DisplayMember = "名称";
 
             // The payment method list is loaded first, but the dialog is only shown when at least
@@ -32,7 +32,7 @@ namespace ItemsSetting
             }
             if (d.ShowDialog() == DialogResult.OK)
             {
-                if (DBLocalOp.SetDataInDB(new Parameters.db_Customer(), d.mycombox.Value.ToString(), ids))
+                if (d.mycombox.SelectedValue != null && Set_顾客字段("默认资产分类ID", d.mycombox.SelectedValue.ToString(), ids))
                 {
                     refresh_列表和头像_并合计();
                     Common.MyMessageBox.ShowInformation("设置成功");
@@ -42,6 +42,21 @@ namespace ItemsSetting
                     Common.MyMessageBox.ShowInformation("设置失败");
                 }
             }
+        }
+
+        /// <summary>
+        /// Sets one integer field of every customer in ids (comma-separated IDs); false at the first
+        /// failure.
+        /// </summary>
+        private bool Set_顾客字段(string str_字段, string str_值, string ids)
+        {
+            int i_值;
+            if (!int.TryParse(str_值, out i_值)) return false;
+            foreach (string id in ids.Split(','))
+            {
+                if (!Parameters.biz_Customer.Update_顾客(str_字段 + "=" + i_值.ToString(), id.Trim())) return false;
+            }
+            return true;
         }
 
         /// <summary>
@@ -55,7 +70,6 @@ namespace ItemsSetting
 
             d.mycombox.ContentType = Common.EnumContentType.业务员ID;
 
-            d.mycombox.ValueVisible = false;
             d.mycombox.Text = "请选择一个默认的 业务员 ";
 
             string ids = GetCustomersIDs().Trim();
@@ -67,7 +81,7 @@ namespace ItemsSetting
 
             if (d.ShowDialog() == DialogResult.OK)
             {
-                if (DBLocalOp.SetDataInDB(new Parameters.db_Customer(), d.mycombox.Value.ToString(), ids))
+                if (d.mycombox.SelectedValue != null && Set_顾客字段("默认业务员ID", d.mycombox.SelectedValue.ToString(), ids))
                 {
                     refresh_列表和头像_并合计();
                     Common.MyMessageBox.ShowInformation("设置成功");
@@ -154,7 +168,8 @@ namespace ItemsSetting
                 CaptionText = dgv_Main.SelectedRows[0].Cells[_strObjectName + "名称"].Value.ToString();
             }
             // Single quotes are doubled because the name is placed inside a SQL string literal.
-            sp = sp.Get_data_Model_From_DB(Query_Where: " where 顾客名称 ='" + CaptionText.Replace("'", "''") + "'");
+            Parameters.os_Customer os_顾客 = Parameters.biz_Customer.Query_osByCond("顾客名称 ='" + CaptionText.Replace("'", "''") + "'");
+            sp = os_顾客 == null ? null : os_顾客.objs[0];
             if (sp == null)
             {
                 MyMessageBox.ShowInformation("未找到该顾客");
@@ -168,7 +183,7 @@ namespace ItemsSetting
             decimal dd =0M;
             decimal ddddd =0M;
             // The dialog opens with the current opening value already filled in.
-            d.returnText = sp .期初预收额度.ToString ();
+            d.returnText = sp .期初预收额.ToString ();
             if (d.ShowDialog() == DialogResult.Cancel)
                 return;
             sJE = d.returnText;
@@ -184,23 +199,23 @@ namespace ItemsSetting
                 return;
             }
             // An unchanged value returns without writing to the database.
-            if (dd == sp .期初预收额度 )
+            if (dd == sp .期初预收额 )
                 return;
             // The balance moves by the same amount as the opening value. Example: opening 500,
             // balance 200, new opening 400 gives a difference of 100 and a balance of 100. A new
             // opening of 200 gives a difference of 300 and a balance of -100, so it is rejected.
-            ddddd = sp .期初预收额度 - dd;
+            ddddd = sp .期初预收额 - dd;
             // Only a negative result is refused. A balance of exactly zero is accepted.
-            if (decimal.Compare(sp .预收余额 - ddddd , 0) < 0)
+            if (decimal.Compare(sp .预收款 - ddddd , 0) < 0)
             {
-                MyMessageBox.ShowInformation("当前预收余额为" + sp .预收余额.ToString() + ",修改后预收余额将小于0,请重新输入!");
+                MyMessageBox.ShowInformation("当前预收余额为" + sp .预收款.ToString() + ",修改后预收余额将小于0,请重新输入!");
                 return;
             }
-            sp .期初预收额度=dd ;
-            sp .预收余额 = sp .预收余额 - ddddd;
+            sp .期初预收额=dd ;
+            sp .预收款 = sp .预收款 - ddddd;
 
             // The opening value and the balance are saved together in one update keyed by 顾客ID.
-            if (sp.Update_data_Model_To_DB("顾客ID"))
+            if (Parameters.biz_Customer.Modify(sp, "期初预收额,预收款"))
             {
                 ds = getCustomerDataSet();
                 Refresh_dgv_并计算合计(ds);

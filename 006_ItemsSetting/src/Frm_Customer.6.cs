@@ -25,11 +25,11 @@ namespace ItemsSetting
                 return;
             }
             DataTable dt = ds.Tables[0];
-            string strKey = _strObjectName + "_OID";
+            string strKey = _strObjectName + "ID";
             foreach (DataRow dr in dt.Rows)
             {
-                ListViewItem item = new ListViewItem(dt.Columns.Contains("Name") ? dr["Name"].ToString() : "");
-                item.Tag = dt.Columns.Contains(strKey) ? dr[strKey].ToString() : "";
+                ListViewItem item = new ListViewItem(dr["顾客名称"].ToString());
+                item.Tag = dr[strKey].ToString();
                 item.ImageKey = "Customer";
                 item.Group = lstv_顾客.Groups.Count > 0 ? lstv_顾客.Groups[0] : null;
                 lstv_顾客.Items.Add(item);
@@ -54,7 +54,7 @@ namespace ItemsSetting
             {
                 foreach (DataGridViewRow row in dgv_Main.SelectedRows)
                 {
-                    object v = row.Cells[_strObjectName + "_OID"].Value;
+                    object v = row.Cells[_strObjectName + "ID"].Value;
                     if (v != null && v != DBNull.Value)
                     {
                         ids.Add(v.ToString());

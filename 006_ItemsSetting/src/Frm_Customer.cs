@@ -39,15 +39,8 @@ namespace ItemsSetting
             // The price scheme column shows which sale price each customer gets.
             setControls_售价方案();//设置售价方案的变色
 
-            // The view last chosen is selected again (see btn_图形/btn_表格 in FrmI_员工管理).
-            if (CommonX.LoadReg("用户选项", "显示方式", "顾客资料", "表格") == "图形")
-            {
-                tabControl1.SelectedTab = this.tabItem_图形;
-            }
-            else
-            {
-                tabControl1.SelectedTab = this.tabItem_表格;
-            }
+            // The form opens on the table view; the icon view is one tab away.
+            tabControl1.SelectedTab = this.tabItem_表格;
             Query_销售单.dgv_Using = dgv_Main;
 
             this.InitImageList();

@@ -7,12 +7,8 @@ using Frame;
 
 namespace ItemsSetting
 {
-    public class Frm_LoadExcel_供应商资料 : FrmBaseFrame
+    public partial class Frm_LoadExcel_供应商资料 : FrmBaseFrame
     {
-        private DataSet _ds; //数据集
-        private DataTable _dt_XmlDataTable;//数据集
-        private Frm_进度条 _frm_进度条;
-        private DataGridViewX dgv_Main;
 
         private void btn_导入数据_Click(object sender, EventArgs e)
         {
@@ -42,41 +38,46 @@ namespace ItemsSetting
             for (int i = 0; i < dgv_Main.RowCount; i++)
             {
                 Parameters.o_Supplier p_Supplier = new Parameters.o_Supplier();
+                DataGridViewCellCollection cells = dgv_Main.Rows[i].Cells;
 
-                p_Supplier.S_名称 = Convert.ToString(dgv_Main.Rows[i].Cells["供应商名称"].Value).Trim();		//名称
-                p_Supplier.S_等级 = Convert.ToString(dgv_Main.Rows[i].Cells["等级(A,B,C,D)"].Value).Trim();		//等级
-                p_Supplier.S_联系人 = Convert.ToString(dgv_Main.Rows[i].Cells["联系人"].Value).Trim();		//联系人
-                p_Supplier.S_手机号 = Convert.ToString(dgv_Main.Rows[i].Cells["手机号"].Value).Trim();		//手机号
-                p_Supplier.S_电话 = Convert.ToString(dgv_Main.Rows[i].Cells["电话"].Value).Trim();		//电话
-                p_Supplier.S_邮箱 = Convert.ToString(dgv_Main.Rows[i].Cells["邮箱"].Value).Trim();		//邮箱
-                p_Supplier.S_地址 = Convert.ToString(dgv_Main.Rows[i].Cells["地址"].Value).Trim();		//地址
-                p_Supplier.S_客户备注 = Convert.ToString(dgv_Main.Rows[i].Cells["客户备注"].Value).Trim();		//客户备注
-                p_Supplier.S_备注 = Convert.ToString(dgv_Main.Rows[i].Cells["备注"].Value).Trim();		//备注
-                // Only the exact text "True" marks a key customer; any other value, including
-                // empty, gives 0.
-                p_Supplier.S_关键客户 = Convert.ToString(dgv_Main.Rows[i].Cells["关键客户"].Value) == "True" ? 1 : 0;		//关键客户
+                p_Supplier.名称 = Convert.ToString(cells["名称"].Value).Trim();		//名称
+                p_Supplier.供应商分类 = Convert.ToString(cells["供应商分类"].Value).Trim();
+                p_Supplier.地址 = Convert.ToString(cells["地址"].Value).Trim();
+                p_Supplier.联系人 = Convert.ToString(cells["联系人"].Value).Trim();		//联系人
+                p_Supplier.联系电话 = Convert.ToString(cells["联系电话"].Value).Trim();
+                p_Supplier.联系电话2 = Convert.ToString(cells["联系电话2"].Value).Trim();
+                p_Supplier.供应商备注 = Convert.ToString(cells["供应商备注"].Value).Trim();		//备注
+                p_Supplier.账号 = Convert.ToString(cells["账号"].Value).Trim();
+                p_Supplier.税号 = Convert.ToString(cells["税号"].Value).Trim();
+                // "1", "True" or "是" marks a disabled supplier; any other value, including empty,
+                // gives 0.
+                string s停用 = Convert.ToString(cells["已停用"].Value).Trim();
+                p_Supplier.已停用 = (s停用 == "1" || s停用 == "True" || s停用 == "是") ? 1 : 0;
 
-                S_助记码 = dgv_Main.Rows[i].Cells["助记码"].Value;
+                S_助记码 = cells["拼音码"].Value;
                 // A supplied code is kept untrimmed; otherwise it is derived from the trimmed
                 // name, and a null name cell leaves it unset.
                 if (S_助记码 != null && Convert.ToString(S_助记码) != "")
                 {
-                    p_Supplier.S_助记码 = S_助记码.ToString();		//助记码
+                    p_Supplier.拼音码 = S_助记码.ToString();		//助记码
                 }
                 else
                 {
-                    S_名称 = dgv_Main.Rows[i].Cells["供应商名称"].Value;
+                    S_名称 = cells["名称"].Value;
                     if (S_名称 != null)
-                        p_Supplier.S_助记码 = AF_Fun.GetChineseSpell(S_名称.ToString().Trim());
+                        p_Supplier.拼音码 = My_数据转换.ShuRuMa(S_名称.ToString().Trim());
                 }
 
-                // One 信誉 column fills all three ratings. A null cell converts to 0, but
-                // non-numeric text throws.
-                p_Supplier.S_品质信誉 = p_Supplier.S_交期信誉 = p_Supplier.S_服务信誉 = Convert.ToDecimal(dgv_Main.Rows[i].Cells["信誉"].Value);
-                p_Supplier.S_信用额度 = p_Supplier.S_可用额度 = Convert.ToDecimal(dgv_Main.Rows[i].Cells["信用额度"].Value);
+                // The opening amounts start the running balances, as a new supplier entered by
+                // hand does (FrmD_InputSupplier). Blank amounts are 0; they were checked in step one.
+                decimal dec期初应付额, dec期初预付额;
+                decimal.TryParse(Convert.ToString(cells["期初应付额"].Value), out dec期初应付额);
+                decimal.TryParse(Convert.ToString(cells["期初预付额"].Value), out dec期初预付额);
+                p_Supplier.期初应付额 = p_Supplier.应付额 = dec期初应付额;
+                p_Supplier.期初预付额 = p_Supplier.预付款 = dec期初预付额;
 
                 if (_frm_进度条 != null)
-                    _frm_进度条.tl_进度百分比(dgv_Main.RowCount, i);
+                    _frm_进度条.AddValue(dgv_Main.RowCount, i);
 
                 #region 6创建信息添加到集合
 
@@ -121,10 +122,10 @@ namespace ItemsSetting
             string v_error_db = "";
             for (int i = 0; i < dgv_Main.RowCount; i++)
             {
-                v_excel_name = Convert.ToString(dgv_Main.Rows[i].Cells["供应商名称"].Value).Trim();
-                // Only records not marked 停用 are looked up, so a disabled supplier with the same
+                v_excel_name = Convert.ToString(dgv_Main.Rows[i].Cells["名称"].Value).Trim();
+                // Only records not marked 已停用 are looked up, so a disabled supplier with the same
                 // name does not block the row.
-                Parameters.o_Supplier p_adjust1 = (Parameters.o_Supplier)Parameters.ZiLiao.供应商.GetModel_供应商("【名称:】" + v_excel_name + "【停用:】" + "False");
+                Parameters.o_Supplier p_adjust1 = Parameters.biz_Supplier.Query_oByCond("where 名称='" + v_excel_name.Replace("'", "''") + "' and 已停用=0");
                 if (p_adjust1 != null)
                 {
                     string[] o =
@@ -137,7 +138,7 @@ namespace ItemsSetting
                 // skipped.
                 for (int j = i + 1; j < dgv_Main.RowCount; j++)
                 {
-                    string v_other_name = Convert.ToString(dgv_Main.Rows[j].Cells["供应商名称"].Value);
+                    string v_other_name = Convert.ToString(dgv_Main.Rows[j].Cells["名称"].Value);
                     if (v_other_name == "")
                         continue;
                     if (v_excel_name != v_other_name)

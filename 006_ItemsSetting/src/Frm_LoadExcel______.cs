@@ -56,7 +56,8 @@ namespace ItemsSetting
 
         private void Frm_LoadExcel_供应商资料_Load(object sender, EventArgs e)
         {
-            DgvCommon.InitDatagridView(dgv_Main, false);
+            // The grid shows only its own columns, bound by the sheet's column titles.
+            dgv_Main.AutoGenerateColumns = false;
         }
 
         private void btn_选择Excel文件位置_Click(object sender, EventArgs e)
@@ -98,7 +99,7 @@ namespace ItemsSetting
         private ArrayList LoadExcelTableName()
         {
             ArrayList _tmp = new ArrayList();
-            foreach (DataRow _dr in ExcelHelper.OpenExcelExcel(txt_Excel文件路径.Text).Rows)
+            foreach (DataRow _dr in CommFun.GetExcelSheetNames(txt_Excel文件路径.Text).Rows)
             {
                 // The third column of each row is taken as the sheet name.
                 _tmp.Add(_dr[2]);
@@ -112,7 +113,7 @@ namespace ItemsSetting
             if (_dt_XmlDataTable != null) return _dt_XmlDataTable;
             try
             {
-                _ds = ExcelHelper.GetExcelDataSet("SELECT * FROM [" + cb_ExcelWorkSheet.Text + "$]",
+                _ds = CommFun.GetExcelSheetContent("SELECT * FROM [" + cb_ExcelWorkSheet.Text + "$]",
                     txt_Excel文件路径.Text);
             }
             catch (Exception)
@@ -222,22 +223,22 @@ namespace ItemsSetting
             if (tabControl1.SelectedIndex < tabControl1.Tabs.Count - 1)
             {
                 tabControl1.SelectedIndex += 1;
-                WindowCommon.SetCtrlVisible(btn_上一步, true);
+                btn_上一步.Visible = true;
             }
             else
             {
-                WindowCommon.SetCtrlVisible(btn_上一步, true);
-                WindowCommon.SetCtrlVisible(btn_下一步, false);
+                btn_上一步.Visible = true;
+                btn_下一步.Visible = false;
             }
             // On the last tab, Next gives way to Import.
             if (tabControl1.SelectedIndex == tabControl1.Tabs.Count - 1)
             {
-                WindowCommon.SetCtrlVisible(btn_下一步, false);
-                WindowCommon.SetCtrlVisible(btn_导入数据, true);
+                btn_下一步.Visible = false;
+                btn_导入数据.Visible = true;
             }
             else
             {
-                WindowCommon.SetCtrlVisible(btn_导入数据, false);
+                btn_导入数据.Visible = false;
             }
             txt_合计.Visible = lb_合计.Visible = true;
         }
@@ -247,18 +248,18 @@ namespace ItemsSetting
             if (tabControl1.SelectedIndex > 0)
             {
                 tabControl1.SelectedIndex -= 1;
-                WindowCommon.SetCtrlVisible(btn_下一步, true);
+                btn_下一步.Visible = true;
             }
             else
             {
-                WindowCommon.SetCtrlVisible(btn_上一步, false);
-                WindowCommon.SetCtrlVisible(btn_下一步, true);
+                btn_上一步.Visible = false;
+                btn_下一步.Visible = true;
             }
             if (tabControl1.SelectedIndex == 0)
             {
-                WindowCommon.SetCtrlVisible(btn_上一步, false);
+                btn_上一步.Visible = false;
             }
-            WindowCommon.SetCtrlVisible(btn_导入数据, false);
+            btn_导入数据.Visible = false;
             txt_合计.Visible = lb_合计.Visible = false;
             // Going back after a text import clears the path and the table, so a workbook picked
             // later is not shadowed by the old text table.

@@ -131,15 +131,15 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             Image img;
             //初始化ImageListMini
             this.imageListMain.ColorDepth = ColorDepth.Depth32Bit;
-            img = (Image)Properties.Resources.ResourceManager.GetObject("供应商");
+            img = Properties.Resources.GetImage("供应商");
             // "UnChecked" and "Checked" are the image keys for normal and selected suppliers in
             // the picture list.
             this.imageListMain.Images.Add("UnChecked", img);
-            img = (Image)Properties.Resources.ResourceManager.GetObject("供应商_选中");
+            img = Properties.Resources.GetImage("供应商_选中");
             this.imageListMain.Images.Add("Checked", img);
-            img = (Image)Properties.Resources.ResourceManager.GetObject("img_图形");
+            img = Properties.Resources.GetImage("img_图形");
             btn_图形.Image = img;
-            img = (Image)Properties.Resources.ResourceManager.GetObject("表格");
+            img = Properties.Resources.GetImage("表格");
             btn_表格.Image = img;
         }
         #endregion

@@ -269,7 +269,6 @@ namespace ItemsSetting
             // Example: opening 1000 raised to 1200 gives 差额 -200, and a 应付额 of 500 becomes 700.
             decimal 差额 = lo_Supplier.期初应付额 - d;
             lo_Supplier.期初应付额 = d;
-            lo_Supplier.期初欠款额 = lo_Supplier.期初欠款额 - 差额;
             lo_Supplier.应付额 = lo_Supplier.应付额 - 差额;
             if (!biz_Supplier.Modify(lo_Supplier))
             {

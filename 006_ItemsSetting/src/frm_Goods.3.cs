@@ -71,7 +71,7 @@ namespace ItemsSetting
             }
 
             // The conditions the user built in the query control (it answers "1=1" and more).
-            sqlstring = sqlstring + " and " + Query_商品.getWhere();
+            sqlstring = sqlstring + " and (" + Query_商品.getWhere() + ")";
 
             sqlstring += " order by 商品ID";
 

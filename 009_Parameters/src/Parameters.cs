@@ -69,28 +69,28 @@ namespace Parameters
         {
             // A DBNull column leaves the constructor default; int.Parse throws on text that is not
             // a whole number, such as "3.5".
-            if (dr["dcjmainid"] != System.DBNull.Value)
+            if (dr["MainID"] != System.DBNull.Value)
             {
-                _MainID = (int.Parse(dr["dcjmainid"].ToString()));
+                _MainID = (int.Parse(dr["MainID"].ToString()));
             }
-            if (dr["dclb"] != System.DBNull.Value)
+            if (dr["小资料类型"] != System.DBNull.Value)
             {
 
-                _类别 = dr["dclb"].ToString();
+                _类别 = dr["小资料类型"].ToString();
             }
-            if (dr["dcjmc"] != System.DBNull.Value)
+            if (dr["名称"] != System.DBNull.Value)
             {
 
-                _名称 = dr["dcjmc"].ToString();
+                _名称 = dr["名称"].ToString();
             }
-            if (dr["xh"] != System.DBNull.Value)
+            if (dr["序号"] != System.DBNull.Value)
             {
-                _序号 = (int.Parse(dr["xh"].ToString()));
+                _序号 = (int.Parse(dr["序号"].ToString()));
             }
-            if (dr["bz"] != System.DBNull.Value)
+            if (dr["备注"] != System.DBNull.Value)
             {
 
-                _备注 = dr["bz"].ToString();
+                _备注 = dr["备注"].ToString();
             }
         }
 
@@ -140,6 +140,89 @@ namespace Parameters
             }
             return true;
 
+        }
+    }
+
+    /// <summary>
+    /// 窗口的操作类型
+    /// </summary>
+    public class PubConstant
+    {
+        public const string c_str_Add = "新增";
+        public const string c_str_Edit = "修改";
+    }
+
+    /// <summary>
+    /// 数据表 doc_small_items (常用小资料: 单位、品牌、摘要等, 按 小资料类型 分组) 的数据层
+    /// </summary>
+    public class db_doc_small_items : base_db
+    {
+        public bool Insert(o_doc_small_items obj1)
+        {
+            return ParamSql.ExecuteSQL("insert into doc_small_items (小资料类型, 名称, 序号, 备注) values (@p0, @p1, @p2, @p3)",
+                obj1.类别, obj1.名称, obj1.序号, obj1.备注);
+        }
+
+        public bool Update(o_doc_small_items obj1)
+        {
+            return ParamSql.ExecuteSQL("update doc_small_items set 小资料类型=@p0, 名称=@p1, 序号=@p2, 备注=@p3 where MainID=@p4",
+                obj1.类别, obj1.名称, obj1.序号, obj1.备注, obj1.MainID);
+        }
+
+        public bool Delete(string str_MainID)
+        {
+            return ParamSql.ExecuteSQL("delete from doc_small_items where MainID=@p0", str_MainID);
+        }
+
+        public DataSet SelectByID(string str_MainID)
+        {
+            return ParamSql.GetDataSet("select * from doc_small_items where MainID=@p0", str_MainID);
+        }
+
+        /// <summary>cond is a bare condition (no WHERE); empty selects every row. Sorted by 序号.</summary>
+        public DataSet SelectByCond(string cond)
+        {
+            return dbFunction.GetDataSet("select * from doc_small_items" + ParamSql.WhereCond(cond) + " order by 序号, MainID");
+        }
+    }
+
+    public class biz_doc_small_items
+    {
+        public static bool Add(o_doc_small_items obj1)
+        {
+            return new db_doc_small_items().Insert(obj1);
+        }
+
+        public static bool Modify(o_doc_small_items obj1)
+        {
+            return new db_doc_small_items().Update(obj1);
+        }
+
+        public static bool Delete(string str_MainID)
+        {
+            return new db_doc_small_items().Delete(str_MainID);
+        }
+
+        public static o_doc_small_items Query_oByID(string str_MainID)
+        {
+            os_doc_small_items os = new os_doc_small_items();
+            return os.Mapping(new db_doc_small_items().SelectByID(str_MainID)) ? os.objs[0] : null;
+        }
+
+        public static o_doc_small_items Query_oByCond(string cond)
+        {
+            os_doc_small_items os = new os_doc_small_items();
+            return os.Mapping(new db_doc_small_items().SelectByCond(cond)) ? os.objs[0] : null;
+        }
+
+        /// <summary>
+        /// 一类小资料 (小资料类型) 的全部条目; 没有时 isValid 为 false
+        /// </summary>
+        public static os_doc_small_items QueryByClass(string str_小资料类型)
+        {
+            os_doc_small_items os = new os_doc_small_items();
+            os.Mapping(ParamSql.GetDataSet("select * from doc_small_items where 小资料类型=@p0 order by 序号, MainID", str_小资料类型));
+            return os;
         }
     }
 

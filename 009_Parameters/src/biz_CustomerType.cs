@@ -101,6 +101,12 @@ namespace Parameters
             return dbFunction.GetDataSet("select * from CustomerType");
         }
 
+        /// <summary>列表用: 折扣按百分率存放 (100 为不打折)</summary>
+        public DataSet SelectAll_百分率()
+        {
+            return dbFunction.GetDataSet("select 顾客类型ID, 类型名称, 折扣, 备注 from CustomerType order by 顾客类型ID");
+        }
+
         public DataSet SelectByID(string str_顾客类型ID)
         {
             return ParamSql.GetDataSet("select * from CustomerType where 顾客类型ID=@p0", str_顾客类型ID);

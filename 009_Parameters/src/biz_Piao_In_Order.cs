@@ -71,6 +71,12 @@ namespace Parameters
             return ParamSql.GetDataSet("select * from Piao_In_Order where 订单票ID=@p0", str_订单票ID);
         }
 
+        /// <summary>没有明细行 (Soldalix_In_Order) 的采购订单数</summary>
+        public int Select_空票()
+        {
+            return dbFunction.GetIntValue("select count(*) from Piao_In_Order p where not exists (select 1 from Soldalix_In_Order s where s.订单票ID = p.订单票ID)");
+        }
+
         /// <summary>cond is a bare condition (no WHERE); empty selects every row.</summary>
         public DataSet SelectByCond(string cond)
         {

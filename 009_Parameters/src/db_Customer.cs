@@ -323,6 +323,18 @@ namespace Parameters
             return dbFunction.ExecuteSQL(sql);
         }
 
+        /// <summary>
+        /// 顾客资料列表: 顾客及其顾客类型名称、分类名称, 列名与顾客列表的列一致。
+        /// cond 为条件 (不带 where, 可用列表的列名, 可带 order by), str_top 为 " top 100 " 之类或 ""
+        /// </summary>
+        public DataSet GetList_DataSet(string cond, string str_top)
+        {
+            string sql = "select " + str_top + " * from (select 顾客表.*, CustomerType.类型名称 as 顾客类型, CustomerTree.名称 as 分类, 顾客表.最近消费日期 as 最近销售日期"
+                + " from 顾客表 left join CustomerType on 顾客表.顾客类型ID = CustomerType.顾客类型ID"
+                + " left join CustomerTree on 顾客表.分类编号 = CustomerTree.分类编号) v where " + cond;
+            return dbFunction.GetDataSet(sql);
+        }
+
         public DataSet SelectCustomerByCond(string cond)
         {
             return SelectCustomerByCond(cond, false);

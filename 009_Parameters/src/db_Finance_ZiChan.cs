@@ -53,6 +53,20 @@ namespace Parameters
         }
 
 
+        /// <summary>
+        /// 资产帐户(付款方式)列表: 第一列为名称, 列名为 str_列名, 第二列为 资产分类ID;
+        /// is只含启用 为 true 时不含已停用的帐户
+        /// </summary>
+        public DataSet select_dsum_byfield_from(string str_列名, bool is只含启用)
+        {
+            string sql = "select 名称 as [" + str_列名.Replace("]", "") + "], 资产分类ID from Finance_ZiChan";
+            if (is只含启用)
+            {
+                sql = sql + " where 停用 = 0";
+            }
+            return dbFunction.GetDataSet(sql + " order by 资产分类ID");
+        }
+
         //构造函数
         public db_Finance_ZiChan()
         {

@@ -239,7 +239,6 @@ namespace Stock
             this.dgvToolButton_表格设置.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_表格设置.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvToolButton_表格设置.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.dgvToolButton_表格设置.HotFontUnderline = true;
             this.dgvToolButton_表格设置.Location = new System.Drawing.Point(842, 22);
             this.dgvToolButton_表格设置.Name = "dgvToolButton_表格设置";
             this.dgvToolButton_表格设置.Size = new System.Drawing.Size(105, 23);
@@ -824,7 +823,6 @@ namespace Stock
             this.txt_单据号.Border.Class = "TextBoxBorder";
             this.txt_单据号.FocusHighlightEnabled = true;
             this.txt_单据号.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_单据号.TextBox_OnlyInputCharacter = Frame.TextNumBox.enum_字符输入控制.数字;
             this.txt_单据号.Location = new System.Drawing.Point(544, 36);
             this.txt_单据号.MaxLength = 20;
             this.txt_单据号.Name = "txt_单据号";
@@ -1028,7 +1026,7 @@ namespace Stock
             // cb_仓库
             // 
             this.cb_仓库.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_仓库.EnumContentType = Common.EnumContentType.仓库;
+            this.cb_仓库.ContentType = Common.EnumContentType.Libs;
             this.cb_仓库.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_仓库.FormattingEnabled = true;
@@ -1044,7 +1042,7 @@ namespace Stock
             // 
             // cb_采购员
             // 
-            this.cb_采购员.EnumContentType = Common.EnumContentType.职员;
+            this.cb_采购员.ContentType = Common.EnumContentType.EmployeeName;
             this.cb_采购员.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_采购员.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_采购员.FormattingEnabled = true;
@@ -1207,14 +1205,15 @@ namespace Stock
             this.btn_小资料.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(236)))), ((int)(((byte)(236)))));
             this.btn_小资料.Location = new System.Drawing.Point(551, 4);
             this.btn_小资料.Name = "btn_小资料";
-            this.btn_小资料.S_Small_Class = Common.Small_Class.供应商;
+            this.btn_小资料.Set_资料分类 = Common.Small_Class.摘要_采购;
+            this.btn_小资料.Set_绑定MyComboBox = this.cb_备注;
             this.btn_小资料.Size = new System.Drawing.Size(28, 23);
             this.btn_小资料.TabIndex = 34;
             // 
             // cb_备注
             // 
             this.cb_备注.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_备注.EnumContentType = Common.EnumContentType.备注;
+            this.cb_备注.ContentType = Common.EnumContentType.SmallDoc;
             this.cb_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_备注.FormattingEnabled = true;
             this.cb_备注.ItemHeight = 17;
@@ -1486,6 +1485,103 @@ namespace Stock
             this.ResumeLayout(false);
 
         }
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Panel panel_Bottom;
+        private DevComponents.DotNetBar.ButtonX btn_从Excel导入;
+        private DevComponents.DotNetBar.ButtonX btn_打印价签;
+        private Frame.MyControls.dgvToolButton dgvToolButton_表格设置;
+        private System.Windows.Forms.DataGridView dgv_Main;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 拼音码;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 入库帐ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 入库票ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 商品ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 商家编码;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 品名;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 分类;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 规格;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 数量;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 单位;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 进价;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 金额;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 副数量;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 副单位;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 帐供应商ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 批号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 序列号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 品牌;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 条码;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 有效期;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 商品备注;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 备注;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 空白;
+        private System.Windows.Forms.DataGridViewButtonColumn btn_删除行;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 序号;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 要保存吗;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip_商品菜单;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_序列号;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_显示图片;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItem_按金额计算单价;
+        private System.Windows.Forms.ToolStripMenuItem 上移ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 下移ToolStripMenuItem;
+        private DevComponents.DotNetBar.ButtonX btn_回收站;
+        private DevComponents.DotNetBar.ButtonX btn_调单;
+        private DevComponents.DotNetBar.ButtonX btn_新单;
+        private DevComponents.DotNetBar.ButtonX btn_删除单据;
+        private DevComponents.DotNetBar.ButtonX btn_打印入库单;
+        private DevComponents.DotNetBar.ButtonX btn_审核入库;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip_回收站;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private DevComponents.DotNetBar.BalloonTip balloonTip_供应商;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel ImgPanel_Center;
+        private DevComponents.DotNetBar.ButtonX btn_选择商品;
+        private System.Windows.Forms.Panel panel_PicTop;
+        private Frame.TextNumBox txt_单据号;
+        private System.Windows.Forms.Label lb_单据号标示;
+        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtp_日期;
+        private System.Windows.Forms.Label label4;
+        private Frame.MyControls.LableLine txt_票号;
+        private Frame.MyControls.LableLine txt_日期;
+        private System.Windows.Forms.Label lb_采购员;
+        private Frame.MyControls.LableLine lb_单据号;
+        private Frame.MyControls.LableLine txt_供应商;
+        private System.Windows.Forms.Label lb_供应商;
+        private System.Windows.Forms.Label label1;
+        private DevComponents.DotNetBar.ButtonX btn_供应商;
+        private System.Windows.Forms.Label label2;
+        private Common.MyComboBox cb_仓库;
+        private Common.MyComboBox cb_采购员;
+        private Frame.MyControls.LableLine txt_采购员;
+        private Frame.MyControls.LableLine txt_仓库;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_供应商IME;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.PictureBox pic_Left;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.PictureBox pic_Right;
+        private System.Windows.Forms.Panel panel14;
+        private Frame.MyControls.LableLine txt_金额;
+        private DevComponents.DotNetBar.ButtonX btn_商品菜单;
+        private Common.btn_SmallDoc btn_小资料;
+        private Common.MyComboBox cb_备注;
+        private System.Windows.Forms.PictureBox pic_RightBottom;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.PictureBox pic_LeftBottom;
+        private Frame.MyControls.LableLine txt_备注;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label3;
+        private Frame.MyControls.LableLine txt_数量;
+        private Frame.MyControls.LableLine txt_品种;
+        private System.Windows.Forms.Label lb_金额;
+        private System.Windows.Forms.PictureBox pic_Bottom;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Label lb_PiaoTitle;
+        private Frame.MyControls.LableLine lableLine2;
+        private Frame.MyControls.LableLine lableLine1;
+        private System.Windows.Forms.PictureBox pic_RightTop;
+        private System.Windows.Forms.PictureBox pic_LeftTop;
+        private System.Windows.Forms.PictureBox pic_Top;
         #endregion
     }
 }

@@ -16,28 +16,28 @@ namespace Parameters
         public bool Is优惠手输入;
 
         /// <summary>
-        /// Only these six record types are matched; any other value leaves the strings null and
-        /// every flag false.
+        /// Record types the callers pass (bills, accounts, opening balances, prepayments, purchase
+        /// payments); any other value leaves the strings null and every flag false.
         /// </summary>
         public Rule_公共付款(enumFinanceRec IniPayType)
         {
             this.thisPayType = IniPayType;
             if (enumFinanceRec.应付票 == IniPayType)
             {
-                // Only the two bill types enable typed-in discounts, and every type passes "等于".
+                // Only the two bill types enable typed-in discounts.
                 setAll("供应商", "应  付  票", "应付票", false, "等于", false, false, true);
             }
             else if (enumFinanceRec.应收账款 == IniPayType)
             {
-                setAll("供应商", "应 收 账 款", "应收额", false, "等于", false, false, false);
+                setAll("顾客", "应 收 账 款", "应收额", false, "等于", false, false, false);
             }
             else if (enumFinanceRec.应付账款 == IniPayType)
             {
-                setAll("顾客", "应 付 账 款", "应付额", true, "等于", true, true, false);
+                setAll("供应商", "应 付 账 款", "应付额", true, "等于", true, true, false);
             }
             else if (enumFinanceRec.付款 == IniPayType)
             {
-                setAll("顾客", "付   款", "应付额", true, "等于", false, true, false);
+                setAll("供应商", "付   款", "应付额", true, "等于", false, true, false);
             }
             else if (enumFinanceRec.应收票 == IniPayType)
             {
@@ -46,6 +46,30 @@ namespace Parameters
             else if (enumFinanceRec.收款 == IniPayType)
             {
                 setAll("顾客", "收   款", "净收款", false, "等于", false, false, false);
+            }
+            else if (enumFinanceRec.预收款收取 == IniPayType)
+            {
+                setAll("顾客", "期 初 收 款", "应收额", true, "限非负", true, false, false);
+            }
+            else if (enumFinanceRec.顾客预收款 == IniPayType)
+            {
+                setAll("顾客", "顾 客 预 收 款", "预收额", false, "限非负", false, false, false);
+            }
+            else if (enumFinanceRec._期初付款 == IniPayType)
+            {
+                setAll("供应商", "期 初 付 款", "应付额", true, "限非负", true, false, false);
+            }
+            else if (enumFinanceRec.供应商预付单 == IniPayType)
+            {
+                setAll("供应商", "供 应 商 预 付", "预付额", false, "限非负", false, false, false);
+            }
+            else if (enumFinanceRec.采购入库 == IniPayType || enumFinanceRec.采购付款 == IniPayType || enumFinanceRec.购货付款 == IniPayType)
+            {
+                setAll("供应商", "采 购 付 款", "应付额", true, "限非负", true, true, false);
+            }
+            else if (enumFinanceRec.采购退库 == IniPayType || enumFinanceRec.采购退货收款 == IniPayType)
+            {
+                setAll("供应商", "采 购 退 货 收 款", "应收额", true, "限非负", true, true, false);
             }
         }
 

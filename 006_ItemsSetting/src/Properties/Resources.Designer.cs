@@ -57,6 +57,16 @@ namespace ItemsSetting.Properties
             }
         }
 
+        /// <summary>
+        /// The picture stored under name. The part's resource table ships without its pictures, so
+        /// a missing one is an empty 32x32 picture (an image list refuses null).
+        /// </summary>
+        internal static global::System.Drawing.Image GetImage(string name)
+        {
+            object obj = ResourceManager.GetObject(name, (global::System.Globalization.CultureInfo)resourceCulture);
+            return obj as global::System.Drawing.Image ?? new global::System.Drawing.Bitmap(32, 32);
+        }
+
         internal static object GetResourceName(int e)
         {
             return btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(e);

@@ -241,10 +241,10 @@ namespace Parameters.KuCun
                 return "商品库中无商品编号为【" + int_商品ID_拆前 + "】的商品!";
             }
 
-            // The ratio row is found by the source as 商品ID, and its 下级ID is the goods produced.
+            // The ratio row is found by the source as 上级ID, and its 下级ID is the goods produced.
             // Exactly one row is allowed, and a ratio of zero is refused because the price is
             // later divided by it.
-            os_GoodsBili osBili = (os_GoodsBili)biz_GoodsBili.Query_osByCond("商品ID=" + int_商品ID_拆前);
+            os_GoodsBili osBili = (os_GoodsBili)biz_GoodsBili.Query_osByCond("上级ID=" + int_商品ID_拆前);
             if (osBili == null)
             {
                 return "拆分合并比例库中无商品编号为【" + int_商品ID_拆前 + "】的商品,请建立拆分比例对应关系!";
@@ -279,7 +279,7 @@ namespace Parameters.KuCun
             }
             else
             {
-                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("ID=" + int库存ID);
+                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("库存ID=" + int库存ID);
                 if (os库存 == null || os库存.objs.Length == 0)
                 {
                     return "Id为【" + int库存ID + "】的库存记录不存在！";
@@ -454,7 +454,7 @@ namespace Parameters.KuCun
             }
             else
             {
-                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("ID=" + 库存ID);
+                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("库存ID=" + 库存ID);
                 if (os库存 == null || os库存.objs.Length == 0)
                 {
                     throw new Exception("库存ID为" + 库存ID + "的库存记录不存在！");

@@ -140,6 +140,21 @@ namespace Parameters
 
             return null;
         }
+
+        //权限类型为"strType"的权限中，有没有菜单标题或业务权限名称含有"strText"的
+        public bool IsContainRightText(string strType, string strText)
+        {
+            if (objs == null)
+                return false;
+            foreach (o_Right _right in objs)
+            {
+                if (_right.权限类别 != strType)
+                    continue;
+                if ((_right.菜单标题 ?? "").Contains(strText) || (_right.业务权限名称 ?? "").Contains(strText))
+                    return true;
+            }
+            return false;
+        }
         #endregion
         #endregion
     }

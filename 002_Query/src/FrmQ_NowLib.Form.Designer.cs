@@ -1,0 +1,469 @@
+using System;
+using System.Windows.Forms;
+
+namespace Query
+{
+    partial class FrmQ_NowLib
+    {
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.tabS_Libs = new DevComponents.DotNetBar.TabStrip();
+            this.tabControl1 = new DevComponents.DotNetBar.TabControl();
+            this.tabControlPanel1 = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItem1 = new DevComponents.DotNetBar.TabItem(this.components);
+            this.tabControlPanel2 = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItem2 = new DevComponents.DotNetBar.TabItem(this.components);
+            this.tabControlPanel3 = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabItem3 = new DevComponents.DotNetBar.TabItem(this.components);
+            this.radio_明细查询 = new System.Windows.Forms.RadioButton();
+            this.radio_汇总查询 = new System.Windows.Forms.RadioButton();
+            this.cb_仓库 = new Common.MyComboBox();
+            this.cb_商品停用 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.cb_数量显示类型 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.label_库存数量 = new System.Windows.Forms.Label();
+            this.cb_库存数量过滤 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.txt_数量 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.btn_序列号 = new DevComponents.DotNetBar.ButtonX();
+            this.btn_显示图片 = new DevComponents.DotNetBar.ButtonX();
+            this.tree_Goods = new Common.GoodsTree();
+            this.Query_明细 = new Common.MagicQuery();
+            this.Query_汇总 = new Common.MagicQuery();
+            this.dgv_明细 = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.dgv_汇总 = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.label_库存数 = new System.Windows.Forms.Label();
+            this.txt_库存数 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.label_天数 = new System.Windows.Forms.Label();
+            this.txt_天数积压 = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.btn_工具积压 = new Frame.MyControls.dgvToolButton(this.components);
+            this.txt_合计积压 = new Frame.TextBoxLine(this.components);
+            this.dgv_积压商品 = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.cb_分组 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.btn_工具 = new Frame.MyControls.dgvToolButton(this.components);
+            this.txt_合计分组 = new Frame.TextBoxLine(this.components);
+            this.dgv_分组统计 = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.tabControl1.SuspendLayout();
+            this.tabControlPanel1.SuspendLayout();
+            this.tabControlPanel2.SuspendLayout();
+            this.tabControlPanel3.SuspendLayout();
+            this.panel_Main.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tabS_Libs
+            // 
+            // 
+            // tabControl1
+            // 
+            // 
+            // tree_Goods
+            // 
+            // 
+            // radio_明细查询
+            // 
+            // 
+            // radio_汇总查询
+            // 
+            // 
+            // cb_仓库
+            // 
+            // 
+            // cb_商品停用
+            // 
+            // 
+            // cb_数量显示类型
+            // 
+            // 
+            // label_库存数量
+            // 
+            // 
+            // cb_库存数量过滤
+            // 
+            // 
+            // txt_数量
+            // 
+            // 
+            // btn_序列号
+            // 
+            // 
+            // btn_显示图片
+            // 
+            // 
+            // Query_明细
+            // 
+            // 
+            // Query_汇总
+            // 
+            // 
+            // dgv_明细
+            // 
+            // 
+            // dgv_汇总
+            // 
+            // 
+            // cb_分组
+            // 
+            // 
+            // btn_工具
+            // 
+            // 
+            // txt_合计分组
+            // 
+            // 
+            // dgv_分组统计
+            // 
+            // 
+            // label_库存数
+            // 
+            // 
+            // txt_库存数
+            // 
+            // 
+            // label_天数
+            // 
+            // 
+            // txt_天数积压
+            // 
+            // 
+            // btn_工具积压
+            // 
+            // 
+            // txt_合计积压
+            // 
+            // 
+            // dgv_积压商品
+            // 
+            // 
+            // panel_Main
+            // 
+            this.panel_Main.Controls.Add(this.tabS_Libs);
+            // 
+            // tabS_Libs
+            // 
+            this.tabS_Libs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabS_Libs.Name = "tabS_Libs";
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Location = new System.Drawing.Point(3, 0);
+            this.tabControl1.Size = new System.Drawing.Size(824, 232);
+            this.tabControl1.Controls.Add(this.tabControlPanel1);
+            this.tabControl1.Controls.Add(this.tabControlPanel2);
+            this.tabControl1.Controls.Add(this.tabControlPanel3);
+            this.tabControl1.Tabs.Add(this.tabItem1);
+            this.tabControl1.Tabs.Add(this.tabItem2);
+            this.tabControl1.Tabs.Add(this.tabItem3);
+            this.tabControl1.SelectedTabIndex = 0;
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.tabControl1_SelectedTabChanged);
+            // 
+            // tabControlPanel1
+            // 
+            this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.TabItem = this.tabItem1;
+            this.tabControlPanel1.Controls.Add(this.tabControl1);
+            this.tabControlPanel1.Controls.Add(this.tree_Goods);
+            this.tabControlPanel1.Name = "tabControlPanel1";
+            // 
+            // tabItem1
+            // 
+            this.tabItem1.AttachedControl = this.tabControlPanel1;
+            this.tabItem1.Name = "tabItem1";
+            this.tabItem1.Text = "明细查询";
+            // 
+            // tabControlPanel2
+            // 
+            this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.TabItem = this.tabItem2;
+            this.tabControlPanel2.Controls.Add(this.label_库存数);
+            this.tabControlPanel2.Controls.Add(this.txt_库存数);
+            this.tabControlPanel2.Controls.Add(this.label_天数);
+            this.tabControlPanel2.Controls.Add(this.txt_天数积压);
+            this.tabControlPanel2.Controls.Add(this.btn_工具积压);
+            this.tabControlPanel2.Controls.Add(this.txt_合计积压);
+            this.tabControlPanel2.Controls.Add(this.dgv_积压商品);
+            this.tabControlPanel2.Name = "tabControlPanel2";
+            // 
+            // tabItem2
+            // 
+            this.tabItem2.AttachedControl = this.tabControlPanel2;
+            this.tabItem2.Name = "tabItem2";
+            this.tabItem2.Text = "积压商品";
+            // 
+            // tabControlPanel3
+            // 
+            this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.TabItem = this.tabItem3;
+            this.tabControlPanel3.Controls.Add(this.radio_明细查询);
+            this.tabControlPanel3.Controls.Add(this.radio_汇总查询);
+            this.tabControlPanel3.Controls.Add(this.cb_仓库);
+            this.tabControlPanel3.Controls.Add(this.cb_商品停用);
+            this.tabControlPanel3.Controls.Add(this.cb_数量显示类型);
+            this.tabControlPanel3.Controls.Add(this.label_库存数量);
+            this.tabControlPanel3.Controls.Add(this.cb_库存数量过滤);
+            this.tabControlPanel3.Controls.Add(this.txt_数量);
+            this.tabControlPanel3.Controls.Add(this.btn_序列号);
+            this.tabControlPanel3.Controls.Add(this.btn_显示图片);
+            this.tabControlPanel3.Controls.Add(this.Query_明细);
+            this.tabControlPanel3.Controls.Add(this.Query_汇总);
+            this.tabControlPanel3.Controls.Add(this.dgv_明细);
+            this.tabControlPanel3.Controls.Add(this.dgv_汇总);
+            this.tabControlPanel3.Controls.Add(this.cb_分组);
+            this.tabControlPanel3.Controls.Add(this.btn_工具);
+            this.tabControlPanel3.Controls.Add(this.txt_合计分组);
+            this.tabControlPanel3.Controls.Add(this.dgv_分组统计);
+            this.tabControlPanel3.Name = "tabControlPanel3";
+            // 
+            // tabItem3
+            // 
+            this.tabItem3.AttachedControl = this.tabControlPanel3;
+            this.tabItem3.Name = "tabItem3";
+            this.tabItem3.Text = "分组统计";
+            // 
+            // radio_明细查询
+            // 
+            this.radio_明细查询.Location = new System.Drawing.Point(3, 3);
+            this.radio_明细查询.Size = new System.Drawing.Size(90, 24);
+            this.radio_明细查询.Name = "radio_明细查询";
+            this.radio_明细查询.Text = "明细查询";
+            // 
+            // radio_汇总查询
+            // 
+            this.radio_汇总查询.Location = new System.Drawing.Point(99, 3);
+            this.radio_汇总查询.Size = new System.Drawing.Size(90, 24);
+            this.radio_汇总查询.Name = "radio_汇总查询";
+            this.radio_汇总查询.Text = "汇总查询";
+            // 
+            // cb_仓库
+            // 
+            this.cb_仓库.Location = new System.Drawing.Point(195, 3);
+            this.cb_仓库.Size = new System.Drawing.Size(100, 24);
+            this.cb_仓库.Name = "cb_仓库";
+            // 
+            // cb_商品停用
+            // 
+            this.cb_商品停用.Location = new System.Drawing.Point(301, 3);
+            this.cb_商品停用.Size = new System.Drawing.Size(100, 24);
+            this.cb_商品停用.Items.AddRange(new object[] {
+            "全部",
+            "未停用",
+            "已停用"});
+            this.cb_商品停用.Name = "cb_商品停用";
+            // 
+            // cb_数量显示类型
+            // 
+            this.cb_数量显示类型.Location = new System.Drawing.Point(407, 3);
+            this.cb_数量显示类型.Size = new System.Drawing.Size(100, 24);
+            this.cb_数量显示类型.Items.AddRange(new object[] {
+            "主单位",
+            "副单位"});
+            this.cb_数量显示类型.Name = "cb_数量显示类型";
+            // 
+            // label_库存数量
+            // 
+            this.label_库存数量.Location = new System.Drawing.Point(513, 3);
+            this.label_库存数量.Size = new System.Drawing.Size(90, 24);
+            this.label_库存数量.Name = "label_库存数量";
+            this.label_库存数量.Text = "库存数量";
+            // 
+            // cb_库存数量过滤
+            // 
+            this.cb_库存数量过滤.Location = new System.Drawing.Point(609, 3);
+            this.cb_库存数量过滤.Size = new System.Drawing.Size(100, 24);
+            this.cb_库存数量过滤.Items.AddRange(new object[] {
+            ">=",
+            "<=",
+            "=",
+            ">",
+            "<",
+            "<>"});
+            this.cb_库存数量过滤.Name = "cb_库存数量过滤";
+            // 
+            // txt_数量
+            // 
+            this.txt_数量.Location = new System.Drawing.Point(715, 3);
+            this.txt_数量.Size = new System.Drawing.Size(100, 24);
+            this.txt_数量.Name = "txt_数量";
+            // 
+            // btn_序列号
+            // 
+            this.btn_序列号.Location = new System.Drawing.Point(3, 31);
+            this.btn_序列号.Size = new System.Drawing.Size(100, 24);
+            this.btn_序列号.Name = "btn_序列号";
+            this.btn_序列号.Text = "序列号";
+            this.btn_序列号.Click += new System.EventHandler(this.btn_序列号_Click);
+            // 
+            // btn_显示图片
+            // 
+            this.btn_显示图片.Location = new System.Drawing.Point(109, 31);
+            this.btn_显示图片.Size = new System.Drawing.Size(100, 24);
+            this.btn_显示图片.Name = "btn_显示图片";
+            this.btn_显示图片.Text = "显示图片";
+            this.btn_显示图片.Click += new System.EventHandler(this.btn_显示图片_Click);
+            // 
+            // tree_Goods
+            // 
+            this.tree_Goods.Location = new System.Drawing.Point(3, 235);
+            this.tree_Goods.Size = new System.Drawing.Size(824, 232);
+            this.tree_Goods.Name = "tree_Goods";
+            // 
+            // Query_明细
+            // 
+            this.Query_明细.Location = new System.Drawing.Point(3, 59);
+            this.Query_明细.Size = new System.Drawing.Size(824, 79);
+            this.Query_明细.Name = "Query_明细";
+            // 
+            // Query_汇总
+            // 
+            this.Query_汇总.Location = new System.Drawing.Point(3, 141);
+            this.Query_汇总.Size = new System.Drawing.Size(824, 79);
+            this.Query_汇总.Name = "Query_汇总";
+            // 
+            // dgv_明细
+            // 
+            this.dgv_明细.Location = new System.Drawing.Point(3, 223);
+            this.dgv_明细.Size = new System.Drawing.Size(824, 79);
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubTurnSubStock", DataPropertyName = "SubTurnSubStock", HeaderText = "SubTurnSubStock" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubUnit_Turn", DataPropertyName = "SubUnit_Turn", HeaderText = "SubUnit_Turn" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "ToDate", DataPropertyName = "ToDate", HeaderText = "ToDate" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "id", DataPropertyName = "id", HeaderText = "id" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_明细.Name = "dgv_明细";
+            this.dgv_明细.CurrentCellChanged += new System.EventHandler(this.dgv_明细_CurrentCellChanged);
+            // 
+            // dgv_汇总
+            // 
+            this.dgv_汇总.Location = new System.Drawing.Point(3, 305);
+            this.dgv_汇总.Size = new System.Drawing.Size(824, 79);
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubTurn_SubStock", DataPropertyName = "SubTurn_SubStock", HeaderText = "SubTurn_SubStock" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubUnit_ToTurn", DataPropertyName = "SubUnit_ToTurn", HeaderText = "SubUnit_ToTurn" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "LockStock", DataPropertyName = "LockStock", HeaderText = "LockStock" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "主表id", DataPropertyName = "主表id", HeaderText = "主表id" });
+            this.dgv_汇总.Name = "dgv_汇总";
+            this.dgv_汇总.CurrentCellChanged += new System.EventHandler(this.dgv_汇总_CurrentCellChanged);
+            // 
+            // label_库存数
+            // 
+            this.label_库存数.Location = new System.Drawing.Point(3, 3);
+            this.label_库存数.Size = new System.Drawing.Size(90, 24);
+            this.label_库存数.Name = "label_库存数";
+            this.label_库存数.Text = "库存数大于";
+            // 
+            // txt_库存数
+            // 
+            this.txt_库存数.Location = new System.Drawing.Point(99, 3);
+            this.txt_库存数.Size = new System.Drawing.Size(100, 24);
+            this.txt_库存数.Name = "txt_库存数";
+            // 
+            // label_天数
+            // 
+            this.label_天数.Location = new System.Drawing.Point(205, 3);
+            this.label_天数.Size = new System.Drawing.Size(90, 24);
+            this.label_天数.Name = "label_天数";
+            this.label_天数.Text = "未出库天数";
+            // 
+            // txt_天数积压
+            // 
+            this.txt_天数积压.Location = new System.Drawing.Point(301, 3);
+            this.txt_天数积压.Size = new System.Drawing.Size(100, 24);
+            this.txt_天数积压.Name = "txt_天数积压";
+            // 
+            // btn_工具积压
+            // 
+            this.btn_工具积压.Location = new System.Drawing.Point(407, 3);
+            this.btn_工具积压.Size = new System.Drawing.Size(100, 24);
+            this.btn_工具积压.Name = "btn_工具积压";
+            // 
+            // txt_合计积压
+            // 
+            this.txt_合计积压.Location = new System.Drawing.Point(513, 3);
+            this.txt_合计积压.Size = new System.Drawing.Size(100, 24);
+            this.txt_合计积压.Name = "txt_合计积压";
+            // 
+            // dgv_积压商品
+            // 
+            this.dgv_积压商品.Location = new System.Drawing.Point(3, 31);
+            this.dgv_积压商品.Size = new System.Drawing.Size(824, 439);
+            this.dgv_积压商品.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv_积压商品.Name = "dgv_积压商品";
+            // 
+            // cb_分组
+            // 
+            this.cb_分组.Location = new System.Drawing.Point(215, 31);
+            this.cb_分组.Size = new System.Drawing.Size(100, 24);
+            this.cb_分组.Items.AddRange(new object[] {
+            "按商品款号",
+            "按商品档口"});
+            this.cb_分组.Name = "cb_分组";
+            this.cb_分组.SelectedIndexChanged += new System.EventHandler(this.cb_分组_SelectedIndexChanged);
+            // 
+            // btn_工具
+            // 
+            this.btn_工具.Location = new System.Drawing.Point(321, 31);
+            this.btn_工具.Size = new System.Drawing.Size(100, 24);
+            this.btn_工具.Name = "btn_工具";
+            // 
+            // txt_合计分组
+            // 
+            this.txt_合计分组.Location = new System.Drawing.Point(427, 31);
+            this.txt_合计分组.Size = new System.Drawing.Size(100, 24);
+            this.txt_合计分组.Name = "txt_合计分组";
+            // 
+            // dgv_分组统计
+            // 
+            this.dgv_分组统计.Location = new System.Drawing.Point(3, 387);
+            this.dgv_分组统计.Size = new System.Drawing.Size(824, 79);
+            this.dgv_分组统计.Name = "dgv_分组统计";
+            // 
+            // FrmQ_NowLib
+            // 
+            this.Name = "FrmQ_NowLib";
+            this.Load += new System.EventHandler(this.FrmQ_NowLib_Load);
+            this.tabControlPanel3.ResumeLayout(false);
+            this.tabControlPanel2.ResumeLayout(false);
+            this.tabControlPanel1.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
+            this.panel_Main.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.ComponentModel.IContainer components = null;
+        private DevComponents.DotNetBar.TabStrip tabS_Libs;
+        private DevComponents.DotNetBar.TabControl tabControl1;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;
+        private DevComponents.DotNetBar.TabItem tabItem1;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel2;
+        private DevComponents.DotNetBar.TabItem tabItem2;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel3;
+        private DevComponents.DotNetBar.TabItem tabItem3;
+        private System.Windows.Forms.RadioButton radio_明细查询;
+        private System.Windows.Forms.RadioButton radio_汇总查询;
+        private Common.MyComboBox cb_仓库;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cb_商品停用;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cb_数量显示类型;
+        private System.Windows.Forms.Label label_库存数量;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cb_库存数量过滤;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_数量;
+        private DevComponents.DotNetBar.ButtonX btn_序列号;
+        private DevComponents.DotNetBar.ButtonX btn_显示图片;
+        private Common.GoodsTree tree_Goods;
+        private Common.MagicQuery Query_明细;
+        private Common.MagicQuery Query_汇总;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_明细;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_汇总;
+        private System.Windows.Forms.Label label_库存数;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_库存数;
+        private System.Windows.Forms.Label label_天数;
+        private DevComponents.DotNetBar.Controls.TextBoxX txt_天数积压;
+        private Frame.MyControls.dgvToolButton btn_工具积压;
+        private Frame.TextBoxLine txt_合计积压;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_积压商品;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cb_分组;
+        private Frame.MyControls.dgvToolButton btn_工具;
+        private Frame.TextBoxLine txt_合计分组;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_分组统计;    }
+}
