@@ -53,5 +53,16 @@ namespace Tests
             Assert.Equal("金额超过限额，请进行电话转账。", api.Run(1000000m, "13", "o1", "b", ref id));
             Assert.Equal("unchanged", id);
         }
+
+        [Fact]
+        public void Alipay_payment_through_biz_移动支付_is_reported_unpaid_and_a_blank_code_charges_nothing()
+        {
+            string no = "";
+            Assert.StartsWith("操作失败", biz_移动支付.do_支付宝支付("P1", 12m, "28", ref no));
+            Assert.Equal("P1", no);
+            string none = "";
+            Assert.Equal("", biz_移动支付.do_支付宝支付("P2", 12m, " ", ref none));
+            Assert.Equal("", none);
+        }
     }
 }

@@ -15,7 +15,7 @@ namespace Query
         private bool _ISHave_全仓库查询权;
         private int _flowType;
         private Parameters.o_Customer _oCustomer;
-        private FrmD_商品图片 _FrmD_商品图片;
+        private Common.FrmD_商品图片 _FrmD_商品图片;
         #region 初始化
         public FrmQ_销售查询()
         {
@@ -48,8 +48,8 @@ namespace Query
 
             // Rights are read once when the form loads, so a change takes effect only after the
             // form is reopened.
-            _IsHave_进价利润查看权 = Parameters.biz_Right.os_NowOperatorRights.Contains("销售.查看进价利润");
-            _ISHave_全仓库查询权 = Parameters.biz_Right.os_NowOperatorRights.Contains("销售.全仓库查询");
+            _IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "销售", "查看进价利润");
+            _ISHave_全仓库查询权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "销售", "全仓库查询");
 
             if (Frame.global_Set.is_连锁模式)//连锁模式
             {

@@ -109,7 +109,7 @@ namespace Query
             dgv_单品库存变化.SetPage(false);
             dgv_库存差异.SetPage(false);
             // Rights are read once at load, so cost columns stay hidden for the life of the form.
-            _IsHave_进价利润查看权 = biz_Right.os_NowOperatorRights.Have_Right("操作员_进价权限", "非设置模块_操作员");
+            _IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "操作员_进价权限", "非设置模块_操作员");
             lb_提示.Text = "";
 
             this.cb_仓库.Text = SysString.ALL;

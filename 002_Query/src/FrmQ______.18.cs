@@ -92,7 +92,7 @@ namespace Query
                 + " 金额:" + this.dgv_商品排行.get列合计("decTotal", "").ToString("#########0.####") + " 元";
 
             // The profit total is shown only to operators holding this right.
-            if (Parameters.biz_Right.os_NowOperatorRights.get权限判断("销售排行榜", "商品排行"))
+            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "销售排行榜", "商品排行"))
             {
                 this.txt_商品排行.Text = this.txt_商品排行.Text + " 毛利:"
                     + this.dgv_商品排行.get列合计("dec毛利", "").ToString("#########0.####") + " 元";

@@ -122,7 +122,7 @@ namespace Query
                 + "  优惠额 : "
                 + Common.Method_ClassNumbers.get_Sum_dec(dgv_顾客排行, "优惠额").ToString("C2")
                 + "  优惠额为往来订单优惠额的合计。";
-            if (Parameters.biz_Right.os_NowOperatorRights.IsRight("出纳管理", "退单单据统计"))
+            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "出纳管理", "退单单据统计"))
             {
                 txt_顾客排行.Text = txt_顾客排行.Text + "  退单合计 : "
                     + Common.Method_ClassNumbers.get_Sum_dec(dgv_顾客排行, "退单额").ToString("C")

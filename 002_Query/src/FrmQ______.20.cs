@@ -48,7 +48,7 @@ namespace Query
 			dgv_票.DataSource = dataSet.Tables[0];
 			txt_合计票.SetText($"合计：件 {dgv_票.RowCount},  数量 {dgv_票.SumValues("数量", "").ToString("f2")},  面积 {dgv_票.SumValues("面积", "").ToString("f2")},  金额 {dgv_票.SumValues("应收金额", "").ToString("f2")}");
 			// The extra total is appended only for operators holding this right.
-			if (biz_Right.os_NowOperatorRights.CheckRight("RIGHT_MODULE", "RIGHT_ITEM"))
+			if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "RIGHT_MODULE", "RIGHT_ITEM"))
 			{
 				txt_合计票.SetText(txt_合计票.Text + ",  EXTRA " + dgv_票.SumValues("EXTRA_COLUMN", "").ToString("f2"));
 			}

@@ -55,8 +55,8 @@ namespace Query
 
             // The rights must be read before myInit, which hides the cost columns and builds the
             // first query that applies the warehouse limit.
-            this._IsHave_进价利润查看权 = Parameters.biz_Right.os_NowOperatorRights.os_权限检查("查询", "进价利润查看权");
-            this._ISHave_全仓库查询权 = Parameters.biz_Right.os_NowOperatorRights.os_权限检查("查询", "全仓库查询权");
+            this._IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "查询", "进价利润查看权");
+            this._ISHave_全仓库查询权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "查询", "全仓库查询权");
 
             myInit();
         }

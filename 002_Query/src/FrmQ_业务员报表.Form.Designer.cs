@@ -32,7 +32,7 @@ namespace Query
             this.tab_单品提成 = new DevComponents.DotNetBar.TabItem(this.components);
             this.dgvToolButton2 = new Frame.MyControls.dgvToolButton(this.components);
             this.txt_合计_销售提成 = new Frame.TextBoxLine(this.components);
-            this.dgv_销售提成 = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.dgv_销售提成 = new Frame.DataGridViewEx();
             this.txt_合计_收款提成 = new Frame.TextBoxLine(this.components);
             this.dgv_收款提成 = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.txt_合计_单品提成 = new Frame.TextBoxLine(this.components);
@@ -560,7 +560,7 @@ namespace Query
         private DevComponents.DotNetBar.TabItem tab_单品提成;
         private Frame.MyControls.dgvToolButton dgvToolButton2;
         private Frame.TextBoxLine txt_合计_销售提成;
-        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_销售提成;
+        private Frame.DataGridViewEx dgv_销售提成;
         private Frame.TextBoxLine txt_合计_收款提成;
         private DevComponents.DotNetBar.Controls.DataGridViewX dgv_收款提成;
         private Frame.TextBoxLine txt_合计_单品提成;

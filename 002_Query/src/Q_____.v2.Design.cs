@@ -5,7 +5,6 @@ namespace Query
         /// <summary> 
         /// 必需的设计器变量。
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows 窗体设计器生成的代码
 

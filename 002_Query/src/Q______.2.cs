@@ -31,7 +31,7 @@ namespace Query
                 this.dgv_全部明细.Columns.Remove("n_Num2");
                 this.dgv_全部明细.Columns.Remove("s_Unit2");
             }
-            if (!Parameters.biz_Right.os_NowOperatorRights.HasRight("采购统计表", "0"))
+            if (!Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "采购统计表", "0"))
             {
                 // The price column is dropped for operators without right "0" on 采购统计表.
                 this.dgv_全部明细.Columns.Remove("m_Price");

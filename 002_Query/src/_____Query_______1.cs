@@ -30,7 +30,7 @@ namespace Query
         {
             this.cb_仓库_单.Text = this.cb_仓库_明细.Text = "全部";
 
-            bool checkIfhaveRight = Parameters.biz_Right.os_NowOperatorRights.CheckPower("查看进货价", "P0006");
+            bool checkIfhaveRight = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "查看进货价", "P0006");
 
             // The warehouse is locked only when the operator lacks the "查看进货价" right, chain mode
             // is on, and LimitLibID is nonzero. Zero means no warehouse limit.

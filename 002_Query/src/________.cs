@@ -63,7 +63,7 @@ namespace Query
                 return;
             }
 
-            this._IsHave_进价利润查看权 = biz_Right.os_NowOperatorRights.IsHaveRight("CJBB002", "进价利润查看权");
+            this._IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "CJBB002", "进价利润查看权");
             //
             if (global_Set.Is_启用副单位.Equals("1"))
             {

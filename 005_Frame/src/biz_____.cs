@@ -34,9 +34,9 @@ namespace Frame
                 API_WxPay api_WxPay微信支付 = 获取_微信API实例化();
                 string 返回支付结果 = api_WxPay微信支付.Run(decimal_支付金额, str_微信付钱条码, str_进销存订单唯一编号, "Frame兰亭软件-在线支付" + str_进销存订单唯一编号, ref string_微信返回单号);
                 // Unlike the Alipay call, Run reports success inside its text, so only a result
-                // containing "付款流水号" counts as paid and is turned into an empty return. Any other
+                // containing "支付成功" counts as paid and is turned into an empty return. Any other
                 // text is handed back as the error.
-                if (!返回支付结果.Contains("付款流水号"))
+                if (!返回支付结果.Contains("支付成功"))
                 {
                     return 返回支付结果;
                 }
