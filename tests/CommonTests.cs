@@ -12,7 +12,9 @@ namespace Tests
 {
     /// <summary>
     /// 003_Common on the local SQLite database: the goods-category picker, the category dialog's
-    /// sequence numbers, the barcode rule and the start's database check.
+    /// sequence numbers, the customer dialog's save, the barcode rule and the start's database
+    /// check. The dialogs are driven through their own handlers; a path that ends in a message box
+    /// would wait for a click, so only paths without one are taken.
     /// </summary>
     [Collection("global_Set")]
     public class CommonTests : IClassFixture<HisDbFolder>
@@ -148,6 +150,45 @@ namespace Tests
             {
                 global_Set.str_商品条码生成规则 = 规则;
             }
+        }
+
+        private static void Build(Control control)
+        {
+            IntPtr handle = control.Handle;
+            foreach (Control child in control.Controls)
+            {
+                Build(child);
+            }
+        }
+
+        private static Control Field(object form, string name)
+        {
+            return (Control)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void The_customer_dialog_saves_a_new_customer_with_its_pinyin_code()
+        {
+            if (biz_Right.os_NowOperatorRights == null)
+            {
+                biz_Right.os_NowOperatorRights = new os_Right();
+            }
+            using (FrmD_InputCustomer frm = new FrmD_InputCustomer())
+            {
+                frm._strOperatorType = "新增";
+                Call(frm, "FrmD_InputCustomer_Load");
+                // Under Mono a date box has its text only once its window exists, as on screen.
+                Build(frm);
+                Field(frm, "txt_顾客名称").Text = "对话框顾客";
+                Field(frm, "txt_联系电话").Text = "12345";
+                ((DateTimePicker)Field(frm, "dtp_生日")).Value = new DateTime(1990, 5, 1);
+                Call(frm, "btn_Ok_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            o_Customer saved = biz_Customer.Query_osByCond("顾客名称='对话框顾客'").objs[0];
+            Assert.Equal("12345", saved.联系电话);
+            Assert.Equal(new DateTime(1990, 5, 1), saved.生日.Date);
+            Assert.Equal("DHKGK", saved.拼音码);
         }
 
         [Fact]

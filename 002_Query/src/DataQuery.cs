@@ -23,7 +23,7 @@ namespace Query
             if (Frm_供应商.oCustomer != null)
             {
                 _oCustomer = Frm_供应商.oCustomer;
-                txt_顾客.Text = _oCustomer.full_指定姓名ByDefault(true, false);
+                txt_顾客.Text = _oCustomer.顾客名称;
             }
 
         }
@@ -49,7 +49,7 @@ namespace Query
                 // Both customer buttons write the same _oCustomer field, so the latest pick
                 // replaces the earlier one for both tabs.
                 _oCustomer = Frm_供应商.oCustomer;
-                txt_顾客_采购明细.Text = _oCustomer.full_指定姓名ByDefault(true, false);
+                txt_顾客_采购明细.Text = _oCustomer.顾客名称;
             }
         }
 
@@ -57,12 +57,12 @@ namespace Query
         {
             // Assigning Text raises TextChanged again only if the value differs, so the repeat
             // pass stops once conversion changes nothing.
-            txt_拼音码.Text = this.to转全角(txt_拼音码.Text);
+            txt_拼音码.Text = My_数据转换.str_转换半角为全角(txt_拼音码.Text);
         }
 
         private void txt_拼音码_销售明细_TextChanged(object sender, EventArgs e)
         {
-            txt_拼音码_销售明细.Text = this.to转全角(txt_拼音码_销售明细.Text);
+            txt_拼音码_销售明细.Text = My_数据转换.str_转换半角为全角(txt_拼音码_销售明细.Text);
         }
 
 
@@ -78,31 +78,26 @@ namespace Query
 
         private void btn_打印_Click(object sender, EventArgs e)
         {
-            if (dgv_票.A_CurrentRow() == null)
+            if (dgv_票.CurrentRow == null)
             {
-                this.FrmShowMsg("请选中要打印的票据行.", "出错啦.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("请选中要打印的票据行.", "出错啦.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // A key below 1 counts as no saved order.
-            if (dgv_票.A_CurrentRow().AT<int>(s.实体主键) < 1)
+            if (DataType.strToInt(dgv_票.CurrentRow.Cells["订单票ID_销售单"].Value) < 1)
             {
-                this.FrmShowMsg("请选中要打印的票据行.", "出错啦.", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("请选中要打印的票据行.", "出错啦.", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            o_Piao_Out_Order oPiao = g.ConvertToOPiaoOutOrderByRow(dgv_票.A_CurrentRow());
+            o_Piao_Out_Order oPiao = biz_Piao_Out_Order.Query_oByID(dgv_票.CurrentRow.Cells["订单票ID_销售单"].Value.ToString());
             if (oPiao == null)
             {
                 return;
             }
-            this.BeginCurrentThreadCurrentUserPrincipal(this.Name);
-            // Invoke is synchronous, so the principal is ended only after printing returns.
-            this.Invoke(new Action(delegate()
-            {
-                g.PrintDocument_销售单(oPiao);
-            }));
-            this.EndCurrentThreadCurrentUserPrincipal(this.Name);
-
-
+            // The order's lines are the detail grid, which follows the selected order.
+            Frm_PrintBase frm = new Frm_PrintBase("销售订单", "", printType.预览);
+            frm.fill_From_DataTable(dgv_明细.DataSource as System.Data.DataTable);
+            frm.Do_打印();
         }
 
 

@@ -27,19 +27,19 @@ namespace Query
 
             if (ds == null)
             {
-                dgv_积压商品.LoadData(null);
+                dgv_积压商品.DataSource = null;
                 txt_合计积压.Text = null;
             }
             else
             {
-                dgv_积压商品.LoadData(ds.Tables[0]);
-                txt_合计积压.Text = "积压 " + dgv_积压商品.Rows.Count + "种商品，总数量" + dgv_积压商品.GetValue("库存合计", "").ToString("0.00");
+                dgv_积压商品.DataSource = ds.Tables[0];
+                txt_合计积压.Text = "积压 " + dgv_积压商品.Rows.Count + "种商品，总数量" + CommFun.GetSumFrom_Dgv(this.dgv_积压商品, "库存合计").ToString("0.00");
                 // The amount appears only for operators holding the all-warehouse query right.
-                if (Parameters.biz_Right.os_NowOperatorRights.CheckRight(RightNames.ck_NowLib, NowLibNames.ck_全库查询))
-                    txt_合计积压.Text = txt_合计积压.Text + "，总金额" + dgv_积压商品.GetValue("金额", "").ToString("0.00") + "元";
+                if (_ISHave_全仓库查询权)
+                    txt_合计积压.Text = txt_合计积压.Text + "，总金额" + CommFun.GetSumFrom_Dgv(this.dgv_积压商品, "金额").ToString("0.00") + "元";
             }
             // When there is no data, the text is null and the tool button state follows that.
-            btn_工具积压.EnumButtonStatus(txt_合计积压.Text);
+            btn_工具积压.Enabled = txt_合计积压.Text != null;
         }
 
         private void refreshData_分组统计()
@@ -68,16 +68,16 @@ namespace Query
             }
             if (dt != null)
             {
-                dgv_分组统计.LoadData(dt);
-                txt_合计分组.Text = dgv_分组统计.size().ToString() + "种分组方式，共计：" + dgv_分组统计.GetValue("合计", "").ToString("0.00") + "，金额：" + dgv_分组统计.GetValue("库存金额", "").ToString("0.00") + "元";
+                dgv_分组统计.DataSource = dt;
+                txt_合计分组.Text = dgv_分组统计.Rows.Count.ToString() + "种分组方式，共计：" + CommFun.GetSumFrom_Dgv(this.dgv_分组统计, "合计").ToString("0.00") + "，金额：" + CommFun.GetSumFrom_Dgv(this.dgv_分组统计, "库存金额").ToString("0.00") + "元";
                 dgv_分组统计.SelectColumn("合计");
             }
             else
             {
-                dgv_分组统计.LoadData(null);
+                dgv_分组统计.DataSource = null;
                 txt_合计分组.Text = null;
             }
-            btn_工具.EnumButtonStatus(txt_合计分组.Text);
+            btn_工具.Enabled = txt_合计分组.Text != null;
         }
 
         private void cb_分组_SelectedIndexChanged(object sender, EventArgs e)
@@ -120,23 +120,23 @@ namespace Query
             if (radio_明细查询.Checked)
             {
                 dgv_明细.EndEdit();
-                if (dgv_明细.size() < 1)
+                if (dgv_明细.Rows.Count < 1)
                 {
                     return;
                 }
                 if (dgv_明细.CurrentRow == null)
                     return;
-                int_dgv_index = Convert.ToInt32(dgv_明细.CurrentRow.Cells["id"].Value);
+                int_dgv_index = Convert.ToInt32(dgv_明细.CurrentRow.Cells["商品ID"].Value);
                 int_num = Convert.ToInt32(dgv_明细.CurrentRow.Cells["数量"].Value);
                 // If both id and quantity are zero or less, no filter is built and the serial
                 // window opens empty.
                 if (int_num > 0 || int_dgv_index > 0)
-                { str_sql = "where 来源单位=" + int_dgv_index.ToString() + " and 数量=" + int_num.ToString(); }
+                { str_sql = "商品ID=" + int_dgv_index.ToString(); }
             }
             else
             {
                 dgv_汇总.EndEdit();
-                if (dgv_汇总.size() < 1)
+                if (dgv_汇总.Rows.Count < 1)
                 {
                     return;
                 }
@@ -144,11 +144,11 @@ namespace Query
                     return;
                 int_dgv_index = Convert.ToInt32(dgv_汇总.CurrentRow.Cells["主表id"].Value);
                 if (int_dgv_index > 0)//通过该商品id来进行查找
-                { str_sql = "where 来源单位=" + int_dgv_index.ToString(); }
+                { str_sql = "商品ID=" + int_dgv_index.ToString(); }
             }
             Parameters.os_NowLib_serial objs_NowLib_serial = null;
             if (str_sql != "")
-                objs_NowLib_serial = Parameters.DB_NowLib.Get_NowLib_serial(str_sql);
+                objs_NowLib_serial = Parameters.biz_NowLib_serial.Query_osByCond(str_sql);
             if (objs_NowLib_serial != null)
             {
                 Parameters.o_NowLib_serial[] obj_NowLib_serial = objs_NowLib_serial.objs;
@@ -156,7 +156,7 @@ namespace Query
                 {
                     Parameters.o_NowLib_serial obj_Order_serial = obj_NowLib_serial[i];
                     // The result has a leading comma, e.g. ",A1,A2".
-                    str_序列号 = str_序列号 + "," + obj_Order_serial.a_serial;
+                    str_序列号 = str_序列号 + "," + obj_Order_serial.序列号;
                 }
             }
             Common.FrmD_QuerySerial frm = new Common.FrmD_QuerySerial();
@@ -174,9 +174,9 @@ namespace Query
                 this.AddOwnedForm(_FrmD_商品图片);
             }
             if (!radio_汇总查询.Checked)
-                _FrmD_商品图片.AddRow(dgv_明细.CurrentRow == null ? "" : dgv_明细.CurrentRow.Cells["id"].Value.ToString());
+                _FrmD_商品图片.Show_图片(dgv_明细.CurrentRow == null ? "" : dgv_明细.CurrentRow.Cells["商品ID"].Value.ToString());
             else
-                _FrmD_商品图片.AddRow(dgv_汇总.CurrentRow == null ? "" : dgv_汇总.CurrentRow.Cells["主表id"].Value.ToString());
+                _FrmD_商品图片.Show_图片(dgv_汇总.CurrentRow == null ? "" : dgv_汇总.CurrentRow.Cells["主表id"].Value.ToString());
 
             _FrmD_商品图片.Visible = true;
             // Focus goes back here so grid navigation can continue.
@@ -186,13 +186,13 @@ namespace Query
         private void dgv_明细_CurrentCellChanged(object sender, EventArgs e)
         {
             // The picture window follows the current row only after it has loaded.
-            if (_FrmD_商品图片 != null && _FrmD_商品图片.IsLoad)
+            if (_FrmD_商品图片 != null && _FrmD_商品图片.Visible)
                 btn_显示图片.PerformClick();
         }
 
         private void dgv_汇总_CurrentCellChanged(object sender, EventArgs e)
         {
-            if (_FrmD_商品图片 != null && _FrmD_商品图片.IsLoad)
+            if (_FrmD_商品图片 != null && _FrmD_商品图片.Visible)
                 btn_显示图片.PerformClick();
         }
 

@@ -324,11 +324,19 @@ namespace Query
             // 
             this.dgv_明细.Location = new System.Drawing.Point(3, 223);
             this.dgv_明细.Size = new System.Drawing.Size(824, 79);
-            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubTurnSubStock", DataPropertyName = "SubTurnSubStock", HeaderText = "SubTurnSubStock" });
-            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubUnit_Turn", DataPropertyName = "SubUnit_Turn", HeaderText = "SubUnit_Turn" });
-            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "ToDate", DataPropertyName = "ToDate", HeaderText = "ToDate" });
-            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "id", DataPropertyName = "id", HeaderText = "id" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "id", DataPropertyName = "库存ID", HeaderText = "库存ID" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品ID", DataPropertyName = "商品ID", HeaderText = "商品ID" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品名称", DataPropertyName = "商品名称", HeaderText = "商品名称" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "规格型号", DataPropertyName = "规格型号", HeaderText = "规格型号" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单位名称", DataPropertyName = "单位名称", HeaderText = "单位" });
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "平均进价", DataPropertyName = "平均进价", HeaderText = "进价" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利", DataPropertyName = "毛利", HeaderText = "毛利" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "批号", DataPropertyName = "批号", HeaderText = "批号" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "入库日期", DataPropertyName = "入库日期", HeaderText = "入库日期" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "ToDate", DataPropertyName = "有效期", HeaderText = "有效期" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubTurnSubStock", DataPropertyName = "副数量", HeaderText = "副数量" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubUnit_Turn", DataPropertyName = "副单位名称", HeaderText = "副单位" });
             this.dgv_明细.Name = "dgv_明细";
             this.dgv_明细.CurrentCellChanged += new System.EventHandler(this.dgv_明细_CurrentCellChanged);
             // 
@@ -336,10 +344,18 @@ namespace Query
             // 
             this.dgv_汇总.Location = new System.Drawing.Point(3, 305);
             this.dgv_汇总.Size = new System.Drawing.Size(824, 79);
-            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubTurn_SubStock", DataPropertyName = "SubTurn_SubStock", HeaderText = "SubTurn_SubStock" });
-            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubUnit_ToTurn", DataPropertyName = "SubUnit_ToTurn", HeaderText = "SubUnit_ToTurn" });
-            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "LockStock", DataPropertyName = "LockStock", HeaderText = "LockStock" });
-            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "主表id", DataPropertyName = "主表id", HeaderText = "主表id" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "主表id", DataPropertyName = "商品ID", HeaderText = "商品ID" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品编码", DataPropertyName = "商品编码", HeaderText = "商品编码" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品名称", DataPropertyName = "商品名称", HeaderText = "商品名称" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "规格型号", DataPropertyName = "规格型号", HeaderText = "规格型号" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单位名称", DataPropertyName = "单位名称", HeaderText = "单位" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "库存数量", DataPropertyName = "库存数量", HeaderText = "库存数量" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "平均进价", DataPropertyName = "平均进价", HeaderText = "进价" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利", DataPropertyName = "毛利", HeaderText = "毛利" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "供应商", DataPropertyName = "供应商", HeaderText = "供应商" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubTurn_SubStock", DataPropertyName = "库存副数量", HeaderText = "库存副数量" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "SubUnit_ToTurn", DataPropertyName = "副单位名称", HeaderText = "副单位" });
+            this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "LockStock", DataPropertyName = "虚拟库存", HeaderText = "虚拟库存" });
             this.dgv_汇总.Name = "dgv_汇总";
             this.dgv_汇总.CurrentCellChanged += new System.EventHandler(this.dgv_汇总_CurrentCellChanged);
             // 
@@ -386,6 +402,8 @@ namespace Query
             this.dgv_积压商品.Location = new System.Drawing.Point(3, 31);
             this.dgv_积压商品.Size = new System.Drawing.Size(824, 439);
             this.dgv_积压商品.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "平均进价", DataPropertyName = "平均进价", HeaderText = "进价" });
+            this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利", DataPropertyName = "毛利", HeaderText = "毛利" });
             this.dgv_积压商品.Name = "dgv_积压商品";
             // 
             // cb_分组
@@ -414,6 +432,7 @@ namespace Query
             // 
             this.dgv_分组统计.Location = new System.Drawing.Point(3, 387);
             this.dgv_分组统计.Size = new System.Drawing.Size(824, 79);
+            this.dgv_分组统计.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利率", DataPropertyName = "毛利率", HeaderText = "毛利率" });
             this.dgv_分组统计.Name = "dgv_分组统计";
             // 
             // FrmQ_NowLib

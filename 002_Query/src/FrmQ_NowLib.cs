@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;
@@ -51,12 +52,12 @@ namespace Query
             this.cb_商品停用.SelectedIndex = 0;
 
             //初始化物品树
-            this.tree_Goods.LoadTree();
+            this.tree_Goods.Refresh_Tree();
 
             // Both rights are read before the column removals and InitLibItems below, which depend
             // on them.
-            _IsHave_进价利润查看权 = OperateRights.GetAlloweds(Parameters.biz_Right.os_NowOperatorRights, "库存查询", "进价利润查看");
-            _ISHave_全仓库查询权 = OperateRights.GetAlloweds(Parameters.biz_Right.os_NowOperatorRights, "库存查询", "全仓库查询");
+            _IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "库存查询", "进价利润查看");
+            _ISHave_全仓库查询权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "库存查询", "全仓库查询");
 
             #region IsShow
 
@@ -76,15 +77,15 @@ namespace Query
             //显示进价，毛利，毛利率
             if (!this._IsHave_进价利润查看权)
             {   //没有允许查看，隐藏相关信息
-                this.dgv_明细.Columns.Remove(Stk_H.进价);
-                this.dgv_明细.Columns.Remove(Stk_H.毛利);
+                this.dgv_明细.Columns.Remove("平均进价");
+                this.dgv_明细.Columns.Remove("毛利");
                 // Once this runs, the summary grid has no purchase-price column, so the
                 // cost-method check below tests Contains before removing it again.
-                this.dgv_汇总.Columns.Remove(Stk_H.进价);
-                this.dgv_汇总.Columns.Remove(Stk_H.毛利);
-                this.dgv_积压商品.Columns.Remove(Stk_H.进价);
-                this.dgv_积压商品.Columns.Remove(Stk_H.毛利);
-                this.dgv_分组统计.Columns.Remove(Stk_H.毛利率);
+                this.dgv_汇总.Columns.Remove("平均进价");
+                this.dgv_汇总.Columns.Remove("毛利");
+                this.dgv_积压商品.Columns.Remove("平均进价");
+                this.dgv_积压商品.Columns.Remove("毛利");
+                this.dgv_分组统计.Columns.Remove("毛利率");
             }
 
             //是否启动虚拟库存
@@ -92,10 +93,10 @@ namespace Query
                 this.dgv_汇总.Columns.Remove("LockStock");
 
             //成本核算方式
-            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.指定进价入库.ToString() && this.dgv_汇总.Columns.Contains(Stk_H.进价))
-                this.dgv_汇总.Columns.Remove(Stk_H.进价);
+            if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.个别计价法.ToString() && this.dgv_汇总.Columns.Contains("平均进价"))
+                this.dgv_汇总.Columns.Remove("平均进价");
 
-            if (Frame.global_Set.en_版本名称 == Frame.en_软件版本.标准版)
+            if (Frame.global_Set.en_版本名称 == Frame.en_软件版本.ver_标准版)
                 this.btn_显示图片.Enabled = false;
 
             #endregion
@@ -104,8 +105,8 @@ namespace Query
             this.InitLibItems();
 
             this.RefreshData();
-            this.Query_汇总.Init();
-            this.Query_明细.Init();
+            this.Query_汇总.refresh_Dgv所有列();
+            this.Query_明细.refresh_Dgv所有列();
 
             this.btn_序列号.Visible = true;
         }
@@ -115,37 +116,30 @@ namespace Query
         /// </summary>
         private void InitLibItems()
         {
-            string levelCode = Global_ParameterInterface.商品行业;
+            // This program keeps its warehouses in the Lib table (biz_Lib). A chain-mode user
+            // limited to one warehouse and without the all-warehouse right sees only that one.
+            bool is_限制仓库 = !this._ISHave_全仓库查询权 && Frame.global_Set.is_连锁模式 && Frame.global_Set.LimitLibID != 0;
+            string levelCode = "已停用=0";
             #region 按权限添加仓库显示
 
-            // The warehouse ID is substituted only for a chain-mode user limited to one warehouse
-            // and without the all-warehouse right.
-            if (!this._ISHave_全仓库查询权 && Frame.global_Set.is_连锁模式 && Frame.global_Set.LimitLibID != 0)
-                levelCode = levelCode.Replace("@LibID", Frame.global_Set.LimitLibID.ToString());//限制LibID
+            if (is_限制仓库)
+                levelCode += " and 仓库ID=" + Frame.global_Set.LimitLibID.ToString();//限制LibID
 
-            // The callback always returns false, so thumbnail creation is never aborted.
-            System.Drawing.Image.GetThumbnailImageAbort callback = new System.Drawing.Image.GetThumbnailImageAbort(ThumbnailCallback);
-
-            // An unchanged query means no warehouse limit, so the "all warehouses" tab is added
-            // first.
-            if (levelCode == Global_ParameterInterface.商品行业)
+            // No warehouse limit means the "all warehouses" tab is added first.
+            if (!is_限制仓库)
             {
                 TabItem tabitem_全部仓库 = new TabItem();
-                tabitem_全部仓库.Text = Res.FrmQ_NowLib_显示全部仓库;
+                tabitem_全部仓库.Text = "全部仓库";
                 // A null Tag marks the all-warehouses tab, while each warehouse tab carries its
                 // o_Lib.
                 tabitem_全部仓库.Tag = null;
                 this.tabS_Libs.Tabs.Add(tabitem_全部仓库);
-
-                System.Drawing.Image allImage = ImageThumb.StreamData(global_Var.path_DefaultImage);
-                if (allImage != null)
-                    tabitem_全部仓库.Image = allImage.GetThumbnailImage(30, 30, callback, IntPtr.Zero);
             }
 
             #endregion
 
-            levelCode += " order by LibID";
-            Parameters.os_Lib libs = ReadOSInfo.GetArrary_Lib(levelCode);
+            levelCode += " order by 仓库ID";
+            Parameters.os_Lib libs = Parameters.biz_Lib.Query_osByCond(levelCode);
             // With no warehouses, the method stops here and the warehouse combo's enabled state is
             // left unchanged.
             if (libs == null) return;
@@ -156,20 +150,12 @@ namespace Query
             foreach (Parameters.o_Lib item in infoArrary)
             {
                 TabItem tabitem = new TabItem();
-
-                #region 图片资料
-
-                System.Drawing.Image image = ImageThumb.StreamData(item.LibPicInfo);
-                if (image != null)    //可能用户删除了，或者迁移电脑等，会导致图片路径丢失
-                    tabitem.Image = image.GetThumbnailImage(30, 30, callback, IntPtr.Zero);
-                tabitem.Text = item.LibFullName;
+                tabitem.Text = item.仓库名称;
                 tabitem.Tag = item;
                 this.tabS_Libs.Tabs.Add(tabitem);
-
-                #endregion
             }
 
-            if (levelCode != Global_ParameterInterface.商品行业)
+            if (is_限制仓库)
             {
                 this.cb_仓库.SelectedValue = Frame.global_Set.LimitLibID;
                 this.cb_仓库.Enabled = false;
@@ -206,7 +192,7 @@ namespace Query
                 return sTemp;
 
             //通过汇总界面，某个附加条件进行查询
-            sTemp = " And " + Query_汇总.GetCondition();
+            sTemp = " And " + Query_汇总.getWhere();
 
             // With an empty quantity, only the summary condition applies.
             if (txt_数量.Text.Trim() == "")
@@ -215,7 +201,7 @@ namespace Query
             object[] arry = new object[4]; //代替+，内存控制 
 
             arry[0] = sTemp;
-            arry[1] = " And StockCount ";
+            arry[1] = " And sum(数量) ";
             arry[2] = cb_库存数量过滤.SelectedItem.ToString();
             // Non-numeric text makes Convert.ToDecimal throw. With ">=" selected and "10" entered,
             // this adds " And StockCount >=10".
@@ -224,6 +210,31 @@ namespace Query
 
             return sTemp;
         }
+        #endregion
+
+        #region 刷新数据
+
+        /// <summary>
+        /// 按所选仓库和查询条件刷新明细或汇总表
+        /// </summary>
+        private void RefreshData()
+        {
+            string cond = "1=1";
+            // The all-warehouses tab has a null Tag; any other tab limits the rows to its warehouse.
+            if (this.tabS_Libs.SelectedTab != null && this.tabS_Libs.SelectedTab.Tag != null)
+                cond += " and NowLib.仓库ID=" + ((Parameters.o_Lib)this.tabS_Libs.SelectedTab.Tag).仓库ID.ToString();
+
+            bool is_明细 = this.radio_明细查询.Checked;
+            string cond2 = is_明细 ? this.Query_明细.getWhere() : "";
+            string having = is_明细 ? "" : "having 1=1" + GetHaving();
+            DataSet ds = new db_NowLib().GetNowLibByCond("", cond, having, is_明细, Frame.global_Set.is_显示虚拟库存, "实际库存", cond2);
+
+            DataGridView dgv = is_明细 ? (DataGridView)this.dgv_明细 : this.dgv_汇总;
+            dgv.DataSource = ds == null ? null : ds.Tables[0];
+            this.dgv_明细.Visible = is_明细;
+            this.dgv_汇总.Visible = !is_明细;
+        }
+
         #endregion
 
     }

@@ -673,7 +673,7 @@ namespace Query
             this.Query_采购明细.Name = "Query_采购明细";
             this.Query_采购明细.Size = new System.Drawing.Size(222, 29);
             this.Query_采购明细.TabIndex = 65;
-            this.Query_采购明细.NewCondQuery += new Common.MagicQuery.NewCondQueryHanlder(this.Query_采购明细_MagicQuery查询事件);
+            this.Query_采购明细.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_采购明细_MagicQuery查询事件);
             // 
             // dtp_日期_采购明细
             // 
@@ -823,7 +823,7 @@ namespace Query
             this.Query_采购单.Name = "Query_采购单";
             this.Query_采购单.Size = new System.Drawing.Size(222, 29);
             this.Query_采购单.TabIndex = 51;
-            this.Query_采购单.NewCondQuery += new Common.MagicQuery.NewCondQueryHanlder(this.Query_采购单_MagicQuery查询事件);
+            this.Query_采购单.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_采购单_MagicQuery查询事件);
             // 
             // dtp_日期_采购单
             // 

@@ -71,22 +71,22 @@ namespace Query
             // for it.
             if (cb_前后台.SelectedItem.ToString() == "后台")
             {
-                txt_收付款统计.Text += "，收入合计：" + DataGridViewHelper.GetColumnSum(dgv_收付款统计, "收入", "").ToString("0.00") + "元";
+                txt_收付款统计.Text += "，收入合计：" + CommFun.GetSumFrom_Dgv(dgv_收付款统计, "收入").ToString("0.00") + "元";
             }
 
             if (cb_前后台.SelectedItem.ToString() == "前台")
             {
-                txt_收付款统计.Text += "，收入合计：" + DataGridViewHelper.GetColumnSum(dgv_收付款统计, "收入", "").ToString("0.00")
-                                    + "，支出合计：" + DataGridViewHelper.GetColumnSum(dgv_收付款统计, "支出", "").ToString("0.00")
-                                    + "，手续费合计：" + DataGridViewHelper.GetColumnSum(dgv_收付款统计, "手续费", "").ToString("0.00")
-                                    + "，优惠金额合计：" + DataGridViewHelper.GetColumnSum(dgv_收付款统计, "优惠金额", "").ToString("0.00")
-                                    + "，实收金额合计：" + DataGridViewHelper.GetColumnSum(dgv_收付款统计, "实收金额", "").ToString("0.00")
+                txt_收付款统计.Text += "，收入合计：" + CommFun.GetSumFrom_Dgv(dgv_收付款统计, "收入").ToString("0.00")
+                                    + "，支出合计：" + CommFun.GetSumFrom_Dgv(dgv_收付款统计, "支出").ToString("0.00")
+                                    + "，手续费合计：" + CommFun.GetSumFrom_Dgv(dgv_收付款统计, "手续费").ToString("0.00")
+                                    + "，优惠金额合计：" + CommFun.GetSumFrom_Dgv(dgv_收付款统计, "优惠金额").ToString("0.00")
+                                    + "，实收金额合计：" + CommFun.GetSumFrom_Dgv(dgv_收付款统计, "实收金额").ToString("0.00")
                                     + "元";
             }
 
             if (cb_前后台.SelectedItem.ToString() == "前台+后台")
             {
-                txt_收付款统计.Text += "，合计金额：" + DataGridViewHelper.GetColumnSum(dgv_收付款统计, "合计金额", "").ToString("0.00") + "元";
+                txt_收付款统计.Text += "，合计金额：" + CommFun.GetSumFrom_Dgv(dgv_收付款统计, "合计金额").ToString("0.00") + "元";
             }
 
             // This runs after the totals are built, so the record count above still counts these
@@ -126,11 +126,11 @@ namespace Query
             {
                 // The last character of each year and month combo text is dropped before parsing,
                 // so empty text makes Substring throw.
-                year = NumberHelper.Round(cb_收付款起始年.Text.Substring(0, cb_收付款起始年.Text.Length - 1));
-                month = NumberHelper.Round(cb_收付款起始月.Text.Substring(0, cb_收付款起始月.Text.Length - 1));
+                year = Convert.ToInt32(cb_收付款起始年.Text.Substring(0, cb_收付款起始年.Text.Length - 1));
+                month = Convert.ToInt32(cb_收付款起始月.Text.Substring(0, cb_收付款起始月.Text.Length - 1));
 
-                year1 = NumberHelper.Round(cb_收付款结束年.Text.Substring(0, cb_收付款结束年.Text.Length - 1));
-                month1 = NumberHelper.Round(cb_收付款结束月.Text.Substring(0, cb_收付款结束月.Text.Length - 1));
+                year1 = Convert.ToInt32(cb_收付款结束年.Text.Substring(0, cb_收付款结束年.Text.Length - 1));
+                month1 = Convert.ToInt32(cb_收付款结束月.Text.Substring(0, cb_收付款结束月.Text.Length - 1));
 
                 // The month must come out between 1 and 12, or DateTime throws.
                 date1 = new DateTime(year, month, 1);
@@ -239,8 +239,8 @@ namespace Query
             else
             {
                 // Same suffix stripping as the receipts query. Empty text throws.
-                year = NumberHelper.Round(cb_报表年.Text.Substring(0, cb_报表年.Text.Length - 1));
-                month = NumberHelper.Round(cb_报表月.Text.Substring(0, cb_报表月.Text.Length - 1));
+                year = Convert.ToInt32(cb_报表年.Text.Substring(0, cb_报表年.Text.Length - 1));
+                month = Convert.ToInt32(cb_报表月.Text.Substring(0, cb_报表月.Text.Length - 1));
                 currentReportDate = new DateTime(year, month, 1);
 
                 str2 = new string[5];

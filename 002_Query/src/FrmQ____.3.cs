@@ -74,39 +74,39 @@ namespace Query
             {
                 reportDate = cb_报表年.Text + cb_报表月.Text + "月";
             }
-            f.setPrintInfo("报表日期", reportDate);
+            f.set_控件赋值("报表日期", reportDate);
             // Summary fields are set only when the query returns at least one row; otherwise they
             // stay unset.
             if (t统计 != null && t统计.Rows.Count > 0)
             {
-                f.setPrintInfo("实收总额", t统计.Rows[0]["出租收入+预售收入-押金退款"].ToString());
-                f.setPrintInfo("退房总额", t统计.Rows[0]["退租总额"].ToString());
-                f.setPrintInfo("押金总额", t统计.Rows[0]["押金收入-押金退款"].ToString());
-                f.setPrintInfo("租金总额", t统计.Rows[0]["租金小计"].ToString());
-                f.setPrintInfo("物业总额", t统计.Rows[0]["物业小计"].ToString());
-                f.setPrintInfo("报表种类", "日报表");
+                f.set_控件赋值("实收总额", t统计.Rows[0]["出租收入+预售收入-押金退款"].ToString());
+                f.set_控件赋值("退房总额", t统计.Rows[0]["退租总额"].ToString());
+                f.set_控件赋值("押金总额", t统计.Rows[0]["押金收入-押金退款"].ToString());
+                f.set_控件赋值("租金总额", t统计.Rows[0]["租金小计"].ToString());
+                f.set_控件赋值("物业总额", t统计.Rows[0]["物业小计"].ToString());
+                f.set_控件赋值("报表种类", "日报表");
             }
-            f.setTable(getDataTable_分库详细统计());
+            f.fill_From_DataTable(getDataTable_分库详细统计());
 
             Frm_PrintBase f1 = new Frm_PrintBase("各前台统计列表", "", printType.报表页);
-            f1.setPrintInfo("报表日期", "前后台收付款");
+            f1.set_控件赋值("报表日期", "前后台收付款");
             DataTable t = getDataTable_前后台收付款统计();
-            f1.setTable(t);
+            f1.fill_From_DataTable(t);
             // A failed subreport aborts here, before the report is shown or stored, leaving both
             // panels empty.
-            if (!f.addSubReport(f1, "前台统计"))
+            if (!f.set_子报表(f1, "前台统计"))
             {
                 MessageBox.Show("加载报表失败");
                 return;
             }
 
             Frm_PrintBase f2 = new Frm_PrintBase("月度统计", "", printType.报表页);
-            f2.setPrintInfo("报表日期", "客户数量");
+            f2.set_控件赋值("报表日期", "客户数量");
             DataSet ds = new db_NowLib().get_月报表统计(getSQLCond_报表_日期(), CurrentReportType == "月报表" ? "月报表" : "日报表");
             // With no dataset the monthly subreport gets no table.
             if (ds != null)
-                f2.setTable(ds.Tables[0]);
-            if (!f.addSubReport(f2, "详细统计"))
+                f2.fill_From_DataTable(ds.Tables[0]);
+            if (!f.set_子报表(f2, "详细统计"))
             {
                 MessageBox.Show("加载报表失败");
                 return;
@@ -114,7 +114,7 @@ namespace Query
 
             f.Show();
             // The print buttons print whatever report object was stored by the last preview.
-            ReportObject = (GridppReport)f.getReportObj();
+            ReportObject = (GridppReport)f.GridppReport;
             // The host panel follows the selected tab's text, not CurrentReportType.
             if (tab_Main.SelectedTab.ToString() == "日报表")
             {
@@ -174,20 +174,20 @@ namespace Query
             // Totals are summed from the grid's columns after binding, so they match what is
             // displayed.
             txt_净利润合计.Text = "申报列表记录合计" + dgv_净利润.RowCount.ToString() +
-                       "： 租金总额" + getDec(dgv_净利润, "租金小计", "").ToString("0.00") +
-                       "  物业总额" + getDec(dgv_净利润, "物业小计", "").ToString("0.00") +
-                       "  退租金总额" + getDec(dgv_净利润, "退租总额", "").ToString("0.00") +
-                       "  实收租净收" + getDec(dgv_净利润, "实收总额", "").ToString("0.00") +
-                       "  客户数量" + getDec(dgv_净利润, "客户数量", "").ToString("0.00") + " ";
+                       "： 租金总额" + CommFun.GetSumFrom_Dgv(dgv_净利润, "租金小计").ToString("0.00") +
+                       "  物业总额" + CommFun.GetSumFrom_Dgv(dgv_净利润, "物业小计").ToString("0.00") +
+                       "  退租金总额" + CommFun.GetSumFrom_Dgv(dgv_净利润, "退租总额").ToString("0.00") +
+                       "  实收租净收" + CommFun.GetSumFrom_Dgv(dgv_净利润, "实收总额").ToString("0.00") +
+                       "  客户数量" + CommFun.GetSumFrom_Dgv(dgv_净利润, "客户数量").ToString("0.00") + " ";
         }
         DataSet get_净利润()
         {
             // The last character of each combo text is dropped before parsing, so the text must be
             // digits plus one trailing unit character; empty text makes Substring throw.
-            int startyear = GetInt(cb_净利润起始年.Text.Substring(0, cb_净利润起始年.Text.Length - 1));
-            int startmonth = GetInt(cb_净利润起始月.Text.Substring(0, cb_净利润起始月.Text.Length - 1));
-            int endyear = GetInt(cb_净利润截止年.Text.Substring(0, cb_净利润截止年.Text.Length - 1));
-            int endmonth = GetInt(cb_净利润结束月.Text.Substring(0, cb_净利润结束月.Text.Length - 1));
+            int startyear = Convert.ToInt32(cb_净利润起始年.Text.Substring(0, cb_净利润起始年.Text.Length - 1));
+            int startmonth = Convert.ToInt32(cb_净利润起始月.Text.Substring(0, cb_净利润起始月.Text.Length - 1));
+            int endyear = Convert.ToInt32(cb_净利润截止年.Text.Substring(0, cb_净利润截止年.Text.Length - 1));
+            int endmonth = Convert.ToInt32(cb_净利润结束月.Text.Substring(0, cb_净利润结束月.Text.Length - 1));
             // Day is fixed at 1; only the year and month of each bound are used in the condition.
             DateTime dstart = new DateTime(startyear, startmonth, 1);
             DateTime dend = new DateTime(endyear, endmonth, 1);
@@ -200,7 +200,7 @@ namespace Query
             condStrings[4] = ")";
             // The range condition is always queried in monthly mode, whatever report type is
             // current.
-            string Cond = Glib.E_Exchange.combString(condStrings);
+            string Cond = string.Concat(condStrings);
             db_NowLib db_NowLib = new db_NowLib();
             DataSet ds = db_NowLib.get_月报表统计(Cond, "月报表");
             return ds;

@@ -164,8 +164,8 @@ namespace Query
                 this.dgv_汇总统计.DataSource = ds.Tables[0];
                 // The summary reads columns by name. These names must match the columns the query
                 // returns.
-                txt_汇总统计.Text = dgv_汇总统计.MatrixCount() + "項 " + "銷售金額" + dgv_汇总统计.Matrixdouble("销售金额", "").ToString("0.00") + "    凈利潤:" + dgv_汇总统计.Matrixdouble("净利润", "").ToString("0.00") + "    調整貨物成本:" + dgv_汇总统计.Matrixdouble("调整成本", "").ToString("0.00");
-                txt_汇总统计.Text = txt_汇总统计.Text + "    利润:" + dgv_汇总统计.Matrixdouble("利润", "").ToString("0.00") + "    其他费用:" + dgv_汇总统计.Matrixdouble("其他费用", "").ToString("0.00");
+                txt_汇总统计.Text = dgv_汇总统计.Rows.Count + "項 " + "銷售金額" + CommFun.GetSumFrom_Dgv(this.dgv_汇总统计, "销售金额").ToString("0.00") + "    凈利潤:" + CommFun.GetSumFrom_Dgv(this.dgv_汇总统计, "净利润").ToString("0.00") + "    調整貨物成本:" + CommFun.GetSumFrom_Dgv(this.dgv_汇总统计, "调整成本").ToString("0.00");
+                txt_汇总统计.Text = txt_汇总统计.Text + "    利润:" + CommFun.GetSumFrom_Dgv(this.dgv_汇总统计, "利润").ToString("0.00") + "    其他费用:" + CommFun.GetSumFrom_Dgv(this.dgv_汇总统计, "其他费用").ToString("0.00");
             }
         }
 
@@ -201,8 +201,8 @@ namespace Query
 
             if (rb_按日进销存.Checked)
             {
-                s = "WHERE 日期 >= #" + dtp_进销存统计._BeginDate.ToString(Frame.Frame_Public.str_形式_日期)
-                  + "# AND 日期 < #" + dtp_进销存统计._EndDate.ToString(Frame.Frame_Public.str_形式_日期) + "# ";
+                s = "WHERE 日期 >= #" + dtp_进销存统计._BeginDate.ToString("yyyy-MM-dd")
+                  + "# AND 日期 < #" + dtp_进销存统计._EndDate.ToString("yyyy-MM-dd") + "# ";
             }
             else
             {
@@ -219,8 +219,8 @@ namespace Query
                 int u = int.Parse(cb_进销存结束年.Text.Substring(0, cb_进销存结束年.Text.Length - 1));
                 int v = int.Parse(cb_进销存结束月.Text.Substring(0, cb_进销存结束月.Text.Length - 1));
                 DateTime endTime = new DateTime(u, v, 1);
-                s = "WHERE 日期 >= #" + startTime.ToString(Frame.Frame_Public.str_形式_日期) + "#"
-                    + " AND 日期 < #" + endTime.ToString(Frame.Frame_Public.str_形式_日期) + "#";
+                s = "WHERE 日期 >= #" + startTime.ToString("yyyy-MM-dd") + "#"
+                    + " AND 日期 < #" + endTime.ToString("yyyy-MM-dd") + "#";
             }
 
             return s;
@@ -284,7 +284,7 @@ namespace Query
                 // In combined mode the gross-sales-margin column is only made visible under
                 // moving-weighted costing. This branch never hides it, so it keeps whatever
                 // visibility it already had.
-                if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权.ToString())//销售毛利用于移动成本库存价值更新，显示它有利于了解系统运作情况
+                if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())//销售毛利用于移动成本库存价值更新，显示它有利于了解系统运作情况
                 {
                     dgv_汇总统计.Columns["销售毛利"].Visible = true;
                 }

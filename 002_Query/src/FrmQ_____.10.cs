@@ -72,17 +72,17 @@ namespace Query
             #region ==> 初始化DateInteval控件.
             // The default range starts one month back. AddMonths clamps the day, so the 31st
             // becomes the last day of a shorter month.
-            this.dtp_日期_调库单.SetDateTime(global_Set.NowDateTime.AddMonths(-1).ToString("yyyy-MM-dd"),
-                global_Set.NowDateTime);
-            this.dtp_日期_调库明细.SetDateTime(global_Set.NowDateTime.AddMonths(-1).ToString("yyyy-MM-dd"),
-                global_Set.NowDateTime);
+            this.dtp_日期_调库单._BeginDate = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd"));
+            this.dtp_日期_调库单._EndDate = DateTime.Now;
+            this.dtp_日期_调库明细._BeginDate = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd"));
+            this.dtp_日期_调库明细._EndDate = DateTime.Now;
            
             #endregion
 
             this.RefreshData_Piao();
             this.RefreshData_AllMingXi();
-            this.Query_调库单.Init();
-            this.Query_调库明细.Init();
+            this.Query_调库单.refresh_Dgv所有列();
+            this.Query_调库明细.refresh_Dgv所有列();
         }
 
 
@@ -132,17 +132,17 @@ namespace Query
 
             if (this.chk_从仓库.Checked && this.cb_从仓库.Text.Trim()!="")
             {
-                cond = cond + " and 从仓库 = " + this.cb_从仓库.FdValue.ToString();
+                cond = cond + " and 从仓库 = " + this.cb_从仓库.SelectedValue.ToString();
             }
 
             if (this.chk_到仓库.Checked && this.cb_到仓库.Text.Trim() != "")
             {
-                cond = cond + " and 到仓库 = " + this.cb_到仓库.FdValue.ToString();
+                cond = cond + " and 到仓库 = " + this.cb_到仓库.SelectedValue.ToString();
             }
 
             // The org condition is turned from a where clause into an and clause so it can follow
             // the other fragments.
-            cond += global_Set.GetOrgCond_Roster(this.Query_调库单).Replace("where", "and");
+            cond += " and " + this.Query_调库单.getWhere();
 
             return cond;
         }
@@ -155,33 +155,30 @@ namespace Query
         private void RefreshData_Piao()
         {
             db_Piao_To to = new db_Piao_To();
-            DataSet ds = to.getRecord(this.getPiaoCond());
+            DataSet ds = to.SelectPiaoInfoByCond(this.getPiaoCond());
 
             // With no result the line grid is also cleared, because its contents belonged to a
             // slip that is no longer listed.
             if (ds == null)
             {
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_票, null);
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_明细, null);
+                this.dgv_票.DataSource = null;
+                this.dgv_明细.DataSource = null;
                 this.txt_票合计.Text = "";
             }
             else
             {
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_票, ds.Tables[0]);
+                this.dgv_票.DataSource = ds.Tables[0];
                 this.txt_票合计.Text = "共" + this.dgv_票.Rows.Count.ToString()
-                    + "条记录 数量：" + this.dgv_票.xGetOneColSum("总数量", "").ToString();
+                    + "条记录 数量：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "总数量").ToString();
                 // 实计金额 exists only when the right is held (removed above). "###0" rounds to whole
                 // yuan, so 1234.6 shows as 1235.
                 if (this._IsHave_进价利润查看权)
                 {
                     this.txt_票合计.Text = this.txt_票合计.Text + " 实计金额：" +
-                        this.dgv_票.xGetOneColSum("实计金额", "").ToString("###0") + "元";
+                        CommFun.GetSumFrom_Dgv(this.dgv_票, "实计金额").ToString("###0") + "元";
                 }
             }
-
-            // This condition carries only the date range, without the state and warehouse filters.
-            string strwhere = "调库日期 between '" + this.dtp_日期_调库单._BeginDate.ToString("yyyy-MM-dd") + "' and '" + this.dtp_日期_调库单._EndDate.ToString("yyyy-MM-dd"); 
-            this.dgvToolButton_调库单.refreshForAccountClosing(strwhere, this.FrmName, this.txt_票合计);
+            this.dgvToolButton_调库单.TheEndText = this.txt_票合计.Text;
         } 
         #endregion
         /// <summary>
@@ -221,12 +218,12 @@ namespace Query
 
             if (this.chk_从仓库_调库明细.Checked && this.cb_从仓库_调库明细.Text.Trim() != "")
             {
-                cond = cond + " and 从仓库 = " + this.cb_从仓库_调库明细.FdValue.ToString();
+                cond = cond + " and 从仓库 = " + this.cb_从仓库_调库明细.SelectedValue.ToString();
             }
 
             if (this.chk_到仓库_调库明细.Checked && this.cb_到仓库_调库明细.Text.Trim() != "")
             {
-                cond = cond + " and 到仓库 = " + this.cb_到仓库_调库明细.FdValue.ToString();
+                cond = cond + " and 到仓库 = " + this.cb_到仓库_调库明细.SelectedValue.ToString();
             }
 
             if (this.txt_拼音码_明细.Text.Trim() != "")
@@ -237,7 +234,7 @@ namespace Query
                     + " like '%" + this.txt_拼音码_明细.Text.Trim().Replace("'", "''") + "%'";
             }
 
-            cond += global_Set.GetOrgCond_Roster(this.Query_调库明细).Replace("where", "and");
+            cond += " and " + this.Query_调库明细.getWhere();
 
             return cond;
         }
@@ -255,20 +252,20 @@ namespace Query
             // slip's lines.
             if (this.dgv_票.CurrentRow == null)
             {
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_明细, null);
+                this.dgv_明细.DataSource = null;
                 return;
             }
 
             db_Soldalix_To to = new db_Soldalix_To();
-            DataSet ds = to.getRecord(this.dgv_票.CurrentRow.Cells["调库单号"].Value.ToString());
+            DataSet ds = to.SelectBy_ToPiaoID(this.dgv_票.CurrentRow.Cells["调库单号"].Value.ToString());
 
             if (ds == null)
             {
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_明细, null);
+                this.dgv_明细.DataSource = null;
             }
             else
             {
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_明细, ds.Tables[0]);
+                this.dgv_明细.DataSource = ds.Tables[0];
             }
 
         }
@@ -282,37 +279,35 @@ namespace Query
         {
             db_Piao_To to = new db_Piao_To();
 
-            DataSet ds = to.getAllMingXi_Frm_FrmQ_调库查询(this.getMingXiCond());
+            DataSet ds = to.selectPiaoSoldalixByCond(this.getMingXiCond());
 
             if (ds == null)
             {
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_全部明细, null);
+                this.dgv_全部明细.DataSource = null;
                 this.txt_明细合计.Text = "";
             }
             else
             {
-                StyleRights.BaseFrame.InitDataGrid(this.dgv_全部明细, ds.Tables[0]);
+                this.dgv_全部明细.DataSource = ds.Tables[0];
 
                 this.txt_明细合计.Text = "共" + this.dgv_全部明细.Rows.Count.ToString()
-                      + "条记录 数量：" + this.dgv_全部明细.xGetOneColSum("数量", "").ToString("###0") + " ";
+                      + "条记录 数量：" + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "数量").ToString("###0") + " ";
                 // 副单位数量 exists only when second units are enabled. "##0.##" drops trailing zeros,
                 // so 3 shows as 3 and 2.5 as 2.5.
                 if (Frame.global_Set.Is_启用副单位 == "true")
                 {
                     this.txt_明细合计.Text = this.txt_明细合计.Text + " 副单位数量："
-                        + this.dgv_全部明细.xGetOneColSum("副单位数量", "").ToString("##0.##");
+                        + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "副单位数量").ToString("##0.##");
                 }
                 // 金额 was removed from dgv_全部明细 when the right is missing, so this sum is skipped
                 // then. "##0.00" keeps two decimals, so 12.5 shows as 12.50.
                 if (this._IsHave_进价利润查看权)
                     this.txt_明细合计.Text += " 金额：" +
-                                            this.dgv_全部明细.xGetOneColSum("金额", "")
+                                            CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "金额")
                                                 .ToString("##0.00") + " ";
             }
-
-            string strwhere = "调库日期 between '" + this.dtp_日期_调库明细._BeginDate.ToString("yyyy-MM-dd") + "' and '" + this.dtp_日期_调库明细._EndDate.ToString("yyyy-MM-dd"); 
           
-            this.dgvToolButton_调库明细.refreshForAccountClosing(strwhere, this.FrmName, this.txt_票合计);
+            this.dgvToolButton_调库明细.TheEndText = this.txt_票合计.Text;
             
         }
         #endregion       

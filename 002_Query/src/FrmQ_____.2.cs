@@ -1,3 +1,4 @@
+using Frame;
 using System;
 using System.Data;
 using System.Linq;
@@ -29,12 +30,12 @@ namespace Query
             {
                 // The filter needs both the checkbox and non-empty text, and uses the Id of the
                 // supplier last chosen in the detail supplier dialog.
-                str += " and t.供应商Id=" + _oSupplier_采购明细.Id.ToString();
+                str += " and t.供应商Id=" + _oSupplier_采购明细.供应商ID.ToString();
             }
             //仓库
             if (cb_仓库_明细.Text.Trim() != global_Constant.__str_Null)
             {
-                str += " and t.仓库Id=" + cb_仓库_明细.Id;
+                str += " and t.仓库Id=" + cb_仓库_明细.SelectedValue;
             }
 
             if (txt_拼音码明细.Text.Trim() != "")
@@ -46,7 +47,7 @@ namespace Query
             // AddCond also sets the caption from _flowType, so _flowType must already be set (see
             // Query_采购明细_MagicQuery查询事件) before this runs.
             str += AddCond();
-            str += " " + Query_采购明细.SqlCondition;
+            str += " " + ("and " + Query_采购明细.getWhere());
             if (cb_明细票状态.SelectedItem != null && cb_明细票状态.SelectedItem.ToString() != "全部")
             {
                 // Choosing "全部" applies no status filter.
@@ -95,17 +96,17 @@ namespace Query
             // With no header row selected, the detail grid is cleared.
             if (dgv_票.CurrentRow == null)
             {
-                dgv_明细.DataSourceNew = null;
+                dgv_明细.DataSource = null;
                 return;
             }
             Parameters.db_Soldalix_In Query = new Parameters.db_Soldalix_In();
             DataSet ds = Query.db_TableQueryByWhere(dgv_票.CurrentRow.Cells[global_Constant.str_Id].Value.ToString());
             if (ds == null)
             {
-                dgv_明细.DataSourceNew = null;
+                dgv_明细.DataSource = null;
                 return;
             }
-            dgv_明细.DataSourceNew = ds.Tables[0];
+            dgv_明细.DataSource = ds.Tables[0];
         }
 
         private void RefreshData_AllMingXi()
@@ -114,38 +115,38 @@ namespace Query
             DataSet ds = Query.db_TableQueryByWhere(getMingXiCond());
             if (ds == null)
             {
-                dgv_全部明细.DataSourceNew = null;
+                dgv_全部明细.DataSource = null;
                 txt_明细合计.Text = "";
             }
             else
             {
-                dgv_全部明细.DataSourceNew = ds.Tables[0];
+                dgv_全部明细.DataSource = ds.Tables[0];
                 txt_明细合计.Text = "共" + dgv_全部明细.RowCount + "条";
                 // Totals are shown only for columns that exist and are visible. "0.####" keeps up
                 // to four decimals and drops trailing zeros, so 12.5000 shows as "12.5".
                 if (dgv_全部明细.Columns.Contains("数量") && dgv_全部明细.Columns["数量"].Visible)
                 {
-                    txt_明细合计.Text = txt_明细合计.Text + "  数量合计:" + DataGridViewHelper.GetColumnSum(dgv_全部明细, "数量", "").ToString("0.####");
+                    txt_明细合计.Text = txt_明细合计.Text + "  数量合计:" + CommFun.GetSumFrom_Dgv(dgv_全部明细, "数量").ToString("0.####");
                 }
                 if (dgv_全部明细.Columns.Contains("金额") && dgv_全部明细.Columns["金额"].Visible)
                 {
                     // "0.00" always shows two decimals, so 3 shows as "3.00".
-                    txt_明细合计.Text = txt_明细合计.Text + "  金额合计:" + DataGridViewHelper.GetColumnSum(dgv_全部明细, "金额", "").ToString("0.00");
+                    txt_明细合计.Text = txt_明细合计.Text + "  金额合计:" + CommFun.GetSumFrom_Dgv(dgv_全部明细, "金额").ToString("0.00");
                 }
                 // The sub-quantity total appears only when the secondary unit setting is "是".
                 if (Frame.global_Set.Is_启用副单位 == "是")
                 {
                     if (dgv_全部明细.Columns.Contains("副数量") && dgv_全部明细.Columns["副数量"].Visible)
                     {
-                        txt_明细合计.Text = txt_明细合计.Text + "  副数量合计:" + DataGridViewHelper.GetColumnSum(dgv_全部明细, "副数量", "").ToString("0.####");
+                        txt_明细合计.Text = txt_明细合计.Text + "  副数量合计:" + CommFun.GetSumFrom_Dgv(dgv_全部明细, "副数量").ToString("0.####");
                     }
                 }
             }
             // This runs even when no data came back, so the tool button then gets an empty totals
             // text.
             string str = "日期:" + dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd") + " 至 " + dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
-            dgvToolButton_采购明细.Str_条件 = str;
-            dgvToolButton_采购明细.Str_合计 = txt_明细合计.Text;
+            dgvToolButton_采购明细.TheHeaderText = str;
+            dgvToolButton_采购明细.TheEndText = txt_明细合计.Text;
         }
 
         private void btn_供应商_Click(object sender, EventArgs e)

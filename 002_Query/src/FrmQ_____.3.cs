@@ -75,7 +75,7 @@ namespace Query
             Frame.Frm_InputDialog f_InPut = new Frame.Frm_InputDialog();
             f_InPut.CaptionText = "请输入评价内容";
             // The dialog opens with the saved comment so the user edits it instead of retyping.
-            f_InPut.returnText = tmp_piao.com_评论;
+            f_InPut.returnText = tmp_piao.评价;
             if (f_InPut.ShowDialog() == DialogResult.Cancel)
             {
                 return;
@@ -91,7 +91,7 @@ namespace Query
             }
 
             //更新数据
-            tmp_piao.com_评论 = tmp_pinglun;
+            tmp_piao.评价 = tmp_pinglun;
             if (!Pisf.ModP_Pu_Piao(tmp_piao, "com_评论"))
             {
                 MessageBox.Show("评价保存失败！");

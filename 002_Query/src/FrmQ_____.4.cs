@@ -63,7 +63,7 @@ namespace Query
         #region 程序窗口初始化
         private void FrmQ_销售查询_Shown(object sender, EventArgs e)
         {
-            dgvToolButton_销售明细.initDgv();  //dgv的内部初始化内容 
+            dgvToolButton_销售明细.Read_RegSetting();  //dgv的内部初始化内容 
             myInit();//控件初始化
         }
         private void myInit()  //首次显示窗体，局部初始化
@@ -120,8 +120,8 @@ namespace Query
             // Loading happens only after the date defaults above are set.
             RefreshData_Piao();
             RefreshData_AllMingXi();
-            Query_销售单.Init();
-            Query_销售明细.Init();
+            Query_销售单.refresh_Dgv所有列();
+            Query_销售明细.refresh_Dgv所有列();
         }
         #endregion
         //
@@ -150,7 +150,7 @@ namespace Query
             {
                 if (txt_顾客.Text.Trim() != "")
                 {
-                    cond = cond.Replace("{?4}", _oCustomer.C_Id.ToString());
+                    cond = cond.Replace("{?4}", _oCustomer.顾客ID.ToString());
                 }
             }
 
@@ -208,7 +208,7 @@ namespace Query
                     break;
             }
 
-            cond = cond.Replace("{?5}", Query_销售单.GetCondition());
+            cond = cond.Replace("{?5}", Query_销售单.getWhere());
 
             if (cb_票状态.SelectedItem != null)
             {
@@ -254,7 +254,7 @@ namespace Query
 
             if (chk_顾客_采购明细.Checked)//如果有过滤顾客，就按该顾客显示
                 if (txt_顾客_采购明细.Text.Trim() != "")
-                    cond = cond.Replace("{?4}", _oCustomer.C_Id.ToString());
+                    cond = cond.Replace("{?4}", _oCustomer.顾客ID.ToString());
 
             if (txt_拼音码_销售明细.Text.Trim() != "")
             {
@@ -294,7 +294,7 @@ namespace Query
                     break;
             }
 
-            cond = cond.Replace("{?5}", Query_销售明细.GetCondition());
+            cond = cond.Replace("{?5}", Query_销售明细.getWhere());
 
             if (cb_票明细状态.SelectedItem != null)
             {

@@ -17,11 +17,11 @@ namespace Query
             Parameters.db_Piao_Out myPiao = new Parameters.db_Piao_Out();
             DataSet dataSet = null;
 
-            string totingStr = "日期：" + dtp_日期1.MyTime.ToString(app.s_DayTime) +
-                               "～" + dtp_日期1.MyTime2.ToString(app.s_DayTime);
+            string totingStr = "日期：" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") +
+                               "～" + dtp_日期1._EndDate.ToString("yyyy-MM-dd");
 
             //获取数据
-            dataSet = (DataSet)myPiao.getPiaoCond(getPiaoCond());
+            dataSet = (DataSet)myPiao.SelectPiao_销售单管理(getPiaoCond());
 
             if (dataSet == null)
             {
@@ -38,42 +38,42 @@ namespace Query
                 // shows.
                 if (dgv_票.Columns["数量"].Visible)
                 {
-                    txt_票合计.Text = txt_票合计.Text + ";总数=" + dgv_票.get_C_Value("数量", "").ToString();
+                    txt_票合计.Text = txt_票合计.Text + ";总数=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString();
                 }
                 if (dgv_票.Columns["现金金额"].Visible)
                 {
-                    txt_票合计.Text = txt_票合计.Text + ";现金金额=" + dgv_票.get_C_Value("现金金额", "").ToString(app.s_MoneyStyle) + "元";
+                    txt_票合计.Text = txt_票合计.Text + ";现金金额=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "现金金额").ToString("0.00") + "元";
                 }
                 if (dgv_票.Columns["优惠"].Visible)
                 {
-                    txt_票合计.Text = txt_票合计.Text + ";优惠=" + dgv_票.get_C_Value("优惠", "").ToString(app.s_MoneyStyle) + "元";
+                    txt_票合计.Text = txt_票合计.Text + ";优惠=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "优惠").ToString("0.00") + "元";
                 }
                 if (dgv_票.Columns["先息后款应计利息"].Visible)
                 {
-                    txt_票合计.Text = txt_票合计.Text + ";利息合计=" + dgv_票.get_C_Value("先息后款应计利息", "").ToString(app.s_MoneyStyle) + "元";
+                    txt_票合计.Text = txt_票合计.Text + ";利息合计=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "先息后款应计利息").ToString("0.00") + "元";
                 }
                 if (dgv_票.Columns["挚汇费"].Visible)
                 {
-                    txt_票合计.Text = txt_票合计.Text + ";挚汇费=" + dgv_票.get_C_Value("挚汇费", "").ToString(app.s_MoneyStyle) + "元";
+                    txt_票合计.Text = txt_票合计.Text + ";挚汇费=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "挚汇费").ToString("0.00") + "元";
                 }
                 // Profit and cost totals need the permission flag as well as a visible column.
                 if (_IsHave_进价利润查看权)
                 {
                     if (dgv_票.Columns["利润"].Visible)
                     {
-                        txt_票合计.Text = txt_票合计.Text + ";总利润=" + dgv_票.get_C_Value("利润", "").ToString(app.s_MoneyStyle) + "元";
+                        txt_票合计.Text = txt_票合计.Text + ";总利润=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "利润").ToString("0.00") + "元";
                     }
                     if (dgv_票.Columns["成本金额"].Visible)
                     {
-                        txt_票合计.Text = txt_票合计.Text + ";成本金额=" + dgv_票.get_C_Value("成本金额", "").ToString(app.s_MoneyStyle) + "元";
+                        txt_票合计.Text = txt_票合计.Text + ";成本金额=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "成本金额").ToString("0.00") + "元";
                     }
                 }
             }
 
             // These run even when no data came back, so the export gets the date range and an
             // empty total.
-            dgvToolButton_销售单._attachExcel_手机(totingStr);
-            dgvToolButton_销售单._attachExcel_合计(txt_票合计.Text);
+            dgvToolButton_销售单.TheHeaderText = totingStr;
+            dgvToolButton_销售单.TheEndText = txt_票合计.Text;
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace Query
                 return;
             }
             db_Soldalix_Out = new Parameters.db_Soldalix_Out();
-            dataSet = (DataSet)db_Soldalix_Out.getMingXiCond(dgv_票.CurrentRow.Cells["编号"].Value.ToString());
+            dataSet = (DataSet)db_Soldalix_Out.SelectBy_OutPiaoID(dgv_票.CurrentRow.Cells["编号"].Value.ToString());
             if (dataSet == null)
             {
                 dgv_明细.DataSource = null;
@@ -110,7 +110,7 @@ namespace Query
             DataSet dataSet = null;
 
             //获取数据
-            dataSet = (DataSet)myPiao.getMingXiCond(getMingXiCond());
+            dataSet = (DataSet)myPiao.selectPiaoSoldalixByCond(getMingXiCond());
 
             if (dataSet == null)
             {
@@ -126,40 +126,40 @@ namespace Query
                 if (dgv_全部明细.Columns["金额"].Visible)
                 {
                     txt_明细合计.Text = txt_明细合计.Text + ";金额=" +
-                    dgv_全部明细.get_C_Value("金额", "").ToString(app.s_MoneyStyle);
+                    CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "金额").ToString("0.00");
                 }
                 if (dgv_全部明细.Columns["数量"].Visible)
                 {
                     txt_明细合计.Text = txt_明细合计.Text + ";数量=" +
-                    dgv_全部明细.get_C_Value("数量", "").ToString(app.s_NumStyle);
+                    CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "数量").ToString("0.####");
                 }
                 // The auxiliary quantity is totalled only when auxiliary units are enabled ("1")
                 // and its column is shown.
                 if (Frame.global_Set.Is_启用副单位 == "1" && dgv_全部明细.Columns["副数量"].Visible)
                 {
                     txt_明细合计.Text = txt_明细合计.Text + ";副数量=" +
-                    dgv_全部明细.get_C_Value("副数量", "").ToString("0.##");
+                    CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "副数量").ToString("0.##");
                 }
                 if (_IsHave_进价利润查看权)
                 {
                     if (dgv_全部明细.Columns["成本金额"].Visible)
                     {
                         txt_明细合计.Text = txt_明细合计.Text + ";成本金额=" +
-                        dgv_全部明细.get_C_Value("成本金额", "").ToString(app.s_NumStyle) + "元";
+                        CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "成本金额").ToString("0.####") + "元";
                     }
                     if (dgv_全部明细.Columns["利润"].Visible)
                     {
                         txt_明细合计.Text = txt_明细合计.Text + ";利润=" +
-                        dgv_全部明细.get_C_Value("利润", "").ToString(app.s_NumStyle) + "元";
+                        CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "利润").ToString("0.####") + "元";
                     }
                 }
             }
 
             //excel
-            string excelPath = "日期：" + dtp_日期_采购明细.MyTime.ToString(app.s_DayTime) +
-                               "～" + dtp_日期_采购明细.MyTime2.ToString(app.s_DayTime);
-            dgvToolButton_销售明细._attachExcel_手机(excelPath);
-            dgvToolButton_销售明细._attachExcel_合计(txt_明细合计.Text);
+            string excelPath = "日期：" + dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd") +
+                               "～" + dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
+            dgvToolButton_销售明细.TheHeaderText = excelPath;
+            dgvToolButton_销售明细.TheEndText = txt_明细合计.Text;
         }
 
 
@@ -181,7 +181,7 @@ namespace Query
             // was picked last, on either tab.
             _oCustomer = f.oCustomer;
 
-            txt_顾客.Text = _oCustomer.Name;
+            txt_顾客.Text = _oCustomer.顾客名称;
         }
         private void dgv_票_SelectionChanged(object sender, EventArgs e)
         {
@@ -203,7 +203,7 @@ namespace Query
             }
             _oCustomer = f.oCustomer;
 
-            txt_顾客_采购明细.Text = _oCustomer.Name;
+            txt_顾客_采购明细.Text = _oCustomer.顾客名称;
         }
         void Show_分组查询(int flowType)
         { 

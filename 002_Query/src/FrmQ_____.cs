@@ -45,9 +45,9 @@ namespace Query
             }
 
             // 进价利润查看权、全仓库查询权
-            _IsHave_进价利润查看权 = biz_Right.OperatorRight_Exist(biz_Right.os_NowOperatorRights, RIGHT_Table_Query.COMME_DBNAME, RIGHT_Table_Query.Q_ChenbenPay_DBNAME);
+            _IsHave_进价利润查看权 = biz_Right.OperatorRight_Exist(biz_Right.os_NowOperatorRights, "采购查询", "进价利润查看");
 
-            _ISHave_全仓库查询权 = biz_Right.OperatorRight_Exist(biz_Right.os_NowOperatorRights, RIGHT_Table_Query.COMME_DBNAME, RIGHT_Table_Query.Q_AllStore_DBNAME);
+            _ISHave_全仓库查询权 = biz_Right.OperatorRight_Exist(biz_Right.os_NowOperatorRights, "采购查询", "全仓库查询");
 
             if (!_IsHave_进价利润查看权)
             {
@@ -67,7 +67,7 @@ namespace Query
         {
             string str_FlowType = string.Empty;
 
-            this.cb_仓库.Text = this.cb_仓库_明细.Text = global_Set.ComboBox_AllLib;
+            this.cb_仓库.Text = this.cb_仓库_明细.Text = "全部仓库";
             if (!_ISHave_全仓库查询权 && global_Set.is_连锁模式 && global_Set.LimitLibID != 0)
             {
                 this.cb_仓库.Enabled = this.cb_仓库_明细.Enabled = false;
@@ -93,8 +93,8 @@ namespace Query
 
             RefreshData_AllMingXi();
 
-            this.Query_采购单.Init();
-            this.Query_采购明细.Init();
+            this.Query_采购单.refresh_Dgv所有列();
+            this.Query_采购明细.refresh_Dgv所有列();
         }
 
         private string getPiaoCond()
@@ -114,22 +114,22 @@ namespace Query
             //供应商
             if (chk_供应商.Checked && this.txt_供应商.Text.Trim() != "")
             {
-                str_Cond = str_Cond + " and 供应商ID=" + this._oSupplier_采购单.ID.ToString();
+                str_Cond = str_Cond + " and 供应商ID=" + this._oSupplier_采购单.供应商ID.ToString();
             }
             //拼音码
             if (this.txt_拼音码.Text.Trim() != "")
             {
-                str_Cond = str_Cond + this.txt_拼音码.Text.ToLikeCond("供应商_拼音");
+                str_Cond = str_Cond + " and 供应商_拼音 like '%" + this.txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
             }
             //仓库
-            if (this.cb_仓库.Text.Trim() != global_Set.ComboBox_AllLib)
+            if (this.cb_仓库.Text.Trim() != "全部仓库")
             {
                 str_Cond = str_Cond + " and 仓库ID=" + Convert.ToInt32(this.cb_仓库.SelectedValue);
             }
 
             str_Cond +=  AddCond();
 
-            str_Cond = str_Cond + " " + this.Query_采购单.Cond;
+            str_Cond = str_Cond + " " + ("and " + this.Query_采购单.getWhere());
 
             if (this.cb_票状态.SelectedItem != null && !cb_票状态.SelectedItem.ToString().Equals("全部"))
             {
@@ -142,7 +142,7 @@ namespace Query
         private void RefreshData_Piao()
         {
             db_Piao_In db_piao = new db_Piao_In();
-            DataSet ds_票 = (DataSet)db_piao.Query(getPiaoCond());
+            DataSet ds_票 = (DataSet)db_piao.SelectPiaoInfoByCond(getPiaoCond());
 
             if (ds_票 != null)
             {
@@ -152,23 +152,23 @@ namespace Query
 
                 if (this.dgv_票.Columns.Contains("MONEY_ZSL") && this.dgv_票.Columns["MONEY_ZSL"].Visible)
                 {
-                    this.txt_票合计.Text = this.txt_票合计.Text + " 总量：" + this.dgv_票.Sum("MONEY_ZSL", "").ToString();
+                    this.txt_票合计.Text = this.txt_票合计.Text + " 总量：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "MONEY_ZSL").ToString();
                 }
                 if (this.dgv_票.Columns.Contains("MONEY_CBJE") && this.dgv_票.Columns["MONEY_CBJE"].Visible)
                 {
-                    this.txt_票合计.Text = this.txt_票合计.Text + " 成本金额：" + this.dgv_票.Sum("MONEY_CBJE", "").ToString("C2") + " ";
+                    this.txt_票合计.Text = this.txt_票合计.Text + " 成本金额：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "MONEY_CBJE").ToString("C2") + " ";
                 }
                 if (this.dgv_票.Columns.Contains("MONEY_ZDJ") && this.dgv_票.Columns["MONEY_ZDJ"].Visible)
                 {
-                    this.txt_票合计.Text = this.txt_票合计.Text + " 金额：" + this.dgv_票.Sum("MONEY_ZDJ", "").ToString("C2") + " ";
+                    this.txt_票合计.Text = this.txt_票合计.Text + " 金额：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "MONEY_ZDJ").ToString("C2") + " ";
                 }
                 if (this.dgv_票.Columns.Contains("MONEY_ZDJE") && this.dgv_票.Columns["MONEY_ZDJE"].Visible)
                 {
-                    this.txt_票合计.Text = this.txt_票合计.Text + " 单据金额：" + this.dgv_票.Sum("MONEY_ZDJE", "").ToString("C2") + " ";
+                    this.txt_票合计.Text = this.txt_票合计.Text + " 单据金额：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "MONEY_ZDJE").ToString("C2") + " ";
                 }
                 if (this.dgv_票.Columns.Contains("MONEY_SJJE") && this.dgv_票.Columns["MONEY_SJJE"].Visible)
                 {
-                    this.txt_票合计.Text = this.txt_票合计.Text + " 实际金额：" + this.dgv_票.Sum("MONEY_SJJE", "").ToString("C2") + " ";
+                    this.txt_票合计.Text = this.txt_票合计.Text + " 实际金额：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "MONEY_SJJE").ToString("C2") + " ";
                 }
             }
             else
@@ -178,9 +178,9 @@ namespace Query
                 this.txt_票合计.Text = "";
             }
 
-            dgvToolButton_采购查询.SetTitleText("单据日期：" + dtp_日期_采购单._BeginDate.ToString("d") + " 至 " + dtp_日期_采购单._EndDate.ToString("d"));
+            dgvToolButton_采购查询.TheHeaderText = "单据日期：" + dtp_日期_采购单._BeginDate.ToString("d") + " 至 " + dtp_日期_采购单._EndDate.ToString("d");
 
-            dgvToolButton_采购查询.SetStatusLableText(this.txt_票合计.Text);
+            dgvToolButton_采购查询.TheEndText = this.txt_票合计.Text;
         }
     }
 }

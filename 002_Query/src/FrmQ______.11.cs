@@ -46,9 +46,9 @@ namespace Query
             // Both date bounds are inclusive. Dates are sent as zero-padded text in the same 年月日
             // pattern.
             vs[0] = " where [核算日期]>='";
-            vs[1] = dtp_资金流动表._BeginDate.Value.ToString("yyyy年MM月dd日");
+            vs[1] = dtp_资金流动表._BeginDate.ToString("yyyy年MM月dd日");
             vs[2] = "' and [核算日期]<='";
-            vs[3] = dtp_资金流动表._EndDate.Value.ToString("yyyy年MM月dd日");
+            vs[3] = dtp_资金流动表._EndDate.ToString("yyyy年MM月dd日");
             vs[4] = "'";
             cond = string.Concat(vs);
             DataSet ds = (DataSet)new db_FinanceRecord().g_Q_资金流动表_Cash(cond);
@@ -63,9 +63,9 @@ namespace Query
             
             // RowCount is read after binding, so it counts the rows of the new table.
             this.txt_Sum资金流动表.Text = "记录总数【" + dgv_资金流动表.RowCount.ToString() + "】,合计【<收入>"
-                    + ds.Tables[0].GetSum("收入").ToString("0.00") + "<支出>"
-                    + ds.Tables[0].GetSum("支出").ToString("0.00") + "<结余>"
-                    + ds.Tables[0].GetSum("结余").ToString("0.00");
+                    + DataType.strToDecimal(ds.Tables[0].Compute("Sum(收入)", "")).ToString("0.00") + "<支出>"
+                    + DataType.strToDecimal(ds.Tables[0].Compute("Sum(支出)", "")).ToString("0.00") + "<结余>"
+                    + DataType.strToDecimal(ds.Tables[0].Compute("Sum(结余)", "")).ToString("0.00");
         }
 
         /// <summary>
@@ -91,29 +91,29 @@ namespace Query
                 }
             }
             columns = columns + " ";
-            cond = cond.AddText(",", columns);
+            cond = cond + "," + columns;
 
             // The expense total column is only selected when 支出金额 itself is among the picked
             // names.
             if (iscolumnsName("支出金额", _ColumnNames_资金使用统计))
             {
-                cond = cond.AddText(",", sum支出);
+                cond = cond + "," + sum支出;
             }
             else
             {
-                cond = cond.AddText(",", "");
+                cond = cond + "," + "";
             }
             if (iscolumnsName("收入金额", _ColumnNames_资金使用统计))
             {
-                cond = cond.AddText(",", sum收入);
+                cond = cond + "," + sum收入;
             }
             else
             {
-                cond = cond.AddText(",", "");
+                cond = cond + "," + "";
             }
 
-            cond = cond.AddText(" FROM [v_经营统计] where [核算日期]>='", dtp_资金使用统计._BeginDate.Value.ToString("yyyy年MM月dd日"));
-            cond = cond.AddText("' and [核算日期]<='", dtp_资金使用统计._EndDate.Value.ToString("yyyy年MM月dd日"));
+            cond = cond + " FROM [v_经营统计] where [核算日期]>='" + dtp_资金使用统计._BeginDate.ToString("yyyy年MM月dd日");
+            cond = cond + "' and [核算日期]<='" + dtp_资金使用统计._EndDate.ToString("yyyy年MM月dd日");
             return cond;
         }
 
@@ -139,27 +139,27 @@ namespace Query
                 }
             }
             columns = columns + " ";
-            cond = cond.AddText(",", columns);
+            cond = cond + "," + columns;
 
             if (iscolumnsName("支出金额", _ColumnNames_资金使用统计))
             {
-                cond = cond.AddText(",", sum支出);
+                cond = cond + "," + sum支出;
             }
             else
             {
-                cond = cond.AddText(",", "");
+                cond = cond + "," + "";
             }
             if (iscolumnsName("收入金额", _ColumnNames_资金使用统计))
             {
-                cond = cond.AddText(",", sum收入);
+                cond = cond + "," + sum收入;
             }
             else
             {
-                cond = cond.AddText(",", "");
+                cond = cond + "," + "";
             }
 
-            cond = cond.AddText(" FROM [v_经营统计] where [核算日期]>='", dtp_资金使用统计._BeginDate.Value.ToString("yyyy年MM月dd日"));
-            cond = cond.AddText("' and [核算日期]<='", dtp_资金使用统计._EndDate.Value.ToString("yyyy年MM月dd日"));
+            cond = cond + " FROM [v_经营统计] where [核算日期]>='" + dtp_资金使用统计._BeginDate.ToString("yyyy年MM月dd日");
+            cond = cond + "' and [核算日期]<='" + dtp_资金使用统计._EndDate.ToString("yyyy年MM月dd日");
             return cond;
         }
 
@@ -206,12 +206,12 @@ namespace Query
                 txt_资金使用统计.Text = "记录总数【" + dgv_资金统计表.RowCount.ToString();
                 if (cb_分类统计.Text == "按月统计")
                 {
-                    this.txt_资金使用统计.Text = this.txt_资金使用统计.Text + "】,总收入【" + dt.GetSum("收入金额").ToString("0.00");
-                    this.txt_资金使用统计.Text = this.txt_资金使用统计.Text + "】,总支出【" + dt.GetSum("支出金额").ToString("0.00");
+                    this.txt_资金使用统计.Text = this.txt_资金使用统计.Text + "】,总收入【" + DataType.strToDecimal(dt.Compute("Sum(收入金额)", "")).ToString("0.00");
+                    this.txt_资金使用统计.Text = this.txt_资金使用统计.Text + "】,总支出【" + DataType.strToDecimal(dt.Compute("Sum(支出金额)", "")).ToString("0.00");
                 }
                 else
                 {
-                    this.txt_资金使用统计.Text = this.txt_资金使用统计.Text + "】,合计【" + dt.GetSum("合计").ToString("0.00");
+                    this.txt_资金使用统计.Text = this.txt_资金使用统计.Text + "】,合计【" + DataType.strToDecimal(dt.Compute("Sum(合计)", "")).ToString("0.00");
                 }
             }
             setDgv_金额格式(dt);

@@ -263,7 +263,7 @@ namespace Query
                 // Single quotes are doubled so the code stays inside the SQL literal.
                 sql_str = " and ldef.fl_code_index like '" + (goods.分类编号 ?? "").Replace("'", "''") + "%' ";
             }
-            sql_str = sql_str + " and p.gcust_no in (" + Parameters.Biz_Common.采购入库过滤条件 + ")";
+            sql_str = sql_str + " and p.gcust_no in (" + Parameters.Biz_Common.get_采购入库过滤条件() + ")";
             #endregion
             return sql_str;
         }

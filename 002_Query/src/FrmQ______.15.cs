@@ -118,7 +118,7 @@ namespace Query
             {
                 dgv_单品库存变化.Columns["成本价"].Visible = false;
                 dgv_单品库存变化.Columns["成本金额"].Visible = false;
-                dgvToolButton2.SetDgvHide("成本单价");
+                dgv_单品库存变化.Columns["成本单价"].Visible = false;
             }
             // Under 推迟单 cost accounting the stock-amount columns of the difference grid are hidden
             // regardless of rights.
@@ -149,12 +149,12 @@ namespace Query
                 this.btn_查询.Focus();
                 return;
             }
-            this.txt_商品.Text = _oGoods.str_品名;
-            this.txt_条码.Text = _oGoods.str_条码;
-            this.txt_规格.Text = _oGoods.str_规格;
-            this.txt_品牌.Text = _oGoods.str_品牌;
-            this.txt_副单位.Text = _oGoods.str_副单位;
-            this.txt_单位.Text = _oGoods.str_单位;
+            this.txt_商品.Text = _oGoods.品名;
+            this.txt_条码.Text = _oGoods.条码;
+            this.txt_规格.Text = _oGoods.规格;
+            this.txt_品牌.Text = _oGoods.品牌;
+            this.txt_副单位.Text = _oGoods.副单位;
+            this.txt_单位.Text = _oGoods.单位;
             this.btn_查询.Focus();
         }
 
@@ -167,7 +167,7 @@ namespace Query
             {
                 return;
             }
-            string sql_where = "商品Id=" + _oGoods._goods_id.ToString();
+            string sql_where = "商品Id=" + _oGoods.商品ID.ToString();
             if (chk_批号.Checked)
             {
                 // Doubling single quotes keeps a batch number that contains an apostrophe inside
@@ -188,7 +188,7 @@ namespace Query
             _count_库存数量 = new db_NowLib().mth_db_指定条件语句库存(sql_where);
             txt_库存量.Text = _count_库存数量.ToString(Res_String.str_fs1);
 
-            int goodstempid = _oGoods._goods_id;
+            int goodstempid = _oGoods.商品ID;
             string str_批号 = "";
             if (chk_批号.Checked)
             {
@@ -212,7 +212,7 @@ namespace Query
             {
                 return;
             }
-            int goodsId = _oGoods._goods_id;
+            int goodsId = _oGoods.商品ID;
 
             // The product is reloaded by id to read its current type; if it no longer loads, the
             // summary is not updated.
@@ -223,9 +223,9 @@ namespace Query
                 return;
             }
 
-            decimal _count_销售数量 = this.dgv_单品库存变化.JLCount("库存数量", "");
-            this.dgv_单品库存变化.JLCount("成本金额", "");
-            this.dgv_单品库存变化.JLCount("销售金额", "");
+            decimal _count_销售数量 = CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "库存数量");
+            CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "成本金额");
+            CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "销售金额");
             decimal _count_当前库存 = _count_库存数量;
 
             this.txt_合计.Text = "销售数量" + this.dgv_单品库存变化.RowCount.ToString()
@@ -265,7 +265,7 @@ namespace Query
         //refresh_dgv库存数量
         void refresh_dgv库存数量()
         {
-            decimal 库存数量 = dgv_单品库存变化.JLCount("库存数量", "");
+            decimal 库存数量 = CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "库存数量");
             // Walk rows bottom-up, starting from the column total, so each row shows the balance
             // after its own movement. Quantities 10, -3, 5 total 12: the last row gets 12, the
             // middle 7, the first 10, and the remainder ends at 0.
@@ -298,20 +298,20 @@ namespace Query
             {
                 return;
             }
-            Common.Frm_PrintBase commFrm = new Common.Frm_PrintBase(all_currency.printRightName_单品流通表, "", printType.Dgv明细);
-            commFrm.Set_DgvBegin(_dt);
+            Common.Frm_PrintBase commFrm = new Common.Frm_PrintBase(all_currency.printRightName_单品流通表, "", printType.预览);
+            commFrm.fill_From_DataTable(_dt);
             if (_oGoods != null)
             {
-                commFrm.AddPrintTag_String("商品名称", _oGoods.str_品名);
-                commFrm.AddPrintTag_String("商品规格", _oGoods.str_规格);
-                commFrm.AddPrintTag_String("计量单位", _oGoods.str_单位);
-                commFrm.AddPrintTag_String("商品产地", _oGoods.str_品牌);
-                commFrm.AddPrintTag_String("商品制号", _oGoods.str_条码);
-                commFrm.AddPrintTag_String("库存数量", _count_库存数量.ToString("#####0.############"));
+                commFrm.set_控件赋值("商品名称", _oGoods.品名);
+                commFrm.set_控件赋值("商品规格", _oGoods.规格);
+                commFrm.set_控件赋值("计量单位", _oGoods.单位);
+                commFrm.set_控件赋值("商品产地", _oGoods.品牌);
+                commFrm.set_控件赋值("商品制号", _oGoods.条码);
+                commFrm.set_控件赋值("库存数量", _count_库存数量.ToString("#####0.############"));
                 // Line breaks are removed so the total prints on one line.
-                commFrm.AddPrintTag_String("统计合计", this.txt_合计.Text.Replace("\r\n", ""));
+                commFrm.set_控件赋值("统计合计", this.txt_合计.Text.Replace("\r\n", ""));
             }
-            commFrm.Is_显示工具条 = true;
+            commFrm._IsShowButton = true;
             commFrm.ShowDialog();
         }
     }

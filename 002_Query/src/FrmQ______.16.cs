@@ -122,7 +122,7 @@ namespace Query
                 _oGoods = Dat_Goods.Inst().GetGoodsByIDInDt(_dt_单品库存.Rows[i]["商品_id"].ToString());
 
                 // Serial numbers are counted only for goods with serial numbers enabled.
-                if ( 1 ==_oGoods._启用序列号 )
+                if ( 1 ==_oGoods.启用序列号 )
                 {
                     if (!Common.CheckData.Check_商品序列号数(_dt_单品库存.Rows[i]["商品_id"].ToString(), Convert.ToDecimal(_dt_单品库存.Rows[i]["库存数量"]), ref deci_序列号数量))
                     {
@@ -138,7 +138,7 @@ namespace Query
                 // Only mismatched rows are listed. Rows that agree are not shown.
                 if (bl_序列号不平 || bl_库存不平)
                 {
-                    Add_库存有差异(i, deci_统计数量, deci_统计金额, deci_序列号数量, _oGoods._启用序列号);      //对用有不平的目标进行提示
+                    Add_库存有差异(i, deci_统计数量, deci_统计金额, deci_序列号数量, _oGoods.启用序列号);      //对用有不平的目标进行提示
                 }
 
                 // Uses i + 1 so that finishing the last row makes Value equal Maximum, which the
@@ -259,12 +259,12 @@ namespace Query
 
             if ( _oGoods != null )
             {
-                txt_商品.Text = _oGoods._名称;
-                txt_规格.Text = _oGoods._规格;
-                txt_品牌.Text = _oGoods._品牌;
-                txt_单位.Text = _oGoods._单位;
-                txt_副单位.Text = _oGoods._副单位;
-                txt_条码.Text = _oGoods._条码;
+                txt_商品.Text = _oGoods.品名;
+                txt_规格.Text = _oGoods.规格;
+                txt_品牌.Text = _oGoods.品牌;
+                txt_单位.Text = _oGoods.单位;
+                txt_副单位.Text = _oGoods.副单位;
+                txt_条码.Text = _oGoods.条码;
 
                 chk_批号.Checked = false;
             }

@@ -88,14 +88,14 @@ namespace Query
             this.dgv_商品排行.DataSource = ds.Tables[0];
 
             this.txt_商品排行.Text = "行数:" + this.dgv_商品排行.Rows.Count
-                + " 数量:" + this.dgv_商品排行.get列合计("iMenge", "").ToString("#########0.##")
-                + " 金额:" + this.dgv_商品排行.get列合计("decTotal", "").ToString("#########0.####") + " 元";
+                + " 数量:" + CommFun.GetSumFrom_Dgv(this.dgv_商品排行, "iMenge").ToString("#########0.##")
+                + " 金额:" + CommFun.GetSumFrom_Dgv(this.dgv_商品排行, "decTotal").ToString("#########0.####") + " 元";
 
             // The profit total is shown only to operators holding this right.
             if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "销售排行榜", "商品排行"))
             {
                 this.txt_商品排行.Text = this.txt_商品排行.Text + " 毛利:"
-                    + this.dgv_商品排行.get列合计("dec毛利", "").ToString("#########0.####") + " 元";
+                    + CommFun.GetSumFrom_Dgv(this.dgv_商品排行, "dec毛利").ToString("#########0.####") + " 元";
             }
 
             setDGV商品排行背景色();
@@ -165,7 +165,7 @@ namespace Query
                 && this.Tree_Goods_分类排行.SelectedNode.Tag != null)
             {
                 Parameters.o_GoodsType selectGoodsType = (Parameters.o_GoodsType)this.Tree_Goods_分类排行.SelectedNode.Tag;
-                epcs = epcs + "[" + selectGoodsType.EPC + "]";
+                epcs = epcs + "[" + selectGoodsType.分类编号 + "]";
             }
 
             // The EPC is read back from between the first "[" and the first "]"; an empty result
@@ -195,8 +195,8 @@ namespace Query
 
             this.dgv_分类排行.DataSource = ds.Tables[0];
             this.txt_销售排行.Text = "行数:" + this.dgv_分类排行.Rows.Count
-                + " 收入:" + this.dgv_分类排行.get列合计("decTotal", "").ToString("#########0.##")
-                + " 销量:" + this.dgv_分类排行.get列合计("iMenge", "").ToString("#########0.####") + " 元";
+                + " 收入:" + CommFun.GetSumFrom_Dgv(this.dgv_分类排行, "decTotal").ToString("#########0.##")
+                + " 销量:" + CommFun.GetSumFrom_Dgv(this.dgv_分类排行, "iMenge").ToString("#########0.####") + " 元";
         }
 
         private void btn_查询_分类排行_Click(object sender, EventArgs e)

@@ -106,7 +106,7 @@ namespace Query
                     orow["平均额"] = nowTuiE;
                     if (dd进度 != null)
                     {
-                        dd进度.zhixing进度(ds1.Tables[0].Rows.Count, jishu);
+                        dd进度.AddValue(ds1.Tables[0].Rows.Count, jishu);
                     }
                     jishu++;
                 }

@@ -17,13 +17,13 @@ namespace Query
         {
             for (Int32 i = 0; i < this.dgv_销售提成.RowCount; i++)
             {
-                Decimal gp = Common.Pub_Class.decConvert(this.dgv_销售提成.Rows[i].Cells["毛利"].Value);
+                Decimal gp = DataType.decimal_from_obj(this.dgv_销售提成.Rows[i].Cells["毛利"].Value);
 
-                Decimal yh = Common.Pub_Class.decConvert(this.dgv_销售提成.Rows[i].Cells["优惠后利润"].Value);
+                Decimal yh = DataType.decimal_from_obj(this.dgv_销售提成.Rows[i].Cells["优惠后利润"].Value);
 
-                Decimal hj = Common.Pub_Class.decConvert(this.dgv_销售提成.Rows[i].Cells["销售金额"].Value);
+                Decimal hj = DataType.decimal_from_obj(this.dgv_销售提成.Rows[i].Cells["销售金额"].Value);
 
-                Decimal xj = Common.Pub_Class.decConvert(this.dgv_销售提成.Rows[i].Cells["限价利润"].Value);
+                Decimal xj = DataType.decimal_from_obj(this.dgv_销售提成.Rows[i].Cells["限价利润"].Value);
 
                 // Decimal division by zero throws, so rows with no sales amount get a ratio of 0
                 // instead.
@@ -67,7 +67,7 @@ namespace Query
         {
             if (this.dgv_单品提成.CurrentRow == null)
             {
-                this.dgv_单品提成明细.查询(null);
+                this.dgv_单品提成明细.DataSource = null;
 
                 this.txt_单品合计.Text = "";
 
@@ -80,11 +80,11 @@ namespace Query
 
             tt[0] = "制单日期>='";
 
-            tt[1] = this.dtp_日期1.FirstDay.ToString("yyyy-MM-dd");
+            tt[1] = this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
 
             tt[2] = "' and 制单日期<='";
 
-            tt[3] = this.dtp_日期1.LastDay.ToString("yyyy-MM-dd");
+            tt[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
 
             tt[4] = "'";
 
@@ -101,14 +101,14 @@ namespace Query
             // selected row.
             if (ds == null)
             {
-                this.dgv_单品提成明细.查询(null);
+                this.dgv_单品提成明细.DataSource = null;
 
                 this.txt_单品合计.Text = "";
 
                 return;
             }
 
-            this.dgv_单品提成明细.查询(ds.Tables[0]);
+            this.dgv_单品提成明细.DataSource = ds.Tables[0];
 
             String[] tx = new String[6];
 
@@ -119,11 +119,11 @@ namespace Query
             tx[2] = "条记录，金额合计:";
 
             // "###,0.00" gives group separators and two decimals, so 1234.5 shows as "1,234.50".
-            tx[3] = this.dgv_单品提成明细.SumAt634("销售金额", "").ToString("###,0.00");
+            tx[3] = CommFun.GetSumFrom_Dgv(this.dgv_单品提成明细, "销售金额").ToString("###,0.00");
 
             tx[4] = "，提成合计:";
 
-            tx[5] = this.dgv_单品提成明细.SumAt634("提成金额", "").ToString("###,0.00");
+            tx[5] = CommFun.GetSumFrom_Dgv(this.dgv_单品提成明细, "提成金额").ToString("###,0.00");
 
             this.txt_单品合计.Text = String.Concat(tx);
         }
@@ -138,11 +138,11 @@ namespace Query
 
             tt[0] = "制单日期>='";
 
-            tt[1] = this.dtp_日期1.FirstDay.ToString("yyyy-MM-dd");
+            tt[1] = this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
 
             tt[2] = "' and  制单日期<='";
 
-            tt[3] = this.dtp_日期1.LastDay.ToString("yyyy-MM-dd");
+            tt[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
 
             // Only approved tickets count. The enum is written as its number through the "d"
             // format.
@@ -165,42 +165,42 @@ namespace Query
 
             var detail = new Parameters.db_Piao_Out();
 
-            var ds = detail.GetSql销售记录(getCond_销售票());
+            var ds = detail.Select_业务员销售(getCond_销售票());
 
             if (ds == null)
             {
-                this.dgv_销售票.查询(null);
+                this.dgv_销售票.DataSource = null;
 
-                this.dgv_销售票.查询(null);
+                this.dgv_销售票.DataSource = null;
 
                 this.txt_销售票.Text = "";
 
                 return;
             }
 
-            this.dgv_销售票.查询(ds.Tables[0]);
+            this.dgv_销售票.DataSource = ds.Tables[0];
 
             String[] tt = new String[11];
 
             tt[0] = "共有";
 
-            tt[1] = this.dgv_销售票.TotalRows().ToString();
+            tt[1] = this.dgv_销售票.Rows.Count.ToString();
 
             tt[2] = "张单据,金额合计:";
 
-            tt[3] = this.dgv_销售票.SumAt634("金额合计", "").ToString("###,0.00");
+            tt[3] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "金额合计").ToString("###,0.00");
 
             tt[4] = "，成本合计:";
 
-            tt[5] = this.dgv_销售票.SumAt634("成本合计", "").ToString("###,0.00");
+            tt[5] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "成本合计").ToString("###,0.00");
 
             tt[6] = ",毛利润合计:";
 
-            tt[7] = this.dgv_销售票.SumAt634("毛利润合计", "").ToString("###,0.00");
+            tt[7] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "毛利润合计").ToString("###,0.00");
 
             tt[8] = ",服务金额合计:";
 
-            tt[9] = this.dgv_销售票.SumAt634("服务金额合计", "").ToString("###,0.00");
+            tt[9] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "服务金额合计").ToString("###,0.00");
 
             tt[10] = "。";
 
@@ -212,7 +212,7 @@ namespace Query
             {
                 Frame.TextBoxLine txt = this.txt_销售票;
 
-                txt.Text = String.Concat(txt.Text, "，提成合计:", this.dgv_销售票.SumAt634("提成合计", "").ToString("###,0.00"), "。");
+                txt.Text = String.Concat(txt.Text, "，提成合计:", CommFun.GetSumFrom_Dgv(this.dgv_销售票, "提成合计").ToString("###,0.00"), "。");
             }
         }
 
@@ -234,11 +234,11 @@ namespace Query
 
             tt[0] = "制单日期>='";
 
-            tt[1] = this.dtp_日期1.FirstDay.ToString("yyyy-MM-dd");
+            tt[1] = this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
 
             tt[2] = "' and  制单日期<='";
 
-            tt[3] = this.dtp_日期1.LastDay.ToString("yyyy-MM-dd");
+            tt[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
 
             tt[4] = "' and 审批状态=" + Common.Type_单据审批状态.审批通过.ToString("d") + " and 统计标记 <> 99 and 营销员编码 = '";
 
@@ -248,20 +248,20 @@ namespace Query
 
             var sCond = String.Concat(tt);
 
-            var ds = detail.Get收款后销售记录(sCond);
+            var ds = detail.Select_业务员销售已收款(sCond);
 
             if (ds == null)
             {
-                this.dgv_销售票.查询(null);
+                this.dgv_销售票.DataSource = null;
 
-                this.dgv_销售票.查询(null);
+                this.dgv_销售票.DataSource = null;
 
                 this.txt_销售票.Text = "";
 
                 return;
             }
 
-            this.dgv_销售票.查询(ds.Tables[0]);
+            this.dgv_销售票.DataSource = ds.Tables[0];
 
             Frame.TextBoxLine txt = this.txt_销售票;
 
@@ -269,23 +269,23 @@ namespace Query
 
             tt_[0] = "共有";
 
-            tt_[1] = this.dgv_销售票.TotalRows().ToString();
+            tt_[1] = this.dgv_销售票.Rows.Count.ToString();
 
             tt_[2] = "张单据,金额合计:";
 
-            tt_[3] = this.dgv_销售票.SumAt634("金额合计", "").ToString("###,0.00");
+            tt_[3] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "金额合计").ToString("###,0.00");
 
             tt_[4] = "，成本合计:";
 
-            tt_[5] = this.dgv_销售票.SumAt634("成本合计", "").ToString("###,0.00");
+            tt_[5] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "成本合计").ToString("###,0.00");
 
             tt_[6] = ",毛利润合计:";
 
-            tt_[7] = this.dgv_销售票.SumAt634("毛利润合计", "").ToString("###,0.00");
+            tt_[7] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "毛利润合计").ToString("###,0.00");
 
             tt_[8] = ",服务金额合计:";
 
-            tt_[9] = this.dgv_销售票.SumAt634("服务金额合计", "").ToString("###,0.00");
+            tt_[9] = CommFun.GetSumFrom_Dgv(this.dgv_销售票, "服务金额合计").ToString("###,0.00");
 
             tt_[10] = "。";
 
@@ -293,7 +293,7 @@ namespace Query
 
             if (this.cb_提成计算方式.SelectedItem != (object)this.ci_按总金额)
             {
-                txt.Text = String.Concat(txt.Text, "，提成合计:", this.dgv_销售票.SumAt634("提成合计", "").ToString("###,0.00"), "。");
+                txt.Text = String.Concat(txt.Text, "，提成合计:", CommFun.GetSumFrom_Dgv(this.dgv_销售票, "提成合计").ToString("###,0.00"), "。");
             }
         }
 
@@ -318,25 +318,25 @@ namespace Query
 
             if (ds == null)
             {
-                this.dgv_销售明细.查询(null);
+                this.dgv_销售明细.DataSource = null;
 
                 this.txt_销售明细.Text = "";
 
                 return;
             }
 
-            this.dgv_销售明细.查询(ds.Tables[0]);
+            this.dgv_销售明细.DataSource = ds.Tables[0];
 
             Frame.TextBoxLine txt = this.txt_销售明细;
 
             String[] tt = new String[7];
             tt[0] = "共有";
-            tt[1] = this.dgv_销售明细.TotalRows().ToString();
+            tt[1] = this.dgv_销售明细.Rows.Count.ToString();
             tt[2] = "条明细，金额合计:";
-            tt[3] = this.dgv_销售明细.SumAt634("金额", "").ToString("###,0.00");
+            tt[3] = CommFun.GetSumFrom_Dgv(this.dgv_销售明细, "金额").ToString("###,0.00");
 
             tt[4] = "，发生时间最长:";
-            tt[5] = this.dgv_销售明细.SumAt634("发生时间", "").ToString("###,0.00");
+            tt[5] = CommFun.GetSumFrom_Dgv(this.dgv_销售明细, "发生时间").ToString("###,0.00");
 
             tt[6] = "。";
 

@@ -16,7 +16,7 @@ namespace Query
 			string text = "";
 			DataSet dataSet = null;
 			string[] array = null;
-			if (dgv_顾客排行.GetSelectedRow() == null)
+			if (dgv_顾客排行.CurrentRow == null)
 			{
 				return;
 			}
@@ -35,22 +35,22 @@ namespace Query
 			text = string.Concat(array);
 			// The customer ID from the selected row goes into the filter unquoted. This line opens
 			// the bracket and the next line closes it.
-			text = text + " and ( 字段标识=58 and cast(内容 as int)=" + dgv_顾客排行.GetSelectedRow().Cells["客户ID1"].Value.ToString();
+			text = text + " and ( 字段标识=58 and cast(内容 as int)=" + dgv_顾客排行.CurrentRow.Cells["客户ID1"].Value.ToString();
 			text = text + " ) ";
 			dataSet = new db_Piao_Out().GetData(text, flag);
 			if (dataSet == null)
 			{
 				// With no data, clear both the grid and the total so no stale figures remain.
 				dgv_票.DataSource = null;
-				txt_合计票.SetText("");
+				this.txt_合计票.Text = "";
 				return;
 			}
 			dgv_票.DataSource = dataSet.Tables[0];
-			txt_合计票.SetText($"合计：件 {dgv_票.RowCount},  数量 {dgv_票.SumValues("数量", "").ToString("f2")},  面积 {dgv_票.SumValues("面积", "").ToString("f2")},  金额 {dgv_票.SumValues("应收金额", "").ToString("f2")}");
+			this.txt_合计票.Text = $"合计：件 {dgv_票.RowCount},  数量 {CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString("f2")},  面积 {CommFun.GetSumFrom_Dgv(this.dgv_票, "面积").ToString("f2")},  金额 {CommFun.GetSumFrom_Dgv(this.dgv_票, "应收金额").ToString("f2")}";
 			// The extra total is appended only for operators holding this right.
 			if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "RIGHT_MODULE", "RIGHT_ITEM"))
 			{
-				txt_合计票.SetText(txt_合计票.Text + ",  EXTRA " + dgv_票.SumValues("EXTRA_COLUMN", "").ToString("f2"));
+				this.txt_合计票.Text = txt_合计票.Text + ",  EXTRA " + CommFun.GetSumFrom_Dgv(this.dgv_票, "EXTRA_COLUMN").ToString("f2");
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace Query
 
 		private void dgv_顾客排行_SelectionChanged(object sender, EventArgs e)
 		{
-			if (dgv_顾客排行.GetSelectedRow() == null)
+			if (dgv_顾客排行.CurrentRow == null)
 			{
 				return;
 			}
@@ -91,7 +91,7 @@ namespace Query
 		{
 			string text = dgv_票.SelectedRows[0].Cells["KEY_COLUMN"].Value.ToString();
 			FrmD_PiaoDetail frmD_PiaoDetail = new FrmD_PiaoDetail();
-			frmD_PiaoDetail._票类型 = FrmD_PiaoDetail.PiaoType.修改;
+			frmD_PiaoDetail._票类型 = FrmD_PiaoDetail.PiaoType.销售票;
 			// Single quotes are doubled before the key is embedded in the query text.
 			frmD_PiaoDetail._票ID = Conv_object.V3Conv_Decimal(SqlHelper.GetSingle("QUERY_PREFIX" + text.Replace("'", "''") + "QUERY_SUFFIX")).ToString();
 			frmD_PiaoDetail.ShowDialog();

@@ -115,21 +115,21 @@ namespace Query
             }
 
             txt_合计.Text = "合计:  初数量:" +
-                (dgv_商品.DGC_Num("prenum_Val", "")).ToString("#,##0.##") +
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "prenum_Val")).ToString("#,##0.##") +
                 "  初金额:" +
-                (dgv_商品.DGC_Num("preamount_Val", "")).ToString("#,##0.##") +
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "preamount_Val")).ToString("#,##0.##") +
                 "  收数量:" +
-                (dgv_商品.DGC_Num("buynum_Val", "")).ToString("#,##0.##") +
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "buynum_Val")).ToString("#,##0.##") +
                 "  收金额:" +
-                (dgv_商品.DGC_Num("buyamount_Val", "")).ToString("#,##0.##") +
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "buyamount_Val")).ToString("#,##0.##") +
                 "  发数量:" +
-                (dgv_商品.DGC_Num("salesnum_Val", "")).ToString("#,##0.##") +
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "salesnum_Val")).ToString("#,##0.##") +
                 "  发金额:" +
-                (dgv_商品.DGC_Num("salesamount_Val", "")).ToString("#,##0.##") +
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "salesamount_Val")).ToString("#,##0.##") +
                 "  存数量:" +
-                (dgv_商品.DGC_Num("num_Val", "")).ToString("#,##0.##") +
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "num_Val")).ToString("#,##0.##") +
                 "  存金额:" +
-                (dgv_商品.DGC_Num("amount_Val", "")).ToString("#,##0.##");
+                (CommFun.GetSumFrom_Dgv(this.dgv_商品, "amount_Val")).ToString("#,##0.##");
         }
         #endregion
 

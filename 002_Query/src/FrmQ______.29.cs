@@ -37,7 +37,7 @@ namespace Query
             if (Tree_Goods.SelectedNode != null && Tree_Goods.SelectedNode.Level != 0 && Tree_Goods.SelectedNode.Tag != null)
             {
                 mod类别 = (o_GoodsType)Tree_Goods.SelectedNode.Tag;
-                str型号 = str型号 + "" + mod类别.ID + "";
+                str型号 = str型号 + "" + mod类别.分类ID + "";
             }
             str查询 = str查询 + "" + str型号;
 
@@ -176,7 +176,7 @@ namespace Query
             {
                 str型号 = cb_仓库.SelectedValue.ToString();
             }
-            DataSet ds = new db_Goods().Get_DataSet_库存汇总(str条件, dtp_日期1.j_dt_起.Value, dtp_日期1.j_dt_止.Value, str型号);
+            DataSet ds = new db_Goods().Get_DataSet_库存汇总(str条件, dtp_日期1._BeginDate, dtp_日期1._EndDate, str型号);
             // Clearing first means an empty result leaves the grid empty instead of showing the
             // previous item's rows.
             dgv_商品.DataSource = null;

@@ -18,7 +18,7 @@ namespace Query
             // "0=0" lets every later condition start with AND. Converting 财务日期 to date makes
             // BETWEEN include the whole of the end day.
             string cond = " WHERE 0=0 "
-                + " AND CONVERT(date,票.财务日期) BETWEEN '" + dtp_日期1._Date1.ToString("yyyy-MM-dd") + "' AND '" + dtp_日期1._Date2.ToString("yyyy-MM-dd") + "'"
+                + " AND CONVERT(date,票.财务日期) BETWEEN '" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' AND '" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "'"
                 + " AND 票.营业员ID=" + yywid
                 + " ";
 

@@ -20,13 +20,12 @@ namespace Query
         {
             dgv_Main.ReadOnly = dgv_序列号流通.ReadOnly = false;
             cb_数量显示类型.SelectedIndex = 0;
-            Query_采购单.InitAllControl();
+            Query_采购单.refresh_Dgv所有列();
             //进价利润查看权限
-            _IsHave_进价利润查看权 = Parameters.biz_Right.os_NowOperatorRights.IsHaveRight(Parameters.ObjBillRights.BillAdvance_InOutPrice,
-                                                RightManage.RightPurview.Look);
+            _IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "序列号管理", "进价利润查看");
             // Without the purchase price and profit right, grid export is turned off.
-            if (!this._IsHave_进价利润查看权) dgv_Main.ToolButton.ExportEnabled = false;
-            Tree_Goods.Init();
+            if (!this._IsHave_进价利润查看权) dgvToolButton2.isToExcelAndPrint = false;
+            Tree_Goods.Refresh_Tree();
             refresh();
         }
         //刷新
@@ -35,7 +34,7 @@ namespace Query
             // The grid and total are cleared first, so a null result leaves both empty rather than
             // stale.
             this.txt_合计.Text = "";
-            dgv_Main.DS = null;
+            dgv_Main.DataSource = null;
             string str_sql = "";
 
             // Single quotes are doubled so the typed text stays inside the SQL string literal.
@@ -45,13 +44,13 @@ namespace Query
 
             // Nodes with image index 0, nodes without a tag, and types with an ID of 0 or less add
             // no category filter.
-            if (Tree_Goods.TreeView.SelectedNode != null
-                && Tree_Goods.TreeView.SelectedNode.ImageIndex != 0
-                && Tree_Goods.TreeView.SelectedNode.Tag != null)
+            if (Tree_Goods.SelectedNode != null
+                && Tree_Goods.SelectedNode.ImageIndex != 0
+                && Tree_Goods.SelectedNode.Tag != null)
             {
-                Parameters.o_GoodsType ogt = (Parameters.o_GoodsType)Tree_Goods.TreeView.SelectedNode.Tag;
-                if (ogt.i_ID > 0)
-                    str_sql += " and 商品类别='" + ogt.str_TypeID + "'";
+                Parameters.o_GoodsType ogt = (Parameters.o_GoodsType)Tree_Goods.SelectedNode.Tag;
+                if (ogt.分类ID > 0)
+                    str_sql += " and 商品类别='" + ogt.分类编号 + "'";
             }
 
             if (Query_采购单.str_Code != "")
@@ -65,13 +64,13 @@ namespace Query
 
             string str_join = "";
             // Any other choice adds no TOP clause, so every matching serial is returned.
-            if (cb_数量显示类型.SelectedItem == ci_前1000名) str_join = " top 1000 ";
-            else if (cb_数量显示类型.SelectedItem == ci_前100名) str_join = " top 100 ";
+            if (cb_数量显示类型.SelectedItem == ci_前1000名) str_join = "1000";
+            else if (cb_数量显示类型.SelectedItem == ci_前100名) str_join = "100";
 
-            System.Data.DataSet ds = new Parameters.db_NowLib_serial().o_DataTableForSelect(str_join, str_sql);
+            System.Data.DataSet ds = new Parameters.db_NowLib_serial().query_序列号管理(str_join, "1=1" + str_sql);
             if (ds != null)
             {
-                dgv_Main.DS = ds.Tables[0];
+                dgv_Main.DataSource = ds.Tables[0];
                 this.txt_合计.Text = "合计：" + ds.Tables[0].Rows.Count;
             }
         }
@@ -132,11 +131,11 @@ namespace Query
             if (! new Parameters.db_NowLib_serial().b_Modify_serial(
                 dgv_Main.CurrentRow.Cells["序列号"].Value.ToString(), Parameters.SerialState.已过期))
             {
-                Frame.biz_MessageBox.Warning("操作失败。可能商品为其他状态。");
+                MessageBox.Show("操作失败。可能商品为其他状态。");
                 return;
             }
             refresh();
-            Frame.biz_MessageBox.Warning("操作成功。");
+            MessageBox.Show("操作成功。");
         }
 
         //序列号查询
@@ -145,38 +144,37 @@ namespace Query
             // The earlier product details and records are cleared before any check, so a failed
             // lookup shows nothing old.
             txt_商品规格.Text = txt_商品名称.Text = txt_商品品牌.Text = "";
-            dgv_序列号流通.DS = null;
+            dgv_序列号流通.DataSource = null;
             if (txt_序列号.Text.Trim() == "") return;
             // Text containing a tab is rejected before any query runs.
             if (txt_序列号.Text.Contains("\t"))
             {
-                Frame.biz_MessageBox.Warning("序列号中含有非法字符");
+                MessageBox.Show("序列号中含有非法字符");
                 txt_序列号.SelectAll();
                 return;
             }
-            string str_sql = "select [商品编码],[序列号],[进价] from View_serial where 序列号='" + txt_序列号.Text.Replace("'", "''") + "'";
-            Parameters.o_Soldalix_In ozi = (Parameters.o_Soldalix_In)Parameters.db_Soldalix_In.o_GetSoldalix_In(str_sql);
+            Parameters.o_Soldalix_In ozi = Parameters.biz_Soldalix_In.Query_oByCond("序列号='" + txt_序列号.Text.Replace("'", "''") + "'");
             if (ozi == null)
             {
-                Frame.biz_MessageBox.Warning("无此序列号");
+                MessageBox.Show("无此序列号");
                 txt_序列号.SelectAll();
                 return;
             }
-            int i_goodsID = ozi.i_GoodsID;
-            Parameters.o_Goods og = (Parameters.o_Goods)Parameters.biz_GoodsAttribute.o_gdID_GetGoodsApperceive(i_goodsID.ToString());
+            int i_goodsID = ozi.商品ID;
+            Parameters.o_Goods og = Parameters.biz_Goods.Query_oByID(i_goodsID.ToString());
             if (og == null)
             {
-                Frame.biz_MessageBox.Warning("无此商品：" + i_goodsID.ToString());
+                MessageBox.Show("无此商品：" + i_goodsID.ToString());
                 return;
             }
-            txt_商品名称.Text = og.str_Name;
-            txt_商品品牌.Text = og.str_BrandName;
-            txt_商品规格.Text = og.str_StandardName;
+            txt_商品名称.Text = og.品名;
+            txt_商品品牌.Text = og.品牌;
+            txt_商品规格.Text = og.规格;
 
-            System.Data.DataSet ds = new Parameters.db_Soldalix_In().o_DataTableForSerial(txt_序列号.Text.Trim());
+            System.Data.DataSet ds = new Parameters.db_Soldalix_In().Select_流通情况_By序列号(txt_序列号.Text.Trim());
             if (ds != null)
             {
-                dgv_序列号流通.DS = ds.Tables[0];
+                dgv_序列号流通.DataSource = ds.Tables[0];
             }
         }
         //序列号txt回车查询

@@ -93,8 +93,8 @@ namespace Query
             RefreshData_Piao();
             RefreshData_AllMingXi();
 
-            Query_销售单.InitGrid();
-            Query_销售明细.InitGrid();
+            Query_销售单.refresh_Dgv所有列();
+            Query_销售明细.refresh_Dgv所有列();
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace Query
             str_条件 = string.Concat(strArray);
             if(!(this.txt_拼音码.Text.Trim() == ""))
             {
-                str_条件 = str_条件 + ClsQueryObject.GetPinYinCond(this.txt_拼音码.Text, "拼音码");
+                str_条件 = str_条件 + " and 拼音码 like '%" + this.txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
             }
             if(!this._ISHave_全仓库查询权)
             {
@@ -127,7 +127,7 @@ namespace Query
                     str_条件 = str_条件 + "and 库id = " + global_Set.LimitLibID.ToString();
                 }
             }
-            str_条件 = str_条件 + " " + Query_销售单.Cond;
+            str_条件 = str_条件 + " " + ("and " + Query_销售单.getWhere());
             if((this.cb_票状态.SelectedItem != null) && (this.cb_票状态.SelectedItem.ToString() != "全部"))
             {
                 // The selected status text goes into the SQL unquoted, so every item other than
@@ -187,7 +187,7 @@ namespace Query
                     enumerable += "and 赠数量 =0";
                 }
             }
-            enumerable = enumerable + " " + Query_销售明细.Cond;
+            enumerable = enumerable + " " + ("and " + Query_销售明细.getWhere());
             if(cb_票明细状态.SelectedItem != null && cb_票明细状态.SelectedItem.ToString() != "全部")
             {
                 enumerable = enumerable + "and 红冲 = " + cb_票明细状态.SelectedItem.ToString() + " ";
@@ -201,7 +201,7 @@ namespace Query
         private void RefreshData_Piao()
         {
             Parameters.db_Piao_Out piaoOut = new Parameters.db_Piao_Out();
-            DataSet dataSet = piaoOut.GetDataSet(getPiaoCond());
+            DataSet dataSet = piaoOut.SelectPiao_销售单管理(getPiaoCond());
             if(dataSet != null)
             {
                 this.dgv_票.DataSource = dataSet.Tables[0];
@@ -212,21 +212,21 @@ namespace Query
                 strArray[2] = "  数量合计： ";
                 // The quantity sum keeps its default format, while the other sums are shown with
                 // two decimals.
-                strArray[3] = this.dgv_票.GetColumnSum("数量", "").ToString();
+                strArray[3] = CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString();
                 strArray[4] = "  实发合计： ";
-                strArray[5] = this.dgv_票.GetColumnSum("实发数量", "").ToString("0.00");
+                strArray[5] = CommFun.GetSumFrom_Dgv(this.dgv_票, "实发数量").ToString("0.00");
                 strArray[6] = "  金额合计： ";
-                strArray[7] = this.dgv_票.GetColumnSum("金额", "").ToString("0.00");
+                strArray[7] = CommFun.GetSumFrom_Dgv(this.dgv_票, "金额").ToString("0.00");
                 strArray[8] = "  附加额合计： ";
-                strArray[9] = this.dgv_票.GetColumnSum("附加额", "").ToString("0.00");
+                strArray[9] = CommFun.GetSumFrom_Dgv(this.dgv_票, "附加额").ToString("0.00");
                 strArray[10] = "  折扣： ";
-                strArray[11] = this.dgv_票.GetColumnSum("折扣金额", "").ToString("0.00");
+                strArray[11] = CommFun.GetSumFrom_Dgv(this.dgv_票, "折扣金额").ToString("0.00");
                 strArray[12] = "  ";
                 txt票合计.Text = string.Concat(strArray);
                 if(this._IsHave_进价利润查看权)
                 {
-                    this.txt_票合计.Text = this.txt_票合计.Text + "  毛利： " + this.dgv_票.GetColumnSum("毛利额", "").ToString("0.00") + "  ";
-                    this.txt_票合计.Text = this.txt_票合计.Text + "  成本： " + this.dgv_票.GetColumnSum("成本金额", "").ToString("0.00") + "  ";
+                    this.txt_票合计.Text = this.txt_票合计.Text + "  毛利： " + CommFun.GetSumFrom_Dgv(this.dgv_票, "毛利额").ToString("0.00") + "  ";
+                    this.txt_票合计.Text = this.txt_票合计.Text + "  成本： " + CommFun.GetSumFrom_Dgv(this.dgv_票, "成本金额").ToString("0.00") + "  ";
                 }
             }
             else
@@ -239,8 +239,8 @@ namespace Query
             }
             // The title shows the date range even when the query returned nothing.
             string str_日期 = "从：" + this.dtp_日期1._BeginDate.ToString("d") + " 至 " + this.dtp_日期1._EndDate.ToString("d");
-            this.dgvToolButton_销售单.TitleContent = str_日期;
-            this.dgvToolButton_销售单.StatisticsContent = this.txt_票合计.Text;
+            this.dgvToolButton_销售单.TheHeaderText = str_日期;
+            this.dgvToolButton_销售单.TheEndText = this.txt_票合计.Text;
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace Query
                 return;
             }
             Parameters.db_Soldalix_Out out2 = new Parameters.db_Soldalix_Out();
-            set = out2.GetDataSetByID(this.dgv_票.CurrentRow.Cells["ID"].Value.ToString());
+            set = out2.SelectBy_OutPiaoID(this.dgv_票.CurrentRow.Cells["ID"].Value.ToString());
             if(set != null)
             {
                 this.dgv_明细.DataSource = set.Tables[0];

@@ -18,7 +18,7 @@ namespace Query
         {
             Parameters.db_Piao_Out o_db_Piao_Out = new Parameters.db_Piao_Out();
 
-            System.Data.DataSet ds = o_db_Piao_Out.GetCond(getMingXiCond());
+            System.Data.DataSet ds = o_db_Piao_Out.selectPiaoSoldalixByCond(getMingXiCond());
 
             // A null result clears both the grid and the totals, so lines from an earlier query
             // are not left on screen.
@@ -26,18 +26,18 @@ namespace Query
             {
                 this.dgv_全部明细.DataSource = ds.Tables[0];
 
-                this.txt_明细合计.Text = "数量:" + dgv_全部明细.Rows.Count.ToString() + "  数量:" + Common.CommonTools.工具_表格列求和(dgv_全部明细, "数量", "").ToString("F2") + "  金额:" + Common.CommonTools.工具_表格列求和(dgv_全部明细, "金额", "").ToString("F2");
+                this.txt_明细合计.Text = "数量:" + dgv_全部明细.Rows.Count.ToString() + "  数量:" + Frame.CommFun.GetSumFrom_Dgv(dgv_全部明细, "数量").ToString("F2") + "  金额:" + Frame.CommFun.GetSumFrom_Dgv(dgv_全部明细, "金额").ToString("F2");
 
-                if (Frame.global_Set.Is_启用副单位)
+                if (Frame.global_Set.Is_启用副单位 == "1")
                 {
-                    this.txt_明细合计.Text += " 副数量:" + Common.CommonTools.工具_表格列求和(dgv_全部明细, "副数量", "").ToString("F2");
+                    this.txt_明细合计.Text += " 副数量:" + Frame.CommFun.GetSumFrom_Dgv(dgv_全部明细, "副数量").ToString("F2");
                 }
 
                 // Cost and profit are only summed and shown for users with that permission.
                 if (_IsHave_进价利润查看权)
                 {
-                    this.txt_明细合计.Text += "  成本:" + Common.CommonTools.工具_表格列求和(dgv_全部明细, "成本", "").ToString("F2");
-                    this.txt_明细合计.Text += "  利润:" + Common.CommonTools.工具_表格列求和(dgv_全部明细, "利润", "").ToString("F2");
+                    this.txt_明细合计.Text += "  成本:" + Frame.CommFun.GetSumFrom_Dgv(dgv_全部明细, "成本").ToString("F2");
+                    this.txt_明细合计.Text += "  利润:" + Frame.CommFun.GetSumFrom_Dgv(dgv_全部明细, "利润").ToString("F2");
                 }
             }
             else
@@ -90,12 +90,12 @@ namespace Query
         {
             // Writing Text back raises TextChanged again, so this handler also runs on its own
             // output.
-            txt_拼音码.Text = Common.CommonTools.汉字工具_获取拼音首字母(txt_拼音码.Text);
+            txt_拼音码.Text = Frame.My_数据转换.GetChineseSMSpell(txt_拼音码.Text, false);
         }
 
         private void txt_拼音码_销售明细_TextChanged(object sender, EventArgs e)
         {
-            txt_拼音码_销售明细.Text = Common.CommonTools.汉字工具_获取拼音首字母(txt_拼音码_销售明细.Text);
+            txt_拼音码_销售明细.Text = Frame.My_数据转换.GetChineseSMSpell(txt_拼音码_销售明细.Text, false);
         }
 
         private void Query_销售单_MagicQuery查询事件()

@@ -15,7 +15,7 @@ namespace Query
         public FrmQ_网店销售查询()
         {
             InitializeComponent();
-            magicQuery拉单日期.Fill_Dgv列显示设置(DgvWangDianSell, CommDAL.GetInt("select Count(*) from " + DIC.表_Dgv配置 +
+            magicQuery拉单日期.Fill_Dgv列显示设置(DgvWangDianSell, CommDAL.Convert.ToInt32("select Count(*) from " + DIC.表_Dgv配置 +
                 " where 表名 = '" + DIC.Dgv_网店销售查询 + "' and 列名 = '" + DIC.列_仓库 + "' and 列父名 = '" + DIC.列名_主 + "'") == 0);
             setTooltip();
         }

@@ -218,8 +218,7 @@ namespace Query
             // 
             this.dgvToolButton_销售单.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_销售单.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton_销售单.m_dataGridView = this.dgv_票;
-            this.dgvToolButton_销售单.GetCommand = null;
+            this.dgvToolButton_销售单.dgv_Using = this.dgv_票;
             this.dgvToolButton_销售单.Location = new System.Drawing.Point(757, 269);
             this.dgvToolButton_销售单.Name = "dgvToolButton_销售单";
             this.dgvToolButton_销售单.Size = new System.Drawing.Size(75, 24);
@@ -599,8 +598,7 @@ namespace Query
             // 
             this.dgvToolButton_销售明细.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_销售明细.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton_销售明细.m_dataGridView = this.dgv_全部明细;
-            this.dgvToolButton_销售明细.GetCommand = null;
+            this.dgvToolButton_销售明细.dgv_Using = this.dgv_全部明细;
             this.dgvToolButton_销售明细.Location = new System.Drawing.Point(755, 485);
             this.dgvToolButton_销售明细.Name = "dgvToolButton_销售明细";
             this.dgvToolButton_销售明细.Size = new System.Drawing.Size(75, 24);
@@ -782,8 +780,7 @@ namespace Query
             // 
             // cb_仓库_明细
             // 
-            this.cb_仓库_明细.AddAllItem = false;
-            this.cb_仓库_明细.Content = Common.EnumContentType.Check;
+            this.cb_仓库_明细.ContentType = Common.EnumContentType.Libs;
             this.cb_仓库_明细.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_仓库_明细.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_仓库_明细.FormattingEnabled = true;
@@ -896,20 +893,16 @@ namespace Query
             // Query_销售明细
             // 
             this.Query_销售明细.BackColor = System.Drawing.Color.Transparent;
-            this.Query_销售明细.m_DataGridView = this.dgv_全部明细;
+            this.Query_销售明细.dgv_Using = this.dgv_全部明细;
             this.Query_销售明细.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Query_销售明细.ClientModify = false;
             this.Query_销售明细.Location = new System.Drawing.Point(5, 184);
             this.Query_销售明细.Name = "Query_销售明细";
-            this.Query_销售明细.SearchText = "";
             this.Query_销售明细.Size = new System.Drawing.Size(229, 31);
             this.Query_销售明细.TabIndex = 75;
-            this.Query_销售明细.JoinClick += new Common.MagicQuery.NewCondQueryHanlder(this.Query_销售明细_MagicQuery查询事件);
+            this.Query_销售明细.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_销售明细_MagicQuery查询事件);
             // 
             // dtp_日期_采购明细
             // 
-            this.dtp_日期_采购明细.DateNow = new System.DateTime(0L);
-            this.dtp_日期_采购明细.InputDate = new System.DateTime(0L);
             this.dtp_日期_采购明细.BackColor = System.Drawing.Color.Transparent;
             this.dtp_日期_采购明细.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dtp_日期_采购明细.Location = new System.Drawing.Point(59, 4);
@@ -974,15 +967,13 @@ namespace Query
             // Query_销售单
             // 
             this.Query_销售单.BackColor = System.Drawing.Color.Transparent;
-            this.Query_销售单.m_DataGridView = this.dgv_票;
+            this.Query_销售单.dgv_Using = this.dgv_票;
             this.Query_销售单.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.Query_销售单.ClientModify = false;
             this.Query_销售单.Location = new System.Drawing.Point(1, 151);
             this.Query_销售单.Name = "Query_销售单";
-            this.Query_销售单.SearchText = "";
             this.Query_销售单.Size = new System.Drawing.Size(229, 31);
             this.Query_销售单.TabIndex = 70;
-            this.Query_销售单.JoinClick += new Common.MagicQuery.NewCondQueryHanlder(this.Query_销售单_MagicQuery查询事件);
+            this.Query_销售单.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_销售单_MagicQuery查询事件);
             // 
             // cb_票状态
             // 
@@ -1086,8 +1077,6 @@ namespace Query
             // 
             // dtp_日期1
             // 
-            this.dtp_日期1.DateNow = new System.DateTime(0L);
-            this.dtp_日期1.InputDate = new System.DateTime(0L);
             this.dtp_日期1.BackColor = System.Drawing.Color.Transparent;
             this.dtp_日期1.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dtp_日期1.Location = new System.Drawing.Point(59, 4);

@@ -20,8 +20,8 @@ namespace Query
         {
             // Both rights must be read before myInit, which uses the all-warehouse right to decide
             // the branch limit.
-            _IsHave_进价利润查看权 = Right.PrimaryRight(biz_Right.os_NowOperatorRights , "主菜单 5" , "查看进价库存类利润");
-            _ISHave_全仓库查询权 = Right.PrimaryRight(biz_Right.os_NowOperatorRights , "主菜单 5" , "生意即时查询--全仓库");
+            _IsHave_进价利润查看权 = biz_Right.HasRight(biz_Right.os_NowOperatorRights , "主菜单 5" , "查看进价库存类利润");
+            _ISHave_全仓库查询权 = biz_Right.HasRight(biz_Right.os_NowOperatorRights , "主菜单 5" , "生意即时查询--全仓库");
             // Selection must be set before myInit refreshes, because both condition builders call
             // SelectedValue.ToString().
             cb_票状态.SelectedIndex = 0;
@@ -47,7 +47,7 @@ namespace Query
             // The range starts one month back at midnight. Run on the 15th at 14:30, it begins on
             // the 15th of the previous month at 00:00.
             System.DateTime prmMonthLastDay = System.DateTime.Now.AddMonths(-1);
-            System.DateTime prmBeginDate = Convert.ToDateTime(prmMonthLastDay.ToString(DateHelper.Width4ToDate) + " 00:00:00");
+            System.DateTime prmBeginDate = Convert.ToDateTime(prmMonthLastDay.ToString("yyyy-MM-dd") + " 00:00:00");
             dtp_日期_采购明细._BeginDate = prmBeginDate;
             dtp_日期1._BeginDate = prmBeginDate;
             System.DateTime prmEndDate = System.DateTime.Now;
@@ -55,8 +55,8 @@ namespace Query
             dtp_日期1._EndDate = prmEndDate;
             RefreshData_Piao();
             RefreshData_AllMingXi();
-            Query_销售单.Init();
-            Query_销售明细.Init();
+            Query_销售单.refresh_Dgv所有列();
+            Query_销售明细.refresh_Dgv所有列();
         }
 
         private string getPiaoCond ()
@@ -65,9 +65,9 @@ namespace Query
 
             string[] ary = new string[5];
             ary[0] = " and time1 between '";
-            ary[1] = dtp_日期1._BeginDate.ToString(DateHelper.Width4ToDate);
+            ary[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
             ary[2] = "' and '";
-            ary[3] = dtp_日期1._EndDate.ToString(DateHelper.Width4ToDate);
+            ary[3] = dtp_日期1._EndDate.ToString("yyyy-MM-dd");
             ary[4] = "' ";
             prmCond = string.Concat(ary);
 
@@ -81,12 +81,12 @@ namespace Query
             // _oCustomer, which the all-lines condition also uses.
             if (chk_顾客.Checked && txt_顾客.Text.Trim() != "")
             {
-                prmCond += " and customerID=" + _oCustomer.ID.ToString();
+                prmCond += " and customerID=" + _oCustomer.顾客ID.ToString();
             }
 
             if (txt_拼音码.Text.Trim() != "")
             {
-                prmCond += Common.StringHelper.Get拼音码条件(txt_拼音码.Text, "zfPY");
+                prmCond += " and zfPY like '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
             }
 
             // This is the same branch limit as in myInit, applied here as a condition because the
@@ -96,7 +96,7 @@ namespace Query
                 prmCond += " and libID=" + Frame.global_Set.LimitLibID.ToString();
             }
 
-            prmCond += " " + Query_销售单.GetCondition();
+            prmCond += " " + Query_销售单.getWhere();
 
             return prmCond;
         }
@@ -117,15 +117,15 @@ namespace Query
             ary[0] = prmCond;
            
             ary[1] = @" and D_Soldalix_out.dtwait between '";
-            ary[2] = dtp_日期_采购明细._BeginDate.ToString(DateHelper.Width4ToDate);
+            ary[2] = dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd");
             ary[3] = "' and '";
-            ary[4] = dtp_日期_采购明细._EndDate.ToString(DateHelper.Width4ToDate);
+            ary[4] = dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
             ary[5] = "' ";
             prmCond = string.Concat(ary);
 
             if (chk_顾客_采购明细.Checked && txt_顾客_采购明细.Text.Trim() != "")
             {
-                prmCond += " and customerID=" + _oCustomer.ID.ToString();
+                prmCond += " and customerID=" + _oCustomer.顾客ID.ToString();
             }
 
             if (txt_拼音码_销售明细.Text.Trim() != "")
@@ -140,7 +140,7 @@ namespace Query
                 prmCond += "  and libID=" + Convert.ToInt32(this.cb_仓库_明细.SelectedValue);
             }
 
-            prmCond += " " + Query_销售明细.GetCondition();
+            prmCond += " " + Query_销售明细.getWhere();
 
             return prmCond;
         }
@@ -150,7 +150,7 @@ namespace Query
             Parameters.db_Piao_Out_Order prmSoldalix = new Parameters.db_Piao_Out_Order();
 
             System.Data.DataSet prmDataSet;
-            prmDataSet = prmSoldalix.prtQuery(getPiaoCond());
+            prmDataSet = prmSoldalix.SelectPiao_销售订单管理(getPiaoCond());
             // With no result, the line grid is cleared too, so it never shows lines of an order
             // that is no longer listed.
             if (prmDataSet == null)
@@ -163,16 +163,16 @@ namespace Query
             {
                 dgv_票.DataSource = prmDataSet.Tables[0];
                 txt_票合计.Text = " 共 " + dgv_票.RowCount.ToString() + " 票，数量 "
-                                            + Test.GetSumValue(dgv_票, "数量" , "").ToString() + " 件"
-                                            + "，金额 " + Test.GetSumValue(dgv_票, "金额" , "").ToString("0.##")
+                                            + CommFun.GetSumFrom_Dgv(dgv_票, "数量").ToString() + " 件"
+                                            + "，金额 " + CommFun.GetSumFrom_Dgv(dgv_票, "金额").ToString("0.##")
                                             + " 元";
             }
 
             string mydes;
-            mydes = "销售量查询：" + dtp_日期1._BeginDate.ToString(DateHelper.Width4ToDate) + " - " + dtp_日期1._EndDate.ToString(DateHelper.Width4ToDate);
-            dgvToolButton_销售单.PrintTitle = mydes;
+            mydes = "销售量查询：" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + " - " + dtp_日期1._EndDate.ToString("yyyy-MM-dd");
+            dgvToolButton_销售单.TheHeaderText = mydes;
             // The footer is empty when the query returned nothing.
-            dgvToolButton_销售单.PrintFooter = txt_票合计.Text;
+            dgvToolButton_销售单.TheEndText = txt_票合计.Text;
         }
         private void RefreshData_MingXi ()
         {
@@ -190,7 +190,7 @@ namespace Query
             try
             {
                 Parameters.db_Soldalix_Out_Order prmSoldalix = new db_Soldalix_Out_Order();
-                System.Data.DataSet prmDataSet = prmSoldalix.prtQuery明细( dgv_票.CurrentRow.Cells["ID"].Value.ToString() );
+                System.Data.DataSet prmDataSet = prmSoldalix.SelectByCond("订单票ID=" + DataType.strToInt(dgv_票.CurrentRow.Cells["ID"].Value));
                 if ( prmDataSet != null )
                 {
                     dgv_明细.DataSource = prmDataSet.Tables[0];
@@ -203,7 +203,7 @@ namespace Query
             catch ( Exception ex )
             {
                 // On error the line grid keeps its previous contents.
-                frmMessage.ShowTextMessage( ex.Message );
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -211,7 +211,7 @@ namespace Query
         {
             Parameters.db_Piao_Out_Order prmSoldalix = new db_Piao_Out_Order();
             System.Data.DataSet prmDataSet;
-            prmDataSet = prmSoldalix.prtQueryAll明细(getMingXiCond());
+            prmDataSet = prmSoldalix.selectPiaoSoldalixByCond(getMingXiCond());
             if ( prmDataSet == null )
             {
                 dgv_全部明细.DataSource = null;
@@ -224,22 +224,22 @@ namespace Query
                 // Each line adds quantity times the 金额 cell, so 3 × 12.5 adds 37.5.
                 for ( int i = 0 ; i < dgv_全部明细.Rows.Count ; i++ )
                 {
-                    decimal dl_量 = Validator.Round_Dec_Trim( dgv_全部明细.Rows[i].Cells[dgc_全部明细_数量.Name].Value.ToString() );
-                    decimal fj_金额 = Validator.Round_Dec_Trim( dgv_全部明细.Rows[i].Cells[dgc_全部明细_金额.Name].Value.ToString() );
+                    decimal dl_量 = DataType.strToDecimal(dgv_全部明细.Rows[i].Cells[数量.Name].Value.ToString());
+                    decimal fj_金额 = DataType.strToDecimal(dgv_全部明细.Rows[i].Cells[售价.Name].Value.ToString());
                     prmSum = prmSum + ( dl_量 * fj_金额 );
                 }
 
                 // Quantity uses the grid sum at up to two decimals, while the amount always shows
                 // two.
                 txt_明细合计.Text = " 共 " + dgv_全部明细.RowCount.ToString() + " 行，数量 "
-                                            + Test.GetSumValue(dgv_全部明细, dgc_全部明细_数量.Name , "").ToString("0.##")
+                                            + CommFun.GetSumFrom_Dgv(dgv_全部明细, 数量.Name).ToString("0.##")
                                             + "，金额 " + prmSum.ToString("0.00") + " ";
             }
 
             string mydes;
-            mydes = "销售量查询：" + dtp_日期_采购明细._BeginDate.ToString(DateHelper.Width4ToDate) + " - " + dtp_日期_采购明细._EndDate.ToString(DateHelper.Width4ToDate);
-            dgvToolButton_销售明细.PrintTitle = mydes;
-            dgvToolButton_销售明细.PrintFooter = txt_明细合计.Text;
+            mydes = "销售量查询：" + dtp_日期_采购明细._BeginDate.ToString("yyyy-MM-dd") + " - " + dtp_日期_采购明细._EndDate.ToString("yyyy-MM-dd");
+            dgvToolButton_销售明细.TheHeaderText = mydes;
+            dgvToolButton_销售明细.TheEndText = txt_明细合计.Text;
         }
     }
 }

@@ -108,7 +108,7 @@ namespace Query
         {
             // With no current row, "-1" is sent as the order number so the query still runs and
             // the detail grid is refreshed rather than left showing the previous order's lines.
-            DataSet dsResult = new db_Soldalix_In_Order().Query(QS.条件前缀.等于, o_Soldalix_In_Order.__NAME.开单单号, dgv_票.CurrentRow == null ? "-1" : dgv_票.CurrentRow.Cells[o_Soldalix_In_Order.__NAME.开单单号].Value.ToString());
+            DataSet dsResult = new db_Soldalix_In_Order().SelectByCond("订单票ID=" + (dgv_票.CurrentRow == null ? "-1" : DataType.strToInt(dgv_票.CurrentRow.Cells["订单票ID_采购订单"].Value).ToString()));
 
 
             if (dsResult == null)
@@ -125,7 +125,7 @@ namespace Query
         /// </summary>
         private void RefreshData_AllMingXi()
         {
-            DataSet dsResult = new db_Piao_In_Order().Query( getMingXiCond());
+            DataSet dsResult = new db_Soldalix_In_Order().SelectByCond(getMingXiCond());
 
             decimal iCount_小计 = 0;
 
@@ -139,9 +139,9 @@ namespace Query
 
                 txt_明细合计.Text = "返回数据集为null，查询未成功";
 
-                dgvToolButton_采购明细.PromptText = wNotes;
+                dgvToolButton_采购明细.TheEndText = wNotes;
 
-                dgvToolButton_采购明细.RefreshButton(txt_票合计.Text);
+                dgvToolButton_采购明细.TheEndText = txt_票合计.Text;
 
                 return;
             }
@@ -161,12 +161,12 @@ namespace Query
 
 
 			txt_明细合计.Text = "返回行数：" + dgv_全部明细.RowCount + "  "
-								+ "实付合计：" + dgv_全部明细.GetSumNum("实付","").ToString("N2") + "  "
+								+ "实付合计：" + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "实付").ToString("N2") + "  "
 								+ "小计：" + iCount_小计.ToString("N2") + "\t"; 
 
-            dgvToolButton_采购明细.PromptText = wNotes;
+            dgvToolButton_采购明细.TheEndText = wNotes;
 
-            dgvToolButton_采购明细.RefreshButton(txt_票合计.Text);
+            dgvToolButton_采购明细.TheEndText = txt_票合计.Text;
         }
 
         private void btn_打印_Click(object sender, EventArgs e)

@@ -25,12 +25,12 @@ namespace Query
         }
 
         /// <summary>
-        /// Reads the date range of the asset tab and stores a linked value in the header tag of
-        /// each marked column. It only writes tags, never cell values.
+        /// Reads the date range of the asset tab and writes the linked value into each marked
+        /// row of the grid.
         /// </summary>
         private void do_Dgv填充流转字段_资产()
         {
-            if (dgv_资产.Columns.Count < 1)
+            if (dgv_资产.Rows.Count < 1)
             {
                 return;
             }
@@ -45,33 +45,31 @@ namespace Query
 
             // One query covers the whole date range, and every marked column filters this same
             // result instead of querying again.
-            DataSet set = (DataSet)new Parameters.db_FinanceRecord().GetDataSet(sCond);
+            DataSet set = (DataSet)new Parameters.db_FinanceRecord().SelectFinanceRecordByCond(sCond);
             if (set == null)
             {
                 return;
             }
 
-            for (int i = 0; i < dgv_资产.Columns.Count; i++)
+            for (int i = 0; i < dgv_资产.Rows.Count; i++)
             {
-                // Every header Tag must be a Hashtable. A column without one makes the loop throw.
-                Hashtable colTag = (Hashtable)dgv_资产.Columns[i].HeaderCell.Tag;
-                string strKind = Convert.ToString(colTag[GetString(27866)]);
+                DataGridViewRow row = dgv_资产.Rows[i];
+                string strKind = Convert.ToString(row.Cells[GetString(27866)].Value);
                 if (!strKind.Contains(GetString(28062)))
                 {
                     continue;
                 }
 
-                // Convert.ToInt32 and Convert.ToDecimal turn a missing tag entry into 0, so such a
-                // column looks up period 1 or -1.
-                int num = Convert.ToInt32(colTag[GetString(27658)]);
-                decimal width = Convert.ToDecimal(colTag[GetString(28084)]);
+                // Convert.ToInt32 and Convert.ToDecimal turn an empty cell into 0, so such a row
+                // looks up period 1 or -1.
+                int num = Convert.ToInt32(row.Cells[GetString(27658)].Value);
+                decimal width = Convert.ToDecimal(row.Cells[GetString(28084)].Value);
                 bool flag = width > 0;
                 // A positive width links to the next period and zero or negative to the previous
                 // one, e.g. num 5 with width 3 gives 6, with width 0 gives 4.
                 int index = flag ? num + 1 : num - 1;
 
-                // A new view is built for each column, so one column's filter never affects the
-                // next.
+                // A new view is built for each row, so one row's filter never affects the next.
                 DataView view = new DataView(set.Tables[0]);
                 view.RowFilter = GetString(29440) + index.ToString();
                 if (view.Count < 1)
@@ -82,7 +80,7 @@ namespace Query
                 string strValue = flag ? GetString(29468) : GetString(29458);
                 // Only the first matching row is used when several share the period.
                 strValue = strValue + Convert.ToString(view[0][GetString(27922)]);
-                colTag[GetString(28070)] = strValue;
+                row.Cells[GetString(28070)].Value = strValue;
             }
         }
 
@@ -91,7 +89,7 @@ namespace Query
         /// </summary>
         private void do_Dgv填充流转字段_经营()
         {
-            if (dgv_经营.Columns.Count < 1)
+            if (dgv_经营.Rows.Count < 1)
             {
                 return;
             }
@@ -104,23 +102,23 @@ namespace Query
             CondString[4] = GetString(29378);
             string sCond = string.Concat(CondString);
 
-            DataSet set = (DataSet)new Parameters.db_FinanceRecord().GetDataSet(sCond);
+            DataSet set = (DataSet)new Parameters.db_FinanceRecord().SelectFinanceRecordByCond(sCond);
             if (set == null)
             {
                 return;
             }
 
-            for (int i = 0; i < dgv_经营.Columns.Count; i++)
+            for (int i = 0; i < dgv_经营.Rows.Count; i++)
             {
-                Hashtable colTag = (Hashtable)dgv_经营.Columns[i].HeaderCell.Tag;
-                string strKind = Convert.ToString(colTag[GetString(28708)]);
+                DataGridViewRow row = dgv_经营.Rows[i];
+                string strKind = Convert.ToString(row.Cells[GetString(28708)].Value);
                 if (!strKind.Contains(GetString(28062)))
                 {
                     continue;
                 }
 
-                int num = Convert.ToInt32(colTag[GetString(28582)]);
-                decimal width = Convert.ToDecimal(colTag[GetString(28766)]);
+                int num = Convert.ToInt32(row.Cells[GetString(28582)].Value);
+                decimal width = Convert.ToDecimal(row.Cells[GetString(28766)].Value);
                 bool flag = width > 0;
                 int index = flag ? num + 1 : num - 1;
 
@@ -133,7 +131,7 @@ namespace Query
 
                 string strValue = flag ? GetString(29468) : GetString(29458);
                 strValue = strValue + Convert.ToString(view[0][GetString(27922)]);
-                colTag[GetString(28752)] = strValue;
+                row.Cells[GetString(28752)].Value = strValue;
             }
         }
 
@@ -145,23 +143,22 @@ namespace Query
         private void RowPrintColor(string sKind, DataGridView dgv)
         {
 
-            // Columns whose flag matches turn red. The others keep whatever colour they already
-            // had.
-            for (int i = 0; i < dgv.ColumnCount; i++)
+            // Rows whose flag matches turn red. The others keep whatever colour they already had.
+            for (int i = 0; i < dgv.RowCount; i++)
             {
-                Hashtable colTag = (Hashtable)dgv.Columns[i].HeaderCell.Tag;
+                DataGridViewCell flagCell = dgv.Rows[i].Cells[sKind + GetString(28268)];
                 // A missing flag is stored as 0 first, so the ToString below never runs on null.
-                if (colTag[sKind + GetString(28268)] == null)
+                if (flagCell.Value == null)
                 {
-                    colTag[sKind + GetString(28268)] = 0;
+                    flagCell.Value = 0;
                 }
 
-                if ((colTag[sKind + GetString(28268)].ToString() == GetString(12230)) == false)
+                if ((flagCell.Value.ToString() == GetString(12230)) == false)
                 {
                     continue;
                 }
-                dgv.Columns[i].DefaultCellStyle.ForeColor = Color.Red;
-                dgv.Columns[i].DefaultCellStyle.SelectionForeColor = Color.Red;
+                dgv.Rows[i].DefaultCellStyle.ForeColor = Color.Red;
+                dgv.Rows[i].DefaultCellStyle.SelectionForeColor = Color.Red;
             }
         }
 
@@ -206,9 +203,9 @@ namespace Query
                 // When voided entries are shown, nothing is appended, so they are not filtered
                 // out.
                 strRtnCond = strRtnCond + (chk_显示作废项资产.Checked ? "" : GetString(30156));
-                if (GetCond1Value(Query_资产分类) != "")
+                if (Query_资产分类.getWhere() != "")
                 {
-                    strRtnCond = strRtnCond + GetString(7450) + GetCond1Value(Query_资产分类);
+                    strRtnCond = strRtnCond + GetString(7450) + Query_资产分类.getWhere();
                 }
             }
             else
@@ -241,9 +238,9 @@ namespace Query
                 strRtnCond = string.Concat(CondString);
 
                 strRtnCond = strRtnCond + (chk_显示作废项经营.Checked ? "" : GetString(30156));
-                if (GetCond1Value(query_经营分类) != "")
+                if (query_经营分类.getWhere() != "")
                 {
-                    strRtnCond = strRtnCond + GetString(7450) + GetCond1Value(query_经营分类);
+                    strRtnCond = strRtnCond + GetString(7450) + query_经营分类.getWhere();
                 }
             }
 

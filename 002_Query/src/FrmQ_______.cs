@@ -126,9 +126,8 @@ namespace  Query
         {
 
             //进价利润查看权
-            _IsHave_进价利润查看权 = biz_Right.JudgeUserHaveSonRight(biz_Right.os_NowOperatorRights, RightForOperator.操作员子权限.进价.进价利润查看权.Parent.Caption, RightForOperator.操作员子权限.进价.进价利润查看权.Caption);
-            _ISHave_全仓库查询权 = biz_Right.JudgeUserHaveSonRight(biz_Right.os_NowOperatorRights
-                , sys.CapForRight.进销存之查询, sys.CapForRight.查看全仓库数据);
+            _IsHave_进价利润查看权 = biz_Right.JudgeUserHaveSonRight(biz_Right.os_NowOperatorRights, "采购订单查询", "进价利润查看");
+            _ISHave_全仓库查询权 = biz_Right.JudgeUserHaveSonRight(biz_Right.os_NowOperatorRights, "采购订单查询", "全仓库查询");
 
             // Without the price-and-profit right, purchase prices must not show on either detail
             // grid.
@@ -138,7 +137,7 @@ namespace  Query
                 this.dgv_全部明细.Columns["进价_采购单明细"].Visible = false;
                 // The tool button's own hidden-column list is extended as well as the grid column,
                 // so both agree that the price column stays hidden.
-                this.dgvToolButton_采购明细.HideColumns = this.dgvToolButton_采购明细.HideColumns + ",进价_采购单明细";
+                this.dgvToolButton_采购明细.NoShowColumns = this.dgvToolButton_采购明细.NoShowColumns + ",进价_采购单明细";
                 // The column is removed rather than hidden. Code elsewhere that looks up "进价" on
                 // this grid must expect it to be absent.
                 this.dgv_明细.Columns.Remove("进价");
@@ -183,8 +182,8 @@ namespace  Query
             // Both tabs load once on open, with the default filters.
             RefreshData_Piao();
             RefreshData_AllMingXi();
-            this.Query_采购单.CanClear();
-            this.Query_采购明细.CanClear();
+            this.Query_采购单.Panel_Conds.Controls.Clear();
+            this.Query_采购明细.Panel_Conds.Controls.Clear();
 
         }
 
@@ -194,7 +193,7 @@ namespace  Query
         private void RefreshData_Piao()
         {
             db_Piao_In_Order db = new db_Piao_In_Order();
-            DataSet ds = db.Export(getPiaoCond());
+            DataSet ds = db.SelectByCond(getPiaoCond());
             // When no data set comes back, the grids and the summary are cleared so stale rows are
             // not left on screen.
             if (ds != null)
@@ -202,9 +201,9 @@ namespace  Query
                 this.dgv_票.DataSource = ds.Tables[0];
                 // Summary of orders, item quantity and amount, from all bound rows. The amount is
                 // shown to two decimals.
-                this.txt_票合计.Text = "共" + this.dgv_票.DataRowCount.ToString() + "笔订单，" +
-                   "共计" + this.dgv_票.SumDecimal("数量", "").ToString() + "件商品，" +
-                    "金额" + this.dgv_票.SumDecimal("订单金额", "").ToString("0.00") + "元";
+                this.txt_票合计.Text = "共" + this.dgv_票.Rows.Count.ToString() + "笔订单，" +
+                   "共计" + CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString() + "件商品，" +
+                    "金额" + CommFun.GetSumFrom_Dgv(this.dgv_票, "订单金额").ToString("0.00") + "元";
             }
             else
             {
@@ -214,9 +213,9 @@ namespace  Query
             }
             // The print/export headers take the date range and the summary just computed, so this
             // must run after the total text is set.
-            dgvToolButton_采购查询.SetDateHeaderText("日期：" + this.dtp_日期_采购单._BeginDate.ToString("yyyy-MM-dd") +
-                " 至 " + this.dtp_日期_采购单._EndDate.ToString("yyyy-MM-dd"));
-            dgvToolButton_采购查询.SetAmtHeaderText(txt_票合计.Text);
+            dgvToolButton_采购查询.TheHeaderText = "日期：" + this.dtp_日期_采购单._BeginDate.ToString("yyyy-MM-dd") +
+                " 至 " + this.dtp_日期_采购单._EndDate.ToString("yyyy-MM-dd");
+            dgvToolButton_采购查询.TheEndText = txt_票合计.Text;
         }
 
         /// <summary>
@@ -246,12 +245,12 @@ namespace  Query
             {
                 if (this.txt_供应商.Text.Trim() != "")
                 {
-                    strWhere = strWhere + " and 供应商 = " + _oSupplier_采购单.ctm_AID.ToString();
+                    strWhere = strWhere + " and 供应商 = " + _oSupplier_采购单.供应商ID.ToString();
 
                 }
             }
             if (this.txt_拼音码.Text.Trim() != "")
-                strWhere = strWhere + sys.GetLikeCondition(this.txt_拼音码.Text, "拼音码");
+                strWhere = strWhere + " and 拼音码 like '%" + this.txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
             // The filter is keyed on the combo text, not the selected value, so "全部" always
             // disables it.
             if (!this.cb_仓库.Text.Trim().Equals("全部"))
@@ -259,7 +258,7 @@ namespace  Query
                 strWhere = strWhere + " and 仓库 = " + Convert.ToInt32(cb_仓库.SelectedValue);
             }
             // The query control's clause is always appended after " and ".
-            strWhere = strWhere + " and " + this.Query_采购单.WhereText();
+            strWhere = strWhere + " and " + this.Query_采购单.getWhere();
             return strWhere;
         }
         /// <summary>
@@ -283,7 +282,7 @@ namespace  Query
             {
                 if (this.txt_供应商_采购明细.Text.Trim() != "")
                 {
-                    strWhere = strWhere + " and 供应商 = " + _oSupplier_采购明细.ctm_AID.ToString();
+                    strWhere = strWhere + " and 供应商 = " + _oSupplier_采购明细.供应商ID.ToString();
                 }
             }
             if (this.txt_拼音码明细.Text.Trim() != "")
@@ -293,7 +292,7 @@ namespace  Query
             {
                 strWhere = strWhere + " and 仓库 = " + Convert.ToInt32(cb_仓库_明细.SelectedValue);
             }
-            strWhere = strWhere + " and " + this.Query_采购明细.WhereText();
+            strWhere = strWhere + " and " + this.Query_采购明细.getWhere();
             return strWhere;
         }
         #endregion

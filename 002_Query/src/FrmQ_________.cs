@@ -34,13 +34,13 @@ namespace Query
             // every goods in the category is fetched.
             if (rb_商品统计.Checked && this.dgv_商品列表.CurrentRow != null)
             {
-                _oGoods = (o_Goods)db_Goods.get_o_Goods(this.dgv_商品列表.CurrentRow.Cells["ID"].Value.ToString());
+                _oGoods = biz_Goods.Query_oByID(this.dgv_商品列表.CurrentRow.Cells["ID"].Value.ToString());
             }
             sql = " exec p_q_商品期初结余 '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "'";
             // The category code is the second positional argument. Single quotes are doubled so
             // the code stays one string literal.
-            if (_oGoodsType != null) sql = sql + ",'" + Convert.ToString(_oGoodsType.类型编码).Replace("'", "''") + "'";
-            if (_oGoods != null) sql = sql + ",@商品ID=" + _oGoods.ID.ToString();
+            if (_oGoodsType != null) sql = sql + ",'" + Convert.ToString(_oGoodsType.分类编号).Replace("'", "''") + "'";
+            if (_oGoods != null) sql = sql + ",@商品ID=" + _oGoods.商品ID.ToString();
             ds = new db_Goods().get_HengDataSet(sql);
             lastCode = "";
             d1 = 0;
@@ -119,10 +119,10 @@ namespace Query
             // Nothing is printed until a query has filled _dt.
             if (_dt == null) return;
             this.Cursor = Cursors.WaitCursor;
-            Frm_PrintBase __Print = new Frm_PrintBase("打印", "", printType.DataGridViewPrintingType);
-            __Print.PrintObject = _dt;
-            __Print.addParam("PrintDGV页脚", "合计进价金额：" + txt_合计.Text);
-            __Print.Is_显示工具条 = true;
+            Frm_PrintBase __Print = new Frm_PrintBase("打印", "", printType.预览);
+            __Print.fill_From_DataTable(_dt);
+            __Print.set_控件赋值("PrintDGV页脚", "合计进价金额：" + txt_合计.Text);
+            __Print._IsShowButton = true;
             __Print.ShowDialog();
             this.Cursor = Cursors.Default;
         }

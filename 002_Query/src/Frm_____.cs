@@ -33,7 +33,7 @@ namespace Query
             //在panel_报表容器里面操作
             panel_报表容器.Controls.Clear();
             //先创建报表，然后数据加载完成之后显示报表
-            Common.Frm_PrintBase report = new Common.Frm_PrintBase("Frm_销售收银报表", "", Common.printType.A4布1);
+            Common.Frm_PrintBase report = new Common.Frm_PrintBase("Frm_销售收银报表", "", Common.printType.预览);
             report.FormBorderStyle = FormBorderStyle.None;//无边框
             report.Dock = DockStyle.Fill;
             // A Form can only be placed inside a panel's Controls when TopLevel is false;

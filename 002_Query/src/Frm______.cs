@@ -17,12 +17,12 @@ namespace Query
 			{
 				this.dgv_供应商排行.DataSource = dataSet.Tables[0];
 				// Totals are rounded to whole numbers by N0.
-				this.txt_供应商排行.set(" 本表共统计出:" + this.dgv_供应商排行.Rows.Count.ToString() + "笔," + this.dgv_供应商排行.getSumColumn("采购_在途量", "").ToString("N0") + "公斤," + this.dgv_供应商排行.getSumColumn("应付_未结账款", "").ToString("N0"));
+				this.txt_供应商排行.Text = " 本表共统计出:" + this.dgv_供应商排行.Rows.Count.ToString() + "笔," + CommFun.GetSumFrom_Dgv(this.dgv_供应商排行, "采购_在途量").ToString("N0") + "公斤," + CommFun.GetSumFrom_Dgv(this.dgv_供应商排行, "应付_未结账款").ToString("N0");
 			}
 			else
 			{
 				this.dgv_供应商排行.DataSource = null;
-				this.txt_供应商排行.set("");
+				this.txt_供应商排行.Text = "";
 			}
 		}
 
@@ -34,9 +34,9 @@ namespace Query
 				// Start day is inclusive and end day exclusive, so invoices dated on the end day
 				// are left out.
 				array[0] = " and (票日期 >= '";
-				array[1] = this.dtp_供应商排行_票._BeginDate.Value.ToString("yyyy-MM-dd");
+				array[1] = this.dtp_供应商排行_票._BeginDate.ToString("yyyy-MM-dd");
 				array[2] = "' and 票日期<'";
-				array[3] = this.dtp_供应商排行_票._EndDate.Value.ToString("yyyy-MM-dd");
+				array[3] = this.dtp_供应商排行_票._EndDate.ToString("yyyy-MM-dd");
 				array[4] = "')";
 				string text = string.Concat(array);
 				text = text.AddSpcSgn("供应商ID = ", this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString());
@@ -45,12 +45,12 @@ namespace Query
 				if (dataSet != null)
 				{
 					this.dgv_明细.DataSource = dataSet.Tables[0];
-					this.txt_合计票.set(" 本表共统计出:" + this.dgv_明细.Rows.Count.ToString() + "笔," + this.dgv_明细.getSumColumn("数量", "").ToString("N0") + "公斤," + this.dgv_明细.getSumColumn("采购_在库量", "").ToString("N0") + "公斤");
+					this.txt_合计票.Text = " 本表共统计出:" + this.dgv_明细.Rows.Count.ToString() + "笔," + CommFun.GetSumFrom_Dgv(this.dgv_明细, "数量").ToString("N0") + "公斤," + CommFun.GetSumFrom_Dgv(this.dgv_明细, "采购_在库量").ToString("N0") + "公斤";
 				}
 				else
 				{
 					this.dgv_明细.DataSource = null;
-					this.txt_合计票.set("");
+					this.txt_合计票.Text = "";
 				}
 			}
 		}
@@ -63,9 +63,9 @@ namespace Query
 			}
 			string[] array = new string[5];
 			array[0] = " and (票日期 >= '";
-			array[1] = this.dtp_供应商排行_票._BeginDate.Value.ToString("yyyy-MM-dd");
+			array[1] = this.dtp_供应商排行_票._BeginDate.ToString("yyyy-MM-dd");
 			array[2] = "' and 票日期<'";
-			array[3] = this.dtp_供应商排行_票._EndDate.Value.ToString("yyyy-MM-dd");
+			array[3] = this.dtp_供应商排行_票._EndDate.ToString("yyyy-MM-dd");
 			array[4] = "')";
 			string text2 = string.Concat(array);
 			text2 = text2.AddSpcSgn("供应商ID = ", this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString());
@@ -75,12 +75,12 @@ namespace Query
 			if (os_Piao_In != null && os_Piao_In.objs != null && os_Piao_In.objs.Length > 0)
 			{
 				this.dgv_票.DataSource = os_Piao_In.objs;
-				this.txt_合计票.set(" 本表共统计出:" + this.dgv_票.Rows.Count.ToString() + "笔," + this.dgv_票.getSumColumn("数量", "").ToString("N0") + "公斤," + this.dgv_票.getSumColumn("金额", "").ToString("N0") + "元," + this.dgv_票.getSumColumn("现金支出", "").ToString("N0") + "元");
+				this.txt_合计票.Text = " 本表共统计出:" + this.dgv_票.Rows.Count.ToString() + "笔," + CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString("N0") + "公斤," + CommFun.GetSumFrom_Dgv(this.dgv_票, "金额").ToString("N0") + "元," + CommFun.GetSumFrom_Dgv(this.dgv_票, "现金支出").ToString("N0") + "元";
 			}
 			else
 			{
 				this.dgv_票.DataSource = null;
-				this.txt_合计票.set("");
+				this.txt_合计票.Text = "";
 			}
 		}
 
@@ -89,8 +89,8 @@ namespace Query
 			// Copy the ranking range into the invoice/detail range before refreshing, since
 			// rebinding the ranking grid can raise SelectionChanged, which queries the lower pane
 			// with these dates.
-			this.dtp_供应商排行_票._BeginDate.Value = this.dtp_供应商排行._BeginDate.Value;
-			this.dtp_供应商排行_票._EndDate.Value = this.dtp_供应商排行._EndDate.Value;
+			this.dtp_供应商排行_票._BeginDate = this.dtp_供应商排行._BeginDate;
+			this.dtp_供应商排行_票._EndDate = this.dtp_供应商排行._EndDate;
 			this.Refresh_供应商排行();
 			// Cleared after the refresh, so the next radio switch re-queries even if
 			// SelectionChanged just loaded that supplier.
@@ -158,7 +158,7 @@ namespace Query
 			// Opens the first selected row, not necessarily the clicked cell's row.
 			string piaoId = this.dgv_票.SelectedRows[0].Cells["票ID"].Value.ToString();
 			FrmD_PiaoDetail frmD_PiaoDetail = new FrmD_PiaoDetail();
-			frmD_PiaoDetail._票类型 = FrmD_PiaoDetail.PiaoType.收票;
+			frmD_PiaoDetail._票类型 = FrmD_PiaoDetail.PiaoType.采购票;
 			frmD_PiaoDetail._票ID = int.Parse("票ID=".AddSpcSgn(piaoId, "'")).ToString();
 			frmD_PiaoDetail.Show();
 		}
@@ -169,9 +169,9 @@ namespace Query
 			{
 				this.rb_列明细.Checked = false;
 				this.dgv_票.set(true);
-				this.dgvToolButton_票.set(true);
+				this.dgvToolButton_票.isToExcelAndPrint = true;
 				this.dgv_明细.set(false);
-				this.dgvToolButton_明细.set(false);
+				this.dgvToolButton_明细.isToExcelAndPrint = false;
 				// Re-query only when this pane last loaded a different supplier; otherwise just
 				// rebuild the totals, because txt_合计票 is shared with the detail pane.
 				if (this._str_供应商ID_票 != this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString())
@@ -181,7 +181,7 @@ namespace Query
 				}
 				else
 				{
-					this.txt_合计票.set(" 本表共统计出:" + this.dgv_票.Rows.Count.ToString() + "笔," + this.dgv_票.getSumColumn("数量", "").ToString("N0") + "公斤," + this.dgv_票.getSumColumn("金额", "").ToString("N0") + "元," + this.dgv_票.getSumColumn("现金支出", "").ToString("N0") + "元");
+					this.txt_合计票.Text = " 本表共统计出:" + this.dgv_票.Rows.Count.ToString() + "笔," + CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString("N0") + "公斤," + CommFun.GetSumFrom_Dgv(this.dgv_票, "金额").ToString("N0") + "元," + CommFun.GetSumFrom_Dgv(this.dgv_票, "现金支出").ToString("N0") + "元";
 				}
 			}
 			else
@@ -191,9 +191,9 @@ namespace Query
 				// only on an actual change.
 				this.rb_列明细.Checked = true;
 				this.dgv_票.set(false);
-				this.dgvToolButton_票.set(false);
+				this.dgvToolButton_票.isToExcelAndPrint = false;
 				this.dgv_明细.set(true);
-				this.dgvToolButton_明细.set(true);
+				this.dgvToolButton_明细.isToExcelAndPrint = true;
 			}
 		}
 
@@ -203,9 +203,9 @@ namespace Query
 			{
 				this.rb_列票.Checked = false;
 				this.dgv_票.set(false);
-				this.dgvToolButton_票.set(false);
+				this.dgvToolButton_票.isToExcelAndPrint = false;
 				this.dgv_明细.set(true);
-				this.dgvToolButton_明细.set(true);
+				this.dgvToolButton_明细.isToExcelAndPrint = true;
 				if (this._str_供应商ID_明细 != this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString())
 				{
 					this.Refresh_DGV明细();
@@ -213,16 +213,16 @@ namespace Query
 				}
 				else
 				{
-					this.txt_合计票.set(" 本表共统计出:" + this.dgv_明细.Rows.Count.ToString() + "笔," + this.dgv_明细.getSumColumn("数量", "").ToString("N0") + "公斤," + this.dgv_明细.getSumColumn("采购_在库量", "").ToString("N0") + "公斤");
+					this.txt_合计票.Text = " 本表共统计出:" + this.dgv_明细.Rows.Count.ToString() + "笔," + CommFun.GetSumFrom_Dgv(this.dgv_明细, "数量").ToString("N0") + "公斤," + CommFun.GetSumFrom_Dgv(this.dgv_明细, "采购_在库量").ToString("N0") + "公斤";
 				}
 			}
 			else
 			{
 				this.rb_列票.Checked = true;
 				this.dgv_票.set(true);
-				this.dgvToolButton_票.set(true);
+				this.dgvToolButton_票.isToExcelAndPrint = true;
 				this.dgv_明细.set(false);
-				this.dgvToolButton_明细.set(true);
+				this.dgvToolButton_明细.isToExcelAndPrint = true;
 			}
 		}
 	}

@@ -203,12 +203,12 @@ namespace Query
             // This must be false before the grid is bound. Otherwise binding would add columns for
             // every selected field, including the cost columns removed above.
             this.dgv_近效期商品.AutoGenerateColumns = false;
-            Query_近效期商品.load();
-            Query_订单.load();
+            Query_近效期商品.refresh_Dgv所有列();
+            Query_订单.refresh_Dgv所有列();
 
             gb_选择有效期范围.Visible = false;
 
-            this.tree_Goods.Tree_load();
+            this.tree_Goods.Refresh_Tree();
             this.dgv_库存预警.AutoGenerateColumns = false;
             btn_查询.Focus();
 
@@ -349,7 +349,7 @@ namespace Query
             // Empty batches are excluded, so fully sold-out stock never shows as near expiry.
             _sql = _sql + " and i.y_剩余数量>0";
             // The query-panel condition is appended last, after the fixed filters.
-            _sql = _sql + " " + Query_近效期商品.getOrderWhere();
+            _sql = _sql + " " + Query_近效期商品.getWhere();
 
             _ds_near = (System.Data.DataSet)new Parameters.db_NowLib().Fill(_sql);
 

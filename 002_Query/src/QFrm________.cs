@@ -74,13 +74,13 @@ namespace Query
             DataSet ds = tNow.refresh_CertainTime_JinXiaoCun_Data(cond);
             if (ds != null && ds.Tables[0] != null)
             {
-                this.dgv_库存预警.SetDataView(ds.Tables[0]);
-                this.txt_预警提醒_合计.SetText(",共有" + dgv_库存预警.RowCount + "种" + this.dgv_库存预警.GetStrPara("商品名称", "").ToString("0.00#"));
+                this.dgv_库存预警.DataSource = ds.Tables[0];
+                this.txt_预警提醒_合计.Text = ",共有" + dgv_库存预警.RowCount + "种" + this.dgv_库存预警.GetStrPara("商品名称", "").ToString("0.00#");
             }
             else
             {
-                this.dgv_库存预警.SetDataView(null);
-                this.txt_预警提醒_合计.SetText(",共有" + this.dgv_库存预警.RowCount + "种商品补货");
+                this.dgv_库存预警.DataSource = null;
+                this.txt_预警提醒_合计.Text = ",共有" + this.dgv_库存预警.RowCount + "种商品补货";
             }
         }
 
@@ -122,13 +122,13 @@ namespace Query
             DataSet ds = tCustomer.RefreshNowDate_Data(cond);
             if (ds != null)
             {
-                this.dgv_生日提醒.SetDataView(ds.Tables[0]);
-                this.txt_生日提醒_合计.SetText("共有" + ds.Tables[0].Rows.Count.ToString() + "名顾客生日在近期.");
+                this.dgv_生日提醒.DataSource = ds.Tables[0];
+                this.txt_生日提醒_合计.Text = "共有" + ds.Tables[0].Rows.Count.ToString() + "名顾客生日在近期.";
             }
             else
             {
-                this.dgv_生日提醒.SetDataView(null);
-                this.txt_生日提醒_合计.SetText("");
+                this.dgv_生日提醒.DataSource = null;
+                this.txt_生日提醒_合计.Text = "";
             }
         }
 
@@ -148,15 +148,15 @@ namespace Query
             DataSet ds = tOrder.RefreshData_BaseCondition(cond);
             if (ds != null)
             {
-                this.dgv_订单.SetDataView(ds.Tables[0]);
+                this.dgv_订单.DataSource = ds.Tables[0];
             }
             else
             {
-                this.txt_订单_合计.SetText("");
-                this.dgv_订单.SetDataView(null);
+                this.txt_订单_合计.Text = "";
+                this.dgv_订单.DataSource = null;
                 return;
             }
-            this.txt_订单_合计.SetText("共有" + ds.Tables[0].Rows.Count.ToString() + "张单据到期.");
+            this.txt_订单_合计.Text = "共有" + ds.Tables[0].Rows.Count.ToString() + "张单据到期.";
         }
 
         private void Query_订单_MagicQuery查询事件()
@@ -217,15 +217,15 @@ namespace Query
             DataSet ds = tPiaoOut.RefreshClientFee_Data(cond, fee金额);
             if (ds != null)
             {
-                this.dgv_顾客欠款.SetDataView(ds.Tables[0]);
-                txt_顾客欠款_合计.SetText("共有" + ds.Tables[0].Rows.Count.ToString() + "条欠款记录.");
+                this.dgv_顾客欠款.DataSource = ds.Tables[0];
+                this.txt_顾客欠款_合计.Text = "共有" + ds.Tables[0].Rows.Count.ToString() + "条欠款记录.";
 
-                txt_顾客欠款_合计.SetText(txt_顾客欠款_合计.Text + ",共有" + this.dgv_顾客欠款.GetStrPara("会员流水号", "").ToString("0.00#") + "名顾客欠款!");
+                this.txt_顾客欠款_合计.Text = txt_顾客欠款_合计.Text + ",共有" + this.dgv_顾客欠款.GetStrPara("会员流水号", "").ToString("0.00#") + "名顾客欠款!";
             }
             else
             {
-                this.dgv_顾客欠款.SetDataView(null);
-                txt_顾客欠款_合计.SetText("");
+                this.dgv_顾客欠款.DataSource = null;
+                this.txt_顾客欠款_合计.Text = "";
                 return;
             }
         }

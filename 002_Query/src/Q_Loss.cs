@@ -18,21 +18,21 @@ namespace Query
 		{
 			string cond = this.getCond_明细();
 			db_Piao_In obj = new db_Piao_In();
-			DataSet ds = obj.GetRecieve_DS(cond);
+			DataSet ds = obj.SelectSunYiMingXi_ByCond(cond);
 			if (ds != null)
 			{
 				this.dgv_全部明细.DataSource = ds.Tables[0];
 				// Totals are read from the grid after binding, so they cover exactly the rows
 				// shown. Amount keeps two decimals; quantity drops trailing zeros and keeps up to
 				// four, so 12.5 prints as "12.5".
-				this.txt_明细合计.Text = "共" + this.dgv_全部明细.RowCount + "行，金额：" + GJB.mhSum(this.dgv_全部明细,"金额","").ToString("0.00")
-						+ "，数量：" + GJB.mhSum(this.dgv_全部明细,"数量","").ToString("0.####");
+				this.txt_明细合计.Text = "共" + this.dgv_全部明细.RowCount + "行，金额：" + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "金额").ToString("0.00")
+						+ "，数量：" + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "数量").ToString("0.####");
 				// The second-unit total is appended only when the setting is exactly the string
 				// "1".
 				if(global_Set.Is_启用副单位 == "1")
 				{
 					this.txt_明细合计.Text = this.txt_明细合计.Text
-							+ "，数量2：" + GJB.mhSum(this.dgv_全部明细,"数量2","").ToString("0.####");
+							+ "，数量2：" + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "数量2").ToString("0.####");
 				}
 			}
 			else

@@ -29,7 +29,7 @@ namespace Query
             this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.magicQuery货品 = new Common.MagicQuery();
-            this.dgv货品 = new Frame.MyControls.dgvToolButton();
+            this.dgv货品 = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.dgvTextBoxColumn30 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvTextBoxColumn15 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgvTextBoxColumn32 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -239,9 +239,7 @@ namespace Query
             this.dgvTextBoxColumn18});
             this.dgv货品.DefaultCellStyle = dataGridViewCellStyle2;
             this.dgv货品.Location = new System.Drawing.Point(3, 36);
-            this.dgv货品.menuLocation = System.Windows.Forms.ToolStripDropDownDirection.BelowRight;
             this.dgv货品.Name = "dgv货品";
-            this.dgv货品.NoShowColumns = "";
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("微软雅黑", 9.75F);
             dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -256,9 +254,6 @@ namespace Query
             this.dgv货品.Size = new System.Drawing.Size(1192, 695);
             this.dgv货品.TabIndex = 1;
             this.dgv货品.TabStop = false;
-            this.dgv货品.TheEndText = "";
-            this.dgv货品.TheHeaderText = "数据查询和管理";
-            this.dgv货品.isToExcelAndPrint = true;
             this.dgv货品.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Main_CellDoubleClick);
             // 
             // dgvTextBoxColumn30
@@ -641,7 +636,7 @@ namespace Query
         /// Columns bind by DataPropertyName and appear in AddRange order, not in the numeric order
         /// of their names.
         /// </summary>
-        private Frame.MyControls.dgvToolButton dgv货品;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgv货品;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvTextBoxColumn30;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvTextBoxColumn15;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgvTextBoxColumn32;

@@ -35,12 +35,13 @@ namespace Query
                 // Cleared first: Activated fires each time the form regains focus, and the grid
                 // loads only once.
                 firstActive = false;
-                var t_condition = magicQuery货品.QuerySql;
+                var t_condition = magicQuery货品.getWhere();
                 // Extends QuerySql with "and", keeping only serial numbers without a dispatch
                 // detail.
                 if (m_ffJustOutStorage)
                     t_condition += string.Format(" and [序列号].OutStorageDetailID is null ");
-                this.dgv货品.Query(t_condition, null, false);
+                System.Data.DataSet ds = new db_NowLib().get_序列号管理(t_condition);
+                this.dgv货品.DataSource = ds == null ? null : ds.Tables[0];
             }
         }
 

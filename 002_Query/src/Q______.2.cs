@@ -36,8 +36,8 @@ namespace Query
                 // The price column is dropped for operators without right "0" on 采购统计表.
                 this.dgv_全部明细.Columns.Remove("m_Price");
             }
-            this.Tree_Goods_商品排行.UpData_Goods();
-            this.TreeGoods_分类排行.UpData_Goods();
+            this.Tree_Goods_商品排行.Refresh_Tree();
+            this.TreeGoods_分类排行.Refresh_Tree();
             this.TreeGoods_分类排行.FullRowSelect = true;
             // Only designer columns are shown and bound by their property names.
             this.dgv_商品排行.AutoGenerateColumns = false;
@@ -49,16 +49,16 @@ namespace Query
             // Starts one calendar month before today at 00:00. For example, today the 15th gives
             // the 15th of last month. Only the yyyy-MM-dd part reaches the query, and both ends
             // are inclusive.
-            this.dtp_商品排行._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_商品排行._EndDate = TXDate.Today;
-            this.dtp_分类排行._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_分类排行._EndDate = TXDate.Today;
-            this.dtp_供应商排行._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_供应商排行._EndDate = TXDate.Today;
-            this.dtp_分类排行_帐._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_分类排行_帐._EndDate = TXDate.Today;
-            this.dtp_供应商排行_票._BeginDate = Convert.ToDateTime(TXDate.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_供应商排行_票._EndDate = TXDate.Today;
+            this.dtp_商品排行._BeginDate = Convert.ToDateTime(DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_商品排行._EndDate = DateTime.Today;
+            this.dtp_分类排行._BeginDate = Convert.ToDateTime(DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_分类排行._EndDate = DateTime.Today;
+            this.dtp_供应商排行._BeginDate = Convert.ToDateTime(DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_供应商排行._EndDate = DateTime.Today;
+            this.dtp_分类排行_帐._BeginDate = Convert.ToDateTime(DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_分类排行_帐._EndDate = DateTime.Today;
+            this.dtp_供应商排行_票._BeginDate = Convert.ToDateTime(DateTime.Today.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_供应商排行_票._EndDate = DateTime.Today;
             // Only the goods ranking is loaded on open. The other tabs wait for their query
             // buttons.
             this.Refresh_商品排行();
@@ -84,7 +84,7 @@ namespace Query
                 Parameters.o_GoodsType objNode = (Parameters.o_GoodsType)this.Tree_Goods_商品排行.SelectedNode.Tag;
                 // Quotes are doubled so the code can sit inside the SQL literal. The trailing %
                 // takes every goods code starting with the category code.
-                strCond = strCond + " and s_GDID like '" + Convert.ToString(objNode.os_GDID).Replace("'", "''") + "%'";
+                strCond = strCond + " and s_GDID like '" + Convert.ToString(objNode.分类编号).Replace("'", "''") + "%'";
             }
             return strCond;
         }
@@ -98,15 +98,15 @@ namespace Query
             if (ds == null)
             {
                 this.dgv_商品排行.DataSource = null;
-                this.txt_商品排行.Value = "";
+                this.txt_商品排行.Text = "";
                 return;
             }
             this.dgv_商品排行.DataSource = ds.Tables[0];
             // Quantity shows up to two decimals and amount always two. For example, 12.5 shows as
             // "12.5" and "12.50".
-            this.txt_商品排行.Value = "合计: " + this.dgv_商品排行.RowCount.ToString()
-                + " 条，数量 " + this.dgv_商品排行.GetColumnSum("n_Num", "").ToString("0.##")
-                + "，金额 " + this.dgv_商品排行.GetColumnSum("m_Money", "").ToString("0.00")
+            this.txt_商品排行.Text = "合计: " + this.dgv_商品排行.RowCount.ToString()
+                + " 条，数量 " + CommFun.GetSumFrom_Dgv(this.dgv_商品排行, "n_Num").ToString("0.##")
+                + "，金额 " + CommFun.GetSumFrom_Dgv(this.dgv_商品排行, "m_Money").ToString("0.00")
                 + " 元";
         }
 
@@ -157,7 +157,7 @@ namespace Query
                 && this.TreeGoods_分类排行.SelectedNode.Tag != null)
             {
                 objNode = (Parameters.o_GoodsType)this.TreeGoods_分类排行.SelectedNode.Tag;
-                sql = sql + " and s_GDID like '" + Convert.ToString(objNode.os_GDID).Replace("'", "''") + "%'";
+                sql = sql + " and s_GDID like '" + Convert.ToString(objNode.分类编号).Replace("'", "''") + "%'";
             }
             // Reads the category prefix back out of the finished condition: the text between
             // "s_GDID like '" and the first "%'". For example, "... and s_GDID like '0102%'" gives
@@ -170,23 +170,23 @@ namespace Query
                 intEnd = sql.IndexOf(strEnd);
                 strCond = sql.Substring(intBegin, intEnd - intBegin);
             }
-            // No prefix means no category node was chosen, so Get_分类排行 is asked for all
+            // No prefix means no category node was chosen, so Select_分类排行 is asked for all
             // categories.
             if (strCond == "")
             {
                 blnIsAll = true;
             }
-            ds = new Parameters.db_Piao_In().Get_分类排行(sql, strCond, blnIsAll);
+            ds = new Parameters.db_Piao_In().Select_分类排行(sql, strCond, blnIsAll);
             if (ds == null)
             {
                 this.dgv_分类排行.DataSource = null;
-                this.txt_分类排行.Value = "";
+                this.txt_分类排行.Text = "";
                 return;
             }
             this.dgv_分类排行.DataSource = ds.Tables[0];
-            this.txt_分类排行.Value = "合计: " + this.dgv_分类排行.RowCount.ToString()
-                + " 条，数量 " + this.dgv_分类排行.GetColumnSum("n_Num", "").ToString("0.##")
-                + "，金额 " + this.dgv_分类排行.GetColumnSum("m_Money", "").ToString("0.00")
+            this.txt_分类排行.Text = "合计: " + this.dgv_分类排行.RowCount.ToString()
+                + " 条，数量 " + CommFun.GetSumFrom_Dgv(this.dgv_分类排行, "n_Num").ToString("0.##")
+                + "，金额 " + CommFun.GetSumFrom_Dgv(this.dgv_分类排行, "m_Money").ToString("0.00")
                 + " 元";
         }
 
@@ -219,11 +219,11 @@ namespace Query
             if (ds == null)
             {
                 this.dgv_全部明细.DataSource = null;
-                this.txt_合计分类排行帐.Value = "";
+                this.txt_合计分类排行帐.Text = "";
                 return;
             }
             this.dgv_全部明细.DataSource = ds.Tables[0];
-            this.txt_合计分类排行帐.Value = "合计: " + this.dgv_全部明细.RowCount + " 份票";
+            this.txt_合计分类排行帐.Text = "合计: " + this.dgv_全部明细.RowCount + " 份票";
         }
 
         private string getCond_供应商排行()

@@ -364,18 +364,17 @@ namespace Query
             // 
             this.dgvToolButton_库存异常.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_库存异常.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton_库存异常.DataGridView = this.dgv_库存差异;
-            this.dgvToolButton_库存异常.HideColumns = null;
-            this.dgvToolButton_库存异常.IsSaveLayout = true;
+            this.dgvToolButton_库存异常.dgv_Using = this.dgv_库存差异;
+            this.dgvToolButton_库存异常.NoShowColumns = null;
+            this.dgvToolButton_库存异常.is_保存 = true;
             this.dgvToolButton_库存异常.Location = new System.Drawing.Point(768, 7);
-            this.dgvToolButton_库存异常.MenuDirection = System.Windows.Forms.ToolStripDropDownDirection.Default;
+            this.dgvToolButton_库存异常.menuLocation = System.Windows.Forms.ToolStripDropDownDirection.Default;
             this.dgvToolButton_库存异常.Name = "dgvToolButton_库存异常";
-            this.dgvToolButton_库存异常.PrintTitle = "";
+            this.dgvToolButton_库存异常.TheHeaderText = "";
             this.dgvToolButton_库存异常.Size = new System.Drawing.Size(73, 23);
             this.dgvToolButton_库存异常.TabIndex = 111;
             this.dgvToolButton_库存异常.Text = "设置";
-            this.dgvToolButton_库存异常.TitleText = "";
-            this.dgvToolButton_库存异常.UserSetting = "";
+            this.dgvToolButton_库存异常.TheHeaderText = "";
             // 
             // lb_检索位置
             // 
@@ -535,18 +534,14 @@ namespace Query
             // 
             // cb_仓库
             // 
-            this.cb_仓库.AddAllItem = false;
-            this.cb_仓库.AutoFill = true;
             this.cb_仓库.AutoLoad = true;
-            this.cb_仓库.ChangeColor = true;
-            this.cb_仓库.ContentType = Common.EnumContentType.仓库;
+            this.cb_仓库.ContentType = Common.EnumContentType.Libs;
             this.cb_仓库.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_仓库.FormattingEnabled = true;
             this.cb_仓库.ItemHeight = 17;
             this.cb_仓库.Location = new System.Drawing.Point(50, 248);
             this.cb_仓库.Name = "cb_仓库";
-            this.cb_仓库.SearchField = "名称";
             this.cb_仓库.Size = new System.Drawing.Size(132, 23);
             this.cb_仓库.TabIndex = 108;
             this.cb_仓库.SelectedIndexChanged += new System.EventHandler(this.cb_仓库_SelectedIndexChanged);
@@ -571,18 +566,17 @@ namespace Query
             // 
             this.dgvToolButton2.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton2.DataGridView = this.dgv_单品库存变化;
-            this.dgvToolButton2.HideColumns = null;
-            this.dgvToolButton2.IsSaveLayout = true;
+            this.dgvToolButton2.dgv_Using = this.dgv_单品库存变化;
+            this.dgvToolButton2.NoShowColumns = null;
+            this.dgvToolButton2.is_保存 = true;
             this.dgvToolButton2.Location = new System.Drawing.Point(953, 302);
-            this.dgvToolButton2.MenuDirection = System.Windows.Forms.ToolStripDropDownDirection.Default;
+            this.dgvToolButton2.menuLocation = System.Windows.Forms.ToolStripDropDownDirection.Default;
             this.dgvToolButton2.Name = "dgvToolButton2";
-            this.dgvToolButton2.PrintTitle = "";
+            this.dgvToolButton2.TheHeaderText = "";
             this.dgvToolButton2.Size = new System.Drawing.Size(73, 23);
             this.dgvToolButton2.TabIndex = 104;
             this.dgvToolButton2.Text = "设置";
-            this.dgvToolButton2.TitleText = "";
-            this.dgvToolButton2.UserSetting = "";
+            this.dgvToolButton2.TheHeaderText = "";
             // 
             // dgv_单品库存变化
             // 

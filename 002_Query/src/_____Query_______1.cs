@@ -1,4 +1,5 @@
 using System;
+using Frame;
 using System.Collections.Generic;
 using System.Windows.Forms;
 namespace Query
@@ -42,18 +43,12 @@ namespace Query
                 this.cb_仓库_单.SelectedValue = this.cb_仓库_明细.SelectedValue = Frame.global_Set.LimitLibID;
             }
 
-            dgv_票.Init(false);
-
-            dgv_明细.Init(false);
-
-            dgv_全部明细.Init(false);
-
             //默认日期为前一个月 至 今天
-            this.dtp_明细.ValueN = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_明细.ValueC = DateTime.Now;
+            this.dtp_明细._BeginDate = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_明细._EndDate = DateTime.Now;
 
-            this.dtp_单.ValueN = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
-            this.dtp_单.ValueC = DateTime.Now;
+            this.dtp_单._BeginDate = Convert.ToDateTime(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd") + " 00:00:00");
+            this.dtp_单._EndDate = DateTime.Now;
 
             cb_查询方式_单.SelectedIndex = 0;
             cb_查询方式_明细.SelectedIndex = 0;
@@ -62,8 +57,8 @@ namespace Query
 
             this.RefreshData_AllMingXi();
 
-            this.Query_票.Init();
-            this.Query_全部明细.Init();
+            this.Query_票.refresh_Dgv所有列();
+            this.Query_全部明细.refresh_Dgv所有列();
         }
 
         private string getCond_票()
@@ -74,9 +69,9 @@ namespace Query
             // Only the date part of each picker goes into the condition, and both comparisons are
             // strict.
             conds[0] = " and a.Date_Time>'";
-            conds[1] = this.dtp_单.ValueN.ToString("yyyy-MM-dd");
+            conds[1] = this.dtp_单._BeginDate.ToString("yyyy-MM-dd");
             conds[2] = "' and a.Date_Time<'";
-            conds[3] = this.dtp_单.ValueC.ToString("yyyy-MM-dd");
+            conds[3] = this.dtp_单._EndDate.ToString("yyyy-MM-dd");
             conds[4] = "' ";
 
             cond = string.Concat(conds);
@@ -97,7 +92,7 @@ namespace Query
 
             // Every fragment starts with " and ", so the caller appends the result to an existing
             // WHERE. GetCond must return a non-empty predicate.
-            cond += " and " + this.Query_票.GetCond();
+            cond += " and " + this.Query_票.getWhere();
 
             return cond;
         }
@@ -107,9 +102,9 @@ namespace Query
       
             string[] conds = new string[5];
             conds[0] = " and a.Date_Time>'";
-            conds[1] = this.dtp_明细.ValueN.ToString("yyyy-MM-dd");
+            conds[1] = this.dtp_明细._BeginDate.ToString("yyyy-MM-dd");
             conds[2] = "' and a.Date_Time<'";
-            conds[3] = this.dtp_明细.ValueC.ToString("yyyy-MM-dd");
+            conds[3] = this.dtp_明细._EndDate.ToString("yyyy-MM-dd");
             conds[4] = "' ";
             cond = string.Concat(conds);
 
@@ -131,7 +126,7 @@ namespace Query
                 cond += " and b.InputCode like '%" + this.txt_输入码_明细.Text.Trim().Replace("'", "''") + "%' ";
             } 
 
-            cond += " and " + this.Query_全部明细.GetCond();
+            cond += " and " + this.Query_全部明细.getWhere();
 
             return cond;
         }
@@ -142,13 +137,13 @@ namespace Query
         private void RefreshData_Piao()
         {
             Parameters.db_Piao_In query = new Parameters.db_Piao_In();
-            System.Data.DataSet ds = query.getList(this.getCond_票());
+            System.Data.DataSet ds = query.SelectSunYi_ByCond(this.getCond_票());
 
             if (ds != null)
             {
                 this.dgv_票.DataSource = ds.Tables[0];
 
-                this.txt_票合计.Text = "票据数: " + this.dgv_票.Rows.Count.ToString() + "/合计总数: " + this.dgv_票.GetSum("数量", "").ToString() + "/合计金额: " + this.dgv_票.GetSum("金额", "").ToString("#0.00") + "/备注: 要输出所有报损报溢记录请减少查询日期范围...";
+                this.txt_票合计.Text = "票据数: " + this.dgv_票.Rows.Count.ToString() + "/合计总数: " + CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString() + "/合计金额: " + CommFun.GetSumFrom_Dgv(this.dgv_票, "金额").ToString("#0.00") + "/备注: 要输出所有报损报溢记录请减少查询日期范围...";
             }
             else
             {
@@ -159,9 +154,9 @@ namespace Query
                 this.txt_票合计.Text = "";
             }
 
-            string key = "报损报溢查询_" + this.dtp_单.ValueN.ToString("yyyy-MM-dd") + "_" + this.dtp_单.ValueC.ToString("yyyy-MM-dd");
-            this.dgvToolButton2.UserTag = key;
-            this.dgvToolButton2.Title = this.txt_票合计.Text;
+            string key = "报损报溢查询_" + this.dtp_单._BeginDate.ToString("yyyy-MM-dd") + "_" + this.dtp_单._EndDate.ToString("yyyy-MM-dd");
+            this.dgvToolButton2.ExcelCaption = key;
+            this.dgvToolButton2.TheHeaderText = this.txt_票合计.Text;
         }
 
         private void RefreshData_MingXi()
@@ -174,7 +169,7 @@ namespace Query
 
             Parameters.db_Soldalix_In db = new Parameters.db_Soldalix_In();
             // A null Soldalix_InID cell would throw on ToString.
-            System.Data.DataSet ds = db.getDataSet(this.dgv_票.CurrentRow.Cells["Soldalix_InID"].Value.ToString());
+            System.Data.DataSet ds = db.SelectBy_InPiaoID(this.dgv_票.CurrentRow.Cells["Soldalix_InID"].Value.ToString());
 
             if (ds != null)
             {

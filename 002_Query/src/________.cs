@@ -45,8 +45,8 @@ namespace Query
             this.dgv_商品列表.ReadOnly = false;
             this.dgv_Main.ReadOnly = false;
             //
-            this.dtp_日期._BeginDate = eve_系统当前时间().AddMonths(-1).Date;
-            this.dtp_日期._EndDate = eve_系统当前时间().Date;
+            this.dtp_日期._BeginDate = DateTime.Now.AddMonths(-1).Date;
+            this.dtp_日期._EndDate = DateTime.Now.Date;
             this.Tree_Goods_明细.Dock = DockStyle.Fill;
         }
 
@@ -55,7 +55,7 @@ namespace Query
         {
             // The tree loads before the category check, so it runs even when the form is about to
             // close.
-            this.Tree_Goods_明细.LoadTree();
+            this.Tree_Goods_明细.Refresh_Tree();
             if (!this._IsAllowShow)
             {//没有商品资料
                 MessageBox.Show("没有商品分类资料,请先设置商品分类!");
@@ -172,7 +172,7 @@ namespace Query
             {
                 // The category filter is a prefix match on '!!' plus the selected code, and it
                 // goes both to the goods query and into Cond.
-                sql分类 = "T.商品分类名称 like '!!" + _oGoodsType.os_Code + "%'";
+                sql分类 = "T.商品分类名称 like '!!" + _oGoodsType.分类编号 + "%'";
                 new db_Goods().Db设置分类条件(sql分类);
                 sql分类 = " and " + sql分类;
                 Cond = Cond + sql分类;

@@ -118,7 +118,7 @@ namespace Query
             // The placeholder is added and then replaced, so the extra 采购入库 filter always lands
             // after the date clause.
             sql += " {过滤条件}";
-            sql = sql.Replace("{过滤条件}", Biz_Common.采购入库过滤条件);
+            sql = sql.Replace("{过滤条件}", Biz_Common.get_采购入库过滤条件());
             DataSet ds = new Parameters.db_Piao_In().Select_重复打印(sql);
             if (ds == null)
                 return;

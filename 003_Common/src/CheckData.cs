@@ -59,16 +59,17 @@ namespace Common
                 deci_统计数量 = Frame.DataType.decimal_from_obj(ds.Tables[0].Rows[0]["可用库存"]);
             }
 
-            // The checks depend on the cost method. Period-end average compares quantity only.
-            // FIFO compares quantity and cost. Any other setting is reported as consistent.
-            if (Frame.global_Set.str_成本核算 == Type_成本核算.期末平均法.ToString())
+            // The checks depend on the cost method. Moving average compares quantity only.
+            // Specific costing (batch costs kept) compares quantity and cost. Any other setting is
+            // reported as consistent.
+            if (Frame.global_Set.str_成本核算 == Type_成本核算.移动加权平均法.ToString())
             {
                 if (deci_统计数量 != deci_库存数量)
                 {
                     return false;
                 }
             }
-            else if (Frame.global_Set.str_成本核算 == Type_成本核算.先进先出.ToString())
+            else if (Frame.global_Set.str_成本核算 == Type_成本核算.个别计价法.ToString())
             {
                 if (ds != null)
                 {

@@ -213,10 +213,7 @@ namespace Common
             // 
             // txt_拼音码
             // 
-            this.txt_拼音码.AllowChinese = true;
-            this.txt_拼音码.AllowEnglish = true;
             this.txt_拼音码.AllowNegative = true;
-            this.txt_拼音码.AllowNull = true;
             this.txt_拼音码.Border.Class = "TextBoxBorder";
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
@@ -241,10 +238,7 @@ namespace Common
             // 
             // txt_条码
             // 
-            this.txt_条码.AllowChinese = true;
-            this.txt_条码.AllowEnglish = true;
             this.txt_条码.AllowNegative = true;
-            this.txt_条码.AllowNull = true;
             this.txt_条码.Border.Class = "TextBoxBorder";
             this.txt_条码.DecimalPlaces = 0;
             this.txt_条码.FocusHighlightEnabled = true;
@@ -269,10 +263,7 @@ namespace Common
             // 
             // txt_证件号码
             // 
-            this.txt_证件号码.AllowChinese = true;
-            this.txt_证件号码.AllowEnglish = true;
             this.txt_证件号码.AllowNegative = true;
-            this.txt_证件号码.AllowNull = true;
             this.txt_证件号码.Border.Class = "TextBoxBorder";
             this.txt_证件号码.DecimalPlaces = 0;
             this.txt_证件号码.FocusHighlightEnabled = true;
@@ -307,10 +298,7 @@ namespace Common
             // 
             // txt_积分
             // 
-            this.txt_积分.AllowChinese = true;
-            this.txt_积分.AllowEnglish = true;
             this.txt_积分.AllowNegative = true;
-            this.txt_积分.AllowNull = true;
             this.txt_积分.BackColor = System.Drawing.Color.White;
             this.txt_积分.Border.Class = "TextBoxBorder";
             this.txt_积分.DecimalPlaces = 0;
@@ -336,10 +324,7 @@ namespace Common
             // 
             // txt_应收额
             // 
-            this.txt_应收额.AllowChinese = true;
-            this.txt_应收额.AllowEnglish = true;
             this.txt_应收额.AllowNegative = true;
-            this.txt_应收额.AllowNull = true;
             this.txt_应收额.BackColor = System.Drawing.Color.White;
             this.txt_应收额.Border.Class = "TextBoxBorder";
             this.txt_应收额.DecimalPlaces = 0;
@@ -375,10 +360,7 @@ namespace Common
             // 
             // txt_联系电话
             // 
-            this.txt_联系电话.AllowChinese = true;
-            this.txt_联系电话.AllowEnglish = true;
             this.txt_联系电话.AllowNegative = true;
-            this.txt_联系电话.AllowNull = true;
             this.txt_联系电话.Border.Class = "TextBoxBorder";
             this.txt_联系电话.DecimalPlaces = 0;
             this.txt_联系电话.FocusHighlightEnabled = true;
@@ -403,10 +385,7 @@ namespace Common
             // 
             // txt_顾客地址
             // 
-            this.txt_顾客地址.AllowChinese = true;
-            this.txt_顾客地址.AllowEnglish = true;
             this.txt_顾客地址.AllowNegative = true;
-            this.txt_顾客地址.AllowNull = true;
             this.txt_顾客地址.Border.Class = "TextBoxBorder";
             this.txt_顾客地址.DecimalPlaces = 0;
             this.txt_顾客地址.FocusHighlightEnabled = true;
@@ -431,10 +410,7 @@ namespace Common
             // 
             // txt_顾客备注
             // 
-            this.txt_顾客备注.AllowChinese = true;
-            this.txt_顾客备注.AllowEnglish = true;
             this.txt_顾客备注.AllowNegative = true;
-            this.txt_顾客备注.AllowNull = true;
             this.txt_顾客备注.Border.Class = "TextBoxBorder";
             this.txt_顾客备注.DecimalPlaces = 0;
             this.txt_顾客备注.FocusHighlightEnabled = true;
@@ -467,10 +443,7 @@ namespace Common
             // 
             // txt_期初应收额
             // 
-            this.txt_期初应收额.AllowChinese = false;
-            this.txt_期初应收额.AllowEnglish = false;
             this.txt_期初应收额.AllowNegative = false;
-            this.txt_期初应收额.AllowNull = true;
             this.txt_期初应收额.BackColor = System.Drawing.SystemColors.Window;
             this.txt_期初应收额.Border.Class = "TextBoxBorder";
             this.txt_期初应收额.DecimalPlaces = 2;
@@ -800,10 +773,7 @@ namespace Common
             // 
             // txt_顾客名称
             // 
-            this.txt_顾客名称.AllowChinese = true;
-            this.txt_顾客名称.AllowEnglish = true;
             this.txt_顾客名称.AllowNegative = true;
-            this.txt_顾客名称.AllowNull = false;
             this.txt_顾客名称.BackColor = System.Drawing.SystemColors.Window;
             this.txt_顾客名称.Border.Class = "TextBoxBorder";
             this.txt_顾客名称.DecimalPlaces = 0;
@@ -862,10 +832,7 @@ namespace Common
             // 
             // txt_联系人
             // 
-            this.txt_联系人.AllowChinese = true;
-            this.txt_联系人.AllowEnglish = true;
             this.txt_联系人.AllowNegative = true;
-            this.txt_联系人.AllowNull = true;
             this.txt_联系人.Border.Class = "TextBoxBorder";
             this.txt_联系人.DecimalPlaces = 0;
             this.txt_联系人.FocusHighlightEnabled = true;
@@ -890,10 +857,7 @@ namespace Common
             // 
             // txt_联系电话2
             // 
-            this.txt_联系电话2.AllowChinese = true;
-            this.txt_联系电话2.AllowEnglish = true;
             this.txt_联系电话2.AllowNegative = true;
-            this.txt_联系电话2.AllowNull = true;
             this.txt_联系电话2.Border.Class = "TextBoxBorder";
             this.txt_联系电话2.DecimalPlaces = 0;
             this.txt_联系电话2.FocusHighlightEnabled = true;
@@ -918,10 +882,7 @@ namespace Common
             // 
             // txt_QQ
             // 
-            this.txt_QQ.AllowChinese = true;
-            this.txt_QQ.AllowEnglish = true;
             this.txt_QQ.AllowNegative = true;
-            this.txt_QQ.AllowNull = true;
             this.txt_QQ.Border.Class = "TextBoxBorder";
             this.txt_QQ.DecimalPlaces = 0;
             this.txt_QQ.FocusHighlightEnabled = true;
@@ -946,10 +907,7 @@ namespace Common
             // 
             // txt_Email
             // 
-            this.txt_Email.AllowChinese = true;
-            this.txt_Email.AllowEnglish = true;
             this.txt_Email.AllowNegative = true;
-            this.txt_Email.AllowNull = true;
             this.txt_Email.Border.Class = "TextBoxBorder";
             this.txt_Email.DecimalPlaces = 0;
             this.txt_Email.FocusHighlightEnabled = true;
@@ -974,10 +932,7 @@ namespace Common
             // 
             // txt_传真
             // 
-            this.txt_传真.AllowChinese = true;
-            this.txt_传真.AllowEnglish = true;
             this.txt_传真.AllowNegative = true;
-            this.txt_传真.AllowNull = true;
             this.txt_传真.Border.Class = "TextBoxBorder";
             this.txt_传真.DecimalPlaces = 0;
             this.txt_传真.FocusHighlightEnabled = true;
@@ -1101,10 +1056,7 @@ namespace Common
             // 
             // txt_预收款
             // 
-            this.txt_预收款.AllowChinese = true;
-            this.txt_预收款.AllowEnglish = true;
             this.txt_预收款.AllowNegative = true;
-            this.txt_预收款.AllowNull = true;
             this.txt_预收款.BackColor = System.Drawing.Color.White;
             this.txt_预收款.Border.Class = "TextBoxBorder";
             this.txt_预收款.DecimalPlaces = 0;
@@ -1130,10 +1082,7 @@ namespace Common
             // 
             // txt_累计消费金额
             // 
-            this.txt_累计消费金额.AllowChinese = true;
-            this.txt_累计消费金额.AllowEnglish = true;
             this.txt_累计消费金额.AllowNegative = true;
-            this.txt_累计消费金额.AllowNull = true;
             this.txt_累计消费金额.BackColor = System.Drawing.Color.White;
             this.txt_累计消费金额.Border.Class = "TextBoxBorder";
             this.txt_累计消费金额.DecimalPlaces = 0;
@@ -1149,10 +1098,7 @@ namespace Common
             // 
             // txt_累计积分
             // 
-            this.txt_累计积分.AllowChinese = true;
-            this.txt_累计积分.AllowEnglish = true;
             this.txt_累计积分.AllowNegative = true;
-            this.txt_累计积分.AllowNull = true;
             this.txt_累计积分.BackColor = System.Drawing.Color.White;
             this.txt_累计积分.Border.Class = "TextBoxBorder";
             this.txt_累计积分.DecimalPlaces = 0;
@@ -1188,10 +1134,7 @@ namespace Common
             // 
             // txt_欠款限额
             // 
-            this.txt_欠款限额.AllowChinese = true;
-            this.txt_欠款限额.AllowEnglish = true;
             this.txt_欠款限额.AllowNegative = false;
-            this.txt_欠款限额.AllowNull = true;
             this.txt_欠款限额.BackColor = System.Drawing.SystemColors.Window;
             this.txt_欠款限额.Border.Class = "TextBoxBorder";
             this.txt_欠款限额.DecimalPlaces = 2;
@@ -1276,10 +1219,7 @@ namespace Common
             // 
             // txt_期初预收额
             // 
-            this.txt_期初预收额.AllowChinese = false;
-            this.txt_期初预收额.AllowEnglish = false;
             this.txt_期初预收额.AllowNegative = false;
-            this.txt_期初预收额.AllowNull = true;
             this.txt_期初预收额.BackColor = System.Drawing.SystemColors.Window;
             this.txt_期初预收额.Border.Class = "TextBoxBorder";
             this.txt_期初预收额.DecimalPlaces = 2;

@@ -177,12 +177,9 @@ namespace Common
             // 
             this.txt_拼音码.allowEnter = true;
             this.txt_拼音码.allowUp = this.txt_拼音码.allowDown = true;
-            this.txt_拼音码.AutoSelectAll = true;
-            this.txt_拼音码.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_拼音码.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -219,12 +216,9 @@ namespace Common
             // 
             this.txt_名称.allowEnter = true;
             this.txt_名称.allowUp = this.txt_名称.allowDown = true;
-            this.txt_名称.AutoSelectAll = true;
-            this.txt_名称.AutoTrim = false;
             // 
             // 
             // 
-            this.txt_名称.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
             this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
@@ -250,20 +244,9 @@ namespace Common
             // 
             this.txt_地址.allowEnter = true;
             this.txt_地址.allowUp = this.txt_地址.allowDown = true;
-            this.txt_地址.AutoSelectAll = true;
-            this.txt_地址.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_地址.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_地址.BackgroundStyle.BorderBottomWidth = 1;
-            this.txt_地址.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_地址.BackgroundStyle.BorderLeftWidth = 1;
-            this.txt_地址.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_地址.BackgroundStyle.BorderRightWidth = 1;
-            this.txt_地址.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_地址.BackgroundStyle.BorderTopWidth = 1;
-            this.txt_地址.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_地址.DecimalPlaces = 0;
             this.txt_地址.FocusHighlightEnabled = true;
             this.txt_地址.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
@@ -288,12 +271,9 @@ namespace Common
             // 
             this.txt_联系人.allowEnter = true;
             this.txt_联系人.allowUp = this.txt_联系人.allowDown = true;
-            this.txt_联系人.AutoSelectAll = true;
-            this.txt_联系人.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_联系人.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_联系人.DecimalPlaces = 0;
             this.txt_联系人.FocusHighlightEnabled = true;
             this.txt_联系人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
@@ -318,12 +298,9 @@ namespace Common
             // 
             this.txt_联系电话.allowEnter = true;
             this.txt_联系电话.allowUp = this.txt_联系电话.allowDown = true;
-            this.txt_联系电话.AutoSelectAll = true;
-            this.txt_联系电话.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_联系电话.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_联系电话.DecimalPlaces = 0;
             this.txt_联系电话.FocusHighlightEnabled = true;
             this.txt_联系电话.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -339,12 +316,9 @@ namespace Common
             // 
             this.txt_供应商备注.allowEnter = false;
             this.txt_供应商备注.allowUp = this.txt_供应商备注.allowDown = false;
-            this.txt_供应商备注.AutoSelectAll = true;
-            this.txt_供应商备注.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_供应商备注.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_供应商备注.DecimalPlaces = 0;
             this.txt_供应商备注.FocusHighlightEnabled = true;
             this.txt_供应商备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
@@ -370,20 +344,9 @@ namespace Common
             // 
             this.txt_期初应付额.allowEnter = true;
             this.txt_期初应付额.allowUp = this.txt_期初应付额.allowDown = true;
-            this.txt_期初应付额.AutoSelectAll = false;
-            this.txt_期初应付额.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_期初应付额.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初应付额.BackgroundStyle.BorderBottomWidth = 1;
-            this.txt_期初应付额.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初应付额.BackgroundStyle.BorderLeftWidth = 1;
-            this.txt_期初应付额.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初应付额.BackgroundStyle.BorderRightWidth = 1;
-            this.txt_期初应付额.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初应付额.BackgroundStyle.BorderTopWidth = 1;
-            this.txt_期初应付额.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_期初应付额.DecimalPlaces = 2;
             this.txt_期初应付额.FocusHighlightEnabled = true;
             this.txt_期初应付额.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -410,13 +373,10 @@ namespace Common
             // 
             this.txt_应付额.allowEnter = true;
             this.txt_应付额.allowUp = this.txt_应付额.allowDown = true;
-            this.txt_应付额.AutoSelectAll = true;
-            this.txt_应付额.AutoTrim = true;
             this.txt_应付额.BackColor = System.Drawing.SystemColors.Control;
             // 
             // 
             // 
-            this.txt_应付额.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_应付额.DecimalPlaces = 0;
             this.txt_应付额.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_应付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
@@ -500,12 +460,9 @@ namespace Common
             // 
             this.txt_帐号.allowEnter = true;
             this.txt_帐号.allowUp = this.txt_帐号.allowDown = true;
-            this.txt_帐号.AutoSelectAll = true;
-            this.txt_帐号.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_帐号.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_帐号.DecimalPlaces = 0;
             this.txt_帐号.FocusHighlightEnabled = true;
             this.txt_帐号.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -521,20 +478,9 @@ namespace Common
             // 
             this.txt_税号.allowEnter = true;
             this.txt_税号.allowUp = this.txt_税号.allowDown = true;
-            this.txt_税号.AutoSelectAll = false;
-            this.txt_税号.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_税号.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_税号.BackgroundStyle.BorderBottomWidth = 1;
-            this.txt_税号.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_税号.BackgroundStyle.BorderLeftWidth = 1;
-            this.txt_税号.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_税号.BackgroundStyle.BorderRightWidth = 1;
-            this.txt_税号.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_税号.BackgroundStyle.BorderTopWidth = 1;
-            this.txt_税号.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_税号.DecimalPlaces = 2;
             this.txt_税号.FocusHighlightEnabled = true;
             this.txt_税号.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -660,20 +606,9 @@ namespace Common
             // 
             this.txt_采购折扣.allowEnter = true;
             this.txt_采购折扣.allowUp = this.txt_采购折扣.allowDown = true;
-            this.txt_采购折扣.AutoSelectAll = false;
-            this.txt_采购折扣.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_采购折扣.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_采购折扣.BackgroundStyle.BorderBottomWidth = 1;
-            this.txt_采购折扣.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_采购折扣.BackgroundStyle.BorderLeftWidth = 1;
-            this.txt_采购折扣.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_采购折扣.BackgroundStyle.BorderRightWidth = 1;
-            this.txt_采购折扣.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_采购折扣.BackgroundStyle.BorderTopWidth = 1;
-            this.txt_采购折扣.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_采购折扣.DecimalPlaces = 2;
             this.txt_采购折扣.FocusHighlightEnabled = true;
             this.txt_采购折扣.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -722,12 +657,9 @@ namespace Common
             // 
             this.txt_联系电话2.allowEnter = true;
             this.txt_联系电话2.allowUp = this.txt_联系电话2.allowDown = true;
-            this.txt_联系电话2.AutoSelectAll = true;
-            this.txt_联系电话2.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_联系电话2.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_联系电话2.DecimalPlaces = 0;
             this.txt_联系电话2.FocusHighlightEnabled = true;
             this.txt_联系电话2.ImeMode = System.Windows.Forms.ImeMode.Off;
@@ -764,13 +696,10 @@ namespace Common
             // 
             this.txt_预付款.allowEnter = true;
             this.txt_预付款.allowUp = this.txt_预付款.allowDown = true;
-            this.txt_预付款.AutoSelectAll = true;
-            this.txt_预付款.AutoTrim = true;
             this.txt_预付款.BackColor = System.Drawing.SystemColors.Control;
             // 
             // 
             // 
-            this.txt_预付款.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_预付款.DecimalPlaces = 0;
             this.txt_预付款.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_预付款.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
@@ -959,20 +888,9 @@ namespace Common
             // 
             this.txt_期初预付额.allowEnter = true;
             this.txt_期初预付额.allowUp = this.txt_期初预付额.allowDown = true;
-            this.txt_期初预付额.AutoSelectAll = false;
-            this.txt_期初预付额.AutoTrim = true;
             // 
             // 
             // 
-            this.txt_期初预付额.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初预付额.BackgroundStyle.BorderBottomWidth = 1;
-            this.txt_期初预付额.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初预付额.BackgroundStyle.BorderLeftWidth = 1;
-            this.txt_期初预付额.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初预付额.BackgroundStyle.BorderRightWidth = 1;
-            this.txt_期初预付额.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_期初预付额.BackgroundStyle.BorderTopWidth = 1;
-            this.txt_期初预付额.BackgroundStyle.Class = "DateTimeInputBackground";
             this.txt_期初预付额.DecimalPlaces = 2;
             this.txt_期初预付额.FocusHighlightEnabled = true;
             this.txt_期初预付额.ImeMode = System.Windows.Forms.ImeMode.Disable;

@@ -192,16 +192,13 @@ namespace Common
             this.dgvToolButton_采购查询.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.dgvToolButton_采购查询.dgv_Using = this.dgv_Goods;
             this.dgvToolButton_采购查询.Image = null;
-            this.dgvToolButton_采购查询.IsShowMenu = true;
             this.dgvToolButton_采购查询.Location = new Point(813, 4);
             this.dgvToolButton_采购查询.menuLocation = ToolStripDropDownDirection.BelowLeft;
             this.dgvToolButton_采购查询.Name = "dgvToolButton_采购查询";
-            this.dgvToolButton_采购查询.QueryName = "";
             this.dgvToolButton_采购查询.Size = new Size(37, 24);
             this.dgvToolButton_采购查询.TabIndex = 53;
             this.dgvToolButton_采购查询.Text = "采购查询";
-            this.dgvToolButton_采购查询.Title = "";
-            this.dgvToolButton_采购查询.ToolTipText = "";
+            this.dgvToolButton_采购查询.ExcelCaption = "";
             this.dgv_Goods.AllowUserToAddRows = false;
             this.dgv_Goods.AllowUserToDeleteRows = false;
             this.dgv_Goods.AllowUserToOrderColumns = true;

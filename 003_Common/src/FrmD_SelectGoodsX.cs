@@ -136,8 +136,9 @@ namespace Common
         {
             this.dgvToolButton_采购查询.BringToFront();
             this.Load_窗口控件状态设置();
-            // The stock query style is read once per load and is 0 when the setting is missing.
-            this._queryStyle = global::Frame.global_Set.Get_Int("公共_库存_Qry_正数负数查询", "", "", 0);
+            // The search mode saved by FrmD_设置查询方式 (0 at once, 1 on Enter), read once per load
+            // and 0 when the setting is missing.
+            this._queryStyle = (int)CommonX.LoadReg("Frame", "Server_Set", "_queryStyle", 0);
         }
 
         private void FrmD_SelectGoodsX_Shown(object sender, EventArgs e)

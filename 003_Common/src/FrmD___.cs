@@ -132,10 +132,7 @@ namespace Common
             // 
             // txt_售价_下级商品
             // 
-            this.txt_售价_下级商品.AllowBlank = true;
-            this.txt_售价_下级商品.AllowDecimal = true;
             this.txt_售价_下级商品.AllowNegative = false;
-            this.txt_售价_下级商品.AutoSelect = true;
             // 
             // 
             // 
@@ -153,10 +150,7 @@ namespace Common
             // 
             // txt_规格_下级商品
             // 
-            this.txt_规格_下级商品.AllowBlank = true;
-            this.txt_规格_下级商品.AllowDecimal = true;
             this.txt_规格_下级商品.AllowNegative = false;
-            this.txt_规格_下级商品.AutoSelect = true;
             // 
             // 
             // 
@@ -523,10 +517,7 @@ namespace Common
             // 
             // txt_拆分数量
             // 
-            this.txt_拆分数量.AllowBlank = true;
-            this.txt_拆分数量.AllowDecimal = true;
             this.txt_拆分数量.AllowNegative = false;
-            this.txt_拆分数量.AutoSelect = true;
             // 
             // 
             // 
@@ -663,10 +654,7 @@ namespace Common
             // 
             // txt_拆分比例
             // 
-            this.txt_拆分比例.AllowBlank = true;
-            this.txt_拆分比例.AllowDecimal = true;
             this.txt_拆分比例.AllowNegative = false;
-            this.txt_拆分比例.AutoSelect = true;
             // 
             // 
             // 

@@ -144,10 +144,6 @@ namespace Common
             // 
             // txt_拆分比例
             // 
-            this.txt_拆分比例.AutoSelectAll = true;
-            this.txt_拆分比例.AutoTrim = true;
-            this.txt_拆分比例.BeepOnError = false;
-            this.txt_拆分比例.BlankToZero = true;
             // 
             // 
             // 
@@ -167,10 +163,6 @@ namespace Common
             // 
             // txt_合并数量
             // 
-            this.txt_合并数量.AutoSelectAll = true;
-            this.txt_合并数量.AutoTrim = true;
-            this.txt_合并数量.BeepOnError = false;
-            this.txt_合并数量.BlankToZero = true;
             // 
             // 
             // 
@@ -189,10 +181,6 @@ namespace Common
             // 
             // txt_售价_上级商品
             // 
-            this.txt_售价_上级商品.AutoSelectAll = true;
-            this.txt_售价_上级商品.AutoTrim = true;
-            this.txt_售价_上级商品.BeepOnError = false;
-            this.txt_售价_上级商品.BlankToZero = true;
             // 
             // 
             // 
@@ -210,10 +198,6 @@ namespace Common
             // 
             // txt_规格_上级商品
             // 
-            this.txt_规格_上级商品.AutoSelectAll = true;
-            this.txt_规格_上级商品.AutoTrim = true;
-            this.txt_规格_上级商品.BeepOnError = false;
-            this.txt_规格_上级商品.BlankToZero = true;
             // 
             // 
             // 

@@ -180,10 +180,6 @@ namespace Common
             // 
             // txt_单价_出库
             // 
-            this.txt_单价_出库.AllowEnterKey = true;
-            this.txt_单价_出库.AutoSelectAll = true;
-            this.txt_单价_出库.BeepOnError = true;
-            this.txt_单价_出库.BoldOnFocus = true;
             this.txt_单价_出库.Border.Class = "TextBoxBorder";
             this.txt_单价_出库.DecimalPlaces = 4;
             this.txt_单价_出库.allowEnter = true;
@@ -207,10 +203,6 @@ namespace Common
             // 
             // txt_数量_出库
             // 
-            this.txt_数量_出库.AllowEnterKey = true;
-            this.txt_数量_出库.AutoSelectAll = true;
-            this.txt_数量_出库.BeepOnError = true;
-            this.txt_数量_出库.BoldOnFocus = true;
             this.txt_数量_出库.Border.Class = "TextBoxBorder";
             this.txt_数量_出库.DecimalPlaces = 4;
             this.txt_数量_出库.allowEnter = true;
@@ -262,10 +254,6 @@ namespace Common
             // 
             // txt_价格_订单
             // 
-            this.txt_价格_订单.AllowEnterKey = true;
-            this.txt_价格_订单.AutoSelectAll = true;
-            this.txt_价格_订单.BeepOnError = true;
-            this.txt_价格_订单.BoldOnFocus = true;
             this.txt_价格_订单.Border.Class = "TextBoxBorder";
             this.txt_价格_订单.DecimalPlaces = 4;
             this.txt_价格_订单.allowEnter = true;
@@ -289,10 +277,6 @@ namespace Common
             // 
             // txt_数量_订单
             // 
-            this.txt_数量_订单.AllowEnterKey = true;
-            this.txt_数量_订单.AutoSelectAll = true;
-            this.txt_数量_订单.BeepOnError = true;
-            this.txt_数量_订单.BoldOnFocus = true;
             this.txt_数量_订单.Border.Class = "TextBoxBorder";
             this.txt_数量_订单.DecimalPlaces = 4;
             this.txt_数量_订单.allowEnter = true;
@@ -331,10 +315,6 @@ namespace Common
             // 
             // txt_数量_调库
             // 
-            this.txt_数量_调库.AllowEnterKey = true;
-            this.txt_数量_调库.AutoSelectAll = true;
-            this.txt_数量_调库.BeepOnError = true;
-            this.txt_数量_调库.BoldOnFocus = true;
             this.txt_数量_调库.Border.Class = "TextBoxBorder";
             this.txt_数量_调库.DecimalPlaces = 4;
             this.txt_数量_调库.allowEnter = true;
@@ -398,10 +378,6 @@ namespace Common
             // 
             // txt_进价_入库
             // 
-            this.txt_进价_入库.AllowEnterKey = true;
-            this.txt_进价_入库.AutoSelectAll = true;
-            this.txt_进价_入库.BeepOnError = true;
-            this.txt_进价_入库.BoldOnFocus = true;
             this.txt_进价_入库.Border.Class = "TextBoxBorder";
             this.txt_进价_入库.DecimalPlaces = 4;
             this.txt_进价_入库.allowEnter = true;
@@ -426,10 +402,6 @@ namespace Common
             // 
             // txt_数量_入库
             // 
-            this.txt_数量_入库.AllowEnterKey = true;
-            this.txt_数量_入库.AutoSelectAll = true;
-            this.txt_数量_入库.BeepOnError = true;
-            this.txt_数量_入库.BoldOnFocus = true;
             this.txt_数量_入库.Border.Class = "TextBoxBorder";
             this.txt_数量_入库.DecimalPlaces = 4;
             this.txt_数量_入库.allowEnter = true;
@@ -455,10 +427,6 @@ namespace Common
             // 
             // txt_批号_入库
             // 
-            this.txt_批号_入库.AllowEnterKey = true;
-            this.txt_批号_入库.AutoSelectAll = true;
-            this.txt_批号_入库.BeepOnError = true;
-            this.txt_批号_入库.BoldOnFocus = true;
             this.txt_批号_入库.Border.Class = "TextBoxBorder";
             this.txt_批号_入库.DecimalPlaces = 0;
             this.txt_批号_入库.allowEnter = true;

@@ -12,101 +12,78 @@ namespace Finance
     public partial class FrmQ_往来记录_应收 : FrmBaseFrame
     {
         /// <summary>
-        /// Returns true only when every check passes and the edit handler has been raised. Each
-        /// refusal returns false, most of them after a message.
+        /// 作废选中的收款记录 (the same steps as FrmQ_往来记录_预付): returns true only when the
+        /// record was voided and Boiled has been raised; each refusal returns false, most of them
+        /// after a message.
         /// </summary>
         private bool InvalidateRecord()
         {
-            string Remark;
-            string 付款记录ID;
-            Parameters.o_YingSF_rec YingSF_rec;
             string ObjID;
+            Parameters.o_YingSF_rec YingSF_rec;
 
-            #region 是否允许进入编辑状态
+            #region 是否允许作废
 
             if (dgv_往来.SelectedRows.Count < 1)
             {
                 return false;
             }
 
-            Remark = dgv_往来.SelectedRows[0].Cells["备注"].Value.ToString();
-
-            if (Remark == "已红冲" || Remark == "被红冲")
-            {
-                WinFormMessage.Show("不允许修改" + Remark + "的收款记录！");
-                return false;
-            }
-
-            ObjID = dgv_往来.SelectedRows[0].Cells["付款记录ID"].Value.ToString();
+            ObjID = DataType.string_from_obj(dgv_往来.SelectedRows[0].Cells["付款记录ID"].Value);
 
             if (ObjID == "")
             {
                 return false;
             }
 
-            YingSF_rec = Recall.FindTheOSYingSFInArray(ObjID) as Parameters.o_YingSF_rec;
+            YingSF_rec = Parameters.biz_YingSF_rec.Query_oByID(ObjID);
 
             if (YingSF_rec == null)
             {
                 return false;
             }
 
-            // The role check comes after the record lookup, so a row whose record is not found
-            // returns false with no message.
-            if (Parameters.biz_Right.os_NowOperatorRights != "主管" && Parameters.biz_Right.os_NowOperatorRights != "财务")
+            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight("Right_付款记录", "Right_ 作废"))
             {
-                WinFormMessage.Show("只有主管和财务有权进行收款金额修改的操作！");
+                MessageBox.Show("没有使用此功能的权限");
                 return false;
             }
 
-            if (YingSF_rec.往来属性 == "预收款")
+            // Records that came from another document are voided from that document, not here.
+            if (YingSF_rec.来源 != "")
             {
-                WinFormMessage.Show("预收款记录不能在此修改！");
+                MessageBox.Show("请双击旁边图标 -- > 转到 -- > 点击红字本单 -- > 会跳到相应界面 -- > 点击作废");
                 return false;
             }
 
-            if (YingSF_rec.审核标志 == 1)
+            if (YingSF_rec.已红冲 == 1)
             {
-                WinFormMessage.Show("主管已经审核不能进行修改的操作！");
+                MessageBox.Show("该记录已红冲,不能作废!");
                 return false;
             }
 
             #endregion
 
-            #region 修改往来金额 dgv_往来
+            #region 作废
 
-            if (WinFormMessage.Show("该行不是单独的收款记录，\n也不是由收款记录汇总的数据行，\n不能修改收款（付款）金额！", "", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
+            if (MessageBox.Show("该记录作废,顾客账户中本记录相应金额将自动增加", "", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 return false;
             }
-            else
-            {
-                付款记录ID = "";
-            }
 
-            // Only 收款 and 红冲 records carry a link field; other types keep the empty ID and pass
-            // this check.
-            if (YingSF_rec.往来属性 == "收款")
+            // An empty or blank string means success; anything else is the error text.
+            string strRe = Parameters.CaiWu.付款记录.KillRecord_收款_应收应付(YingSF_rec);
+            if (strRe.Trim() != "")
             {
-                付款记录ID = YingSF_rec.引用记录ID;
-            }
-            else if (YingSF_rec.往来属性 == "红冲")
-            {
-                付款记录ID = YingSF_rec.红冲记录ID;
-            }
-
-            if (付款记录ID.Trim() != "")
-            {
-                WinFormMessage.Show("该收款记录已有关联记录：" + 付款记录ID);
+                MessageBox.Show("作废失败:" + strRe);
                 return false;
             }
 
-            WinFormMessage.Show("请修改收款金额！");
+            MessageBox.Show("作废成功");
 
-            // Raised only after all checks have passed; skipped when nothing is subscribed.
-            if (n != null)
+            // Raised only after a successful void, so the owning window can react.
+            if (Boiled != null)
             {
-                n(this);
+                Boiled(this);
             }
 
             #endregion
@@ -126,14 +103,14 @@ namespace Finance
         //显示往来明细详情
         private void ShowWangLaiDetail(int rowIndex)
         {
-            string 票据类型 = dgv_往来.Rows[rowIndex].Cells["往来属性"].Value.ToString();
+            string 票据类型 = DataType.string_from_obj(dgv_往来.Rows[rowIndex].Cells["记录类型"].Value);
             string ID = "";
 
             // The ticket ID is preferred. The payment record ID is used only when the ticket ID is
             // null or blank.
-            if (dgv_往来.Rows[rowIndex].Cells["票ID"].Value != null && dgv_往来.Rows[rowIndex].Cells["票ID"].Value.ToString().Trim() != "")
+            if (dgv_往来.Rows[rowIndex].Cells["销售票ID_票"].Value != null && dgv_往来.Rows[rowIndex].Cells["销售票ID_票"].Value.ToString().Trim() != "")
             {
-                ID = dgv_往来.Rows[rowIndex].Cells["票ID"].Value.ToString();
+                ID = dgv_往来.Rows[rowIndex].Cells["销售票ID_票"].Value.ToString();
             }
             else
             {
@@ -142,7 +119,7 @@ namespace Finance
 
             if (票据类型.Trim() == "作废" || 票据类型.Trim() == "红冲")
             {
-                WinFormMessage.Show(票据类型 + "记录没有明细！");
+                MessageBox.Show(票据类型 + "记录没有明细！");
                 return;
             }
 
@@ -166,7 +143,7 @@ namespace Finance
         private void dgv_往来_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
-            if (dgv_往来.Columns[e.ColumnIndex].Name == "明细")
+            if (dgv_往来.Columns[e.ColumnIndex].Name == "btn_明细查询")
             {
                 ShowWangLaiDetail(e.RowIndex);
             }
@@ -181,7 +158,7 @@ namespace Finance
 
             for (int i = 0; i < dgv_往来.Rows.Count; i++)
             {
-                if (dgv_往来.Rows[i].Cells["票ID"].Value == null || dgv_往来.Rows[i].Cells["票ID"].Value.ToString().Trim() == "")
+                if (dgv_往来.Rows[i].Cells["销售票ID_票"].Value == null || dgv_往来.Rows[i].Cells["销售票ID_票"].Value.ToString().Trim() == "")
                 {
                     // The greyed cells are chosen by position, columns 3 to 8 for the ticket side
                     // and 10 to 18 for the payment side, so reordering the grid columns changes
@@ -206,24 +183,24 @@ namespace Finance
                 付款记录ID = dgv_往来.Rows[i].Cells["付款记录ID"].Value.ToString();
 
                 // 红冲 rows are labelled directly, without querying the record count.
-                if (dgv_往来.Rows[i].Cells["往来属性"].Value.ToString() == "红冲")
+                if (DataType.string_from_obj(dgv_往来.Rows[i].Cells["记录类型"].Value) == "红冲")
                 {
-                    dgv_往来.Rows[i].Cells["关联情况"].Value = "红冲";
+                    dgv_往来.Rows[i].Cells["操作员_票"].Value = "红冲";
                     continue;
                 }
 
-                // Runs one query per row on every header click. A count of 0 leaves 关联情况 holding
+                // Runs one query per row on every header click. A count of 0 leaves 操作员_票 holding
                 // whatever it had before.
-                记录数 = db_YingSF_rec.GetCount(付款记录ID);
+                记录数 = db_YingSF_rec.Select_Detail数目(付款记录ID);
 
                 // A count of 1 shows "对应：" plus that ticket number; a count of 3 shows "3条对应记录".
                 if (记录数 == 1)
                 {
-                    dgv_往来.Rows[i].Cells["关联情况"].Value = "对应：" + db_YingSF_rec.GetPiaoNo(付款记录ID);
+                    dgv_往来.Rows[i].Cells["操作员_票"].Value = "对应：" + db_YingSF_rec.Select_Out票号By付款记录ID(付款记录ID);
                 }
                 else if (记录数 > 1)
                 {
-                    dgv_往来.Rows[i].Cells["关联情况"].Value = 记录数.ToString() + "条对应记录";
+                    dgv_往来.Rows[i].Cells["操作员_票"].Value = 记录数.ToString() + "条对应记录";
                 }
             }
         }
@@ -240,19 +217,19 @@ namespace Finance
             FrmD_往来记录_定位 frmD_往来记录_显示_应收应付;
 
             if (dgv_往来.CurrentRow == null) return;
-            if (dgv_往来.CurrentRow.Cells["票ID"].Value == null) return;
-            if (dgv_往来.CurrentRow.Cells["票ID"].Value.ToString() == "") return;
+            if (dgv_往来.CurrentRow.Cells["销售票ID_票"].Value == null) return;
+            if (dgv_往来.CurrentRow.Cells["销售票ID_票"].Value.ToString() == "") return;
 
-            ID = dgv_往来.CurrentRow.Cells["票ID"].Value.ToString();
-            票据类型 = dgv_往来.CurrentRow.Cells["票据类型"].Value.ToString();
-            // Single quotes are doubled so an ID containing a quote stays inside the literal of
-            // this query condition.
-            查询条件 = "票ID='" + ID.Replace("'", "''") + "'";
-            os_YingSF_rec_s = Common.Recall.FindTheOSYingSFInArrayByPiaoID(查询条件) as Parameters.os_YingSF_rec;
+            ID = dgv_往来.CurrentRow.Cells["销售票ID_票"].Value.ToString();
+            票据类型 = DataType.string_from_obj(dgv_往来.CurrentRow.Cells["记录类型"].Value);
+            // The payment records whose detail rows name this sales bill; the ID is read as a
+            // number, so nothing else reaches the query.
+            查询条件 = "SELECT * FROM 付款记录 WHERE 付款记录ID IN (SELECT 付款记录ID FROM 应收应付明细 WHERE 销售票ID = " + DataType.strToInt(ID) + ")";
+            os_YingSF_rec_s = Parameters.biz_YingSF_rec.Query_应收付记录(查询条件);
 
             if (os_YingSF_rec_s == null || os_YingSF_rec_s.objs == null || os_YingSF_rec_s.objs.Length == 0)
             {
-                WinFormMessage.Show("往来记录表中找不到销售票的记录！");
+                MessageBox.Show("往来记录表中找不到销售票的记录！");
 
                 return;
             }

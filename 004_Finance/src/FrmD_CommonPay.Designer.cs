@@ -236,16 +236,12 @@ namespace Finance
             // 
             // txt_付款人
             // 
-            this.txt_付款人.AutoSelectAll = true;
-            this.txt_付款人.AutoTrim = true;
-            this.txt_付款人.ArrowKeyNavigation = true;
-            this.txt_付款人.BorderFocusHighlight = true;
             this.txt_付款人.Border.Class = "TextBoxBorder";
             this.txt_付款人.DecimalPlaces = 0;
-            this.txt_付款人.EnterToTab = true;
+            this.txt_付款人.allowEnter = true;
             this.txt_付款人.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txt_付款人.InputControl = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_付款人.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_付款人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_付款人.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_付款人.Location = new System.Drawing.Point(100, 178);
             this.txt_付款人.MaxLength = 8;
             this.txt_付款人.Name = "txt_付款人";
@@ -255,16 +251,12 @@ namespace Finance
             // 
             // txt_收款人
             // 
-            this.txt_收款人.AutoSelectAll = true;
-            this.txt_收款人.AutoTrim = true;
-            this.txt_收款人.ArrowKeyNavigation = true;
-            this.txt_收款人.BorderFocusHighlight = true;
             this.txt_收款人.Border.Class = "TextBoxBorder";
             this.txt_收款人.DecimalPlaces = 0;
-            this.txt_收款人.EnterToTab = true;
+            this.txt_收款人.allowEnter = true;
             this.txt_收款人.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txt_收款人.InputControl = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_收款人.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_收款人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_收款人.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_收款人.Location = new System.Drawing.Point(100, 210);
             this.txt_收款人.MaxLength = 8;
             this.txt_收款人.Name = "txt_收款人";
@@ -283,16 +275,12 @@ namespace Finance
             // 
             // txt_备注
             // 
-            this.txt_备注.AutoSelectAll = false;
-            this.txt_备注.AutoTrim = false;
-            this.txt_备注.ArrowKeyNavigation = true;
-            this.txt_备注.BorderFocusHighlight = true;
             this.txt_备注.Border.Class = "TextBoxBorder";
             this.txt_备注.DecimalPlaces = 0;
-            this.txt_备注.EnterToTab = true;
+            this.txt_备注.allowEnter = true;
             this.txt_备注.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txt_备注.InputControl = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_备注.Location = new System.Drawing.Point(100, 242);
             this.txt_备注.MaxLength = 199;
             this.txt_备注.Name = "txt_备注";
@@ -302,17 +290,13 @@ namespace Finance
             // 
             // txt_实际收付金额
             // 
-            this.txt_实际收付金额.AutoSelectAll = true;
-            this.txt_实际收付金额.AutoTrim = true;
-            this.txt_实际收付金额.ArrowKeyNavigation = true;
-            this.txt_实际收付金额.BorderFocusHighlight = true;
             this.txt_实际收付金额.Border.Class = "TextBoxBorder";
             this.txt_实际收付金额.DecimalPlaces = 2;
-            this.txt_实际收付金额.EnterToTab = true;
+            this.txt_实际收付金额.allowEnter = true;
             this.txt_实际收付金额.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_实际收付金额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_实际收付金额.InputControl = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_实际收付金额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_实际收付金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_实际收付金额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_实际收付金额.Location = new System.Drawing.Point(100, 111);
             this.txt_实际收付金额.MaxLength = 12;
             this.txt_实际收付金额.Name = "txt_实际收付金额";
@@ -485,17 +469,13 @@ namespace Finance
             // 
             // txt_输入优惠额
             // 
-            this.txt_输入优惠额.AutoSelectAll = true;
-            this.txt_输入优惠额.AutoTrim = true;
-            this.txt_输入优惠额.ArrowKeyNavigation = true;
-            this.txt_输入优惠额.BorderFocusHighlight = true;
             this.txt_输入优惠额.Border.Class = "TextBoxBorder";
             this.txt_输入优惠额.DecimalPlaces = 2;
-            this.txt_输入优惠额.EnterToTab = true;
+            this.txt_输入优惠额.allowEnter = true;
             this.txt_输入优惠额.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_输入优惠额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_输入优惠额.InputControl = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_输入优惠额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_输入优惠额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_输入优惠额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_输入优惠额.Location = new System.Drawing.Point(100, 146);
             this.txt_输入优惠额.MaxLength = 12;
             this.txt_输入优惠额.Name = "txt_输入优惠额";
@@ -505,11 +485,10 @@ namespace Finance
             // 
             // cb_付款方式
             // 
-            this.cb_付款方式.AllowEmpty = false;
-            this.cb_付款方式.AutoDropDown = true;
-            this.cb_付款方式.AutoFilter = true;
+            this.cb_付款方式.AddEmptyItem = false;
+            this.cb_付款方式.AutoComplete = true;
             this.cb_付款方式.AutoLoad = false;
-            this.cb_付款方式.ContentType = Common.EnumContentType.None;
+            this.cb_付款方式.ContentType = Common.EnumContentType.none;
             this.cb_付款方式.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_付款方式.DropDownHeight = 220;
             this.cb_付款方式.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -519,7 +498,7 @@ namespace Finance
             this.cb_付款方式.ItemHeight = 20;
             this.cb_付款方式.Location = new System.Drawing.Point(100, 79);
             this.cb_付款方式.Name = "cb_付款方式";
-            this.cb_付款方式.ParamValue = "";
+            this.cb_付款方式.option = "";
             this.cb_付款方式.Size = new System.Drawing.Size(174, 26);
             this.cb_付款方式.TabIndex = 0;
             this.cb_付款方式.SelectedIndexChanged += new System.EventHandler(this.cb_付款方式_SelectedIndexChanged);

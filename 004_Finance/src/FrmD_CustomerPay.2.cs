@@ -8,8 +8,8 @@ namespace Finance
     public partial class FrmD_CustomerPay : Frame.FrmBaseDialog
     {
         /// <summary>
-        /// True only when an entry has this category and its flag reads "是" or "True"; a null list
-        /// or no match gives false.
+        /// True only when the account with this ID is the prepayment account (named "预付款" or
+        /// "预付款抵扣", as FrmD_公共付款对话框 reads it); a null list or no match gives false.
         /// </summary>
         private bool Is_用预付款(int ID_资产分类)
         {
@@ -18,7 +18,7 @@ namespace Finance
             {
                 foreach (Parameters.o_Finance_ZiChan o_Finance_ZiChan in this._osFinance_ZiChan.objs)
                 {
-                    if (o_Finance_ZiChan.ID_资产分类 == ID_资产分类 && (o_Finance_ZiChan.Is_否回款主收款 == "是" || o_Finance_ZiChan.Is_否回款主收款 == "True"))
+                    if (o_Finance_ZiChan.资产分类ID == ID_资产分类 && (o_Finance_ZiChan.名称 == "预付款" || o_Finance_ZiChan.名称 == "预付款抵扣"))
                         return true;
                 }
             }

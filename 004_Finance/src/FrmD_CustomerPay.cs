@@ -29,13 +29,13 @@ namespace Finance
 
             try
             {
-                decimal dec金额 = txt_金额.Text.convertTo_decimal();
+                decimal dec金额 = DataType.strToDecimal(txt_金额.Text);
 
-                dec实际付款 = txt_实际付款.Text.convertTo_decimal();
+                dec实际付款 = DataType.strToDecimal(txt_实际付款.Text);
 
-                dec优惠额 = txt_优惠额.Text.convertTo_decimal();
+                dec优惠额 = DataType.strToDecimal(txt_优惠额.Text);
 
-                dec欠款额 = this.txt_欠款额.Text.convertTo_decimal();
+                dec欠款额 = DataType.strToDecimal(this.txt_欠款额.Text);
 
                 // A maximum discount of -1 is a sentinel, so it is rejected before the limit
                 // comparison below.
@@ -43,7 +43,7 @@ namespace Finance
                 {
                     throw new Exception(DecryptString(26934));
                 }
-                if (txt_优惠额.Text.convertTo_decimal()>_JinE_最大优惠)
+                if (DataType.strToDecimal(txt_优惠额.Text)>_JinE_最大优惠)
                 {
                     throw new Exception("超过最大优惠额度");
                 }
@@ -90,7 +90,7 @@ namespace Finance
             }   
             catch (Exception ex)
             {
-                M_Msg.Show(ex.Message);
+                MessageBox.Show(ex.Message);
                 return false;
             }
             return true;
@@ -118,9 +118,7 @@ namespace Finance
             Parameters.db_Piao_Out db_Piao = new Parameters.db_Piao_Out();
 
             DataSet ds = null;
-            ds = (DataSet)db_Piao.Get_Piao_Out(
-                "   And 票_对单据类型 + CONVERT(VARCHAR, 票_对单据标识) IN (" + this._strPiaoIDs + ")"
-                );
+            ds = db_Piao.SelectByCond("销售票ID IN (" + this._strPiaoIDs + ")");
             
             if (ds == null)
             {
@@ -170,14 +168,14 @@ namespace Finance
         private void set_合计信息()
         {
             // These totals fill the text boxes that CheckInput later reads.
-            this.txt_实际付款.Text = this.dgv_票.Compute(DecryptString(3012), "").ToString(DecryptString(748));
+            this.txt_实际付款.Text = CommFun.GetSumFrom_Dgv(this.dgv_票, DecryptString(3012)).ToString(DecryptString(748));
 
-            this.txt_优惠额.Text = this.dgv_票.Compute(DecryptString(1382), "").ToString(DecryptString(748));
+            this.txt_优惠额.Text = CommFun.GetSumFrom_Dgv(this.dgv_票, DecryptString(1382)).ToString(DecryptString(748));
 
             // Debt is derived, not entered. For example, 100 - 60 - 10 = 30.
-            this.txt_欠款额.Text = (this.txt_金额.Text.convertTo_decimal()
-                - this.txt_实际付款.Text.convertTo_decimal()
-                - this.txt_优惠额.Text.convertTo_decimal()).ToString(DecryptString(286));            
+            this.txt_欠款额.Text = (DataType.strToDecimal(this.txt_金额.Text)
+                - DataType.strToDecimal(this.txt_实际付款.Text)
+                - DataType.strToDecimal(this.txt_优惠额.Text)).ToString(DecryptString(286));            
         }
 
         void dgv_票_CellValidated(object sender, DataGridViewCellEventArgs e)
@@ -195,14 +193,14 @@ namespace Finance
             }
 
             decimal dec应付 =
-                this.dgv_票.CurrentRow.Cells[DecryptString(1742)]
-                .Value.ToString().convertTo_decimal();
+                DataType.strToDecimal(this.dgv_票.CurrentRow.Cells[DecryptString(1742)]
+                .Value);
             decimal dec付 =
-                this.dgv_票.CurrentRow.Cells[DecryptString(3012)]
-                .Value.ToString().convertTo_decimal();
+                DataType.strToDecimal(this.dgv_票.CurrentRow.Cells[DecryptString(3012)]
+                .Value);
             decimal dec优惠 =
-                this.dgv_票.CurrentRow.Cells[DecryptString(1382)]
-                .Value.ToString().convertTo_decimal();
+                DataType.strToDecimal(this.dgv_票.CurrentRow.Cells[DecryptString(1382)]
+                .Value);
 
             bool bl负 = false;
 
@@ -215,7 +213,7 @@ namespace Finance
                 if (this.dgv_票.Columns[iColumnIndex].Name == DecryptString(3012)
                     && dec付 > 0)
                 {
-                    M_Msg.Show(DecryptString(2534));
+                    MessageBox.Show(DecryptString(2534));
                     this.dgv_票.CurrentCell.Value = 0;
                     return false;
                 }
@@ -226,7 +224,7 @@ namespace Finance
                 if (this.dgv_票.Columns[iColumnIndex].Name == DecryptString(3012)
                     && dec付 < 0)
                 {
-                    M_Msg.Show(DecryptString(2534));
+                    MessageBox.Show(DecryptString(2534));
                     this.dgv_票.CurrentCell.Value = 0;
                     return false;
                 }
@@ -262,7 +260,7 @@ namespace Finance
                 // paid -70.
                 if (dec应付 < dec付 + dec优惠)
                 {
-                    M_Msg.Show(DecryptString(2534));
+                    MessageBox.Show(DecryptString(2534));
 
                     dec付 = dec应付 - dec优惠;
 
@@ -310,11 +308,11 @@ namespace Finance
         private void btn_银行设置_Click(object sender, EventArgs e)
         {
             // Bank setup opens only for operators who hold this right.
-            if (!Parameters.biz_Right.os_NowOperatorRights.R8(
+            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight(
               DecryptString(2552),
               DecryptString(2560)))
             {
-                M_Msg.Show(DecryptString(2572));
+                MessageBox.Show(DecryptString(2572));
                 return;
             }
 
@@ -349,7 +347,7 @@ namespace Finance
                 }
 
                 this.txt_预付金额.Text
-                   = this._oCustomer.JinE_预付款.ToString(DecryptString(748));
+                   = this._oCustomer.预收款.ToString(DecryptString(748));
             }
             else
             {

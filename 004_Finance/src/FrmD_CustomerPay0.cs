@@ -80,10 +80,7 @@ namespace Finance
         public FrmD_CustomerPay()
         {
             InitializeComponent();
-            _osFinance_ZiChan = (os_Finance_ZiChan)Frame.gFun.Get_OneObject("CF_Finance_ZiChan");
-
-            Stru_TableButton tb = Frame.global_Set.gst_ReferenceTableButton;
-            Frame.global_Set.SetDataPower_ReferenceTable1(this, tb,this.dgv_票);
+            _osFinance_ZiChan = biz_Finance_ZiChan.QueryAll();
         }//end Fun
 
         private void FrmD_CustomerPay_Load(object sender, EventArgs e)
@@ -92,25 +89,25 @@ namespace Finance
             // stay unset.
             if (_oCustomer == null)
             {
-                gFun.MsgTag("请先选择客户");
+                MessageBox.Show("请先选择客户");
                 return;
             }//end if
 
-            _JinE_最大优惠 = Frame.global_Set.Get_JinE_最大优惠(Frame.global_Set.sNowOperatorID);
-            cb_付款方式.Bind_Items("付款方式");
-            cb_付款方式.Refresh_Items();
-            _ID_经营分类 = global_Cash.GetOperator_DefaultJingYingFenLeiID(Type_JingYing.销售);
+            _JinE_最大优惠 = biz_Operator.GetMaxYouHuiJinE(Frame.global_Set.sNowOperatorID);
+            cb_付款方式.DataSource = new db_Finance_ZiChan().SelectAll().Tables[0];
+            cb_付款方式.DisplayMember = "名称";
+            cb_付款方式.ValueMember = "资产分类ID";
 
             dtp_日期.Text = DateTime.Now.ToString("yyyy-MM-dd");
             // The date can be changed only by operators who hold the finance date-change right.
-            dtp_日期.Enabled = Parameters.biz_Right.os_NowOperatorRights.Has_Right("财务", "修改日期");
+            dtp_日期.Enabled = Parameters.biz_Right.os_NowOperatorRights.HaveRight("财务", "修改日期");
 
             txt_欠款额.Text = _JinE_总应收额.ToString("#0.00");
             txt_金额.Text = _JinE_总应收额.ToString("#0.00");
 
             txt_名称.Text = _oCustomer.ToString();
-            // The default payment method is chosen by the customer's type ID.
-            cb_付款方式.SelectedValue=_oCustomer.客户类型ID;
+            // The default payment method is the customer's default asset account.
+            cb_付款方式.SelectedValue=_oCustomer.默认资产分类ID;
 
             // Falls back to cash when that ID matches no payment method.
             if (cb_付款方式.Text == "")
@@ -130,34 +127,34 @@ namespace Finance
 
             if (dgv_票.Rows.Count < 1)
             {
-                gFun.MsgTag(_stru.gstrNO_Record_to_be_handled);
+                MessageBox.Show("没有要处理的票据");
                 return;
             }//end if
 
             set_合计信息();
 
-            ThisJinE = JingYingPub.get_gridview_sum(this.dgv_票, "收付款", "");
+            ThisJinE = CommFun.GetSumFrom_Dgv(this.dgv_票, "收付款");
             // The grid sums and the text boxes are compared as exact decimals, so any rounding
             // difference between them blocks the payment.
             if (ThisJinE != Convert.ToDecimal(txt_实际付款.Text))
             {
-                gFun.MsgTag("收付款合计与实际付款额不符");
+                MessageBox.Show("收付款合计与实际付款额不符");
                 return;
             }//end if
 
-            优惠额 = JingYingPub.get_gridview_sum(this.dgv_票, "优惠额", "");
+            优惠额 = CommFun.GetSumFrom_Dgv(this.dgv_票, "优惠额");
             if (优惠额 != Convert.ToDecimal(txt_优惠额.Text))
             {
-                gFun.MsgTag("优惠额合计与优惠额不符");
+                MessageBox.Show("优惠额合计与优惠额不符");
                 return;
             }//end if
 
             // The remaining debt is the grid's total debt less this payment and discount, e.g. 300
             // - 200 - 20 = 80, and it must equal the box value exactly.
-            欠款额 = JingYingPub.get_gridview_sum(this.dgv_票, "欠款额", "") - ThisJinE - 优惠额;
+            欠款额 = CommFun.GetSumFrom_Dgv(this.dgv_票, "欠款额") - ThisJinE - 优惠额;
             if (欠款额 != Convert.ToDecimal(txt_欠款额.Text))
             {
-                gFun.MsgTag("结余欠款额不符");
+                MessageBox.Show("结余欠款额不符");
                 return;
             }//end if
 
@@ -182,7 +179,7 @@ namespace Finance
             }//end foreach
             if (bok == false)
             {
-                gFun.MsgTag("没有输入收/付款额，不能进行收银处理");
+                MessageBox.Show("没有输入收/付款额，不能进行收银处理");
                 dgv_票.Focus();
                 return;
             }//end if
@@ -200,7 +197,7 @@ namespace Finance
             {
                 if (Convert.ToDecimal(txt_预付金额.Text) < Convert.ToDecimal(txt_实际付款.Text))
                 {
-                    gFun.MsgTag("预付款余额不足");
+                    MessageBox.Show("预付款余额不足");
                     return;
                 }//end if
                 stru_收款信息.使用预付款 = true;
@@ -210,8 +207,8 @@ namespace Finance
             stru_收款信息.备注 = txt_备注.Text;
             stru_收款信息.付款方式 = cb_付款方式.Text;
             stru_收款信息.付款人 = txt_付款人.Text;
-            stru_收款信息.顾客或供应商 = (string)_oCustomer.si.sName;
-            stru_收款信息.顾客或供应商ID = _oCustomer.si.ID;
+            stru_收款信息.顾客或供应商 = _oCustomer.顾客名称;
+            stru_收款信息.顾客或供应商ID = _oCustomer.顾客ID;
             stru_收款信息.金额 = Convert.ToDecimal(txt_实际付款.Text);
             stru_收款信息.日期 = dtp_日期.Value.Date;
             stru_收款信息.收款人 = (string)txt_收款人.Text;
@@ -236,7 +233,7 @@ namespace Finance
                 if (((欠 > 0) && (aFu + youhui > 欠)) ||
                     ((欠 < 0) && (aFu + youhui < 欠)))
                 {
-                    gFun.MsgTag(提示);
+                    MessageBox.Show(提示);
                     dgv_票.ClearSelection();
                     // Moves to the offending row's payment cell so the user can correct it
                     // directly.

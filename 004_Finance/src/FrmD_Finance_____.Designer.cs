@@ -169,8 +169,8 @@ namespace Finance
             txt_金额.DecimalPlaces = 2;
             txt_金额.FocusHighlightEnabled = true;
             txt_金额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            txt_金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.小数点;
-            txt_金额.InputType = Frame.TextNumBox.enumInputType.numberInt;
+            txt_金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            txt_金额.InputType = Frame.TextNumBox.enumInputType.整数;
             txt_金额.Location = new System.Drawing.Point(223, 127);
             txt_金额.MaxLength = 14;
             txt_金额.Name = "txt_金额";
@@ -287,7 +287,7 @@ namespace Finance
             txt_备注.allowDown = true;
             txt_备注.allowEnter = true;
             txt_备注.allowUp = true;
-            txt_备注.ContentType = Common.EnumContentType.不限;
+            txt_备注.ContentType = Common.EnumContentType.none;
             txt_备注.DisplayMember = "Text";
             txt_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             txt_备注.FormattingEnabled = true;
@@ -321,8 +321,8 @@ namespace Finance
             txt_经办人.Border.Class = "字符串";
             txt_经办人.DecimalPlaces = 0;
             txt_经办人.FocusHighlightEnabled = true;
-            txt_经办人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.小数点;
-            txt_经办人.InputType = Frame.TextNumBox.enumInputType.text;
+            txt_经办人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            txt_经办人.InputType = Frame.TextNumBox.enumInputType.不限制;
             txt_经办人.Location = new System.Drawing.Point(223, 156);
             txt_经办人.MaxLength = 20;
             txt_经办人.Name = "txt_经办人";

@@ -431,7 +431,7 @@ namespace Finance
             // 
             this.textNumBoxMonery.AutoSize = true;
             this.textNumBoxMonery.BackColor = System.Drawing.Color.Transparent;
-            this.textNumBoxMonery.InputType = Frame.TextNumBox.enumInputType.Numeric;
+            this.textNumBoxMonery.InputType = Frame.TextNumBox.enumInputType.小数;
             this.textNumBoxMonery.IsInputErrorShow = false;
             this.textNumBoxMonery.Location = new System.Drawing.Point(90, 126);
             this.textNumBoxMonery.MaxLength = 18;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Frame;
 using Parameters;
 using Common;
-using Finance.Properties;
 
 namespace Finance
 {
@@ -15,18 +14,19 @@ namespace Finance
         {
             _strPiaoIDs = "";
             _ID_经营分类 = -1;
-            _osFinance_ZiChan = new os_Finance_ZiChan();
+            _osFinance_ZiChan = biz_Finance_ZiChan.QueryAll();
             InitializeComponent();
         }
 
         void FrmD_SupplierPay_Load(object sender, EventArgs e)
         {
             if (_oSupplier == null) { ShowMessage(GetString(2068)); return; }
-            _JinE_最大优惠 = Get_最大优惠额(Frame.global_Set.sNowOperatorID);
+            _JinE_最大优惠 = GetMaxDiscount(Frame.global_Set.sNowOperatorID);
 
-            Load_ComboItems(cb_付款方式, GetString(2086));
-            Filter_ComboItems(cb_付款方式);
-            cb_付款方式.KeyValue = _oSupplier.资产分类ID;
+            cb_付款方式.DataSource = QueryAllZiChan();
+            cb_付款方式.DisplayMember = "名称";
+            cb_付款方式.ValueMember = "资产分类ID";
+            cb_付款方式.SelectedValue = _oSupplier.默认资产分类ID;
             // An empty text means the supplier's category matched no item, so the default is
             // shown.
             if (cb_付款方式.Text == "")
@@ -34,9 +34,8 @@ namespace Finance
                 cb_付款方式.Text = GetString(2102);
             }
 
-            _ID_经营分类 = Get_经营分类ID(Common.Type_JingYing.采购);
             dtp_日期.Value = DateTime.Now;
-            dtp_日期.Enabled = Parameters.biz_Right.os_NowOperatorRights.Is_OperMultiRows(GetString(2110), GetString(2118));
+            dtp_日期.Enabled = Parameters.biz_Right.os_NowOperatorRights.HaveRight(GetString(2110), GetString(2118));
 
             txt_金额.Text = txt_欠款额.Text = _JinE_总应付金额.ToString(GetString(748));
             txt_名称.Text = _oSupplier.名称;
@@ -49,13 +48,13 @@ namespace Finance
             if (dgv_Main.RowCount < 1) { ShowMessage(GetString(2132)); return; }
             set_合计信息();
 
-            decimal 付款合计 = Get_列合计(dgv_Main, GetString(1752), "");
+            decimal 付款合计 = CommFun.GetSumFrom_Dgv(dgv_Main, GetString(1752));
             if (付款合计 != Convert.ToDecimal(txt_实际付款.Text)) { ShowMessage(GetString(2154)); return; }
-            decimal 优惠合计 = Get_列合计(dgv_Main, GetString(1382), "");
+            decimal 优惠合计 = CommFun.GetSumFrom_Dgv(dgv_Main, GetString(1382));
             if (优惠合计 != Convert.ToDecimal(txt_优惠额.Text)) { ShowMessage(GetString(2186)); return; }
             // The remaining debt is the balance column total less payments and discounts. For
             // example, 500 - 300 - 20 = 180, which must equal the debt box.
-            decimal 欠款合计 = Get_列合计(dgv_Main, GetString(1742), "") - 付款合计 - 优惠合计;
+            decimal 欠款合计 = CommFun.GetSumFrom_Dgv(dgv_Main, GetString(1742)) - 付款合计 - 优惠合计;
             if (欠款合计 != Convert.ToDecimal(txt_欠款额.Text)) { ShowMessage(GetString(2216)); return; }
 
             // At least one row needs a non-zero payment or discount. Empty cells count as zero
@@ -74,7 +73,7 @@ namespace Finance
             }
 
             stru_付款信息 = new stru_付款参数集();
-            int 资产分类ID = Convert.ToInt32(cb_付款方式.KeyValue);
+            int 资产分类ID = Convert.ToInt32(cb_付款方式.SelectedValue);
             stru_付款信息.资产分类ID = 资产分类ID;
             if (Is_用预付款(资产分类ID))
             {
@@ -88,7 +87,7 @@ namespace Finance
             stru_付款信息.付款方式 = cb_付款方式.Text;
             stru_付款信息.付款人 = txt_付款人.Text;
             stru_付款信息.顾客或供应商 = _oSupplier.名称;
-            stru_付款信息.顾客或供应商ID = _oSupplier.ID;
+            stru_付款信息.顾客或供应商ID = _oSupplier.供应商ID;
             stru_付款信息.金额 = Convert.ToDecimal(txt_实际付款.Text);
             // Only the date is kept and the time of day is dropped.
             stru_付款信息.日期 = dtp_日期.Value.Date;

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Common;
+using Frame;
 using DevComponents.DotNetBar;
 
 namespace Finance
@@ -50,7 +51,7 @@ namespace Finance
 
                 DateTime DealDate = DateTime.MinValue;
                 Parameters.db_YingSF_rec db_YingSF_rec = new Parameters.db_YingSF_rec();
-                DealDate = db_YingSF_rec.Get_Date_Paied(this._strPiaoIDs, "供应商");
+                DealDate = db_YingSF_rec.SelectMaxPiaoDate("(" + this._strPiaoIDs + ")", "应付");
 
                 DateTime dt_Riqi = dtp_日期.Value;
                 // Only the date parts are compared, so a payment on the same day as the last
@@ -62,7 +63,7 @@ namespace Finance
             }
             catch (Exception er)
             {
-                Frame.FrmMessageBox.ShowMsg(er.Message);
+                ShowMessage(er.Message);
                 return false;
             }
         }
@@ -90,19 +91,19 @@ namespace Finance
         {
             this.dgv_Main.Rows.Clear();
             Parameters.db_Piao_In tra = new Parameters.db_Piao_In();
-            DataSet ds_db_Piao_In = (DataSet)tra.Get_Info_By_Fields("ID in(" + _strPiaoIDs + ")");
+            DataSet ds_db_Piao_In = tra.SelectByCond("入库票ID in(" + _strPiaoIDs + ")");
             if (ds_db_Piao_In == null || ds_db_Piao_In.Tables == null || ds_db_Piao_In.Tables[0].Rows.Count <= 0) return;
             int index = 0;
             // The table is bound first so the grid rows exist before they are written by index.
             this.dgv_Main.DataSource = ds_db_Piao_In.Tables[0];
             foreach (DataRow dr in ds_db_Piao_In.Tables[0].Rows)
             {
-                this.dgv_Main["Piao_Number", index].Value = dr["Piao_Number"].ToString();
-                this.dgv_Main["Money", index].Value = dr["Money"].ToString();
+                this.dgv_Main["票号", index].Value = dr["票号"].ToString();
+                this.dgv_Main["欠款额", index].Value = dr["欠款额"].ToString();
                 // Each invoice starts fully paid with no deduction.
-                this.dgv_Main["实付金额", index].Value = dr["Money"].ToString();
-                this.dgv_Main["实扣结余", index].Value = 0;
-                this.dgv_Main["ID", index].Value = dr["ID"].ToString();
+                this.dgv_Main["付款额", index].Value = dr["欠款额"].ToString();
+                this.dgv_Main["优惠额", index].Value = 0;
+                this.dgv_Main["入库票ID", index].Value = dr["入库票ID"].ToString();
                 index++;
             }
         }
@@ -122,8 +123,8 @@ namespace Finance
         /// </summary>
         private void set_合计信息()
         {
-            this.txt_实际付款.Text = this.dgv_Main.Sum_Double("实付金额", "").ToString("");
-            this.txt_优惠额.Text = this.dgv_Main.Sum_Double("实扣结余", "").ToString("");
+            this.txt_实际付款.Text = CommFun.GetSumFrom_Dgv(this.dgv_Main, "付款额").ToString("");
+            this.txt_优惠额.Text = CommFun.GetSumFrom_Dgv(this.dgv_Main, "优惠额").ToString("");
             // Outstanding = amount - paid - deduction. For example, 1000 - 800 - 50 = 150.
             this.txt_欠款额.Text = (Convert.ToDecimal(this.txt_金额.Text) - Convert.ToDecimal(this.txt_实际付款.Text) - Convert.ToDecimal(this.txt_优惠额.Text)).ToString("");
         }
@@ -134,7 +135,7 @@ namespace Finance
         }
 
         /// <summary>
-        /// 确认目前单元格内容，实付金额与实扣结余之和不能超过票金额
+        /// 确认目前单元格内容，付款额与优惠额之和不能超过票欠款额
         /// </summary>
         /// <param name="iColumnIndex"></param>
         private bool IsRight_CurrentCellValue(int iColumnIndex)
@@ -144,46 +145,46 @@ namespace Finance
             decimal _sssf = 0;
             bool isNegative = false;
 
-            if (dgv_Main.Columns[iColumnIndex].Name != "实付金额" && dgv_Main.Columns[iColumnIndex].Name != "实扣结余")
+            if (dgv_Main.Columns[iColumnIndex].Name != "付款额" && dgv_Main.Columns[iColumnIndex].Name != "优惠额")
                 return true;
 
             // An empty cell is set to 0 so the conversions below do not fail.
             if (dgv_Main.CurrentCell.Value == null)
                 dgv_Main.CurrentCell.Value = 0;
 
-            _yzf = Convert.ToDecimal(dgv_Main.CurrentRow.Cells["Money"].Value.ToString());
-            _sssf = Convert.ToDecimal(dgv_Main.CurrentRow.Cells["实付金额"].Value.ToString());
-            _sf = Convert.ToDecimal(dgv_Main.CurrentRow.Cells["实扣结余"].Value.ToString());
+            _yzf = Convert.ToDecimal(dgv_Main.CurrentRow.Cells["欠款额"].Value.ToString());
+            _sssf = Convert.ToDecimal(dgv_Main.CurrentRow.Cells["付款额"].Value.ToString());
+            _sf = Convert.ToDecimal(dgv_Main.CurrentRow.Cells["优惠额"].Value.ToString());
 
             // The edited value must have the same sign as the invoice amount. After this, only
             // magnitudes are compared.
             if (_yzf < 0)
             {
                 isNegative = true;
-                if (dgv_Main.Columns[iColumnIndex].Name == "实付金额" && _sssf > 0)
+                if (dgv_Main.Columns[iColumnIndex].Name == "付款额" && _sssf > 0)
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     dgv_Main.CurrentCell.Value = 0;
                     return false;
                 }
-                if (dgv_Main.Columns[iColumnIndex].Name == "实扣结余" && _sf > 0)
+                if (dgv_Main.Columns[iColumnIndex].Name == "优惠额" && _sf > 0)
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     dgv_Main.CurrentCell.Value = 0;
                     return false;
                 }
             }
             else if (_yzf > 0)
             {
-                if (dgv_Main.Columns[iColumnIndex].Name == "实付金额" && _sssf < 0)
+                if (dgv_Main.Columns[iColumnIndex].Name == "付款额" && _sssf < 0)
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     dgv_Main.CurrentCell.Value = 0;
                     return false;
                 }
-                if (dgv_Main.Columns[iColumnIndex].Name == "实扣结余" && _sf < 0)
+                if (dgv_Main.Columns[iColumnIndex].Name == "优惠额" && _sf < 0)
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     dgv_Main.CurrentCell.Value = 0;
                     return false;
                 }
@@ -193,45 +194,45 @@ namespace Finance
             _sf = Math.Abs(_sf);
             _yzf = Math.Abs(_yzf);
 
-            if (dgv_Main.Columns[iColumnIndex].Name == "实付金额")
+            if (dgv_Main.Columns[iColumnIndex].Name == "付款额")
             {
                 // A zero invoice amount always resets the edited value to 0.
                 if (_sssf > _yzf || _yzf == 0)
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     dgv_Main.CurrentCell.Value = 0;
                     return false;
                 }
 
                 if (_yzf < (_sf + _sssf))
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     // The deduction is cut down to whatever is left of the invoice, and it keeps
                     // the invoice's sign. For example, invoice 500, deduction 200, paid edited to
                     // 400 gives a deduction of 100.
                     _sf = _yzf - _sssf;
-                    dgv_Main.CurrentRow.Cells["实扣结余"].Value = isNegative ? -_sf : _sf;
+                    dgv_Main.CurrentRow.Cells["优惠额"].Value = isNegative ? -_sf : _sf;
                     return false;
                 }
             }
 
-            if (dgv_Main.Columns[iColumnIndex].Name == "实扣结余")
+            if (dgv_Main.Columns[iColumnIndex].Name == "优惠额")
             {
                 if (_sf > _yzf || _yzf == 0)
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     dgv_Main.CurrentCell.Value = 0;
                     return false;
                 }
 
                 if (_yzf < (_sf + _sssf))
                 {
-                    Frame.FrmMessageBox.ShowMsg("实扣调整加实支總额不能大于票剩余金额！");
+                    ShowMessage("实扣调整加实支總额不能大于票剩余金额！");
                     // The paid amount is cut down to whatever is left of the invoice, and it keeps
                     // the invoice's sign. For example, invoice -500, paid -400, deduction edited
                     // to -200 gives a paid amount of -300.
                     _sssf = _yzf - _sf;
-                    dgv_Main.CurrentRow.Cells["实付金额"].Value = isNegative ? -_sssf : _sssf;
+                    dgv_Main.CurrentRow.Cells["付款额"].Value = isNegative ? -_sssf : _sssf;
                     return false;
                 }
             }
@@ -274,7 +275,7 @@ namespace Finance
             if (dgv_Main.RowCount <= 0)
                 return;
             // Editing starts at the paid cell of the first row.
-            dgv_Main.CurrentCell = dgv_Main.Rows[0].Cells["实付金额"];
+            dgv_Main.CurrentCell = dgv_Main.Rows[0].Cells["付款额"];
         }
     }
 }

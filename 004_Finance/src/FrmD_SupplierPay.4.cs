@@ -15,9 +15,9 @@ namespace Finance
         private void btn_银行设置_Click(object sender, EventArgs e)
         {
             #region 权限检查
-            if (!Parameters.biz_Right.os_NowOperatorRights.fIsHaveRight("9560", "编辑资产分类"))  //打开编辑资产分类（增、删、改）模式
+            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight("9560", "编辑资产分类"))  //打开编辑资产分类（增、删、改）模式
             {
-                PubMet.fShowToolTips_Notice("您没有编辑资产分类的权限！");
+                ShowMessage("您没有编辑资产分类的权限！");
                 return;
             }
             #endregion
@@ -81,12 +81,12 @@ namespace Finance
             for (int i = 0; i < objs.Length; i++)
             {
                 o_Finance_ZiChan oBase = objs[i];
-                if (oBase.ID != ID_资产分类)
+                if (oBase.资产分类ID != ID_资产分类)
                 {
                     continue;
                 }
                 // Only these two category names draw on prepayments; an unknown ID gives false.
-                if (oBase.Name == "预付款" || oBase.Name == "银行转账")
+                if (oBase.名称 == "预付款" || oBase.名称 == "银行转账")
                 {
                     return true;
                 }
@@ -108,9 +108,9 @@ namespace Finance
             {
                 // The chosen type and amount are kept only if the amount does not exceed the
                 // entered amount.
-                if (fa._payMoney > PubMet.fConvertToDecimal(this.txt_金额.Text))
+                if (fa._payMoney > DataType.strToDecimal(this.txt_金额.Text))
                 {
-                    PubMet.fShowToolTips_Notice("只能填价格差额！");
+                    ShowMessage("只能填价格差额！");
                     return;
                 }
                 this._payType = fa._payType;

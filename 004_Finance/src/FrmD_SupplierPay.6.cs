@@ -22,7 +22,7 @@ namespace Finance
 
         internal static DataTable QueryAllZiChan()
         {
-            return Parameters.biz_Finance_ZiChan.QueryAll();
+            return new Parameters.db_Finance_ZiChan().SelectAll().Tables[0];
         }
 
         internal static DialogResult ShowMessage(string text)
@@ -37,7 +37,7 @@ namespace Finance
 
         internal static void RefreshComboBox(Common.MyComboBox comboBox)
         {
-            comboBox.refresh_data();
+            comboBox.Load_下拉内容();
         }
 
         internal static int GetDefaultAssetClassId(Parameters.o_Supplier supplier)

@@ -27,9 +27,7 @@ namespace Finance
 
         private void FrmD_Finance_流转_Load(object sender, EventArgs e)
         {
-            this._IsHave_日期修改权 = Parameters.biz_Right.os_NowOperatorRights.HaveRight(
-                Parameters.E_FunctionType.不定类的_功能权限操作.ToString(),
-                Parameters.E_Right_不定类的_功能权限操作.管理日期.ToString());
+            this._IsHave_日期修改权 = Parameters.biz_Right.os_NowOperatorRights.HaveRight("后台系统", "收支日期修改权");
 
             this.img_Big.Image = Common.CommonBiz.GetImageResource("finance");
 
@@ -474,8 +472,8 @@ namespace Finance
             this.txt_金额.DecimalPlaces = 2;
             this.txt_金额.FocusHighlightEnabled = true;
             this.txt_金额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_金额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_金额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_金额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_金额.Location = new System.Drawing.Point(229, 163);
             this.txt_金额.MaxLength = 14;
             this.txt_金额.Name = "txt_金额";
@@ -511,8 +509,8 @@ namespace Finance
             this.txt_经办人.Border.Class = "TextBoxBorder";
             this.txt_经办人.DecimalPlaces = 0;
             this.txt_经办人.FocusHighlightEnabled = true;
-            this.txt_经办人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.半角;
-            this.txt_经办人.InputType = Frame.TextNumBox.enumInputType.Text;
+            this.txt_经办人.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_经办人.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_经办人.Location = new System.Drawing.Point(229, 192);
             this.txt_经办人.MaxLength = 20;
             this.txt_经办人.Name = "txt_经办人";
@@ -571,7 +569,8 @@ namespace Finance
             this.txt_备注.allowDown = true;
             this.txt_备注.allowEnter = true;
             this.txt_备注.allowUp = true;
-            this.txt_备注.ContentType = Common.EnumContentType.备注;
+            this.txt_备注.ContentType = Common.EnumContentType.SmallDoc;
+            this.txt_备注.option = "备注";
             this.txt_备注.DisplayMember = "Text";
             this.txt_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.txt_备注.FocusHighlightEnabled = true;

@@ -279,7 +279,7 @@ namespace Finance
                     MessageBox.Show(GetString(10504));
                     return false;
                 }
-                if (_oCustomer.Num_顾客预收款 < deci_用预收款)
+                if (_oCustomer.预收款 < deci_用预收款)
                 {
                     MessageBox.Show(GetString(10532));
                     return false;

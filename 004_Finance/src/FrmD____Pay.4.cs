@@ -22,17 +22,17 @@ namespace Finance
             {
                 if (cb_收款方式1.Text == "使用预付款")
                 {
-                    num += txt_收款1.Text.strToDecimal();
+                    num += DataType.strToDecimal(txt_收款1.Text);
                 }
                 // Methods 2 and 3 count only while their panels are visible. Method 1 always
                 // counts.
                 if (pl_2种付款.Visible && cb_收款方式2.Text == "使用预付款")
                 {
-                    num += txt_收款2.Text.strToDecimal();
+                    num += DataType.strToDecimal(txt_收款2.Text);
                 }
                 if (pl_3种付款.Visible && cb_收款方式3.Text == "使用预付款")
                 {
-                    num += txt_收款3.Text.strToDecimal();
+                    num += DataType.strToDecimal(txt_收款3.Text);
                 }
                 return num;
             }
@@ -43,23 +43,23 @@ namespace Finance
             checked
             {
                 err = "";
-                decimal num = txt_优惠.Text.strToDecimal();
+                decimal num = DataType.strToDecimal(txt_优惠.Text);
                 decimal num2 = default;
                 // Change to subtract from a 微信支付 line: the cash change, plus the part moved into
                 // prepayment when that option is on. Example: bill 97.50 paid with 100 by 微信支付
                 // gives change 2.00 + prepayment 0.50, so the line is recorded as 97.50.
                 if (lb_找零.Text == _str_找零文本)
                 {
-                    num2 = txt_找零.Text.strToDecimal();
+                    num2 = DataType.strToDecimal(txt_找零.Text);
                     if (global_Set.is_找零自动变成预收款)
                     {
-                        num2 += txt_进预收款.Text.strToDecimal();
+                        num2 += DataType.strToDecimal(txt_进预收款.Text);
                     }
                 }
                 List<stru_销售一种收款信息> list = new List<stru_销售一种收款信息>();
-                if (cb_收款方式1.SelectedValue.int_from_obj() > 0)
+                if (DataType.int_from_obj(cb_收款方式1.SelectedValue) > 0)
                 {
-                    decimal num3 = txt_收款1.Text.strToDecimal();
+                    decimal num3 = DataType.strToDecimal(txt_收款1.Text);
                     if (cb_收款方式1.Text == "微信支付")
                     {
                         num3 -= num2;
@@ -71,7 +71,7 @@ namespace Finance
                         stru_销售一种收款信息 item = new stru_销售一种收款信息
                         {
                             使用预付款 = cb_收款方式1.Text.Contains("使用预付款"),
-                            资产分类ID = cb_收款方式1.SelectedValue.int_from_obj(),
+                            资产分类ID = DataType.int_from_obj(cb_收款方式1.SelectedValue),
                             付款方式 = cb_收款方式1.Text,
                             优惠额 = 0m,
                             金额 = num3
@@ -79,9 +79,9 @@ namespace Finance
                         list.Add(item);
                     }
                 }
-                if (pl_2种付款.Visible && cb_收款方式2.SelectedValue.int_from_obj() > 0)
+                if (pl_2种付款.Visible && DataType.int_from_obj(cb_收款方式2.SelectedValue) > 0)
                 {
-                        decimal num4 = txt_收款2.Text.strToDecimal();
+                        decimal num4 = DataType.strToDecimal(txt_收款2.Text);
                         if (cb_收款方式2.Text == "微信支付")
                         {
                             num4 -= num2;
@@ -91,7 +91,7 @@ namespace Finance
                             stru_销售一种收款信息 item2 = new stru_销售一种收款信息
                             {
                                 付款方式 = cb_收款方式2.Text,
-                                资产分类ID = cb_收款方式2.SelectedValue.int_from_obj(),
+                                资产分类ID = DataType.int_from_obj(cb_收款方式2.SelectedValue),
                                 使用预付款 = cb_收款方式2.Text.Contains("使用预付款"),
                                 优惠额 = 0m,
                                 金额 = num4
@@ -99,10 +99,10 @@ namespace Finance
                             list.Add(item2);
                         }
                     }
-                if (pl_3种付款.Visible && cb_收款方式3.SelectedValue.int_from_obj() > 0)
+                if (pl_3种付款.Visible && DataType.int_from_obj(cb_收款方式3.SelectedValue) > 0)
                 {
-                        decimal num5 = txt_收款3.Text.strToDecimal();
-                        stru_销售收款.deci_收银 += txt_收款3.Text.decimal_from_obj();
+                        decimal num5 = DataType.strToDecimal(txt_收款3.Text);
+                        stru_销售收款.deci_收银 += DataType.decimal_from_obj(txt_收款3.Text);
                         if (cb_收款方式3.Text == "微信支付")
                         {
                             num5 -= num2;
@@ -112,7 +112,7 @@ namespace Finance
                             stru_销售一种收款信息 item3 = new stru_销售一种收款信息
                             {
                                 付款方式 = cb_收款方式3.Text,
-                                资产分类ID = cb_收款方式3.SelectedValue.int_from_obj(),
+                                资产分类ID = DataType.int_from_obj(cb_收款方式3.SelectedValue),
                                 使用预付款 = cb_收款方式3.Text.Contains("使用预付款"),
                                 优惠额 = 0m,
                                 金额 = num5
@@ -135,7 +135,7 @@ namespace Finance
                             付款方式 = cb_收款方式1.Text,
                             金额 = 0m,
                             使用预付款 = false,
-                            资产分类ID = cb_收款方式1.SelectedValue.int_from_obj()
+                            资产分类ID = DataType.int_from_obj(cb_收款方式1.SelectedValue)
                         };
                         // A negative ID means method 1 has no account chosen, and an entry without
                         // an account cannot be saved.
@@ -205,14 +205,14 @@ namespace Finance
             checked
             {
                 // A limit of zero or less means no limit is enforced.
-                if (_oCustomer.可欠款 <= 0m)
+                if (_oCustomer.欠款限额 <= 0m)
                 {
                     return true;
                 }
                 // The existing debt plus this sale's debt is checked against the limit. Example:
                 // 300 owed + 250 new = 550, which is refused under a 500 limit.
-                decimal num = _oCustomer.欠款 + deci_本次欠款;
-                if (num > _oCustomer.可欠款)
+                decimal num = _oCustomer.应收额 + deci_本次欠款;
+                if (num > _oCustomer.欠款限额)
                 {
                     string[] a = new string[5]
                     {
@@ -224,7 +224,7 @@ namespace Finance
                     };
                     a[1] = num.ToString("0.00");
                     a[2] = "已有欠款:";
-                    a[3] = _oCustomer.可欠款.ToString("0.00");
+                    a[3] = _oCustomer.欠款限额.ToString("0.00");
                     a[4] = "\r\n本次新增欠款:";
                     MyMessageBox.ShowBox(string.Concat(a));
                     return false;
@@ -242,7 +242,7 @@ namespace Finance
                 for (int i = 0; i < list.Count; i++)
                 {
                     stru_销售一种收款信息 stru_销售一种收款信息 = list[i];
-                    if (stru_销售一种收款信息.付款方式.strContains("微信支付") || stru_销售一种收款信息.付款方式.strContains("支付宝"))
+                    if (stru_销售一种收款信息.付款方式.Contains("微信支付") || stru_销售一种收款信息.付款方式.Contains("支付宝"))
                     {
                         FrmD_移动支付授权码 frmD_移动支付授权码 = new FrmD_移动支付授权码();
                         if (frmD_移动支付授权码.ShowDialog() != DialogResult.OK)
@@ -272,7 +272,7 @@ namespace Finance
             }
             catch (Exception ex)
             {
-                MyMessageBox.ShowBox(ex.Message, "顾客显示屏");
+                MessageBox.Show(ex.Message, "顾客显示屏");
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -302,7 +302,7 @@ namespace Finance
             }
             // Wrapped in parentheses so the combined condition acts as one term.
             str_condition = "(" + str_condition + ")";
-            DataSet dataSet = new db_Finance_ZiChan().Querybiz_Finance_ZiChan(str_condition, _Is_允许欠款);
+            DataSet dataSet = new db_Finance_ZiChan().SelectByCond_销售收款对话框(str_condition, _Is_允许欠款);
             cb_付款方式.DataSource = dataSet.Tables[0];
             cb_付款方式.DisplayMember = "资产名称";
             cb_付款方式.ValueMember = "资产分类ID";
@@ -312,10 +312,10 @@ namespace Finance
         {
             checked
             {
-                decimal ieee = txt_收款1.Text.strToDecimal();
-                decimal ieee2 = txt_收款2.Text.strToDecimal();
-                decimal ieee3 = txt_收款3.Text.strToDecimal();
-                decimal ieee4 = txt_优惠.Text.strToDecimal();
+                decimal ieee = DataType.strToDecimal(txt_收款1.Text);
+                decimal ieee2 = DataType.strToDecimal(txt_收款2.Text);
+                decimal ieee3 = DataType.strToDecimal(txt_收款3.Text);
+                decimal ieee4 = DataType.strToDecimal(txt_优惠.Text);
                 // Amount due minus all three payments and the discount. This reads all three boxes
                 // whether visible or not. Example: due 100, paid 60 + 30, discount 5 gives debt
                 // 5.00. Zero or less is shown as change.
@@ -351,7 +351,7 @@ namespace Finance
                 {
                     return;
                 }
-                decimal num = txt_找零.Text.strToDecimal();
+                decimal num = DataType.strToDecimal(txt_找零.Text);
                 // The fractional part of the change goes to prepayment. Example: change 12.35
                 // becomes change 12.00 and prepayment 0.35. Whole amounts clear the prepayment
                 // box.

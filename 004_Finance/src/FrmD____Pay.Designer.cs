@@ -178,7 +178,7 @@ namespace Finance
             this.txt_收款1.TabIndex = 0;
             this.txt_收款1.TextChanged += new System.EventHandler(this.txt_收款1_TextChanged);
             this.txt_收款1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_收款1_KeyDown);
-            this.txt_收款1.InputType = Frame.TextNumBox.enumInputType.转换为数值类型;
+            this.txt_收款1.InputType = Frame.TextNumBox.enumInputType.小数;
             // 
             // lb_预收款
             // 
@@ -273,7 +273,6 @@ namespace Finance
             this.txt_应收金额.BackgroundStyle.Class = "";
             this.txt_应收金额.Location = new System.Drawing.Point(130, 3);
             this.txt_应收金额.Name = "txt_应收金额";
-            this.txt_应收金额.Para_Color = System.Drawing.Color.Black;
             this.txt_应收金额.Size = new System.Drawing.Size(129, 29);
             this.txt_应收金额.TabIndex = 99;
             this.txt_应收金额.Text = "";
@@ -287,10 +286,6 @@ namespace Finance
             this.cb_收款方式1.ItemHeight = 24;
             this.cb_收款方式1.Location = new System.Drawing.Point(265, 39);
             this.cb_收款方式1.Name = "cb_收款方式1";
-            this.cb_收款方式1.Required_IndexIsSelect = false;
-            this.cb_收款方式1.Required_LostViewDisplayTip = true;
-            this.cb_收款方式1.Required_NonFill = true;
-            this.cb_收款方式1.Required_SelctText = "";
             this.cb_收款方式1.Size = new System.Drawing.Size(185, 30);
             this.cb_收款方式1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_收款方式1.TabIndex = 1;
@@ -337,7 +332,7 @@ namespace Finance
             this.txt_收款人.Name = "txt_收款人";
             this.txt_收款人.Size = new System.Drawing.Size(130, 26);
             this.txt_收款人.TabIndex = 5;
-            this.txt_收款人.InputType = Frame.TextNumBox.enumInputType.转换为全大写;
+            this.txt_收款人.InputType = Frame.TextNumBox.enumInputType.不限制;
             // 
             // txt_收款2
             // 
@@ -349,7 +344,7 @@ namespace Finance
             this.txt_收款2.TabIndex = 1;
             this.txt_收款2.TextChanged += new System.EventHandler(this.txt_收款2_TextChanged);
             this.txt_收款2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_收款2_KeyDown);
-            this.txt_收款2.InputType = Frame.TextNumBox.enumInputType.转换为数值类型;
+            this.txt_收款2.InputType = Frame.TextNumBox.enumInputType.小数;
             // 
             // txt_付款人
             // 
@@ -360,7 +355,7 @@ namespace Finance
             this.txt_付款人.Size = new System.Drawing.Size(130, 26);
             this.txt_付款人.TabIndex = 4;
             this.txt_付款人.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_付款人_KeyDown);
-            this.txt_付款人.InputType = Frame.TextNumBox.enumInputType.转换为全大写;
+            this.txt_付款人.InputType = Frame.TextNumBox.enumInputType.不限制;
             // 
             // cb_收款方式3
             // 
@@ -371,10 +366,6 @@ namespace Finance
             this.cb_收款方式3.ItemHeight = 24;
             this.cb_收款方式3.Location = new System.Drawing.Point(265, 2);
             this.cb_收款方式3.Name = "cb_收款方式3";
-            this.cb_收款方式3.Required_IndexIsSelect = false;
-            this.cb_收款方式3.Required_LostViewDisplayTip = true;
-            this.cb_收款方式3.Required_NonFill = true;
-            this.cb_收款方式3.Required_SelctText = "";
             this.cb_收款方式3.Size = new System.Drawing.Size(185, 30);
             this.cb_收款方式3.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_收款方式3.TabIndex = 1;
@@ -389,7 +380,7 @@ namespace Finance
             this.txt_备注.Size = new System.Drawing.Size(321, 26);
             this.txt_备注.TabIndex = 6;
             this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_备注_KeyDown);
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.转换为全大写;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.不限制;
             // 
             // txt_收款3
             // 
@@ -401,7 +392,7 @@ namespace Finance
             this.txt_收款3.TabIndex = 2;
             this.txt_收款3.TextChanged += new System.EventHandler(this.txt_收款3_TextChanged);
             this.txt_收款3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_收款3_KeyDown);
-            this.txt_收款3.InputType = Frame.TextNumBox.enumInputType.转换为数值类型;
+            this.txt_收款3.InputType = Frame.TextNumBox.enumInputType.小数;
             // 
             // cb_收款方式2
             // 
@@ -412,10 +403,6 @@ namespace Finance
             this.cb_收款方式2.ItemHeight = 24;
             this.cb_收款方式2.Location = new System.Drawing.Point(265, 2);
             this.cb_收款方式2.Name = "cb_收款方式2";
-            this.cb_收款方式2.Required_IndexIsSelect = false;
-            this.cb_收款方式2.Required_LostViewDisplayTip = true;
-            this.cb_收款方式2.Required_NonFill = true;
-            this.cb_收款方式2.Required_SelctText = "";
             this.cb_收款方式2.Size = new System.Drawing.Size(185, 30);
             this.cb_收款方式2.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_收款方式2.TabIndex = 1;
@@ -429,7 +416,6 @@ namespace Finance
             this.txt_进预收款.BackgroundStyle.Class = "";
             this.txt_进预收款.Location = new System.Drawing.Point(130, 41);
             this.txt_进预收款.Name = "txt_进预收款";
-            this.txt_进预收款.Para_Color = System.Drawing.Color.Black;
             this.txt_进预收款.Size = new System.Drawing.Size(129, 29);
             this.txt_进预收款.TabIndex = 300;
             this.txt_进预收款.Text = "";
@@ -443,7 +429,6 @@ namespace Finance
             this.txt_找零.BackgroundStyle.Class = "";
             this.txt_找零.Location = new System.Drawing.Point(130, 6);
             this.txt_找零.Name = "txt_找零";
-            this.txt_找零.Para_Color = System.Drawing.Color.Black;
             this.txt_找零.Size = new System.Drawing.Size(129, 29);
             this.txt_找零.TabIndex = 300;
             this.txt_找零.Text = "";
@@ -456,7 +441,6 @@ namespace Finance
             this.txt_优惠.BackgroundStyle.Class = "";
             this.txt_优惠.Location = new System.Drawing.Point(325, 6);
             this.txt_优惠.Name = "txt_优惠";
-            this.txt_优惠.Para_Color = System.Drawing.Color.Black;
             this.txt_优惠.Size = new System.Drawing.Size(124, 29);
             this.txt_优惠.TabIndex = 300;
             this.txt_优惠.Text = "";

@@ -17,7 +17,7 @@ namespace Finance
         /// <summary>客户购物的票据类型</summary> 
         public string _PiaoType = "";//"销售开单|会员购物退货|会员卡售出|销售单|销售预订";
         /// <summary>销售日期</summary> 
-        public DateTime _日期 = global_Set.sNowDateTime.Date;
+        public DateTime _日期 = DateTime.Now.Date;
         /// <summary>销售票ID</summary> 
         public Int32 _票ID;
         /// <summary>读取流水单时，是否允许欠款、是否强制增加预收款</summary> 
@@ -99,14 +99,13 @@ namespace Finance
         private void FrmD_POS_Pay_Load(object sender, EventArgs e)
         {
             //读取优惠金额
-            _YouHuiJinE_Operator = Finance.Common.Select_优惠金额_Operator(global_Set.sNowOperatorID);
-            _ID_经营分类 = Finance.Common.NameToID_Set(Type_JingYing.零售);
+            _YouHuiJinE_Operator = Parameters.biz_Operator.GetMaxYouHuiJinE(global_Set.sNowOperatorID);
             //允许欠款时，由客户设置决定
             if (_Is_允许欠款 == true)
             {
                 // A false passed in by the caller always stays false. A true is replaced by the
                 // customer's own setting, where 1 means debt is allowed.
-                _Is_允许欠款 = _oCustomer.允许欠款 == 1;
+                _Is_允许欠款 = _oCustomer.是否允许欠款 == 1;
             }
 
             //临时订单流水单 销售订单 时禁用
@@ -126,30 +125,31 @@ namespace Finance
             //会员
             if (_oCustomer != null)
             {
-                if (_oCustomer.储值余额 > 0)
+                if (_oCustomer.储值金额 > 0)
                 {
-                    lb_预收款.Text = "预收款余额:" + _oCustomer.储值余额.ToString("0.00");
+                    lb_预收款.Text = "预收款余额:" + _oCustomer.储值金额.ToString("0.00");
                 }
-                if (_oCustomer.预收款余额 > 0)
+                if (_oCustomer.预收款 > 0)
                 {
                     // The line break is added only when the stored-value line above was written.
                     if (lb_预收款.Text != "")
                     {
                         lb_预收款.Text = lb_预收款.Text + "\r\n";
                     }
-                    lb_预收款.Text = lb_预收款.Text + "本单已收预收款金额：" + _oCustomer.预收款余额.ToString("0.00");
+                    lb_预收款.Text = lb_预收款.Text + "本单已收预收款金额：" + _oCustomer.预收款.ToString("0.00");
                 }
 
                 Decimal i = 0;
                 //若是会员，那么显示积分及积分转现金额 
                 if (Frame.global_Set.JiFen_ZheXian != 0)
                 {
-                    decimal jiFen = _oCustomer.积分余额;
-                    // Points are cut to two decimals and passed as double. With a zero rate this
-                    // is skipped, and the label shows 0.00 usable.
-                    i = Finance.Common.ComputeValueCredit_单笔(Convert.ToDouble(jiFen.ToString("0.00")), Convert.ToDouble(Frame.global_Set.JiFen_ZheXian));
+                    decimal jiFen = _oCustomer.积分;
+                    // Points are cut to two decimals; their cash value is points times the rate
+                    // (the inverse of return_积分折现金额's check). With a zero rate this is skipped,
+                    // and the label shows 0.00 usable.
+                    i = decimal.Round(jiFen, 2) * Frame.global_Set.JiFen_ZheXian;
                 }
-                lb_积分余额.Text = "积分余额：" + _oCustomer.积分余额.ToString("0.00") + "\r共计可下次使用" + i.ToString("0.00")+"元";
+                lb_积分余额.Text = "积分余额：" + _oCustomer.积分.ToString("0.00") + "\r共计可下次使用" + i.ToString("0.00")+"元";
             }
 
             // In a POS sale the operator acts as payer and payee, so these fields are hidden.
@@ -158,7 +158,7 @@ namespace Finance
             if (_oCustomer != null)
             {
                 //设置该客户的默认付款方式
-                cb_收款方式1.Text = Common.Select_o_Customer_最常用付款方式_ShunXu_By_CustomerID(_oCustomer);
+                cb_收款方式1.SelectedValue = _oCustomer.默认资产分类ID;
                 // If the customer has no usual method, cash is the fallback.
                 if (cb_收款方式1.Text == "")
                 {

@@ -115,8 +115,8 @@ namespace Finance
             this.txt_信息.DecimalPlaces = 0;
             this.txt_信息.FocusHighlightEnabled = true;
             this.txt_信息.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.txt_信息.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.无限制;
-            this.txt_信息.InputType = Frame.TextNumBox.enumInputType.INT;
+            this.txt_信息.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_信息.InputType = Frame.TextNumBox.enumInputType.整数;
             this.txt_信息.Location = new System.Drawing.Point(86, 28);
             this.txt_信息.MaxLength = 3;
             this.txt_信息.Name = "txt_信息";

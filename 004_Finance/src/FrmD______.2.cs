@@ -31,7 +31,7 @@ namespace Finance
             if (_int_名称_小数位数 > 0)
             {
                 txt_名称.DecimalPlaces = _int_名称_小数位数;
-                txt_名称.InputType = Frame.TextNumBox.enumInputType.NumABC大写字母;
+                txt_名称.InputType = Frame.TextNumBox.enumInputType.字母与数字的结合;
                 txt_名称.MaxLength = 12;
             }
 
@@ -178,8 +178,8 @@ namespace Finance
             this.txt_名称.Border.Class = "TextBoxBorder";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.空格;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_名称.Location = new System.Drawing.Point(59, 15);
             this.txt_名称.MaxLength = 50;
             this.txt_名称.Name = "txt_名称";
@@ -223,8 +223,8 @@ namespace Finance
             this.txt_信息.Border.Class = "TextBoxBorder";
             this.txt_信息.DecimalPlaces = 0;
             this.txt_信息.FocusHighlightEnabled = true;
-            this.txt_信息.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.空格;
-            this.txt_信息.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_信息.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_信息.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_信息.Location = new System.Drawing.Point(59, 44);
             this.txt_信息.MaxLength = 50;
             this.txt_信息.Name = "txt_信息";

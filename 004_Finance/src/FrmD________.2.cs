@@ -30,7 +30,7 @@ namespace Finance
 
         private void FrmD_CommonPay_Load(object sender, EventArgs e)
         {
-            txt_收付款日期.Text = _日期.ToString(CommonTimeFormat.TimeFormat);
+            txt_收付款日期.Text = DataType.DateTimeToStr(_日期);
             dtp_日期.Value = _日期;
             txt_备注.Text = _str_备注;
             if (_recType == enumFinanceRec.购货付款 || _recType == enumFinanceRec.借出借款 || _recType == enumFinanceRec.客户预付款 || _recType == enumFinanceRec.付客户欠款)
@@ -48,7 +48,7 @@ namespace Finance
         /// </summary>
         private void set_根据规则初始化控件()
         {
-            txt_实际收付金额.Text = txt_应收付金额.Text=_JinE_应收付.ToString(CommonCaption.LabelFormat);
+            txt_实际收付金额.Text = txt_应收付金额.Text=_JinE_应收付.ToString("0.00");
             lb_Caption.Text = _rule.付款窗口标题;
             lb_应收付金额.Text = _rule.应收付额显示文字;
             lb_收付款对象.Text = _rule.顾客或供应商;
@@ -56,7 +56,7 @@ namespace Finance
             lb_欠款金额.Visible = txt_欠款金额.Visible = _rule.is允许欠款 || _rule.is允许优惠;
             btn_优惠.Visible = _rule.is允许欠款 && _rule.is允许优惠;
             // Negative amounts are allowed unless the restriction is 未知数.
-            txt_实际收付金额.AllowMinus = _rule.输入正负限制 == "未知数" ? false : true;
+            txt_实际收付金额.AllowNegative = _rule.输入正负限制 == "未知数" ? false : true;
             if (lb_欠款金额.Visible)
             {
                 if (_rule.is允许优惠)
@@ -72,11 +72,11 @@ namespace Finance
             }
             if (_rule.thisPayType == enumFinanceRec.借出借款)
             {
-                txt_应收付金额.Text = _oCustomer.借出借款.ToString(CommonCaption.LabelFormat);
+                txt_应收付金额.Text = _oCustomer.应收额.ToString("0.00");
             }
             if (_rule.thisPayType == enumFinanceRec.购货付款)
             {
-                txt_应收付金额.Text = _oSupplier.应付欠款.ToString(CommonCaption.LabelFormat);
+                txt_应收付金额.Text = _oSupplier.应付额.ToString("0.00");
             }
             if (_rule.Is优惠手输入)
             {
@@ -88,7 +88,7 @@ namespace Finance
             }
             if (_oCustomer != null)
             {
-                cb_付款方式.SelectedValue = _oCustomer.f_默认付款方式ID;
+                cb_付款方式.SelectedValue = _oCustomer.默认资产分类ID;
                 // Empty text means the default ID was not found in the list, so cash is used
                 // instead.
                 if (cb_付款方式.Text == "")
@@ -98,7 +98,7 @@ namespace Finance
             }
             if (_oSupplier != null)
             {
-                cb_付款方式.SelectedValue = _oSupplier.f_默认付款方式ID;
+                cb_付款方式.SelectedValue = _oSupplier.默认资产分类ID;
                 if (cb_付款方式.Text == "")
                 {
                     cb_付款方式.Text = "现金";
@@ -117,7 +117,7 @@ namespace Finance
                 MessageBox.Show(str_输入错误, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            _stru_返回参数.金额 = txt_实际收付金额.Text.ToDecimal();
+            _stru_返回参数.金额 = DataType.strToDecimal(txt_实际收付金额.Text);
             _stru_返回参数.付款人 = txt_付款人.Text;
             _stru_返回参数.收款人 = txt_收款人.Text;
             _stru_返回参数.备注 = txt_备注.Text;
@@ -127,26 +127,26 @@ namespace Finance
             _stru_返回参数.顾客或供应商 = _rule.顾客或供应商 == "顾客" ? _oCustomer.ToString() : _oSupplier.ToString();
             if (_oSupplier != null)
             {
-                _stru_返回参数.顾客或供应商ID = _oSupplier.ID;
+                _stru_返回参数.顾客或供应商ID = _oSupplier.供应商ID;
             }
             if (_oCustomer != null)
             {
-                _stru_返回参数.顾客或供应商ID = _oCustomer.ID;
+                _stru_返回参数.顾客或供应商ID = _oCustomer.顾客ID;
             }
             _stru_返回参数.财务记录类型 = this._recType;
             _stru_返回参数.资产分类ID = Convert.ToInt32(this.cb_付款方式.SelectedValue);
             _stru_返回参数.使用预付款 = (this.cb_付款方式.Text == "预付款") || (this.cb_付款方式.Text == "预付款抵扣");
             if (txt_输入优惠额.Visible == true)
             {
-                _stru_返回参数.优惠额 = txt_输入优惠额.Text.ToDecimal();
+                _stru_返回参数.优惠额 = DataType.strToDecimal(txt_输入优惠额.Text);
             }
             else
             {
                 // The remainder counts as a discount only while the label reads 优惠金额. Otherwise
                 // nothing is returned as a discount.
-                _stru_返回参数.优惠额 = lb_欠款金额.Text == "优惠金额" ? txt_欠款金额.Text.ToDecimal() : 0;
+                _stru_返回参数.优惠额 = lb_欠款金额.Text == "优惠金额" ? DataType.strToDecimal(txt_欠款金额.Text) : 0;
             }
-            _stru_返回参数.日期 = txt_收付款日期.Text.ToDateTime();
+            _stru_返回参数.日期 = DataType.ToDateTime(txt_收付款日期.Text);
             _IsPrint = chk_收付款后打印.Checked;
 
             string str_confirm = "";
@@ -183,9 +183,9 @@ namespace Finance
                 txt_实际收付金额.Focus();
                 return "没有输入任应收/付金额。";
             }
-            num_实际付 = this.txt_实际收付金额.Text.ToDecimal();
-            num_优惠额 = this.txt_输入优惠额.Text.ToDecimal();
-            num_欠款额 = this.txt_欠款金额.Text.ToDecimal();
+            num_实际付 = DataType.strToDecimal(this.txt_实际收付金额.Text);
+            num_优惠额 = DataType.strToDecimal(this.txt_输入优惠额.Text);
+            num_欠款额 = DataType.strToDecimal(this.txt_欠款金额.Text);
 
             string str_预付款 = "";
             if (lb_欠款金额.Visible)
@@ -231,7 +231,7 @@ namespace Finance
             // Paying from a prepayment cannot exceed the prepayment balance shown in txt_显示预付款.
             if (cb_付款方式.Text == "预付款" || cb_付款方式.Text == "预付款抵扣")
             {
-                if (txt_显示预付款.Text.ToDecimal() < txt_实际收付金额.Text.ToDecimal())
+                if (DataType.strToDecimal(txt_显示预付款.Text) < DataType.strToDecimal(txt_实际收付金额.Text))
                 {
                     return "抵扣金额不能大于预付款余额。";
                 }
@@ -239,14 +239,14 @@ namespace Finance
 
             if (_recType == enumFinanceRec.客户预付款)
             {
-                if (Math.Round(num_实际付 + num_优惠额) > txt_应收付金额.Text.ToDecimal())
+                if (Math.Round(num_实际付 + num_优惠额) > DataType.strToDecimal(txt_应收付金额.Text))
                 {
                     return "本店收到或支出的全部金额与实际收付的差额不能应大于预付款的额。";
                 }
             }
             if (_recType == enumFinanceRec.付客户欠款)
             {
-                if (Math.Round(num_实际付 + num_优惠额) > txt_应收付金额.Text.ToDecimal())
+                if (Math.Round(num_实际付 + num_优惠额) > DataType.strToDecimal(txt_应收付金额.Text))
                 {
                     return "您输入的偿还金额过大，请输入不大于应收付金额的金额。";
                 }
@@ -262,19 +262,18 @@ namespace Finance
         {
             if (_rule.输入正负限制 == "限非负")
             {
-                decimal num = txt_实际收付金额.Text.ToDecimal();
+                decimal num = DataType.strToDecimal(txt_实际收付金额.Text);
                 if (num > 0)
                 {
                     txt_实际收付金额.Text = (num * -1).ToString();
-                    txt_实际收付金额.MaxValue = 99;
                 }
             }
             if (lb_欠款金额.Visible)
             {
-                decimal 优惠额 = txt_实际收付金额.Text.ToDecimal();
+                decimal 优惠额 = DataType.strToDecimal(txt_实际收付金额.Text);
                 // The remainder is always based on _JinE_应收付, not on the balance shown for 借出借款 or
                 // 购货付款. For example, 500 due and 320 paid shows 180.
-                txt_欠款金额.Text = (_JinE_应收付 - 优惠额).ToString(CommonCaption.LabelFormat) ;
+                txt_欠款金额.Text = (_JinE_应收付 - 优惠额).ToString("0.00") ;
             }
         }
 

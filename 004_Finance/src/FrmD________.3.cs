@@ -19,13 +19,13 @@ namespace Finance
 				this.txt_显示预付款.Visible = true;
 				if (this._oCustomer != null)
 				{
-					this.txt_显示预付款.Text = this._oCustomer.os_PreDepositAmount.ToString("n2");
+					this.txt_显示预付款.Text = this._oCustomer.预收款.ToString("n2");
 				}
 				// Checked after the customer, so if both are set the supplier's balance is the one
 				// shown.
 				if (this._oSupplier != null)
 				{
-					this.txt_显示预付款.Text = this._oSupplier.os_PreDepositAmount.ToString("n2");
+					this.txt_显示预付款.Text = this._oSupplier.预付款.ToString("n2");
 				}
 			}
 			else
@@ -49,7 +49,7 @@ namespace Finance
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void btn_银行设置_Click(object sender, EventArgs e)
 		{
-			if (!biz_Right.os_NowOperatorRights.Get("系统配置.其他设置.资产账户设置", "资产账户设置"))
+			if (!biz_Right.os_NowOperatorRights.HaveRight("系统配置.其他设置.资产账户设置", "资产账户设置"))
 			{
 				MessageBox.Show("您没有资产账户设置的权限");
 				return;
@@ -132,10 +132,10 @@ namespace Finance
 			string text = "'收银台'";
 			if (this._oSupplier != null)
 			{
-				this.txt_收付款对象.Text = this._oSupplier.os_戴氏助记符 + "[" + this._oSupplier.os_名称 + "]";
-				if (this._oSupplier.os_供应商初始欠款额 > 0m)
+				this.txt_收付款对象.Text = this._oSupplier.名称 + "[" + this._oSupplier.拼音码 + "]";
+				if (this._oSupplier.期初欠款额 > 0m)
 				{
-					this.lb_以往欠款额.Text = "初始欠款额:<b>" + this._oSupplier.os_供应商初始欠款额.ToString("n2") + "</b>元";
+					this.lb_以往欠款额.Text = "初始欠款额:<b>" + this._oSupplier.期初欠款额.ToString("n2") + "</b>元";
 				}
 				else
 				{
@@ -150,10 +150,10 @@ namespace Finance
 			// supplier's when both are set.
 			if (this._oCustomer != null)
 			{
-				this.txt_收付款对象.Text = this._oCustomer.os_戴氏助记符 + "[" + this._oCustomer.os_VIP编号 + "]";
-				if (this._oCustomer.os_客户初始欠款额 > 0m)
+				this.txt_收付款对象.Text = this._oCustomer.顾客名称 + "[" + this._oCustomer.条码 + "]";
+				if (this._oCustomer.期初欠款额 > 0m)
 				{
-					this.lb_以往欠款额.Text = "初始欠款额:<b>" + this._oCustomer.os_客户初始欠款额.ToString("n2") + "</b>元";
+					this.lb_以往欠款额.Text = "初始欠款额:<b>" + this._oCustomer.期初欠款额.ToString("n2") + "</b>元";
 				}
 				else
 				{
@@ -164,7 +164,7 @@ namespace Finance
 					text += ",'欠款'";
 				}
 			}
-			DataSet dataSet = new db_Finance_ZiChan().GetAllBankName(text, this._rule.is允许欠款);
+			DataSet dataSet = new db_Finance_ZiChan().SelectByCond_公共付款对话框(text, this._rule.is允许欠款);
 			this.cb_付款方式.DataSource = dataSet.Tables[0];
 			this.cb_付款方式.DisplayMember = "名称";
 			this.cb_付款方式.ValueMember = "编号";

@@ -129,7 +129,7 @@ namespace Finance
                 if (f.oSupplier == null) { Refresh_Dgv_Main_All(); return; }
 
                 _oSupplier = f.oSupplier;
-                this.txt_单位.Text = _oSupplier.str_单位名;
+                this.txt_单位.Text = _oSupplier.名称;
 
             }
             else if (_yingSF == YingSF.应收)
@@ -143,7 +143,7 @@ namespace Finance
                 if (f.oCustomer == null) { Refresh_Dgv_Main_All(); return; }
 
                 _oCustomer = f.oCustomer;
-                this.txt_单位.Text = _oCustomer.str_全名;
+                this.txt_单位.Text = _oCustomer.顾客名称;
             }
             Refresh_Dgv_Main_All();
 

@@ -170,7 +170,7 @@ namespace Finance
                     // The receipt is reloaded by the record ID returned from the save, not built
                     // from the dialog values.
                     Parameters.o_YingSF_rec o_junkRE = (Parameters.o_YingSF_rec)Parameters.biz_YingSF_rec.Query_oByID(o_返回.Int_付款记录ID.ToString());
-                    ToPrint.print_收付款(o_junkRE, printType.TheCaiWuPrint);
+                    ToPrint.print_收付款(o_junkRE, printType.直接打印);
                 }
 
                 this.Activate();
@@ -399,8 +399,8 @@ namespace Finance
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.@int;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.All;
+            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(55, 5);
             this.txt_拼音码.Name = "txt_拼音码";
             this.txt_拼音码.Size = new System.Drawing.Size(106, 23);
@@ -417,8 +417,8 @@ namespace Finance
             this.txt_预付额.DecimalPlaces = 2;
             this.txt_预付额.FocusHighlightEnabled = true;
             this.txt_预付额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_预付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.@int;
-            this.txt_预付额.InputType = Frame.TextNumBox.enumInputType.NumberAndPoint;
+            this.txt_预付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_预付额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_预付额.Location = new System.Drawing.Point(446, 5);
             this.txt_预付额.Name = "txt_预付额";
             this.txt_预付额.Size = new System.Drawing.Size(55, 23);
@@ -433,8 +433,8 @@ namespace Finance
             this.txt_名称.Border.Class = "TextBoxBorder";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.@int;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.All;
+            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_名称.Location = new System.Drawing.Point(216, 5);
             this.txt_名称.Name = "txt_名称";
             this.txt_名称.Size = new System.Drawing.Size(106, 23);

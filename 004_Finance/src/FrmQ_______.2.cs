@@ -5,6 +5,7 @@ namespace Finance {
     using Parameters;
     using Common;
     using Frame.Database;
+    using Frame;
 
     public partial class FrmQ_查询异常应收 : Frame.FrmBaseFrame {
 
@@ -27,16 +28,17 @@ namespace Finance {
                 // The ID filter applies only on a fresh scan, while _当前数组下标2 is still 0, and skips
                 // rows whose ID is below the entered key. A resumed scan does not filter.
                 if (mKey > 0 && _当前数组下标2 < 1) {
-                    if (Convert.ToInt32(_dt_顾客应收2.Rows[i]["ID"]) < mKey) {
+                    if (Convert.ToInt32(_dt_顾客应收2.Rows[i][ConstID._顾客ID]) < mKey) {
                         continue;
                     }
                     progressBar2.Value = i;
                 }
-                lb_检索位置2.Text = "应付键值：" + _dt_顾客应收2.Rows[i]["ID"].ToString();
+                lb_检索位置2.Text = "应付键值：" + _dt_顾客应收2.Rows[i][ConstID._顾客ID].ToString();
 
                 // The same variable is passed by ref for every row, so the total recorded for a
                 // row is whatever this call leaves in it.
-                if (!CheckData.Check_应收_By票(_dt_顾客应收2.Rows[i]["ID"].ToString(), _dt_顾客应收2.Rows[i]["票Id"].ToString(), _dt_顾客应收2.Rows[i]["序号"].ToString(), ref mDeci_统计应付额)) {
+                if (!CheckData.Check_应收_By票(_dt_顾客应收2.Rows[i][ConstID._顾客ID].ToString(),
+                    Convert.ToDecimal(_dt_顾客应收2.Rows[i][ConstID._应收额]), Convert.ToDecimal(_dt_顾客应收2.Rows[i][ConstID._已冲应收]), ref mDeci_统计应付额)) {
                     this.Add_异常应付2(i, mDeci_统计应付额);
                 }
                 progressBar2.Value = i + 1;
@@ -51,11 +53,11 @@ namespace Finance {
         }
         private void Add_异常应付2(int i,decimal deci_统计应付额) {
             DataRow mDR_应收差异 = (DataRow)_dt_应收差异2.NewRow();
-            mDR_应收差异["ID"] = _dt_顾客应收2.Rows[i]["ID"].ToString();
-            mDR_应收差异["序号"] = _dt_顾客应收2.Rows[i]["序号"].ToString();
-            mDR_应收差异["顾客欠款"] = _dt_顾客应收2.Rows[i]["顾客欠款"].ToString();
-            mDR_应收差异["统计欠款"] = _dt_顾客应收2.Rows[i]["欠款"].ToString();
-            mDR_应收差异["统计合计"] = deci_统计应付额;
+            mDR_应收差异[ConstID._编号] = _dt_顾客应收2.Rows[i][ConstID._编号];
+            mDR_应收差异[ConstID._顾客ID] = _dt_顾客应收2.Rows[i][ConstID._顾客ID];
+            mDR_应收差异[ConstID._购货日期] = _dt_顾客应收2.Rows[i][ConstID._购货日期];
+            mDR_应收差异[ConstID._应收额] = _dt_顾客应收2.Rows[i][ConstID._应收额];
+            mDR_应收差异[ConstID._统计应收额] = deci_统计应付额;
             _dt_应收差异2.Rows.Add(mDR_应收差异);
         }
         
@@ -103,12 +105,12 @@ namespace Finance {
 
         private void ReFresh_顾客应收明细2(string str_顾客ID) {
             if (string.IsNullOrEmpty(str_顾客ID)) {
-                dgv_往来.DataSource = null;
+                dgv_往来2.DataSource = null;
                 return;
             }
 
             Parameters.db_YingSF_rec mYingSF_rec = new Parameters.db_YingSF_rec();
-            DataSet mDS_往来 = (DataSet)mYingSF_rec.GetSource_顾客应收明细_单(str_顾客ID);
+            DataSet mDS_往来 = mYingSF_rec.Select_顾客应收明细2(str_顾客ID);
             if (mDS_往来 == null) {
                 dgv_往来2.DataSource = null;
                 return;
@@ -123,27 +125,27 @@ namespace Finance {
             if (dgv_应收差异2.CurrentRow == null) {
                 return;
             }
-            string mId = Val.toString(dgv_应收差异2.CurrentRow.Cells["ID"].Value);
+            string mId = DataType.string_from_obj(dgv_应收差异2.CurrentRow.Cells[ConstID._顾客ID].Value);
             this.ReFresh_顾客应收明细2(mId);
         }
 
         private void btn_票检查_Click(object sender, EventArgs e) {
-            txt_顾客ID2.Text = Val.toString(dgv_应收差异2.CurrentRow.Cells["票据ID"].Value);
-            if (string.IsNullOrEmpty(txt_顾客ID2.Text)) {
-                base.ShowMsg("票据ID为空");
+            // Shows the customer's sales bills (销售票) behind the selected disagreement, so the
+            // by-bill total can be checked against them.
+            if (dgv_应收差异2.CurrentRow == null) {
                 return;
             }
-            // A null result is taken to mean the slip has no invoice.
-            DataSet mDsYing = (DataSet)base_db.dbFunction.GetSource_销售山票(txt_顾客ID2.Text);
-            if (mDsYing == null) {
-                base.ShowMsg("暂未开票！");
+            string str_顾客ID = DataType.string_from_obj(dgv_应收差异2.CurrentRow.Cells[ConstID._顾客ID].Value);
+            if (string.IsNullOrEmpty(str_顾客ID)) {
+                MessageBox.Show("顾客ID为空");
                 return;
             }
-            FrmD_整单提示 mDlg = new FrmD_整单提示();
-            mDlg._is_询问 = false;
-            mDlg._str_提示 = "该顾客还有出货，出货票为未开提醒票！请开出一个责任票！";
-            mDlg._dt = (DataTable)mDsYing.Tables[0];
-            mDlg.ShowDialog();
+            DataSet mDsPiao = new db_Piao_Out().SelectByCond("顾客ID = " + DataType.strToInt(str_顾客ID) + " and 欠款额 <> 0");
+            if (mDsPiao == null || mDsPiao.Tables[0].Rows.Count == 0) {
+                MessageBox.Show("该顾客没有欠款的销售票！");
+                return;
+            }
+            dgv_往来2.DataSource = mDsPiao.Tables[0];
         }
 
     }

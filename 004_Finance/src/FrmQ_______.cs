@@ -17,7 +17,6 @@ namespace Finance
 
         private void FrmQ_查询异常应收_Load(object sender, EventArgs e)
         {
-            dgv_往来.SortProgramatically = dgv_往来2.SortProgramatically = dgv_应收差异.SortProgramatically = dgv_应收差异2.SortProgramatically = false;
 
             tabControl1.SelectedTab = tabItem1;
         }

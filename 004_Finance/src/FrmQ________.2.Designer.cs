@@ -497,10 +497,6 @@ namespace Finance
             // 
             // date_往来日期
             // 
-            this.date_往来日期.Date = new System.DateTime(2010, 6, 17, 0, 0, 0, 0);
-            this.date_往来日期.RlightValue = new System.DateTime(2010, 6, 17, 11, 32, 46, 136);
-            this.date_往来日期.Value = new System.DateTime(2010, 6, 17, 11, 32, 46, 136);
-            this.date_往来日期.Checked = true;
             this.date_往来日期.BackColor = System.Drawing.Color.Transparent;
             this.date_往来日期.Font = new System.Drawing.Font("Tahoma", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.date_往来日期.Location = new System.Drawing.Point(43, 3);
@@ -565,18 +561,13 @@ namespace Finance
             // 
             this.dgvToolButton3.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton3.ControlledDataGridView = this.dgv_往来;
-            this.dgvToolButton3.ConnectedMenuItem = null;
-            this.dgvToolButton3.AdjusterVisible = true;
+            this.dgvToolButton3.dgv_Using = this.dgv_往来;
             this.dgvToolButton3.Location = new System.Drawing.Point(719, 3);
-            this.dgvToolButton3.CustomDirection = System.Windows.Forms.ToolStripDropDownDirection.Default;
+            this.dgvToolButton3.menuLocation = System.Windows.Forms.ToolStripDropDownDirection.Default;
             this.dgvToolButton3.Name = "dgvToolButton3";
-            this.dgvToolButton3.RowFilterPropertyTeuls = "";
             this.dgvToolButton3.Size = new System.Drawing.Size(70, 23);
             this.dgvToolButton3.TabIndex = 79;
             this.dgvToolButton3.Text = "dgvToolButton3";
-            this.dgvToolButton3.RowFilterText = "";
-            this.dgvToolButton3.DisplayedTeulsProperty = "";
             // 
             // tp_往来记录
             // 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Finance.MyControls;
 using Parameters;
 using Frame;
 
@@ -76,14 +75,11 @@ namespace Finance
 
         private void FrmQ_往来记录_应收_Load(object sender, EventArgs e)
         {
-            dgv_往来.SetLocalize<en_DataGridView_Data, en_DataGridView_Sys>(false);            
             
             // The default range runs from one month ago to now.
-            this.date_往来日期.StartDate = DateTime.Now.AddMonths(-1);
-            this.date_往来日期.EndDate = DateTime.Now;
+            this.date_往来日期._BeginDate = DateTime.Now.AddMonths(-1);
+            this.date_往来日期._EndDate = DateTime.Now;
 
-            this.dgv_往来.SetColumnsOrder(3, 5, "isnull(a.[ID],0)"); 
-            this.dgv_往来.SetColumnsOrder(10, 9, "isnull(a.[ID],0)"); 
         }
 
         #endregion       
@@ -110,7 +106,7 @@ namespace Finance
             // An ID below 1 clears the grid and summary.
             if (_i_顾客ID >= 1)
             {
-                o_顾客 = BLL.Facade.GetCustomerById(_i_顾客ID.ToString());
+                o_顾客 = biz_Customer.Query_oByID(_i_顾客ID.ToString());
             }
             else
             {
@@ -130,9 +126,9 @@ namespace Finance
             // Datediff by day ignores the time of day, so both the start and end dates are
             // included whole.
             s_strSelect[0] = " Datediff(Day,'";
-            s_strSelect[1] = this.date_往来日期.StartDate.ToString("yyyy-MM-dd");
+            s_strSelect[1] = this.date_往来日期._strBeginDate;
             s_strSelect[2] = "',操作时间) >=0 and Datediff(Day,操作时间,'";
-            s_strSelect[3] = this.date_往来日期.EndDate.ToString("yyyy-MM-dd");
+            s_strSelect[3] = this.date_往来日期._strEndDate;
             s_strSelect[4] = "') >=0";
 
             string str_Select = String.Concat(s_strSelect);
@@ -144,7 +140,7 @@ namespace Finance
 
             db_YingSF_rec record = new db_YingSF_rec();
 
-            DataSet ds = record.GetYingShouTuiFenYeMingXi(str_Select);
+            DataSet ds = record.SelectLaiWangRecord_Out(str_Select);
 
             // The summary is cleared here because the line at the end appends to the current text.
             this.txt_往来.Text = "";
@@ -158,8 +154,8 @@ namespace Finance
 
             this.dgv_往来.DataSource = ds.Tables[0];
 
-            string str_票ID列 = en_DataGridView_Data.销售票ID_票.ToString();
-            string str_付款记录ID列 = en_DataGridView_Data.付款记录ID.ToString();
+            string str_票ID列 = "销售票ID_票";
+            string str_付款记录ID列 = "付款记录ID";
 
             // 同一销售票重复出现时, 只保留第一行的票据信息
             for (int i = 0; i < this.dgv_往来.Rows.Count; i++)
@@ -189,26 +185,26 @@ namespace Finance
 
                     DataGridViewCellCollection cells = this.dgv_往来.Rows[j].Cells;
 
-                    cells[en_DataGridView_Data.日期_票.ToString()].Value = "";
+                    cells["日期_票"].Value = "";
 
                     // These two columns are checked before use. The other named cells are indexed
                     // directly and must exist in the grid.
-                    if (this.dgv_往来.Columns.Contains(en_DataGridView_Data.销售金额_票.ToString()))
+                    if (this.dgv_往来.Columns.Contains("销售金额_票"))
                     {
                         // Zeroing the amount columns makes the totals below count each ticket
                         // once. For example, a ticket of 100 on three rows adds 100, not 300.
-                        cells[en_DataGridView_Data.销售金额_票.ToString()].Value = 0;
+                        cells["销售金额_票"].Value = 0;
                     }
 
-                    cells[en_DataGridView_Data.票号_票.ToString()].Value = "";
-                    cells[en_DataGridView_Data.首次付款_票.ToString()].Value = 0;
+                    cells["票号_票"].Value = "";
+                    cells["首次付款_票"].Value = 0;
 
-                    if (this.dgv_往来.Columns.Contains(en_DataGridView_Data.顾客ID_票.ToString()))
+                    if (this.dgv_往来.Columns.Contains("顾客ID_票"))
                     {
-                        cells[en_DataGridView_Data.顾客ID_票.ToString()].Value = 0;
+                        cells["顾客ID_票"].Value = 0;
                     }
 
-                    cells[en_DataGridView_Data.顾客名称.ToString()].Value = "";
+                    cells["顾客名称"].Value = "";
                 }
             }
 
@@ -239,34 +235,34 @@ namespace Finance
 
                 string str_付款记录ID = row.Cells[str_付款记录ID列].Value.ToString();
 
-                if (row.Cells[en_DataGridView_Data.记录类型.ToString()].Value.ToString() == "销售票")
+                if (row.Cells["记录类型"].Value.ToString() == "销售票")
                 {
-                    row.Cells[en_DataGridView_Data.操作员_票.ToString()].Value = "销售票";
+                    row.Cells["操作员_票"].Value = "销售票";
                     continue;
                 }
 
                 // This runs one count lookup per payment row, so large ranges cost one call per
                 // row.
-                int i_次数 = record.GetShouKuanCount(str_付款记录ID);
+                int i_次数 = record.Select_Detail数目(str_付款记录ID);
 
                 // The status is written into the operator column. A count of 0 or less leaves the
                 // cell unchanged.
                 if (i_次数 == 1)
                 {
-                    row.Cells[en_DataGridView_Data.操作员_票.ToString()].Value = "作废1" + record.GetShouKuanInfo(str_付款记录ID);
+                    row.Cells["操作员_票"].Value = "作废1" + record.Select_Out票号By付款记录ID(str_付款记录ID);
                 }
                 else if (i_次数 > 1)
                 {
-                    row.Cells[en_DataGridView_Data.操作员_票.ToString()].Value = i_次数.ToString() + "次";
+                    row.Cells["操作员_票"].Value = i_次数.ToString() + "次";
                 }
             }
 
             // Sums are taken after blanking, so repeated ticket rows add 0 to the sales and
             // first-payment totals.
-            decimal d_支出 = this.dgv_往来.GetColumnSumValue(en_DataGridView_Data.销售金额_票.ToString(), "");
-            decimal d_优惠 = this.dgv_往来.GetColumnSumValue(en_DataGridView_Data.首次付款_票.ToString(), "");
-            decimal d_欠款 = this.dgv_往来.GetColumnSumValue(en_DataGridView_Data.欠款额_票.ToString(), "");
-            decimal d_付款 = this.dgv_往来.GetColumnSumValue(en_DataGridView_Data.付款额_单.ToString(), "");
+            decimal d_支出 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "销售金额_票");
+            decimal d_优惠 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "首次付款_票");
+            decimal d_欠款 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "欠款额_票");
+            decimal d_付款 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "付款额_单");
 
             this.txt_往来.Text = this.txt_往来.Text + "往来: " + (d_支出).ToString("N2") + " 优惠: " + (d_优惠).ToString("N2") + " 欠款: " + (d_欠款).ToString("N2") + " 付款: " + (d_付款).ToString("N2");
         }

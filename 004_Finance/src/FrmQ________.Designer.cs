@@ -491,10 +491,6 @@ namespace Finance
             // 
             // date_日期
             // 
-            this.date_日期.BeginDate = new System.DateTime(2010, 6, 17, 0, 0, 0, 0);
-            this.date_日期.EndDate = new System.DateTime(2010, 6, 17, 11, 32, 46, 136);
-            this.date_日期.MinDate = new System.DateTime(2010, 6, 17, 11, 32, 46, 136);
-            this.date_日期.Checked = true;
             this.date_日期.BackColor = System.Drawing.Color.Transparent;
             this.date_日期.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.date_日期.Location = new System.Drawing.Point(46, 4);
@@ -528,18 +524,15 @@ namespace Finance
             // 
             this.dgvToolButton3.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton3.Dgv = this.dgv_往来;
+            this.dgvToolButton3.dgv_Using = this.dgv_往来;
             this.dgvToolButton3.Image = null;
-            this.dgvToolButton3.IsShowMenu = true;
             this.dgvToolButton3.Location = new System.Drawing.Point(716, 3);
-            this.dgvToolButton3.MenuDirection = System.Windows.Forms.ToolStripDropDownDirection.Default;
+            this.dgvToolButton3.menuLocation = System.Windows.Forms.ToolStripDropDownDirection.Default;
             this.dgvToolButton3.Name = "dgvToolButton3";
-            this.dgvToolButton3.PrintTitle = "";
             this.dgvToolButton3.Size = new System.Drawing.Size(70, 23);
             this.dgvToolButton3.TabIndex = 80;
             this.dgvToolButton3.Text = "...";
-            this.dgvToolButton3.Title = "";
-            this.dgvToolButton3.ToolTipText = "";
+            this.dgvToolButton3.ExcelCaption = "";
             // 
             // txt_往来
             // 

@@ -13,6 +13,8 @@ namespace Finance
     public partial class FrmQ_往来记录_应付 : FrmBaseFrame
     {
         #region 定义
+        private int _供应商ID = 0;
+        private BoiledEventHandler l;
         public delegate void BoiledEventHandler(object sender);
         /// <summary>
         /// Subscriptions are kept on the delegate field l, which InvalidateRecord raises with this
@@ -36,13 +38,8 @@ namespace Finance
 
         private void FrmQ_供应商往来记录_应付_Load(object sender, EventArgs e)
         {
-            this.dgv_往来.EnableClickSortMultiple(false);
-
-            this.date_日期.DateFrom = DateTime.Now.AddMonths(-1);
-            this.date_日期.DateTo = DateTime.Now;
-
-            this.dgv_往来.SetColumnColor(3, 4, "期初");
-            this.dgv_往来.SetColumnColor(9, 9, "本期");
+            this.date_日期._BeginDate = DateTime.Now.AddMonths(-1);
+            this.date_日期._EndDate = DateTime.Now;
         }
 
         public void RefreshAll(int i_供应商ID)
@@ -55,39 +52,35 @@ namespace Finance
         private void Refresh_WangLai()
         {
             o_Supplier o_供应商 = null;
-            // An ID below 1 clears the grid and summary; an unknown supplier at 65 leaves both as
-            // they were.
+            // An ID below 1 clears the grid and summary; an unknown supplier leaves both as they
+            // were.
             if (_供应商ID < 1)
             {
                 this.dgv_往来.DataSource = null;
                 this.txt_往来.Text = "";
                 return;
             }
-            o_供应商 = db.Get_供应商(_供应商ID.ToString());
+            o_供应商 = biz_Supplier.Query_oByID(_供应商ID.ToString());
             if (o_供应商 == null)
             {
                 return;
             }
 
-            string sql = "";
-            sql = "select YingSF_rec.*,O_base_Post.*,O_gd_ITemInfo.ItemName"
-                  + " from YingSF_rec"
-                    + " left join O_base_Post on YingSF_rec.PostID=O_base_Post.ID "
-                    + " left join O_gd_ITemInfo on YingSF_rec.ItemID=O_gd_ITemInfo.ID "
-                  + " where 1=1 and YingSF_rec.OccurDate >= '" + date_日期.DateFrom.ToString("yyyy-MM-dd") + "' and YingSF_rec.OccurDate <= '" + date_日期.DateTo.ToString("yyyy-MM-dd") + "'";
-            sql = sql + " and YingSF_rec.SupplierID=" + _供应商ID.ToString();
-            sql = sql + " order by YingSF_rec.OccurDate";
-            // ID breaks ties between rows on the same date, keeping their order stable.
-            sql = sql + ",YingSF_rec.ID";
+            // The purchase side of the 往来 records (db_YingSF_rec.SelectLaiWangRecord_In), the
+            // same query as FrmQ_往来记录_应收 makes on the sales side; both ends of the range are
+            // whole days.
+            string sql = " Datediff(Day,'" + date_日期._strBeginDate + "',操作时间) >=0 and Datediff(Day,操作时间,'" + date_日期._strEndDate + "') >=0";
+            sql = sql + " and 供应商ID = " + _供应商ID.ToString();
+            // Record ID breaks ties between rows with the same time, keeping their order stable.
+            sql = sql + " Order by 操作时间 desc, 记录ID desc";
 
-            DataSet ds = db.NewBase(new db_YingSF_rec(), sql);
+            db_YingSF_rec yi = new db_YingSF_rec();
+            DataSet ds = yi.SelectLaiWangRecord_In(sql);
 
             this.txt_往来.Text = "";
-            db_YingSF_rec yi = new db_YingSF_rec();
             if (ds == null)
             {
                 this.dgv_往来.DataSource = null;
-                this.txt_往来.Text = "";
                 return;
             }
 
@@ -97,8 +90,8 @@ namespace Finance
             {
                 DataGridViewRow dr = this.dgv_往来.Rows[row];
 
-                // Columns 3 to 7 are greyed when the payable type is blank.
-                if (dr.Cells["col_应付类型"].Value == null || dr.Cells["col_应付类型"].Value.ToString().Trim() == "")
+                // Columns 3 to 7 are greyed on rows that carry no purchase bill.
+                if (dr.Cells["入库票ID_票"].Value == null || dr.Cells["入库票ID_票"].Value.ToString().Trim() == "")
                 {
                     for (int i = 3; i < 8; i++)
                     {
@@ -106,9 +99,9 @@ namespace Finance
                     }
                 }
 
-                // Without a number, columns 9 to 17 are greyed and the void lookups are skipped,
-                // since they are keyed by the number.
-                if (dr.Cells["col_单号"].Value == null || dr.Cells["col_单号"].Value.ToString().Trim() == "")
+                // Without a payment record, columns 9 to 17 are greyed and the count lookups are
+                // skipped, since they are keyed by the record.
+                if (dr.Cells["付款记录ID"].Value == null || dr.Cells["付款记录ID"].Value.ToString().Trim() == "")
                 {
                     for (int i = 9; i < 18; i++)
                     {
@@ -117,37 +110,36 @@ namespace Finance
                     continue;
                 }
 
-                string s_单号 = dr.Cells["col_单号"].Value.ToString();
-                if (dr.Cells["col_状态"].Value.ToString() == "作废")
+                string s_付款记录ID = dr.Cells["付款记录ID"].Value.ToString();
+                if (DataType.string_from_obj(dr.Cells["记录类型"].Value) == "采购票")
                 {
-                    dr.Cells["col_备注"].Value = "作废";
+                    dr.Cells["操作员_票"].Value = "采购票";
                     continue;
                 }
 
-                // A count of 1 shows the voiding receipt number, more than 1 shows only the count,
-                // and 0 leaves the note untouched.
-                int i_作废数 = yi.GetCancelCount(s_单号);
-                if (i_作废数 == 1)
+                // A payment spread over one bill shows that bill's number, over several only the
+                // count, and 0 leaves the cell untouched.
+                int i_票数 = yi.Select_Detail数目(s_付款记录ID);
+                if (i_票数 == 1)
                 {
-                    dr.Cells["col_备注"].Value = "作废单号：" + yi.GetCancelReceiptNo(s_单号);
+                    dr.Cells["操作员_票"].Value = "票号：" + yi.Select_In票号By付款记录ID(s_付款记录ID);
                 }
-                else if (i_作废数 > 1)
+                else if (i_票数 > 1)
                 {
-                    dr.Cells["col_备注"].Value = i_作废数.ToString() + "条作废记录";
+                    dr.Cells["操作员_票"].Value = i_票数.ToString() + "张票";
                 }
             }
 
-            decimal 期初金额 = this.dgv_往来.GetColumnSum("col_期初金额", "");
-            decimal 应付金额 = this.dgv_往来.GetColumnSum("col_应付金额", "");
-            decimal 已付金额 = this.dgv_往来.GetColumnSum("col_已付金额", "");
-            decimal 期初结欠 = this.dgv_往来.GetColumnSum("col_结欠", "");
+            decimal 采购金额 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "采购金额_票");
+            decimal 欠款额 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "欠款额_票");
+            decimal 付款额 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "付款额_单");
+            decimal 优惠额 = CommFun.GetSumFrom_Dgv(this.dgv_往来, "优惠额_单");
 
-            // The text was cleared above, so it reads like "  期初：100.00  应付：..." ending in "。".
             this.txt_往来.Text = this.txt_往来.Text
-                + "  期初：" + 期初金额.ToString("0.00")
-                + "  应付：" + 应付金额.ToString("0.00")
-                + "  已付：" + 已付金额.ToString("0.00")
-                + "  结欠：" + 期初结欠.ToString("0.00")
+                + "  采购：" + 采购金额.ToString("0.00")
+                + "  付款：" + 付款额.ToString("0.00")
+                + "  优惠：" + 优惠额.ToString("0.00")
+                + "  欠款：" + 欠款额.ToString("0.00")
                 + "。";
         }
         #endregion
@@ -173,29 +165,23 @@ namespace Finance
             this.Refresh_WangLai();
         }
 
+        /// <summary>
+        /// 作废选中的付款记录 (the same steps as FrmQ_往来记录_预付); true only when the record was
+        /// voided and the listeners were told.
+        /// </summary>
         private bool InvalidateRecord()
         {
-            string d_发生日期;
-            string d_号码;
             o_YingSF_rec yi;
-            string s_P;
             if (this.dgv_往来.SelectedRows.Count < 1)
             {
                 return false;
             }
-            d_发生日期 = this.dgv_往来.SelectedRows[0].Cells["col_发生日期"].Value.ToString();
-            // Rows whose date cell holds 期初 or 期末 are refused before any lookup.
-            if (d_发生日期 == "期初" || d_发生日期 == "期末")
-            {
-                MessageBox.Show("所选的" + d_发生日期 + "记录不允许将其作废！");
-                return false;
-            }
-            d_号码 = this.dgv_往来.SelectedRows[0].Cells["col_单号"].Value.ToString();
-            if (d_号码 == "")
+            string s_付款记录ID = DataType.string_from_obj(this.dgv_往来.SelectedRows[0].Cells["付款记录ID"].Value);
+            if (s_付款记录ID == "")
             {
                 return false;
             }
-            yi = (o_YingSF_rec)db.GetModel(d_号码);
+            yi = biz_YingSF_rec.Query_oByID(s_付款记录ID);
 
             if (yi == null)
             {
@@ -204,21 +190,22 @@ namespace Finance
 
             // The right is checked only after a record is found, so an empty selection or number
             // exits without a message.
-            if (!Right.GetOperatorRight(Parameters.biz_Right.os_NowOperatorRights, "23200_往来记录_应付", "_作废状态"))
+            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight("23200_往来记录_应付", "_作废状态"))
             {
                 MessageBox.Show("您没有作废往来记录的权限！");
                 return false;
             }
 
-            if (yi.ProgressState_ == "已作废")
+            // Records that came from another document are voided from that document, not here.
+            if (yi.来源 != "")
             {
-                MessageBox.Show("该记录已经作废了！");
+                MessageBox.Show("请到" + yi.来源 + "中作废该记录！");
                 return false;
             }
 
-            if (yi.IsConfirm_ == 1)
+            if (yi.已红冲 == 1)
             {
-                MessageBox.Show("已确认的记录不允许作废！");
+                MessageBox.Show("该记录已经作废了！");
                 return false;
             }
 
@@ -228,18 +215,8 @@ namespace Finance
                 return false;
             }
 
-            s_P = "";
-            // A record that is in approval, or in the 作废 state, is blocked when its operator name
-            // is non-blank, and that name is shown in the message.
-            if (yi.ProgressState_ == "审批中")
-            {
-                s_P = yi.ApproveOperatorName_;
-            }
-            else if (yi.ProgressState_ == "作废")
-            {
-                s_P = yi.CancelOperatorName_;
-            }
-
+            // An empty or blank string means success; anything else is the error text.
+            string s_P = Parameters.CaiWu.付款记录.KillRecord_付款_应收应付(yi);
             if (s_P.Trim() != "")
             {
                 MessageBox.Show("该记录不允许作废：" + s_P);
@@ -249,8 +226,8 @@ namespace Finance
             MessageBox.Show("作废成功！");
             if (l != null)
             {
-                // Listeners are told only after every check and the confirmation have passed, just
-                // before true is returned.
+                // Listeners are told only after the void has been saved, just before true is
+                // returned.
                 l(this);
             }
 

@@ -552,8 +552,8 @@ namespace Finance
             this.txt_名称.Border.Class = "TextBoxBorder";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_名称.Location = new System.Drawing.Point(216, 5);
             this.txt_名称.Name = "txt_名称";
             this.txt_名称.Size = new System.Drawing.Size(106, 23);
@@ -571,8 +571,8 @@ namespace Finance
             this.txt_应收额.DecimalPlaces = 2;
             this.txt_应收额.FocusHighlightEnabled = true;
             this.txt_应收额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_应收额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_应收额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_应收额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_应收额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_应收额.Location = new System.Drawing.Point(446, 5);
             this.txt_应收额.Name = "txt_应收额";
             this.txt_应收额.Size = new System.Drawing.Size(55, 23);
@@ -588,8 +588,8 @@ namespace Finance
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(55, 5);
             this.txt_拼音码.Name = "txt_拼音码";
             this.txt_拼音码.Size = new System.Drawing.Size(106, 23);

@@ -17,25 +17,13 @@ namespace Finance
             String i_strPiaoIDs = GetSelectPiaoID();
             if (i_strPiaoIDs.Trim() == "")
             {
-                MessageBoxEx_Manager.ShowMessage("请先选择要付款的票");
+                MessageBox.Show("请先选择要付款的票");
                 return;
             }
 
-            decimal d_总计 = 0;
-
-            // Single quotes are doubled so the selected IDs stay inside the SQL string literal.
-            // The total is the sum of JinE_总应收额 over the returned slips, and stays 0 if nothing
-            // comes back.
-            os_Piao_Out i_os_p = (os_Piao_Out)wf_PublicOb.gf_GetObjs(v_table.os_piao_out, " and remark like '" + i_strPiaoIDs.Replace("'", "''") + "'");
-            if (i_os_p != null)
-            {
-                o_Piao_Out[] pos = i_os_p.objs;
-                for (int i = 0; i < pos.Length; i++)
-                {
-                    o_Piao_Out p = pos[i];
-                    d_总计 = d_总计 + p.JinE_总应收额;
-                }
-            }
+            // The total is the debt (欠款额) still owed on the checked bills; GetSelectPiaoID above
+            // has set every unchecked cell to 0.
+            decimal d_总计 = CommFun.GetSumFrom_Dgv(dgv_Main, "_欠款额", "选中", "1");
 
             FrmD_CustomerPay i_fp = new FrmD_CustomerPay();
             i_fp._JinE_总应收额 = d_总计;
@@ -50,21 +38,21 @@ namespace Finance
             stru_付款返回 r = Parameters.CaiWu.销售收款.Save_Transact_顾客_对销售票付款(i_fp.stru_收款信息);
             if (r.strMsg != "")
             {
-                MessageBoxEx_Manager.ShowMessage(r.strMsg + "，付款失败");
+                MessageBox.Show(r.strMsg + "，付款失败");
                 return;
             }
 
             // The same amount is logged under two categories, slip payment and customer receipt.
-            wf_PublicOb.gf_WriteLog("客户票付款", "付款成功，总额为 " + Convert.ToDecimal(i_fp.stru_收款信息.金额).ToString("c2"));
-            wf_PublicOb.gf_WriteLog("客户收款", "付款成功，总额为 " + Convert.ToDecimal(i_fp.stru_收款信息.金额).ToString("c2"));
+            SaveLog.Write_App("客户票付款：付款成功，总额为 " + i_fp.stru_收款信息.金额.ToString("c2"));
+            SaveLog.Write_App("客户收款：付款成功，总额为 " + i_fp.stru_收款信息.金额.ToString("c2"));
             this.RefreshDgv();
             // Set only after a successful payment.
             _Is_已经收款 = true;
             // Printing uses the new payment record ID from the result, not the selected slips.
             if (i_fp._IsPrint)
-                gf_printByXls(r.Int_付款记录ID.ToString(), printType.打印票据);
+                ToPrint.print_收付款(biz_YingSF_rec.Query_oByID(r.Int_付款记录ID.ToString()), printType.直接打印);
             else
-                MessageBoxEx_Manager.ShowMessage("付款成功");
+                MessageBox.Show("付款成功");
         }
 
         private void CheckBox_CheckedChanged(object sender, EventArgs e)
@@ -75,7 +63,7 @@ namespace Finance
         private void Frm_CustomerPiaoPay_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The owner window is shown again when this one closes.
-            if(this.Owner!=null)this.Owner.Show(false);
+            if(this.Owner!=null)this.Owner.Show();
         }
 
         private void btn_销售明细_Click(object sender, EventArgs e)
@@ -107,7 +95,7 @@ namespace Finance
             String i_付款记录ID = GetSelectPiaoID();
             if (i_付款记录ID.Trim() == "")
             {
-                MessageBoxEx_Manager.ShowMessage("请先选择要打印的记录");
+                MessageBox.Show("请先选择要打印的记录");
                 return;
             }
             this.gf_printByXls(i_付款记录ID);
@@ -119,10 +107,10 @@ namespace Finance
             String i_付款记录ID = GetSelectPiaoID();
             if (i_付款记录ID.Trim() == "")
             {
-                MessageBoxEx_Manager.ShowMessage("请先选择要导出的记录");
+                MessageBox.Show("请先选择要导出的记录");
                 return;
             }
-            DataSet ds = new db_YingSF_rec().db_GetKehuYingSFRecordByID(i_付款记录ID);
+            DataSet ds = new db_YingSF_rec().SelectPiaoDetailBy顾客("采购票ID in (" + i_付款记录ID + ")");
             // With no rows the grid is cleared and no file dialog opens.
             if (ds == null || ds.Tables[0].Rows.Count <= 0)
             {
@@ -132,7 +120,7 @@ namespace Finance
 
             if (this.saveFileDialog.ShowDialog() == DialogResult.Cancel) return;
 
-            // The export reads from this grid, so it is bound before CreateExcelFromDataGridView
+            // The export reads from this grid, so it is bound before writeExcelFile
             // runs.
             dgv_明细Excel.DataSource = ds.Tables[0];
 
@@ -142,13 +130,13 @@ namespace Finance
 
             String strTitle = "客户票应收明细导出表";
 
-            if (CreateExcelFromDataGridView(dgv_明细Excel, strFileName, strTitle, ""))
+            if (dgvToExcel.writeExcelFile(dgv_明细Excel, strFileName, strTitle, ""))
             {
-                MessageBoxEx_Manager.ShowMessage("创建成功");
+                MessageBox.Show("创建成功");
             }
             else
             {
-                MessageBoxEx_Manager.ShowMessage("创建失败");
+                MessageBox.Show("创建失败");
             }
         }
     }

@@ -54,9 +54,9 @@ namespace Finance
                 foreach (Parameters.o_Finance_ZiChan o in oszi.objs)
                 {
                     TreeNode tn1 = new TreeNode(o.名称 + "：" + o.金额.ToString(Lan.DecimalPlaces));
-                    tn1.ImageKey = o.类别;
-                    tn1.SelectedImageKey = o.类别;
-                    tn1.Tag = o.ID;//将值储存到节点Tag中
+                    tn1.ImageKey = o.资产类别;
+                    tn1.SelectedImageKey = o.资产类别;
+                    tn1.Tag = o.资产分类ID;//将值储存到节点Tag中
                     tnTotal.Nodes.Add(tn1);
                 }
             }

@@ -3,14 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Finance.Sell_Pay;
 using Frame;
-using Finance.Exc;
 using System.Drawing.Printing;
-using stock;
-using Finance.Sup_Bill;
 using Parameters;
-using Finance.PayFor_Pro;
 namespace Finance
 {
     public partial class Frm_SuppliePiaoPay : FrmBaseSizeFrame
@@ -38,7 +33,7 @@ namespace Finance
             string selectPiaoID = this.GetSelectPiaoID();
             if (selectPiaoID.Trim() == "")
             {
-                MessageManager.ShowMsg("errY@无数据");
+                MessageBox.Show("无数据");
                 return;
             }
             PrintPiaoDetail(selectPiaoID);
@@ -53,12 +48,12 @@ namespace Finance
             string selectPiaoID = this.GetSelectPiaoID();
             if (selectPiaoID.Trim() == "")
             {
-                MessageManager.ShowMsg("errY@数据库中不存在该客户数据！");
+                MessageBox.Show("数据库中不存在该客户数据！");
                 return;
             }
             // The detail is read before the save dialog opens, so no file is asked for when there
             // is nothing to export. An empty result also clears the export grid.
-            DataSet dataSet = (DataSet)new db_YingSF_rec().Read_Null(selectPiaoID);
+            DataSet dataSet = new db_YingSF_rec().SelectPiaoDetailBy供应商("采购票ID in (" + selectPiaoID + ")");
             if (dataSet == null || dataSet.Tables[0].Rows.Count <= 0)
             {
                 this.dgv_明细Excel.DataSource = null;
@@ -68,18 +63,18 @@ namespace Finance
             {
                 return;
             }
-            // ToExcel writes from dgv_明细Excel, so the table is bound only after the user picks a
+            // writeExcelFile writes from dgv_明细Excel, so the table is bound only after the user picks a
             // file.
             this.dgv_明细Excel.DataSource = dataSet.Tables[0];
             string fileName = this.saveFileDialog.FileName;
             string sheetName = "";
-            if (this.dgv_明细Excel.ToExcel(fileName, sheetName, ""))
+            if (dgvToExcel.writeExcelFile(this.dgv_明细Excel, fileName, sheetName, ""))
             {
-                MessageManager.ShowMsg("info$导出文件成功！");
+                MessageBox.Show("导出文件成功！");
                 return;
             }
-            // Any false result from ToExcel is reported as empty data.
-            MessageManager.ShowMsg("errY@数据为空");
+            // Any false result from writeExcelFile is reported as empty data.
+            MessageBox.Show("数据为空");
         }
 
         private void btn_销售明细菜单_Click(object sender, EventArgs e)

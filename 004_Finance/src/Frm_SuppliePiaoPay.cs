@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Frame.Properties;
 using Frame;
-using Common.General_Deal;
 
 namespace Finance
 {

@@ -131,12 +131,12 @@ namespace Finance
             int tempint = 0;
             // TestBusy puts the ID holding the lock into tempint. The lock taken by Set_Busy is
             // released only in panel_编辑窗口容器_VisibleChanged, when the container is hidden again.
-            if (My_System.忙状态控制.TestBusy_收付款(My_System.BusyState_收付款.顾客付供应商, os_Supplier.供应商ID, ref tempint))
+            if (Parameters.My_System.忙状态控制.TestBusy_收付款(Parameters.My_System.BusyState_收付款.顾客付供应商, os_Supplier.供应商ID, ref tempint))
             {
                 MessageBox.Show("加锁:" + tempint.ToString() + "被占用");
                 return;
             }
-            if (!My_System.忙状态控制.Set_Busy_收付款(Parameters.My_System.BusyState_收付款.顾客付供应商, os_Supplier.供应商ID))
+            if (!Parameters.My_System.忙状态控制.Set_Busy_收付款(Parameters.My_System.BusyState_收付款.顾客付供应商, os_Supplier.供应商ID))
             {
                 MessageBox.Show("【金额变化为负】已经正在执行，你稍等一下");
                 return ;
@@ -216,7 +216,7 @@ namespace Finance
             {
                 this.RefreshData();
             }
-            if (!My_System.忙状态控制.CancelBusy_收付款(My_System.BusyState_收付款.顾客付供应商))
+            if (!Parameters.My_System.忙状态控制.CancelBusy_收付款(Parameters.My_System.BusyState_收付款.顾客付供应商))
             {
                 MessageBox.Show("收款窗口正在释放...");
             }
@@ -443,8 +443,8 @@ namespace Finance
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不控制;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(55, 5);
             this.txt_拼音码.Name = "txt_拼音码";
             this.txt_拼音码.Size = new System.Drawing.Size(106, 23);
@@ -462,8 +462,8 @@ namespace Finance
             this.txt_应付额.DecimalPlaces = 2;
             this.txt_应付额.FocusHighlightEnabled = true;
             this.txt_应付额.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_应付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不控制;
-            this.txt_应付额.InputType = Frame.TextNumBox.enumInputType.Decimal;
+            this.txt_应付额.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_应付额.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_应付额.Location = new System.Drawing.Point(446, 5);
             this.txt_应付额.Name = "txt_应付额";
             this.txt_应付额.Size = new System.Drawing.Size(55, 23);
@@ -478,8 +478,8 @@ namespace Finance
             this.txt_名称.Border.Class = "TextBoxBorder";
             this.txt_名称.DecimalPlaces = 0;
             this.txt_名称.FocusHighlightEnabled = true;
-            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不控制;
-            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.String;
+            this.txt_名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_名称.Location = new System.Drawing.Point(216, 5);
             this.txt_名称.Name = "txt_名称";
             this.txt_名称.Size = new System.Drawing.Size(106, 23);

@@ -27,3 +27,16 @@ namespace Finance
         }
     }
 }
+
+namespace Frame.ADO
+{
+    // Frm_SuppliePiaoPay's hidden strings go through this lookup; like the ones above it answers
+    // from Frame's stand-in string table (string.Empty).
+    internal static class LocalAL
+    {
+        internal static string GetLan(int id)
+        {
+            return btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(id);
+        }
+    }
+}

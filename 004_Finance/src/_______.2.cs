@@ -12,12 +12,12 @@ namespace Finance
 	{
         [MethodImpl(MethodImplOptions.NoInlining)]private void ShowWangLaiDetail(int rowIndex)
         {
-            string 类型=dgv_往来.Rows[rowIndex].Cells["类型"].Value.ToString();
+            string 类型=Frame.DataType.string_from_obj(dgv_往来.Rows[rowIndex].Cells["记录类型"].Value);
             string id="";
             // Payment rows carry no 票ID, so the detail id falls back to 付款记录ID.
-            if(dgv_往来.Rows[rowIndex].Cells["票ID"].Value==null || dgv_往来.Rows[rowIndex].Cells["票ID"].Value.ToString().Trim()=="")
+            if(dgv_往来.Rows[rowIndex].Cells["入库票ID_票"].Value==null || dgv_往来.Rows[rowIndex].Cells["入库票ID_票"].Value.ToString().Trim()=="")
                 id=dgv_往来.Rows[rowIndex].Cells["付款记录ID"].Value.ToString();
-            else id=dgv_往来.Rows[rowIndex].Cells["票ID"].Value.ToString();
+            else id=dgv_往来.Rows[rowIndex].Cells["入库票ID_票"].Value.ToString();
             // Checked before the type split; otherwise these rows would fall into the purchase
             // invoice branch.
             if(类型.Trim()=="核销" || 类型.Trim()=="期初")
@@ -48,7 +48,7 @@ namespace Finance
             // Clicks on the column header or row header give index -1 and are ignored.
             if(e.RowIndex>=0 && e.ColumnIndex>=0)
             {
-                if(dgv_往来.Columns[e.ColumnIndex].Name=="摘要")
+                if(dgv_往来.Columns[e.ColumnIndex].Name=="btn_明细查询")
                     ShowWangLaiDetail(e.RowIndex);
           
             }
@@ -62,7 +62,7 @@ namespace Finance
             db_YingSF_rec ysfrec=new db_YingSF_rec();
             for(int i=0;i<dgv_往来.Rows.Count;++i)
             {
-                if (dgv_往来.Rows[i].Cells["票ID"].Value==null || dgv_往来.Rows[i].Cells["票ID"].Value.ToString().Trim()=="")
+                if (dgv_往来.Rows[i].Cells["入库票ID_票"].Value==null || dgv_往来.Rows[i].Cells["入库票ID_票"].Value.ToString().Trim()=="")
                 {
                     // Columns are addressed by position here, so reordering the grid changes which
                     // cells are reset.
@@ -74,23 +74,23 @@ namespace Finance
                 {
                     for (int j = 9; j < 18; ++j)
                         dgv_往来.Rows[i].Cells[j].Style.BackColor = Color.White;
-                    // Rows without a payment id keep whatever 行号 text they already had.
+                    // Rows without a payment id keep whatever 操作员_票 text they already had.
                     continue;
                 }
 
                 string id = dgv_往来.Rows[i].Cells["付款记录ID"].Value.ToString();
-                if (dgv_往来.Rows[i].Cells["类型"].Value.ToString() == "期初")
+                if (Frame.DataType.string_from_obj(dgv_往来.Rows[i].Cells["记录类型"].Value) == "期初")
                 {
-                    dgv_往来.Rows[i].Cells["行号"].Value = "期初";
+                    dgv_往来.Rows[i].Cells["操作员_票"].Value = "期初";
                     continue;
                 }
 
-                // A count of 0 leaves 行号 unchanged.
-                int count = ysfrec.GetPiaoCount(id);
+                // A count of 0 leaves 操作员_票 unchanged.
+                int count = ysfrec.Select_Detail数目(id);
                 if (count == 1)
-                    dgv_往来.Rows[i].Cells["行号"].Value = "票号:" + ysfrec.GetPiaoNo(id);
+                    dgv_往来.Rows[i].Cells["操作员_票"].Value = "票号:" + ysfrec.Select_In票号By付款记录ID(id);
                 else if (count > 1)
-                    dgv_往来.Rows[i].Cells["行号"].Value = count.ToString() + "张票";
+                    dgv_往来.Rows[i].Cells["操作员_票"].Value = count.ToString() + "张票";
             }
 
         }
@@ -100,17 +100,17 @@ namespace Finance
 		[MethodImpl(MethodImplOptions.NoInlining)]private void btn_查找当前票付款单_Click(object sender, EventArgs e)
         {
             if (dgv_往来.CurrentRow == null) return;
-            if (dgv_往来.CurrentRow.Cells["票ID"].Value == null) return;
-            if (dgv_往来.CurrentRow.Cells["票ID"].Value.ToString() == "") return;
+            if (dgv_往来.CurrentRow.Cells["入库票ID_票"].Value == null) return;
+            if (dgv_往来.CurrentRow.Cells["入库票ID_票"].Value.ToString() == "") return;
             {
-                string 票ID = dgv_往来.CurrentRow.Cells["票ID"].Value.ToString();
-                string 字母 = dgv_往来.CurrentRow.Cells["字母"].Value.ToString();
+                string 票ID = dgv_往来.CurrentRow.Cells["入库票ID_票"].Value.ToString();
+                string 字母 = Frame.DataType.string_from_obj(dgv_往来.CurrentRow.Cells["记录类型"].Value);
                 int 票号;
                 // The parsed number, not the cell text, goes into the filter; a non-numeric 票ID is
                 // reported as having no payment.
                 if (!int.TryParse(票ID, out 票号)) { MessageBox.Show("无付款可定位"); return; }
-                string filter = " where 票ID=" + 票号 + " order by 付款记录ID";
-                os_YingSF_rec objs_temp = db_YingSF_rec.Query(filter);
+                string filter = "SELECT * FROM 付款记录 WHERE 付款记录ID IN (SELECT 付款记录ID FROM 应收应付明细 WHERE 采购票ID = " + 票号 + ") ORDER BY 付款记录ID";
+                os_YingSF_rec objs_temp = biz_YingSF_rec.Query_应收付记录(filter);
                 if (objs_temp == null || objs_temp.objs == null) { MessageBox.Show("无付款可定位"); return; }
 
                 if (objs_temp.objs.Length == 0)
@@ -149,7 +149,7 @@ namespace Finance
                      continue;
                 temp = int.Parse(rowTemp.Cells["付款记录ID"].Value.ToString());
                 if (temp == 付款记录ID)
-                    dgv_往来.CurrentCell = rowTemp.Cells["摘要"];
+                    dgv_往来.CurrentCell = rowTemp.Cells["btn_明细查询"];
             
             }
         }

@@ -61,6 +61,7 @@ CREATE TABLE Finance_ZiChan (资产分类ID INTEGER PRIMARY KEY AUTOINCREMENT, �
 CREATE TABLE ComputerLogin (本机号 INTEGER PRIMARY KEY AUTOINCREMENT, 是否上线 int DEFAULT 0, 登录时间 varchar(20), 退出时间 varchar(20), 机器编号 varchar(100));
 CREATE TABLE ChangeGroup (班组ID INTEGER PRIMARY KEY AUTOINCREMENT, 交班时间 varchar(20), 交班操作员 varchar(50), 接班操作员 varchar(50), 收款金额 decimal(18,4) DEFAULT 0, 交班金额 decimal(18,4) DEFAULT 0, 备注 varchar(255));
 CREATE TABLE UsedInfo (日期 varchar(20), 模块名称 varchar(100), 频率 int DEFAULT 0);
+CREATE TABLE doc_small_items (MainID INTEGER PRIMARY KEY AUTOINCREMENT, 小资料类型 varchar(50), 名称 varchar(100), 序号 int DEFAULT 0, 备注 varchar(255));
 
 -- Data layer tables of 009_Parameters (db_/biz_ classes; columns = their SqlBuilder fields and o_ properties)
 CREATE TABLE GoodsType (分类ID INTEGER PRIMARY KEY AUTOINCREMENT, 上级ID int DEFAULT 0, 分类编号 varchar(50), 名称 varchar(50), 序号 int DEFAULT 0);

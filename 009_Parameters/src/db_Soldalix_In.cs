@@ -34,7 +34,7 @@ namespace Parameters
 
 		public bool DeleteByCond(string cond)
 		{
-			string strSQL="delete from xw_YS_入库帐";
+			string strSQL="delete from YS_入库帐";
 			strSQL+=" where "+cond;
 			return dbFunction.ExecuteSQL(strSQL);
 		}
@@ -201,7 +201,7 @@ namespace Parameters
 
 		public bool Delete(string str_入库帐ID)
 		{
-			string strSQL="delete from xw_YS_入库帐";
+			string strSQL="delete from YS_入库帐";
 			strSQL+=" where 入库帐ID='"+ToSqlText(str_入库帐ID)+"'";
 			return dbFunction.ExecuteSQL(strSQL);
 		}

@@ -12,7 +12,8 @@ namespace Stock
     /// </summary>
     public partial class Frm_InLib : FrmBaseFrame
     {
-        private Frm_InLib_Edit _FrmInLibEdit;
+        /// <summary>编辑窗口容器里的入库单(Frm_InLib_Edit) 或新商品入库单(Frm_InLib_EditNew)</summary>
+        private Form _FrmInLibEdit;
         private System.ComponentModel.IContainer components;
 
         public Frm_InLib()
@@ -34,7 +35,7 @@ namespace Stock
         private void Frm_InLib_FormClosing(object sender, FormClosingEventArgs e)
         {
             // An open editor asks about its unsaved slip; cancelling there keeps this window open.
-            Frm_InLib_Edit f = _FrmInLibEdit;
+            Form f = _FrmInLibEdit;
             if (f != null && !f.IsDisposed)
             {
                 f.Close();
@@ -61,7 +62,7 @@ namespace Stock
         private void refresh_List草稿()
         {
             lstv_草稿.Items.Clear();
-            os_Piao_In os = biz_Piao_In.Query_osByCond("票状态='" + 采购入库单.票状态_草稿 + "' order by 入库票ID desc");
+            os_Piao_In os = biz_Piao_In.Query_osByCond("票状态='" + 采购入库单.票状态_草稿 + "' and 入库方式<>'" + 采购入库单.期初入库 + "' order by 入库票ID desc");
             if (os == null)
             {
                 return;
@@ -184,28 +185,44 @@ namespace Stock
         /// <summary>在编辑窗口容器里打开入库单(str_入库票ID 空为新票)</summary>
         private void Open_入库单(string str_入库票ID, string str_窗口状态, string str_入库方式)
         {
-            Frm_InLib_Edit f = _FrmInLibEdit;
+            Frm_InLib_Edit f = new Frm_InLib_Edit();
+            f._PiaoType = str_入库方式;
+            f._WindowState = str_窗口状态;
+            f._PiaoInID = str_入库票ID;
+            Open_编辑窗口(f);
+        }
+
+        /// <summary>在编辑窗口容器里打开新商品入库单(str_入库票ID 空为新票)</summary>
+        private void Open_新商品入库单(string str_入库票ID, string str_窗口状态)
+        {
+            Frm_InLib_EditNew f = new Frm_InLib_EditNew();
+            f._WindowState = str_窗口状态;
+            f._PiaoInID = str_入库票ID;
+            Open_编辑窗口(f);
+        }
+
+        private void Open_编辑窗口(Form frm)
+        {
+            Form f = _FrmInLibEdit;
             if (f != null && !f.IsDisposed)
             {
                 // Closing the open slip may be cancelled by its save question.
                 f.Close();
                 if (!f.IsDisposed)
                 {
+                    frm.Dispose();
                     return;
                 }
             }
-            _FrmInLibEdit = new Frm_InLib_Edit();
-            _FrmInLibEdit.TopLevel = false;
-            _FrmInLibEdit.FormBorderStyle = FormBorderStyle.None;
-            _FrmInLibEdit._PiaoType = str_入库方式;
-            _FrmInLibEdit._WindowState = str_窗口状态;
-            _FrmInLibEdit._PiaoInID = str_入库票ID;
-            panel_编辑窗口容器.Controls.Add(_FrmInLibEdit);
-            _FrmInLibEdit.Dock = DockStyle.Fill;
+            _FrmInLibEdit = frm;
+            frm.TopLevel = false;
+            frm.FormBorderStyle = FormBorderStyle.None;
+            panel_编辑窗口容器.Controls.Add(frm);
+            frm.Dock = DockStyle.Fill;
             panel_编辑窗口容器.Dock = DockStyle.Fill;
             panel_编辑窗口容器.Visible = true;
             panel_编辑窗口容器.BringToFront();
-            _FrmInLibEdit.Show();
+            frm.Show();
         }
 
         /// <summary>编辑窗口关闭(容器隐藏)后刷新两个列表</summary>
@@ -227,10 +244,8 @@ namespace Stock
 
         private void btn_新商品入库_Click(object sender, EventArgs e)
         {
-            // A new slip whose goods picker opens at once; new goods are added in the picker.
-            Open_入库单("", "新增票", 采购入库单.采购入库);
-            Frm_InLib_Edit f = _FrmInLibEdit;
-            f.BeginInvoke(new MethodInvoker(f.Do_选择商品));
+            // New goods are typed straight into the slip's grid; approval creates their goods records.
+            Open_新商品入库单("", "新增票");
         }
 
         private void btn_打开_Click(object sender, EventArgs e)
@@ -238,6 +253,11 @@ namespace Stock
             o_Piao_In oPiaoIn = Selected_Piao(lstv_草稿);
             if (oPiaoIn == null)
             {
+                return;
+            }
+            if (oPiaoIn.新商品标志 == 1)
+            {
+                Open_新商品入库单(oPiaoIn.入库票ID.ToString(), "修改票");
                 return;
             }
             Open_入库单(oPiaoIn.入库票ID.ToString(), "修改票", oPiaoIn.入库方式);

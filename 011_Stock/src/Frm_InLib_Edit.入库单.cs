@@ -51,7 +51,7 @@ namespace Stock
 
         private bool is_只读
         {
-            get { return _WindowState == "只读票" || (_oPiaoIn != null && _oPiaoIn.票状态 == 采购入库单.票状态_已审核); }
+            get { return _WindowState == "只读票" || (_oPiaoIn != null && 采购入库单.is_已审核(_oPiaoIn)); }
         }
 
         #region 装载
@@ -508,12 +508,6 @@ namespace Stock
             set_刷新合计();
             ReSet_btn_选择商品_position();
             dgv_Main.CurrentCell = row.Cells["数量"];
-        }
-
-        /// <summary>宿主(新商品入库)开新票后直接选商品</summary>
-        internal void Do_选择商品()
-        {
-            btn_选择商品.PerformClick();
         }
 
         private void btn_选择商品_Enter(object sender, EventArgs e)

@@ -22,32 +22,36 @@ namespace Stock
             int  id    = 0;
 
             o_Soldalix_InNew oSoldalixNew = new o_Soldalix_InNew();
-            oSoldalixNew.ID       = to.x_32(getCellText(row.Cells[this.ID]));
-            oSoldalixNew.商品ID   = to.x_32(getCellText(row.Cells["商品ID"]));
-            oSoldalixNew.数量      = to.x_18(getCellText(row.Cells["数量"]));
-            oSoldalixNew.进价      = to.x_18(getCellText(row.Cells["进价"]));
-            oSoldalixNew.金额      = to.x_18(getCellText(row.Cells["金额"]));
-            oSoldalixNew.副数量    = to.x_18(getCellText(row.Cells["副数量"]));
+            oSoldalixNew.入库帐ID      = ToInt(getCellText(row.Cells[入库帐ID.Name]));
+            oSoldalixNew.入库票ID = ToInt(getCellText(row.Cells["入库票ID"]));
+            oSoldalixNew.序号     = ToInt(getCellText(row.Cells["序号"]));
+            oSoldalixNew.时间     = DateTime.Now;
+            oSoldalixNew.序列号   = getCellText(row.Cells["序列号"]);
+            oSoldalixNew.商品ID   = ToInt(getCellText(row.Cells["商品ID"]));
+            oSoldalixNew.数量      = ToDecimal(getCellText(row.Cells["数量"]));
+            oSoldalixNew.进价      = ToDecimal(getCellText(row.Cells["进价"]));
+            oSoldalixNew.金额      = ToDecimal(getCellText(row.Cells["金额"]));
+            oSoldalixNew.副数量    = ToDecimal(getCellText(row.Cells["副数量"]));
             oSoldalixNew.批号      = getCellText(row.Cells["批号"]);
             oSoldalixNew.单位      = getCellText(row.Cells["单位"]);
             oSoldalixNew.分类编号   = getCellText(row.Cells["分类编号"]);
             oSoldalixNew.副单位    = getCellText(row.Cells["副单位"]);
             oSoldalixNew.规格      = getCellText(row.Cells["规格"]);
-            oSoldalixNew.零售价    = to.x_18(getCellText(row.Cells["零售价"]));
+            oSoldalixNew.零售价    = ToDecimal(getCellText(row.Cells["零售价"]));
             oSoldalixNew.品名      = getCellText(row.Cells["品名"]);
             oSoldalixNew.品牌      = getCellText(row.Cells["品牌"]);
             oSoldalixNew.条码      = getCellText(row.Cells["条码"]);
-            oSoldalixNew.帐备注    = getCellText(row.Cells["单元格备注"]);
+            oSoldalixNew.帐备注    = getCellText(row.Cells["备注"]);
             oSoldalixNew.商家编码   = getCellText(row.Cells["商家编码"]);
-            oSoldalixNew.预警下限   = to.x_18(getCellText(row.Cells["预警下限"]));
-            oSoldalixNew.默认进价   = to.x_18(getCellText(row.Cells["默认进价"]));
-            oSoldalixNew.参考售价1  = to.x_18(getCellText(row.Cells["参考售价1"]));
-            oSoldalixNew.参考售价2  = to.x_18(getCellText(row.Cells["参考售价2"]));
-            oSoldalixNew.参考售价3  = to.x_18(getCellText(row.Cells["参考售价3"]));
-            oSoldalixNew.最低限价   = to.x_18(getCellText(row.Cells["最低限价"]));
-            oSoldalixNew.备注      = to.x_string(getCellText(row.Cells["备注"]));
+            oSoldalixNew.预警下限   = ToDecimal(getCellText(row.Cells["预警下限"]));
+            oSoldalixNew.默认进价   = ToDecimal(getCellText(row.Cells["默认进价"]));
+            oSoldalixNew.参考售价1  = ToDecimal(getCellText(row.Cells["参考售价1"]));
+            oSoldalixNew.参考售价2  = ToDecimal(getCellText(row.Cells["参考售价2"]));
+            oSoldalixNew.参考售价3  = ToDecimal(getCellText(row.Cells["参考售价3"]));
+            oSoldalixNew.最低限价   = ToDecimal(getCellText(row.Cells["最低限价"]));
+            oSoldalixNew.备注      = getCellText(row.Cells["商品备注"]);
 
-            string date = to.x_string(getCellText(row.Cells["有效期"]));
+            string date = getCellText(row.Cells["有效期"]);
             // A blank expiry cell leaves 有效期 unset. Only non-blank text is parsed.
             if (date != "")
             {
@@ -61,7 +65,7 @@ namespace Stock
                 {
                     // A bad date returns false before Add or Update runs, so nothing is saved for
                     // this row.
-                    FrmErrorBox.ShowBox("商品有效期格式不正确");
+                    MessageBox.Show("商品有效期格式不正确");
                     return false;
                 }
             }
@@ -71,7 +75,7 @@ namespace Stock
             {
                 isNew = Parameters.biz_Soldalix_InNew.Add(oSoldalixNew, ref id);
                 // The id from Add is written into the row's ID cell before the result is checked.
-                row.Cells[this.ID].Value = id;
+                row.Cells[入库帐ID.Name].Value = id;
                 if (!isNew)
                 {
                     return false;
@@ -133,8 +137,8 @@ namespace Stock
             {
                 dgv_Main.CurrentRow.Cells["有效期"].Value = oSoldalix.有效期;
             }
-            dgv_Main.CurrentRow.Cells["单元格备注"].Value = oSoldalix.帐备注;
-            dgv_Main.CurrentRow.Cells["备注"].Value = oSoldalix.备注;
+            dgv_Main.CurrentRow.Cells["备注"].Value = oSoldalix.帐备注;
+            dgv_Main.CurrentRow.Cells["商品备注"].Value = oSoldalix.备注;
 
             //编码和类别初始化
             if (oSoldalix.分类编号 != "" && dict_分类.ContainsKey(oSoldalix.分类编号))

@@ -54,109 +54,6 @@ namespace Stock
 
         #region 控件
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Panel panel_Bottom;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip_回收站;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-        private System.Windows.Forms.Panel panel2;
-        private System.Windows.Forms.Panel ImgPanel_Center;
-        private System.Windows.Forms.Panel panel_PicTop;
-        private System.Windows.Forms.Panel panel10;
-        private System.Windows.Forms.Panel ImgPanel_Left2;
-        private System.Windows.Forms.Panel ImgPanel_Left1;
-        private System.Windows.Forms.Panel panel7;
-        private System.Windows.Forms.Panel ImgPanel_Right2;
-        private System.Windows.Forms.Panel ImgPanel_Right1;
-        private System.Windows.Forms.Panel panel14;
-        private System.Windows.Forms.Panel ImgPanel_Bottom;
-        private System.Windows.Forms.Panel ImgPanel_LeftBottom;
-        private System.Windows.Forms.Panel ImgPanel_RightBottom;
-        private System.Windows.Forms.Panel panel13;
-        private System.Windows.Forms.Panel ImgPanel_Top;
-        private System.Windows.Forms.Label lb_PiaoTitle;
-        private Frame.MyControls.LableLine lableLine2;
-        private Frame.MyControls.LableLine lableLine1;
-        private System.Windows.Forms.Panel ImgPanel_LeftTop;
-        private System.Windows.Forms.Panel ImgPanel_RightTop;
-        private DevComponents.Editors.DateTimeAdv.DateTimeInput dtp_日期;
-        private DevComponents.DotNetBar.Controls.TextBoxX txt_供应商IME;
-        private System.Windows.Forms.Label label4;
-        private Frame.MyControls.LableLine txt_票号;
-        private System.Windows.Forms.Label lb_采购员;
-        private Frame.MyControls.LableLine txt_供应商;
-        private System.Windows.Forms.Label lb_供应商;
-        private System.Windows.Forms.Label label1;
-        private DevComponents.DotNetBar.ButtonX btn_供应商;
-        private System.Windows.Forms.Label label2;
-        private Common.MyComboBox cb_仓库;
-        private Common.MyComboBox cb_采购员;
-        private Frame.MyControls.LableLine txt_采购员;
-        private Frame.MyControls.LableLine txt_仓库;
-        private System.Windows.Forms.DataGridView dgv_Main;
-        private DevComponents.DotNetBar.ButtonX btn_回收站;
-        private DevComponents.DotNetBar.ButtonX btn_删除单据;
-        private DevComponents.DotNetBar.ButtonX btn_打印入库单;
-        private DevComponents.DotNetBar.ButtonX btn_审核入库;
-        private DevComponents.DotNetBar.ButtonX btn_选择商品;
-        private Frame.MyControls.LableLine txt_金额;
-        private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Label label7;
-        private Frame.MyControls.LableLine txt_数量;
-        private System.Windows.Forms.Label lb_金额;
-        private Frame.MyControls.LableLine txt_品种;
-        private System.Windows.Forms.Label lb_备注;
-        private Common.MyComboBox cb_备注;
-        private Frame.MyControls.LableLine txt_备注;
-        private Frame.MyControls.LableLine txt_日期;
-        private DevComponents.DotNetBar.BalloonTip balloonTip_供应商;
-        private Common.btn_SmallDoc btn_小资料;
-        private Frame.TextNumBox txt_单据号;
-        private System.Windows.Forms.Label lb_单据号标示;
-        private Frame.MyControls.LableLine lb_单据号;
-        private DevComponents.DotNetBar.ButtonX btn_从Excel导入;
-        private System.Windows.Forms.Label label5;
-        private Frame.MyControls.dgvToolButton dgvToolButton_表格设置;
-        private DevComponents.DotNetBar.ButtonX btn_商品菜单;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip_设置序列号;
-        private System.Windows.Forms.ToolStripMenuItem 填充分类ToolStripMenuItem;
-        private System.Windows.Forms.Label label3;
-        private DevComponents.DotNetBar.ButtonX btn_打印价签;
-        private DevComponents.DotNetBar.ButtonX btn_选择已有商品;
-        private System.Windows.Forms.Label label8;
-        private Frame.MyControls.LableLine txt_重复检测;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 分类;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 品名;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 规格;
-        private Frame.DataGridViewComboEditBoxColumn 单位;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 数量;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 进价;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 金额;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 副数量;
-        private Frame.DataGridViewComboEditBoxColumn 副单位;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 零售价;
-        private Frame.DataGridViewComboEditBoxColumn 品牌;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 批号;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 序列号;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 条码;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 商家编码;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 商品资料;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 有效期;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 商品备注;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 预警下限;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 默认进价;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 参考售价1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 参考售价2;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 参考售价3;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 最低限价;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 备注;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 空白;
-        private System.Windows.Forms.DataGridViewButtonColumn btn_删除行;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 分类编号;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 商品ID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 入库票ID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 入库帐ID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 序号;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 要保存吗;
         #endregion
 
         #region 读取方法
@@ -167,7 +64,7 @@ namespace Stock
         /// <param name="inPiaoID"></param>
         private void Read_Soldalix_To_Dgv(int inPiaoID)
         {
-            DataSet dsSoldalix = (DataSet)new db_Soldalix_InNew().GetOneBySZ(inPiaoID.ToString());
+            DataSet dsSoldalix = new db_Soldalix_InNew().Select_重复录入新品("入库票ID=" + inPiaoID.ToString());
             // A null result or one with no tables leaves the grid as it was.
             if (dsSoldalix == null || dsSoldalix.Tables.Count == 0) return;
             DataTable dt_商品资料缓存 = null;
@@ -176,7 +73,7 @@ namespace Stock
             if (dsSoldalix.Tables[0].Rows.Count > 100)
             {
                 //行数较多时先读取所有商品
-                DataSet dsGoods = (DataSet)new Parameters.db_Goods().GetAll();
+                DataSet dsGoods = new Parameters.db_Goods().SelectAll();
                 // If the goods read returns null, the cache stays null and the rows are still
                 // loaded.
                 if (dsGoods != null) dt_商品资料缓存 = dsGoods.Tables[0];
@@ -206,8 +103,11 @@ namespace Stock
 
             // Cells are filled directly from the ledger row by matching column name, so each of
             // these columns must exist in the ledger table.
+            dgvRow.Cells[入库帐ID.Name].Value = DataRow[入库帐ID.Name];
+            dgvRow.Cells[入库票ID.Name].Value = DataRow[入库票ID.Name];
             dgvRow.Cells[序号.Name].Value = DataRow[序号.Name];
-            dgvRow.Cells[分类.Name].Value = DataRow[分类.Name];
+            dgvRow.Cells[分类编号.Name].Value = DataRow[分类编号.Name];
+            dgvRow.Cells[分类.Name].Value = get_分类名称(Convert.ToString(DataRow[分类编号.Name]));
             dgvRow.Cells[品名.Name].Value = DataRow[品名.Name];
             dgvRow.Cells[规格.Name].Value = DataRow[规格.Name];
             dgvRow.Cells[单位.Name].Value = DataRow[单位.Name];
@@ -224,8 +124,19 @@ namespace Stock
             dgvRow.Cells[序列号.Name].Value = DataRow[序列号.Name];
 
             dgvRow.Cells[条码.Name].Value = DataRow[条码.Name];
-            dgvRow.Cells[备注.Name].Value = DataRow[备注.Name];
+            dgvRow.Cells[品牌.Name].Value = DataRow[品牌.Name];
+            dgvRow.Cells[商家编码.Name].Value = DataRow[商家编码.Name];
+            dgvRow.Cells[有效期.Name].Value = DataRow[有效期.Name];
+            dgvRow.Cells[预警下限.Name].Value = DataRow[预警下限.Name];
+            dgvRow.Cells[默认进价.Name].Value = DataRow[默认进价.Name];
+            dgvRow.Cells[参考售价1.Name].Value = DataRow[参考售价1.Name];
+            dgvRow.Cells[参考售价2.Name].Value = DataRow[参考售价2.Name];
+            dgvRow.Cells[参考售价3.Name].Value = DataRow[参考售价3.Name];
+            dgvRow.Cells[最低限价.Name].Value = DataRow[最低限价.Name];
+            dgvRow.Cells[商品备注.Name].Value = DataRow["备注"];
+            dgvRow.Cells[备注.Name].Value = DataRow["帐备注"];
             dgvRow.Cells[商品ID.Name].Value = DataRow[商品ID.Name];
+            dgvRow.Cells[要保存吗.Name].Value = "0";
             // In edit mode the row keeps only the ledger values and Get_已存在商品 is never called.
             if (_WindowState == "edit") return;//edit
 
@@ -246,14 +157,12 @@ namespace Stock
         {
             // Every failure below throws into the catch, so one rollback undoes the note insert or
             // update and any ledger writes together.
-            base_db.dbFunction.beginTransaction();
+            base_db.dbFunction.BeginTransaction();
             try
             {
                 if (SaveState == "add")//增加
                 {
                     //添加票
-                    oPiaoIn.保存人ID = My_System.g_oUser_Login.ID;
-                    oPiaoIn.最后修改人ID = My_System.g_oUser_Login.ID;
                     int ipiaoid = 0;
                     if (!biz_Piao_In.Add(oPiaoIn, ref ipiaoid))
                     {
@@ -261,21 +170,16 @@ namespace Stock
                     }
                     // The new ID is written back onto oPiaoIn so that the row loop below can stamp
                     // it into every row.
-                    oPiaoIn.ID = ipiaoid;
-                    if (!biz_My_RightGrant_BusyState.PipeiByID_Changge(Parameters.My_System.BusyState_功能.采购商品入库, _oPiaoIn.ID))
-                    {
-                        throw new Exception("保存繁忙状态失败");
-                    }
+                    oPiaoIn.入库票ID = ipiaoid;
                 }
-                if (SaveState == "edit")//编辑票数据,但不修改帐数据
+                if (SaveState == "edit")//编辑票数据
                 {
-                    // The audit flag is read from the stored note, not from the object passed in,
+                    // The audit state is read from the stored note, not from the object passed in,
                     // so a stale form cannot bypass the check.
-                    o_Piao_In oP = (Parameters.o_Piao_In)Parameters.biz_Piao_In.GetOneByID(oPiaoIn.ID.ToString());
+                    o_Piao_In oP = biz_Piao_In.Query_oByID(oPiaoIn.入库票ID.ToString());
                     if (oP == null) throw new Exception("没有查找到相关票据信息，保存失败");
-                    // Notes already marked as audited ("是") cannot be saved from here.
-                    if (oP.是否审核 == "是") throw new Exception("单据已审核过，如需要修改，请联系管理员解锁");
-                    if (!biz_Piao_In.Update_Piao(oPiaoIn)) throw new Exception("单据保存失败，请稍后再试");
+                    if (oP.票状态 != 采购入库单.票状态_草稿) throw new Exception("单据已审核过，不能修改");
+                    if (!new db_Piao_In().Update(oPiaoIn)) throw new Exception("单据保存失败，请稍后再试");
                 }
 
                 // Rows are renumbered from 1 in grid order, skipping the placeholder, so the
@@ -287,7 +191,7 @@ namespace Stock
                     if (dgvRow.IsNewRow) continue;
                     // The note ID and the row numbers are written into the grid cells before
                     // save_all_soldalix runs.
-                    dgvRow.Cells[入库票ID.Name].Value = oPiaoIn.ID;
+                    dgvRow.Cells[入库票ID.Name].Value = oPiaoIn.入库票ID;
                     dgvRow.Cells[序号.Name].Value = iSign++;
                 }
 
@@ -296,7 +200,7 @@ namespace Stock
                 // the note saved above.
                 if (mysg != "") throw new Exception("保存帐失败，" + mysg);
 
-                base_db.dbFunction.commitTransaction();
+                base_db.dbFunction.Commit();
                 // An empty string means success. Any other value is the error message.
                 return "";
             }
@@ -304,7 +208,7 @@ namespace Stock
             {
                 // The exception is not rethrown. Its message becomes the return value, so callers
                 // must test for a non-empty string.
-                base_db.dbFunction.rollbackTransaction(ex);
+                base_db.dbFunction.RollBack(ex);
                 return ex.Message;
             }
         }

@@ -267,18 +267,14 @@ namespace Stock
             this.dgvToolButton_表格设置.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_表格设置.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvToolButton_表格设置.ColorTable = DevComponents.DotNetBar.eButtonColor.Orange;
-            this.dgvToolButton_表格设置.DataGridView = this.dgv_Main;
-            this.dgvToolButton_表格设置.DataTable = null;
-            this.dgvToolButton_表格设置.HasHaveBorder = true;
+            this.dgvToolButton_表格设置.dgv_Using = this.dgv_Main;
             this.dgvToolButton_表格设置.Location = new System.Drawing.Point(915, 23);
-            this.dgvToolButton_表格设置.MenuDirection = System.Windows.Forms.ToolStripDropDownDirection.Default;
+            this.dgvToolButton_表格设置.menuLocation = System.Windows.Forms.ToolStripDropDownDirection.Default;
             this.dgvToolButton_表格设置.Name = "dgvToolButton_表格设置";
-            this.dgvToolButton_表格设置.ProductKey = "";
             this.dgvToolButton_表格设置.Size = new System.Drawing.Size(96, 23);
             this.dgvToolButton_表格设置.TabIndex = 49;
             this.dgvToolButton_表格设置.Text = "表格设置";
             this.dgvToolButton_表格设置.Tooltip = "";
-            this.dgvToolButton_表格设置.WatermarkText = "";
             // 
             // dgv_Main
             // 
@@ -883,10 +879,6 @@ namespace Stock
             // 
             // txt_单据号
             // 
-            this.txt_单据号.AllowEmpty = true;
-            this.txt_单据号.AllowLetter = true;
-            this.txt_单据号.AllowNumber = true;
-            this.txt_单据号.AllowSymbol = true;
             this.txt_单据号.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             // 
@@ -896,8 +888,8 @@ namespace Stock
             this.txt_单据号.DecimalPlaces = 0;
             this.txt_单据号.FocusHighlightEnabled = true;
             this.txt_单据号.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_单据号.InputCharControl = Frame.TextNumBox.enum_字符输入控制.大写;
-            this.txt_单据号.InputType = Frame.TextNumBox.enumInputType.字符;
+            this.txt_单据号.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_单据号.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_单据号.Location = new System.Drawing.Point(524, 36);
             this.txt_单据号.MaxLength = 40;
             this.txt_单据号.Name = "txt_单据号";
@@ -1099,19 +1091,14 @@ namespace Stock
             // 
             // cb_仓库
             // 
-            this.cb_仓库.AllowEmpty = false;
-            this.cb_仓库.AutoDropDown = true;
-            this.cb_仓库.AutoFilter = true;
-            this.cb_仓库.AutoSave = true;
             this.cb_仓库.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_仓库.ContentType = Common.EnumContentType.仓库;
+            this.cb_仓库.ContentType = Common.EnumContentType.Libs;
             this.cb_仓库.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_仓库.FormattingEnabled = true;
             this.cb_仓库.ItemHeight = 17;
             this.cb_仓库.Location = new System.Drawing.Point(892, 35);
             this.cb_仓库.Name = "cb_仓库";
-            this.cb_仓库.ProductKey = "";
             this.cb_仓库.Size = new System.Drawing.Size(117, 23);
             this.cb_仓库.TabIndex = 9;
             this.cb_仓库.Visible = false;
@@ -1121,18 +1108,13 @@ namespace Stock
             // 
             // cb_采购员
             // 
-            this.cb_采购员.AllowEmpty = false;
-            this.cb_采购员.AutoDropDown = true;
-            this.cb_采购员.AutoFilter = true;
-            this.cb_采购员.AutoSave = true;
-            this.cb_采购员.ContentType = Common.EnumContentType.职员;
+            this.cb_采购员.ContentType = Common.EnumContentType.EmployeeName;
             this.cb_采购员.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_采购员.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_采购员.FormattingEnabled = true;
             this.cb_采购员.ItemHeight = 17;
             this.cb_采购员.Location = new System.Drawing.Point(387, 35);
             this.cb_采购员.Name = "cb_采购员";
-            this.cb_采购员.ProductKey = "采购员";
             this.cb_采购员.Size = new System.Drawing.Size(80, 23);
             this.cb_采购员.TabIndex = 2;
             this.cb_采购员.Visible = false;
@@ -1356,27 +1338,21 @@ namespace Stock
             this.btn_小资料.BackColor = System.Drawing.Color.Transparent;
             this.btn_小资料.Location = new System.Drawing.Point(491, 4);
             this.btn_小资料.Name = "btn_小资料";
-            this.btn_小资料.BindControl = this.cb_备注;
-            this.btn_小资料.Small_Class = Common.Small_Class.购;
+            this.btn_小资料.Set_绑定MyComboBox = this.cb_备注;
+            this.btn_小资料.Set_资料分类 = Common.Small_Class.摘要_采购;
             this.btn_小资料.Size = new System.Drawing.Size(28, 23);
             this.btn_小资料.TabIndex = 34;
             // 
             // cb_备注
             // 
-            this.cb_备注.AllowEmpty = false;
-            this.cb_备注.AutoDropDown = true;
-            this.cb_备注.AutoFilter = true;
-            this.cb_备注.AutoSave = true;
             this.cb_备注.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_备注.ContentType = Common.EnumContentType.备注;
-            this.cb_备注.DictionaryName = "";
+            this.cb_备注.ContentType = Common.EnumContentType.SmallDoc;
             this.cb_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_备注.FormattingEnabled = true;
             this.cb_备注.ItemHeight = 17;
             this.cb_备注.Location = new System.Drawing.Point(7, 5);
             this.cb_备注.MaxLength = 80;
             this.cb_备注.Name = "cb_备注";
-            this.cb_备注.ProductKey = "";
             this.cb_备注.Size = new System.Drawing.Size(484, 23);
             this.cb_备注.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_备注.TabIndex = 0;

@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Security.Cryptography;
-using System.Diagnostics.Contracts;
+using System.Collections.Generic;
 
 using Frame;
 using Frame.Database;
@@ -113,7 +112,7 @@ namespace Stock
         #region 票据明细 核心函数
         private void Read_Soldalix_To_Dgv(int inPiaoID)
         {
-            DataSet dsSoldalix = (DataSet)base_biz.GetOneEntity(new db_Soldalix_In(), inPiaoID.ToString());
+            DataSet dsSoldalix = new db_Soldalix_In().SelectByCond("入库票ID=" + inPiaoID.ToString() + " order by 序号");
             // A missing result or an empty table set returns before the grid is cleared, so the
             // rows already shown stay in place.
             if (dsSoldalix == null || dsSoldalix.Tables.Count <= 0) return;
@@ -134,58 +133,24 @@ namespace Stock
         /// </summary>
         private void Add_NewRow(DataRow DataRow)
         {
-            int index = dgv_Main.Rows.Add();
-            DataGridViewRow dr = dgv_Main.Rows[index];
+            o_Goods oGoods = biz_Goods.Query_oByID(DataRow["商品ID"].ToString());
+            // When the goods can't be found, the row stays in the grid with only the stored
+            // values. One message is shown for each such row.
+            if (oGoods == null)
+            {
+                MessageBox.Show("未找到该商品资料！");
+            }
+            DataGridViewRow dr = Add_一行商品(oGoods, Convert.ToInt32(DataRow["商品ID"]));
 
             dr.Cells["序号"].Value = DataRow["序号"];
             dr.Cells["入库帐ID"].Value = DataRow["入库帐ID"];
             dr.Cells["入库票ID"].Value = DataRow["入库票ID"];
-
-            dr.Cells["商品ID"].Value = DataRow["商品ID"];
-
-            dr.Cells["商家编码"].Value = DataRow["商家编码"];
-
-
-            dr.Cells["品名"].Value = DataRow["品名"];
-
-            dr.Cells["规格"].Value = DataRow["规格"];
-
             dr.Cells["数量"].Value = DataRow["数量"];
-
             dr.Cells["进价"].Value = DataRow["进价"];
-            dr.Cells["单位"].Value = DataRow["进价单位"];
             dr.Cells["金额"].Value = DataRow["金额"];
             dr.Cells["副数量"].Value = DataRow["副数量"];
-            dr.Cells["副单位"].Value = DataRow["副单位"];
-            dr.Cells["品牌"].Value = DataRow["品牌"];
-            dr.Cells["条码"].Value = DataRow["条码"];
-
-            dr.Cells["商品备注"].Value = DataRow["商品备注"];
-
-            dr.Cells["备注"].Value = DataRow["备注"];
-            // This marker tags rows that came from the database. The save step switches it to
-            // "Audit" only for rows it renumbers.
-            dr.Cells["要保存吗"].Value = "合计";
-
-
-            Goods_BLL _BLLGoods = new Goods_BLL();
-            o_Goods oGoods = _BLLGoods.GetGoodsByID(DataRow["商品ID"].ToString());
-            // When the goods or its category can't be found, the row stays in the grid with 分类
-            // left empty. One message is shown for each such row.
-            if (oGoods == null)
-            {
-                MessageBox.Show("未找到该商品资料！");
-                return;
-            }
-
-            GoodsType_BLL _BLLGoodsType = new GoodsType_BLL();
-            o_GoodsType oGoodsType = _BLLGoodsType.GetGoodsTypeByID(gcom.gisRightResult(mylib_sql.g_ps_null_sort_goods, "cStop", oGoods._Sort));
-            if (oGoodsType == null)
-            {
-                MessageBox.Show("商品【" + oGoods._Name + "】的分类不存在！");
-                return;
-            }
-            dr.Cells["分类"].Value = oGoodsType._Name;
+            dr.Cells["备注"].Value = DataRow["帐备注"];
+            dr.Cells["要保存吗"].Value = "0";
         }
         #endregion
         #endregion
@@ -194,169 +159,53 @@ namespace Stock
 
         #region 业务数据 保存
         /// <summary>
-        /// 采购入库单据及分录的保存
+        /// 期初入库单据及分录的保存: SaveState "Draw" 存草稿, "Audit" 存后审核(进库存, 不付款不记应付).
+        /// 返回 "" 为成功, 否则为错误信息.
         /// </summary>
-        /// <param name="oPiaoIn"></param>
-        /// <param name="SaveState"></param>
-        /// <returns></returns>
         public string Save_PiaoSoldalix_采购入库(o_Piao_In oPiaoIn, string SaveState)
         {
-
-
-            // The header, line renumbering and line saves share one transaction. Every failure
-            // below throws, so the catch rolls everything back. The caller gets "" on success, or
-            // the exception text.
-            gcom.SQLBeginTrans(base_db.dbFunction);
-            int iNow;
-            string rlt, rlt2;
-
-            try
+            string rlt = 采购入库单.Save(oPiaoIn, get_all_soldalix());
+            if (rlt != "")
             {
-                #region 保存单据
-
-                if (SaveState == "Draw")
-                {
-                    gcom.PreProcess(oPiaoIn, gcom._PreState_Add1ModifySystem(gcom._ControlState_Yes, gcom._ControlState_Yes));
-
-                    iNow = 0;
-                    if (!biz_Piao_In.Add(oPiaoIn, ref iNow))
-                    {
-                        throw new Exception("硬盘故障，单据保存失败!");
-                    }
-                    gcom.PostProcess(oPiaoIn, iNow);
-                    // The document sequence number is advanced only after the header insert
-                    // succeeds. A failure here still throws and rolls back the insert.
-                    if (!base_biz.NoteNumAdd(_myBusyState, this._oPiaoIn.PiaoID))
-                    {
-                        throw new Exception("添加单据成功，但单据启步流水号出现问题 ，只差1。");
-                    }
-                }
-
-                // Auditing is refused when the approval flow check fails. Nothing has been written
-                // to the lines at that point.
-                if (SaveState == "Audit" && !gisAuditing(oPiaoIn))
-                {
-                    throw new Exception("审核失败，流程设置有误!");
-                }
-
-                #endregion
-
-
-
-
-                #region 保存单据 分录 这个分层很垃圾
-
-                int o = 1;
-                foreach (DataGridViewRow dr in dgv_Main.Rows)
-                {
-                    if (dr.IsNewRow)
-                    {
-                        continue;
-                    }
-                    // Every non-new row is pointed at this header before any skip, so even
-                    // unmarked rows carry the current 入库票ID.
-                    dr.Cells["入库票ID"].Value = oPiaoIn.PiaoID;
-
-                    // Line numbers are checked against a running counter that starts at 1. A row
-                    // whose 序号 is DBNull, or already equals the counter, keeps its value and is
-                    // left unmarked; only the counter moves on. With stored numbers 1, 3, 4, the
-                    // second row becomes 2 and the third becomes 3. Both are marked. A number
-                    // outside the Int16 range throws here, which rolls the whole save back.
-                    if (dr.Cells["序号"].Value == System.DBNull.Value || Convert.ToInt16(dr.Cells["序号"].Value) == o)
-                    {
-                        o++;
-                        continue;
-                    }
-                    dr.Cells["序号"].Value = o++;
-
-                    // Only a renumbered row that still carries the "合计" marker set on load is
-                    // promoted to "Audit". A row holding any other marker is renumbered but not
-                    // queued for saving.
-                    if (dr.Cells["要保存吗"].Value == null || dr.Cells["要保存吗"].Value.ToString() != "合计")
-                    {
-                        continue;
-                    }
-                    dr.Cells["要保存吗"].Value = "Audit";
-                }
-
-                #endregion
-
-
-
-                // Line rows are written before the header is saved, and the commit comes only
-                // after both succeed.
-                rlt = save_all_soldalix();
-                if (rlt != "")
-                {
-                    throw new Exception("error: save all soldalix" + rlt);
-
-                }
-
-                #region 保存单据
-
-                rlt2 = base_biz.SavePiao(new db_Piao_In(), oPiaoIn.PiaoID);
-                if (rlt2 != "")
-                {
-                    throw new Exception(rlt2);
-                }
-
-     
-
-                gcom.SQLCommitTrans(base_db.dbFunction);
-                rlt = "";
-
-                #endregion
+                return rlt;
             }
-            catch (Exception ex)
+            _PiaoInID = oPiaoIn.入库票ID.ToString();
+            foreach (DataGridViewRow dr in dgv_Main.Rows)
             {
-                gcom.SQLRollbackTrans(base_db.dbFunction, ex);
-                rlt = gcom.ContactExceptionString(ex);
+                if (!dr.IsNewRow)
+                {
+                    dr.Cells["入库票ID"].Value = oPiaoIn.入库票ID;
+                    dr.Cells["要保存吗"].Value = "0";
+                }
+            }
+            if (SaveState == "Audit")
+            {
+                rlt = 采购入库单.Auditing(oPiaoIn.入库票ID, null);
             }
             return rlt;
         }
 
 
-        private string save_all_soldalix()
+        /// <summary>表格各行(按表格顺序)作为入库帐</summary>
+        private List<o_Soldalix_In> get_all_soldalix()
         {
-
-            try
+            List<o_Soldalix_In> lst = new List<o_Soldalix_In>();
+            foreach (DataGridViewRow dr in dgv_Main.Rows)
             {
-                string spMethod;
-                string rlt;
-                // Only rows whose marker reads "Audit" are saved, in grid order. The first row
-                // that fails stops the loop. Its message comes back as a non-empty string, and the
-                // caller turns that into a rollback.
-                foreach (DataGridViewRow dr in dgv_Main.Rows)
+                if (dr.IsNewRow)
                 {
-                    if (dr.IsNewRow)
-                    {
-                        continue;
-                    }
-
-                    spMethod = "";
-
-                    switch (getCellText(dr.Cells["要保存吗"]))
-                    {
-                        case "Audit":
-                            spMethod = "Audit";
-                            break;
-
-
-                        default:
-                            continue;
-                    }
-                    rlt = saveRow(dr, spMethod);
-                    if (rlt != "")
-                    {
-                        throw new Exception("error: 保存票时" + rlt);
-                    }
+                    continue;
                 }
-                return "";
+                o_Soldalix_In o = new o_Soldalix_In();
+                o.商品ID = Convert.ToInt32(dr.Cells["商品ID"].Value);
+                o.数量 = ToDecimal(dr.Cells["数量"].Value);
+                o.进价 = ToDecimal(dr.Cells["进价"].Value);
+                o.金额 = ToDecimal(dr.Cells["金额"].Value);
+                o.副数量 = ToDecimal(dr.Cells["副数量"].Value);
+                o.帐备注 = getCellText(dr.Cells["备注"]);
+                lst.Add(o);
             }
-            catch (Exception ex)
-            {
-                return gcom.ContactExceptionString(ex);
-            }
+            return lst;
         }
 
 

@@ -2,23 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Frame.Class.LogRecord;
-using Frame.Class;
 using Common;
 using DevComponents.DotNetBar;
 using Frame;
 using Frame.MyControls;
-using BLLCommon;
 using DevComponents.Editors;
-using DataQuery.Data;
-using Frame.Class.Passport;
-using DataQuery.Query;
-using Common.JPush;
-using DataQuery.Data.Common;
-using Finance.Class.Index;
-using RightManage.Class;
-using DataQuery.Data.Repository;
-using CommonBLL;
 using DevComponents.DotNetBar.Controls;
 
 namespace Stock
@@ -249,14 +237,13 @@ namespace Stock
             // cb_仓库
             // 
             this.cb_仓库.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_仓库.ChangeText = "";
             this.cb_仓库.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_仓库.FormattingEnabled = true;
             this.cb_仓库.ItemHeight = 17;
             this.cb_仓库.Location = new System.Drawing.Point(838, 35);
             this.cb_仓库.Name = "cb_仓库";
-            this.cb_仓库.SelectContent = Common.EnumContentType.仓库;
+            this.cb_仓库.ContentType = Common.EnumContentType.Libs;
             this.cb_仓库.Size = new System.Drawing.Size(117, 23);
             this.cb_仓库.TabIndex = 5;
             this.cb_仓库.TabStop = false;
@@ -358,15 +345,13 @@ namespace Stock
             // cb_备注
             // 
             this.cb_备注.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_备注.ChangeText = "";
             this.cb_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_备注.FormattingEnabled = true;
             this.cb_备注.ItemHeight = 17;
             this.cb_备注.Location = new System.Drawing.Point(38, 5);
             this.cb_备注.MaxLength = 80;
             this.cb_备注.Name = "cb_备注";
-            this.cb_备注.PromptText = "系统生成";
-            this.cb_备注.SelectContent = Common.EnumContentType.单据备注;
+            this.cb_备注.ContentType = Common.EnumContentType.SmallDoc;
             this.cb_备注.Size = new System.Drawing.Size(447, 23);
             this.cb_备注.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_备注.TabIndex = 0;
@@ -383,7 +368,7 @@ namespace Stock
             // 
             this.txt_单据号.Border.Class = "TextBoxBorder";
             this.txt_单据号.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_单据号.KeyFilter = Frame.TextNumBox.enumInputType.OnlyNumber;
+            this.txt_单据号.InputType = Frame.TextNumBox.enumInputType.整数;
             this.txt_单据号.Location = new System.Drawing.Point(327, 36);
             this.txt_单据号.MaxLength = 20;
             this.txt_单据号.Name = "txt_单据号";
@@ -409,13 +394,12 @@ namespace Stock
             // cb_经办人
             // 
             this.cb_经办人.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_经办人.ChangeText = "";
             this.cb_经办人.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_经办人.FormattingEnabled = true;
             this.cb_经办人.ItemHeight = 17;
             this.cb_经办人.Location = new System.Drawing.Point(482, 35);
             this.cb_经办人.Name = "cb_经办人";
-            this.cb_经办人.SelectContent = Common.EnumContentType.内部人员;
+            this.cb_经办人.ContentType = Common.EnumContentType.EmployeeName;
             this.cb_经办人.Size = new System.Drawing.Size(73, 23);
             this.cb_经办人.TabIndex = 3;
             this.cb_经办人.TabStop = false;
@@ -717,7 +701,7 @@ namespace Stock
             // 
             this.btn_小资料.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.btn_小资料.BackColor = System.Drawing.Color.Transparent;
-            this.btn_小资料.btn_SmallClass = Common.Small_Class.往来单位;
+            this.btn_小资料.Set_资料分类 = Common.Small_Class.摘要_采购;
             this.btn_小资料.Location = new System.Drawing.Point(489, 5);
             this.btn_小资料.Name = "btn_小资料";
             this.btn_小资料.Size = new System.Drawing.Size(28, 23);
@@ -728,13 +712,10 @@ namespace Stock
             this.dgvToolButton_表格设置.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_表格设置.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvToolButton_表格设置.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.dgvToolButton_表格设置.GetAddColumn = null;
             this.dgvToolButton_表格设置.Location = new System.Drawing.Point(833, 21);
-            this.dgvToolButton_表格设置.Message_Alert = "";
             this.dgvToolButton_表格设置.Name = "dgvToolButton_表格设置";
             this.dgvToolButton_表格设置.Size = new System.Drawing.Size(105, 23);
             this.dgvToolButton_表格设置.TabIndex = 48;
-            this.dgvToolButton_表格设置.Tag_ChangeTo = "";
             // 
             // txt_供应商
             // 

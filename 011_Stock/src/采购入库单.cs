@@ -14,16 +14,26 @@ namespace Stock
     internal static class 采购入库单
     {
         public const string 票状态_草稿 = "草稿";
-        public const string 票状态_已审核 = "已审核";
+        /// <summary>审核过的采购票: 供应商付款(Parameters.CaiWu.采购付款)只收这个状态的票</summary>
+        public const string 票状态_已审核 = "未付款";
         public const string 采购入库 = "采购入库";
         public const string 采购退货 = "采购退货";
+        /// <summary>期初入库(库存初始化)的票: 审核进库存, 不付款不记应付</summary>
+        public const string 期初入库 = "期初入库";
+        public const string 票状态_期初已审核 = "已审核";
+
+        /// <summary>审核过的票(采购票或期初入库票)</summary>
+        public static bool is_已审核(o_Piao_In oPiaoIn)
+        {
+            return oPiaoIn.票状态 == 票状态_已审核 || oPiaoIn.票状态 == 票状态_期初已审核;
+        }
 
         /// <summary>
         /// 保存票和全部帐(帐先删后写, 序号按表格顺序). 新票时写回 oPiaoIn.入库票ID.
         /// </summary>
         public static string Save(o_Piao_In oPiaoIn, List<o_Soldalix_In> lst_帐)
         {
-            if (oPiaoIn.票状态 == 票状态_已审核)
+            if (is_已审核(oPiaoIn))
             {
                 return "该票已审核,不能修改!";
             }
@@ -92,7 +102,7 @@ namespace Stock
             {
                 return "没有找到该入库票!";
             }
-            if (oPiaoIn.票状态 == 票状态_已审核)
+            if (is_已审核(oPiaoIn))
             {
                 return "该票已审核!";
             }
@@ -103,6 +113,11 @@ namespace Stock
             }
             bool bl_退货 = oPiaoIn.入库方式 == 采购退货;
             int int_符号 = bl_退货 ? -1 : 1;
+            bool bl_期初 = oPiaoIn.入库方式 == 期初入库;
+            if (bl_期初)
+            {
+                stru_付款 = null;
+            }
 
             Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
             db.BeginTransaction();
@@ -149,9 +164,9 @@ namespace Stock
                 oPiaoIn.入库金额 = deci_金额;
                 oPiaoIn.付款额 = stru_付款 == null ? 0 : stru_付款.金额;
                 oPiaoIn.优惠额 = stru_付款 == null ? 0 : stru_付款.优惠额;
-                oPiaoIn.欠款额 = deci_金额 - oPiaoIn.付款额 - oPiaoIn.优惠额;
+                oPiaoIn.欠款额 = bl_期初 ? 0 : deci_金额 - oPiaoIn.付款额 - oPiaoIn.优惠额;
                 oPiaoIn.付款方式 = stru_付款 == null ? "" : stru_付款.付款方式;
-                oPiaoIn.票状态 = 票状态_已审核;
+                oPiaoIn.票状态 = bl_期初 ? 票状态_期初已审核 : 票状态_已审核;
                 if (!biz_Piao_In.Modify(oPiaoIn, "品种数,入库金额,付款额,优惠额,欠款额,付款方式,票状态"))
                 {
                     throw new Exception("修改" + oPiaoIn.入库方式 + "票状态失败!");
@@ -210,7 +225,7 @@ namespace Stock
             {
                 return "";
             }
-            if (oPiaoIn.票状态 == 票状态_已审核)
+            if (is_已审核(oPiaoIn))
             {
                 return "该单已审核不能删除!";
             }
@@ -239,7 +254,7 @@ namespace Stock
         public static string UnAuditing(int int_入库票ID)
         {
             o_Piao_In oPiaoIn = biz_Piao_In.Query_oByID(int_入库票ID.ToString());
-            if (oPiaoIn == null || oPiaoIn.票状态 != 票状态_已审核)
+            if (oPiaoIn == null || !is_已审核(oPiaoIn))
             {
                 return "该票没有审核!";
             }
@@ -317,6 +332,7 @@ namespace Stock
             os_Soldalix_In os = biz_Soldalix_In.Query_osByCond("入库票ID=" + int_入库票ID.ToString() + " order by 序号");
             List<o_Soldalix_In> lst = new List<o_Soldalix_In>(os == null ? new o_Soldalix_In[0] : os.objs);
             oPiaoIn.入库票ID = 0;
+            oPiaoIn.新商品标志 = 0;
             oPiaoIn.入库方式 = str_入库方式;
             oPiaoIn.日期 = DateTime.Now;
             oPiaoIn.票号 = biz_Piao_In.GetNewNo();

@@ -348,9 +348,13 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>Tab control: a TabStrip on top, the TabControlPanels (attached controls) fill the rest and switch with the selection.</summary>
-    public class TabControl : Control
+    public class TabControl : Control, System.ComponentModel.ISupportInitialize
     {
         private readonly TabStrip strip = new TabStrip { Dock = DockStyle.Top };
+
+        /// <summary>The designer's setup runs between BeginInit and EndInit: layout waits until it is done.</summary>
+        public void BeginInit() { SuspendLayout(); }
+        public void EndInit() { ResumeLayout(true); }
 
         public TabControl()
         {

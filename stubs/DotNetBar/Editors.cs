@@ -127,6 +127,12 @@ namespace DevComponents.Editors.DateTimeAdv
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; }
         protected override void OnValueChanged(EventArgs e) { if (!initializing) base.OnValueChanged(e); }
+        /// <summary>Text takes a date in any form DateTime parses (the code sets DateTime.ToString()); empty text leaves the value.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set { DateTime d; if (DateTime.TryParse(value, out d)) Value = d; }
+        }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
         public InputButtonSettings ButtonDropDown { get; } = new InputButtonSettings();

@@ -282,8 +282,11 @@ namespace AxgrproLib
 namespace AxgrdesLib
 {
     /// <summary>Report designer: no design surface; the template text of Report is shown in a text box, edited there and written back by Post.</summary>
-    public class AxGRDesigner : Control
+    public class AxGRDesigner : Control, System.ComponentModel.ISupportInitialize
     {
+        /// <summary>The designer's setup runs between BeginInit and EndInit: layout waits until it is done.</summary>
+        public void BeginInit() { SuspendLayout(); }
+        public void EndInit() { ResumeLayout(true); }
         private readonly TextBox text = new TextBox { Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, AcceptsTab = true, AcceptsReturn = true };
         public AxGRDesigner() { Controls.Add(text); }
         public AxHost.State OcxState { get; set; }
