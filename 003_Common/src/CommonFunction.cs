@@ -11,6 +11,94 @@ namespace Common
     /// </summary>
     public class CommonFunction
     {
+        #region 商品分类树的新增、修改、删除(Frm_SetGoodType)
+
+        /// <summary>
+        /// 在选中的分类下新增一个分类(选中根节点时为一级分类)，保存后刷新树
+        /// </summary>
+        public static bool TypeTree_AddType(GoodsTree tv)
+        {
+            FrmD_GoodType frm = new FrmD_GoodType();
+            frm._isNew = true;
+            frm._ParentType = (tv.SelectedNode == null) ? null : tv.SelectedNode.Tag as o_GoodsType;
+            if (frm.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            int autoID = 0;
+            if (!biz_GoodsType.Add(frm._oGoodsType, ref autoID))
+            {
+                MessageBox.Show("保存分类失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            tv.Refresh_Tree();
+            return true;
+        }
+
+        /// <summary>
+        /// 修改选中分类的名称，保存后刷新树
+        /// </summary>
+        public static bool TypeTree_EditType(GoodsTree tv)
+        {
+            o_GoodsType type = (tv.SelectedNode == null) ? null : tv.SelectedNode.Tag as o_GoodsType;
+            if (type == null)
+            {
+                MessageBox.Show("请选择要修改的分类！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            FrmD_GoodType frm = new FrmD_GoodType();
+            frm._isNew = false;
+            frm._EditTypeID = type.分类ID;
+            if (frm.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            if (!biz_GoodsType.Modify(frm._oGoodsType))
+            {
+                MessageBox.Show("保存分类失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            tv.Refresh_Tree();
+            return true;
+        }
+
+        /// <summary>
+        /// 删除选中的分类：有下级分类或该分类下还有商品时不能删除
+        /// </summary>
+        public static bool TypeTree_DeleteType(GoodsTree tv)
+        {
+            o_GoodsType type = (tv.SelectedNode == null) ? null : tv.SelectedNode.Tag as o_GoodsType;
+            if (type == null)
+            {
+                MessageBox.Show("请选择要删除的分类！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            if (tv.SelectedNode.Nodes.Count > 0)
+            {
+                MessageBox.Show("该分类下还有下级分类，不能删除！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            System.Data.DataSet ds = ParamSql.GetDataSet("select count(*) from zyh_商品资料 where 分类编号 like @p0", type.分类编号 + "%");
+            if (ds == null || Convert.ToInt32(ds.Tables[0].Rows[0][0]) > 0)
+            {
+                MessageBox.Show("该分类下还有商品，不能删除！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            if (MessageBox.Show("确定删除分类“" + type.名称 + "”吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return false;
+            }
+            if (!biz_GoodsType.Delete(type.分类ID.ToString()))
+            {
+                MessageBox.Show("删除分类失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            tv.Refresh_Tree();
+            return true;
+        }
+
+        #endregion
+
         /// <summary>
         /// 当前查询的关键字，由 Search_KeyWords(string, bool) 设置
         /// </summary>

@@ -100,3 +100,15 @@ namespace Common
         public bool is_HavingSql;
     }
 }
+
+namespace Common
+{
+    /// <summary>
+    /// 资料输入窗口的操作类型(FrmD_InputZiChan 的 _strOperatorType)
+    /// </summary>
+    public static class Operation
+    {
+        public const string Operation_Add = "添加";
+        public const string Operation_Update = "修改";
+    }
+}

@@ -26,8 +26,6 @@ namespace Finance
 		private void MagicQuery_MagicQuery查询事件(string sourceAcces, string strWhere)
         {
 			this.MagicQuery.dgv_Using = this.dgv_Main_All;
-			// Name of the stored query that fills the grid.
-			this.MagicQuery._SQL = "Q_YingShouFuQueryNew";
         }
     }
 

@@ -19,11 +19,11 @@ namespace Finance
             db_YingSF_rec smd = new db_YingSF_rec();
             if (_yingSF == YingSF.应收)
             {
-                ds = smd.Q_应收款_agg(getSelectCond_All());
+                ds = smd.SelectYingSFByCond(getSelectCond_All(), "应收");
             }
             else if (_yingSF == YingSF.应付)
             {
-                ds = smd.Q_应付款_agg(getSelectCond_All());
+                ds = smd.SelectYingSFByCond(getSelectCond_All(), "应付");
             }
 
 
@@ -36,27 +36,45 @@ namespace Finance
             }
             else
             {
-                // Both totals are shown with three decimals, e.g. 12.5 becomes "12.500".
+                // Both totals count only records that are not voided (已红冲 0) and are shown with
+                // three decimals, e.g. 12.5 becomes "12.500".
                 dgv_Main_All.DataSource = ds.Tables[0];
                 //合计
-                this.txt_付款_All.Text = "总量:(+)" + dgv_Main_All.Get_Sum_For_Kind("正常数量", "标记", "").ToString("0.000") + " 正常金额:(+)" + dgv_Main_All.Get_Sum_For_Kind("正常金额", "标记", "").ToString("0.000");
+                this.txt_付款_All.Text = "未付款:(+)" + Frame.CommFun.GetSumFrom_Dgv(dgv_Main_All, "未付款", "已红冲", "0").ToString("0.000") + " 已付款:(+)" + Frame.CommFun.GetSumFrom_Dgv(dgv_Main_All, "已付款", "已红冲", "0").ToString("0.000");
             }
             // Runs after the DataSource is set, because the colour is applied to the rows that
             // binding creates.
-            this.SetInvalidateRecordColor(dgv_Main_All, "标记");
+            this.SetInvalidateRecordColor(dgv_Main_All, "已红冲");
 
         }
 
 
 
 
+        /// <summary>
+        /// The master list's condition: the chosen customer or supplier, then the MagicQuery
+        /// conditions; it is appended to SelectYingSFByCond's WHERE, so it starts with AND.
+        /// </summary>
+        private string getSelectCond_All()
+        {
+            string cond = "";
+            if (_yingSF == YingSF.应收 && _oCustomer != null)
+            {
+                cond += " AND 顾客ID = " + _oCustomer.顾客ID;
+            }
+            else if (_yingSF == YingSF.应付 && _oSupplier != null)
+            {
+                cond += " AND 供应商ID = " + _oSupplier.供应商ID;
+            }
+            return cond + " AND " + this.MagicQuery.getWhere();
+        }
+
         private void SetInvalidateRecordColor(DataGridView dgv, string strColumnName)
         {
             foreach (DataGridViewRow dr in dgv.Rows)
             {
-                // Only rows whose flag renders as "True" (a bool true) turn red. All other rows
-                // keep the default colour.
-                if (dr.Cells[strColumnName].Value.ToString() != "True")
+                // Only voided rows (flag 1) turn red. All other rows keep the default colour.
+                if (Frame.DataType.string_from_obj(dr.Cells[strColumnName].Value) != "1")
                 { continue; }
                 dr.DefaultCellStyle.ForeColor = Color.Red;
             }
@@ -79,10 +97,10 @@ namespace Finance
             DataSet ds = null;
             if (dgv_Main_All.CurrentRow != null)
             {
-                db_YingSF_rec_detail smd = new db_YingSF_rec_detail();
-                // The detail rows are keyed by the current master row's 期号 (parsed as an int) and
-                // 卡类.
-                ds = smd.Select_By_qi_ka(Convert.ToInt32(dgv_Main_All.CurrentRow.Cells["期号"].Value.ToString()), dgv_Main_All.CurrentRow.Cells["卡类"].Value.ToString());
+                db_YingSF_rec smd = new db_YingSF_rec();
+                // The detail rows are the bills covered by the current master row's payment
+                // record (read as a number, so nothing else reaches the query).
+                ds = smd.SelectPiaoDetail("付款记录ID = " + Frame.DataType.strToInt(dgv_Main_All.CurrentRow.Cells["付款记录ID"].Value), _yingSF == YingSF.应付);
             }
             if (ds == null)
             {
@@ -218,7 +236,7 @@ namespace Finance
             if (_yingSF == YingSF.未选择) { return; }
             if (str_票号 == "")
             {
-                L_ErrOut_N("错误vxuohsSk");
+                MessageBox.Show("错误vxuohsSk");
                 return;
             }
 
@@ -227,7 +245,7 @@ namespace Finance
             // Leading zeros drop out, e.g. "00123" becomes "123".
             if (!decimal.TryParse(str_票号, NumberStyles.Integer, CultureInfo.InvariantCulture, out dec_票号))
             {
-                L_ErrOut_N("错误vxuohsSk");
+                MessageBox.Show("错误vxuohsSk");
                 return;
             }
             string str_票号值 = dec_票号.ToString(CultureInfo.InvariantCulture);
@@ -239,13 +257,13 @@ namespace Finance
                         frm._票类型 = FrmD_PiaoDetail.PiaoType.销售票;
                         // REPLACE strips dashes from the stored 票号 so it compares against the
                         // digit-only value built above.
-                        frm._票ID = Convert.ToInt32(L_DB.ExecuteScalar(string.Concat("SELECT n销售票id FROM dbo.销售票 AS a WHERE REPLACE(票号,'-','')=", str_票号值, ""))).ToString();
+                        frm._票ID = Frame.Database.base_db.dbFunction.GetIntValue(string.Concat("SELECT 销售票ID FROM 销售票 AS a WHERE REPLACE(票号,'-','')=", str_票号值, "")).ToString();
                         break;
                     }
                 case YingSF.应付:
                     {
                         frm._票类型 = FrmD_PiaoDetail.PiaoType.采购票;
-                        frm._票ID = Convert.ToInt32(L_DB.ExecuteScalar(string.Concat("SELECT 入库票ID FROM t_Piao_In AS a WHERE REPLACE(票号,'-','')=", str_票号值, ""))).ToString();
+                        frm._票ID = Frame.Database.base_db.dbFunction.GetIntValue(string.Concat("SELECT 入库票ID FROM t_Piao_In AS a WHERE REPLACE(票号,'-','')=", str_票号值, "")).ToString();
                         break;
                     }
             }

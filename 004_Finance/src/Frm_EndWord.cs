@@ -99,14 +99,12 @@ namespace Finance
 
         private void Frm_EndWord_Load(object sender, EventArgs e)
         {
-            global_Set.SetDgvInReadState(dgv_票, false);
-            global_Set.SetDgvInReadState(dgv_Stat, false);
             // The history range defaults to the last month up to now, and the button re-reads it
             // after the dates are changed.
-            dtp_日期.DateStart = System.DateTime.Now.AddMonths(-1);
-            dtp_日期.DateEnd = System.DateTime.Now;
-            // Order matters: ShowText sums the 金额 column of dgv_Stat into 收款金额, so the takings
-            // grid must be filled first or the total shows zero.
+            dtp_日期._BeginDate = System.DateTime.Now.AddMonths(-1);
+            dtp_日期._EndDate = System.DateTime.Now;
+            // Order matters: ShowText sums the 金额 column of dgv_Stat into 收款金额 and the 优惠额
+            // column of dgv_票's bills, so both grids must be filled first or the totals show zero.
             RefreshStat();
             RefreshDetail();
             RefreshHisRec();
@@ -114,18 +112,35 @@ namespace Finance
             txt_交班金额.Focus();
             txt_交班金额.Select();
         }
+
+        /// <summary>
+        /// 本班组的销售票: the bills not yet handed over (班组ID 0, which biz_ChangeGroup.EndWork
+        /// stamps with the new shift's ID).
+        /// </summary>
+        private DataTable Get_本班组销售票()
+        {
+            DataSet ds = new Parameters.db_Piao_Out().SelectByCond("(班组ID = 0 or 班组ID is null) order by 销售票ID");
+            if (ds == null || ds.Tables == null || ds.Tables.Count == 0)
+            {
+                return null;
+            }
+            return ds.Tables[0];
+        }
+
         private void ShowText()
         {
-            txt_交班时间.Text = DateTime.Now.ToString(global_Set.ScFm);
-            Parameters.db_ChangeGroup OBJ = new Parameters.db_ChangeGroup();
-            // The amount passed to b_EndWord as the shift's takings comes from this text. It is
-            // formatted with jeFm and re-read as a string, so the handover records what the grid
-            // showed when the dialog opened.
-            txt_收款金额.Text = OperateData.CalcColumnValueSum(dgv_Stat, "金额", "").ToString(global_Set.jeFm);
-            txt_优惠额.Text = "优惠额：" + OBJ.b_GetYouHuiEByGroupID(global_Set.sNowGroupID).ToString(global_Set.jeFm) + "  折扣率：";
+            txt_交班时间.Text = DataType.DateTimeToStr(DateTime.Now);
+            // The amount passed to EndWork as the shift's takings comes from this text. It is
+            // formatted with two decimals and re-read as a string, so the handover records what
+            // the grid showed when the dialog opened.
+            txt_收款金额.Text = CommFun.GetSumFrom_Dgv(dgv_Stat, "金额").ToString("0.00");
+            // The grid shows no 优惠额 column, so the shift's discount is summed from its bills.
+            DataTable dt_票 = dgv_票.DataSource as DataTable;
+            decimal deci_优惠额 = dt_票 == null ? 0 : DataType.decimal_from_obj(dt_票.Compute("Sum(优惠额)", ""));
+            txt_优惠额.Text = "优惠额：" + deci_优惠额.ToString("0.00") + "  折扣率：";
             txt_交班操作员.Text = Frame.global_Set.sNowOperatorName;
 
-            Parameters.os_Operator s = (Parameters.os_Operator)OBJ.TB_OperatorPar_DB_Select();
+            Parameters.os_Operator s = Parameters.biz_Operator.QueryAll();
             // If there are no operators the combo stays unbound, and confirming stops at the
             // empty-successor check.
             if (s == null)
@@ -140,67 +155,78 @@ namespace Finance
             }
             cb_接班操作员.DataSource = s.objs;
             cb_接班操作员.DisplayMember = "姓名";
-            cb_接班操作员.ValueMember = "ID";
+            cb_接班操作员.ValueMember = "操作员ID";
             // Clearing the text leaves no successor preselected, so the operator has to choose one
             // before the empty-name check in btn_Ok_Click lets the handover proceed.
             cb_接班操作员.Text = "";
         }
+
+        /// <summary>
+        /// 本班组收款统计: the shift's takings (收款额) per payment method.
+        /// </summary>
         private void RefreshStat()
         {
-            Parameters.db_ChangeGroup OBJ = new Parameters.db_ChangeGroup();
-            DataSet ds = (DataSet)OBJ.TD_CashStat(0);
+            DataTable dt_票 = Get_本班组销售票();
             // A missing or empty result clears the grid, which makes the takings total zero.
-            if (ds == null || ds.Tables == null || ds.Tables[0].Rows.Count <= 0)
+            if (dt_票 == null || dt_票.Rows.Count <= 0)
             {
-                global_Set.SetDgv(dgv_Stat, null);
+                dgv_Stat.DataSource = null;
                 return;
             }
-            global_Set.SetDgv(dgv_Stat, ds.Tables[0]);
+            DataTable dt = new DataTable();
+            dt.Columns.Add("付款方式");
+            dt.Columns.Add("金额", typeof(decimal));
+            foreach (DataRow dr in dt_票.Rows)
+            {
+                string str_付款方式 = DataType.string_from_obj(dr["付款方式"]);
+                DataRow[] rows = dt.Select("付款方式 = '" + str_付款方式.Replace("'", "''") + "'");
+                DataRow row = rows.Length > 0 ? rows[0] : dt.Rows.Add(str_付款方式, 0m);
+                row["金额"] = (decimal)row["金额"] + DataType.decimal_from_obj(dr["收款额"]);
+            }
+            dgv_Stat.DataSource = dt;
         }
         /// <summary>
         /// 刷新界面上的信息.
         /// </summary>
         private void RefreshDetail()
         {
-            Parameters.db_ChangeGroup OBJ = new Parameters.db_ChangeGroup();
-            DataSet ds = (DataSet)OBJ.TD_售票票号_本班组();
-            if (ds == null)
+            DataTable dt = Get_本班组销售票();
+            if (dt == null)
             {
-                global_Set.SetDgv(dgv_票, null);
+                dgv_票.DataSource = null;
                 txt_票合计.Text = "";
             }
             else
             {
-                global_Set.SetDgv(dgv_票, ds.Tables[0]);
+                dgv_票.DataSource = dt;
                 // Example: 3 tickets, 12 items, sales 150.5 and discount 0 give
                 // "共：3张，品种数：12，金额：150.50元, 优惠：0.00元。"
                 txt_票合计.Text = "共：" + dgv_票.RowCount + "张，品种数：" +
-                    OperateData.CalcColumnValueSum(dgv_票, "品种数", "").ToString() + "，金额：" +
-                    OperateData.CalcColumnValueSum(dgv_票, "销售金额", "").ToString("0.00") + "元, 优惠：" +
-                    OperateData.CalcColumnValueSum(dgv_票, "折扣额", "").ToString("0.00") + "元。";
+                    CommFun.GetSumFrom_Dgv(dgv_票, "品种数").ToString() + "，金额：" +
+                    CommFun.GetSumFrom_Dgv(dgv_票, "销售金额").ToString("0.00") + "元, 优惠：" +
+                    DataType.decimal_from_obj(dt.Compute("Sum(优惠额)", "")).ToString("0.00") + "元。";
             }
         }
         private void RefreshHisRec()
         {
             string s = "";
-            // History is filtered by the start time (开机时间) falling in the chosen range, but sorted
-            // by handover time. The two ends use different date formats, BoxDateFm2 and
-            // BoxDateFm3.
+            // History is the handovers whose time falls in the chosen days, sorted by handover
+            // time.
             string[] ws = new string[] {
-	    "(班组表.开机时间 between ",
-                     dtp_日期.DateStart.ToString (Frame.global_Set.BoxDateFm2),
-                     " and ",
-                     dtp_日期.DateEnd.ToString(Frame.global_Set.BoxDateFm3),
-            ") order by 班组表.交班时间" };
+	    "(交班时间 between '",
+                     dtp_日期._strBeginDate,
+                     " 00:00:00' and '",
+                     dtp_日期._strEndDate,
+            " 23:59:59') order by 交班时间" };
             s = string.Concat(ws);
             Parameters.os_ChangeGroup oBJ = Parameters.biz_ChangeGroup.Query_osByCond(s);
             if (oBJ != null && oBJ.objs != null && oBJ.objs.Length > 0)
             {
-                global_Set.SetDgv(dgv_His, oBJ.objs);
+                dgv_His.DataSource = oBJ.objs;
             }
             else
             {
-                global_Set.SetDgv(dgv_His, null);
+                dgv_His.DataSource = null;
             }
         }
 
@@ -230,14 +256,13 @@ namespace Finance
             {
                 return;
             }
-            Parameters.db_ChangeGroup OBJ = new Parameters.db_ChangeGroup();
-            // The successor is passed by its displayed name, and both amounts are passed as
-            // trimmed strings.
-            string s = (string)OBJ.b_EndWord(
+            // The successor is passed by its displayed name, and both amounts are read from the
+            // trimmed text.
+            string s = Parameters.biz_ChangeGroup.EndWork(
                                                                                                                             cb_接班操作员.Text,
-                                                                                                                            txt_交班金额.Text.Trim(),
+                                                                                                                            DataType.strToDecimal(txt_交班金额.Text.Trim()),
                                                                                                                             txt_备注.Text,
-                                                                                                                            txt_收款金额.Text.Trim());
+                                                                                                                            DataType.strToDecimal(txt_收款金额.Text.Trim()));
             // An empty or whitespace-only result means the handover was recorded. Any other text
             // is shown as the reason for failure, and the dialog stays open.
             if (s.Trim() != "")

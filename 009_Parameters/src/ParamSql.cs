@@ -9,7 +9,7 @@ namespace Parameters
     /// Runs SQL whose values are passed as parameters (@p0, @p1 ... in the order given), through the
     /// connection's own command type as db_Picture does (dbFunction.iMakeCommand on DbConnect1).
     /// </summary>
-    internal static class ParamSql
+    public static class ParamSql
     {
         /// <summary>Turns a bare condition into " where cond"; an empty one selects every row.</summary>
         public static string WhereCond(string cond)
