@@ -9,7 +9,7 @@ namespace Common
     /// <summary>
     /// 公共函数：软件标识检查、权限判断、关键字显示、动画提示
     /// </summary>
-    public class CommonFunction
+    public partial class CommonFunction
     {
         #region 商品分类树的新增、修改、删除(Frm_SetGoodType)
 
@@ -197,7 +197,7 @@ namespace Common
     /// <summary>
     /// 带本软件标题的消息框
     /// </summary>
-    public class MyMessageBox
+    public partial class MyMessageBox
     {
         public static DialogResult Show(string text)
         {

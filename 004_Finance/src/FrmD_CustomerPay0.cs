@@ -97,6 +97,7 @@ namespace Finance
             cb_付款方式.DataSource = new db_Finance_ZiChan().SelectAll().Tables[0];
             cb_付款方式.DisplayMember = "名称";
             cb_付款方式.ValueMember = "资产分类ID";
+            _ID_经营分类 = CommonBiz.get_经营分类ID(Type_JingYing.收入_销售收入);
 
             dtp_日期.Text = DateTime.Now.ToString("yyyy-MM-dd");
             // The date can be changed only by operators who hold the finance date-change right.

@@ -34,6 +34,7 @@ namespace Finance
                 cb_付款方式.Text = GetString(2102);
             }
 
+            _ID_经营分类 = CommonBiz.get_经营分类ID(Common.Type_JingYing.支出_采购支出);
             dtp_日期.Value = DateTime.Now;
             dtp_日期.Enabled = Parameters.biz_Right.os_NowOperatorRights.HaveRight(GetString(2110), GetString(2118));
 

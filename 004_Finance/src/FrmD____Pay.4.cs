@@ -268,7 +268,7 @@ namespace Finance
             {
                 // Display errors are only shown, not rethrown, so a faulty display never blocks
                 // checkout.
-                CustomerDisplayClass.Display(str_显示内容, PoleDisplayType.USB, global_Set.sCustomerDisplayPort, global_Set.sCustomerDisplayPortBit);
+                PoleDisplayer.Display(str_显示内容, PoleDisplayType.USB, global_Set.sCustomerDisplayPort, global_Set.sCustomerDisplayPortBit);
             }
             catch (Exception ex)
             {

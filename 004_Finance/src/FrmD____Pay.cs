@@ -100,6 +100,7 @@ namespace Finance
         {
             //读取优惠金额
             _YouHuiJinE_Operator = Parameters.biz_Operator.GetMaxYouHuiJinE(global_Set.sNowOperatorID);
+            _ID_经营分类 = Common.CommonBiz.get_经营分类ID(Common.Type_JingYing.收入_销售收入);
             //允许欠款时，由客户设置决定
             if (_Is_允许欠款 == true)
             {

@@ -22,6 +22,8 @@ namespace Finance
 			InitializeComponent();
 
             this.MagicQuery.NoShowColumns = "编号,授权人ID,客户ID,金额,姓名, 记帐日期, 本币, 所属期";
+            // The condition bar offers the master grid's columns.
+            this.MagicQuery.dgv_Using = this.dgv_Main_All;
 		}
 		private void MagicQuery_MagicQuery查询事件(string sourceAcces, string strWhere)
         {

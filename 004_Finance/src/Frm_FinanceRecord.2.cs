@@ -14,8 +14,6 @@ namespace Finance
         /// </summary>
         private void InitTree资产()
         {
-            Query_资产查询.Clear();
-            Query_经营查询.Clear();
             if (DesignMode) { return; }
 
             TreeNode tn = new TreeNode("资产");
@@ -23,37 +21,26 @@ namespace Finance
             tn.SelectedImageKey = "资产";
             tn.Tag = "资产";
 
-            //添加流入
-            Parameters.o_Finance_ZiChan oIn = Parameters.o_Finance_ZiChan.GetObjByStatic("流向 = '流入'");
-            if (oIn != null)
-            {
-                TreeNode tnIn = new TreeNode(oIn.名称 + "：" + oIn.金额.ToString(Lan.DecimalPlaces));
-                tnIn.ImageKey = "流入";
-                tnIn.SelectedImageKey = "流入";
-                tnIn.Tag = "流入";
-                tn.Nodes.Add(tnIn);
-            }
-
             //添加总金额
             decimal 总金额 = 0;
             Parameters.db_Finance_ZiChan db = new db_Finance_ZiChan();
-            DataSet ds = db.SelectTable();
+            DataSet ds = db.SelectAll();
             if (ds != null)
             {
-                总金额 = PubMetholds.SumColumn(ds.Tables[0], "金额");
+                总金额 = DataType.decimal_from_obj(ds.Tables[0].Compute("Sum(金额)", ""));
             }
 
-            TreeNode tnTotal = new TreeNode("总金额：" + 总金额.ToString(Lan.DecimalPlaces));
+            TreeNode tnTotal = new TreeNode("总金额：" + 总金额.ToString("0.00"));
             tnTotal.ImageKey = "总金额";
             tnTotal.SelectedImageKey = "总金额";
             tnTotal.Tag = "总金额";
 
-            Parameters.os_Finance_ZiChan oszi = Parameters.os_Finance_ZiChan.GetObjsByStatic();
+            Parameters.os_Finance_ZiChan oszi = Parameters.biz_Finance_ZiChan.QueryAll();
             if (oszi != null && oszi.objs != null && oszi.objs.Length > 0)
             {
                 foreach (Parameters.o_Finance_ZiChan o in oszi.objs)
                 {
-                    TreeNode tn1 = new TreeNode(o.名称 + "：" + o.金额.ToString(Lan.DecimalPlaces));
+                    TreeNode tn1 = new TreeNode(o.名称 + "：" + o.金额.ToString("0.00"));
                     tn1.ImageKey = o.资产类别;
                     tn1.SelectedImageKey = o.资产类别;
                     tn1.Tag = o.资产分类ID;//将值储存到节点Tag中
@@ -62,17 +49,6 @@ namespace Finance
             }
             tnTotal.Expand();
             tn.Nodes.Add(tnTotal);
-
-            //添加流出
-            Parameters.o_Finance_ZiChan oOut = Parameters.o_Finance_ZiChan.GetObjByStatic("流向 = '流出'");
-            if (oOut != null)
-            {
-                TreeNode tnOut = new TreeNode(oOut.名称 + "：" + oOut.金额.ToString(Lan.DecimalPlaces));
-                tnOut.Tag = "流出";
-                tnOut.ImageKey = "流出";
-                tnOut.SelectedImageKey = "流出";
-                tn.Nodes.Add(tnOut);
-            }
 
             tn.Expand();
             tree_资产.Nodes.Clear();
@@ -92,13 +68,13 @@ namespace Finance
             #region 添加收入
             TreeNode nodeSon = new TreeNode("收入");
             nodeSon.Tag = "收入";
-            Parameters.os_Finance_JingYing oss = Parameters.os_Finance_JingYing.GetObjsByStatic("事件 = '收入'");
+            Parameters.os_Finance_JingYing oss = Parameters.biz_Finance_JingYing.Query_osByCond("收入或支出 = '收入'");
             if (oss != null && oss.objs != null && oss.objs.Length > 0)
             {
                 foreach (Parameters.o_Finance_JingYing o in oss.objs)
                 {
-                    TreeNode tn1 = new TreeNode(o.ToString());
-                    tn1.Tag = o.ID;//将值储存到节点Tag中
+                    TreeNode tn1 = new TreeNode(o.名称);
+                    tn1.Tag = o.经营分类ID;//将值储存到节点Tag中
                     nodeSon.Nodes.Add(tn1);
                 }
             }
@@ -109,23 +85,17 @@ namespace Finance
             #region 添加支出
             nodeSon = new TreeNode("支出");
             nodeSon.Tag = "支出";
-            oss = Parameters.os_Finance_JingYing.GetObjsByStatic("事件 = '支出'");
+            oss = Parameters.biz_Finance_JingYing.Query_osByCond("收入或支出 = '支出'");
             if (oss != null && oss.objs != null && oss.objs.Length > 0)
             {
                 foreach (Parameters.o_Finance_JingYing o in oss.objs)
                 {
-                    TreeNode tn2 = new TreeNode(o.ToString());
-                    tn2.Tag = o.ID;//将值储存到节点Tag中
+                    TreeNode tn2 = new TreeNode(o.名称);
+                    tn2.Tag = o.经营分类ID;//将值储存到节点Tag中
                     nodeSon.Nodes.Add(tn2);
                 }
             }
             nodeSon.Expand();
-            tn.Nodes.Add(nodeSon);
-            #endregion
-
-            #region 添加车辆统计
-            nodeSon = new TreeNode("车辆统计");
-            nodeSon.Tag = "车辆统计";
             tn.Nodes.Add(nodeSon);
             #endregion
 
@@ -151,37 +121,29 @@ namespace Finance
                 }
                 else if (node.Tag.ToString() == "总金额")
                 {
-                    final = final + " and 类别 is not null";
-                }
-                else if (node.Tag.ToString() == "流入")
-                {
-                    final = final + " and 流向 = '流入'";
-                }
-                else if (node.Tag.ToString() == "流出")
-                {
-                    final = final + " and 流向 = '流出'";
+                    final = final + " and 资产分类ID > 0";
                 }
                 else if (node.Tag != null)
                 {
-                    final = final + " and ZiChan.ID = " + Convert.ToInt32(node.Tag);
+                    final = final + " and 资产分类ID = " + Convert.ToInt32(node.Tag);
                 }
 
                 //添加期限
                 string[] conds = new string[6];
                 conds[0] = final;
                 conds[1] = " and 日期 >= '";
-                conds[2] = date_日期资产.StartDateString;
+                conds[2] = date_日期资产._strBeginDate;
                 conds[3] = "' and 日期 <= '";
-                conds[4] = date_日期资产.EndDateString;
+                conds[4] = date_日期资产._strEndDate + " 23:59:59";
                 conds[5] = "' ";
                 final = string.Concat(conds);
 
                 //添加显示作废记录选项
-                final = final + (chk_显示作废项资产.Checked ? "" : " and remarks <> '作废'");
+                final = final + (chk_显示作废项资产.Checked ? "" : " and 已作废 = 0");
 
-                if (Query_资产查询.GetValue() != "")
+                if (Query_资产查询.getWhere() != "")
                 {
-                    final = final + " and " + Query_资产查询.GetValue();
+                    final = final + " and " + Query_资产查询.getWhere();
                 }
             }
             else
@@ -191,19 +153,15 @@ namespace Finance
                 {
                     if (node.Tag.ToString() == "收入")
                     {
-                        final = final + " and 事件 = '收入'";
+                        final = final + " and 收入或支出 = '收入'";
                     }
                     else if (node.Tag.ToString() == "支出")
                     {
-                        final = final + " and 事件 = '支出'";
-                    }
-                    else if (node.Tag.ToString() == "车辆统计")
-                    {
-                        final = final + " and 车辆 <> ''";
+                        final = final + " and 收入或支出 = '支出'";
                     }
                     else if (node.Tag != null)
                     {
-                        final = final + " and JingYing.ID = " + Convert.ToInt32(node.Tag);
+                        final = final + " and 经营分类ID = " + Convert.ToInt32(node.Tag);
                     }
                 }
 
@@ -211,18 +169,18 @@ namespace Finance
                 string[] conds = new string[6];
                 conds[0] = final;
                 conds[1] = " and 日期 >= '";
-                conds[2] = date_日期经营.StartDateString;
+                conds[2] = date_日期经营._strBeginDate;
                 conds[3] = "' and 日期 <= '";
-                conds[4] = date_日期经营.EndDateString;
+                conds[4] = date_日期经营._strEndDate + " 23:59:59";
                 conds[5] = "'";
                 final = string.Concat(conds);
 
                 //添加显示作废记录选项
-                final = final + (chk_显示作废项经营.Checked ? "" : " and remarks <> '作废'");
+                final = final + (chk_显示作废项经营.Checked ? "" : " and 已作废 = 0");
 
-                if (Query_经营查询.GetValue() != "")
+                if (Query_经营查询.getWhere() != "")
                 {
-                    final = final + " and " + Query_经营查询.GetValue();
+                    final = final + " and " + Query_经营查询.getWhere();
                 }
             }
 

@@ -134,9 +134,9 @@ namespace Finance
         /// <param name="e"></param>
         private void btn_编辑银行_Click(object sender, EventArgs e)
         {
-            // Opening the asset settings requires the finance-settings right for the asset config
-            // file.
-            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, 操作权限.财务设置, 注册表.文件树_资产配置_File))
+            // Opening the asset settings requires the asset-account right, as in
+            // FrmD_公共付款对话框.
+            if (Parameters.biz_Right.os_NowOperatorRights.HaveRight("系统配置.其他设置.资产账户设置", "资产账户设置"))
             {
                 Frm_ZiChan frm = new Frm_ZiChan();
                 frm.ShowDialog();
@@ -181,18 +181,12 @@ namespace Finance
                 MessageBox.Show("请选择科目进行打印", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
-            // Type "0" is a blank entry, which cannot be printed.
-            if (((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_type"].ToString() == "0")
-            {
-                MessageBox.Show("空白条不能打印");
-                return false;
-            }
-            if (((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"] == null)
+            if (((DataRowView)dgv.CurrentRow.DataBoundItem).Row["费用记录ID"] == DBNull.Value)
             {
                 MessageBox.Show("记帐条编号为空");
                 return false;
             }
-            Common.LogHandle.ByteHandle(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"].ToString());
+            ToPrint.print_收入支出打印(((DataRowView)dgv.CurrentRow.DataBoundItem).Row["费用记录ID"].ToString());
             return true;
         }
         /// <summary>
@@ -208,26 +202,20 @@ namespace Finance
                 MessageBox.Show("请选择要操作的记帐条", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
-            if (((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_type"].ToString() == "0")
-            {
-                MessageBox.Show("空白条不能作废");
-                return false;
-            }
-            // State 1 marks an entry that is derived or already voided; neither may be voided
-            // again.
-            if (Convert.ToInt32(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_i_state"]) == 1)
+            // 已作废 1 marks an entry that is already voided; it may not be voided again.
+            if (DataType.int_from_obj(((DataRowView)dgv.CurrentRow.DataBoundItem).Row["已作废"]) == 1)
             {
                 MessageBox.Show("引申项或已经作废过的记帐条不能进行操作");
                 return false;
             }
-            if (((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"] == null)
+            if (((DataRowView)dgv.CurrentRow.DataBoundItem).Row["费用记录ID"] == DBNull.Value)
             {
                 MessageBox.Show("记帐条编号为空");
                 return false;
             }
             // The record is read from storage so the stored state is checked, not only the grid's
             // copy of it.
-            Parameters.o_FinanceRecord record = Parameters.biz_FinanceRecord.Query_oByCond("费用记录ID=" + Convert.ToInt32(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"]));
+            Parameters.o_FinanceRecord record = Parameters.biz_FinanceRecord.Query_oByCond("费用记录ID=" + Convert.ToInt32(((DataRowView)dgv.CurrentRow.DataBoundItem).Row["费用记录ID"]));
             if (record == null)
             {
                 MessageBox.Show("未找到该记帐条");
@@ -244,7 +232,7 @@ namespace Finance
             }
             // The record is read again after the confirmation prompt, and that fresh copy is the
             // one passed to Kill.
-            Parameters.o_FinanceRecord killRecord = Parameters.biz_FinanceRecord.Query_oByCond("费用记录ID=" + Convert.ToInt32(((DataRowView)dgv.CurrentRow.DataBoundItem).Row[s经营或资产 + "_id"]));
+            Parameters.o_FinanceRecord killRecord = Parameters.biz_FinanceRecord.Query_oByCond("费用记录ID=" + Convert.ToInt32(((DataRowView)dgv.CurrentRow.DataBoundItem).Row["费用记录ID"]));
             if (killRecord == null)
             {
                 MessageBox.Show("读取记帐条失败");
@@ -331,16 +319,16 @@ namespace Finance
             // Items are cleared and rebuilt on every open. Without this, each click would append
             // duplicate entries and attach duplicate handlers.
             Menu_收入.Items.Clear();
-            Parameters.os_Finance_JingYing farrList = (Parameters.os_Finance_JingYing)Parameters.biz_JingYing.GetList(注册表.文件树_经营收入);
+            Parameters.os_Finance_JingYing farrList = Parameters.biz_Finance_JingYing.Query_osByCond("收入或支出 = '收入'");
             // When the list is null, only the separator and the edit item are added.
             if (farrList != null)
             {
                 foreach (Parameters.o_Finance_JingYing frm in farrList.objs)
                 {
                     ToolStripMenuItem item = new ToolStripMenuItem();
-                    item.Name = "menuItem_" + frm.os_v_JingYingName;
+                    item.Name = "menuItem_" + frm.名称;
                     item.Size = new System.Drawing.Size(148, 22);
-                    item.Text = frm.os_v_JingYingName;
+                    item.Text = frm.名称;
                     // The category object is kept in Tag and read back in MenuItem_收入_Click to
                     // post the entry.
                     item.Tag = frm;
@@ -386,7 +374,6 @@ namespace Finance
             else 
             {
                 Frm_JingYing frm = new Frm_JingYing();
-                frm.fileType = 注册表.文件树_经营收入;
                 frm.ShowDialog();
             }
         }

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.SuperGrid;
-using FrmItems;
 using Frame;
 
 namespace Finance
@@ -18,17 +17,17 @@ namespace Finance
             // Cleared first so that calling this again rebuilds the menu instead of appending
             // duplicates.
             this.Menu_支出.Items.Clear();
-            Parameters.os_Finance_JingYing os_Finance_JingYing = global::Finance.Properties.Settings.Default.GetValue<Parameters.os_Finance_JingYing>("os_Finance_JingYing");
-            // With no saved business items, the menu still gets the separator and the settings
+            Parameters.os_Finance_JingYing os_Finance_JingYing = Parameters.biz_Finance_JingYing.Query_osByCond("收入或支出 = '支出'");
+            // With no expense categories, the menu still gets the separator and the settings
             // entry.
             if (os_Finance_JingYing != null)
             {
                 foreach (Parameters.o_Finance_JingYing o_Finance_JingYing in os_Finance_JingYing.objs)
                 {
                     System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_支出 = new System.Windows.Forms.ToolStripMenuItem();
-                    toolStripMenuItem_支出.Name = "toolStripMenuItem_支出_" + o_Finance_JingYing.s_经营;
+                    toolStripMenuItem_支出.Name = "toolStripMenuItem_支出_" + o_Finance_JingYing.名称;
                     toolStripMenuItem_支出.Size = new System.Drawing.Size(148, 22);
-                    toolStripMenuItem_支出.Text = o_Finance_JingYing.s_经营;
+                    toolStripMenuItem_支出.Text = o_Finance_JingYing.名称;
                     // The Tag carries the business item to MenuItem_支出_Click, which casts it back.
                     toolStripMenuItem_支出.Tag = o_Finance_JingYing;
                     toolStripMenuItem_支出.Click += new System.EventHandler(MenuItem_支出_Click);

@@ -690,119 +690,119 @@ namespace Finance
             this.tabControl_查账.Controls.Add(this.tabControlPanel2);
             this.tabControl_查账.Tabs.Add(this.tabItem_经营);
             // 资产费用记录ID
-            this.资产费用记录ID.DataPropertyName = "资产费用记录ID";
-            this.资产费用记录ID.HeaderText = "资产费用记录ID";
+            this.资产费用记录ID.DataPropertyName = "费用记录ID";
+            this.资产费用记录ID.HeaderText = "费用记录ID";
             this.资产费用记录ID.Name = "资产费用记录ID";
             // 资产资产分类ID
-            this.资产资产分类ID.DataPropertyName = "资产资产分类ID";
-            this.资产资产分类ID.HeaderText = "资产资产分类ID";
+            this.资产资产分类ID.DataPropertyName = "资产分类ID";
+            this.资产资产分类ID.HeaderText = "资产分类ID";
             this.资产资产分类ID.Name = "资产资产分类ID";
             // 资产经营分类ID
-            this.资产经营分类ID.DataPropertyName = "资产经营分类ID";
-            this.资产经营分类ID.HeaderText = "资产经营分类ID";
+            this.资产经营分类ID.DataPropertyName = "经营分类ID";
+            this.资产经营分类ID.HeaderText = "经营分类ID";
             this.资产经营分类ID.Name = "资产经营分类ID";
             // 资产日期
-            this.资产日期.DataPropertyName = "资产日期";
-            this.资产日期.HeaderText = "资产日期";
+            this.资产日期.DataPropertyName = "日期";
+            this.资产日期.HeaderText = "日期";
             this.资产日期.Name = "资产日期";
             // 资产备注
-            this.资产备注.DataPropertyName = "资产备注";
-            this.资产备注.HeaderText = "资产备注";
+            this.资产备注.DataPropertyName = "备注";
+            this.资产备注.HeaderText = "备注";
             this.资产备注.Name = "资产备注";
             // 资产资产分类
-            this.资产资产分类.DataPropertyName = "资产资产分类";
-            this.资产资产分类.HeaderText = "资产资产分类";
+            this.资产资产分类.DataPropertyName = "资产分类";
+            this.资产资产分类.HeaderText = "资产分类";
             this.资产资产分类.Name = "资产资产分类";
             // 资产经营分类
-            this.资产经营分类.DataPropertyName = "资产经营分类";
-            this.资产经营分类.HeaderText = "资产经营分类";
+            this.资产经营分类.DataPropertyName = "经营分类";
+            this.资产经营分类.HeaderText = "经营分类";
             this.资产经营分类.Name = "资产经营分类";
             // 流转_资金
             this.流转_资金.DataPropertyName = "流转_资金";
             this.流转_资金.HeaderText = "流转_资金";
             this.流转_资金.Name = "流转_资金";
             // 资产金额
-            this.资产金额.DataPropertyName = "资产金额";
-            this.资产金额.HeaderText = "资产金额";
+            this.资产金额.DataPropertyName = "金额";
+            this.资产金额.HeaderText = "金额";
             this.资产金额.Name = "资产金额";
             // 资产余额
-            this.资产余额.DataPropertyName = "资产余额";
-            this.资产余额.HeaderText = "资产余额";
+            this.资产余额.DataPropertyName = "余额";
+            this.资产余额.HeaderText = "余额";
             this.资产余额.Name = "资产余额";
             // 资产收入或支出
-            this.资产收入或支出.DataPropertyName = "资产收入或支出";
-            this.资产收入或支出.HeaderText = "资产收入或支出";
+            this.资产收入或支出.DataPropertyName = "收入或支出";
+            this.资产收入或支出.HeaderText = "收入或支出";
             this.资产收入或支出.Name = "资产收入或支出";
             // 资产经办人
-            this.资产经办人.DataPropertyName = "资产经办人";
-            this.资产经办人.HeaderText = "资产经办人";
+            this.资产经办人.DataPropertyName = "经办人";
+            this.资产经办人.HeaderText = "经办人";
             this.资产经办人.Name = "资产经办人";
             // 资产操作员
-            this.资产操作员.DataPropertyName = "资产操作员";
-            this.资产操作员.HeaderText = "资产操作员";
+            this.资产操作员.DataPropertyName = "操作员";
+            this.资产操作员.HeaderText = "操作员";
             this.资产操作员.Name = "资产操作员";
             // 资产已作废
-            this.资产已作废.DataPropertyName = "资产已作废";
-            this.资产已作废.HeaderText = "资产已作废";
+            this.资产已作废.DataPropertyName = "已作废";
+            this.资产已作废.HeaderText = "已作废";
             this.资产已作废.Name = "资产已作废";
             // 资产自动记录
-            this.资产自动记录.DataPropertyName = "资产自动记录";
-            this.资产自动记录.HeaderText = "资产自动记录";
+            this.资产自动记录.DataPropertyName = "自动记录";
+            this.资产自动记录.HeaderText = "自动记录";
             this.资产自动记录.Name = "资产自动记录";
             this.资产自动记录.TrueValue = 1;
             this.资产自动记录.FalseValue = 0;
             this.dgv_资产.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.资产费用记录ID, this.资产资产分类ID, this.资产经营分类ID, this.资产日期, this.资产备注, this.资产资产分类, this.资产经营分类, this.流转_资金, this.资产金额, this.资产余额, this.资产收入或支出, this.资产经办人, this.资产操作员, this.资产已作废, this.资产自动记录 });
             // 经营费用记录ID
-            this.经营费用记录ID.DataPropertyName = "经营费用记录ID";
-            this.经营费用记录ID.HeaderText = "经营费用记录ID";
+            this.经营费用记录ID.DataPropertyName = "费用记录ID";
+            this.经营费用记录ID.HeaderText = "费用记录ID";
             this.经营费用记录ID.Name = "经营费用记录ID";
             // 经营资产分类ID
-            this.经营资产分类ID.DataPropertyName = "经营资产分类ID";
-            this.经营资产分类ID.HeaderText = "经营资产分类ID";
+            this.经营资产分类ID.DataPropertyName = "资产分类ID";
+            this.经营资产分类ID.HeaderText = "资产分类ID";
             this.经营资产分类ID.Name = "经营资产分类ID";
             // 经营经营分类ID
-            this.经营经营分类ID.DataPropertyName = "经营经营分类ID";
-            this.经营经营分类ID.HeaderText = "经营经营分类ID";
+            this.经营经营分类ID.DataPropertyName = "经营分类ID";
+            this.经营经营分类ID.HeaderText = "经营分类ID";
             this.经营经营分类ID.Name = "经营经营分类ID";
             // 经营日期
-            this.经营日期.DataPropertyName = "经营日期";
-            this.经营日期.HeaderText = "经营日期";
+            this.经营日期.DataPropertyName = "日期";
+            this.经营日期.HeaderText = "日期";
             this.经营日期.Name = "经营日期";
             // 经营备注
-            this.经营备注.DataPropertyName = "经营备注";
-            this.经营备注.HeaderText = "经营备注";
+            this.经营备注.DataPropertyName = "备注";
+            this.经营备注.HeaderText = "备注";
             this.经营备注.Name = "经营备注";
             // 经营经营分类
-            this.经营经营分类.DataPropertyName = "经营经营分类";
-            this.经营经营分类.HeaderText = "经营经营分类";
+            this.经营经营分类.DataPropertyName = "经营分类";
+            this.经营经营分类.HeaderText = "经营分类";
             this.经营经营分类.Name = "经营经营分类";
             // 经营资产分类
-            this.经营资产分类.DataPropertyName = "经营资产分类";
-            this.经营资产分类.HeaderText = "经营资产分类";
+            this.经营资产分类.DataPropertyName = "资产分类";
+            this.经营资产分类.HeaderText = "资产分类";
             this.经营资产分类.Name = "经营资产分类";
             // 流转_经营
             this.流转_经营.DataPropertyName = "流转_经营";
             this.流转_经营.HeaderText = "流转_经营";
             this.流转_经营.Name = "流转_经营";
             // 经营金额
-            this.经营金额.DataPropertyName = "经营金额";
-            this.经营金额.HeaderText = "经营金额";
+            this.经营金额.DataPropertyName = "金额";
+            this.经营金额.HeaderText = "金额";
             this.经营金额.Name = "经营金额";
             // 经营经办人
-            this.经营经办人.DataPropertyName = "经营经办人";
-            this.经营经办人.HeaderText = "经营经办人";
+            this.经营经办人.DataPropertyName = "经办人";
+            this.经营经办人.HeaderText = "经办人";
             this.经营经办人.Name = "经营经办人";
             // 经营操作员
-            this.经营操作员.DataPropertyName = "经营操作员";
-            this.经营操作员.HeaderText = "经营操作员";
+            this.经营操作员.DataPropertyName = "操作员";
+            this.经营操作员.HeaderText = "操作员";
             this.经营操作员.Name = "经营操作员";
             // 经营已作废
-            this.经营已作废.DataPropertyName = "经营已作废";
-            this.经营已作废.HeaderText = "经营已作废";
+            this.经营已作废.DataPropertyName = "已作废";
+            this.经营已作废.HeaderText = "已作废";
             this.经营已作废.Name = "经营已作废";
             // 经营自动记录
-            this.经营自动记录.DataPropertyName = "经营自动记录";
-            this.经营自动记录.HeaderText = "经营自动记录";
+            this.经营自动记录.DataPropertyName = "自动记录";
+            this.经营自动记录.HeaderText = "自动记录";
             this.经营自动记录.Name = "经营自动记录";
             this.经营自动记录.TrueValue = 1;
             this.经营自动记录.FalseValue = 0;

@@ -54,13 +54,11 @@ namespace Finance
             img_固定资产.Image = Bitmaps.GetImageByType(PublicParms.ITEM_资产);
 
             // Both tabs open on the same default range, from one month ago to now. AddMonths
-            // clamps to the last valid day, so 31 March becomes 28 or 29 February. Value1 and
-            // Value2 come from two separate server-time calls, so the upper bound may be a moment
+            // clamps to the last valid day, so 31 March becomes 28 or 29 February. The two ends
+            // come from two separate server-time calls, so the upper bound may be a moment
             // later than the lower bound plus one month.
-            date_日期资产.Value1 = date_日期经营.Value1 = WebClient.GetCurrentTime().AddMonths(-1);
-            date_日期资产.Value2 = date_日期经营.Value2 = WebClient.GetCurrentTime();
-
-            dgvToolButton2.InitDgv();
+            date_日期资产._BeginDate = date_日期经营._BeginDate = Parameters.biz_Operator.GetServerDateTime().AddMonths(-1);
+            date_日期资产._EndDate = date_日期经营._EndDate = Parameters.biz_Operator.GetServerDateTime();
         }
 
         private void Frm_FinanceRecord_Shown(object sender, EventArgs e)
@@ -73,6 +71,40 @@ namespace Finance
             
         }
         #region 初始化
+
+        /// <summary>
+        /// Each grid tool (print, Excel, columns) works on the grid of its own tab.
+        /// </summary>
+        private void InitToolButton()
+        {
+            dgvToolButton2.dgv_Using = dgv_资产;
+            dgvToolButton1.dgv_Using = dgv_经营;
+        }
+
+        /// <summary>
+        /// The two condition bars sit above their grids; a query from either one reloads the
+        /// records through GetCond.
+        /// </summary>
+        private void InitMagicQuery()
+        {
+            Query_资产查询 = new Common.MagicQuery();
+            Query_资产查询.Name = "Query_资产查询";
+            Query_资产查询.Dock = DockStyle.Top;
+            Query_资产查询.dgv_Using = dgv_资产;
+            Query_资产查询.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(Query_资产查询_MagicQuery查询事件);
+            splitContainer1.Panel2.Controls.Add(Query_资产查询);
+            Query_资产查询.BringToFront();
+            dgv_资产.BringToFront();
+
+            Query_经营查询 = new Common.MagicQuery();
+            Query_经营查询.Name = "Query_经营查询";
+            Query_经营查询.Dock = DockStyle.Top;
+            Query_经营查询.dgv_Using = dgv_经营;
+            Query_经营查询.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(Query_经营查询_MagicQuery查询事件);
+            splitContainer2.Panel2.Controls.Add(Query_经营查询);
+            Query_经营查询.BringToFront();
+            dgv_经营.BringToFront();
+        }
 
         /// <summary>
         /// Fills imageList_Main with one icon per item type. Each icon is stored under the

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Frame;
 using System.Drawing.Printing;
 using Parameters;
+using Common;
 namespace Finance
 {
     public partial class Frm_SuppliePiaoPay : FrmBaseSizeFrame
@@ -36,7 +37,7 @@ namespace Finance
                 MessageBox.Show("无数据");
                 return;
             }
-            PrintPiaoDetail(selectPiaoID);
+            ToPrint.print_采购清单打印(selectPiaoID);
         }
 
         private void 导出明细ExcelToolStripMenuItem_Click(object sender, EventArgs e)

@@ -45,6 +45,10 @@ namespace Frame
         private System.Windows.Forms.Label label3;
         private TextNumBox txt_表格字号;
         private System.Windows.Forms.Label label6;
+        public FrmD_打印设置()
+        {
+            InitializeComponent();
+        }
         #region 窗体、控件事件
         /// <summary>
         /// 窗体加载

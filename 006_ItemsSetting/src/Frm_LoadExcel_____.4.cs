@@ -17,24 +17,9 @@ namespace ItemsSetting
         /// </summary>
         bool Check_字段长度(o_Goods oGoods)
         {
-            if (!string.IsNullOrEmpty(oGoods.简码) && oGoods.简码.Length > 60)
+            if (!string.IsNullOrEmpty(oGoods.拼音码) && oGoods.拼音码.Length > 60)
             {
-                check_字段长度_提示("简码", oGoods.简码, 60);
-                return false;
-            }
-            else if (!string.IsNullOrEmpty(oGoods.商品别名) && oGoods.商品别名.Length > 100)
-            {
-                check_字段长度_提示("商品别名", oGoods.商品别名, 100);
-                return false;
-            }
-            else if (!string.IsNullOrEmpty(oGoods.商品保质期) && oGoods.商品保质期.Length > 12)
-            {
-                check_字段长度_提示("商品保质期", oGoods.商品保质期, 12);
-                return false;
-            }
-            else if (!string.IsNullOrEmpty(oGoods.生产厂商) && oGoods.生产厂商.Length > 60)
-            {
-                check_字段长度_提示("生产厂商", oGoods.生产厂商, 60);
+                check_字段长度_提示("拼音码", oGoods.拼音码, 60);
                 return false;
             }
             else if (!string.IsNullOrEmpty(oGoods.规格) && oGoods.规格.Length > 30)
@@ -42,9 +27,9 @@ namespace ItemsSetting
                 check_字段长度_提示("规格", oGoods.规格, 30);
                 return false;
             }
-            else if (!string.IsNullOrEmpty(oGoods.商品名称) && oGoods.商品名称.Length > 50)
+            else if (!string.IsNullOrEmpty(oGoods.品名) && oGoods.品名.Length > 50)
             {
-                check_字段长度_提示("商品名称", oGoods.商品名称, 50);
+                check_字段长度_提示("品名", oGoods.品名, 50);
                 return false;
             }
             else if (!string.IsNullOrEmpty(oGoods.条码) && oGoods.条码.Length > 80)
@@ -101,8 +86,8 @@ namespace ItemsSetting
         void AutoSet_商品分类()
         {
             string empty = "";
-            _osGoodsType_分类名称 = new os_GoodsType(empty);
-            _osGoodsType_分类编号 = new os_GoodsType();
+            _osGoodsType_分类名称 = biz_GoodsType.Query_osByCond(empty);
+            _osGoodsType_分类编号 = biz_GoodsType.QueryAll();
 
             for (int i = 0; i < dgv_Main.Rows.Count; i++)
             {
@@ -114,7 +99,7 @@ namespace ItemsSetting
                         // A matched 分类编号 wins over any name the row already had, so the name is
                         // overwritten.
                         dgv_Main.Rows[i].Cells["分类名称"].Value = oGoodsType_Number.名称;
-                        dgv_Main.Rows[i].Cells["分类ID"].Value = oGoodsType_Number.ID;
+                        dgv_Main.Rows[i].Cells["分类ID"].Value = oGoodsType_Number.分类ID;
                         continue;
                     }
                 }
@@ -124,7 +109,7 @@ namespace ItemsSetting
                     List<o_GoodsType> oGoodsType_Name = get_oGoodsType_分类名称(dgv_Main.Rows[i].Cells["分类名称"].Value.ToString());
                     if (oGoodsType_Name != null && oGoodsType_Name.Count == 1)
                     {
-                        dgv_Main.Rows[i].Cells["分类ID"].Value = oGoodsType_Name[0].ID;
+                        dgv_Main.Rows[i].Cells["分类ID"].Value = oGoodsType_Name[0].分类ID;
                         dgv_Main.Rows[i].Cells["分类编号"].Value = oGoodsType_Name[0].分类编号;
                         continue;
                     }
@@ -216,7 +201,7 @@ namespace ItemsSetting
             {
                 //遍历选中行 ,设置分类
                 dgv_Main.SelectedRows[i].Cells["分类名称"].Value = oGoodsType.名称;
-                dgv_Main.SelectedRows[i].Cells["分类ID"].Value = oGoodsType.ID;
+                dgv_Main.SelectedRows[i].Cells["分类ID"].Value = oGoodsType.分类ID;
                 dgv_Main.SelectedRows[i].Cells["分类编号"].Value = oGoodsType.分类编号;
             }
         }
@@ -235,7 +220,6 @@ namespace ItemsSetting
                 // As an owned form the dialog stays above this window.
                 AddOwnedForm(_FrmD_SelectType);
 
-                _FrmD_SelectType._is双击返回 = true;                  //双击节点返回父窗体标志
                 _FrmD_SelectType._is注册事件 = true;                  //是否注册事件标志
                 _FrmD_SelectType.Show();
 

@@ -79,7 +79,7 @@ namespace ItemsSetting
             InitializeComponent();
             // The category count is read once here; Load and Shown use this flag to close the
             // screen when no categories exist.
-            _IsAllowShow = new db_GoodsType().GetGoodsTypeCount() > 0;
+            _IsAllowShow = new db_GoodsType().GetTableCount() > 0;
         }
 
         private void Frm_LoadExcel_商品资料_Load(object sender, EventArgs e)
@@ -101,6 +101,15 @@ namespace ItemsSetting
             }
             ShowToolInfo("请先启动商品基本信息，谢谢！");
             Close();
+        }
+
+        /// <summary>
+        /// 提示信息: the notice waits for OK, so a caller that closes the screen afterwards does
+        /// so once it has been read.
+        /// </summary>
+        private void ShowToolInfo(string strInfo)
+        {
+            MessageBox.Show(strInfo, "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         #region —— 选择Excel文件位置 ——
@@ -155,7 +164,7 @@ namespace ItemsSetting
         {
             ArrayList arrayList = new ArrayList();
             // The third column of each schema row is taken as the sheet name.
-            foreach (DataRow dataRow in W_D_General.GetExcelTableSchema(txt_Excel文件路径.Text).Rows)
+            foreach (DataRow dataRow in CommFun.GetExcelSheetNames(txt_Excel文件路径.Text).Rows)
                 arrayList.Add(dataRow[2]);
             return arrayList;
         }
@@ -170,7 +179,7 @@ namespace ItemsSetting
             {
                 // "]" is stripped so the name cannot end the bracketed identifier early, e.g.
                 // "Sheet1$]" becomes "Sheet1$".
-                _ds = W_D_General.SelectExcelData("select * from [" + cb_ExcelWorkSheet.Text.Replace("]", string.Empty) + "]", txt_Excel文件路径.Text);
+                _ds = CommFun.GetExcelSheetContent("select * from [" + cb_ExcelWorkSheet.Text.Replace("]", string.Empty) + "]", txt_Excel文件路径.Text);
             }
             catch (Exception error)
             {

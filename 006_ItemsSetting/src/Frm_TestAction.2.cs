@@ -36,7 +36,7 @@ namespace ItemsSetting
                 string sContent = "";  //要显示的日志内容
                 for (int i = 0; i < sLines.Length; i++)
                 {
-                    sContent += encrypt.Decrypto(sLines[i]);
+                    sContent += encrypt.DecryptString(sLines[i]);
                     if (i % 100 == 0)
                     {
                         if (isWriteNewLog)
@@ -99,16 +99,16 @@ namespace ItemsSetting
                 sContent = mf.ReadLine();
                 if (sContent == "" || sContent == null)
                     break;
-                Sql_Log.Add(encrypt.Decrypto(sContent));
-                txt_显示日志.AppendText(encrypt.Decrypto(sContent));
+                Sql_Log.Add(encrypt.DecryptString(sContent));
+                txt_显示日志.AppendText(encrypt.DecryptString(sContent));
                 i++;
                 if (_frm_进度条 != null)
-                    _frm_进度条.base_set(mf.linesCount, i);
+                    _frm_进度条.AddValue(mf.linesCount, i);
             }
             mf.Close();
             if (_frm_进度条 == null)
                 return;
-            _frm_进度条.base_end();
+            _frm_进度条.Close();
             _frm_进度条 = null;
         }
 
@@ -133,7 +133,7 @@ namespace ItemsSetting
                 sContent = mf.ReadLine();
                 if (sContent == "" || sContent == null)
                     break;
-                txt_显示日志.AppendText(encrypt.Decrypto(sContent));
+                txt_显示日志.AppendText(encrypt.DecryptString(sContent));
             }
             mf.Close();
         }
@@ -179,7 +179,7 @@ namespace ItemsSetting
             }
             try
             {
-                DataSet myds = (DataSet)Database.base_db.dbFunction.GetDataSet(mysql);
+                DataSet myds = (DataSet)Frame.Database.base_db.dbFunction.GetDataSet(mysql);
 
                 if (myds != null)
                 {
@@ -217,7 +217,7 @@ namespace ItemsSetting
             }
             try
             {
-                Database.base_db.dbFunction.ExecuteNonQuery(mysql);
+                Frame.Database.base_db.dbFunction.ExecuteNonQuery(mysql);
                 MessageBox.Show("处理完毕！");
             }
             catch (System.Exception ex)

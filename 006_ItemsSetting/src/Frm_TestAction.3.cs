@@ -32,19 +32,19 @@ namespace ItemsSetting
                 _frm_进度条.Show();
                 _frm_进度条.Refresh();
             }
-            while (!((aa = _reader.read()) == ""))
+            while (!((aa = _reader.ReadLine()) == ""))
             {
                 if (aa == null) break;
-                解密行 = sc.decrypt(aa).Trim();
+                解密行 = sc.DecryptString(aa).Trim();
                 if (解密行.Contains("Insert into (tbl_流转库记录") || 解密行.Contains("库存变化条件2") || 解密行.Contains("库存变化条件3"))
                 {
-                    txt_显示日志.AppendText(sc.decrypt(aa));
-                    Sql_Log.Add(sc.decrypt(aa));
+                    txt_显示日志.AppendText(sc.DecryptString(aa));
+                    Sql_Log.Add(sc.DecryptString(aa));
                 }
                 读到索引++;
                 if (_frm_进度条 != null)
                 {
-                    _frm_进度条.进度表头初始化(_reader.linesCount, 读到索引);
+                    _frm_进度条.AddValue(_reader.linesCount, 读到索引);
                 }
             }
             _reader.Close();

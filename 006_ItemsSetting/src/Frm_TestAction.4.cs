@@ -59,7 +59,7 @@ namespace ItemsSetting
             int_结果数 = 0;
             for (i = 0; i < matches.Count; i++)
             {
-                frm_进度条.SetProgress(matches.Count, i);
+                frm_进度条.AddValue(matches.Count, i);
                 // Newline i sits just before segment i+1 of the split, so each tested line keeps
                 // its leading newline. Split always yields one more segment than there are
                 // newlines, so i+1 stays in range.
@@ -166,7 +166,7 @@ namespace ItemsSetting
                 }
                 // Matching uses the trimmed text, but the untrimmed decrypted line is what gets
                 // shown and stored.
-                str_Line = SCrypt.DESop(txt_显示日志_Text).Trim();
+                str_Line = SCrypt.DecryptString(txt_显示日志_Text).Trim();
                 if ((str_Line.IndexOf(@"SELECT   `oms_facecheckorder`.order_id,oms_facecheckorder.site_id,") != -1)
                     || (str_Line.IndexOf(@"SELECT  `oms_order`.* FROM `oms_order`   WHERE ( `oms_order`.shop_id = '1'  AND `oms_order`.entry_id = 'HOL20150412205וּ')  ORDER BY `oms_order`.id DESC LIMIT 1") != -1)
                     || (str_Line.IndexOf(string.Concat("goods_name.entry_id in ('", str_商品ID)) != -1)
@@ -191,16 +191,16 @@ namespace ItemsSetting
                 // The display and Sql_Log receive the same lines, in the same order.
                 if (bool_TextChanged)
                 {
-                    txt_显示日志.AppendText(SCrypt.DESop(txt_显示日志_Text));
-                    Sql_Log.Add(SCrypt.DESop(txt_显示日志_Text));
+                    txt_显示日志.AppendText(SCrypt.DecryptString(txt_显示日志_Text));
+                    Sql_Log.Add(SCrypt.DecryptString(txt_显示日志_Text));
                 }
                 int_readCount = int_readCount + 1;
                 if (_frm_进度条 != null)
                 {
-                    _frm_进度条.SetProgress((int)readFile.linesCount, int_readCount);
+                    _frm_进度条.AddValue((int)readFile.linesCount, int_readCount);
                 }
             }
-            readFile.Dispose();
+            readFile.Close();
             if (_frm_进度条 != null)
             {
                 _frm_进度条.Hide();

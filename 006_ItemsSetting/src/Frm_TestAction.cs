@@ -141,7 +141,7 @@ namespace ItemsSetting
 
         private void btn_顺序播放_Click(object sender, EventArgs e)
         {
-            LogPlay.Fun_DynamicPlayLog_all(true, "", true, 1000);
+            txt_显示日志.Text = LogPlay.Fun_DynamicPlayLog_all(true, "", true, 1000);
             this.listBox_显示日志列表_Click(null, null);
         }
 

@@ -825,7 +825,7 @@ namespace MainSpace
 
             Common.FrmD_InputGoods frm = new Common.FrmD_InputGoods();
             frm._oGoods = oGoods;
-            frm._strOperatorType = Common.CommonType.const_frm设置_统一管理.const_OperatorType_Query;
+            frm._strOperatorType = "查看";
             frm._GoodsTypeNumber = oGoods.分类编号;
             // Single quotes are doubled for the SQL literal, e.g. A'B becomes A''B.
             string sTypeNumber = Convert.ToString((object)oGoods.分类编号).Replace("'", "''");

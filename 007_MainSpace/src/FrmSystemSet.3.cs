@@ -104,7 +104,7 @@ namespace MainSpace
                 base_db.dbFunction.BeginTransaction();
                 // Checks run inside the transaction; a thrown message goes to the rollback, and
                 // because isSaveError is still false the dialog stays open.
-                if (bChengBenHesuan && global_Set.str_成本核算 == Type_成本核算.先进先出.ToString() && cb_成本核算方式.Text == Type_成本核算.加权平均_销售时.ToString())
+                if (bChengBenHesuan && global_Set.str_成本核算 == Type_成本核算.个别计价法.ToString() && cb_成本核算方式.Text == Type_成本核算.移动加权平均法.ToString())
                 {
                     strError = checkChangeToAverage();
                     if (strError != "")
@@ -112,7 +112,7 @@ namespace MainSpace
                         throw new Exception(strError + "\r\n请处理后再修改。");
                     }
                 }
-                if (bChengBenHesuan && global_Set.str_成本核算 == Type_成本核算.加权平均_销售时.ToString() && cb_成本核算方式.Text == Type_成本核算.先进先出.ToString())
+                if (bChengBenHesuan && global_Set.str_成本核算 == Type_成本核算.移动加权平均法.ToString() && cb_成本核算方式.Text == Type_成本核算.个别计价法.ToString())
                 {
                     strError = checkChangeToFirstInFirstOut(chk_启用供应商区分库存.Checked);
                     if (strError != "")
@@ -123,7 +123,7 @@ namespace MainSpace
                 else if (bSupplierChanged && !chk_启用供应商区分库存.Checked)
                 {
                     // Passes true when the new costing method is anything other than FIFO.
-                    strError = checkCancelSupplierStock(cb_成本核算方式.Text != Type_成本核算.先进先出.ToString());
+                    strError = checkCancelSupplierStock(cb_成本核算方式.Text != Type_成本核算.个别计价法.ToString());
                     if (strError != "")
                     {
                         throw new Exception(strError + "\r\n请处理后再修改。");
@@ -164,15 +164,15 @@ namespace MainSpace
                 // If none of the three items is selected, the previous display mode is kept.
                 if (cb_显示虚拟库存方式.SelectedItem == ci_减去订单)
                 {
-                    global_Set.type_显示虚拟库存方式 = Frame.global_Set.Type_显示虚拟库存方式.ItemWeb.ToString();
+                    global_Set.type_显示虚拟库存方式 = ci_减去订单.Text;
                 }
                 else if (cb_显示虚拟库存方式.SelectedItem == ci_减去草稿单)
                 {
-                    global_Set.type_显示虚拟库存方式 = Frame.global_Set.Type_显示虚拟库存方式.Draft.ToString();
+                    global_Set.type_显示虚拟库存方式 = ci_减去草稿单.Text;
                 }
                 else if (cb_显示虚拟库存方式.SelectedItem == ci_减去订单和草稿单)
                 {
-                    global_Set.type_显示虚拟库存方式 = Frame.global_Set.Type_显示虚拟库存方式.ItemAndDraft.ToString();
+                    global_Set.type_显示虚拟库存方式 = ci_减去订单和草稿单.Text;
                 }
                 global_Set.is_显示虚拟库存 = chk_显示虚拟库存.Checked;
                 global_Set.i销售几天后不能退货 = txt_允许退货天数.Value;

@@ -314,35 +314,6 @@ namespace MainSpace
         }
         #endregion
 
-        #region 成本核算方式：当变动时
-        /// <summary>
-        /// 成本核算方式：当变动时
-        /// </summary>
-        private void cb_成本核算方式_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // Only a change from FIFO to ABC batch costing asks for confirmation. The stored
-            // setting is compared with enum names, so it must hold the exact enum name.
-            if (Frame.global_Set.str_成本核算 == Enum.GetName(typeof(Frame.Type_成本核算), Frame.Type_成本核算.按批次_FIFO_核算))
-            {
-                if (this.cb_成本核算方式.Text == Enum.GetName(typeof(Frame.Type_成本核算), Frame.Type_成本核算.按批次_ABC_核算))
-                {
-                    System.Data.DataSet ds = (new Parameters.db_Goods()).get_用于统计金额();
-                    if (ds != null)
-                    {
-                        Common.FrmQ_负进价及余库存金额 frm = new Common.FrmQ_负进价及余库存金额();
-                        frm._dt = ds.Tables[0];
-                        // Cancel puts the box back to FIFO. If the dataset is null, no dialog is
-                        // shown and the change stays.
-                        if (frm.ShowDialog() == DialogResult.Cancel)
-                        {
-                            this.cb_成本核算方式.Text = Enum.GetName(typeof(Frame.Type_成本核算), Frame.Type_成本核算.按批次_FIFO_核算);
-                        }
-                    }
-                }
-            }
-        }
-        #endregion
-
         #region 连锁模式_实时更新
         private void lb_关于连锁模式_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {

@@ -898,7 +898,7 @@ namespace MainSpace
             // cb_重复检测
             // 
             this.cb_重复检测.Items.AddRange(new object[] {
-            Frame.cst_商品重复检测.不重复, Frame.cst_商品重复检测.同一个类别下, Frame.cst_商品重复检测.同一级唯一});
+            "条码", "商家编码", "商品名称"});
             this.cb_重复检测.FormattingEnabled = true;
             this.cb_重复检测.Location = new System.Drawing.Point(125, 358);
             this.cb_重复检测.Name = "cb_重复检测";
@@ -1267,7 +1267,6 @@ namespace MainSpace
             this.cb_成本核算方式.Name = "cb_成本核算方式";
             this.cb_成本核算方式.Size = new System.Drawing.Size(180, 21);
             this.cb_成本核算方式.TabIndex = 102;
-            this.cb_成本核算方式.SelectedIndexChanged += new System.EventHandler(this.cb_成本核算方式_SelectedIndexChanged);
             // 
             // label20
             // 

@@ -165,7 +165,7 @@ namespace MainSpace {
             }
             // In the professional edition these options are shown read-only: both panels, negative
             // stock, partial barcode matching and virtual stock.
-            if (global_Set.en_版本名称 == en_软件版本.专业版) {
+            if (global_Set.en_版本名称 == en_软件版本.ver_精简版) {
                 this.panel_No精简版1.Enabled = this.panel_No精简版2.Enabled = this.chk_允许销售产生负库存.Enabled = false;
                 this.chk_启用条码识别部分匹配.Enabled = this.txt_条码识别_开始位.Enabled = this.txt_条码识别_字符长度.Enabled = false;
                 chk_显示虚拟库存.Enabled = cb_显示虚拟库存方式.Enabled = false;
@@ -186,10 +186,10 @@ namespace MainSpace {
             // The combo defaults to subtracting orders. Only the names that btn_Ok saves for drafts
             // and for orders and drafts override it, so any other stored value, including an unset
             // one, shows as orders.
-            if (global_Set.type_显示虚拟库存方式 == global_Set.Type_显示虚拟库存方式.Draft.ToString()) {
+            if (global_Set.type_显示虚拟库存方式 == ci_减去草稿单.Text) {
                 cb_显示虚拟库存方式.SelectedItem = ci_减去草稿单;
             }
-            if (global_Set.type_显示虚拟库存方式 == global_Set.Type_显示虚拟库存方式.ItemAndDraft.ToString()) {
+            if (global_Set.type_显示虚拟库存方式 == ci_减去订单和草稿单.Text) {
                 cb_显示虚拟库存方式.SelectedItem = ci_减去订单和草稿单;
             }
             // Dual units count as enabled only when the stored string is exactly "1".
@@ -249,10 +249,10 @@ namespace MainSpace {
             // btn_Ok saves the item text, so the stored text selects its item; any other value
             // falls back to index 0.
             cb_重复检测.SelectedIndex = 0;
-            if (global_Set.str_商品重复检测 == Frame.cst_商品重复检测.同一个类别下) {
+            if (global_Set.str_商品重复检测 == "商家编码") {
                 cb_重复检测.SelectedIndex = 1;
             }
-            if (global_Set.str_商品重复检测 == Frame.cst_商品重复检测.同一级唯一) {
+            if (global_Set.str_商品重复检测 == "商品名称") {
                 cb_重复检测.SelectedIndex = 2;
             }
         }

@@ -19,10 +19,6 @@ namespace MainSpace
         private void Frm_AllButtons_Load(object sender, EventArgs e)
         {
             bw_Main.RunWorkerAsync();
-            if (global_Set.en_版本名称 == en_软件版本.顺联_集成吊顶版)
-            {
-                btn_在线客服.Visible = false;
-            }
         }
 
         public void firstBtnClick()

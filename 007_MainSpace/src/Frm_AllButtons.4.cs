@@ -227,7 +227,6 @@ namespace MainSpace
                     if (e.X < 10)
                     {
                         Frm_TestAction frm = new Frm_TestAction();
-                        frm.FrmMain = this.FrmMain;
                         frm.ShowDialog();
                     }
                 }

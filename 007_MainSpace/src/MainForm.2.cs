@@ -35,17 +35,6 @@ namespace MainSpace
             labelItem_操作员.Text = "当前操作员：" + Frame.global_Set.sNowOperatorName;
             labelItem_日期.Text = DateTime.Now.ToString("D");
             string _s = "（单机版）";
-            if (Frame.global_Set.isAccessDatabase)
-            {
-                if (Frame.global_Set.en_版本名称 == Frame.en_软件版本.服务器)
-                {
-                    _s = "（服务器版）";
-                }
-                else if (Frame.global_Set.en_版本名称 == Frame.en_软件版本.Access)
-                {
-                    _s = "（Access版）";
-                }
-            }
             labelItem_数据库.Text = "版本：" + _s + Frame.global_Set.sSoftVersion;
             if (!Frame.global_Set.isAccessDatabase)
             {

@@ -47,14 +47,9 @@ namespace MainSpace
                     newParenItem.DropDownItems.Add(initialChildItem3);
                 }
 
-                // These three checks run after the menu item and its children are added, so they
+                // These checks run after the menu item and its children are added, so they
                 // hide only the navigation label, not the menu entry. The check for 期初建账 above
                 // runs earlier and drops both.
-                if (global_Set.en_版本名称 == en_软件版本.IVA99 && rights.菜单标题 == "工作流设置")
-                {
-                    continue;
-                }
-
                 if (global_Set.is_启用网店功能 == false && rights.菜单标题 == "商品目录")
                 {
                     continue;

@@ -185,21 +185,9 @@ namespace MainSpace
 
         private void menu_About_Click(object sender, EventArgs e)
         {
-            // Built from empty. The Access edition gives "一Access版四进销存版". An Access database with
-            // any other edition value gives only "四进销存版".
+            // Built from empty: "四进销存版" for the local database, "三零售款四进销存版" for the server.
             FrmAbout.lbVerType.Text = "";
-            if (global_Set.isAccessDatabase)
-            {
-                if (global_Set.en_版本名称 == en_软件版本.access版)
-                {
-                    FrmAbout.lbVerType.Text = FrmAbout.lbVerType.Text + "一Access版";
-                }
-                else if (global_Set.en_版本名称 == en_软件版本.sql版)
-                {
-                    FrmAbout.lbVerType.Text = FrmAbout.lbVerType.Text + "二Sql版";
-                }
-            }
-            else
+            if (!global_Set.isAccessDatabase)
             {
                 FrmAbout.lbVerType.Text = FrmAbout.lbVerType.Text + "三零售款";
             }

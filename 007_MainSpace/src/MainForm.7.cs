@@ -99,7 +99,7 @@ namespace MainSpace
 			{
 				_frmD_SelectGoodsX = new Common.FrmD_SelectGoodsX();
 			}
-			_frmD_SelectGoodsX.RefreshTree();
+			_frmD_SelectGoodsX._Refresh_商品树();
         }
         #endregion
 
@@ -118,7 +118,7 @@ namespace MainSpace
 			}
 			catch
 			{
-				Frame.MessageBoxCheck.MbCheckUI("没有公司电话", "公司电话");
+				MessageBoxEx.Show("没有公司电话", "公司电话");
 			}
 		}
 		#endregion
@@ -216,7 +216,7 @@ namespace MainSpace
 			{
 				if (!bIsOpen)
 				{
-					MessageBoxCheck.MbCheckUI(string.Format("没有找到相应窗体{0}操作",strName),"打开窗口出错");
+					MessageBoxEx.Show(string.Format("没有找到相应窗体{0}操作",strName),"打开窗口出错");
 				}
 			}
 		}

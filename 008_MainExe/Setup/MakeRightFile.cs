@@ -1,7 +1,6 @@
 // Build step (run by MainExe.csproj with Mono's csharp): writes the readable rights list
 // Setup/SetupRight.xml into the program folder the way db_Right.WriteRight saves it, root
 // content encrypted by db_Right's own Add_Pass, as SetupRight.xml, SetupRightLS.xml and SetupRightCK.xml.
-using System;
 using System.Reflection;
 using System.Xml;
 

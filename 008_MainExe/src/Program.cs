@@ -242,7 +242,7 @@ namespace MainExe
                 return false;
             }
 
-            global_Set.type_商品选择模式 = CommonX.LoadReg(GetStringResource(2868), GetStringResource(2882), GetStringResource(2882), Common.Type_商品选择方式.列表选择.ToString());
+            global_Set.type_商品选择模式 = CommonX.LoadReg(GetStringResource(2868), GetStringResource(2882), GetStringResource(2882), Common.Type_商品选择方式.按商品树.ToString());
             return true;
         }
 

@@ -78,6 +78,8 @@ namespace DevComponents.Editors
         public bool FocusHighlightEnabled { get; set; }
         public int MinValue { get => (int)Minimum; set => Minimum = value; }
         public int MaxValue { get => (int)Maximum; set => Maximum = value; }
+        /// <summary>The whole-number value (DotNetBar's IntegerInput holds an int).</summary>
+        public new int Value { get => (int)base.Value; set => base.Value = value; }
     }
 }
 

@@ -157,20 +157,16 @@ namespace Frame.Database
             // whose name starts with the current database name.
             if (RecentFiles.Length >= 35)
             {
-                // Uses the same name format that bakDb_备份数据库 writes, so the names can be compared
-                // with each other.
-                string sRecentFile = string.Format("{0}({1:yyyy年M月d日})", global_Set.sIniDataBase, DateTime.Now.AddDays(-35));
-                string FileTime;
+                // The date in a backup's name: "X(yyyy年M月d日).db" from bakDb_备份数据库, or
+                // "X(yyyyMMddHHmmss).db" from btn_备份帐套_Click. Dates are compared as dates: the
+                // names do not sort by date ("11月30日" sorts before "11月9日").
+                DateTime dtRecent = DateTime.Now.AddDays(-35).Date;
+                DateTime dtFile;
                 for (int Cnt = 0; Cnt < RecentFiles.Length; Cnt++)
                 {
-                    FileTime = "";
-                    // Every match ends in ".db", so a dot is always found. "X(date).db"
-                    // yields "X(date)" here.
-                    FileTime = RecentFiles[Cnt].Name.Substring(0, RecentFiles[Cnt].Name.IndexOf("."));
-                    // Backups are chosen by comparing names as strings, not by parsing dates. A
-                    // file is deleted when its name before the first dot sorts before the name
-                    // built for the day 35 days ago.
-                    if (string.Compare(FileTime, sRecentFile) < 0)
+                    // A file is deleted when its date is before the day 35 days ago.
+                    string FileTime = Path.GetFileNameWithoutExtension(RecentFiles[Cnt].Name).Substring(global_Set.sIniDataBase.Length).Trim('(', ')');
+                    if (DateTime.TryParseExact(FileTime, new[] { "yyyy年M月d日", "yyyyMMddHHmmss" }, null, System.Globalization.DateTimeStyles.None, out dtFile) && dtFile.Date < dtRecent)
                         RecentFiles[Cnt].Delete();
                 }
             }

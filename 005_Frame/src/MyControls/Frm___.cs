@@ -16,6 +16,12 @@ namespace Frame.MyControls
         private System.Windows.Forms.CheckedListBox clst_统计项目;
         private System.Windows.Forms.CheckedListBox clst_统计条件;
 
+        public Frm_统计()
+        {
+            InitializeComponent();
+            this.dt = new DataTable();
+        }
+
         private void Frm_统计_Load(object sender, EventArgs e)
         {
             // Without a grid, both lists stay empty and OK always shows the warning.

@@ -22,6 +22,10 @@ namespace Frame.MyControls
         /// 统计的条件列表，无论如何，统计条件，是怎么也少不了的或者说有的时候不统计就是看没有条件的，也就是0级的条件
         /// </summary>
         public string[] _str_统计条件;
+        public Frm_统计结果()
+        {
+            InitializeComponent();
+        }
         #region 窗体加载过程
         /// <summary>
         /// 窗体加载时按统计条件和统计项目生成统计结果并显示，

@@ -9,6 +9,12 @@ namespace Frame.MyControls
         /// prevent a match.
         /// </summary>
         public string _NoShowColumns = "";//不显示的列
+
+        public Frm_dgvHideCol()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// 加载窗体前
         /// </summary>
