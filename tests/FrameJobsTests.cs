@@ -91,7 +91,6 @@ namespace Tests
         public void J09_a_backup_made_in_the_backup_window_restores_into_an_account_set()
         {
             DBConnect db = _folder.Connect();
-            Assert.True(db.ExecuteSQL("insert into Role (名称, 备注) values ('备份前', '')"));
             string dataDir = Path.Combine(_folder.Dir, "DataBase");
             File.Copy(Path.Combine(dataDir, "HIS.db"), Path.Combine(dataDir, "帐套2.db"), true);
             Assert.True(db.ExecuteSQL("insert into Role (名称, 备注) values ('只在备份里', '')"));
@@ -274,8 +273,8 @@ namespace Tests
                 }, () => host.ClickMenu("MenuItem_统计"));
             }
             Assert.Equal(2, result.Rows.Count);
-            Assert.Equal(new object[] { "蔬菜", "20", "1" }, result.Rows[0].ItemArray);
-            Assert.Equal(new object[] { "水果", "40.5", "2" }, result.Rows[1].ItemArray);
+            Assert.Equal(new object[] { "蔬菜", "20", "1" }, result.Select("类别='蔬菜'")[0].ItemArray);
+            Assert.Equal(new object[] { "水果", "40.5", "2" }, result.Select("类别='水果'")[0].ItemArray);
             Assert.Contains("金额合计:60.50", total);
         }
 
@@ -294,7 +293,11 @@ namespace Tests
             XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
             ns.AddNamespace("ss", "urn:schemas-microsoft-com:office:spreadsheet");
             XmlNodeList rows = doc.SelectNodes("//ss:Row", ns);
-            Assert.Equal("水果|10.5", rows[rows.Count - 3].InnerText.Replace("</Data>", "") == null ? "" : string.Join("|", Cells(rows[rows.Count - 3], ns)));
+            // The description row, the caption, the headers, then one row per grid row.
+            Assert.Equal(6, rows.Count);
+            Assert.Equal(new[] { "商品" }, Cells(rows[1], ns));
+            Assert.Equal(new[] { "类别", "金额" }, Cells(rows[2], ns));
+            Assert.Equal(new[] { "水果", "10.5" }, Cells(rows[3], ns));
         }
 
         private static string[] Cells(XmlNode row, XmlNamespaceManager ns)

@@ -31,6 +31,11 @@ namespace Frame
         /// </summary>
         public bool is复制 = false;  
 
+        public Frm_InputDialog()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)

@@ -151,9 +151,9 @@ namespace Frame
             // A caption is written only when it has non-blank text.
             if (caption != null && caption.Trim() != "")
             {
-                strExcelXml += "";
+                strExcelXml += "<Row>";
                 strExcelXml += "<Cell ss:StyleID=\"TitleRow\"><Data ss:Type=\"String\">" + caption + "</Data></Cell>";
-                strExcelXml += "";
+                strExcelXml += "</Row>";
             }
 
             if (!WriteIntoFile(strExcelXml, false))
@@ -245,8 +245,8 @@ namespace Frame
             #endregion
 
             strExcelXml = "</Table>";
-            strExcelXml += "";
-            strExcelXml += "";
+            strExcelXml += "</ss:Worksheet>";
+            strExcelXml += "</Workbook>";
             // The last chunk closes the writer.
             return WriteIntoFile(strExcelXml, true);
         }
@@ -304,6 +304,14 @@ namespace Frame
         {
             StringBuilder strResult = new StringBuilder();
 
+            // The workbook (Excel 2003 XML), its four styles, the worksheet and the table that the
+            // rows go into; writeExcelFile closes them.
+            strResult.Append("<?xml version=\"1.0\"?>");
+            strResult.Append("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">");
+            strResult.Append("<Styles><Style ss:ID=\"HeaderRow\"><Font ss:Bold=\"1\"/></Style><Style ss:ID=\"TitleRow\"><Font ss:Bold=\"1\" ss:Size=\"14\"/></Style>");
+            strResult.Append("<Style ss:ID=\"GridRows\"/><Style ss:ID=\"StandardRow\"/></Styles>");
+            strResult.Append(ExcelWorkSheetOptions());
+            strResult.Append("<Table>");
             strResult.Append("<Row>");
             strResult.Append("<Cell ss:StyleID=\"HeaderRow\"><Data ss:Type=\"String\">SPREADSHEET DESCRIPTION: ");
             strResult.Append("</Data></Cell>");

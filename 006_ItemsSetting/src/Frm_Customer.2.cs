@@ -139,7 +139,7 @@ namespace ItemsSetting
                     sql += " and 分类编号 like '" + oCustomerTree.分类编号.Replace("'", "''") + "%'";
                 }
             }
-            sql += " and (" + Query_销售单.getWhere() + ")";
+            sql += Query_销售单.getWhere();
             // Quotes are doubled so that a name containing an apostrophe stays inside the SQL
             // literal.
             string strName = txt_顾客名称.Text.Trim().Replace("'", "''");

@@ -152,7 +152,7 @@ namespace ItemsSetting
 
             // Deletion is refused while any finance record has this category's ID. A null result
             // counts as no references.
-            Parameters.os_FinanceRecord os = Parameters.biz_FinanceRecord.Query_osByCond("where " + _strObjectName + Parameters.Const_Value.s__ID + "=" + o.经营分类ID.ToString());
+            Parameters.os_FinanceRecord os = Parameters.biz_FinanceRecord.Query_osByCond(_strObjectName + Parameters.Const_Value.s__ID + "=" + o.经营分类ID.ToString());
             if (os != null)
             {
                 if (os.objs != null && os.objs.Length > 0)
@@ -177,9 +177,9 @@ namespace ItemsSetting
         /// </summary>
         private void RefreshData(string cond)
         {
-            // For example, cond equal to strShouRu gives " where 收入或支出 = '" + strShouRu + "'". An
-            // empty cond drops the filter and loads every category.
-            string c = " where 收入或支出 = '" + cond + "'";
+            // For example, cond equal to strShouRu gives "收入或支出 = '" + strShouRu + "'" (the
+            // data class adds the WHERE). An empty cond drops the filter and loads every category.
+            string c = "收入或支出 = '" + cond + "'";
             if (cond == "") c = "";
 
             Parameters.os_Finance_JingYing os = Parameters.biz_Finance_JingYing.Query_osByCond(c);

@@ -36,7 +36,7 @@ namespace ItemsSetting
         private void Add(bool IsCopyNew)
         {
             // When null, the dialog starts blank; when copying, the selected warehouse is passed
-            // in while the mode stays 新增.
+            // in while the mode stays SelltypeAdd.
             Parameters.o_Lib _obj = null;
             if (IsCopyNew)
             {
@@ -59,7 +59,7 @@ namespace ItemsSetting
             }
             FrmD_InputLib _frm = new FrmD_InputLib();
             _frm._oLib = _obj;
-            _frm._strOperatorType = "新增";
+            _frm._strOperatorType = "SelltypeAdd";     //FrmD_InputLib 的操作类型: 新增窗口SelltypeAdd
             // Any result other than Cancel reloads the grid.
             if (_frm.ShowDialog() != DialogResult.Cancel)
             {
@@ -90,7 +90,7 @@ namespace ItemsSetting
             }
             FrmD_InputLib _frm = new FrmD_InputLib();
             _frm._oLib = _obj;
-            _frm._strOperatorType = "修改";
+            _frm._strOperatorType = "SelltypeMod";     //修改窗口SelltypeMod
             if (_frm.ShowDialog() != DialogResult.Cancel) 
             {
                 RefreshData();
@@ -122,8 +122,8 @@ namespace ItemsSetting
                 System.Windows.Forms.MessageBox.Show("该" + _strObjectName + "已有数据，不允许删除");
                 return;
             }
-            // A transfer order blocks deletion whether this warehouse is its 左仓 or its 右仓 side.
-            Parameters.os_Piao_To osTo = Parameters.biz_Piao_To.Query_osByCond(string.Concat("[左仓] = ", _obj.仓库ID, " or [右仓] = ", _obj.仓库ID));
+            // A transfer order blocks deletion whether this warehouse is its 从仓库 or its 到仓库 side.
+            Parameters.os_Piao_To osTo = Parameters.biz_Piao_To.Query_osByCond(string.Concat("where [从仓库ID] = ", _obj.仓库ID, " or [到仓库ID] = ", _obj.仓库ID));
             if ((osTo != null) && (osTo.objs.Length != 0))
             {
                 MessageBox.Show("该仓库已经被调拨单使用，不允许删除");

@@ -209,7 +209,7 @@ namespace ItemsSetting
                 // A barcode may be used once: not by goods already saved, nor twice in the sheet.
                 if (oGoods.条码 != "")
                 {
-                    os_Goods os = biz_Goods.Query_osByCond("条码='" + oGoods.条码.Replace("'", "''") + "'");
+                    os_Goods os = biz_Goods.Query_osByCond("where 条码='" + oGoods.条码.Replace("'", "''") + "'");
                     if (os != null && os.objs != null && os.objs.Length > 0)
                     {
                         MessageBox.Show("第" + (i + 1).ToString() + "行: 条码【" + oGoods.条码 + "】已被商品【" + os.objs[0].品名 + "】使用");

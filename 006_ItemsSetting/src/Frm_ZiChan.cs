@@ -140,7 +140,7 @@ namespace ItemsSetting
             // Any finance record carrying this ID blocks deletion. A null result or empty array
             // counts as unused.
             os_FinanceRecord fr = (os_FinanceRecord)biz_FinanceRecord.Query_osByCond(
-                "where " + _strObjectName + "ID=" + o.资产分类ID.ToString());
+                _strObjectName + "ID=" + o.资产分类ID.ToString());
             if (fr != null)
             {
                 if (fr.objs != null)
@@ -182,7 +182,7 @@ namespace ItemsSetting
             // query result leaves the grid empty.
             dgv_Main.Rows.Clear();
 
-            os_Finance_ZiChan os = (os_Finance_ZiChan)biz_Finance_ZiChan.Query_osByCond("where 启用=0");
+            os_Finance_ZiChan os = (os_Finance_ZiChan)biz_Finance_ZiChan.Query_osByCond("停用=0");
             if (os == null) return;
             if (os.objs == null) return;
             if (os.objs.Length <= 0) return;

@@ -70,8 +70,8 @@ namespace ItemsSetting
                     break;
             }
 
-            // The conditions the user built in the query control (it answers "1=1" and more).
-            sqlstring = sqlstring + " and (" + Query_商品.getWhere() + ")";
+            // The conditions the user built in the query control; its answer starts with " And (".
+            sqlstring = sqlstring + Query_商品.getWhere();
 
             sqlstring += " order by 商品ID";
 

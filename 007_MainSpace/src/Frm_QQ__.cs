@@ -39,7 +39,8 @@ namespace MainSpace
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_QQ客服));
+            // the form's .resx pictures are not in the repo: blank pictures from the part's resource stand-in
+            System.Resources.ResourceManager resources = Properties.Resources.ResourceManager;
             this.btn_qq1 = new DevComponents.DotNetBar.ButtonX();
             this.btn_qq2 = new DevComponents.DotNetBar.ButtonX();
             this.btn_qq4 = new DevComponents.DotNetBar.ButtonX();

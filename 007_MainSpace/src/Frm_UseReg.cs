@@ -421,7 +421,8 @@ namespace MainSpace
 
         private void InitializeComponent()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(Frm_UseReg));
+            // the form's .resx pictures are not in the repo: blank pictures from the part's resource stand-in
+            System.Resources.ResourceManager resources = Properties.Resources.ResourceManager;
             this.label1 = new Label();
             this.txt_UseCode = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.label2 = new Label();

@@ -77,7 +77,8 @@ namespace MainSpace
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_屏幕锁定));
+            // the form's .resx pictures are not in the repo: blank pictures from the part's resource stand-in
+            System.Resources.ResourceManager resources = Properties.Resources.ResourceManager;
             this.label4 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.txt_Old = new DevComponents.DotNetBar.Controls.TextBoxX();

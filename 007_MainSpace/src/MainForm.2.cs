@@ -13,6 +13,14 @@ namespace MainSpace
 {
     public partial class MainForm : DevComponents.DotNetBar.Office2007Form, Frame.IInterAction
     {
+        /// <summary>
+        /// 程序目录下 界面内容 文件夹中的图片（路径用本机的分隔符，图片由 GDI+ 直接按路径打开）
+        /// </summary>
+        private static System.Drawing.Image 界面图片(string sFileName)
+        {
+            return System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "界面内容", sFileName));
+        }
+
         private void MainForm_Load(object sender, EventArgs e)
         {
             // 1,200,000 ms is 20 minutes between ticks.
@@ -80,17 +88,17 @@ namespace MainSpace
             Frame.global_Set.IInteraction = this;
             if (Frame.global_Set.is_仓库软件)
             {
-                panel_TabBg.Style.BackgroundImage = System.Drawing.Image.FromFile("界面内容\\背景.png");
+                panel_TabBg.Style.BackgroundImage = 界面图片("背景.png");
             }
 
-            btn_库存.Image = System.Drawing.Image.FromFile("界面内容\\库存.png");
-            btn_库存.HoverImage = btn_库存.PressedImage = System.Drawing.Image.FromFile("界面内容\\库存_选中.png");
-            btn_资金.Image = System.Drawing.Image.FromFile("界面内容\\资金.png");
-            btn_资金.HoverImage = btn_资金.PressedImage = System.Drawing.Image.FromFile("界面内容\\资金_选中.png");
-            btn_应收.Image = System.Drawing.Image.FromFile("界面内容\\应收.png");
-            btn_应收.HoverImage = btn_应收.PressedImage = System.Drawing.Image.FromFile("界面内容\\应收_选中.png");
-            btn_应付.Image = System.Drawing.Image.FromFile("界面内容\\应付.png");
-            btn_应付.HoverImage = btn_应付.PressedImage = System.Drawing.Image.FromFile("界面内容\\应付_选中.png");
+            btn_库存.Image = 界面图片("库存.png");
+            btn_库存.HoverImage = btn_库存.PressedImage = 界面图片("库存_选中.png");
+            btn_资金.Image = 界面图片("资金.png");
+            btn_资金.HoverImage = btn_资金.PressedImage = 界面图片("资金_选中.png");
+            btn_应收.Image = 界面图片("应收.png");
+            btn_应收.HoverImage = btn_应收.PressedImage = 界面图片("应收_选中.png");
+            btn_应付.Image = 界面图片("应付.png");
+            btn_应付.HoverImage = btn_应付.PressedImage = 界面图片("应付_选中.png");
 
             Frame.global_Set.Ctrl_库存 = btn_库存;
             Frame.global_Set.Ctrl_现金 = btn_资金;

@@ -140,6 +140,8 @@ namespace MainSpace
             MainForm_SizeChanged(null, null);
             FrmButtons.Show();
             FrmButtons.BringToFront();
+            // The first section's buttons are shown (the call order kept by MainForm.9's ClickFirstButton).
+            FrmButtons.firstBtnClick();
             // The home tab is created only once, and later reloads keep the existing tab.
             if (this.tabStrip_Nav.Tabs[HomeTabName] != null)
                 return;
@@ -147,6 +149,8 @@ namespace MainSpace
             TabItem tabItem = new TabItem();
             tabItem.Name = HomeTabName;
             tabItem.Text = "首页";
+            // The tab checks read every tab's Tag as a right ID; 0 is no right (no window limit).
+            tabItem.Tag = 0;
             // Loaded from a file of this name relative to the current directory. The constructor
             // throws if the file is not there.
             tabItem.Image = Common.CommonBiz.GetImageResource("业务日期");

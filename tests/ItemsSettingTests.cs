@@ -1,0 +1,565 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Common;
+using Frame;
+using Frame.Database;
+using ItemsSetting;
+using Parameters;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// 006_ItemsSetting on the local SQLite database: each job's screen driven through its own
+    /// handlers. Its modal dialogs and message boxes are answered by Answer, as a user would.
+    /// </summary>
+    [Collection("global_Set")]
+    public class ItemsSettingTests : IClassFixture<HisDbFolder>
+    {
+        private readonly HisDbFolder _folder;
+        private readonly DBConnect _db;
+        private readonly MainWindow _main = new MainWindow();
+
+        public ItemsSettingTests(HisDbFolder folder)
+        {
+            _folder = folder;
+            global_Set.isAccessDatabase = true;
+            global_Set.str_单机数据库类型 = "SQLite";
+            _db = _folder.Connect();
+            global_Set.IInteraction = _main;
+            if (biz_Right.os_NowOperatorRights == null)
+            {
+                biz_Right.os_NowOperatorRights = new os_Right();
+            }
+        }
+
+        /// <summary>The main window's side of global_Set.IInteraction: counts the refreshes asked of it.</summary>
+        private sealed class MainWindow : IInterAction
+        {
+            public int 商品选择树刷新;
+
+            public void ShowAction(string ActionType)
+            {
+            }
+
+            public object GetWindows_SelectGoods()
+            {
+                return null;
+            }
+
+            public void RefreshTree_SelectGoods()
+            {
+                商品选择树刷新++;
+            }
+        }
+
+        /// <summary>
+        /// Answers each modal window the program opens while it lives: the callback fills and
+        /// confirms it (returning true); a window it leaves open is closed. Message box texts
+        /// are kept.
+        /// </summary>
+        private sealed class Answer : IDisposable
+        {
+            private readonly Timer _timer = new Timer();
+            private readonly Func<Form, bool> _answer;
+            private readonly HashSet<Form> _seen = new HashSet<Form>();
+            public readonly List<string> Messages = new List<string>();
+
+            public Answer(Func<Form, bool> answer)
+            {
+                _answer = answer;
+                _timer.Interval = 30;
+                _timer.Tick += Tick;
+                _timer.Start();
+            }
+
+            private void Tick(object sender, EventArgs e)
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!form.Modal || !form.Visible || !_seen.Add(form))
+                    {
+                        continue;
+                    }
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(form));
+                        // A question is answered Yes, any other box OK.
+                        FieldInfo buttons = form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).First(f => f.FieldType == typeof(MessageBoxButtons));
+                        MessageBoxButtons b = (MessageBoxButtons)buttons.GetValue(form);
+                        form.DialogResult = b == MessageBoxButtons.YesNo || b == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                        continue;
+                    }
+                    // Answered after this tick, so a message box the answer raises gets its own.
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        bool answered = false;
+                        try
+                        {
+                            answered = _answer != null && _answer(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            Messages.Add(ex.ToString());
+                        }
+                        if (!answered || form.DialogResult == DialogResult.None)
+                        {
+                            form.Close();
+                        }
+                    }));
+                }
+            }
+
+            public void Dispose()
+            {
+                _timer.Stop();
+                _timer.Dispose();
+            }
+        }
+
+        private static object Call(object form, string method)
+        {
+            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                {
+                    return (T)f.GetValue(form);
+                }
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+
+        private static void Build(Control control)
+        {
+            IntPtr handle = control.Handle;
+            foreach (Control child in control.Controls)
+            {
+                Build(child);
+            }
+        }
+
+        private static o_GoodsType NewType(string 名称, o_GoodsType parent, int 序号)
+        {
+            o_GoodsType type = new o_GoodsType();
+            type.名称 = 名称;
+            type.上级ID = parent == null ? 0 : parent.分类ID;
+            type.分类编号 = new db_GoodsType().Get新编号(parent);
+            type.序号 = 序号;
+            int id = 0;
+            Assert.True(biz_GoodsType.Add(type, ref id));
+            return biz_GoodsType.Query_oByID(id.ToString());
+        }
+
+        private static TreeNode Node(TreeView tree, int id)
+        {
+            return tree.Nodes.Find(id.ToString(), true)[0];
+        }
+
+        /// <summary>Selects the grid row whose column holds value, as a click on it does.</summary>
+        private static void Pick(DataGridView dgv, string column, object value)
+        {
+            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == value.ToString());
+            dgv.ClearSelection();
+            dgv.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            row.Selected = true;
+        }
+
+        private static bool Has(DataGridView dgv, string column, object value)
+        {
+            return dgv.Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[column].Value) == value.ToString());
+        }
+
+        [Fact]
+        public void J15_a_goods_added_from_the_goods_screen_lands_in_its_category_and_shows_in_the_list()
+        {
+            o_GoodsType 调料 = NewType("调料J15", null, 50);
+            using (Frm_Goods frm = new Frm_Goods())
+            {
+                Call(frm, "FrmQ_Goods_Load");
+                Call(frm, "Frm_Goods_Shown");
+                GoodsTree tree = Field<GoodsTree>(frm, "GoodsTypeTree");
+                tree.SelectedNode = Node(tree, 调料.分类ID);
+
+                using (new Answer(dialog =>
+                {
+                    if (!(dialog is FrmD_InputGoods))
+                        return false;
+                    Build(dialog);
+                    Field<Control>(dialog, "txt_品名").Text = "酱油J15";
+                    Field<Control>(dialog, "cb_单位").Text = "瓶";
+                    Field<Control>(dialog, "txt_条码").Text = "6900000000015";
+                    Field<Control>(dialog, "txt_零售价").Text = "12.5";
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(frm, "btn_新增_Click");
+                }
+
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                DataRow row = ((DataTable)dgv.DataSource).Select("品名='酱油J15'").Single();
+                Assert.Equal(调料.分类编号, row["分类编号"].ToString());
+                Assert.Equal("6900000000015", row["条码"].ToString());
+                Assert.Equal("JY", biz_Goods.Query_osByCond("where 品名='酱油J15'").objs[0].拼音码);
+            }
+        }
+        [Fact]
+        public void J16_moving_a_category_up_swaps_its_sequence_number_with_the_one_above()
+        {
+            o_GoodsType 蔬菜 = NewType("蔬菜J16", null, 60);
+            o_GoodsType 白菜 = NewType("白菜J16", 蔬菜, 1);
+            o_GoodsType 萝卜 = NewType("萝卜J16", 蔬菜, 2);
+            using (Frm_SetGoodType frm = new Frm_SetGoodType())
+            {
+                Call(frm, "Frm_SetGoodType_Load");
+                GoodsTree tree = Field<GoodsTree>(frm, "tv_商品分类");
+                tree.SelectedNode = Node(tree, 萝卜.分类ID);
+                Call(frm, "btn_上移_Click");
+
+                Assert.Equal(1, biz_GoodsType.Query_oByID(萝卜.分类ID.ToString()).序号);
+                Assert.Equal(2, biz_GoodsType.Query_oByID(白菜.分类ID.ToString()).序号);
+                Assert.Equal(0, Node(tree, 萝卜.分类ID).Index);
+                Assert.Same(Node(tree, 萝卜.分类ID), tree.SelectedNode);
+                Assert.Equal(1, _main.商品选择树刷新);
+            }
+        }
+
+        [Fact]
+        public void J17_editing_a_customers_opening_receivable_moves_the_receivable_by_the_difference()
+        {
+            o_Customer customer = new o_Customer();
+            customer.顾客名称 = "期初顾客J17";
+            customer.期初应收额 = 500;
+            customer.期初欠款额 = 500;
+            customer.应收额 = 650;
+            int id = 0;
+            Assert.True(biz_Customer.Add(customer, ref id));
+
+            using (Frm_Customer frm = new Frm_Customer())
+            {
+                Call(frm, "FrmQ_Customer_Load");
+                Call(frm, "Frm_Customer_Shown");
+                Build(frm);
+                Pick(Field<DataGridView>(frm, "dgv_Main"), "顾客ID", id);
+                Answer answer;
+                using (answer = new Answer(dialog =>
+                {
+                    if (!(dialog is Frm_InputDialog))
+                        return false;
+                    Field<Control>(dialog, "txt_returnText").Text = "800";
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(frm, "修改期初应收额ToolStripMenuItem_Click");
+                }
+                Assert.Equal(new[] { "修改成功！" }, answer.Messages);
+            }
+            o_Customer saved = biz_Customer.Query_oByID(id.ToString());
+            Assert.Equal(800m, saved.期初应收额);
+            Assert.Equal(800m, saved.期初欠款额);
+            Assert.Equal(950m, saved.应收额);
+        }
+
+        [Fact]
+        public void J18_a_supplier_with_a_stock_in_bill_is_not_deleted_and_one_without_is()
+        {
+            foreach (string 名称 in new[] { "有单供应商J18", "无单供应商J18" })
+            {
+                o_Supplier supplier = new o_Supplier();
+                supplier.名称 = 名称;
+                Assert.True(biz_Supplier.Add(supplier));
+            }
+            int 有单 = biz_Supplier.Query_oByCond("where 名称='有单供应商J18'").供应商ID;
+            int 无单 = biz_Supplier.Query_oByCond("where 名称='无单供应商J18'").供应商ID;
+            Assert.True(_db.ExecuteSQL("insert into t_Piao_In (票号, 供应商ID) values ('J18', " + 有单 + ")"));
+
+            using (Frm_Supplier frm = new Frm_Supplier())
+            {
+                Call(frm, "FrmQ_Supplier_Load");
+                Call(frm, "Frm_Supplier_Shown");
+                Build(frm);
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Answer answer;
+                using (answer = new Answer(null))
+                {
+                    Pick(dgv, "供应商ID", 有单);
+                    Call(frm, "btn_删除_Click");
+                    Pick(dgv, "供应商ID", 无单);
+                    Call(frm, "btn_删除_Click");
+                }
+                Assert.Contains("不能被删除", answer.Messages[0]);
+                Assert.NotNull(biz_Supplier.Query_oByID(有单.ToString()));
+                Assert.Null(biz_Supplier.Query_oByID(无单.ToString()));
+                Assert.False(Has(dgv, "供应商ID", 无单));
+            }
+        }
+
+        [Fact]
+        public void J19_a_warehouse_is_added_renamed_and_deleted_from_the_warehouse_screen()
+        {
+            using (Frm_Lib frm = new Frm_Lib())
+            {
+                Call(frm, "FrmQ_Lib_Load");
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                string 名称 = "东库J19";
+                Func<Form, bool> fill = dialog =>
+                {
+                    if (!(dialog is FrmD_InputLib))
+                        return false;
+                    Field<Control>(dialog, "txt_仓库名称").Text = 名称;
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                };
+                using (new Answer(fill))
+                {
+                    Call(frm, "btn_新增_Click");
+                }
+                o_Lib lib = biz_Lib.Query_osByCond("仓库名称='东库J19'").objs[0];
+                Assert.True(Has(dgv, "仓库名称", "东库J19"));
+
+                名称 = "西库J19";
+                Pick(dgv, "仓库ID", lib.仓库ID);
+                using (new Answer(fill))
+                {
+                    Call(frm, "btn_修改_Click");
+                }
+                Assert.Equal("西库J19", biz_Lib.Query_oByID(lib.仓库ID.ToString()).仓库名称);
+                Assert.True(Has(dgv, "仓库名称", "西库J19"));
+
+                Pick(dgv, "仓库ID", lib.仓库ID);
+                using (new Answer(null))
+                {
+                    Call(frm, "btn_删除_Click");
+                }
+                Assert.Null(biz_Lib.Query_oByID(lib.仓库ID.ToString()));
+                Assert.False(Has(dgv, "仓库ID", lib.仓库ID));
+            }
+        }
+
+        [Fact]
+        public void J21_an_income_category_in_use_by_a_ledger_record_is_not_deleted()
+        {
+            o_Finance_JingYing 房租 = new o_Finance_JingYing();
+            房租.名称 = "房租J21";
+            房租.收入或支出 = Const_Value.strShouRu;
+            Assert.True(biz_Finance_JingYing.Add(房租));
+            int id = biz_Finance_JingYing.Query_osByCond("名称='房租J21'").objs[0].经营分类ID;
+            Assert.True(_db.ExecuteSQL("insert into 费用记录 (经营分类ID, 收入或支出, 金额) values (" + id + ", '收入', 10)"));
+
+            using (Frm_JingYing frm = new Frm_JingYing())
+            {
+                Call(frm, "Frm_JingYing_Load");
+                Build(frm);
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Answer answer;
+                using (answer = new Answer(null))
+                {
+                    Pick(dgv, "经营分类ID", id);
+                    Call(frm, "btn_删除_Click");
+                    Assert.NotNull(biz_Finance_JingYing.Query_oByID(id.ToString()));
+
+                    Assert.True(_db.ExecuteSQL("delete from 费用记录 where 经营分类ID=" + id));
+                    Pick(dgv, "经营分类ID", id);
+                    Call(frm, "btn_删除_Click");
+                }
+                Assert.StartsWith("在财务记录中有与该经营分类关联的记录", answer.Messages[0]);
+                Assert.Null(biz_Finance_JingYing.Query_oByID(id.ToString()));
+                Assert.False(Has(dgv, "经营分类ID", id));
+            }
+        }
+        [Fact]
+        public void J20_the_employee_screen_opens_and_its_new_employee_dialog_asks_for_a_name()
+        {
+            // The employee table and columns are hidden strings (db_Employee), so no employee can
+            // be stored here; the screen and its dialog still run.
+            using (FrmI_员工管理 frm = new FrmI_员工管理())
+            {
+                Call(frm, "FrmI_员工管理_Load");
+                Call(frm, "FrmI_员工管理_Shown");
+                Answer answer;
+                using (answer = new Answer(dialog =>
+                {
+                    if (!(dialog is FrmD_InputEmployee))
+                        return false;
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(frm, "bt_新增_Click");
+                }
+                Assert.Equal(new[] { "姓名不能为空！" }, answer.Messages);
+            }
+        }
+
+        /// <summary>The goods import (Frm_Goods's import button) with a sheet already read.</summary>
+        private static Frm_LoadExcel_商品资料 ImportForm(DataTable sheet)
+        {
+            Frm_LoadExcel_商品资料 frm = new Frm_LoadExcel_商品资料();
+            typeof(Frm_LoadExcel_商品资料).GetField("_dt_XmlDataTable", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, sheet);
+            Field<Control>(frm, "txt_Excel文件路径").Text = "商品.xml";
+            ComboBox sheets = Field<ComboBox>(frm, "cb_ExcelWorkSheet");
+            sheets.Items.Add("文本导入");
+            sheets.SelectedIndex = 0;
+            Call(frm, "Frm_LoadExcel_商品资料_Load");
+            Build(frm);
+            Call(frm, "btn_下一步_Click");
+            return frm;
+        }
+
+        private static DataTable Sheet(params string[][] rows)
+        {
+            DataTable sheet = new DataTable();
+            foreach (string column in new[] { "商品分类", "分类编号", "品名", "单位", "售价", "条码", "拼音码" })
+                sheet.Columns.Add(column);
+            foreach (string[] row in rows)
+                sheet.Rows.Add(row);
+            return sheet;
+        }
+
+        [Fact]
+        public void Import_finds_each_rows_category_by_code_or_unique_name_and_asks_for_the_rest()
+        {
+            o_GoodsType 干货 = NewType("干货IMP", null, 70);
+            DataTable sheet = Sheet(
+                new[] { "", 干货.分类编号, "红枣IMP", "袋", "20", "6900000000101", "" },
+                new[] { "干货IMP", "", "枸杞IMP", "袋", "", "", "GQ" },
+                new[] { "没有的分类", "", "木耳IMP", "斤", "", "", "" });
+            using (Frm_LoadExcel_商品资料 frm = ImportForm(sheet))
+            {
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Answer answer;
+                using (answer = new Answer(null))
+                {
+                    Call(frm, "btn_导入数据_Click");
+                    Assert.Null(biz_Goods.Query_osByCond("where 品名 like '%IMP'"));
+
+                    // The unknown row gets its category from the picker, as the user picks it.
+                    dgv.ClearSelection();
+                    dgv.Rows[2].Selected = true;
+                    Call(frm, "btn_选择分类_Click");
+                    FrmD_SelectGoodsType picker = Field<FrmD_SelectGoodsType>(frm, "_FrmD_SelectType");
+                    picker.tree_Menu.SelectedNode = Node(picker.tree_Menu, 干货.分类ID);
+                    Call(picker, "btn_Ok_Click");
+
+                    Call(frm, "btn_导入数据_Click");
+                }
+                Assert.Equal(new[] { "请选择商品分类。", "本次导入'商品'记录3条完成!" }, answer.Messages);
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            o_Goods[] saved = biz_Goods.Query_osByCond("where 品名 like '%IMP' order by 商品ID").objs;
+            Assert.Equal(new[] { "红枣IMP", "枸杞IMP", "木耳IMP" }, saved.Select(g => g.品名));
+            Assert.All(saved, g => Assert.Equal(干货.分类编号, g.分类编号));
+            Assert.Equal(new[] { "HZ", "GQ", "ME" }, saved.Select(g => g.拼音码));
+            Assert.Equal(20m, saved[0].零售价);
+            Assert.Equal(1m, saved[1].商品折扣);
+        }
+
+        [Fact]
+        public void Import_of_a_barcode_already_used_or_repeated_in_the_sheet_saves_nothing()
+        {
+            o_GoodsType 粮油 = NewType("粮油DUP", null, 71);
+            o_Goods goods = new o_Goods();
+            goods.品名 = "大米DUP";
+            goods.条码 = "6900000000202";
+            int id = 0;
+            Assert.True(biz_Goods.Add(goods, ref id));
+
+            foreach (string[] 条码 in new[] { new[] { "6900000000202", "6900000000203" }, new[] { "6900000000204", "6900000000204" } })
+            {
+                DataTable sheet = Sheet(
+                    new[] { "", 粮油.分类编号, "面粉DUP", "袋", "", 条码[0], "" },
+                    new[] { "", 粮油.分类编号, "菜油DUP", "桶", "", 条码[1], "" });
+                Answer answer;
+                using (Frm_LoadExcel_商品资料 frm = ImportForm(sheet))
+                using (answer = new Answer(null))
+                {
+                    Call(frm, "btn_导入数据_Click");
+                    Assert.Equal(DialogResult.None, frm.DialogResult);
+                }
+                Assert.Contains(条码[0], answer.Messages.Single());
+            }
+            Assert.Null(biz_Goods.Query_osByCond("where 品名 in ('面粉DUP', '菜油DUP')"));
+        }
+
+        [Fact]
+        public void A_stopped_goods_leaves_the_default_list_and_comes_back_when_enabled()
+        {
+            o_GoodsType 饮品 = NewType("饮品STOP", null, 72);
+            o_Goods goods = new o_Goods();
+            goods.品名 = "汽水STOP";
+            goods.分类编号 = 饮品.分类编号;
+            int id = 0;
+            Assert.True(biz_Goods.Add(goods, ref id));
+
+            using (Frm_Goods frm = new Frm_Goods())
+            using (new Answer(null))
+            {
+                Call(frm, "FrmQ_Goods_Load");
+                Call(frm, "Frm_Goods_Shown");
+                Build(frm);
+                GoodsTree tree = Field<GoodsTree>(frm, "GoodsTypeTree");
+                tree.SelectedNode = Node(tree, 饮品.分类ID);
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+
+                Pick(dgv, "商品ID", id);
+                Call(frm, "停用商品ToolStripMenuItem_Click");
+                Assert.Equal(1, biz_Goods.Query_oByID(id.ToString()).已停用);
+                Assert.False(Has(dgv, "商品ID", id));
+
+                Call(frm, "toolStripMenuItem_停用商品_Click");
+                Pick(dgv, "商品ID", id);
+                Call(frm, "启用商品ToolStripMenuItem_Click");
+                Assert.Equal(0, biz_Goods.Query_oByID(id.ToString()).已停用);
+                Assert.False(Has(dgv, "商品ID", id));
+                Call(frm, "toolStripMenuItem_非停用商品_Click");
+                Assert.True(Has(dgv, "商品ID", id));
+            }
+        }
+
+        [Fact]
+        public void A_warehouse_holding_stock_or_named_on_a_transfer_bill_is_not_deleted()
+        {
+            foreach (string 名称 in new[] { "有货库DEL", "调拨库DEL" })
+            {
+                o_Lib lib = new o_Lib();
+                lib.仓库名称 = 名称;
+                Assert.True(biz_Lib.Add(lib));
+            }
+            int 有货 = biz_Lib.Query_osByCond("仓库名称='有货库DEL'").objs[0].仓库ID;
+            int 调拨 = biz_Lib.Query_osByCond("仓库名称='调拨库DEL'").objs[0].仓库ID;
+            Assert.True(_db.ExecuteSQL("insert into NowLib (商品ID, 仓库ID, 数量) values (1, " + 有货 + ", 5)"));
+            Assert.True(_db.ExecuteSQL("insert into piao_To (票号, 从仓库ID, 到仓库ID) values ('DEL', 999, " + 调拨 + ")"));
+
+            using (Frm_Lib frm = new Frm_Lib())
+            {
+                Call(frm, "FrmQ_Lib_Load");
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Answer answer;
+                using (answer = new Answer(null))
+                {
+                    foreach (int id in new[] { 有货, 调拨 })
+                    {
+                        Pick(dgv, "仓库ID", id);
+                        Call(frm, "btn_删除_Click");
+                    }
+                }
+                Assert.Equal(new[] { "该仓库已有数据，不允许删除", "该仓库已经被调拨单使用，不允许删除" }, answer.Messages);
+            }
+            Assert.NotNull(biz_Lib.Query_oByID(有货.ToString()));
+            Assert.NotNull(biz_Lib.Query_oByID(调拨.ToString()));
+        }
+    }
+}
