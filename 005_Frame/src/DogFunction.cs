@@ -16,7 +16,8 @@ namespace Frame
 	public static  class DogFunction
 	{
 		//加密狗 PID序列号，用户口令、SO口令
-		static byte[] _pid,_userPin,_soPin;
+		// The key bytes were lost in the decompile: the arrays only have their sizes, so no dongle verifies.
+		static byte[] _pid = new byte[8], _userPin = new byte[16], _soPin = new byte[16];
 		//加密狗句柄
 		static UInt32  _dog句柄 ;
 		//验证用户口令是否成功

@@ -5,7 +5,7 @@ namespace Frame.Database
     /// </summary>
     public class base_db
     {
-        public static DBConnect dbFunction;
+        public static DBConnect dbFunction = new DBConnect();
 
         /// <summary>商品资料的表名</summary>
         public readonly string _strTableName_Goods = "zyh_商品资料";

@@ -1,0 +1,83 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Frame;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// J01/J02: the start behind the licence check. Program's own steps run by reflection in Main's order on a
+    /// program folder that holds the built database, rights file and images; the login is answered as a user would.
+    /// </summary>
+    [Collection("global_Set")]
+    public class StartTests : IClassFixture<HisDbFolder>
+    {
+        private static readonly BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance;
+        private readonly HisDbFolder _folder;
+
+        public StartTests(HisDbFolder folder)
+        {
+            _folder = folder;
+            string bin = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "bin");
+            foreach (string f in new[] { "SetupRight.xml", "SetupRightLS.xml", "SetupRightCK.xml", "菜单.Xsd" })
+            {
+                File.Copy(Path.Combine(bin, f), Path.Combine(folder.Dir, f), true);
+            }
+            Directory.CreateDirectory(Path.Combine(folder.Dir, "界面内容"));
+            foreach (string f in Directory.GetFiles(Path.Combine(bin, "界面内容")))
+            {
+                File.Copy(f, Path.Combine(folder.Dir, "界面内容", Path.GetFileName(f)), true);
+            }
+        }
+
+        private static object Field(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, All);
+                if (f != null) return f.GetValue(o);
+            }
+            return null;
+        }
+
+        [Fact]
+        public void Settings_database_and_login_give_the_operator_his_menu_rights()
+        {
+            Type program = Assembly.Load("MainExe").GetType("MainExe.Program");
+            Func<string, object[], object> call = (n, a) => program.GetMethod(n, All).Invoke(null, a);
+            File.Delete(global_Set.xmlFileName);
+
+            Assert.True((bool)call("Load_本地全局设置", null));
+            Assert.True(File.Exists(global_Set.xmlFileName));
+            Assert.True((bool)call("ini_数据库连接", null));
+            Assert.True(global_Set.LoadAll_ServerSetting());
+
+            program.GetField("FrmRegist", All).SetValue(null, new MainSpace.Frm_UseReg());
+
+            // The login dialog is modal: a timer picks the seeded operator (empty password) and presses OK.
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is MainSpace.FrmLogin && f.Visible)
+                    {
+                        timer.Stop();
+                        ((Button)Field(f, "btn_Ok")).PerformClick();
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            Assert.True((bool)call("Login", new object[] { "" }));
+            timer.Stop();
+            Assert.Equal("管理员", global_Set.sNowOperatorName);
+
+            // The main window's menus come from the rights file, filtered by the operator's rights.
+            Parameters.os_Right rights = Parameters.biz_Right.QueryAllByOperator_强制读取(global_Set.sNowOperatorID);
+            Assert.Contains(rights.objs, r => r.权限ID.ToString() == "1610");
+        }
+    }
+}
