@@ -30,6 +30,10 @@ namespace Tests
             {
                 File.Copy(f, Path.Combine(folder.Dir, "界面内容", Path.GetFileName(f)), true);
             }
+            // Frame.dll's DogFunction (MainForm_Load) loads the dongle driver stand-in from beside Frame.dll, as in the program folder
+            // CommandGenerator loads a button's module from global_Set.AppStartPath
+            File.Copy(Path.Combine(bin, "RightManage.dll"), Path.Combine(folder.Dir, "RightManage.dll"), true);
+            File.Copy(Path.Combine(bin, "libProject9.so"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libProject9.so"), true);
         }
 
         private static object Field(object o, string name)
@@ -78,6 +82,38 @@ namespace Tests
             // The main window's menus come from the rights file, filtered by the operator's rights.
             Parameters.os_Right rights = Parameters.biz_Right.QueryAllByOperator_强制读取(global_Set.sNowOperatorID);
             Assert.Contains(rights.objs, r => r.权限ID.ToString() == "1610");
+
+            // J02: the main window shows the home page's section labels and the operator's buttons; a button opens its form.
+            MainSpace.MainForm main = new MainSpace.MainForm();
+            main.FrmReg = (MainSpace.Frm_UseReg)program.GetField("FrmRegist", All).GetValue(null);
+            // Without network the background contact lookup (Frm_AllButtons.InitQQLink) reports its failure in a box: answered as a user would.
+            Timer boxes = new Timer { Interval = 300 };
+            boxes.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (f.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm" && f.Visible) f.Close();
+                }
+            };
+            boxes.Start();
+            main.Show();
+            Pump(1000);
+            object buttons = Field(main, "FrmButtons");
+            Assert.NotEmpty(((Control)Field(buttons, "panel_Nav")).Controls);
+            Control button = ((Control)Field(buttons, "panel_Main")).Controls["系统管理|1610"];
+            Assert.NotNull(button);
+            typeof(Control).GetMethod("OnClick", All).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Pump(1000);
+            Assert.Contains(main.MdiChildren, f => f.GetType().FullName == "RightManage.FrmQ_Operator");
+            main.GetType().GetField("_is_提示退出", All).SetValue(main, false);
+            main.Close();
+            boxes.Stop();
+        }
+
+        private static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
         }
     }
 }
