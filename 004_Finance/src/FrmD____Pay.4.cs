@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
@@ -367,6 +367,15 @@ namespace Finance
                 }
             }
         }
+        /// <summary>
+        /// 快速录入：焦点进收款框并全选，直接输入金额
+        /// </summary>
+        private void txtNum_EnterSpeed(Control txt)
+        {
+            txt.Focus();
+            ((TextBoxBase)txt).SelectAll();
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Show_付款方式()
         {

@@ -1,4 +1,4 @@
-using Parameters;
+﻿using Parameters;
 using Frame;
 using System;
 using System.Linq;
@@ -99,6 +99,14 @@ namespace Finance
                 return;
             }
             this.gf_printByXls(i_付款记录ID);
+        }
+
+        /// <summary>
+        /// 打印所选的销售票
+        /// </summary>
+        private void gf_printByXls(string strPiaoIDs)
+        {
+            ToPrint.print_销售单_重复打印(strPiaoIDs.Split(',').Select(int.Parse).ToList());
         }
 
         private void 导出明细ExcelToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -257,7 +257,7 @@ namespace Finance
         /// <param name="e"></param>
         private void btn_作废选项资产_Click(object sender, EventArgs e)
         {
-            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, 操作权限.财务管理, 操作权限.记帐_资产记帐_删除))
+            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "财务管理", "记帐_资产记帐_删除"))
             {
                 // Take the selected node before the void, because InitTree资产 rebuilds the tree and
                 // the selection does not survive it.
@@ -288,7 +288,7 @@ namespace Finance
         /// <param name="e"></param>
         private void btn_作废选项经营_Click(object sender, EventArgs e)
         {
-            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, 操作权限.财务管理, 操作权限.记帐_资产记帐_删除))
+            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "财务管理", "记帐_资产记帐_删除"))
             {
                 // No tree rebuild here, because KillRecord already calls RefreshData after a
                 // successful void.
@@ -366,7 +366,7 @@ namespace Finance
         {
             // Editing income categories requires the finance-settings right for the
             // accounting-subject file.
-            if (!Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, 操作权限.财务设置, 注册表.会计科目_设置_File))
+            if (!Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "财务设置", "会计科目_设置_File"))
             {
                 MessageBox.Show("你暂无此权限");
                 return ;

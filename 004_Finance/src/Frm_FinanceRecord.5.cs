@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -60,7 +60,7 @@ namespace Finance
         private void MenuItem_编辑支出_Click(System.Object sender, System.EventArgs e)
         {
             // Editing business items needs the "编辑经营项" right in the item-value module.
-            if (!biz.biz_User.IsHavePopedom(Parameters.biz_Right.os_NowOperatorRights, global::Parameters.o_Module.sModule_ItemValue, "编辑经营项"))
+            if (!Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "财务设置", "编辑经营项"))
             {
                 MessageBox.Show("没有权限编辑经营项");
                 return;
