@@ -1,6 +1,7 @@
-using System;
+﻿using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common;
@@ -27,6 +28,8 @@ namespace Tests
             global_Set.isAccessDatabase = true;
             global_Set.str_单机数据库类型 = "SQLite";
             _db = _folder.Connect();
+            // an operator without extra rights (the picker's Load reads them)
+            biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
         }
 
         private int Insert(string sql)
@@ -89,6 +92,79 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void The_report_designer_saves_the_edited_template_that_printing_then_loads()
+        {
+            string reportDir = Path.Combine(_folder.Dir, "Report") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(reportDir);
+            File.WriteAllText(reportDir + "价签.grf", "Object Report\n Items Section\n  Item\n   Items Control\n    Item\n     Name='品名'\n    End\n   End\n  End\n End\nEnd\n");
+            string oldPath = global_Set.ReportPath;
+            global_Set.ReportPath = reportDir;
+            try
+            {
+                using (FrmI_EditReport frm = new FrmI_EditReport())
+                {
+                    frm._reportPath = reportDir + "价签.grf";
+                    Call(frm, "FrmI_EditReport_Load");
+                    // The designer's text is the template: add a box for the price and save.
+                    TextBox text = (TextBox)Field<Control>(frm, "axGRDesigner").Controls[0];
+                    Assert.Contains("'品名'", text.Text);
+                    text.Text = text.Text.Replace("     Name='品名'\n    End\n", "     Name='品名'\n    End\n    Item\n     Name='零售价'\n    End\n");
+                    Call(frm, "saveMenuItem_Click");
+                }
+
+                Frm_PrintBase print = new Frm_PrintBase("价签", "", printType.预览);
+                Assert.True(print.set_控件赋值("零售价", "3.50"));
+                Assert.True(print.set_控件赋值("品名", "铅笔"));
+                Assert.False(print.set_控件赋值("条码", "1"));
+            }
+            finally
+            {
+                global_Set.ReportPath = oldPath;
+            }
+        }
+
+        [Fact]
+        public void A_chosen_report_style_is_saved_as_the_local_sales_label_template()
+        {
+            string reportDir = Path.Combine(_folder.Dir, "Report") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(Path.Combine(reportDir, "报表样式", "标签"));
+            byte[] png;
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(40, 30))
+            using (MemoryStream ms = new MemoryStream())
+            {
+                bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                png = ms.ToArray();
+            }
+            Frame.Service1.Web1.os_Reports styles = new Frame.Service1.Web1.os_Reports();
+            styles.objs = new[]
+            {
+                new Frame.Service1.Web1.o_Reports { 报表名称 = "甲", 标签 = "标签", 图片内容 = png, 报表内容 = new byte[] { 1, 2 } },
+                new Frame.Service1.Web1.o_Reports { 报表名称 = "乙", 标签 = "清单", 图片内容 = png, 报表内容 = new byte[] { 3 } },
+            };
+            string oldPath = global_Set.ReportPath;
+            global_Set.ReportPath = reportDir;
+            try
+            {
+                using (FrmD_选择网络报表样式 frm = new FrmD_选择网络报表样式())
+                {
+                    frm._osReports = styles;
+                    frm._type = Frame.Service1.Web1.enum_FunType.销售报表;
+                    Call(frm, "FrmD_SelectSerial_Load");
+                    Control pictures = Field<Control>(frm, "panel_图片容器");
+                    MyImage 乙 = pictures.Controls.OfType<MyImage>().Single(i => i._reportName == "乙");
+                    乙.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(乙, new object[] { EventArgs.Empty });
+                    Assert.True(乙.isSelect);
+                    frm.do_下载报表到本地(Field<Frame.Service1.Web1.o_Reports>(frm, "_now_Selected"));
+                }
+                Assert.Equal(new byte[] { 3 }, File.ReadAllBytes(Path.Combine(reportDir, "报表样式", "标签", "客商标签")));
+            }
+            finally
+            {
+                global_Set.ReportPath = oldPath;
+            }
+        }
+
         /// <summary>A goods with one stock batch in a new warehouse.</summary>
         private void NewStockedGoods(string 条码, out int lib, out int goodsId, out int stock)
         {
@@ -104,7 +180,7 @@ namespace Tests
             stock = Insert("insert into NowLib (商品ID, 仓库ID, 批号, 进价, 数量, 入库日期) values (" + goodsId + ", " + lib + ", 'B1', 1.5, 20, '2026-12-01')");
         }
 
-        [Fact(Skip = "FrmD_SelectGoodsX.4 dgv_NowLib_SelectionChanged converts the cost cell named by a hidden string, and throws on every stock-batch selection")]
+        [Fact]
         public void The_goods_picker_returns_the_goods_found_by_code_with_its_stock_batch()
         {
             int lib, goodsId, stock;
@@ -123,7 +199,7 @@ namespace Tests
             picker.Dispose();
         }
 
-        [Fact(Skip = "FrmD_批量添加商品 (FrmD_______.5) change_批量添加商品_数量正负值设置 compares with a hidden prefix string, and empties every entered quantity, so OK stops at a message box")]
+        [Fact]
         public void Batch_add_puts_the_goods_with_the_entered_price_and_quantity_into_the_callers_grid()
         {
             int lib, goodsId, stock;
@@ -132,7 +208,7 @@ namespace Tests
             using (DataGridView grid = new DataGridView())
             using (FrmD_批量添加商品 frm = new FrmD_批量添加商品())
             {
-                foreach (string col in new[] { "商品ID", "品名", "规格", "单位", "进价", "数量", "金额", "批号", "仓库ID" })
+                foreach (string col in new[] { "商品ID", "商品编码", "品名", "规格", "单位", "进价", "数量", "金额", "批号", "仓库ID" })
                 {
                     grid.Columns.Add(col, col);
                 }
@@ -152,6 +228,8 @@ namespace Tests
                 DataGridViewRow row = grid.Rows[0];
                 Assert.False(row.IsNewRow);
                 Assert.Equal(goodsId, Convert.ToInt32(row.Cells["商品ID"].Value));
+                // Stock's slips read their 商品编码 column back as the goods ID.
+                Assert.Equal(goodsId, Convert.ToInt32(row.Cells["商品编码"].Value));
                 Assert.Equal("批量铅笔", row.Cells["品名"].Value);
                 Assert.Equal("支", row.Cells["单位"].Value);
                 Assert.Equal(2.5m, Convert.ToDecimal(row.Cells["进价"].Value));

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common;
@@ -189,6 +190,64 @@ namespace Tests
             Assert.Equal("12345", saved.联系电话);
             Assert.Equal(new DateTime(1990, 5, 1), saved.生日.Date);
             Assert.Equal("DHKGK", saved.拼音码);
+        }
+
+        [Fact]
+        public void The_supplier_dialog_saves_a_new_supplier_and_an_edit_keeps_its_own_name()
+        {
+            if (biz_Right.os_NowOperatorRights == null)
+            {
+                biz_Right.os_NowOperatorRights = new os_Right();
+            }
+            foreach (string type in new[] { "新增", "修改" })
+            {
+                using (FrmD_InputSupplier frm = new FrmD_InputSupplier())
+                {
+                    frm._strOperatorType = type;
+                    if (type == "修改")
+                    {
+                        frm._oSupplier = biz_Supplier.Query_oByCond("where 名称='对话框供应商'");
+                    }
+                    Call(frm, "FrmD_InputSupplier_Load");
+                    Field(frm, "txt_名称").Text = "对话框供应商";
+                    Field(frm, "txt_联系电话").Text = type;
+                    Field(frm, "txt_采购折扣").Text = "0.95";
+                    Call(frm, "btn_Ok_Click");
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                }
+            }
+            os_Supplier saved = biz_Supplier.Query_osByCond("where 名称='对话框供应商'");
+            Assert.Single(saved.objs);
+            Assert.Equal("修改", saved.objs[0].联系电话);
+            Assert.Equal("DHKGYS", saved.objs[0].拼音码);
+            Assert.Equal(95m, saved.objs[0].采购折扣);
+        }
+
+        [Fact]
+        public void The_serial_picker_lists_the_in_stock_serials_not_taken_by_other_lines()
+        {
+            foreach (string[] s in new[] { new[] { "SN1", "在库", "7" }, new[] { "SN2", "在库", "7" }, new[] { "SN3", "", "7" }, new[] { "SN4", "在库", "8" } })
+            {
+                o_NowLib_serial serial = new o_NowLib_serial();
+                serial.序列号 = s[0];
+                serial.状态 = s[1];
+                serial.商品ID = 9001;
+                serial.仓库ID = Convert.ToInt32(s[2]);
+                Assert.True(biz_NowLib_serial.Add(serial));
+            }
+            using (FrmD_SelectSerial frm = new FrmD_SelectSerial())
+            {
+                frm._int_商品ID = 9001;
+                frm._int_仓库ID = 7;
+                frm._str_不显示序列号 = ",SN2,";
+                frm._str_序列号s = ",SN1,";
+                Call(frm, "FrmD_SelectSerial_Load");
+                DataGridView dgv = (DataGridView)Field(frm, "dgv_Main");
+                Assert.Single(dgv.Rows.Cast<DataGridViewRow>());
+                Assert.Equal("SN1", dgv.Rows[0].Cells["序列号"].Value);
+                Call(frm, "btn_Ok_Click");
+                Assert.Equal(",SN1,", frm._str_序列号s);
+            }
         }
 
         [Fact]

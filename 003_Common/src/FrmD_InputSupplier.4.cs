@@ -82,7 +82,8 @@ namespace Common
                 return false;
             }
 
-            string where = "名称='" + str名称.Replace("'", "''") + "'";
+            // db_Supplier.SelectByCond appends the text to its select as it is, so it starts with where.
+            string where = "where 名称='" + str名称.Replace("'", "''") + "'";
             if (!is_新增供应商 && ID_供应商 != "")
             {
                 where += " and 供应商ID<>" + Convert.ToInt32(ID_供应商).ToString();

@@ -71,7 +71,9 @@ namespace Common
                     panel_显示区域.Visible = !panel_显示区域.Visible;
                     // This recomputes the cost label in the same way as
                     // dgv_NowLib_SelectionChanged. A cost of zero or less leaves the label empty.
-                    decimal d进价 = Convert.ToDecimal(setCurrentValue_Lib((string)DecryptString(6068)));
+                    // "" (no batch selected) counts as no cost.
+                    decimal d进价;
+                    decimal.TryParse(setCurrentValue_Lib((string)DecryptString(6068)), out d进价);
                     lb_进价.Text = "";
                     if (d进价 > 0)
                     {
@@ -217,7 +219,9 @@ namespace Common
 
         private void dgv_NowLib_SelectionChanged(object sender, EventArgs e)
         {
-            decimal d进价 = Convert.ToDecimal(setCurrentValue_Lib((string)DecryptString(6068)));
+            // "" (no batch selected) counts as no cost.
+            decimal d进价;
+            decimal.TryParse(setCurrentValue_Lib((string)DecryptString(6068)), out d进价);
             lb_进价.Text = "";
             if (d进价 > 0)
             {

@@ -29,7 +29,10 @@ namespace Common
             string strValue = "";
             // Same guard as the goods getter: both grids must have a selected row, or the result
             // is "".
-            if (dgv_Goods.RowCount < 1 || dgv_Goods.SelectedRows.Count < 1 || dgv_NowLib.RowCount < 1 || dgv_NowLib.SelectedRows.Count < 1)
+            // A column the stock grid does not hold (e.g. a hidden-string name whose lookup has no
+            // value) gives "" as well.
+            if (dgv_Goods.RowCount < 1 || dgv_Goods.SelectedRows.Count < 1 || dgv_NowLib.RowCount < 1 || dgv_NowLib.SelectedRows.Count < 1
+                || !dgv_NowLib.Columns.Contains(CellName))
             {
                 strValue = "";
             }

@@ -336,9 +336,9 @@ namespace Common
             dgv_Main.DataSource = null;
 
             #region 查询条件
-            // Only serials with stock above zero in this product and warehouse are listed. When
+            // Only serials in stock (状态 在库) in this product and warehouse are listed. When
             // cost is calculated by specified serial, the purchase price must also match.
-            string str_条件 = "商品ID=" + _int_商品ID.ToString() + " and 仓库ID=" + _int_仓库ID.ToString() + " and 库存数量>0";
+            string str_条件 = "商品ID=" + _int_商品ID.ToString() + " and 仓库ID=" + _int_仓库ID.ToString() + " and 状态='" + g_常量.int_In + "'";
             if (global_Set.str_成本核算 == Type_成本核算.个别计价法.ToString())
             {
                 str_条件 = str_条件 + " and 进价=" + _deci_进价.ToString();

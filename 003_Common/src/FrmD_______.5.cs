@@ -139,8 +139,11 @@ namespace Common
                 return;
             }
             // For the other operation types, a box holding only that prefix string causes all
-            // three quantity boxes to be reset to one shared value.
-            if (this.txt_数量_入库.Text == DecryptString(3154) || this.txt_数量_出库.Text == DecryptString(3154) || this.txt_数量_调库.Text == DecryptString(3154))
+            // three quantity boxes to be reset to one shared value. The prefix is a hidden string:
+            // where its lookup has no value, no box can be told to hold only it, and the entered
+            // quantities stay.
+            string str_前缀 = DecryptString(3154);
+            if (str_前缀 != "" && (this.txt_数量_入库.Text == str_前缀 || this.txt_数量_出库.Text == str_前缀 || this.txt_数量_调库.Text == str_前缀))
             {
                 this.txt_数量_入库.Text = (this.txt_数量_出库.Text = (this.txt_数量_调库.Text = DecryptString(2344)));
             }

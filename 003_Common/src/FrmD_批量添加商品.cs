@@ -86,7 +86,8 @@ namespace Common
             DataGridViewRow dr = _dgv_Main.Rows[_dgv_Main.RowCount - (_dgv_Main.AllowUserToAddRows ? 2 : 1)];
 
             set_列(dr, "商品ID", _oGoods.商品ID);
-            set_列(dr, "商品编码", _oGoods.商家编码);
+            // The callers' 商品编码 column holds the goods ID (Stock reads it back as 商品ID).
+            set_列(dr, "商品编码", _oGoods.商品ID);
             set_列(dr, "商家编码", _oGoods.商家编码);
             set_列(dr, "品名", _oGoods.品名);
             set_列(dr, "规格", _oGoods.规格);

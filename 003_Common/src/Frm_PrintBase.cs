@@ -22,7 +22,9 @@ namespace Common
         /// <summary>打开报表设计器修改模板</summary>
         设计打印,
         /// <summary>报表放在窗口里显示，由调用者嵌入</summary>
-        报表页
+        报表页,
+        /// <summary>数据由调用者传入(Set_数据源)，窗口显示后用工具条上的按钮打印</summary>
+        必需传入
     }
 
     /// <summary>
@@ -96,6 +98,15 @@ namespace Common
         }
 
         /// <summary>
+        /// 是否显示工具条(打印/预览/设计按钮)
+        /// </summary>
+        public bool Is_显示工具条
+        {
+            get { return _IsShowButton; }
+            set { _IsShowButton = value; }
+        }
+
+        /// <summary>
         /// 给模板里名为 name 的文字框赋值；模板中没有这个控件时返回 false
         /// </summary>
         public bool set_控件赋值(string name, string value)
@@ -141,6 +152,14 @@ namespace Common
         public void fill_From_DataTable(DataTable dt)
         {
             _dt_明细 = dt;
+        }
+
+        /// <summary>
+        /// 报表的数据源(同 fill_From_DataTable)
+        /// </summary>
+        public void Set_数据源(DataTable dt)
+        {
+            fill_From_DataTable(dt);
         }
 
         /// <summary>

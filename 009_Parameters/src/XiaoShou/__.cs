@@ -44,7 +44,7 @@ namespace Parameters.XiaoShou
             if (o_cus.积分 + jifen_dx.消耗积分 < 0) return "该顾客积分不足。\n";
             if (strType == "扣除积分")
             {
-                if (MessageBox.Show("该顾客积分不足，要继续吗？", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
+                if (MessageBox.Show("该操作将扣除该顾客的积分，要继续吗？", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                 {
                     // An empty string also means success, so a cancel looks like a save to the
                     // caller.
@@ -53,7 +53,7 @@ namespace Parameters.XiaoShou
             }
             else if (strType == "返还积分")
             {
-                if (MessageBox.Show("该操作将扣除该顾客的积分，要继续吗？", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
+                if (MessageBox.Show("该顾客积分不足，要继续吗？", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
                 {
                     return "";
                 }

@@ -40,7 +40,7 @@ namespace Parameters.XiaoShou
 
                 o_Piao_In_Order oPiaoInOrder = new o_Piao_In_Order();
 
-                o_Supplier oSupplierN = (o_Supplier)biz_Supplier.Query_oByCond("供应商ID = 1");
+                o_Supplier oSupplierN = (o_Supplier)biz_Supplier.Query_oByCond("where 供应商ID = 1");
                 // If supplier 1 is not found, 供应商ID keeps its default value and the order is still
                 // created.
                 if (oSupplierN != null)
