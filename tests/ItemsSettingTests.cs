@@ -404,6 +404,206 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void J22_bulk_price_changes_on_the_ticked_goods_are_saved_as_their_sale_and_default_purchase_prices()
+        {
+            o_Goods goods = new o_Goods();
+            goods.品名 = "牛奶J22";
+            goods.零售价 = 10;
+            int id = 0;
+            Assert.True(biz_Goods.Add(goods, ref id));
+            Answer answer;
+            using (Frm_售价管理 frm = new Frm_售价管理())
+            using (answer = new Answer(dialog =>
+            {
+                if (!(dialog is FrmD_批量设置价格))
+                    return false;
+                Field<Control>(dialog, "txt_浮动比例").Text = "110";
+                Call(dialog, "btn_Ok_Click");
+                return true;
+            }))
+            {
+                Call(frm, "Frm_售价管理_Load");
+                Build(frm);
+                Field<Control>(frm, "txt_品名").Text = "牛奶J22";
+                Call(frm, "btn_查询售价_Click");
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_售价");
+                Pick(dgv, "商品ID", id);
+                dgv.CurrentRow.Cells["选择"].Value = true;
+                Call(frm, "btn_批量调整价格_Click");
+                Call(frm, "btn_保存售价_Click");
+            }
+            Assert.Equal(new[] { "将批量设置价格为售价的记录", "保存成功！" }, answer.Messages);
+            Assert.Equal(11m, biz_Goods.Query_oByID(id.ToString()).零售价);
+
+            using (Frm_默认进价管理 frm = new Frm_默认进价管理())
+            using (new Answer(dialog =>
+            {
+                if (!(dialog is Frm_批量设置默认进价))
+                    return false;
+                Field<Control>(dialog, "txt_默认进价").Text = "6.5";
+                Call(dialog, "btn_Ok_Click");
+                return true;
+            }))
+            {
+                Call(frm, "Frm_默认进价管理_Load");
+                Build(frm);
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_售价");
+                Pick(dgv, "商品ID", id);
+                dgv.CurrentRow.Cells["ck_dgvSelect"].Value = "1";
+                Call(frm, "btn_批量调整进价_Click");
+                Call(frm, "btn_保存售价_Click");
+            }
+            Assert.Equal(6.5m, biz_Goods.Query_oByID(id.ToString()).默认进价);
+        }
+
+        [Fact]
+        public void J23_an_item_added_to_a_small_list_is_stored_under_that_list_and_deleted()
+        {
+            using (Frm_SmallDocsSet frm = new Frm_SmallDocsSet())
+            {
+                Build(frm);
+                Call(frm, "Frm_SmallDocsSet_Load");
+                DataGridView types = Field<DataGridView>(frm, "dg_Types");
+                types.CurrentCell = types["类别", 4];
+                using (new Answer(dialog =>
+                {
+                    if (!(dialog is FrmD_添加小资料))
+                        return false;
+                    Field<Control>(dialog, "txt_名称").Text = "工商银行J23";
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(frm, "btn_AddNew_Click");
+                }
+                o_doc_small_items item = biz_doc_small_items.Query_oByCond("小资料类型='银行卡类型' and 名称='工商银行J23'");
+                Assert.NotNull(item);
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Pick(dgv, "MainID", item.MainID);
+                using (new Answer(null))
+                {
+                    Call(frm, "btn_Delete_Click");
+                }
+                Assert.Null(biz_doc_small_items.Query_oByID(item.MainID.ToString()));
+                Assert.False(Has(dgv, "MainID", item.MainID));
+            }
+        }
+
+        [Fact]
+        public void J26_points_are_zeroed_for_every_customer_and_a_months_log_is_listed_and_deleted()
+        {
+            foreach (string 名称 in new[] { "积分甲J26", "积分乙J26" })
+            {
+                o_Customer customer = new o_Customer();
+                customer.顾客名称 = 名称;
+                customer.积分 = 50;
+                customer.累计积分 = 80;
+                int id = 0;
+                Assert.True(biz_Customer.Add(customer, ref id));
+            }
+            using (FrmD_ClearDB frm = new FrmD_ClearDB())
+            using (new Answer(dialog =>
+            {
+                if (!(dialog is Frm_Choose清空项))
+                    return false;
+                Field<CheckBox>(dialog, "chk_积分").Checked = true;
+                Call(dialog, "btn_积分清零_Click");
+                return true;
+            }))
+            {
+                Call(frm, "FrmD_ClearDB_Load");
+                Call(frm, "btn_积分清零_Click");
+            }
+            Assert.All(biz_Customer.Query_osByCond("顾客名称 like '积分%J26'").objs, c =>
+            {
+                Assert.Equal(0m, c.积分);
+                Assert.Equal(80m, c.累计积分);
+            });
+
+            System.IO.Directory.CreateDirectory(global_Set.save_log_Path);
+            string log = global_Set.save_log_Path + "202612.txt";
+            System.IO.File.WriteAllText(log, new SymmetryCrypt(SymmetryCrypt.SymmetryProvEnum.RC2).EncryptString("[商品资料 [005]  收到事件]") + "\r\n");
+            using (Frm_LogManage frm = new Frm_LogManage())
+            using (new Answer(null))
+            {
+                Call(frm, "Frm_LogManage_Load");
+                ListBox list = Field<ListBox>(frm, "lst_日志列表");
+                Assert.Equal(new object[] { "2026-12-(0.10M)" }, list.Items.Cast<object>());
+                // Showing a log asks Frame's LPTControl.isUsed (kernel32 _lopen, missing under Mono): the
+                // pick is made as while a log is being read, which skips the reading.
+                typeof(Frm_LogManage).GetField("is_切换日志文件", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, false);
+                list.SelectedIndex = 0;
+                Call(frm, "btn_删除日志_Click");
+                Assert.Empty(list.Items);
+            }
+            Assert.False(System.IO.File.Exists(log));
+        }
+
+        [Fact]
+        public void J15_to_J21_each_screen_opens_from_its_main_window_button()
+        {
+            NewType("通用MAIN", null, 80); // the goods screen asks for a category first
+            // The main window opens a button's screen by its rights row: CommandGenerator loads the DLL
+            // from the program folder and the screen's ICommand.Execute shows it as an MDI child.
+            string bin = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "bin");
+            foreach (string f in new[] { "SetupRight.xml", "菜单.Xsd" })
+                System.IO.File.Copy(System.IO.Path.Combine(bin, f), System.IO.Path.Combine(_folder.Dir, f), true);
+            System.IO.File.Copy(typeof(Frm_Goods).Assembly.Location, System.IO.Path.Combine(_folder.Dir, "ItemsSetting.dll"), true);
+            global_Set.xml_RightFile = global_Set.AppStartPath + "\\SetupRight.xml";
+            o_Right[] rows = biz_Right.QueryAllByOperator_强制读取("1").objs.Where(r => r.权限ID >= 1010 && r.权限ID <= 1017).ToArray();
+            Assert.Equal(8, rows.Length);
+            using (Form main = new Form { IsMdiContainer = true })
+            using (new Answer(null))
+            {
+                main.Show();
+                foreach (o_Right r in rows)
+                {
+                    ICommand command = Service20.CreateInstanceByFileName(r.DLL名称, r.程序访问名称);
+                    command.Execute(main, new ControlParameters { Caption = r.菜单标题, isMdiWindow = r.是否MDI窗口 == 1 });
+                    Form child = Application.OpenForms.Cast<Form>().Single(f => f.GetType().FullName == r.程序访问名称);
+                    Assert.Same(main, child.MdiParent);
+                    Assert.Equal(r.程序访问名称, child.GetType().FullName);
+                    Assert.Equal(r.菜单标题, child.Text);
+                    child.Close();
+                    child.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void J25_a_members_mobile_is_picked_for_the_bulk_sms_and_the_gateway_answers_not_available()
+        {
+            o_Customer customer = new o_Customer();
+            customer.顾客名称 = "短信顾客J25";
+            customer.联系电话 = "13912345678";
+            int id = 0;
+            Assert.True(biz_Customer.Add(customer, ref id));
+            Answer answer;
+            using (Frm_短信群发 frm = new Frm_短信群发())
+            using (answer = new Answer(dialog =>
+            {
+                if (!(dialog is FrmD_选择手机号码))
+                    return false;
+                Build(dialog);
+                Pick(Field<DataGridView>(dialog, "dgv_Main"), "联系电话", "13912345678");
+                Field<DataGridView>(dialog, "dgv_Main").CurrentRow.Cells["选中"].Value = 1;
+                Field<Button>(dialog, "btn_Ok").PerformClick();
+                return true;
+            }))
+            {
+                Call(frm, "Frm_短信群发_Load");
+                Call(frm, "btn_新增_Click");
+                Assert.Equal(new object[] { "13912345678-短信顾客J25" }, Field<ListBox>(frm, "list_手机号码_会员顾客").Items.Cast<object>());
+
+                Field<Control>(frm, "txt_企业代码").Text = "1001";
+                Field<Control>(frm, "txt_密码").Text = "pw";
+                Call(frm, "btn_注册_Click");
+            }
+            Assert.Equal(new[] { "连接失败" }, answer.Messages);
+            Assert.Equal("", global_Set.sn_短信群发);
+        }
+
         /// <summary>The goods import (Frm_Goods's import button) with a sheet already read.</summary>
         private static Frm_LoadExcel_商品资料 ImportForm(DataTable sheet)
         {

@@ -436,7 +436,7 @@ namespace ItemsSetting
             this.cb_顾客类型.allowDown = true;
             this.cb_顾客类型.allowEnter = true;
             this.cb_顾客类型.allowUp = true;
-            this.cb_顾客类型.ContentType = Common.EnumContentType.ED;
+            this.cb_顾客类型.ContentType = Common.EnumContentType.CustomerType;
             this.cb_顾客类型.DisplayMember = "Text";
             this.cb_顾客类型.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_顾客类型.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -478,8 +478,8 @@ namespace ItemsSetting
             this.txt_顾客名称.Border.Class = "TextBoxBorder";
             this.txt_顾客名称.DecimalPlaces = 0;
             this.txt_顾客名称.FocusHighlightEnabled = true;
-            this.txt_顾客名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.所有字符都可以;
-            this.txt_顾客名称.InputType = Frame.TextNumBox.enumInputType.半角;
+            this.txt_顾客名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_顾客名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_顾客名称.Location = new System.Drawing.Point(75, 5);
             this.txt_顾客名称.Name = "txt_顾客名称";
             this.txt_顾客名称.Size = new System.Drawing.Size(106, 23);
@@ -505,8 +505,8 @@ namespace ItemsSetting
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.所有字符都可以;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.半角;
+            this.txt_拼音码.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(242, 5);
             this.txt_拼音码.Name = "txt_拼音码";
             this.txt_拼音码.Size = new System.Drawing.Size(65, 23);

@@ -18,7 +18,7 @@ namespace ItemsSetting
             System.Collections.ArrayList list = Get_表格英文名称列表();
             if (list.Count == 0)
             {
-                ToolInterface.ShowAlert("请选择一个表格!");
+                MessageBox.Show("请选择一个表格!");
                 return;
             }
             string txtMessage = "确认要清空所选表格中的数据吗?";
@@ -30,19 +30,19 @@ namespace ItemsSetting
             // A null result means success; anything else is the error text.
             if(strResult != null)
             {
-                ToolInterface.ShowAlert("清空数据失败:" + strResult);
+                MessageBox.Show("清空数据失败:" + strResult);
                 return;
             }
-            ToolInterface.ShowAlert("清空数据成功!");
+            MessageBox.Show("清空数据成功!");
         }
 
         private void btn_Select_Click(object sender, EventArgs e)
         {
             Control c = (sender as DevComponents.DotNetBar.ButtonX).Parent;
-            // Passes true only when the trimmed button text is exactly "取消选择"; any other button
-            // text passes false. The sender must be a ButtonX, and its Parent is the group whose
+            // Passes false only when the trimmed button text is exactly "取消选择"; any other button
+            // text passes true. The sender must be a ButtonX, and its Parent is the group whose
             // boxes are set.
-            setChkStateInGroup(c, ((sender as DevComponents.DotNetBar.ButtonX).Text.Trim() == "取消选择"));
+            setChkStateInGroup(c, ((sender as DevComponents.DotNetBar.ButtonX).Text.Trim() != "取消选择"));
         }
         /// <summary>
         /// 设置组内的checkBox的状态
@@ -73,7 +73,7 @@ namespace ItemsSetting
         {
             foreach (Control contrl in panel_Main.Controls)
             {
-                if (contrl.GetType().ToString() == "System.Windows.Forms.GroupBox")
+                if (contrl.GetType().ToString().IndexOf("GroupPanel") > -1)
                 {
                     foreach (Control c in contrl.Controls)
                     {
@@ -175,7 +175,7 @@ namespace ItemsSetting
             CheckBox ckb;
             foreach(Control contrl in panel_Main.Controls)
             {
-                if(contrl.GetType().ToString() == "System.Windows.Forms.GroupBox")
+                if(contrl.GetType().ToString().IndexOf("GroupPanel") > -1)
                 {
                     foreach(Control c in contrl.Controls)
                     {
@@ -215,6 +215,29 @@ namespace ItemsSetting
                 }
             }
             return false;
+        }
+
+        /// <summary>
+        /// 在一个事务中清空各表的数据；成功返回 null，失败返回错误信息(全部回滚)
+        /// </summary>
+        private string Clear_表格数据(System.Collections.ArrayList list)
+        {
+            Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
+            try
+            {
+                db.BeginTransaction();
+                foreach (string table in list)
+                {
+                    db.ExecuteSQL_throw("delete from " + table);
+                }
+                db.Commit();
+                return null;
+            }
+            catch (Exception ex)
+            {
+                db.RollBack(ex);
+                return ex.Message;
+            }
         }
 
         private void btn_积分清零_Click(object sender, EventArgs e)

@@ -81,7 +81,7 @@ namespace ItemsSetting
         private void FrmD_ClearDB_Load(object sender, EventArgs e)
         {
             // The edition and setting checks only hide or disable boxes; they never uncheck them.
-            if (Frame.global_Set.en_版本名称 == Frame.en_软件版本.简易版)
+            if (Frame.global_Set.en_版本名称 == Frame.en_软件版本.ver_精简版)
             {
                 chk_属性组.Visible = chk_交接班记录.Visible = chk_属性值.Visible = false;
                 chk_转换票_转换帐.Visible = chk_经营分类.Visible = chk_费用记录.Visible = false;

@@ -109,8 +109,8 @@ namespace ItemsSetting
             this.txt_浮动比例.DecimalPlaces = 2;
             this.txt_浮动比例.FocusHighlightEnabled = true;
             this.txt_浮动比例.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_浮动比例.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.字符;
-            this.txt_浮动比例.InputType = Frame.TextNumBox.enumInputType.单精度型;
+            this.txt_浮动比例.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_浮动比例.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_浮动比例.Location = new System.Drawing.Point(128, 20);
             this.txt_浮动比例.MaxLength = 4;
             this.txt_浮动比例.Name = "txt_浮动比例";

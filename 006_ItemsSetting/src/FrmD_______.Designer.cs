@@ -119,7 +119,7 @@ namespace ItemsSetting
             this.cb_选择价格.allowEnter = true;
             this.cb_选择价格.allowUp = true;
             this.cb_选择价格.Add_Space = false;
-            this.cb_选择价格.ContentType = Common.EnumContentType.无限制输入;
+            this.cb_选择价格.ContentType = Common.EnumContentType.none;
             this.cb_选择价格.DisplayMember = "Text";
             this.cb_选择价格.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_选择价格.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -178,8 +178,8 @@ namespace ItemsSetting
             this.txt_浮动比例.DecimalPlaces = 2;
             this.txt_浮动比例.FocusHighlightEnabled = true;
             this.txt_浮动比例.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_浮动比例.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.数值型输入;
-            this.txt_浮动比例.InputType = Frame.TextNumBox.enumInputType.仅数字;
+            this.txt_浮动比例.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_浮动比例.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_浮动比例.Location = new System.Drawing.Point(267, 9);
             this.txt_浮动比例.MaxLength = 6;
             this.txt_浮动比例.Name = "txt_浮动比例";

@@ -165,20 +165,19 @@ namespace ItemsSetting
             // holds three comma-separated assignments, and unticked totals keep their values.
             var 清空项 = "";
             if (chk_积分.Checked == true)
-                清空项 = "积分余额 = 0";
+                清空项 = "积分 = 0";
             else
-                清空项 = "积分余额 = 积分余额";
+                清空项 = "积分 = 积分";
             if (chk_累计积分.Checked == true)
                 清空项 += ", 累计积分 = 0";
             else
                 清空项 += ", 累计积分 = 累计积分";
             if (chk_累计消费额.Checked == true)
-                清空项 += ", 累计消费额 = 0";
+                清空项 += ", 累计消费金额 = 0";
             else
-                清空项 += ", 累计消费额 = 累计消费额";
-            // The condition "1 = 1" holds for every record, so the ticked totals are reset for all
-            // customers at once.
-            if (Parameters.biz_Customer.Update_顾客(清空项, "1 = 1"))
+                清空项 += ", 累计消费金额 = 累计消费金额";
+            // Update_顾客 compares 顾客表.顾客ID with its second argument: the column itself matches every customer.
+            if (Parameters.biz_Customer.Update_顾客(清空项, "顾客表.顾客ID"))
             {
                 MessageBox.Show("清空完成");
                 // The window closes only on success. After a failure it stays open.

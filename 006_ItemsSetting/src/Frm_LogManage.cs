@@ -95,7 +95,7 @@ namespace ItemsSetting
 
         private void show_日志()
         {
-            SymmetryCrypt crypt = new SymmetryCrypt(SymmetryCrypt.SymmetryProvEnum.AES);
+            SymmetryCrypt crypt = new SymmetryCrypt(SymmetryCrypt.SymmetryProvEnum.RC2);
 
             String str_date;
             String str_日志行 = "";

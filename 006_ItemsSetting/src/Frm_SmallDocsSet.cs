@@ -276,9 +276,10 @@ namespace ItemsSetting
 				// Captured before the dialog because reloading the grid resets the selection.
 				int currentIndex = CurrentItemRowIndex();
 				string strSmallDocType = dg_Types.Rows[dg_Types.CurrentRow.Index].Cells["类别"].Value.ToString();
-				FrmD_InputSmallDoc frmD_InputSmallDoc = new FrmD_InputSmallDoc();
-				frmD_InputSmallDoc._strOperatorType = "新建";
-				frmD_InputSmallDoc._strSmallDocType = strSmallDocType;
+				FrmD_添加小资料 frmD_InputSmallDoc = new FrmD_添加小资料();
+				frmD_InputSmallDoc._strOperatorType = Parameters.PubConstant.c_str_Add;
+				frmD_InputSmallDoc._strObjectName = strSmallDocType;
+				frmD_InputSmallDoc._strType = strSmallDocType;
 				if (frmD_InputSmallDoc.ShowDialog() != DialogResult.Cancel)
 				{
 					ShowNowTypeItems();
@@ -309,10 +310,11 @@ namespace ItemsSetting
 				o_doc_small_items.名称 = dgv_Main.SelectedRows[0].Cells["名称"].Value.ToString();
 				o_doc_small_items.序号 = Frame.DataType.strToInt(dgv_Main.SelectedRows[0].Cells["序号"].Value.ToString());
 				o_doc_small_items.备注 = dgv_Main.SelectedRows[0].Cells["备注"].Value.ToString();
-				FrmD_InputSmallDoc frmD_InputSmallDoc = new FrmD_InputSmallDoc();
-				frmD_InputSmallDoc._strOperatorType = "编辑";
-				frmD_InputSmallDoc._strSmallDocType = strSmallDocType;
-				frmD_InputSmallDoc._oItem = o_doc_small_items;
+				FrmD_添加小资料 frmD_InputSmallDoc = new FrmD_添加小资料();
+				frmD_InputSmallDoc._strOperatorType = Parameters.PubConstant.c_str_Edit;
+				frmD_InputSmallDoc._strObjectName = strSmallDocType;
+				frmD_InputSmallDoc._strType = strSmallDocType;
+				frmD_InputSmallDoc._odoc_small_items = o_doc_small_items;
 				if (frmD_InputSmallDoc.ShowDialog() != DialogResult.Cancel)
 				{
 					ShowNowTypeItems();

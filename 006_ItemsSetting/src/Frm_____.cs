@@ -77,15 +77,15 @@ namespace ItemsSetting
                 dgv_售价.Columns["参考售价1"].Visible = false;
                 dgv_售价.Columns["参考售价2"].Visible = false;
                 dgv_售价.Columns["参考售价3"].Visible = false;
-                dgvToolButton3.HideColumns = dgvToolButton3.HideColumns + ",参考售价1,参考售价2,参考售价3";
+                dgvToolButton3.NoShowColumns = dgvToolButton3.NoShowColumns + ",参考售价1,参考售价2,参考售价3";
             }
             if (global_Set.is_售价方案 == "1")
             {
                 dgv_售价.Columns["折扣"].Visible = false;
-                dgvToolButton3.HideColumns = dgvToolButton3.HideColumns + ",折扣";
+                dgvToolButton3.NoShowColumns = dgvToolButton3.NoShowColumns + ",折扣";
             }
             cb_是否特价.Text = "全部";
-            Tree_售价.CreateGoodsTreeList();
+            Tree_售价.Refresh_Tree();
             // On first load no table exists yet, so this query runs without the save prompt.
             btn_查询售价.PerformClick();
         }
@@ -179,45 +179,44 @@ namespace ItemsSetting
                     btn_保存售价.PerformClick();
                 }
             }
-            // Every row starts with 是否修改 set to '否', and a row counts as changed only when it
-            // reads '是'. 最低限价 is '0' for goods that are not special-price. Otherwise it is 售价×折扣,
-            // divided by 数量 unless 默认进价 or 数量 is 0.0. For example, 售价 10, 折扣 0.8 and 数量 2 give 4.
-            text = "Select '0' as 选择,Goods.*,商品特价 as 参考售价1,商品特价 as 参考售价2,商品特价 as 参考售价3,默认进价 as 普通限价,(case 商品特价 when '否' then '0' else (case 默认进价 when '0.0' then convert(nvarchar(20),convert(float,售价)*convert(float,折扣)) else (case convert(float,数量) when '0.0' then convert(nvarchar(20),convert(float,售价)*convert(float,折扣)) else  convert(nvarchar(20),convert(float,售价)*convert(float,折扣)/convert(float,数量)) end) end) end) as 最低限价,'否' as 是否修改 From Goods where Goods.Status='1'";
+            // A row counts as changed only when its 是否修改 cell reads '是'. v_商品售价 gives the
+            // goods' prices under the grid's column names (db_Goods.Select_商品售价ByCond).
+            text = " where 已停用=0";
             if (Tree_售价.SelectedNode != null && Tree_售价.SelectedNode.Level != 0 && Tree_售价.SelectedNode.Tag != null)
             {
                 goodsType = (o_GoodsType)Tree_售价.SelectedNode.Tag;
-                if (goodsType.ID > 0)
+                if (goodsType.分类ID > 0)
                 {
-                    // A prefix match on Grade also picks up goods in subcategories of the selected
+                    // A prefix match on 分类编号 also picks up goods in subcategories of the selected
                     // type. The root node, and a type with ID 0 or less, add no filter.
-                    text = text + " and Goods.GoodsType like '" + goodsType.Grade + "%'";
+                    text = text + " and 分类编号 like '" + goodsType.分类编号 + "%'";
                 }
             }
             if (txt_品名.Text.Trim() != "")
             {
                 // Single quotes are doubled so that names containing an apostrophe still form a
                 // valid literal.
-                text = text + " and Goods.品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
+                text = text + " and 品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
             }
             if (txt_拼音码.Text.Trim() != "")
             {
-                text = text + " and Goods.拼音码 like '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
+                text = text + " and 拼音码 like '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
             }
             if (txt_条码.Text.Trim() != "")
             {
-                text = text + " and goods.条码 like '%" + txt_条码.Text.Trim().Replace("'", "''") + "%'";
+                text = text + " and 条码 like '%" + txt_条码.Text.Trim().Replace("'", "''") + "%'";
             }
             if (cb_是否特价.Text == "是")
             {
-                text = text + " and Goods.商品特价='是'";
+                text = text + " and 是否特价商品=1";
             }
             if (cb_是否特价.Text == "否")
             {
-                text = text + " and Goods.商品特价='否'";
+                text = text + " and 是否特价商品=0";
             }
-            // Sorting by 商品特价 groups special-price goods apart from regular ones.
-            text = text + " order by Goods.商品特价";
-            ds = new db_Goods().GetDataSet(text);
+            // Sorting by 是否特价商品 groups special-price goods apart from regular ones.
+            text = text + " order by 是否特价商品";
+            ds = new db_Goods().Select_商品售价ByCond(text);
             if (ds == null)
             {
                 _dt_售价 = null;
@@ -259,27 +258,28 @@ namespace ItemsSetting
                 {
                     continue;
                 }
-                goodsID = convert.ToInt(dataGridViewRow.Cells["商品ID"].Value);
+                goodsID = DataType.int_from_obj(dataGridViewRow.Cells["商品ID"].Value);
                 // Rows without a valid goods ID are skipped rather than saved.
                 if (goodsID < 1)
                 {
                     continue;
                 }
                 // Goods that can no longer be loaded are skipped without a message.
-                goods = (o_Goods)bz.getBase_byID(goodsID.ToString());
+                goods = biz_Goods.Query_oByID(goodsID.ToString());
                 if (goods == null)
                 {
                     continue;
                 }
-                goods.售价 = dataGridViewRow.Cells["售价"].Value.xToString();
-                goods.参考售价1 = dataGridViewRow.Cells["参考售价1"].Value.xToString();
-                goods.参考售价2 = dataGridViewRow.Cells["参考售价2"].Value.xToString();
-                goods.参考售价3 = dataGridViewRow.Cells["参考售价3"].Value.xToString();
-                goods.默认进价 = dataGridViewRow.Cells["默认进价"].Value.xToString();
-                goods.最低限价 = dataGridViewRow.Cells["最低限价"].Value.xToString();
-                goods.商品特价 = dataGridViewRow.Cells["商品特价"].Value.xToString();
-                goods.折扣 = dataGridViewRow.Cells["折扣"].Value.xToString();
-                if (!bz.Update(goods, "Goods"))
+                goods.零售价 = DataType.decimal_from_obj(dataGridViewRow.Cells["售价"].Value);
+                goods.参考售价 = DataType.decimal_from_obj(dataGridViewRow.Cells["参考售价1"].Value);
+                goods.参考价2 = DataType.decimal_from_obj(dataGridViewRow.Cells["参考售价2"].Value);
+                goods.参考价3 = DataType.decimal_from_obj(dataGridViewRow.Cells["参考售价3"].Value);
+                goods.默认进价 = DataType.decimal_from_obj(dataGridViewRow.Cells["默认进价"].Value);
+                goods.最低限价 = DataType.decimal_from_obj(dataGridViewRow.Cells["最低限价"].Value);
+                goods.普通限价 = DataType.decimal_from_obj(dataGridViewRow.Cells["普通限价"].Value);
+                goods.特价 = DataType.decimal_from_obj(dataGridViewRow.Cells["商品特价"].Value);
+                goods.商品折扣 = DataType.decimal_from_obj(dataGridViewRow.Cells["折扣"].Value);
+                if (!biz_Goods.Modify(goods, "零售价,参考售价,参考价2,参考价3,默认进价,最低限价,普通限价,特价,商品折扣"))
                 {
                     MessageBox.Show("保存失败，商品ID：" + goodsID.ToString());
                 }

@@ -110,3 +110,40 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1540), ('1', 1541), ('1', 1542), ('1', 1550), ('1', 1551), ('1', 1552), ('1', 1553), ('1', 1554), ('1', 1555), ('1', 1556),
   ('1', 1557), ('1', 1560), ('1', 1600), ('1', 1610), ('1', 1611), ('1', 1612), ('1', 1613), ('1', 1614), ('1', 1620), ('1', 1621),
   ('1', 1622), ('1', 1623), ('1', 1624), ('1', 1625), ('1', 1626), ('1', 1627), ('1', 1628), ('1', 1629), ('1', 1630), ('1', 1631);
+-- J45/J48/J49 Query (qa): the goods and supplier names db_NowLib's stock query reads; the day
+-- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
+ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;
+CREATE VIEW 商品 AS SELECT g.商品ID, g.拼音码 AS 助记符, g.条码 AS 商品编码, t.名称 AS 类别名称, g.规格 AS 规格型号, g.品牌 AS 执行标准,
+  g.默认进价 AS 供货价, g.零售价, g.参考价2 AS 会员价, 1 - g.不计算库存 AS 是否计算库存, 0 AS 控制有效期, g.品名 AS 商品名称, g.默认进价 AS 进货价,
+  g.单位 AS 单位名称, g.副单位 AS 副单位名称, g.副单位比率 AS 换算系数, g.参考售价 AS 批发价, g.品牌 AS product, g.规格 AS model, g.默认进价 AS 采购价,
+  g.商家编码, NULL AS 零售发票, NULL AS 存放地点, 0 AS 虚拟库存, g.分类编号, g.已停用
+  FROM zyh_商品资料 g LEFT JOIN GoodsType t ON t.分类编号 = g.分类编号;
+CREATE VIEW 采方 AS SELECT 供应商ID AS 采方ID, 名称 AS 全称 FROM 供应商资料;
+CREATE VIEW v_日进销存 AS
+  SELECT substr(日期, 1, 10) AS 日期, 仓库ID,
+    CASE WHEN 入库方式 = '采购入库' THEN 入库金额 ELSE 0 END AS 采购金额, CASE WHEN 入库方式 = '采购退货' THEN 入库金额 ELSE 0 END AS 采购退货,
+    CASE WHEN 入库方式 = '采购入库' THEN 优惠额 ELSE 0 END AS 采购优惠, CASE WHEN 入库方式 IN ('报损', '报溢') THEN 入库金额 ELSE 0 END AS 报损报溢,
+    0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润, 0 AS 调库金额, 0 AS 其他费用 FROM t_Piao_In WHERE 票状态 <> '草稿'
+  UNION ALL SELECT substr(日期, 1, 10), 仓库ID, 0, 0, 0, 0, CASE WHEN 销售方式 = '销售退货' THEN 0 ELSE 销售金额 END,
+    CASE WHEN 销售方式 = '销售退货' THEN 销售金额 ELSE 0 END, 成本金额, 利润, 0, 0 FROM 销售票 WHERE 票状态 <> '草稿'
+  UNION ALL SELECT substr(日期, 1, 10), 从仓库ID, 0, 0, 0, 0, 0, 0, 0, 0, 调库金额, 0 FROM piao_To
+  UNION ALL SELECT substr(日期, 1, 10), 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 金额 FROM 费用记录 WHERE 已作废 = 0 AND 收入或支出 = '支出';
+CREATE VIEW v_收付款 AS
+  SELECT substr(日期, 1, 10) AS 会计日期, '后台' AS 前后台, 付款方式, CASE WHEN 收款或付款 = '收款' THEN 金额 ELSE 0 END AS 收入,
+    CASE WHEN 收款或付款 = '收款' THEN 0 ELSE 金额 END AS 支出, 0 AS 手续费, 优惠额 AS 优惠金额, '' AS 优惠类型, 金额
+    FROM 付款记录 WHERE 已红冲 = 0
+  UNION ALL SELECT substr(日期, 1, 10), '前台', 付款方式, 收款额, 0, 0, 优惠额, '', 收款额 FROM 销售票 WHERE 票状态 <> '草稿';
+-- J39-J43 Finance (fin): the customer-type name the customer query joins (客户类型).
+CREATE VIEW 客户类型 AS SELECT 顾客类型ID AS 客户类型ID, 类型名称 FROM CustomerType;
+-- J22 售价管理 (db_Goods.Select_商品售价ByCond): the goods' prices under the price grid's column names
+CREATE VIEW v_商品售价 AS SELECT g.商品ID, t.名称 AS 分类, g.品名, g.规格, g.单位, g.零售价 AS 售价, g.参考售价 AS 参考售价1, g.参考价2 AS 参考售价2, g.参考价3 AS 参考售价3, g.特价 AS 商品特价, g.商品折扣 AS 折扣, g.最低限价, g.普通限价, g.是否特价商品, g.默认进价, g.品牌, g.拼音码, g.条码, g.商品备注, g.分类编号, g.已停用 FROM zyh_商品资料 g LEFT JOIN GoodsType t ON g.分类编号 = t.分类编号 WHERE g.已删除 = 0;
+-- J30/J33 sales payment (Finance FrmD_销售_Pay): the business category its Load looks up by 分类类型/类别
+-- (CommonBiz.get_经营分类ID), the account flags its account list filters on, and the cash account it falls back to.
+ALTER TABLE Finance_JingYing ADD COLUMN 分类类型 varchar(10);
+ALTER TABLE Finance_JingYing ADD COLUMN 类别 varchar(50);
+INSERT INTO Finance_JingYing (名称, 收入或支出, 分类类型, 类别) VALUES ('销售收入', '收入', '收入', '销售收入'), ('采购支出', '支出', '支出', '采购支出');
+ALTER TABLE Finance_ZiChan ADD COLUMN is_销售 int DEFAULT 1;
+ALTER TABLE Finance_ZiChan ADD COLUMN is_参与积分算法 int DEFAULT 1;
+INSERT INTO Finance_ZiChan (资产分类, 名称) VALUES ('短期资产', '现金');
+-- J33 POS: the default customer (是否默认顾客) a POS sale starts with.
+INSERT INTO 顾客表 (顾客名称, 拼音码, 是否默认顾客) VALUES ('散客', 'SK', 1);
