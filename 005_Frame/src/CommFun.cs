@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data;
 using System.Data.OleDb;
+using System.IO;
+using ExcelDataReader;
 using System.Management;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -601,32 +603,69 @@ namespace Frame
             return connectionString;
         }
 
+        /// <summary>
+        /// 打开Excel文件(.xls/.xlsx)的读取器, 文件被其他程序打开时也可读取
+        /// </summary>
+        private static IExcelDataReader OpenExcelReader(string excePath)
+        {
+            return ExcelReaderFactory.CreateReader(File.Open(excePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+        }
+
         public static DataTable GetExcelSheetNames(string excePath)
         {
-            // Only schema entries of type "Table" are returned, with each name in the TABLE_NAME
-            // column.
-            string connectionString = GetExcelConnectionString(excePath);
-            // Create connection object by using the preceding connection string.
-            OleDbConnection objConn = new OleDbConnection(connectionString);
-            // Open connection with the database.
-            objConn.Open();
-            // Get the data table containg the schema.
-            DataTable dt = objConn.GetOleDbSchemaTable(
-              System.Data.OleDb.OleDbSchemaGuid.Tables, new object[] { null, null, null, "Table" });
-            // Close connection.
-            objConn.Close();
+            // The OleDb schema table's columns: each worksheet's name, with "$" after it, is in
+            // the third column TABLE_NAME.
+            DataTable dt = new DataTable();
+            foreach (string col in new string[] { "TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "TABLE_TYPE" })
+                dt.Columns.Add(col);
+            using (IExcelDataReader reader = OpenExcelReader(excePath))
+            {
+                do
+                {
+                    dt.Rows.Add(null, null, reader.Name + "$", "TABLE");
+                } while (reader.NextResult());
+            }
             return dt;
         }
 
         public static DataSet GetExcelSheetContent(string sql, string excePath)
         {
-            // 获取excel位置
-            string connectionString = GetExcelConnectionString(excePath);
+            // 工作表名取自"select * from [Sheet1$]"的方括号, 末尾的"$"表示整张工作表
+            string sheetName = sql.Substring(sql.IndexOf('[') + 1, sql.LastIndexOf(']') - sql.IndexOf('[') - 1).Replace("]]", "]");
+            if (sheetName.EndsWith("$"))
+                sheetName = sheetName.Substring(0, sheetName.Length - 1);
             // Create data set to holds information about database tables.
             DataSet dbDataSet = new DataSet();
+            DataTable dt = dbDataSet.Tables.Add("Table");
 
-            System.Data.OleDb.OleDbDataAdapter dataSetAdapter = new System.Data.OleDb.OleDbDataAdapter(sql, connectionString);
-            dataSetAdapter.Fill(dbDataSet);
+            using (IExcelDataReader reader = OpenExcelReader(excePath))
+            {
+                while (!string.Equals(reader.Name, sheetName, StringComparison.OrdinalIgnoreCase))
+                {
+                    if (!reader.NextResult())
+                        throw new ArgumentException("Excel文件中没有工作表: " + sheetName);
+                }
+                // 同OleDb的HDR=YES: 第一行为列名, 空的或重复的列名为F1, F2...; 单元格按文本读取
+                while (reader.Read())
+                {
+                    if (dt.Columns.Count == 0)
+                    {
+                        for (int i = 0; i < reader.FieldCount; i++)
+                        {
+                            string name = Convert.ToString(reader.GetValue(i));
+                            dt.Columns.Add(name == "" || dt.Columns.Contains(name) ? "F" + (i + 1) : name);
+                        }
+                        continue;
+                    }
+                    DataRow dr = dt.NewRow();
+                    for (int i = 0; i < dt.Columns.Count; i++)
+                    {
+                        if (reader.GetValue(i) != null)
+                            dr[i] = Convert.ToString(reader.GetValue(i));
+                    }
+                    dt.Rows.Add(dr);
+                }
+            }
 
             // 更改列名
             if (dbDataSet != null && dbDataSet.Tables[0].Rows.Count > 0)

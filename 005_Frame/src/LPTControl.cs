@@ -144,7 +144,24 @@ namespace Frame
             if (File.Exists(vFileName))
             {
                 // Any failure of this open, including access denied, is read as "in use".
-                IntPtr vHandle = _lopen(vFileName, OF_READWRITE | OF_SHARE_DENY_NONE);
+                IntPtr vHandle;
+                try
+                {
+                    vHandle = _lopen(vFileName, OF_READWRITE | OF_SHARE_DENY_NONE);
+                }
+                catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException)
+                {
+                    // 没有kernel32(如Mono): 以同样的读写、不拒绝共享方式打开试探
+                    try
+                    {
+                        File.Open(vFileName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite).Close();
+                        return false;
+                    }
+                    catch (Exception)
+                    {
+                        return true;
+                    }
+                }
 
                 if (vHandle == HFILE_ERROR)
                 {

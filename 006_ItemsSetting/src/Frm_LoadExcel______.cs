@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
@@ -113,7 +113,7 @@ namespace ItemsSetting
             if (_dt_XmlDataTable != null) return _dt_XmlDataTable;
             try
             {
-                _ds = CommFun.GetExcelSheetContent("SELECT * FROM [" + cb_ExcelWorkSheet.Text + "$]",
+                _ds = CommFun.GetExcelSheetContent("SELECT * FROM [" + cb_ExcelWorkSheet.Text + "]",
                     txt_Excel文件路径.Text);
             }
             catch (Exception)
