@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -530,10 +530,8 @@ namespace Tests
                 Call(frm, "Frm_LogManage_Load");
                 ListBox list = Field<ListBox>(frm, "lst_日志列表");
                 Assert.Equal(new object[] { "2026-12-(0.10M)" }, list.Items.Cast<object>());
-                // Showing a log asks Frame's LPTControl.isUsed (kernel32 _lopen, missing under Mono): the
-                // pick is made as while a log is being read, which skips the reading.
-                typeof(Frm_LogManage).GetField("is_切换日志文件", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, false);
                 list.SelectedIndex = 0;
+                Assert.Contains("[收到事件]", Field<TextBoxBase>(frm, "txt_日志内容").Text);
                 Call(frm, "btn_删除日志_Click");
                 Assert.Empty(list.Items);
             }
