@@ -168,7 +168,7 @@ namespace Query
 
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                string type = ds.Tables[0].Rows[i]["类型"].ToString();
+                string type = ds.Tables[0].Rows[i]["收入或支出"].ToString();
                 string name = ds.Tables[0].Rows[i]["名称"].ToString();
                 if (type == "收入")
                 {

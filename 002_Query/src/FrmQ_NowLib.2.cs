@@ -57,7 +57,9 @@ namespace Query
             DataTable dt = null;
             if (cb_分组.SelectedItem.ToString() == "按商品款号")
             {
-                dt = (DataTable)Parameters.DB_NowLib.Get_款号统计(str_sql_款号);
+                DataSet ds = (DataSet)new db_NowLib().Get_款号统计(str_sql_款号);
+                if (ds != null)
+                    dt = ds.Tables[0];
             }
             else if (cb_分组.SelectedItem.ToString() == "按商品档口")
             {
@@ -70,7 +72,9 @@ namespace Query
             {
                 dgv_分组统计.DataSource = dt;
                 txt_合计分组.Text = dgv_分组统计.Rows.Count.ToString() + "种分组方式，共计：" + CommFun.GetSumFrom_Dgv(this.dgv_分组统计, "合计").ToString("0.00") + "，金额：" + CommFun.GetSumFrom_Dgv(this.dgv_分组统计, "库存金额").ToString("0.00") + "元";
-                dgv_分组统计.SelectColumn("合计");
+                // 选中首行的合计列
+                if (dgv_分组统计.Rows.Count > 0)
+                    dgv_分组统计.CurrentCell = dgv_分组统计.Rows[0].Cells["合计"];
             }
             else
             {

@@ -137,17 +137,13 @@ namespace Query
             // 
             // panel_Main
             // 
-            this.panel_Main.Controls.Add(this.tabS_Libs);
             // 
             // tabS_Libs
             // 
-            this.tabS_Libs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabS_Libs.Name = "tabS_Libs";
             // 
             // tabControl1
             // 
-            this.tabControl1.Location = new System.Drawing.Point(3, 0);
-            this.tabControl1.Size = new System.Drawing.Size(824, 232);
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Controls.Add(this.tabControlPanel2);
             this.tabControl1.Controls.Add(this.tabControlPanel3);
@@ -162,8 +158,6 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tabItem1;
-            this.tabControlPanel1.Controls.Add(this.tabControl1);
-            this.tabControlPanel1.Controls.Add(this.tree_Goods);
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
             // tabItem1
@@ -180,6 +174,7 @@ namespace Query
             this.tabControlPanel2.Controls.Add(this.txt_库存数);
             this.tabControlPanel2.Controls.Add(this.label_天数);
             this.tabControlPanel2.Controls.Add(this.txt_天数积压);
+            this.tabControlPanel2.Controls.Add(this.cb_仓库);
             this.tabControlPanel2.Controls.Add(this.btn_工具积压);
             this.tabControlPanel2.Controls.Add(this.txt_合计积压);
             this.tabControlPanel2.Controls.Add(this.dgv_积压商品);
@@ -195,24 +190,6 @@ namespace Query
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel3.TabItem = this.tabItem3;
-            this.tabControlPanel3.Controls.Add(this.radio_明细查询);
-            this.tabControlPanel3.Controls.Add(this.radio_汇总查询);
-            this.tabControlPanel3.Controls.Add(this.cb_仓库);
-            this.tabControlPanel3.Controls.Add(this.cb_商品停用);
-            this.tabControlPanel3.Controls.Add(this.cb_数量显示类型);
-            this.tabControlPanel3.Controls.Add(this.label_库存数量);
-            this.tabControlPanel3.Controls.Add(this.cb_库存数量过滤);
-            this.tabControlPanel3.Controls.Add(this.txt_数量);
-            this.tabControlPanel3.Controls.Add(this.btn_序列号);
-            this.tabControlPanel3.Controls.Add(this.btn_显示图片);
-            this.tabControlPanel3.Controls.Add(this.Query_明细);
-            this.tabControlPanel3.Controls.Add(this.Query_汇总);
-            this.tabControlPanel3.Controls.Add(this.dgv_明细);
-            this.tabControlPanel3.Controls.Add(this.dgv_汇总);
-            this.tabControlPanel3.Controls.Add(this.cb_分组);
-            this.tabControlPanel3.Controls.Add(this.btn_工具);
-            this.tabControlPanel3.Controls.Add(this.txt_合计分组);
-            this.tabControlPanel3.Controls.Add(this.dgv_分组统计);
             this.tabControlPanel3.Name = "tabControlPanel3";
             // 
             // tabItem3
@@ -223,28 +200,20 @@ namespace Query
             // 
             // radio_明细查询
             // 
-            this.radio_明细查询.Location = new System.Drawing.Point(3, 3);
-            this.radio_明细查询.Size = new System.Drawing.Size(90, 24);
             this.radio_明细查询.Name = "radio_明细查询";
             this.radio_明细查询.Text = "明细查询";
             // 
             // radio_汇总查询
             // 
-            this.radio_汇总查询.Location = new System.Drawing.Point(99, 3);
-            this.radio_汇总查询.Size = new System.Drawing.Size(90, 24);
             this.radio_汇总查询.Name = "radio_汇总查询";
             this.radio_汇总查询.Text = "汇总查询";
             // 
             // cb_仓库
             // 
-            this.cb_仓库.Location = new System.Drawing.Point(195, 3);
-            this.cb_仓库.Size = new System.Drawing.Size(100, 24);
             this.cb_仓库.Name = "cb_仓库";
             // 
             // cb_商品停用
             // 
-            this.cb_商品停用.Location = new System.Drawing.Point(301, 3);
-            this.cb_商品停用.Size = new System.Drawing.Size(100, 24);
             this.cb_商品停用.Items.AddRange(new object[] {
             "全部",
             "未停用",
@@ -253,8 +222,6 @@ namespace Query
             // 
             // cb_数量显示类型
             // 
-            this.cb_数量显示类型.Location = new System.Drawing.Point(407, 3);
-            this.cb_数量显示类型.Size = new System.Drawing.Size(100, 24);
             this.cb_数量显示类型.Items.AddRange(new object[] {
             "主单位",
             "副单位"});
@@ -262,15 +229,11 @@ namespace Query
             // 
             // label_库存数量
             // 
-            this.label_库存数量.Location = new System.Drawing.Point(513, 3);
-            this.label_库存数量.Size = new System.Drawing.Size(90, 24);
             this.label_库存数量.Name = "label_库存数量";
             this.label_库存数量.Text = "库存数量";
             // 
             // cb_库存数量过滤
             // 
-            this.cb_库存数量过滤.Location = new System.Drawing.Point(609, 3);
-            this.cb_库存数量过滤.Size = new System.Drawing.Size(100, 24);
             this.cb_库存数量过滤.Items.AddRange(new object[] {
             ">=",
             "<=",
@@ -282,48 +245,34 @@ namespace Query
             // 
             // txt_数量
             // 
-            this.txt_数量.Location = new System.Drawing.Point(715, 3);
-            this.txt_数量.Size = new System.Drawing.Size(100, 24);
             this.txt_数量.Name = "txt_数量";
             // 
             // btn_序列号
             // 
-            this.btn_序列号.Location = new System.Drawing.Point(3, 31);
-            this.btn_序列号.Size = new System.Drawing.Size(100, 24);
             this.btn_序列号.Name = "btn_序列号";
             this.btn_序列号.Text = "序列号";
             this.btn_序列号.Click += new System.EventHandler(this.btn_序列号_Click);
             // 
             // btn_显示图片
             // 
-            this.btn_显示图片.Location = new System.Drawing.Point(109, 31);
-            this.btn_显示图片.Size = new System.Drawing.Size(100, 24);
             this.btn_显示图片.Name = "btn_显示图片";
             this.btn_显示图片.Text = "显示图片";
             this.btn_显示图片.Click += new System.EventHandler(this.btn_显示图片_Click);
             // 
             // tree_Goods
             // 
-            this.tree_Goods.Location = new System.Drawing.Point(3, 235);
-            this.tree_Goods.Size = new System.Drawing.Size(824, 232);
             this.tree_Goods.Name = "tree_Goods";
             // 
             // Query_明细
             // 
-            this.Query_明细.Location = new System.Drawing.Point(3, 59);
-            this.Query_明细.Size = new System.Drawing.Size(824, 79);
             this.Query_明细.Name = "Query_明细";
             // 
             // Query_汇总
             // 
-            this.Query_汇总.Location = new System.Drawing.Point(3, 141);
-            this.Query_汇总.Size = new System.Drawing.Size(824, 79);
             this.Query_汇总.Name = "Query_汇总";
             // 
             // dgv_明细
             // 
-            this.dgv_明细.Location = new System.Drawing.Point(3, 223);
-            this.dgv_明细.Size = new System.Drawing.Size(824, 79);
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "id", DataPropertyName = "库存ID", HeaderText = "库存ID" });
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品ID", DataPropertyName = "商品ID", HeaderText = "商品ID" });
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品名称", DataPropertyName = "商品名称", HeaderText = "商品名称" });
@@ -342,8 +291,6 @@ namespace Query
             // 
             // dgv_汇总
             // 
-            this.dgv_汇总.Location = new System.Drawing.Point(3, 305);
-            this.dgv_汇总.Size = new System.Drawing.Size(824, 79);
             this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "主表id", DataPropertyName = "商品ID", HeaderText = "商品ID" });
             this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品编码", DataPropertyName = "商品编码", HeaderText = "商品编码" });
             this.dgv_汇总.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品名称", DataPropertyName = "商品名称", HeaderText = "商品名称" });
@@ -402,14 +349,17 @@ namespace Query
             this.dgv_积压商品.Location = new System.Drawing.Point(3, 31);
             this.dgv_积压商品.Size = new System.Drawing.Size(824, 439);
             this.dgv_积压商品.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品名称", DataPropertyName = "商品名称", HeaderText = "商品名称" });
+            this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "仓库名称", DataPropertyName = "仓库名称", HeaderText = "仓库" });
+            this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "库存合计", DataPropertyName = "库存合计", HeaderText = "库存合计" });
+            this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "最后出库日期", DataPropertyName = "最后出库日期", HeaderText = "最后出库日期" });
+            this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "金额", DataPropertyName = "金额", HeaderText = "金额" });
             this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "平均进价", DataPropertyName = "平均进价", HeaderText = "进价" });
             this.dgv_积压商品.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利", DataPropertyName = "毛利", HeaderText = "毛利" });
             this.dgv_积压商品.Name = "dgv_积压商品";
             // 
             // cb_分组
             // 
-            this.cb_分组.Location = new System.Drawing.Point(215, 31);
-            this.cb_分组.Size = new System.Drawing.Size(100, 24);
             this.cb_分组.Items.AddRange(new object[] {
             "按商品款号",
             "按商品档口"});
@@ -418,22 +368,92 @@ namespace Query
             // 
             // btn_工具
             // 
-            this.btn_工具.Location = new System.Drawing.Point(321, 31);
-            this.btn_工具.Size = new System.Drawing.Size(100, 24);
             this.btn_工具.Name = "btn_工具";
             // 
             // txt_合计分组
             // 
-            this.txt_合计分组.Location = new System.Drawing.Point(427, 31);
-            this.txt_合计分组.Size = new System.Drawing.Size(100, 24);
             this.txt_合计分组.Name = "txt_合计分组";
             // 
             // dgv_分组统计
             // 
-            this.dgv_分组统计.Location = new System.Drawing.Point(3, 387);
-            this.dgv_分组统计.Size = new System.Drawing.Size(824, 79);
+            this.dgv_分组统计.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "分组", DataPropertyName = "分组", HeaderText = "分组" });
+            this.dgv_分组统计.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "合计", DataPropertyName = "合计", HeaderText = "合计" });
+            this.dgv_分组统计.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "库存金额", DataPropertyName = "库存金额", HeaderText = "库存金额" });
             this.dgv_分组统计.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利率", DataPropertyName = "毛利率", HeaderText = "毛利率" });
             this.dgv_分组统计.Name = "dgv_分组统计";
+            // 
+            // 布局
+            // 
+            this.tabControlPanel1.Controls.Add(this.tree_Goods);
+            this.tree_Goods.Dock = System.Windows.Forms.DockStyle.Left;
+            this.tree_Goods.Size = new System.Drawing.Size(180, 400);
+            this.tabControlPanel1.Controls.Add(this.radio_明细查询);
+            this.radio_明细查询.Location = new System.Drawing.Point(186, 3);
+            this.radio_明细查询.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel1.Controls.Add(this.radio_汇总查询);
+            this.radio_汇总查询.Location = new System.Drawing.Point(292, 3);
+            this.radio_汇总查询.Size = new System.Drawing.Size(100, 24);
+            this.cb_仓库.Location = new System.Drawing.Point(407, 3);
+            this.cb_仓库.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_商品停用);
+            this.cb_商品停用.Location = new System.Drawing.Point(514, 3);
+            this.cb_商品停用.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_数量显示类型);
+            this.cb_数量显示类型.Location = new System.Drawing.Point(630, 3);
+            this.cb_数量显示类型.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.label_库存数量);
+            this.label_库存数量.Location = new System.Drawing.Point(746, 3);
+            this.label_库存数量.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_库存数量过滤);
+            this.cb_库存数量过滤.Location = new System.Drawing.Point(822, 3);
+            this.cb_库存数量过滤.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.txt_数量);
+            this.txt_数量.Location = new System.Drawing.Point(186, 33);
+            this.txt_数量.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.btn_序列号);
+            this.btn_序列号.Location = new System.Drawing.Point(302, 33);
+            this.btn_序列号.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel1.Controls.Add(this.btn_显示图片);
+            this.btn_显示图片.Location = new System.Drawing.Point(388, 33);
+            this.btn_显示图片.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel1.Controls.Add(this.Query_明细);
+            this.Query_明细.Location = new System.Drawing.Point(186, 63);
+            this.Query_明细.Size = new System.Drawing.Size(820, 60);
+            this.tabControlPanel1.Controls.Add(this.Query_汇总);
+            this.Query_汇总.Location = new System.Drawing.Point(186, 126);
+            this.Query_汇总.Size = new System.Drawing.Size(820, 60);
+            this.tabControlPanel1.Controls.Add(this.dgv_明细);
+            this.dgv_明细.Location = new System.Drawing.Point(186, 189);
+            this.dgv_明细.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel1.Controls.Add(this.dgv_汇总);
+            this.dgv_汇总.Location = new System.Drawing.Point(186, 432);
+            this.dgv_汇总.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel3.Controls.Add(this.cb_分组);
+            this.cb_分组.Location = new System.Drawing.Point(3, 3);
+            this.cb_分组.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel3.Controls.Add(this.btn_工具);
+            this.btn_工具.Location = new System.Drawing.Point(119, 3);
+            this.btn_工具.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel3.Controls.Add(this.txt_合计分组);
+            this.txt_合计分组.Location = new System.Drawing.Point(225, 3);
+            this.txt_合计分组.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel3.Controls.Add(this.dgv_分组统计);
+            this.dgv_分组统计.Location = new System.Drawing.Point(3, 33);
+            this.dgv_分组统计.Size = new System.Drawing.Size(820, 240);
+            this.panel_Main.Controls.Add(this.tabControl1);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_Main.Controls.Add(this.tabS_Libs);
+            this.tabS_Libs.Dock = System.Windows.Forms.DockStyle.Top;
+            this.Query_明细.dgv_Using = this.dgv_明细;
+            this.Query_汇总.dgv_Using = this.dgv_汇总;
+            this.dgv_明细.AllowUserToAddRows = false;
+            this.dgv_汇总.AllowUserToAddRows = false;
+            this.dgv_积压商品.AllowUserToAddRows = false;
+            this.dgv_分组统计.AllowUserToAddRows = false;
+            this.cb_仓库.ContentType = Common.EnumContentType.Libs;
+            this.cb_仓库.AutoLoad = true;
+            this.txt_库存数.Text = "0";
+            this.txt_天数积压.Text = "30";
             // 
             // FrmQ_NowLib
             // 

@@ -119,7 +119,7 @@ namespace Query
             // This program keeps its warehouses in the Lib table (biz_Lib). A chain-mode user
             // limited to one warehouse and without the all-warehouse right sees only that one.
             bool is_限制仓库 = !this._ISHave_全仓库查询权 && Frame.global_Set.is_连锁模式 && Frame.global_Set.LimitLibID != 0;
-            string levelCode = "已停用=0";
+            string levelCode = "停用状态=0";
             #region 按权限添加仓库显示
 
             if (is_限制仓库)
@@ -192,7 +192,7 @@ namespace Query
                 return sTemp;
 
             //通过汇总界面，某个附加条件进行查询
-            sTemp = " And " + Query_汇总.getWhere();
+            sTemp = Query_汇总.getWhere();
 
             // With an empty quantity, only the summary condition applies.
             if (txt_数量.Text.Trim() == "")
@@ -225,7 +225,7 @@ namespace Query
                 cond += " and NowLib.仓库ID=" + ((Parameters.o_Lib)this.tabS_Libs.SelectedTab.Tag).仓库ID.ToString();
 
             bool is_明细 = this.radio_明细查询.Checked;
-            string cond2 = is_明细 ? this.Query_明细.getWhere() : "";
+            string cond2 = is_明细 ? "1=1" + this.Query_明细.getWhere() : "";
             string having = is_明细 ? "" : "having 1=1" + GetHaving();
             DataSet ds = new db_NowLib().GetNowLibByCond("", cond, having, is_明细, Frame.global_Set.is_显示虚拟库存, "实际库存", cond2);
 

@@ -115,6 +115,7 @@ namespace Query
             this.已入库 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.未入库 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.进价 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.实付 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.供应商 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.地址_明细 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.品牌 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -380,7 +381,8 @@ namespace Query
             this.备注,
             this.条码,
             this.分类,
-            this.商品备注});
+            this.商品备注,
+            this.实付});
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle13.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle13.Font = new System.Drawing.Font("宋体", 10.5F);
@@ -567,7 +569,9 @@ namespace Query
             // cb_仓库_明细
             // 
             this.cb_仓库_明细.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cb_仓库_明细.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_仓库_明细.AutoLoad = true;
+            this.cb_仓库_明细.ContentType = Common.EnumContentType.Libs;
+            this.cb_仓库_明细.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cb_仓库_明细.FormattingEnabled = true;
             this.cb_仓库_明细.ItemHeight = 17;
             this.cb_仓库_明细.Location = new System.Drawing.Point(73, 152);
@@ -595,19 +599,19 @@ namespace Query
             // 
             // cbi_已审核2
             // 
-            this.cbi_已审核2.Text = "";
+            this.cbi_已审核2.Text = "已审核";
             // 
             // cbi_已完成2
             // 
-            this.cbi_已完成2.Text = "";
+            this.cbi_已完成2.Text = "已完成";
             // 
             // cbi_草稿2
             // 
-            this.cbi_草稿2.Text = "";
+            this.cbi_草稿2.Text = "草稿";
             // 
             // cbi_全部2
             // 
-            this.cbi_全部2.Text = "";
+            this.cbi_全部2.Text = "全部";
             // 
             // label10
             // 
@@ -753,7 +757,9 @@ namespace Query
             // cb_仓库
             // 
             this.cb_仓库.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_仓库.AutoLoad = true;
+            this.cb_仓库.ContentType = Common.EnumContentType.Libs;
+            this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cb_仓库.FormattingEnabled = true;
             this.cb_仓库.ItemHeight = 17;
             this.cb_仓库.Location = new System.Drawing.Point(73, 152);
@@ -781,19 +787,19 @@ namespace Query
             // 
             // cbi_已审核
             // 
-            this.cbi_已审核.Text = "";
+            this.cbi_已审核.Text = "已审核";
             // 
             // cbi_已完成
             // 
-            this.cbi_已完成.Text = "";
+            this.cbi_已完成.Text = "已完成";
             // 
             // cbi_草稿
             // 
-            this.cbi_草稿.Text = "";
+            this.cbi_草稿.Text = "草稿";
             // 
             // cbi_全部
             // 
-            this.cbi_全部.Text = "";
+            this.cbi_全部.Text = "全部";
             // 
             // label9
             // 
@@ -1185,6 +1191,13 @@ namespace Query
             this.商品备注.Name = "商品备注";
             this.商品备注.ReadOnly = true;
             this.商品备注.Visible = false;
+            // 
+            // 实付
+            // 
+            this.实付.DataPropertyName = "实付";
+            this.实付.HeaderText = "实付";
+            this.实付.Name = "实付";
+            this.实付.ReadOnly = true;
             // 
             // 品名_采购单明细
             // 

@@ -35,24 +35,24 @@ namespace Query
             if (cb_前后台.SelectedItem.ToString() == "后台")
             {
                 if (rb_按日收付款.Checked)
-                    ds = DBLib.Query_后台收付款统计_日(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Get_收付款统计("后台", true, getSQLcond_收付款统计(), sqlExt);
                 else
-                    ds = DBLib.Query_后台收付款统计_月(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Get_收付款统计("后台", false, getSQLcond_收付款统计(), sqlExt);
             }
             else if (cb_前后台.SelectedItem.ToString() == "前台")
             {
                 if (rb_按日收付款.Checked)
-                    ds = DBLib.Query_前台收款统计_日(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Get_收付款统计("前台", true, getSQLcond_收付款统计(), sqlExt);
                 else
-                    ds = DBLib.Query_前台收款统计_月(getSQLcond_收付款统计(), sqlExt);
+                    ds = DBLib.Get_收付款统计("前台", false, getSQLcond_收付款统计(), sqlExt);
             }
             else
             {
                 // 前台+后台
                 if (rb_按日收付款.Checked)
-                    ds = DBLib.Query_前后台收款统计_日(getSQLcond_收付款统计(), false, sqlExt);
+                    ds = DBLib.Get_收付款统计("前台+后台", true, getSQLcond_收付款统计(), sqlExt);
                 else
-                    ds = DBLib.Query_前后台收款统计_月(getSQLcond_收付款统计(), false, sqlExt);
+                    ds = DBLib.Get_收付款统计("前台+后台", false, getSQLcond_收付款统计(), sqlExt);
             }
 
             // With no data set, the grid and summary are cleared and no totals are built.

@@ -109,6 +109,35 @@ namespace Query
         }
 
         /// <summary>
+        /// 年、月下拉框填入近十年和 1-12 月 (文字带单位 "年"/"月", 查询时去掉最后一个字), 选中本年本月;
+        /// 进销存和收付款都按日, 进销存汇总, 前后台选第一项, 净利润以表单显示.
+        /// </summary>
+        private void InitWindows()
+        {
+            Common.MyComboBox[] cb_年 = { cb_报表年, cb_进销存起始年, cb_进销存结束年, cb_收付款起始年, cb_收付款结束年, cb_净利润起始年, cb_净利润截止年 };
+            Common.MyComboBox[] cb_月 = { cb_报表月, cb_进销存起始月, cb_进销存结束月, cb_收付款起始月, cb_收付款结束月, cb_净利润起始月, cb_净利润结束月 };
+            DateTime now = DateTime.Now;
+            foreach (Common.MyComboBox cb in cb_年)
+            {
+                for (int i = now.Year - 9; i <= now.Year; i++)
+                    cb.Items.Add(i.ToString() + "年");
+                cb.SelectedIndex = cb.Items.Count - 1;
+            }
+            foreach (Common.MyComboBox cb in cb_月)
+            {
+                for (int i = 1; i <= 12; i++)
+                    cb.Items.Add(i.ToString() + "月");
+                cb.SelectedIndex = now.Month - 1;
+            }
+            dtp_报表日期.Value = now.Date;
+            cb_前后台.SelectedIndex = 0;
+            rb_按日进销存.Checked = true;
+            rb_按日收付款.Checked = true;
+            rb_进销存汇总.Checked = true;
+            cb_形状.SelectedIndex = 0;
+        }
+
+        /// <summary>
         /// All tabs are loaded once the form is shown. The net-profit tab is loaded through its
         /// button's click handler, so it runs the same code as a manual query.
         /// </summary>
@@ -136,20 +165,20 @@ namespace Query
             {
                 if (rb_按日进销存.Checked)
                 {
-                    ds = db.Select_分库详细统计_日(getSQLcond_汇总统计());
+                    ds = db.Get_进销存统计(true, true, getSQLcond_汇总统计());
                 }
                 else
                 {
-                    ds = db.Select_分库详细统计_月(getSQLcond_汇总统计());
+                    ds = db.Get_进销存统计(true, false, getSQLcond_汇总统计());
                 }
             }
             else if (rb_按日进销存.Checked)
             {
-                ds = db.Select_汇总统计_日(getSQLcond_汇总统计());
+                ds = db.Get_进销存统计(false, true, getSQLcond_汇总统计());
             }
             else
             {
-                ds = db.Select_汇总统计_月(getSQLcond_汇总统计());
+                ds = db.Get_进销存统计(false, false, getSQLcond_汇总统计());
             }
 
             // A null result clears both the grid and the summary text, so no figures from an

@@ -142,7 +142,7 @@ namespace Query
 
             // The org condition is turned from a where clause into an and clause so it can follow
             // the other fragments.
-            cond += " and " + this.Query_调库单.getWhere();
+            cond += this.Query_调库单.getWhere();
 
             return cond;
         }
@@ -155,7 +155,7 @@ namespace Query
         private void RefreshData_Piao()
         {
             db_Piao_To to = new db_Piao_To();
-            DataSet ds = to.SelectPiaoInfoByCond(this.getPiaoCond());
+            DataSet ds = to.getRecord(this.getPiaoCond());
 
             // With no result the line grid is also cleared, because its contents belonged to a
             // slip that is no longer listed.
@@ -234,7 +234,7 @@ namespace Query
                     + " like '%" + this.txt_拼音码_明细.Text.Trim().Replace("'", "''") + "%'";
             }
 
-            cond += " and " + this.Query_调库明细.getWhere();
+            cond += this.Query_调库明细.getWhere();
 
             return cond;
         }
@@ -257,7 +257,7 @@ namespace Query
             }
 
             db_Soldalix_To to = new db_Soldalix_To();
-            DataSet ds = to.SelectBy_ToPiaoID(this.dgv_票.CurrentRow.Cells["调库单号"].Value.ToString());
+            DataSet ds = to.getRecord(this.dgv_票.CurrentRow.Cells["调库单号"].Value.ToString());
 
             if (ds == null)
             {
@@ -279,7 +279,7 @@ namespace Query
         {
             db_Piao_To to = new db_Piao_To();
 
-            DataSet ds = to.selectPiaoSoldalixByCond(this.getMingXiCond());
+            DataSet ds = to.getAllMingXi_Frm_FrmQ_调库查询(this.getMingXiCond());
 
             if (ds == null)
             {

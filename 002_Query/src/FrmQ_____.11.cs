@@ -40,6 +40,16 @@ namespace Query
             SetControl_SelectedItemIndex_ToEmpty(cb_到仓库_调库明细, chk_到仓库_调库明细.Checked);
         }
 
+        /// <summary>
+        /// 勾选时下拉框可选; 取消勾选时停用并清空所选项, 该条件不再参与查询.
+        /// </summary>
+        private void SetControl_SelectedItemIndex_ToEmpty(ComboBox cb, bool isChecked)
+        {
+            cb.Enabled = isChecked;
+            if (!isChecked)
+                cb.SelectedIndex = -1;
+        }
+
         private void txt_拼音码_明细_TextChanged(object sender, EventArgs e)
         {
             // Upper-casing on every change keeps pinyin search codes in one case while typing.

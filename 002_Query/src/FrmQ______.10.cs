@@ -278,7 +278,7 @@ namespace Query
 
         private void btn_打印_Click(object sender, EventArgs e)
         {
-            if (Frame.showMessage.showInfo("确定打印？", "", MessageBoxButtons.OKCancel) == DialogResult.OK)
+            if (MessageBox.Show("确定打印？", "", MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
                 gReport.Print(false);
             }

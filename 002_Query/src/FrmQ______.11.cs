@@ -51,7 +51,7 @@ namespace Query
             vs[3] = dtp_资金流动表._EndDate.ToString("yyyy年MM月dd日");
             vs[4] = "'";
             cond = string.Concat(vs);
-            DataSet ds = (DataSet)new db_FinanceRecord().g_Q_资金流动表_Cash(cond);
+            DataSet ds = (DataSet)new db_FinanceRecord().SelectByCond_资金流动表(cond);
 
             if (ds == null)
             {

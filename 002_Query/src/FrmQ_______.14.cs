@@ -956,7 +956,7 @@ namespace Query
             this.btn_打印.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btn_打印.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btn_打印.BackColor = System.Drawing.Color.Transparent;
-            this.btn_打印.ColorType = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.btn_打印.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.btn_打印.Location = new System.Drawing.Point(71, 478);
             this.btn_打印.Name = "btn_打印";
             this.btn_打印.Size = new System.Drawing.Size(94, 27);

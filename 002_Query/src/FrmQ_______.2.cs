@@ -108,7 +108,7 @@ namespace Query
         {
             // With no current row, "-1" is sent as the order number so the query still runs and
             // the detail grid is refreshed rather than left showing the previous order's lines.
-            DataSet dsResult = new db_Soldalix_In_Order().SelectByCond("订单票ID=" + (dgv_票.CurrentRow == null ? "-1" : DataType.strToInt(dgv_票.CurrentRow.Cells["订单票ID_采购订单"].Value).ToString()));
+            DataSet dsResult = new db_Soldalix_In_Order().SelectMingXiByCond(" and 订单票ID=" + (dgv_票.CurrentRow == null ? "-1" : DataType.strToInt(dgv_票.CurrentRow.Cells["订单票ID_采购订单"].Value).ToString()));
 
 
             if (dsResult == null)
@@ -125,7 +125,7 @@ namespace Query
         /// </summary>
         private void RefreshData_AllMingXi()
         {
-            DataSet dsResult = new db_Soldalix_In_Order().SelectByCond(getMingXiCond());
+            DataSet dsResult = new db_Soldalix_In_Order().SelectMingXiByCond(getMingXiCond());
 
             decimal iCount_小计 = 0;
 
@@ -171,7 +171,7 @@ namespace Query
 
         private void btn_打印_Click(object sender, EventArgs e)
         {
-            int index = FindIndex_dataGridView( this.dgv_票 );
+            int index = this.dgv_票.CurrentRow == null ? -1 : this.dgv_票.CurrentRow.Index;
 
             // -1 is treated as no order row selected.
             if (index == -1)
@@ -180,9 +180,8 @@ namespace Query
                 return;
             }
 
-            // The row's Tag must hold an o_Piao_In_Order; any other type makes the cast throw, and
-            // an empty Tag ends printing silently.
-            Parameters.o_Piao_In_Order oOrder = (Parameters.o_Piao_In_Order)this.dgv_票.Rows[index].Tag;
+            // The rows are bound to a table, so the order is read back by the row's 订单票ID.
+            Parameters.o_Piao_In_Order oOrder = biz_Piao_In_Order.Query_oByID(DataType.strToInt(this.dgv_票.Rows[index].Cells["订单票ID_采购订单"].Value).ToString());
 
             if (oOrder == null)
             {
@@ -190,6 +189,18 @@ namespace Query
             }
 
             this.PrintIt_Old(oOrder);
+        }
+
+        /// <summary>
+        /// 打印采购订单: 表头取订单票, 明细取订单帐 (带商品资料), 经 Common 的 Frm_PrintBase 预览.
+        /// </summary>
+        private void PrintIt_Old(Parameters.o_Piao_In_Order oOrder)
+        {
+            Frm_PrintBase frm = new Frm_PrintBase("采购订单", "", printType.预览);
+            frm.set_控件赋值(oOrder);
+            DataSet ds = new db_Soldalix_In_Order().SelectMingXiByCond(" and 订单票ID=" + oOrder.订单票ID);
+            frm.fill_From_DataTable(ds == null ? null : ds.Tables[0]);
+            frm.Do_打印();
         }
     }
 }

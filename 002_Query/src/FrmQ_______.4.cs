@@ -36,6 +36,10 @@ namespace Query
         private System.Windows.Forms.DataGridViewTextBoxColumn 拼音码;
         private System.Windows.Forms.DataGridViewTextBoxColumn 条码;
 
+        // 合计栏各项之间的间隔与金额格式 (txt_合计 是普通文本框)
+        private const string strSpan = "  ";
+        private const string Why2 = "0.00";
+
         public FrmQ_应收统计查询()
         {
             InitializeComponent();
@@ -158,9 +162,6 @@ namespace Query
             // 
             // dtp_日期
             // 
-            this.dtp_日期._BeginDate = new System.DateTime(0L);
-            this.dtp_日期._CurrentDate = new System.DateTime(0L);
-            this.dtp_日期._EndDate = new System.DateTime(0L);
             this.dtp_日期._IsHorizontal = true;
             this.dtp_日期.BackColor = System.Drawing.Color.Transparent;
             this.dtp_日期.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -497,11 +498,11 @@ namespace Query
             // the previous query's figures.
             txt_合计.Text = "";
             //日期
-            strWhere = "'" + dtp_日期._BeginDate.ToString("d") + "'";
+            strWhere = dtp_日期._BeginDate.ToString("yyyy-MM-dd");
             // The end date is padded to 23:59:59 so records made during the whole last day fall in
             // range, while the begin date has no time and starts at midnight. Both dates are
-            // formatted with the current culture's short date pattern.
-            subWhereTotal = "'" + dtp_日期._EndDate.ToString("d") + " 23:59:59'";
+            // written as yyyy-MM-dd, the way dates are stored.
+            subWhereTotal = dtp_日期._EndDate.ToString("yyyy-MM-dd") + " 23:59:59";
             //查询
             ds = new db_Customer().Query_应收统计查询(strWhere, subWhereTotal);
             //合计
@@ -511,10 +512,10 @@ namespace Query
                 dgv_Main.DataSource = ds.Tables[0];
                 // AllowUserToAddRows is off, so Rows.Count holds only data rows and no placeholder
                 // row.
-                txt_合计.Text = strFontBlue + "记录数量：" + dgv_Main.Rows.Count + strSpan;
+                txt_合计.Text = "记录数量：" + dgv_Main.Rows.Count + strSpan;
                 // The names passed for summing match the grid column names; rename both together
                 // or the totals stop matching.
-                txt_合计.Text += Why1 + "以前欠款总额：" +
+                txt_合计.Text += "以前欠款总额：" +
                     CommFun.GetSumFrom_Dgv(dgv_Main, "期初余额", "").ToString(Why2) + strSpan;
                 txt_合计.Text += "应收总额：" +
                     CommFun.GetSumFrom_Dgv(dgv_Main, "应收金额", "").ToString(Why2) + strSpan;

@@ -97,6 +97,7 @@ namespace  Query
         private System.Windows.Forms.DataGridViewTextBoxColumn 条码;
         private System.Windows.Forms.DataGridViewTextBoxColumn 分类;
         private System.Windows.Forms.DataGridViewTextBoxColumn 商品备注;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 实付;
         private System.Windows.Forms.DataGridViewTextBoxColumn 订单票ID_采购订单;
         private System.Windows.Forms.DataGridViewTextBoxColumn 供应商ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn 录入日期_采购订单;
@@ -134,13 +135,13 @@ namespace  Query
             if (!_IsHave_进价利润查看权)
             {
                 //先把一些不合法的信息从 dgv 中去掉
-                this.dgv_全部明细.Columns["进价_采购单明细"].Visible = false;
+                this.dgv_明细.Columns["进价_采购单明细"].Visible = false;
                 // The tool button's own hidden-column list is extended as well as the grid column,
                 // so both agree that the price column stays hidden.
                 this.dgvToolButton_采购明细.NoShowColumns = this.dgvToolButton_采购明细.NoShowColumns + ",进价_采购单明细";
                 // The column is removed rather than hidden. Code elsewhere that looks up "进价" on
                 // this grid must expect it to be absent.
-                this.dgv_明细.Columns.Remove("进价");
+                this.dgv_全部明细.Columns.Remove("进价");
             }
             // Both status combos need a selection before myInit runs. The condition builders call
             // SelectedItem.ToString(), which fails on a null item.
@@ -193,7 +194,7 @@ namespace  Query
         private void RefreshData_Piao()
         {
             db_Piao_In_Order db = new db_Piao_In_Order();
-            DataSet ds = db.SelectByCond(getPiaoCond());
+            DataSet ds = db.SelectPiaoInfoByCond(getPiaoCond());
             // When no data set comes back, the grids and the summary are cleared so stale rows are
             // not left on screen.
             if (ds != null)
@@ -202,8 +203,8 @@ namespace  Query
                 // Summary of orders, item quantity and amount, from all bound rows. The amount is
                 // shown to two decimals.
                 this.txt_票合计.Text = "共" + this.dgv_票.Rows.Count.ToString() + "笔订单，" +
-                   "共计" + CommFun.GetSumFrom_Dgv(this.dgv_票, "数量").ToString() + "件商品，" +
-                    "金额" + CommFun.GetSumFrom_Dgv(this.dgv_票, "订单金额").ToString("0.00") + "元";
+                   "共计" + CommFun.GetSumFrom_Dgv(this.dgv_票, "品种数_采购订单").ToString() + "件商品，" +
+                    "金额" + CommFun.GetSumFrom_Dgv(this.dgv_票, "订单金额_采购订单").ToString("0.00") + "元";
             }
             else
             {
@@ -258,7 +259,7 @@ namespace  Query
                 strWhere = strWhere + " and 仓库 = " + Convert.ToInt32(cb_仓库.SelectedValue);
             }
             // The query control's clause is always appended after " and ".
-            strWhere = strWhere + " and " + this.Query_采购单.getWhere();
+            strWhere = strWhere + this.Query_采购单.getWhere();
             return strWhere;
         }
         /// <summary>
@@ -292,7 +293,7 @@ namespace  Query
             {
                 strWhere = strWhere + " and 仓库 = " + Convert.ToInt32(cb_仓库_明细.SelectedValue);
             }
-            strWhere = strWhere + " and " + this.Query_采购明细.getWhere();
+            strWhere = strWhere + this.Query_采购明细.getWhere();
             return strWhere;
         }
         #endregion

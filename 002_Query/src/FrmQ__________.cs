@@ -97,7 +97,7 @@ namespace Query
 
             // Dates are cut to the day as yyyy-MM-dd and joined into an SQL BETWEEN, so both ends
             // are included as plain dates.
-            strOutCond = " and 录入日期 between '" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and '" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "'";
+            strOutCond = " and 录入日期 between '" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and '" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + " 23:59:59'";
 
             DataSet ds_Out_Order = new db_Soldalix_Out_Order().Query_按商品汇总(业务员, 顾客, strOutCond);
 

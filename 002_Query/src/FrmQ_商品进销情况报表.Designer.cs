@@ -137,41 +137,25 @@ namespace Query
             // 
             // panel_Main
             // 
-            this.panel_Main.Controls.Add(this.dgvToolButton1);
-            this.panel_Main.Controls.Add(this.label1);
-            this.panel_Main.Controls.Add(this.txt_合计);
-            this.panel_Main.Controls.Add(this.dtp_日期);
-            this.panel_Main.Controls.Add(this.dgv_Main);
-            this.panel_Main.Controls.Add(this.panel3);
             // 
             // dgvToolButton1
             // 
-            this.dgvToolButton1.Location = new System.Drawing.Point(3, 3);
-            this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton1.Name = "dgvToolButton1";
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(109, 3);
-            this.label1.Size = new System.Drawing.Size(90, 24);
             this.label1.Name = "label1";
             // 
             // txt_合计
             // 
-            this.txt_合计.Location = new System.Drawing.Point(205, 3);
-            this.txt_合计.Size = new System.Drawing.Size(100, 24);
             this.txt_合计.Name = "txt_合计";
             // 
             // dtp_日期
             // 
-            this.dtp_日期.Location = new System.Drawing.Point(311, 3);
-            this.dtp_日期.Size = new System.Drawing.Size(330, 28);
             this.dtp_日期.Name = "dtp_日期";
             // 
             // dgv_Main
             // 
-            this.dgv_Main.Location = new System.Drawing.Point(3, 35);
-            this.dgv_Main.Size = new System.Drawing.Size(824, 214);
             this.dgv_Main.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.日期,
             this.票号,
@@ -202,71 +186,45 @@ namespace Query
             // 
             // panel3
             // 
-            this.panel3.Location = new System.Drawing.Point(3, 252);
-            this.panel3.Size = new System.Drawing.Size(824, 214);
-            this.panel3.Controls.Add(this.panel2);
             this.panel3.Name = "panel3";
             // 
             // panel2
             // 
-            this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel2.Controls.Add(this.label3);
-            this.panel2.Controls.Add(this.btn_打印);
-            this.panel2.Controls.Add(this.btn_查询);
-            this.panel2.Controls.Add(this.progressBar);
-            this.panel2.Controls.Add(this.splitContainer1);
             this.panel2.Name = "panel2";
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(3, 3);
-            this.label3.Size = new System.Drawing.Size(90, 24);
             this.label3.Name = "label3";
             // 
             // btn_打印
             // 
-            this.btn_打印.Location = new System.Drawing.Point(99, 3);
-            this.btn_打印.Size = new System.Drawing.Size(100, 24);
             this.btn_打印.Name = "btn_打印";
             this.btn_打印.Text = "打印";
             this.btn_打印.Click += new System.EventHandler(this.btn_打印_Click);
             // 
             // btn_查询
             // 
-            this.btn_查询.Location = new System.Drawing.Point(205, 3);
-            this.btn_查询.Size = new System.Drawing.Size(100, 24);
             this.btn_查询.Name = "btn_查询";
             this.btn_查询.Text = "查询";
             this.btn_查询.Click += new System.EventHandler(this.btn_查询_Click);
             // 
             // progressBar
             // 
-            this.progressBar.Location = new System.Drawing.Point(311, 3);
-            this.progressBar.Size = new System.Drawing.Size(100, 24);
             this.progressBar.Name = "progressBar";
             this.progressBar.Text = "progressBar";
             // 
             // splitContainer1
             // 
-            this.splitContainer1.Location = new System.Drawing.Point(3, 31);
-            this.splitContainer1.Size = new System.Drawing.Size(824, 439);
             this.splitContainer1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.splitContainer1.Controls.Add(this.Tree_Goods_明细);
-            this.splitContainer1.Controls.Add(this.dgv_商品列表);
-            this.splitContainer1.Controls.Add(this.panel1);
             this.splitContainer1.Name = "splitContainer1";
             // 
             // Tree_Goods_明细
             // 
-            this.Tree_Goods_明细.Location = new System.Drawing.Point(3, 0);
-            this.Tree_Goods_明细.Size = new System.Drawing.Size(824, 153);
             this.Tree_Goods_明细.Name = "Tree_Goods_明细";
             this.Tree_Goods_明细.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.Tree_Goods_明细_AfterSelect);
             // 
             // dgv_商品列表
             // 
-            this.dgv_商品列表.Location = new System.Drawing.Point(3, 156);
-            this.dgv_商品列表.Size = new System.Drawing.Size(824, 153);
             this.dgv_商品列表.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.商品ID明细,
             this.商品品名,
@@ -276,26 +234,16 @@ namespace Query
             // 
             // panel1
             // 
-            this.panel1.Location = new System.Drawing.Point(3, 312);
-            this.panel1.Size = new System.Drawing.Size(824, 153);
-            this.panel1.Controls.Add(this.rb_商品统计);
-            this.panel1.Controls.Add(this.rb_分类类统计);
-            this.panel1.Controls.Add(this.txt_编码);
-            this.panel1.Controls.Add(this.panel4);
             this.panel1.Name = "panel1";
             // 
             // rb_商品统计
             // 
-            this.rb_商品统计.Location = new System.Drawing.Point(3, 3);
-            this.rb_商品统计.Size = new System.Drawing.Size(90, 24);
             this.rb_商品统计.Name = "rb_商品统计";
             this.rb_商品统计.Text = "商品统计";
             this.rb_商品统计.CheckedChanged += new System.EventHandler(this.rb_商品统计_CheckedChanged);
             // 
             // rb_分类类统计
             // 
-            this.rb_分类类统计.Location = new System.Drawing.Point(99, 3);
-            this.rb_分类类统计.Size = new System.Drawing.Size(90, 24);
             this.rb_分类类统计.Name = "rb_分类类统计";
             this.rb_分类类统计.Text = "分类类统计";
             // 
@@ -319,39 +267,26 @@ namespace Query
             // 
             // txt_编码
             // 
-            this.txt_编码.Location = new System.Drawing.Point(195, 3);
-            this.txt_编码.Size = new System.Drawing.Size(100, 24);
             this.txt_编码.Name = "txt_编码";
             // 
             // panel4
             // 
-            this.panel4.Location = new System.Drawing.Point(3, 31);
-            this.panel4.Size = new System.Drawing.Size(824, 439);
             this.panel4.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel4.Controls.Add(this.btn_查询商品);
-            this.panel4.Controls.Add(this.splitter_Left);
-            this.panel4.Controls.Add(this.panel5);
             this.panel4.Name = "panel4";
             // 
             // btn_查询商品
             // 
-            this.btn_查询商品.Location = new System.Drawing.Point(3, 3);
-            this.btn_查询商品.Size = new System.Drawing.Size(100, 24);
             this.btn_查询商品.Name = "btn_查询商品";
             this.btn_查询商品.Text = "查询商品";
             this.btn_查询商品.Click += new System.EventHandler(this.btn_查询商品_Click);
             // 
             // splitter_Left
             // 
-            this.splitter_Left.Location = new System.Drawing.Point(109, 3);
-            this.splitter_Left.Size = new System.Drawing.Size(100, 24);
             this.splitter_Left.Name = "splitter_Left";
             this.splitter_Left.Text = "splitter_Left";
             // 
             // panel5
             // 
-            this.panel5.Location = new System.Drawing.Point(3, 31);
-            this.panel5.Size = new System.Drawing.Size(824, 439);
             this.panel5.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.panel5.Name = "panel5";
             // 
@@ -504,6 +439,73 @@ namespace Query
             this.单据号.DataPropertyName = "单据号";
             this.单据号.HeaderText = "单据号";
             this.单据号.Name = "单据号";
+            // 
+            // 布局
+            // 
+            this.panel3.Controls.Add(this.panel2);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel2.Controls.Add(this.label1);
+            this.label1.Location = new System.Drawing.Point(3, 3);
+            this.label1.Size = new System.Drawing.Size(70, 24);
+            this.panel2.Controls.Add(this.dtp_日期);
+            this.dtp_日期.Location = new System.Drawing.Point(79, 3);
+            this.dtp_日期.Size = new System.Drawing.Size(330, 24);
+            this.panel2.Controls.Add(this.btn_查询);
+            this.btn_查询.Location = new System.Drawing.Point(415, 3);
+            this.btn_查询.Size = new System.Drawing.Size(80, 24);
+            this.panel2.Controls.Add(this.btn_打印);
+            this.btn_打印.Location = new System.Drawing.Point(501, 3);
+            this.btn_打印.Size = new System.Drawing.Size(80, 24);
+            this.panel2.Controls.Add(this.label3);
+            this.label3.Location = new System.Drawing.Point(587, 3);
+            this.label3.Size = new System.Drawing.Size(70, 24);
+            this.panel2.Controls.Add(this.txt_合计);
+            this.txt_合计.Location = new System.Drawing.Point(3, 33);
+            this.txt_合计.Size = new System.Drawing.Size(300, 24);
+            this.panel2.Controls.Add(this.dgvToolButton1);
+            this.dgvToolButton1.Location = new System.Drawing.Point(309, 33);
+            this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.panel2.Controls.Add(this.progressBar);
+            this.progressBar.Location = new System.Drawing.Point(415, 33);
+            this.progressBar.Size = new System.Drawing.Size(110, 24);
+            this.splitContainer1.Panel1.Controls.Add(this.Tree_Goods_明细);
+            this.Tree_Goods_明细.Dock = System.Windows.Forms.DockStyle.Left;
+            this.Tree_Goods_明细.Size = new System.Drawing.Size(180, 400);
+            this.splitContainer1.Panel2.Controls.Add(this.panel1);
+            this.panel1.Location = new System.Drawing.Point(3, 3);
+            this.panel1.Size = new System.Drawing.Size(536, 24);
+            this.splitContainer1.Panel2.Controls.Add(this.dgv_Main);
+            this.dgv_Main.Location = new System.Drawing.Point(545, 3);
+            this.dgv_Main.Size = new System.Drawing.Size(110, 24);
+            this.splitContainer1.Panel2.Controls.Add(this.panel5);
+            this.panel5.Location = new System.Drawing.Point(3, 33);
+            this.panel5.Size = new System.Drawing.Size(820, 240);
+            this.panel1.Controls.Add(this.rb_商品统计);
+            this.rb_商品统计.Location = new System.Drawing.Point(3, 3);
+            this.rb_商品统计.Size = new System.Drawing.Size(100, 24);
+            this.panel1.Controls.Add(this.rb_分类类统计);
+            this.rb_分类类统计.Location = new System.Drawing.Point(109, 3);
+            this.rb_分类类统计.Size = new System.Drawing.Size(100, 24);
+            this.panel1.Controls.Add(this.txt_编码);
+            this.txt_编码.Location = new System.Drawing.Point(215, 3);
+            this.txt_编码.Size = new System.Drawing.Size(110, 24);
+            this.panel1.Controls.Add(this.panel4);
+            this.panel4.Location = new System.Drawing.Point(331, 3);
+            this.panel4.Size = new System.Drawing.Size(86, 24);
+            this.panel1.Controls.Add(this.splitter_Left);
+            this.splitter_Left.Location = new System.Drawing.Point(423, 3);
+            this.splitter_Left.Size = new System.Drawing.Size(110, 24);
+            this.panel4.Controls.Add(this.btn_查询商品);
+            this.btn_查询商品.Location = new System.Drawing.Point(3, 3);
+            this.btn_查询商品.Size = new System.Drawing.Size(80, 24);
+            this.panel5.Controls.Add(this.dgv_商品列表);
+            this.dgv_商品列表.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_Main.Controls.Add(this.splitContainer1);
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_Main.Controls.Add(this.panel3);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.dgv_商品列表.AllowUserToAddRows = false;
+            this.rb_分类类统计.Checked = true;
             // 
             // FrmQ_商品进销情况报表
             // 

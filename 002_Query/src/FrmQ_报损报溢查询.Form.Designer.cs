@@ -212,72 +212,32 @@ namespace Query
             // 
             // dgvToolButton2
             // 
-            this.dgvToolButton2.Location = new System.Drawing.Point(3, 3);
-            this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton2.Name = "dgvToolButton2";
             // 
             // dgv_票
             // 
-            this.dgv_票.Location = new System.Drawing.Point(3, 31);
-            this.dgv_票.Size = new System.Drawing.Size(824, 143);
             this.dgv_票.Name = "dgv_票";
             this.dgv_票.SelectionChanged += new System.EventHandler(this.dgv_票_SelectionChanged);
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(109, 3);
-            this.label3.Size = new System.Drawing.Size(90, 24);
             this.label3.Name = "label3";
             // 
             // txt_票合计
             // 
-            this.txt_票合计.Location = new System.Drawing.Point(205, 3);
-            this.txt_票合计.Size = new System.Drawing.Size(100, 24);
             this.txt_票合计.Name = "txt_票合计";
             // 
             // dgv_明细
             // 
-            this.dgv_明细.Location = new System.Drawing.Point(3, 123);
-            this.dgv_明细.Size = new System.Drawing.Size(824, 112);
             this.dgv_明细.Name = "dgv_明细";
             // 
             // dgvToolButton1
             // 
-            this.dgvToolButton1.Location = new System.Drawing.Point(311, 3);
-            this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton1.Name = "dgvToolButton1";
             // 
             // dgv_全部明细
             // 
-            this.dgv_全部明细.Location = new System.Drawing.Point(3, 238);
-            this.dgv_全部明细.Size = new System.Drawing.Size(824, 112);
             this.dgv_全部明细.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.品名,
-            this.规格,
-            this.单位,
-            this.数量,
-            this.进价,
-            this.金额,
-            this.副数量,
-            this.副单位,
-            this.批号,
-            this.序列号,
-            this.品牌,
-            this.仓库名称,
-            this.入库票ID,
-            this.日期1,
-            this.票号,
-            this.名称,
-            this.品种数,
-            this.入库金额,
-            this.付款额,
-            this.欠款额,
-            this.操作员,
-            this.采购员,
-            this.付款方式,
-            this.入库方式,
-            this.备注,
-            this.时间_报损报溢单,
             this.日期,
             this.票号_全部明细,
             this.品名_全部明细,
@@ -303,20 +263,14 @@ namespace Query
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(417, 3);
-            this.label1.Size = new System.Drawing.Size(90, 24);
             this.label1.Name = "label1";
             // 
             // txt_明细合计
             // 
-            this.txt_明细合计.Location = new System.Drawing.Point(513, 3);
-            this.txt_明细合计.Size = new System.Drawing.Size(100, 24);
             this.txt_明细合计.Name = "txt_明细合计";
             // 
             // tab_Main
             // 
-            this.tab_Main.Location = new System.Drawing.Point(3, 177);
-            this.tab_Main.Size = new System.Drawing.Size(824, 143);
             this.tab_Main.Controls.Add(this.tabControlPanel1);
             this.tab_Main.Controls.Add(this.tabControlPanel2);
             this.tab_Main.Tabs.Add(this.tp_票);
@@ -329,15 +283,6 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tp_票;
-            this.tabControlPanel1.Controls.Add(this.dgvToolButton2);
-            this.tabControlPanel1.Controls.Add(this.dgv_票);
-            this.tabControlPanel1.Controls.Add(this.label3);
-            this.tabControlPanel1.Controls.Add(this.txt_票合计);
-            this.tabControlPanel1.Controls.Add(this.dgvToolButton1);
-            this.tabControlPanel1.Controls.Add(this.label1);
-            this.tabControlPanel1.Controls.Add(this.txt_明细合计);
-            this.tabControlPanel1.Controls.Add(this.tab_Main);
-            this.tabControlPanel1.Controls.Add(this.Query_票);
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
             // tp_票
@@ -350,32 +295,6 @@ namespace Query
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel2.TabItem = this.tp_明细;
-            this.tabControlPanel2.Controls.Add(this.dgv_明细);
-            this.tabControlPanel2.Controls.Add(this.dgv_全部明细);
-            this.tabControlPanel2.Controls.Add(this.txt_条码_明细);
-            this.tabControlPanel2.Controls.Add(this.label15);
-            this.tabControlPanel2.Controls.Add(this.cb_仓库_明细);
-            this.tabControlPanel2.Controls.Add(this.cb_查询方式_明细);
-            this.tabControlPanel2.Controls.Add(this.txt_输入码_明细);
-            this.tabControlPanel2.Controls.Add(this.txt_品名_明细);
-            this.tabControlPanel2.Controls.Add(this.label10);
-            this.tabControlPanel2.Controls.Add(this.label11);
-            this.tabControlPanel2.Controls.Add(this.label12);
-            this.tabControlPanel2.Controls.Add(this.dtp_明细);
-            this.tabControlPanel2.Controls.Add(this.txt_票号_明细);
-            this.tabControlPanel2.Controls.Add(this.label6);
-            this.tabControlPanel2.Controls.Add(this.label16);
-            this.tabControlPanel2.Controls.Add(this.cb_仓库_单);
-            this.tabControlPanel2.Controls.Add(this.cb_查询方式_单);
-            this.tabControlPanel2.Controls.Add(this.label4);
-            this.tabControlPanel2.Controls.Add(this.dtp_单);
-            this.tabControlPanel2.Controls.Add(this.txt_票号_单);
-            this.tabControlPanel2.Controls.Add(this.label8);
-            this.tabControlPanel2.Controls.Add(this.label9);
-            this.tabControlPanel2.Controls.Add(this.label2);
-            this.tabControlPanel2.Controls.Add(this.label5);
-            this.tabControlPanel2.Controls.Add(this.btn_序列号);
-            this.tabControlPanel2.Controls.Add(this.Query_全部明细);
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
             // tp_明细
@@ -386,136 +305,92 @@ namespace Query
             // 
             // txt_条码_明细
             // 
-            this.txt_条码_明细.Location = new System.Drawing.Point(3, 3);
-            this.txt_条码_明细.Size = new System.Drawing.Size(100, 24);
             this.txt_条码_明细.Name = "txt_条码_明细";
             // 
             // label15
             // 
-            this.label15.Location = new System.Drawing.Point(109, 3);
-            this.label15.Size = new System.Drawing.Size(90, 24);
             this.label15.Name = "label15";
             // 
             // cb_仓库_明细
             // 
-            this.cb_仓库_明细.Location = new System.Drawing.Point(205, 3);
-            this.cb_仓库_明细.Size = new System.Drawing.Size(100, 24);
             this.cb_仓库_明细.Name = "cb_仓库_明细";
             // 
             // cb_查询方式_明细
             // 
-            this.cb_查询方式_明细.Location = new System.Drawing.Point(311, 3);
-            this.cb_查询方式_明细.Size = new System.Drawing.Size(100, 24);
             this.cb_查询方式_明细.Name = "cb_查询方式_明细";
             // 
             // txt_输入码_明细
             // 
-            this.txt_输入码_明细.Location = new System.Drawing.Point(417, 3);
-            this.txt_输入码_明细.Size = new System.Drawing.Size(100, 24);
             this.txt_输入码_明细.Name = "txt_输入码_明细";
             this.txt_输入码_明细.TextChanged += new System.EventHandler(this.txt_输入码_明细_TextChanged);
             // 
             // txt_品名_明细
             // 
-            this.txt_品名_明细.Location = new System.Drawing.Point(523, 3);
-            this.txt_品名_明细.Size = new System.Drawing.Size(100, 24);
             this.txt_品名_明细.Name = "txt_品名_明细";
             this.txt_品名_明细.TextChanged += new System.EventHandler(this.txt_品名_明细_TextChanged);
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(629, 3);
-            this.label10.Size = new System.Drawing.Size(90, 24);
             this.label10.Name = "label10";
             // 
             // label11
             // 
-            this.label11.Location = new System.Drawing.Point(725, 3);
-            this.label11.Size = new System.Drawing.Size(90, 24);
             this.label11.Name = "label11";
             // 
             // label12
             // 
-            this.label12.Location = new System.Drawing.Point(3, 31);
-            this.label12.Size = new System.Drawing.Size(90, 24);
             this.label12.Name = "label12";
             // 
             // dtp_明细
             // 
-            this.dtp_明细.Location = new System.Drawing.Point(99, 31);
-            this.dtp_明细.Size = new System.Drawing.Size(330, 28);
             this.dtp_明细.Name = "dtp_明细";
             // 
             // txt_票号_明细
             // 
-            this.txt_票号_明细.Location = new System.Drawing.Point(435, 31);
-            this.txt_票号_明细.Size = new System.Drawing.Size(100, 24);
             this.txt_票号_明细.Name = "txt_票号_明细";
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(541, 31);
-            this.label6.Size = new System.Drawing.Size(90, 24);
             this.label6.Name = "label6";
             // 
             // label16
             // 
-            this.label16.Location = new System.Drawing.Point(637, 31);
-            this.label16.Size = new System.Drawing.Size(90, 24);
             this.label16.Name = "label16";
             // 
             // cb_仓库_单
             // 
-            this.cb_仓库_单.Location = new System.Drawing.Point(3, 63);
-            this.cb_仓库_单.Size = new System.Drawing.Size(100, 24);
             this.cb_仓库_单.Name = "cb_仓库_单";
             // 
             // cb_查询方式_单
             // 
-            this.cb_查询方式_单.Location = new System.Drawing.Point(109, 63);
-            this.cb_查询方式_单.Size = new System.Drawing.Size(100, 24);
             this.cb_查询方式_单.Name = "cb_查询方式_单";
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(215, 63);
-            this.label4.Size = new System.Drawing.Size(90, 24);
             this.label4.Name = "label4";
             // 
             // dtp_单
             // 
-            this.dtp_单.Location = new System.Drawing.Point(311, 63);
-            this.dtp_单.Size = new System.Drawing.Size(330, 28);
             this.dtp_单.Name = "dtp_单";
             // 
             // txt_票号_单
             // 
-            this.txt_票号_单.Location = new System.Drawing.Point(647, 63);
-            this.txt_票号_单.Size = new System.Drawing.Size(100, 24);
             this.txt_票号_单.Name = "txt_票号_单";
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(3, 95);
-            this.label8.Size = new System.Drawing.Size(90, 24);
             this.label8.Name = "label8";
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(99, 95);
-            this.label9.Size = new System.Drawing.Size(90, 24);
             this.label9.Name = "label9";
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(195, 95);
-            this.label2.Size = new System.Drawing.Size(90, 24);
             this.label2.Name = "label2";
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(291, 95);
-            this.label5.Size = new System.Drawing.Size(90, 24);
             this.label5.Name = "label5";
             // 
             // 品名
@@ -592,29 +467,23 @@ namespace Query
             // 
             // btn_序列号
             // 
-            this.btn_序列号.Location = new System.Drawing.Point(387, 95);
-            this.btn_序列号.Size = new System.Drawing.Size(100, 24);
             this.btn_序列号.Name = "btn_序列号";
             this.btn_序列号.Text = "序列号";
             this.btn_序列号.Click += new System.EventHandler(this.btn_序列号_Click);
             // 
             // Query_票
             // 
-            this.Query_票.Location = new System.Drawing.Point(3, 323);
-            this.Query_票.Size = new System.Drawing.Size(824, 143);
             this.Query_票.Name = "Query_票";
             // 
             // Query_全部明细
             // 
-            this.Query_全部明细.Location = new System.Drawing.Point(3, 353);
-            this.Query_全部明细.Size = new System.Drawing.Size(824, 112);
             this.Query_全部明细.Name = "Query_全部明细";
             // 
             // 入库票ID
             // 
             this.入库票ID.DataPropertyName = "入库票ID";
             this.入库票ID.HeaderText = "入库票ID";
-            this.入库票ID.Name = "入库票ID";
+            this.入库票ID.Name = "Soldalix_InID";
             // 
             // 日期1
             // 
@@ -728,7 +597,7 @@ namespace Query
             // 
             this.数量_全部明细.DataPropertyName = "数量";
             this.数量_全部明细.HeaderText = "数量";
-            this.数量_全部明细.Name = "数量_全部明细";
+            this.数量_全部明细.Name = "数量";
             // 
             // 进价_全部明细
             // 
@@ -740,19 +609,19 @@ namespace Query
             // 
             this.金额_全部明细.DataPropertyName = "金额";
             this.金额_全部明细.HeaderText = "金额";
-            this.金额_全部明细.Name = "金额_全部明细";
+            this.金额_全部明细.Name = "金额";
             // 
             // 副数量_mx
             // 
             this.副数量_mx.DataPropertyName = "副数量";
             this.副数量_mx.HeaderText = "副数量";
-            this.副数量_mx.Name = "副数量_mx";
+            this.副数量_mx.Name = "全部明细_副数量";
             // 
             // 副单位_mx
             // 
             this.副单位_mx.DataPropertyName = "副单位";
             this.副单位_mx.HeaderText = "副单位";
-            this.副单位_mx.Name = "副单位_mx";
+            this.副单位_mx.Name = "全部明细_副单位";
             // 
             // 名称_全部明细
             // 
@@ -776,7 +645,7 @@ namespace Query
             // 
             this.序列号_全部明细.DataPropertyName = "序列号";
             this.序列号_全部明细.HeaderText = "序列号";
-            this.序列号_全部明细.Name = "序列号_全部明细";
+            this.序列号_全部明细.Name = "序列号";
             // 
             // 操作员_全部明细
             // 
@@ -819,6 +688,143 @@ namespace Query
             this.时间.DataPropertyName = "时间";
             this.时间.HeaderText = "时间";
             this.时间.Name = "时间";
+            // 
+            // 布局
+            // 
+            this.tabControlPanel1.Controls.Add(this.label4);
+            this.label4.Location = new System.Drawing.Point(3, 3);
+            this.label4.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.dtp_单);
+            this.dtp_单.Location = new System.Drawing.Point(79, 3);
+            this.dtp_单.Size = new System.Drawing.Size(330, 24);
+            this.tabControlPanel1.Controls.Add(this.label8);
+            this.label8.Location = new System.Drawing.Point(415, 3);
+            this.label8.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.txt_票号_单);
+            this.txt_票号_单.Location = new System.Drawing.Point(491, 3);
+            this.txt_票号_单.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.label9);
+            this.label9.Location = new System.Drawing.Point(607, 3);
+            this.label9.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_查询方式_单);
+            this.cb_查询方式_单.Location = new System.Drawing.Point(683, 3);
+            this.cb_查询方式_单.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.label2);
+            this.label2.Location = new System.Drawing.Point(3, 33);
+            this.label2.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_仓库_单);
+            this.cb_仓库_单.Location = new System.Drawing.Point(79, 33);
+            this.cb_仓库_单.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.dgvToolButton2);
+            this.dgvToolButton2.Location = new System.Drawing.Point(195, 33);
+            this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel1.Controls.Add(this.label3);
+            this.label3.Location = new System.Drawing.Point(301, 33);
+            this.label3.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.txt_票合计);
+            this.txt_票合计.Location = new System.Drawing.Point(377, 33);
+            this.txt_票合计.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel1.Controls.Add(this.Query_票);
+            this.Query_票.Location = new System.Drawing.Point(3, 63);
+            this.Query_票.Size = new System.Drawing.Size(820, 60);
+            this.tabControlPanel1.Controls.Add(this.dgv_票);
+            this.dgv_票.Location = new System.Drawing.Point(3, 126);
+            this.dgv_票.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel1.Controls.Add(this.dgv_明细);
+            this.dgv_明细.Location = new System.Drawing.Point(3, 369);
+            this.dgv_明细.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel2.Controls.Add(this.label5);
+            this.label5.Location = new System.Drawing.Point(3, 3);
+            this.label5.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.dtp_明细);
+            this.dtp_明细.Location = new System.Drawing.Point(79, 3);
+            this.dtp_明细.Size = new System.Drawing.Size(330, 24);
+            this.tabControlPanel2.Controls.Add(this.label6);
+            this.label6.Location = new System.Drawing.Point(415, 3);
+            this.label6.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.txt_票号_明细);
+            this.txt_票号_明细.Location = new System.Drawing.Point(491, 3);
+            this.txt_票号_明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.label16);
+            this.label16.Location = new System.Drawing.Point(607, 3);
+            this.label16.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.cb_查询方式_明细);
+            this.cb_查询方式_明细.Location = new System.Drawing.Point(683, 3);
+            this.cb_查询方式_明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.label10);
+            this.label10.Location = new System.Drawing.Point(3, 33);
+            this.label10.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.cb_仓库_明细);
+            this.cb_仓库_明细.Location = new System.Drawing.Point(79, 33);
+            this.cb_仓库_明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.label11);
+            this.label11.Location = new System.Drawing.Point(195, 33);
+            this.label11.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.txt_条码_明细);
+            this.txt_条码_明细.Location = new System.Drawing.Point(271, 33);
+            this.txt_条码_明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.label12);
+            this.label12.Location = new System.Drawing.Point(387, 33);
+            this.label12.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.txt_品名_明细);
+            this.txt_品名_明细.Location = new System.Drawing.Point(463, 33);
+            this.txt_品名_明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.label15);
+            this.label15.Location = new System.Drawing.Point(579, 33);
+            this.label15.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.txt_输入码_明细);
+            this.txt_输入码_明细.Location = new System.Drawing.Point(655, 33);
+            this.txt_输入码_明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.btn_序列号);
+            this.btn_序列号.Location = new System.Drawing.Point(3, 63);
+            this.btn_序列号.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel2.Controls.Add(this.dgvToolButton1);
+            this.dgvToolButton1.Location = new System.Drawing.Point(89, 63);
+            this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel2.Controls.Add(this.label1);
+            this.label1.Location = new System.Drawing.Point(195, 63);
+            this.label1.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.txt_明细合计);
+            this.txt_明细合计.Location = new System.Drawing.Point(271, 63);
+            this.txt_明细合计.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel2.Controls.Add(this.Query_全部明细);
+            this.Query_全部明细.Location = new System.Drawing.Point(3, 93);
+            this.Query_全部明细.Size = new System.Drawing.Size(820, 60);
+            this.tabControlPanel2.Controls.Add(this.dgv_全部明细);
+            this.dgv_全部明细.Location = new System.Drawing.Point(3, 156);
+            this.dgv_全部明细.Size = new System.Drawing.Size(820, 240);
+            this.panel_Main.Controls.Add(this.tab_Main);
+            this.tab_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Query_票.dgv_Using = this.dgv_票;
+            this.Query_全部明细.dgv_Using = this.dgv_全部明细;
+            this.Query_票.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_票_MagicQuery查询事件);
+            this.Query_全部明细.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_全部明细_MagicQuery查询事件);
+            this.cb_查询方式_单.Items.AddRange(new object[] { "全部", "单号", "单品类", "单品种" });
+            this.cb_查询方式_明细.Items.AddRange(new object[] { "全部", "单号", "单品类", "单品种" });
+            this.label4.Text = "日期";
+            this.label8.Text = "票号";
+            this.label9.Text = "查询方式";
+            this.label2.Text = "仓库";
+            this.label3.Text = "合计";
+            this.label5.Text = "日期";
+            this.label6.Text = "票号";
+            this.label16.Text = "查询方式";
+            this.label10.Text = "仓库";
+            this.label11.Text = "条码";
+            this.label12.Text = "品名";
+            this.label15.Text = "输入码";
+            this.label1.Text = "合计";
+            this.dgv_票.AllowUserToAddRows = false;
+            this.dgv_明细.AllowUserToAddRows = false;
+            this.dgv_全部明细.AllowUserToAddRows = false;
+            this.cb_仓库_单.ContentType = Common.EnumContentType.Libs;
+            this.cb_仓库_单.AutoLoad = true;
+            this.cb_仓库_明细.ContentType = Common.EnumContentType.Libs;
+            this.cb_仓库_明细.AutoLoad = true;
+            this.dgv_票.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.入库票ID, this.日期1, this.票号, this.名称, this.品种数, this.入库金额, this.付款额, this.欠款额, this.操作员, this.采购员, this.付款方式, this.入库方式, this.备注, this.时间_报损报溢单});
+            this.dgv_明细.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.品名, this.规格, this.单位, this.数量, this.进价, this.金额, this.副数量, this.副单位, this.批号, this.序列号, this.品牌, this.仓库名称});
             // 
             // FrmQ_报损报溢查询
             // 

@@ -329,7 +329,6 @@ namespace Query
             // 
             // tab_Main
             // 
-            this.tab_Main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tab_Main.Controls.Add(this.tabControlPanel3);
             this.tab_Main.Controls.Add(this.tabControlPanel1);
             this.tab_Main.Controls.Add(this.tabControlPanel5);
@@ -348,7 +347,6 @@ namespace Query
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel3.TabItem = this.tab_前台收款统计;
-            this.tabControlPanel3.Controls.Add(this.tab_Main);
             this.tabControlPanel3.Name = "tabControlPanel3";
             // 
             // tab_前台收款统计
@@ -373,10 +371,6 @@ namespace Query
             // 
             this.tabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel5.TabItem = this.tab_报表;
-            this.tabControlPanel5.Controls.Add(this.btn_打印预览日);
-            this.tabControlPanel5.Controls.Add(this.label9);
-            this.tabControlPanel5.Controls.Add(this.btn_打印日);
-            this.tabControlPanel5.Controls.Add(this.panel_日报表);
             this.tabControlPanel5.Name = "tabControlPanel5";
             // 
             // tab_报表
@@ -387,100 +381,55 @@ namespace Query
             // 
             // btn_打印预览日
             // 
-            this.btn_打印预览日.Location = new System.Drawing.Point(3, 3);
-            this.btn_打印预览日.Size = new System.Drawing.Size(100, 24);
             this.btn_打印预览日.Name = "btn_打印预览日";
             this.btn_打印预览日.Text = "打印预览日";
             // 
             // label9
             // 
-            this.label9.Location = new System.Drawing.Point(109, 3);
-            this.label9.Size = new System.Drawing.Size(90, 24);
             this.label9.Name = "label9";
             // 
             // btn_打印日
             // 
-            this.btn_打印日.Location = new System.Drawing.Point(205, 3);
-            this.btn_打印日.Size = new System.Drawing.Size(100, 24);
             this.btn_打印日.Name = "btn_打印日";
             this.btn_打印日.Text = "打印日";
             // 
             // panel_日报表
             // 
-            this.panel_日报表.Location = new System.Drawing.Point(3, 31);
-            this.panel_日报表.Size = new System.Drawing.Size(824, 439);
             this.panel_日报表.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel_日报表.Controls.Add(this.dtp_报表日期);
             this.panel_日报表.Name = "panel_日报表";
             // 
             // dtp_报表日期
             // 
-            this.dtp_报表日期.Location = new System.Drawing.Point(3, 3);
-            this.dtp_报表日期.Size = new System.Drawing.Size(100, 24);
             this.dtp_报表日期.Name = "dtp_报表日期";
             // 
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel2.TabItem = this.tab_月报表;
-            this.tabControlPanel2.Controls.Add(this.panel_月报表);
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
             // panel_月报表
             // 
-            this.panel_月报表.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel_月报表.Controls.Add(this.btn_打印月);
-            this.panel_月报表.Controls.Add(this.btn_打印预览月);
-            this.panel_月报表.Controls.Add(this.cb_报表月);
-            this.panel_月报表.Controls.Add(this.cb_报表年);
-            this.panel_月报表.Controls.Add(this.cb_进销存起始月);
-            this.panel_月报表.Controls.Add(this.cb_进销存起始年);
-            this.panel_月报表.Controls.Add(this.dtp_进销存统计);
-            this.panel_月报表.Controls.Add(this.txt_汇总统计);
-            this.panel_月报表.Controls.Add(this.btn_进销存查询);
-            this.panel_月报表.Controls.Add(this.label1);
-            this.panel_月报表.Controls.Add(this.dgvToolButton_进销存统计);
-            this.panel_月报表.Controls.Add(this.dgv_汇总统计);
-            this.panel_月报表.Controls.Add(this.label2);
-            this.panel_月报表.Controls.Add(this.dtp_收付款统计);
-            this.panel_月报表.Controls.Add(this.txt_收付款统计);
-            this.panel_月报表.Controls.Add(this.label3);
-            this.panel_月报表.Controls.Add(this.dgv_收付款统计);
-            this.panel_月报表.Controls.Add(this.btn_收付款查询);
-            this.panel_月报表.Controls.Add(this.dgvToolButton2);
-            this.panel_月报表.Controls.Add(this.label6);
-            this.panel_月报表.Controls.Add(this.rb_按月收付款);
-            this.panel_月报表.Controls.Add(this.rb_按日收付款);
-            this.panel_月报表.Controls.Add(this.cb_前后台);
-            this.panel_月报表.Controls.Add(this.panel_进销存月);
             this.panel_月报表.Name = "panel_月报表";
             // 
             // btn_打印月
             // 
-            this.btn_打印月.Location = new System.Drawing.Point(3, 3);
-            this.btn_打印月.Size = new System.Drawing.Size(100, 24);
             this.btn_打印月.Name = "btn_打印月";
             this.btn_打印月.Text = "打印月";
             this.btn_打印月.Click += new System.EventHandler(this.btn_打印月_Click);
             // 
             // btn_打印预览月
             // 
-            this.btn_打印预览月.Location = new System.Drawing.Point(109, 3);
-            this.btn_打印预览月.Size = new System.Drawing.Size(100, 24);
             this.btn_打印预览月.Name = "btn_打印预览月";
             this.btn_打印预览月.Text = "打印预览月";
             this.btn_打印预览月.Click += new System.EventHandler(this.btn_打印预览月_Click);
             // 
             // cb_报表月
             // 
-            this.cb_报表月.Location = new System.Drawing.Point(215, 3);
-            this.cb_报表月.Size = new System.Drawing.Size(100, 24);
             this.cb_报表月.Name = "cb_报表月";
             // 
             // cb_报表年
             // 
-            this.cb_报表年.Location = new System.Drawing.Point(321, 3);
-            this.cb_报表年.Size = new System.Drawing.Size(100, 24);
             this.cb_报表年.Name = "cb_报表年";
             // 
             // tab_月报表
@@ -491,122 +440,113 @@ namespace Query
             // 
             // cb_进销存起始月
             // 
-            this.cb_进销存起始月.Location = new System.Drawing.Point(427, 3);
-            this.cb_进销存起始月.Size = new System.Drawing.Size(100, 24);
             this.cb_进销存起始月.Name = "cb_进销存起始月";
             // 
             // cb_进销存起始年
             // 
-            this.cb_进销存起始年.Location = new System.Drawing.Point(533, 3);
-            this.cb_进销存起始年.Size = new System.Drawing.Size(100, 24);
             this.cb_进销存起始年.Name = "cb_进销存起始年";
             // 
             // dtp_进销存统计
             // 
-            this.dtp_进销存统计.Location = new System.Drawing.Point(3, 31);
-            this.dtp_进销存统计.Size = new System.Drawing.Size(330, 28);
             this.dtp_进销存统计.Name = "dtp_进销存统计";
             // 
             // txt_汇总统计
             // 
-            this.txt_汇总统计.Location = new System.Drawing.Point(339, 31);
-            this.txt_汇总统计.Size = new System.Drawing.Size(100, 24);
             this.txt_汇总统计.Name = "txt_汇总统计";
             // 
             // btn_进销存查询
             // 
-            this.btn_进销存查询.Location = new System.Drawing.Point(445, 31);
-            this.btn_进销存查询.Size = new System.Drawing.Size(100, 24);
             this.btn_进销存查询.Name = "btn_进销存查询";
             this.btn_进销存查询.Text = "进销存查询";
             this.btn_进销存查询.Click += new System.EventHandler(this.btn_进销存查询_Click);
             // 
             // label1
             // 
-            this.label1.Location = new System.Drawing.Point(551, 31);
-            this.label1.Size = new System.Drawing.Size(90, 24);
             this.label1.Name = "label1";
             // 
             // dgvToolButton_进销存统计
             // 
-            this.dgvToolButton_进销存统计.Location = new System.Drawing.Point(647, 31);
-            this.dgvToolButton_进销存统计.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton_进销存统计.Name = "dgvToolButton_进销存统计";
             // 
             // dgv_汇总统计
             // 
-            this.dgv_汇总统计.Location = new System.Drawing.Point(3, 123);
-            this.dgv_汇总统计.Size = new System.Drawing.Size(824, 112);
+            this.dgv_汇总统计.AutoGenerateColumns = false;
+            this.dgv_汇总统计.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.日期,
+            this.仓库名称,
+            this.采购金额,
+            this.采购退货,
+            this.报损报溢,
+            this.销售毛利,
+            this.其他费用,
+            this.报溢报损成本,
+            this.采购不计库存成本,
+            this.采购优惠,
+            this.调库金额,
+            this.销售金额,
+            this.销售退货,
+            this.成本金额,
+            this.利润,
+            this.调整成本,
+            this.净利润});
             this.dgv_汇总统计.Name = "dgv_汇总统计";
             // 
             // label2
             // 
-            this.label2.Location = new System.Drawing.Point(3, 63);
-            this.label2.Size = new System.Drawing.Size(90, 24);
             this.label2.Name = "label2";
             // 
             // dtp_收付款统计
             // 
-            this.dtp_收付款统计.Location = new System.Drawing.Point(99, 63);
-            this.dtp_收付款统计.Size = new System.Drawing.Size(330, 28);
             this.dtp_收付款统计.Name = "dtp_收付款统计";
             // 
             // txt_收付款统计
             // 
-            this.txt_收付款统计.Location = new System.Drawing.Point(435, 63);
-            this.txt_收付款统计.Size = new System.Drawing.Size(100, 24);
             this.txt_收付款统计.Name = "txt_收付款统计";
             // 
             // label3
             // 
-            this.label3.Location = new System.Drawing.Point(541, 63);
-            this.label3.Size = new System.Drawing.Size(90, 24);
             this.label3.Name = "label3";
             // 
             // dgv_收付款统计
             // 
-            this.dgv_收付款统计.Location = new System.Drawing.Point(3, 238);
-            this.dgv_收付款统计.Size = new System.Drawing.Size(824, 112);
+            this.dgv_收付款统计.AutoGenerateColumns = false;
+            this.dgv_收付款统计.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.日期_收付款,
+            this.付款方式_收付款,
+            this.收款合计,
+            this.付款合计,
+            this.预收合计,
+            this.预付合计,
+            this.收款减付款,
+            this.收付款合计});
             this.dgv_收付款统计.Name = "dgv_收付款统计";
             // 
             // btn_收付款查询
             // 
-            this.btn_收付款查询.Location = new System.Drawing.Point(637, 63);
-            this.btn_收付款查询.Size = new System.Drawing.Size(100, 24);
             this.btn_收付款查询.Name = "btn_收付款查询";
             this.btn_收付款查询.Text = "收付款查询";
             // 
             // dgvToolButton2
             // 
-            this.dgvToolButton2.Location = new System.Drawing.Point(3, 95);
-            this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton2.Name = "dgvToolButton2";
             // 
             // label6
             // 
-            this.label6.Location = new System.Drawing.Point(109, 95);
-            this.label6.Size = new System.Drawing.Size(90, 24);
             this.label6.Name = "label6";
             // 
             // rb_按月收付款
             // 
-            this.rb_按月收付款.Location = new System.Drawing.Point(205, 95);
-            this.rb_按月收付款.Size = new System.Drawing.Size(90, 24);
             this.rb_按月收付款.Name = "rb_按月收付款";
             this.rb_按月收付款.Text = "按月收付款";
             // 
             // rb_按日收付款
             // 
-            this.rb_按日收付款.Location = new System.Drawing.Point(301, 95);
-            this.rb_按日收付款.Size = new System.Drawing.Size(90, 24);
             this.rb_按日收付款.Name = "rb_按日收付款";
             this.rb_按日收付款.Text = "按日收付款";
             this.rb_按日收付款.CheckedChanged += new System.EventHandler(this.rb_按日收付款_CheckedChanged);
             // 
             // cb_前后台
             // 
-            this.cb_前后台.Location = new System.Drawing.Point(397, 95);
-            this.cb_前后台.Size = new System.Drawing.Size(100, 24);
             this.cb_前后台.Items.AddRange(new object[] {
             this.comboItem1,
             this.comboItem2,
@@ -625,85 +565,49 @@ namespace Query
             // 
             // panel_进销存月
             // 
-            this.panel_进销存月.Location = new System.Drawing.Point(3, 353);
-            this.panel_进销存月.Size = new System.Drawing.Size(824, 112);
-            this.panel_进销存月.Controls.Add(this.cb_进销存结束年);
-            this.panel_进销存月.Controls.Add(this.cb_进销存结束月);
-            this.panel_进销存月.Controls.Add(this.label4);
-            this.panel_进销存月.Controls.Add(this.panel_收付款月);
             this.panel_进销存月.Name = "panel_进销存月";
             // 
             // cb_进销存结束年
             // 
-            this.cb_进销存结束年.Location = new System.Drawing.Point(3, 3);
-            this.cb_进销存结束年.Size = new System.Drawing.Size(100, 24);
             this.cb_进销存结束年.Name = "cb_进销存结束年";
             // 
             // cb_进销存结束月
             // 
-            this.cb_进销存结束月.Location = new System.Drawing.Point(109, 3);
-            this.cb_进销存结束月.Size = new System.Drawing.Size(100, 24);
             this.cb_进销存结束月.Name = "cb_进销存结束月";
             // 
             // label4
             // 
-            this.label4.Location = new System.Drawing.Point(215, 3);
-            this.label4.Size = new System.Drawing.Size(90, 24);
             this.label4.Name = "label4";
             // 
             // panel_收付款月
             // 
-            this.panel_收付款月.Location = new System.Drawing.Point(3, 31);
-            this.panel_收付款月.Size = new System.Drawing.Size(824, 439);
             this.panel_收付款月.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel_收付款月.Controls.Add(this.cb_收付款起始月);
-            this.panel_收付款月.Controls.Add(this.cb_收付款结束年);
-            this.panel_收付款月.Controls.Add(this.cb_收付款起始年);
-            this.panel_收付款月.Controls.Add(this.cb_收付款结束月);
-            this.panel_收付款月.Controls.Add(this.label5);
             this.panel_收付款月.Name = "panel_收付款月";
             // 
             // cb_收付款起始月
             // 
-            this.cb_收付款起始月.Location = new System.Drawing.Point(3, 3);
-            this.cb_收付款起始月.Size = new System.Drawing.Size(100, 24);
             this.cb_收付款起始月.Name = "cb_收付款起始月";
             // 
             // cb_收付款结束年
             // 
-            this.cb_收付款结束年.Location = new System.Drawing.Point(109, 3);
-            this.cb_收付款结束年.Size = new System.Drawing.Size(100, 24);
             this.cb_收付款结束年.Name = "cb_收付款结束年";
             // 
             // cb_收付款起始年
             // 
-            this.cb_收付款起始年.Location = new System.Drawing.Point(215, 3);
-            this.cb_收付款起始年.Size = new System.Drawing.Size(100, 24);
             this.cb_收付款起始年.Name = "cb_收付款起始年";
             // 
             // cb_收付款结束月
             // 
-            this.cb_收付款结束月.Location = new System.Drawing.Point(321, 3);
-            this.cb_收付款结束月.Size = new System.Drawing.Size(100, 24);
             this.cb_收付款结束月.Name = "cb_收付款结束月";
             // 
             // label5
             // 
-            this.label5.Location = new System.Drawing.Point(427, 3);
-            this.label5.Size = new System.Drawing.Size(90, 24);
             this.label5.Name = "label5";
             // 
             // tabControlPanel4
             // 
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel4.TabItem = this.tab_净利润;
-            this.tabControlPanel4.Controls.Add(this.label7);
-            this.tabControlPanel4.Controls.Add(this.bnt_净利润);
-            this.tabControlPanel4.Controls.Add(this.txt_净利润合计);
-            this.tabControlPanel4.Controls.Add(this.label10);
-            this.tabControlPanel4.Controls.Add(this.dgvToolButton1);
-            this.tabControlPanel4.Controls.Add(this.dgv_净利润);
-            this.tabControlPanel4.Controls.Add(this.panel3);
             this.tabControlPanel4.Name = "tabControlPanel4";
             // 
             // tab_净利润
@@ -714,206 +618,122 @@ namespace Query
             // 
             // label7
             // 
-            this.label7.Location = new System.Drawing.Point(3, 3);
-            this.label7.Size = new System.Drawing.Size(90, 24);
             this.label7.Name = "label7";
             // 
             // bnt_净利润
             // 
-            this.bnt_净利润.Location = new System.Drawing.Point(99, 3);
-            this.bnt_净利润.Size = new System.Drawing.Size(100, 24);
             this.bnt_净利润.Name = "bnt_净利润";
             this.bnt_净利润.Text = "bnt_净利润";
             this.bnt_净利润.Click += new System.EventHandler(this.bnt_净利润_Click);
             // 
             // txt_净利润合计
             // 
-            this.txt_净利润合计.Location = new System.Drawing.Point(205, 3);
-            this.txt_净利润合计.Size = new System.Drawing.Size(100, 24);
             this.txt_净利润合计.Name = "txt_净利润合计";
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(311, 3);
-            this.label10.Size = new System.Drawing.Size(90, 24);
             this.label10.Name = "label10";
             // 
             // dgvToolButton1
             // 
-            this.dgvToolButton1.Location = new System.Drawing.Point(407, 3);
-            this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton1.Name = "dgvToolButton1";
             // 
             // dgv_净利润
             // 
-            this.dgv_净利润.Location = new System.Drawing.Point(3, 31);
-            this.dgv_净利润.Size = new System.Drawing.Size(824, 216);
             this.dgv_净利润.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.dataGridViewTextBoxColumn1,
-            this.日期,
-            this.仓库名称,
-            this.采购金额,
-            this.采购退货,
-            this.报损报溢,
-            this.销售毛利,
-            this.其他费用,
-            this.报溢报损成本,
-            this.采购不计库存成本,
-            this.采购优惠,
-            this.调库金额,
-            this.销售金额,
-            this.销售退货,
-            this.成本金额,
-            this.利润,
-            this.调整成本,
-            this.净利润,
-            this.日期_收付款,
-            this.付款方式_收付款,
-            this.收款合计,
-            this.付款合计,
-            this.预收合计,
-            this.预付合计,
-            this.收款减付款,
-            this.收付款合计});
+            this.dataGridViewTextBoxColumn1});
             this.dgv_净利润.Name = "dgv_净利润";
             // 
             // panel3
             // 
-            this.panel3.Location = new System.Drawing.Point(3, 250);
-            this.panel3.Size = new System.Drawing.Size(824, 216);
-            this.panel3.Controls.Add(this.cb_净利润截止年);
-            this.panel3.Controls.Add(this.cb_净利润结束月);
-            this.panel3.Controls.Add(this.label8);
-            this.panel3.Controls.Add(this.cb_净利润起始年);
-            this.panel3.Controls.Add(this.cb_净利润起始月);
-            this.panel3.Controls.Add(this.panel_进销存统计日或月);
             this.panel3.Name = "panel3";
             // 
             // cb_净利润截止年
             // 
-            this.cb_净利润截止年.Location = new System.Drawing.Point(3, 3);
-            this.cb_净利润截止年.Size = new System.Drawing.Size(100, 24);
             this.cb_净利润截止年.Name = "cb_净利润截止年";
             // 
             // cb_净利润结束月
             // 
-            this.cb_净利润结束月.Location = new System.Drawing.Point(109, 3);
-            this.cb_净利润结束月.Size = new System.Drawing.Size(100, 24);
             this.cb_净利润结束月.Name = "cb_净利润结束月";
             // 
             // label8
             // 
-            this.label8.Location = new System.Drawing.Point(215, 3);
-            this.label8.Size = new System.Drawing.Size(90, 24);
             this.label8.Name = "label8";
             // 
             // cb_净利润起始年
             // 
-            this.cb_净利润起始年.Location = new System.Drawing.Point(311, 3);
-            this.cb_净利润起始年.Size = new System.Drawing.Size(100, 24);
             this.cb_净利润起始年.Name = "cb_净利润起始年";
             // 
             // cb_净利润起始月
             // 
-            this.cb_净利润起始月.Location = new System.Drawing.Point(417, 3);
-            this.cb_净利润起始月.Size = new System.Drawing.Size(100, 24);
             this.cb_净利润起始月.Name = "cb_净利润起始月";
             // 
             // panel_进销存统计日或月
             // 
-            this.panel_进销存统计日或月.Location = new System.Drawing.Point(3, 31);
-            this.panel_进销存统计日或月.Size = new System.Drawing.Size(824, 439);
             this.panel_进销存统计日或月.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel_进销存统计日或月.Controls.Add(this.rb_按月进销存);
-            this.panel_进销存统计日或月.Controls.Add(this.rb_按日进销存);
-            this.panel_进销存统计日或月.Controls.Add(this.panel2);
             this.panel_进销存统计日或月.Name = "panel_进销存统计日或月";
             // 
             // rb_按月进销存
             // 
-            this.rb_按月进销存.Location = new System.Drawing.Point(3, 3);
-            this.rb_按月进销存.Size = new System.Drawing.Size(90, 24);
             this.rb_按月进销存.Name = "rb_按月进销存";
             this.rb_按月进销存.Text = "按月进销存";
             // 
             // rb_按日进销存
             // 
-            this.rb_按日进销存.Location = new System.Drawing.Point(99, 3);
-            this.rb_按日进销存.Size = new System.Drawing.Size(90, 24);
             this.rb_按日进销存.Name = "rb_按日进销存";
             this.rb_按日进销存.Text = "按日进销存";
             this.rb_按日进销存.CheckedChanged += new System.EventHandler(this.rb_按日进销存_CheckedChanged);
             // 
             // panel2
             // 
-            this.panel2.Location = new System.Drawing.Point(3, 31);
-            this.panel2.Size = new System.Drawing.Size(824, 439);
             this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel2.Controls.Add(this.rb_进销存汇总);
-            this.panel2.Controls.Add(this.rb_进销存分库);
-            this.panel2.Controls.Add(this.chk_显示优惠付款方式);
-            this.panel2.Controls.Add(this.cb_形状);
-            this.panel2.Controls.Add(this.panel1);
             this.panel2.Name = "panel2";
             // 
             // rb_进销存汇总
             // 
-            this.rb_进销存汇总.Location = new System.Drawing.Point(3, 3);
-            this.rb_进销存汇总.Size = new System.Drawing.Size(90, 24);
             this.rb_进销存汇总.Name = "rb_进销存汇总";
             this.rb_进销存汇总.Text = "进销存汇总";
             // 
             // rb_进销存分库
             // 
-            this.rb_进销存分库.Location = new System.Drawing.Point(99, 3);
-            this.rb_进销存分库.Size = new System.Drawing.Size(90, 24);
             this.rb_进销存分库.Name = "rb_进销存分库";
             this.rb_进销存分库.Text = "进销存分库";
             this.rb_进销存分库.CheckedChanged += new System.EventHandler(this.rb_进销存分库_CheckedChanged);
             // 
             // chk_显示优惠付款方式
             // 
-            this.chk_显示优惠付款方式.Location = new System.Drawing.Point(195, 3);
-            this.chk_显示优惠付款方式.Size = new System.Drawing.Size(90, 24);
             this.chk_显示优惠付款方式.Name = "chk_显示优惠付款方式";
             this.chk_显示优惠付款方式.Text = "显示优惠付款方式";
             // 
             // cb_形状
             // 
-            this.cb_形状.Location = new System.Drawing.Point(291, 3);
-            this.cb_形状.Size = new System.Drawing.Size(100, 24);
+            this.cb_形状.Items.AddRange(new object[] {
+            "表单形式",
+            "图表形式"});
             this.cb_形状.Name = "cb_形状";
             this.cb_形状.SelectedIndexChanged += new System.EventHandler(this.cb_形状_SelectedIndexChanged);
             // 
             // panel1
             // 
-            this.panel1.Location = new System.Drawing.Point(3, 31);
-            this.panel1.Size = new System.Drawing.Size(824, 439);
             this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.panel1.Controls.Add(this.panel_表格);
             this.panel1.Name = "panel1";
             // 
             // panel_表格
             // 
-            this.panel_表格.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel_表格.Controls.Add(this.panel5);
             this.panel_表格.Name = "panel_表格";
             // 
             // panel5
             // 
-            this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel5.Controls.Add(this.grid_view);
             this.panel5.Name = "panel5";
             // 
             // grid_view
             // 
-            this.grid_view.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_view.Name = "grid_view";
             // 
             // dataGridViewTextBoxColumn1
             // 
-            this.dataGridViewTextBoxColumn1.DataPropertyName = "dataGridViewTextBoxColumn1";
-            this.dataGridViewTextBoxColumn1.HeaderText = "dataGridViewTextBoxColumn1";
+            this.dataGridViewTextBoxColumn1.DataPropertyName = "报账日期";
+            this.dataGridViewTextBoxColumn1.HeaderText = "报账日期";
             this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
             // 
             // 日期
@@ -1022,49 +842,249 @@ namespace Query
             // 
             this.日期_收付款.DataPropertyName = "日期";
             this.日期_收付款.HeaderText = "日期";
-            this.日期_收付款.Name = "日期_收付款";
+            this.日期_收付款.Name = "日期";
             // 
             // 付款方式_收付款
             // 
             this.付款方式_收付款.DataPropertyName = "付款方式";
             this.付款方式_收付款.HeaderText = "付款方式";
-            this.付款方式_收付款.Name = "付款方式_收付款";
+            this.付款方式_收付款.Name = "付款方式";
             // 
             // 收款合计
             // 
-            this.收款合计.DataPropertyName = "收款合计";
-            this.收款合计.HeaderText = "收款合计";
-            this.收款合计.Name = "收款合计";
+            this.收款合计.DataPropertyName = "收入";
+            this.收款合计.HeaderText = "收入";
+            this.收款合计.Name = "收入";
             // 
             // 付款合计
             // 
-            this.付款合计.DataPropertyName = "付款合计";
-            this.付款合计.HeaderText = "付款合计";
-            this.付款合计.Name = "付款合计";
+            this.付款合计.DataPropertyName = "支出";
+            this.付款合计.HeaderText = "支出";
+            this.付款合计.Name = "支出";
             // 
             // 预收合计
             // 
-            this.预收合计.DataPropertyName = "预收合计";
-            this.预收合计.HeaderText = "预收合计";
-            this.预收合计.Name = "预收合计";
+            this.预收合计.DataPropertyName = "手续费";
+            this.预收合计.HeaderText = "手续费";
+            this.预收合计.Name = "手续费";
             // 
             // 预付合计
             // 
-            this.预付合计.DataPropertyName = "预付合计";
-            this.预付合计.HeaderText = "预付合计";
-            this.预付合计.Name = "预付合计";
+            this.预付合计.DataPropertyName = "优惠金额";
+            this.预付合计.HeaderText = "优惠金额";
+            this.预付合计.Name = "优惠金额";
             // 
             // 收款减付款
             // 
-            this.收款减付款.DataPropertyName = "收款减付款";
-            this.收款减付款.HeaderText = "收款减付款";
-            this.收款减付款.Name = "收款减付款";
+            this.收款减付款.DataPropertyName = "实收金额";
+            this.收款减付款.HeaderText = "实收金额";
+            this.收款减付款.Name = "实收金额";
             // 
             // 收付款合计
             // 
-            this.收付款合计.DataPropertyName = "收付款合计";
-            this.收付款合计.HeaderText = "收付款合计";
-            this.收付款合计.Name = "收付款合计";
+            this.收付款合计.DataPropertyName = "合计金额";
+            this.收付款合计.HeaderText = "合计金额";
+            this.收付款合计.Name = "合计金额";
+            // 
+            // 布局
+            // 
+            this.tabControlPanel1.Controls.Add(this.panel2);
+            this.panel2.Location = new System.Drawing.Point(3, 3);
+            this.panel2.Size = new System.Drawing.Size(212, 24);
+            this.tabControlPanel1.Controls.Add(this.panel_进销存统计日或月);
+            this.panel_进销存统计日或月.Location = new System.Drawing.Point(221, 3);
+            this.panel_进销存统计日或月.Size = new System.Drawing.Size(212, 24);
+            this.tabControlPanel1.Controls.Add(this.dtp_进销存统计);
+            this.dtp_进销存统计.Location = new System.Drawing.Point(439, 3);
+            this.dtp_进销存统计.Size = new System.Drawing.Size(330, 24);
+            this.tabControlPanel1.Controls.Add(this.panel_进销存月);
+            this.panel_进销存月.Location = new System.Drawing.Point(3, 33);
+            this.panel_进销存月.Size = new System.Drawing.Size(540, 24);
+            this.tabControlPanel1.Controls.Add(this.btn_进销存查询);
+            this.btn_进销存查询.Location = new System.Drawing.Point(549, 33);
+            this.btn_进销存查询.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel1.Controls.Add(this.label1);
+            this.label1.Location = new System.Drawing.Point(635, 33);
+            this.label1.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.txt_汇总统计);
+            this.txt_汇总统计.Location = new System.Drawing.Point(3, 63);
+            this.txt_汇总统计.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel1.Controls.Add(this.dgvToolButton_进销存统计);
+            this.dgvToolButton_进销存统计.Location = new System.Drawing.Point(309, 63);
+            this.dgvToolButton_进销存统计.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel1.Controls.Add(this.dgv_汇总统计);
+            this.dgv_汇总统计.Location = new System.Drawing.Point(3, 93);
+            this.dgv_汇总统计.Size = new System.Drawing.Size(820, 240);
+            this.panel2.Controls.Add(this.rb_进销存汇总);
+            this.rb_进销存汇总.Location = new System.Drawing.Point(3, 3);
+            this.rb_进销存汇总.Size = new System.Drawing.Size(100, 24);
+            this.panel2.Controls.Add(this.rb_进销存分库);
+            this.rb_进销存分库.Location = new System.Drawing.Point(109, 3);
+            this.rb_进销存分库.Size = new System.Drawing.Size(100, 24);
+            this.panel_进销存统计日或月.Controls.Add(this.rb_按日进销存);
+            this.rb_按日进销存.Location = new System.Drawing.Point(3, 3);
+            this.rb_按日进销存.Size = new System.Drawing.Size(100, 24);
+            this.panel_进销存统计日或月.Controls.Add(this.rb_按月进销存);
+            this.rb_按月进销存.Location = new System.Drawing.Point(109, 3);
+            this.rb_按月进销存.Size = new System.Drawing.Size(100, 24);
+            this.panel_进销存月.Controls.Add(this.cb_进销存起始年);
+            this.cb_进销存起始年.Location = new System.Drawing.Point(3, 3);
+            this.cb_进销存起始年.Size = new System.Drawing.Size(110, 24);
+            this.panel_进销存月.Controls.Add(this.cb_进销存起始月);
+            this.cb_进销存起始月.Location = new System.Drawing.Point(119, 3);
+            this.cb_进销存起始月.Size = new System.Drawing.Size(110, 24);
+            this.panel_进销存月.Controls.Add(this.label4);
+            this.label4.Location = new System.Drawing.Point(235, 3);
+            this.label4.Size = new System.Drawing.Size(70, 24);
+            this.panel_进销存月.Controls.Add(this.cb_进销存结束年);
+            this.cb_进销存结束年.Location = new System.Drawing.Point(311, 3);
+            this.cb_进销存结束年.Size = new System.Drawing.Size(110, 24);
+            this.panel_进销存月.Controls.Add(this.cb_进销存结束月);
+            this.cb_进销存结束月.Location = new System.Drawing.Point(427, 3);
+            this.cb_进销存结束月.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel3.Controls.Add(this.rb_按日收付款);
+            this.rb_按日收付款.Location = new System.Drawing.Point(3, 3);
+            this.rb_按日收付款.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel3.Controls.Add(this.rb_按月收付款);
+            this.rb_按月收付款.Location = new System.Drawing.Point(109, 3);
+            this.rb_按月收付款.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel3.Controls.Add(this.cb_前后台);
+            this.cb_前后台.Location = new System.Drawing.Point(215, 3);
+            this.cb_前后台.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel3.Controls.Add(this.chk_显示优惠付款方式);
+            this.chk_显示优惠付款方式.Location = new System.Drawing.Point(331, 3);
+            this.chk_显示优惠付款方式.Size = new System.Drawing.Size(90, 24);
+            this.tabControlPanel3.Controls.Add(this.label2);
+            this.label2.Location = new System.Drawing.Point(427, 3);
+            this.label2.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel3.Controls.Add(this.dtp_收付款统计);
+            this.dtp_收付款统计.Location = new System.Drawing.Point(3, 33);
+            this.dtp_收付款统计.Size = new System.Drawing.Size(330, 24);
+            this.tabControlPanel3.Controls.Add(this.panel_收付款月);
+            this.panel_收付款月.Location = new System.Drawing.Point(3, 63);
+            this.panel_收付款月.Size = new System.Drawing.Size(540, 24);
+            this.tabControlPanel3.Controls.Add(this.btn_收付款查询);
+            this.btn_收付款查询.Location = new System.Drawing.Point(549, 63);
+            this.btn_收付款查询.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel3.Controls.Add(this.label3);
+            this.label3.Location = new System.Drawing.Point(635, 63);
+            this.label3.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel3.Controls.Add(this.txt_收付款统计);
+            this.txt_收付款统计.Location = new System.Drawing.Point(3, 93);
+            this.txt_收付款统计.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel3.Controls.Add(this.dgvToolButton2);
+            this.dgvToolButton2.Location = new System.Drawing.Point(309, 93);
+            this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel3.Controls.Add(this.dgv_收付款统计);
+            this.dgv_收付款统计.Location = new System.Drawing.Point(3, 123);
+            this.dgv_收付款统计.Size = new System.Drawing.Size(820, 240);
+            this.panel_收付款月.Controls.Add(this.cb_收付款起始年);
+            this.cb_收付款起始年.Location = new System.Drawing.Point(3, 3);
+            this.cb_收付款起始年.Size = new System.Drawing.Size(110, 24);
+            this.panel_收付款月.Controls.Add(this.cb_收付款起始月);
+            this.cb_收付款起始月.Location = new System.Drawing.Point(119, 3);
+            this.cb_收付款起始月.Size = new System.Drawing.Size(110, 24);
+            this.panel_收付款月.Controls.Add(this.label5);
+            this.label5.Location = new System.Drawing.Point(235, 3);
+            this.label5.Size = new System.Drawing.Size(70, 24);
+            this.panel_收付款月.Controls.Add(this.cb_收付款结束年);
+            this.cb_收付款结束年.Location = new System.Drawing.Point(311, 3);
+            this.cb_收付款结束年.Size = new System.Drawing.Size(110, 24);
+            this.panel_收付款月.Controls.Add(this.cb_收付款结束月);
+            this.cb_收付款结束月.Location = new System.Drawing.Point(427, 3);
+            this.cb_收付款结束月.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel5.Controls.Add(this.label9);
+            this.label9.Location = new System.Drawing.Point(3, 3);
+            this.label9.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel5.Controls.Add(this.dtp_报表日期);
+            this.dtp_报表日期.Location = new System.Drawing.Point(79, 3);
+            this.dtp_报表日期.Size = new System.Drawing.Size(130, 24);
+            this.tabControlPanel5.Controls.Add(this.btn_打印预览日);
+            this.btn_打印预览日.Location = new System.Drawing.Point(215, 3);
+            this.btn_打印预览日.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel5.Controls.Add(this.btn_打印日);
+            this.btn_打印日.Location = new System.Drawing.Point(301, 3);
+            this.btn_打印日.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel5.Controls.Add(this.panel_日报表);
+            this.panel_日报表.Location = new System.Drawing.Point(3, 33);
+            this.panel_日报表.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel2.Controls.Add(this.label6);
+            this.label6.Location = new System.Drawing.Point(3, 3);
+            this.label6.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.cb_报表年);
+            this.cb_报表年.Location = new System.Drawing.Point(79, 3);
+            this.cb_报表年.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.cb_报表月);
+            this.cb_报表月.Location = new System.Drawing.Point(195, 3);
+            this.cb_报表月.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.btn_打印预览月);
+            this.btn_打印预览月.Location = new System.Drawing.Point(311, 3);
+            this.btn_打印预览月.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel2.Controls.Add(this.btn_打印月);
+            this.btn_打印月.Location = new System.Drawing.Point(397, 3);
+            this.btn_打印月.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel2.Controls.Add(this.panel_月报表);
+            this.panel_月报表.Location = new System.Drawing.Point(3, 33);
+            this.panel_月报表.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel4.Controls.Add(this.panel3);
+            this.panel3.Location = new System.Drawing.Point(3, 3);
+            this.panel3.Size = new System.Drawing.Size(540, 24);
+            this.tabControlPanel4.Controls.Add(this.bnt_净利润);
+            this.bnt_净利润.Location = new System.Drawing.Point(549, 3);
+            this.bnt_净利润.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel4.Controls.Add(this.cb_形状);
+            this.cb_形状.Location = new System.Drawing.Point(635, 3);
+            this.cb_形状.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel4.Controls.Add(this.label7);
+            this.label7.Location = new System.Drawing.Point(751, 3);
+            this.label7.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel4.Controls.Add(this.txt_净利润合计);
+            this.txt_净利润合计.Location = new System.Drawing.Point(3, 33);
+            this.txt_净利润合计.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel4.Controls.Add(this.label10);
+            this.label10.Location = new System.Drawing.Point(309, 33);
+            this.label10.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel4.Controls.Add(this.dgvToolButton1);
+            this.dgvToolButton1.Location = new System.Drawing.Point(385, 33);
+            this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel4.Controls.Add(this.panel_表格);
+            this.panel_表格.Location = new System.Drawing.Point(3, 63);
+            this.panel_表格.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel4.Controls.Add(this.panel1);
+            this.panel1.Location = new System.Drawing.Point(3, 306);
+            this.panel1.Size = new System.Drawing.Size(820, 240);
+            this.panel3.Controls.Add(this.cb_净利润起始年);
+            this.cb_净利润起始年.Location = new System.Drawing.Point(3, 3);
+            this.cb_净利润起始年.Size = new System.Drawing.Size(110, 24);
+            this.panel3.Controls.Add(this.cb_净利润起始月);
+            this.cb_净利润起始月.Location = new System.Drawing.Point(119, 3);
+            this.cb_净利润起始月.Size = new System.Drawing.Size(110, 24);
+            this.panel3.Controls.Add(this.label8);
+            this.label8.Location = new System.Drawing.Point(235, 3);
+            this.label8.Size = new System.Drawing.Size(70, 24);
+            this.panel3.Controls.Add(this.cb_净利润截止年);
+            this.cb_净利润截止年.Location = new System.Drawing.Point(311, 3);
+            this.cb_净利润截止年.Size = new System.Drawing.Size(110, 24);
+            this.panel3.Controls.Add(this.cb_净利润结束月);
+            this.cb_净利润结束月.Location = new System.Drawing.Point(427, 3);
+            this.cb_净利润结束月.Size = new System.Drawing.Size(110, 24);
+            this.panel_表格.Controls.Add(this.dgv_净利润);
+            this.dgv_净利润.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Controls.Add(this.panel5);
+            this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel5.Controls.Add(this.grid_view);
+            this.grid_view.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_Main.Controls.Add(this.tab_Main);
+            this.tab_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgv_汇总统计.AllowUserToAddRows = false;
+            this.dgv_收付款统计.AllowUserToAddRows = false;
+            this.dgv_净利润.AllowUserToAddRows = false;
+            this.comboItem1.Text = "前台+后台";
+            this.comboItem2.Text = "后台";
+            this.comboItem3.Text = "前台";
+            this.btn_收付款查询.Click += new System.EventHandler(this.btn_查询收付款_Click);
+            this.btn_打印预览日.Click += new System.EventHandler(this.btn_打印预览_Click);
+            this.btn_打印日.Click += new System.EventHandler(this.btn_打印_Click);
             // 
             // FrmQ_日报表
             // 

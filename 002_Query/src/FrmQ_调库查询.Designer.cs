@@ -139,8 +139,6 @@ namespace Query
             // 
             // tab_Main
             // 
-            this.tab_Main.Location = new System.Drawing.Point(3, 0);
-            this.tab_Main.Size = new System.Drawing.Size(824, 153);
             this.tab_Main.Controls.Add(this.tabControlPanel1);
             this.tab_Main.Controls.Add(this.tabControlPanel2);
             this.tab_Main.Tabs.Add(this.tp_票);
@@ -152,9 +150,6 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tp_票;
-            this.tabControlPanel1.Controls.Add(this.tab_Main);
-            this.tabControlPanel1.Controls.Add(this.dgv_票);
-            this.tabControlPanel1.Controls.Add(this.dgv_明细);
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
             // tp_票
@@ -167,30 +162,6 @@ namespace Query
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel2.TabItem = this.tp_明细;
-            this.tabControlPanel2.Controls.Add(this.dtp_日期_调库单);
-            this.tabControlPanel2.Controls.Add(this.chk_从仓库);
-            this.tabControlPanel2.Controls.Add(this.cb_从仓库);
-            this.tabControlPanel2.Controls.Add(this.chk_到仓库);
-            this.tabControlPanel2.Controls.Add(this.cb_到仓库);
-            this.tabControlPanel2.Controls.Add(this.lb_票状态);
-            this.tabControlPanel2.Controls.Add(this.cb_票状态);
-            this.tabControlPanel2.Controls.Add(this.Query_调库单);
-            this.tabControlPanel2.Controls.Add(this.dgvToolButton_调库单);
-            this.tabControlPanel2.Controls.Add(this.txt_票合计);
-            this.tabControlPanel2.Controls.Add(this.dtp_日期_调库明细);
-            this.tabControlPanel2.Controls.Add(this.chk_从仓库_调库明细);
-            this.tabControlPanel2.Controls.Add(this.cb_从仓库_调库明细);
-            this.tabControlPanel2.Controls.Add(this.chk_到仓库_调库明细);
-            this.tabControlPanel2.Controls.Add(this.cb_到仓库_调库明细);
-            this.tabControlPanel2.Controls.Add(this.lb_票状态_调库明细);
-            this.tabControlPanel2.Controls.Add(this.cb_票状态_调库明细);
-            this.tabControlPanel2.Controls.Add(this.label_拼音码_明细);
-            this.tabControlPanel2.Controls.Add(this.txt_拼音码_明细);
-            this.tabControlPanel2.Controls.Add(this.btn_序列号);
-            this.tabControlPanel2.Controls.Add(this.Query_调库明细);
-            this.tabControlPanel2.Controls.Add(this.dgvToolButton_调库明细);
-            this.tabControlPanel2.Controls.Add(this.txt_明细合计);
-            this.tabControlPanel2.Controls.Add(this.dgv_全部明细);
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
             // tp_明细
@@ -201,49 +172,35 @@ namespace Query
             // 
             // dtp_日期_调库单
             // 
-            this.dtp_日期_调库单.Location = new System.Drawing.Point(3, 3);
-            this.dtp_日期_调库单.Size = new System.Drawing.Size(330, 28);
             this.dtp_日期_调库单.Name = "dtp_日期_调库单";
             // 
             // chk_从仓库
             // 
-            this.chk_从仓库.Location = new System.Drawing.Point(339, 3);
-            this.chk_从仓库.Size = new System.Drawing.Size(90, 24);
             this.chk_从仓库.Name = "chk_从仓库";
             this.chk_从仓库.Text = "从仓库";
             this.chk_从仓库.CheckedChanged += new System.EventHandler(this.chk_从仓库_CheckedChanged);
             // 
             // cb_从仓库
             // 
-            this.cb_从仓库.Location = new System.Drawing.Point(435, 3);
-            this.cb_从仓库.Size = new System.Drawing.Size(100, 24);
             this.cb_从仓库.Name = "cb_从仓库";
             // 
             // chk_到仓库
             // 
-            this.chk_到仓库.Location = new System.Drawing.Point(541, 3);
-            this.chk_到仓库.Size = new System.Drawing.Size(90, 24);
             this.chk_到仓库.Name = "chk_到仓库";
             this.chk_到仓库.Text = "到仓库";
             this.chk_到仓库.CheckedChanged += new System.EventHandler(this.chk_到仓库_CheckedChanged);
             // 
             // cb_到仓库
             // 
-            this.cb_到仓库.Location = new System.Drawing.Point(637, 3);
-            this.cb_到仓库.Size = new System.Drawing.Size(100, 24);
             this.cb_到仓库.Name = "cb_到仓库";
             // 
             // lb_票状态
             // 
-            this.lb_票状态.Location = new System.Drawing.Point(3, 35);
-            this.lb_票状态.Size = new System.Drawing.Size(90, 24);
             this.lb_票状态.Name = "lb_票状态";
             this.lb_票状态.Text = "票状态";
             // 
             // cb_票状态
             // 
-            this.cb_票状态.Location = new System.Drawing.Point(99, 35);
-            this.cb_票状态.Size = new System.Drawing.Size(100, 24);
             this.cb_票状态.Items.AddRange(new object[] {
             this.ci_全部,
             this.ci_已出库,
@@ -264,26 +221,18 @@ namespace Query
             // 
             // Query_调库单
             // 
-            this.Query_调库单.Location = new System.Drawing.Point(3, 123);
-            this.Query_调库单.Size = new System.Drawing.Size(824, 112);
             this.Query_调库单.Name = "Query_调库单";
             // 
             // dgvToolButton_调库单
             // 
-            this.dgvToolButton_调库单.Location = new System.Drawing.Point(205, 35);
-            this.dgvToolButton_调库单.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton_调库单.Name = "dgvToolButton_调库单";
             // 
             // txt_票合计
             // 
-            this.txt_票合计.Location = new System.Drawing.Point(311, 35);
-            this.txt_票合计.Size = new System.Drawing.Size(100, 24);
             this.txt_票合计.Name = "txt_票合计";
             // 
             // dgv_票
             // 
-            this.dgv_票.Location = new System.Drawing.Point(3, 156);
-            this.dgv_票.Size = new System.Drawing.Size(824, 153);
             this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "实计金额", DataPropertyName = "实计金额", HeaderText = "实计金额" });
             this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "调库单号", DataPropertyName = "调库单号", HeaderText = "调库单号" });
             this.dgv_票.Name = "dgv_票";
@@ -291,8 +240,6 @@ namespace Query
             // 
             // dgv_明细
             // 
-            this.dgv_明细.Location = new System.Drawing.Point(3, 312);
-            this.dgv_明细.Size = new System.Drawing.Size(824, 153);
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "进价金额", DataPropertyName = "进价金额", HeaderText = "进价金额" });
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "进价", DataPropertyName = "进价", HeaderText = "进价" });
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位名", DataPropertyName = "副单位名", HeaderText = "副单位名" });
@@ -301,49 +248,35 @@ namespace Query
             // 
             // dtp_日期_调库明细
             // 
-            this.dtp_日期_调库明细.Location = new System.Drawing.Point(417, 35);
-            this.dtp_日期_调库明细.Size = new System.Drawing.Size(330, 28);
             this.dtp_日期_调库明细.Name = "dtp_日期_调库明细";
             // 
             // chk_从仓库_调库明细
             // 
-            this.chk_从仓库_调库明细.Location = new System.Drawing.Point(3, 67);
-            this.chk_从仓库_调库明细.Size = new System.Drawing.Size(90, 24);
             this.chk_从仓库_调库明细.Name = "chk_从仓库_调库明细";
             this.chk_从仓库_调库明细.Text = "从仓库";
             this.chk_从仓库_调库明细.CheckedChanged += new System.EventHandler(this.chk_从仓库_调库明细_CheckedChanged);
             // 
             // cb_从仓库_调库明细
             // 
-            this.cb_从仓库_调库明细.Location = new System.Drawing.Point(99, 67);
-            this.cb_从仓库_调库明细.Size = new System.Drawing.Size(100, 24);
             this.cb_从仓库_调库明细.Name = "cb_从仓库_调库明细";
             // 
             // chk_到仓库_调库明细
             // 
-            this.chk_到仓库_调库明细.Location = new System.Drawing.Point(205, 67);
-            this.chk_到仓库_调库明细.Size = new System.Drawing.Size(90, 24);
             this.chk_到仓库_调库明细.Name = "chk_到仓库_调库明细";
             this.chk_到仓库_调库明细.Text = "到仓库";
             this.chk_到仓库_调库明细.CheckedChanged += new System.EventHandler(this.chk_到仓库_调库明细_CheckedChanged);
             // 
             // cb_到仓库_调库明细
             // 
-            this.cb_到仓库_调库明细.Location = new System.Drawing.Point(301, 67);
-            this.cb_到仓库_调库明细.Size = new System.Drawing.Size(100, 24);
             this.cb_到仓库_调库明细.Name = "cb_到仓库_调库明细";
             // 
             // lb_票状态_调库明细
             // 
-            this.lb_票状态_调库明细.Location = new System.Drawing.Point(407, 67);
-            this.lb_票状态_调库明细.Size = new System.Drawing.Size(90, 24);
             this.lb_票状态_调库明细.Name = "lb_票状态_调库明细";
             this.lb_票状态_调库明细.Text = "票状态";
             // 
             // cb_票状态_调库明细
             // 
-            this.cb_票状态_调库明细.Location = new System.Drawing.Point(503, 67);
-            this.cb_票状态_调库明细.Size = new System.Drawing.Size(100, 24);
             this.cb_票状态_调库明细.Items.AddRange(new object[] {
             this.ci_全部_调库明细,
             this.ci_已出库_调库明细,
@@ -364,54 +297,138 @@ namespace Query
             // 
             // label_拼音码_明细
             // 
-            this.label_拼音码_明细.Location = new System.Drawing.Point(609, 67);
-            this.label_拼音码_明细.Size = new System.Drawing.Size(90, 24);
             this.label_拼音码_明细.Name = "label_拼音码_明细";
             this.label_拼音码_明细.Text = "拼音码";
             // 
             // txt_拼音码_明细
             // 
-            this.txt_拼音码_明细.Location = new System.Drawing.Point(705, 67);
-            this.txt_拼音码_明细.Size = new System.Drawing.Size(100, 24);
             this.txt_拼音码_明细.Name = "txt_拼音码_明细";
             this.txt_拼音码_明细.TextChanged += new System.EventHandler(this.txt_拼音码_明细_TextChanged);
             // 
             // btn_序列号
             // 
-            this.btn_序列号.Location = new System.Drawing.Point(3, 95);
-            this.btn_序列号.Size = new System.Drawing.Size(100, 24);
             this.btn_序列号.Name = "btn_序列号";
             this.btn_序列号.Text = "序列号";
             this.btn_序列号.Click += new System.EventHandler(this.btn_序列号_Click);
             // 
             // Query_调库明细
             // 
-            this.Query_调库明细.Location = new System.Drawing.Point(3, 238);
-            this.Query_调库明细.Size = new System.Drawing.Size(824, 112);
             this.Query_调库明细.Name = "Query_调库明细";
             // 
             // dgvToolButton_调库明细
             // 
-            this.dgvToolButton_调库明细.Location = new System.Drawing.Point(109, 95);
-            this.dgvToolButton_调库明细.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton_调库明细.Name = "dgvToolButton_调库明细";
             // 
             // txt_明细合计
             // 
-            this.txt_明细合计.Location = new System.Drawing.Point(215, 95);
-            this.txt_明细合计.Size = new System.Drawing.Size(100, 24);
             this.txt_明细合计.Name = "txt_明细合计";
             // 
             // dgv_全部明细
             // 
-            this.dgv_全部明细.Location = new System.Drawing.Point(3, 353);
-            this.dgv_全部明细.Size = new System.Drawing.Size(824, 112);
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单价", DataPropertyName = "单价", HeaderText = "单价" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "金额", DataPropertyName = "金额", HeaderText = "金额" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位", DataPropertyName = "副单位", HeaderText = "副单位" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位数量", DataPropertyName = "副单位数量", HeaderText = "副单位数量" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "ColSerial", DataPropertyName = "ColSerial", HeaderText = "ColSerial" });
             this.dgv_全部明细.Name = "dgv_全部明细";
+            // 
+            // 布局
+            // 
+            this.tabControlPanel1.Controls.Add(this.dtp_日期_调库单);
+            this.dtp_日期_调库单.Location = new System.Drawing.Point(3, 3);
+            this.dtp_日期_调库单.Size = new System.Drawing.Size(330, 24);
+            this.tabControlPanel1.Controls.Add(this.chk_从仓库);
+            this.chk_从仓库.Location = new System.Drawing.Point(339, 3);
+            this.chk_从仓库.Size = new System.Drawing.Size(90, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_从仓库);
+            this.cb_从仓库.Location = new System.Drawing.Point(435, 3);
+            this.cb_从仓库.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.chk_到仓库);
+            this.chk_到仓库.Location = new System.Drawing.Point(551, 3);
+            this.chk_到仓库.Size = new System.Drawing.Size(90, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_到仓库);
+            this.cb_到仓库.Location = new System.Drawing.Point(647, 3);
+            this.cb_到仓库.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.lb_票状态);
+            this.lb_票状态.Location = new System.Drawing.Point(3, 33);
+            this.lb_票状态.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel1.Controls.Add(this.cb_票状态);
+            this.cb_票状态.Location = new System.Drawing.Point(79, 33);
+            this.cb_票状态.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel1.Controls.Add(this.dgvToolButton_调库单);
+            this.dgvToolButton_调库单.Location = new System.Drawing.Point(195, 33);
+            this.dgvToolButton_调库单.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel1.Controls.Add(this.txt_票合计);
+            this.txt_票合计.Location = new System.Drawing.Point(301, 33);
+            this.txt_票合计.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel1.Controls.Add(this.Query_调库单);
+            this.Query_调库单.Location = new System.Drawing.Point(3, 63);
+            this.Query_调库单.Size = new System.Drawing.Size(820, 60);
+            this.tabControlPanel1.Controls.Add(this.dgv_票);
+            this.dgv_票.Location = new System.Drawing.Point(3, 126);
+            this.dgv_票.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel1.Controls.Add(this.dgv_明细);
+            this.dgv_明细.Location = new System.Drawing.Point(3, 369);
+            this.dgv_明细.Size = new System.Drawing.Size(820, 240);
+            this.tabControlPanel2.Controls.Add(this.dtp_日期_调库明细);
+            this.dtp_日期_调库明细.Location = new System.Drawing.Point(3, 3);
+            this.dtp_日期_调库明细.Size = new System.Drawing.Size(330, 24);
+            this.tabControlPanel2.Controls.Add(this.chk_从仓库_调库明细);
+            this.chk_从仓库_调库明细.Location = new System.Drawing.Point(339, 3);
+            this.chk_从仓库_调库明细.Size = new System.Drawing.Size(90, 24);
+            this.tabControlPanel2.Controls.Add(this.cb_从仓库_调库明细);
+            this.cb_从仓库_调库明细.Location = new System.Drawing.Point(435, 3);
+            this.cb_从仓库_调库明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.chk_到仓库_调库明细);
+            this.chk_到仓库_调库明细.Location = new System.Drawing.Point(551, 3);
+            this.chk_到仓库_调库明细.Size = new System.Drawing.Size(90, 24);
+            this.tabControlPanel2.Controls.Add(this.cb_到仓库_调库明细);
+            this.cb_到仓库_调库明细.Location = new System.Drawing.Point(647, 3);
+            this.cb_到仓库_调库明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.lb_票状态_调库明细);
+            this.lb_票状态_调库明细.Location = new System.Drawing.Point(3, 33);
+            this.lb_票状态_调库明细.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.cb_票状态_调库明细);
+            this.cb_票状态_调库明细.Location = new System.Drawing.Point(79, 33);
+            this.cb_票状态_调库明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.label_拼音码_明细);
+            this.label_拼音码_明细.Location = new System.Drawing.Point(195, 33);
+            this.label_拼音码_明细.Size = new System.Drawing.Size(70, 24);
+            this.tabControlPanel2.Controls.Add(this.txt_拼音码_明细);
+            this.txt_拼音码_明细.Location = new System.Drawing.Point(271, 33);
+            this.txt_拼音码_明细.Size = new System.Drawing.Size(110, 24);
+            this.tabControlPanel2.Controls.Add(this.btn_序列号);
+            this.btn_序列号.Location = new System.Drawing.Point(387, 33);
+            this.btn_序列号.Size = new System.Drawing.Size(80, 24);
+            this.tabControlPanel2.Controls.Add(this.dgvToolButton_调库明细);
+            this.dgvToolButton_调库明细.Location = new System.Drawing.Point(473, 33);
+            this.dgvToolButton_调库明细.Size = new System.Drawing.Size(100, 24);
+            this.tabControlPanel2.Controls.Add(this.txt_明细合计);
+            this.txt_明细合计.Location = new System.Drawing.Point(3, 63);
+            this.txt_明细合计.Size = new System.Drawing.Size(300, 24);
+            this.tabControlPanel2.Controls.Add(this.Query_调库明细);
+            this.Query_调库明细.Location = new System.Drawing.Point(3, 93);
+            this.Query_调库明细.Size = new System.Drawing.Size(820, 60);
+            this.tabControlPanel2.Controls.Add(this.dgv_全部明细);
+            this.dgv_全部明细.Location = new System.Drawing.Point(3, 156);
+            this.dgv_全部明细.Size = new System.Drawing.Size(820, 240);
+            this.panel_Main.Controls.Add(this.tab_Main);
+            this.tab_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Query_调库单.dgv_Using = this.dgv_票;
+            this.Query_调库明细.dgv_Using = this.dgv_全部明细;
+            this.Query_调库单.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_调库单_MagicQuery查询事件);
+            this.Query_调库明细.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_调库明细_MagicQuery查询事件);
+            this.dgv_票.AllowUserToAddRows = false;
+            this.dgv_明细.AllowUserToAddRows = false;
+            this.dgv_全部明细.AllowUserToAddRows = false;
+            this.cb_从仓库.ContentType = Common.EnumContentType.Libs;
+            this.cb_从仓库.AutoLoad = true;
+            this.cb_到仓库.ContentType = Common.EnumContentType.Libs;
+            this.cb_到仓库.AutoLoad = true;
+            this.cb_从仓库_调库明细.ContentType = Common.EnumContentType.Libs;
+            this.cb_从仓库_调库明细.AutoLoad = true;
+            this.cb_到仓库_调库明细.ContentType = Common.EnumContentType.Libs;
+            this.cb_到仓库_调库明细.AutoLoad = true;
             // 
             // FrmQ_调库查询
             // 

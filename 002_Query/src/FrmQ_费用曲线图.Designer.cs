@@ -105,6 +105,7 @@ namespace Query
             // 
             // panel_Main
             // 
+            this.panel_Main.Controls.Add(this.tabControl1);
             // 
             // tabControl1
             // 
@@ -123,7 +124,6 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tabItem_曲线图;
-            this.tabControlPanel1.Controls.Add(this.tabControl1);
             this.tabControlPanel1.Controls.Add(this.dtp_曲线图);
             this.tabControlPanel1.Controls.Add(this.btn_查询);
             this.tabControlPanel1.Controls.Add(this.btn_选择曲线);

@@ -154,6 +154,7 @@ namespace Query
             // 
             // panel_Main
             // 
+            this.panel_Main.Controls.Add(this.tabControl_Main);
             // 
             // tab_收付款统计
             // 
@@ -178,7 +179,6 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tab_收付款统计;
-            this.tabControlPanel1.Controls.Add(this.tabControl_Main);
             this.tabControlPanel1.Controls.Add(this.labelX1);
             this.tabControlPanel1.Controls.Add(this.splitContainer1);
             this.tabControlPanel1.Name = "tabControlPanel1";

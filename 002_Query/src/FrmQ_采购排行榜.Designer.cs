@@ -245,6 +245,7 @@ namespace Query
             // 
             // panel_Main
             // 
+            this.panel_Main.Controls.Add(this.tabControl1);
             // 
             // label2
             // 
@@ -271,7 +272,6 @@ namespace Query
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tabItem1;
             this.tabControlPanel1.Controls.Add(this.label2);
-            this.tabControlPanel1.Controls.Add(this.tabControl1);
             this.tabControlPanel1.Controls.Add(this.Tree_Goods_商品排行);
             this.tabControlPanel1.Controls.Add(this.dgvToolButton2);
             this.tabControlPanel1.Controls.Add(this.dgv_商品排行);

@@ -162,6 +162,7 @@ namespace Query
             // 
             // panel_Main
             // 
+            this.panel_Main.Controls.Add(this.tab_Main);
             // 
             // tab_Main
             // 
@@ -178,7 +179,6 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tp_票;
-            this.tabControlPanel1.Controls.Add(this.tab_Main);
             this.tabControlPanel1.Controls.Add(this.dgv_票);
             this.tabControlPanel1.Controls.Add(this.dgv_明细);
             this.tabControlPanel1.Name = "tabControlPanel1";

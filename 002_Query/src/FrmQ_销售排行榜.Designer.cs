@@ -381,6 +381,7 @@ namespace Query
             // 
             // panel_Main
             // 
+            this.panel_Main.Controls.Add(this.tabControl1);
             // 
             // dgvToolButton2
             // 
@@ -452,7 +453,6 @@ namespace Query
             this.tabControlPanel1.Controls.Add(this.btn_查询_商品排行);
             this.tabControlPanel1.Controls.Add(this.label2);
             this.tabControlPanel1.Controls.Add(this.Tree_Goods_商品排行);
-            this.tabControlPanel1.Controls.Add(this.tabControl1);
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
             // tabItem1

@@ -183,6 +183,7 @@ namespace Query
             // 
             // panel_Main
             // 
+            this.panel_Main.Controls.Add(this.tab_Main);
             // 
             // tab_Main
             // 
@@ -199,7 +200,6 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tp_票;
-            this.tabControlPanel1.Controls.Add(this.tab_Main);
             this.tabControlPanel1.Controls.Add(this.lb_仓库_票);
             this.tabControlPanel1.Controls.Add(this.cb_仓库_票);
             this.tabControlPanel1.Controls.Add(this.dgv_票);

@@ -18,7 +18,7 @@ namespace Query
 		{
 			string cond = this.getCond_明细();
 			db_Piao_In obj = new db_Piao_In();
-			DataSet ds = obj.SelectSunYiMingXi_ByCond(cond);
+			DataSet ds = obj.GetRecieve_DS(cond);
 			if (ds != null)
 			{
 				this.dgv_全部明细.DataSource = ds.Tables[0];
@@ -106,6 +106,17 @@ namespace Query
 		private void tab_Main_SelectedTabChanged(object sender, DevComponents.DotNetBar.TabStripTabChangedEventArgs e)
 		{
 			this.SetQueryHelperColumn(this.tp_明细);
+		}
+
+		/// <summary>
+		/// 切换页签后, 重新取所选页签上查询条件控件 (MagicQuery) 可选的列.
+		/// </summary>
+		private void SetQueryHelperColumn(DevComponents.DotNetBar.TabItem tp_明细)
+		{
+			if (this.tab_Main.SelectedTab == tp_明细)
+				this.Query_全部明细.refresh_Dgv所有列();
+			else
+				this.Query_票.refresh_Dgv所有列();
 		}
     }
 }

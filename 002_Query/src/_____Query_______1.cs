@@ -92,7 +92,7 @@ namespace Query
 
             // Every fragment starts with " and ", so the caller appends the result to an existing
             // WHERE. GetCond must return a non-empty predicate.
-            cond += " and " + this.Query_票.getWhere();
+            cond += this.Query_票.getWhere();
 
             return cond;
         }
@@ -126,7 +126,7 @@ namespace Query
                 cond += " and b.InputCode like '%" + this.txt_输入码_明细.Text.Trim().Replace("'", "''") + "%' ";
             } 
 
-            cond += " and " + this.Query_全部明细.getWhere();
+            cond += this.Query_全部明细.getWhere();
 
             return cond;
         }
@@ -137,7 +137,7 @@ namespace Query
         private void RefreshData_Piao()
         {
             Parameters.db_Piao_In query = new Parameters.db_Piao_In();
-            System.Data.DataSet ds = query.SelectSunYi_ByCond(this.getCond_票());
+            System.Data.DataSet ds = query.getList(this.getCond_票());
 
             if (ds != null)
             {

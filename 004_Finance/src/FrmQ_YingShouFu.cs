@@ -66,7 +66,8 @@ namespace Finance
             {
                 cond += " AND 供应商ID = " + _oSupplier.供应商ID;
             }
-            return cond + " AND " + this.MagicQuery.getWhere();
+            // getWhere already starts with " And (".
+            return cond + this.MagicQuery.getWhere();
         }
 
         private void SetInvalidateRecordColor(DataGridView dgv, string strColumnName)

@@ -32,7 +32,7 @@ namespace Finance
         {
             this.dgv_Main.AutoGenerateColumns = false;
             // The default filter is "等于 0".
-            this.cb_预付额.Text = "等于";
+            this.cb_预付额.Text = "=";
             this.txt_预付额.Text = "0";
 
             RefreshData();
@@ -60,9 +60,8 @@ namespace Finance
         }
         private void RefreshData()
         {
-            // Each clause starts with " and ", so the condition is either empty or a chain of such
-            // clauses.
-            string tmpStr = "";
+            // Query_osByCond takes the whole WHERE clause; each filter adds an " and " clause.
+            string tmpStr = "where 1=1";
             Parameters.os_Supplier os_供应商 = null;
             if (this.txt_名称.Text.Trim() != "")
             {
@@ -80,7 +79,7 @@ namespace Finance
                 // Unparsable amount text drops this filter instead of failing. InvariantCulture
                 // keeps '.' as the decimal separator.
                 if (decimal.TryParse(this.txt_预付额.Text.Trim(), out d预付额))
-                    tmpStr = tmpStr + " and 预付额 " + this.cb_预付额.Text + d预付额.ToString(CultureInfo.InvariantCulture);
+                    tmpStr = tmpStr + " and 预付款 " + this.cb_预付额.Text + d预付额.ToString(CultureInfo.InvariantCulture);
             }
 
             os_供应商 = Parameters.biz_Supplier.Query_osByCond(tmpStr);
@@ -449,12 +448,12 @@ namespace Finance
             this.cb_预付额.FormattingEnabled = true;
             this.cb_预付额.ItemHeight = 17;
             this.cb_预付额.Items.AddRange(new object[] {
-            "大于",
-            "小于",
-            "等于",
-            "",
-            "大于等于",
-            "小于等于"});
+            ">",
+            "<",
+            "=",
+            "<>",
+            ">=",
+            "<="});
             this.cb_预付额.Location = new System.Drawing.Point(396, 5);
             this.cb_预付额.Name = "cb_预付额";
             this.cb_预付额.Size = new System.Drawing.Size(50, 23);

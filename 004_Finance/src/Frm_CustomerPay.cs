@@ -54,23 +54,22 @@ namespace Finance
             if (txt_名称.Text.Trim() != "")
             {
                 // Doubling single quotes keeps the typed text inside the SQL string literal.
-                sqlWhere += " and ee.顾客名称 like '%" + txt_名称.Text.Trim().Replace("'", "''") + "%' ";
+                sqlWhere += " and A1.顾客名称 like '%" + txt_名称.Text.Trim().Replace("'", "''") + "%' ";
             }
             if (txt_拼音码.Text.Trim() != "")
             {
-                sqlWhere += "  and ee.拼音码 like '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%' ";
+                sqlWhere += "  and A1.拼音码 like '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%' ";
             }
             if (txt_应收额.Text.Trim() != "")
             {
                 decimal d应收额;
                 if (decimal.TryParse(txt_应收额.Text.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out d应收额))
                 {
-                    // Filters on the outstanding balance, i.e. the receivable minus the amount
-                    // from zy, which counts as 0 when absent. The operator comes from the fixed
-                    // drop-down list. The value is written with invariant culture so the SQL
+                    // Filters on the customer's receivable (应收额) in the customer query's own
+                    // table alias A1. The operator comes from the fixed drop-down list. The value is written with invariant culture so the SQL
                     // always gets a '.' separator: typing "1,5" in a comma-decimal culture becomes
                     // "1.5".
-                    sqlWhere += " and (sc.应收额-ifnull(zy.应收额,0))" + cb_应收额.Text + d应收额.ToString(CultureInfo.InvariantCulture);
+                    sqlWhere += " and A1.应收额" + cb_应收额.Text + d应收额.ToString(CultureInfo.InvariantCulture);
                 }
             }
             if (custTree.SelectedNode != null)
@@ -83,7 +82,7 @@ namespace Finance
                         // A prefix match on the category code, so a category also takes in the
                         // customers of every code that starts with it. The root node (level 0) and
                         // ID 0 add no category filter.
-                        sqlWhere += " and ee.分类编号 like '" + Convert.ToString(o.分类编号).Replace("'", "''") + "%' ";
+                        sqlWhere += " and A1.分类编号 like '" + Convert.ToString(o.分类编号).Replace("'", "''") + "%' ";
                     }
                 }
             }

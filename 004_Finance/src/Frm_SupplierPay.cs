@@ -59,16 +59,17 @@ namespace Finance
         /// </summary>
         private void RefreshData()
         {
-            string StrwhereCondition = "";
+            // Query_osByCond takes the whole WHERE clause; each filter adds an " and " clause.
+            string StrwhereCondition = "where 1=1";
             if (this.txt_名称.Text.Trim() != "")
             {
                 // Single quotes are doubled by ToSqlText, so a name typed as O'Neil is searched as
                 // O''Neil.
-                StrwhereCondition = StrwhereCondition + " and .name like '%" + ToSqlText(this.txt_名称.Text.Trim()) + "%'";
+                StrwhereCondition = StrwhereCondition + " and 名称 like '%" + ToSqlText(this.txt_名称.Text.Trim()) + "%'";
             }
             if (this.txt_拼音码.Text.Trim() != "")
             {
-                StrwhereCondition = StrwhereCondition + " and .pyCode like '%" + ToSqlText(this.txt_拼音码.Text.Trim()) + "%'";
+                StrwhereCondition = StrwhereCondition + " and 拼音码 like '%" + ToSqlText(this.txt_拼音码.Text.Trim()) + "%'";
             }
             decimal d_应付额;
             // The amount filter is added only when the text parses as a decimal. The combo is a
@@ -76,7 +77,7 @@ namespace Finance
             // ">" with "0".
             if (this.txt_应付额.Text.Trim() != "" && decimal.TryParse(this.txt_应付额.Text.Trim(), out d_应付额))
             {
-                StrwhereCondition = StrwhereCondition + " and " + this.cb_应付额.Text + this.txt_应付额.Text.Trim();
+                StrwhereCondition = StrwhereCondition + " and 应付额" + this.cb_应付额.Text + d_应付额.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
 
             Parameters.os_Supplier os_oThe = Parameters.biz_Supplier.Query_osByCond(StrwhereCondition);

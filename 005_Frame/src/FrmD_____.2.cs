@@ -15,7 +15,7 @@ namespace Frame
 
 		public FrmD_帐套管理()
 		{
-			
+			InitializeComponent();
 		}
 		protected override void Dispose( bool disposing )
 		{

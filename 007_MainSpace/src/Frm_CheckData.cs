@@ -216,12 +216,14 @@ namespace MainSpace
             {
                 Application.DoEvents();
                 if (!_bl_执行) return;
-                往来单位编号 = Frame.DataType.string_from_obj(_Dt.Rows[_Int_当前数组下标]["往来单位编号"]);
-                归属年初应付款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初应付款"]);
-                归属年初抵扣款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初抵扣款"]);
-                归属年初已核销应付款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初已核销应付款"]);
-                归属年初付款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初付款"]);
-                归属年初应付款2 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初应付款2"]);
+                // Columns of 供应商资料, in the order the three checks take them (ID, 应付额, 期初应付额 /
+                // 期初欠款额; 预付款, 期初预付额).
+                往来单位编号 = Frame.DataType.string_from_obj(_Dt.Rows[_Int_当前数组下标]["供应商ID"]);
+                归属年初应付款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["应付额"]);
+                归属年初抵扣款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["预付款"]);
+                归属年初已核销应付款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["期初预付额"]);
+                归属年初付款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["期初应付额"]);
+                归属年初应付款2 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["期初欠款额"]);
                 // rel is reset per row and shared by ref across the three checks below.
                 rel = 0;
                 //检测付款记录里的金额 (应付与预付款)
@@ -265,12 +267,14 @@ namespace MainSpace
             {
                 Application.DoEvents();
                 if (!_bl_执行) return;
-                往来单位编号 = Frame.DataType.string_from_obj(_Dt.Rows[_Int_当前数组下标]["往来单位编号"]);
-                归属年初应收款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初应收款"]);
-                归属年初抵扣款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初抵扣款"]);
-                归属年初已核销应收款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初已核销应收款"]);
-                归属年初收款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初收款"]);
-                归属年初应收款2 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["归属年初应付款2"]);
+                // Columns of 顾客表, in the order the three checks take them (ID, 应收额, 期初应收额 /
+                // 期初欠款额; 预收款, 期初预收额).
+                往来单位编号 = Frame.DataType.string_from_obj(_Dt.Rows[_Int_当前数组下标]["顾客ID"]);
+                归属年初应收款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["应收额"]);
+                归属年初抵扣款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["预收款"]);
+                归属年初已核销应收款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["期初预收额"]);
+                归属年初收款 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["期初应收额"]);
+                归属年初应收款2 = Frame.DataType.decimal_from_obj(_Dt.Rows[_Int_当前数组下标]["期初欠款额"]);
                 rel = 0;
                 // Each failing check adds one error, so one customer can count up to three.
                 if (!Common.CheckData.Check_应收_By收款记录(往来单位编号, 归属年初应收款, 归属年初收款, ref rel))

@@ -38,7 +38,7 @@ namespace MainSpace
 
             _webClient = new WebClient();
 
-            _teacPath = global_Set.AppStartPath + "教程.rar";
+            _teacPath = global_Set.AppStartPath;
         }
 
 
@@ -131,12 +131,12 @@ namespace MainSpace
             if (e.Cancelled)
             {
                 btn_打开教程1.Enabled = false;
+
+                MessageBox.Show(@"已经取消");
             }
             else
             {
                 btn_打开教程1.Enabled = true;
-
-                MessageBox.Show(@"已经取消");
             }
 
             // Restoring the exact text lets btn_下载1_Click start a new download again.

@@ -139,7 +139,7 @@ namespace MainSpace
             功能.ReadOnly = true;
             功能.Width = 130;
 
-            票号.DataPropertyName = "票号";
+            票号.DataPropertyName = "打开票ID";
             票号.HeaderText = "票号";
             票号.Name = "票号";
             票号.ReadOnly = true;

@@ -121,9 +121,11 @@ CREATE VIEW 商品 AS SELECT g.商品ID, g.拼音码 AS 助记符, g.条码 AS �
 CREATE VIEW 采方 AS SELECT 供应商ID AS 采方ID, 名称 AS 全称 FROM 供应商资料;
 CREATE VIEW v_日进销存 AS
   SELECT substr(日期, 1, 10) AS 日期, 仓库ID,
-    CASE WHEN 入库方式 = '采购入库' THEN 入库金额 ELSE 0 END AS 采购金额, CASE WHEN 入库方式 = '采购退货' THEN 入库金额 ELSE 0 END AS 采购退货,
-    CASE WHEN 入库方式 = '采购入库' THEN 优惠额 ELSE 0 END AS 采购优惠, CASE WHEN 入库方式 IN ('报损', '报溢') THEN 入库金额 ELSE 0 END AS 报损报溢,
-    0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润, 0 AS 调库金额, 0 AS 其他费用 FROM t_Piao_In WHERE 票状态 <> '草稿'
+    CASE WHEN 入库方式 = '采购入库' THEN 帐金额 ELSE 0 END AS 采购金额, CASE WHEN 入库方式 = '采购退货' THEN 帐金额 ELSE 0 END AS 采购退货,
+    CASE WHEN 入库方式 = '采购入库' THEN 优惠额 ELSE 0 END AS 采购优惠, CASE WHEN 入库方式 IN ('报损', '报溢') THEN 帐金额 ELSE 0 END AS 报损报溢,
+    0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润, 0 AS 调库金额, 0 AS 其他费用
+    FROM (SELECT t_Piao_In.*, ifnull((SELECT sum(金额) FROM YS_入库帐 WHERE YS_入库帐.入库票ID = t_Piao_In.入库票ID), 0) AS 帐金额 FROM t_Piao_In)
+    WHERE 票状态 <> '草稿'
   UNION ALL SELECT substr(日期, 1, 10), 仓库ID, 0, 0, 0, 0, CASE WHEN 销售方式 = '销售退货' THEN 0 ELSE 销售金额 END,
     CASE WHEN 销售方式 = '销售退货' THEN 销售金额 ELSE 0 END, 成本金额, 利润, 0, 0 FROM 销售票 WHERE 票状态 <> '草稿'
   UNION ALL SELECT substr(日期, 1, 10), 从仓库ID, 0, 0, 0, 0, 0, 0, 0, 0, 调库金额, 0 FROM piao_To
@@ -147,3 +149,42 @@ ALTER TABLE Finance_ZiChan ADD COLUMN is_参与积分算法 int DEFAULT 1;
 INSERT INTO Finance_ZiChan (资产分类, 名称) VALUES ('短期资产', '现金');
 -- J33 POS: the default customer (是否默认顾客) a POS sale starts with.
 INSERT INTO 顾客表 (顾客名称, 拼音码, 是否默认顾客) VALUES ('散客', 'SK', 1);
+-- J49 (qa): the in-slip lines with their goods and warehouse, as db_Soldalix_In reads them by 票ID.
+CREATE VIEW View_YS_入库帐 AS SELECT YS_入库帐.*, YS_入库帐.入库票ID AS 票ID, g.品名, g.规格, g.单位, g.副单位, g.品牌, g.条码, Lib.仓库名称
+  FROM YS_入库帐 INNER JOIN zyh_商品资料 g ON g.商品ID = YS_入库帐.商品ID INNER JOIN t_Piao_In p ON p.入库票ID = YS_入库帐.入库票ID
+  LEFT JOIN Lib ON Lib.仓库ID = p.仓库ID;
+-- J38 工艺管理 (Parameters db_GongYi/db_GongYi_Detail): process templates; 类型 1 = raw material (taken from 仓库ID), 0 = product.
+CREATE TABLE GongYi (工艺ID INTEGER PRIMARY KEY AUTOINCREMENT, 名称 varchar(100), 说明 varchar(255), 是否停用 int DEFAULT 0);
+CREATE TABLE GongYi_Detail (工艺明细ID INTEGER PRIMARY KEY AUTOINCREMENT, 工艺ID int, 类型 int DEFAULT 0, 商品ID int, 数量 decimal(18,4) DEFAULT 0, 仓库ID int DEFAULT 0);
+-- J39-J42 Finance (fin): the receivable/payable ledger (bills still owing and payment records, 收/付 by
+-- 收款或付款), the bills each payment covers, and a customer's collection history.
+CREATE VIEW 应收应付明细 AS SELECT 明细ID, 付款记录ID, 关联票ID AS 销售票ID, 关联票ID AS 采购票ID, 修改金额, 修改优惠额 FROM YingSF_rec_detail;
+CREATE VIEW v_应收应付记录 AS
+  SELECT '记录' AS 类型, '1' AS 应收应付标志, 0 AS 付款记录ID, 销售票ID AS 票, 顾客ID, 0 AS 供应商ID, 日期, 票号 AS 单据号, 销售方式 AS 来源,
+    付款方式, 销售金额 AS 金额, 欠款额 AS 未付款, 收款额 AS 已付款, 优惠额, 0 AS 已红冲, 操作员, 备注 FROM 销售票 WHERE 票状态 <> '草稿'
+  UNION ALL SELECT '记录', '-1', 0, 入库票ID, 0, 供应商ID, 日期, 票号, 入库方式, 付款方式, 入库金额, 欠款额, 付款额, 优惠额, 0, 操作员, 备注
+    FROM t_Piao_In WHERE 票状态 <> '草稿'
+  UNION ALL SELECT '记录', CASE WHEN 收款或付款 = '付' THEN '-1' ELSE '1' END, 付款记录ID, 0, CASE WHEN 收款或付款 = '付' THEN 0 ELSE 单位ID END,
+    CASE WHEN 收款或付款 = '付' THEN 单位ID ELSE 0 END, 日期, 单据号, 来源, 付款方式, 金额, 0, 金额, 优惠额, 已红冲, 操作员, 备注 FROM 付款记录;
+CREATE VIEW v_应收应付明细 AS
+  SELECT d.明细ID, d.付款记录ID, d.关联票ID AS 票ID, d.关联票ID AS 销售票ID, d.关联票ID AS 采购票ID,
+    CASE WHEN r.收款或付款 = '付' THEN i.票号 ELSE s.票号 END AS 票号, d.修改金额 AS 付款额, d.修改优惠额 AS 优惠额
+  FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID
+    LEFT JOIN 销售票 s ON s.销售票ID = d.关联票ID LEFT JOIN t_Piao_In i ON i.入库票ID = d.关联票ID;
+CREATE VIEW v_往来记录_预收销售 AS
+  SELECT 销售票ID AS 记录ID, 日期 AS 操作时间, 顾客ID, 销售票ID AS 销售票ID_票, 顾客ID AS 顾客ID_票, 日期 AS 销售日期, 票号 AS 票号_票,
+    (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = p.顾客ID) AS 顾客名称, 销售金额 AS 销售金额_票, 收款额 AS 首次付款_票, 欠款额 AS 欠款额_票,
+    操作员 AS 操作员_票, '' AS 明细查询, NULL AS 付款对象_单, NULL AS 付款单号_单, NULL AS 付款方式_单, NULL AS 付款额_单, NULL AS 优惠额_单,
+    NULL AS 付款人_单, NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, 0 AS 付款记录ID, '销售单' AS 来源, '销售票' AS 记录类型
+    FROM 销售票 p WHERE 票状态 <> '草稿'
+  UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
+    NULL, '明细', (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
+    付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '收款' END FROM 付款记录 r WHERE 收款或付款 = '收';
+-- J48 (qa): the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
+-- without time counts as its midnight.
+CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
+  付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 <> '草稿';
+-- J39/J40 Finance (fin): the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
+ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
+-- J41 Finance (fin): the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
+ALTER TABLE Finance_ZiChan ADD COLUMN 分类 int DEFAULT 0;

@@ -69,6 +69,8 @@ namespace Parameters
             if (type == "票_入库") { str_表 = "t_Piao_In"; str_列 = "票号"; }
             if (type == "采购订单票") { str_表 = "Piao_In_Order"; str_列 = "票号"; }
             if (type == "票号") { str_表 = "Piao_Change"; str_列 = "票号"; }
+            if (type == "票_销售") { str_表 = "销售票"; str_列 = "票号"; }
+            if (type == "销售订单票") { str_表 = "Piao_Out_Order"; str_列 = "票号"; }
             if (type == "单据号" || type == "o_Yingfkjh") { str_表 = "付款记录"; str_列 = "单据号"; }
             if (str_表 != "")
             {
@@ -203,6 +205,18 @@ namespace Parameters
 
         }
 
+
+        #region 报表类型 (FrmQ_打印报表 的单据类型, 与单据的类型文字相同)
+        public const string 采购入库 = "采购入库";
+        public const string 首营采购 = "首营采购";
+        public const string 销售退货 = "销售退货";
+        public const string 库存调整 = "库存调整";
+        public const string 日销售报表 = "日销售报表";
+        public const string 直调出库 = "直调出库";
+        public const string 采购退货 = "采购退货";
+        public const string 采购调库 = "采购调库";
+        public const string 收付款记录单 = "收付款记录单";
+        #endregion
 
         #region 构造
         public Biz_Common( )

@@ -36,7 +36,7 @@ namespace Parameters
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "销售单", false, "正数", Parameters.Constant_Enum.enumFinance_Source.销售单.ToString());
             }
-            else if (IniPayType == enumFinanceRec.供应商_采购)
+            else if (IniPayType == enumFinanceRec.供应商_采购 || IniPayType == enumFinanceRec.采购入库) // J27: the in-stock slip's payment dialog pays as 采购入库
             {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.采购.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
@@ -44,7 +44,8 @@ namespace Parameters
             }
 
             #region 应收款
-            else if (IniPayType==enumFinanceRec.顾客_应收) //顾客应收
+            // The per-bill dialogs pay receivables as 销售收款 and payables as 购货付款/采购付款.
+            else if (IniPayType==enumFinanceRec.顾客_应收 || IniPayType == enumFinanceRec.销售收款) //顾客应收
             {
                 // Receivables share account, sign and source with sales. Only the note text
                 // differs: "销售" here, "销售单" for sales.
@@ -52,7 +53,7 @@ namespace Parameters
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "销售", false, "正数", Parameters.Constant_Enum.enumFinance_Source.销售单.ToString()); 
             }
-            else if (IniPayType == enumFinanceRec.供应商_应付) { //供应商应付
+            else if (IniPayType == enumFinanceRec.供应商_应付 || IniPayType == enumFinanceRec.购货付款 || IniPayType == enumFinanceRec.采购付款) { //供应商应付
                 setAll(Parameters.Constant_Enum.enumFinance_Account.采购.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "采购", true, "正数", Parameters.Constant_Enum.enumFinance_Source.采购单.ToString());
@@ -83,7 +84,7 @@ namespace Parameters
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "退货", false, "负数", Parameters.Constant_Enum.enumFinance_Source.销售退货单.ToString());
             }
-            else if (IniPayType == enumFinanceRec.供应商_退货) //供应商退货
+            else if (IniPayType == enumFinanceRec.供应商_退货 || IniPayType == enumFinanceRec.采购退库) //供应商退货 (J27: a return slip's dialog pays as 采购退库)
             {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.采购.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
@@ -109,7 +110,9 @@ namespace Parameters
         /// remain. The argument order must match the parameter order.
         /// </summary>
         private void setAll(string 顾客或供应商_,string 收入或支出_,string 备注内容_,bool is资产金额取反_,string 输入正负限制_,string 付款记录来源_) {
-            顾客或供应商 = 顾客或供应商_;
+            // Every branch passes its account (销售/采购); its readers (付款记录.收款或付款, the
+            // ledger's 经营分类 and 经办人) ask for the party: 销售 is the customers' side.
+            顾客或供应商 = 顾客或供应商_ == Parameters.Constant_Enum.enumFinance_Account.采购.ToString() ? "供应商" : "顾客";
             收入或支出 = 收入或支出_;
             备注内容 = 备注内容_;
             is资产金额取反 = is资产金额取反_;

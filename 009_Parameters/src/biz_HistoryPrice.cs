@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using Frame.Database;
 
@@ -67,6 +67,22 @@ namespace Parameters
         public DataSet SelectByCond(string cond)
         {
             return dbFunction.GetDataSet("select * from HistoryPrice" + ParamSql.WhereCond(cond));
+        }
+
+        /// <summary>
+        /// 历史价查询 (FrmQ_历史价查询): 历史售价带商品资料、分类和顾客名称. cond 用查询窗体的别名:
+        /// db_HistoryPrice.VersionDate (购买日期 yyyy-MM-dd)、db_HistoryPrice.BuyCustomerID (顾客ID)、
+        /// db_goods.GoodsName (品名)、db_goods.PinYinCode (拼音码).
+        /// </summary>
+        public DataSet SelectPriceByCond(string cond)
+        {
+            string str_cmd = @"select db_HistoryPrice.购买时间, GoodsType.名称 as 分类, db_goods.品名, db_goods.品牌, db_goods.规格,
+    db_goods.拼音码, db_goods.条码, db_goods.单位, 顾客表.顾客名称, db_HistoryPrice.购买价格, db_HistoryPrice.商品ID, db_HistoryPrice.顾客ID
+from (select HistoryPrice.*, substr(购买时间, 1, 10) as VersionDate, 顾客ID as BuyCustomerID from HistoryPrice) as db_HistoryPrice
+    inner join (select zyh_商品资料.*, 品名 as GoodsName, 拼音码 as PinYinCode from zyh_商品资料) as db_goods on db_goods.商品ID = db_HistoryPrice.商品ID
+    left join GoodsType on GoodsType.分类编号 = db_goods.分类编号
+    left join 顾客表 on 顾客表.顾客ID = db_HistoryPrice.顾客ID";
+            return dbFunction.GetDataSet(str_cmd + ParamSql.WhereCond(cond) + " order by db_HistoryPrice.购买时间 desc");
         }
 
         /// <summary>A price history row is keyed by 商品ID and 顾客ID.</summary>

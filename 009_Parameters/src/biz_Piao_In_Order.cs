@@ -82,6 +82,19 @@ namespace Parameters
         {
             return dbFunction.GetDataSet("select * from Piao_In_Order" + ParamSql.WhereCond(cond));
         }
+
+        /// <summary>
+        /// 采购订单查询 (FrmQ_采购订单查询): 订单票带供应商、仓库名称. cond 为 " and ..." 形式, 可用查询窗体的列名:
+        /// 订单状态、DT (录入日期)、供应商 (供应商ID)、拼音码 (供应商拼音码)、仓库 (仓库ID).
+        /// </summary>
+        public DataSet SelectPiaoInfoByCond(string cond)
+        {
+            return dbFunction.GetDataSet(@"select * from (select Piao_In_Order.*, Piao_In_Order.状态 as 订单状态, Piao_In_Order.录入日期 as DT,
+    Piao_In_Order.供应商ID as 供应商, 供应商资料.拼音码, Piao_In_Order.仓库ID as 仓库, 供应商资料.名称 as 供应商名称, 供应商资料.地址,
+    Lib.仓库名称, Piao_In_Order.经办人 as 采购员
+  from Piao_In_Order left join 供应商资料 on 供应商资料.供应商ID = Piao_In_Order.供应商ID left join Lib on Lib.仓库ID = Piao_In_Order.仓库ID) v
+where 1=1 " + cond + " order by 订单票ID");
+        }
     }
 
     /// <summary>采购-采购订单</summary>

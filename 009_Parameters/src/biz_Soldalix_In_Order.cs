@@ -117,6 +117,26 @@ namespace Parameters
         {
             return dbFunction.GetDataSet("select * from Soldalix_In_Order" + ParamSql.WhereCond(cond));
         }
+
+        /// <summary>
+        /// 采购订单明细 (FrmQ_采购订单查询): 订单帐带订单票、商品、供应商、仓库, 已入库 = 由该订单入库的数量, 实付 = 数量 × 进价.
+        /// cond 为 " and ..." 形式, 可用查询窗体的列名: 订单票ID、dh (订单状态)、DT (录入日期)、供应商、拼音码、仓库.
+        /// </summary>
+        public DataSet SelectMingXiByCond(string cond)
+        {
+            return dbFunction.GetDataSet(@"select * from (select a.订单帐ID, a.订单票ID, a.商品ID, a.数量, a.进价, a.数量 * a.进价 as 实付, a.帐备注,
+    coalesce(r.已入库, 0) as 已入库, a.数量 - coalesce(r.已入库, 0) as 未入库,
+    p.录入日期, p.交货日期, p.票号, p.单据号, p.操作员, p.经办人 as 采购员, p.备注, p.状态 as dh, p.录入日期 as DT,
+    p.供应商ID as 供应商, s.拼音码, s.名称 as 供应商名称, s.地址, p.仓库ID as 仓库, Lib.仓库名称,
+    g.品名, g.规格, g.单位, g.副单位, g.品牌, g.条码, g.商品备注, GoodsType.名称 as 类别名称
+  from Soldalix_In_Order a inner join Piao_In_Order p on p.订单票ID = a.订单票ID
+    left join zyh_商品资料 g on g.商品ID = a.商品ID left join GoodsType on GoodsType.分类编号 = g.分类编号
+    left join 供应商资料 s on s.供应商ID = p.供应商ID left join Lib on Lib.仓库ID = p.仓库ID
+    left join (select t_Piao_In.订单票ID, YS_入库帐.商品ID, sum(YS_入库帐.数量) as 已入库 from YS_入库帐
+        inner join t_Piao_In on t_Piao_In.入库票ID = YS_入库帐.入库票ID where t_Piao_In.订单票ID <> 0
+        group by t_Piao_In.订单票ID, YS_入库帐.商品ID) r on r.订单票ID = a.订单票ID and r.商品ID = a.商品ID) v
+where 1=1 " + cond + " order by 订单票ID, 订单帐ID");
+        }
     }
 
     /// <summary>采购-采购订单明细</summary>

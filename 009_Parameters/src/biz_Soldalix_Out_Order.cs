@@ -76,6 +76,26 @@ namespace Parameters
         {
             return dbFunction.ExecuteSQL("delete from Soldalix_Out_Order where " + cond);
         }
+
+        /// <summary>
+        /// 销售订单按商品汇总 (FrmQ_销售订单按商品汇总): 每种商品的订单数量、已出库数量 (订单生成的销售票的数量) 和未完成数量.
+        /// 业务员 (订单经办人) 与 顾客 (顾客ID) 为空时不过滤; strOutCond 为 " and ..." 形式的订单票条件 (如 录入日期).
+        /// </summary>
+        public DataSet Query_按商品汇总(string 业务员, string 顾客, string strOutCond)
+        {
+            string sql = @"select g.商品ID, g.品名, g.规格, g.单位, g.品牌, t.名称 as 商品分类,
+    sum(s.数量) as 订单数量, sum(s.数量) as 数量, sum(coalesce(o.出库数量, 0)) as 出库数量, sum(s.数量 - coalesce(o.出库数量, 0)) as 未完成数量
+from (select 订单票ID, 商品ID, sum(数量) as 数量 from Soldalix_Out_Order group by 订单票ID, 商品ID) s
+    inner join Piao_Out_Order on Piao_Out_Order.订单票ID = s.订单票ID
+    inner join zyh_商品资料 g on g.商品ID = s.商品ID
+    left join GoodsType t on t.分类编号 = g.分类编号
+    left join (select 销售票.订单票ID, Soldalix_Out.商品ID, sum(Soldalix_Out.数量) as 出库数量 from Soldalix_Out
+        inner join 销售票 on 销售票.销售票ID = Soldalix_Out.销售票ID where 销售票.订单票ID <> 0
+        group by 销售票.订单票ID, Soldalix_Out.商品ID) o on o.订单票ID = s.订单票ID and o.商品ID = s.商品ID
+where (@p0 = '' or Piao_Out_Order.经办人 = @p0) and (@p1 = '' or Piao_Out_Order.顾客ID = @p1) " + strOutCond + @"
+group by g.商品ID, g.品名, g.规格, g.单位, g.品牌, t.名称 order by g.品名";
+            return ParamSql.GetDataSet(sql, 业务员 ?? "", 顾客 ?? "");
+        }
     }
 
     /// <summary>销售-销售订单明细</summary>

@@ -312,7 +312,8 @@ namespace Parameters
         }
         public DataSet SelectByCond(string cond)
         {
-            string sql = "select * from 顾客表 where " + cond;
+            // An empty condition (CheckData.Get_全部顾客) reads every customer.
+            string sql = "select * from 顾客表" + (cond.Trim() == "" ? "" : " where " + cond);
 
             return dbFunction.GetDataSet(sql);
         }
@@ -357,7 +358,7 @@ namespace Parameters
         public DataSet SelectCustomerByCond(string cond, bool is_只显示前N条记录)
         {
             string sql;
-            sql = "SELECT 顾客表.* From 顾客表 WHERE 顾客ID IN (SELECT {TOPN} 顾客ID FROM dbo.顾客表 A1 LEFT JOIN 客户类型 ON A1.顾客类型ID = 客户类型.客户类型ID WHERE {COND})";
+            sql = "SELECT 顾客表.* From 顾客表 WHERE 顾客ID IN (SELECT {TOPN} 顾客ID FROM dbo.顾客表 A1 LEFT JOIN 客户类型 ON A1.顾客类型ID = 客户类型.客户类型ID WHERE 1=1 {COND})";
             sql = sql.Replace("{COND}", cond);
 
             if (is_只显示前N条记录)
@@ -548,15 +549,19 @@ namespace Parameters
 
         public DataSet Query_应收统计查询(string str_开始时间, string str_结束时间)
         {
-            string sql;
-            sql = "Select (原单位 + ':' + CONVERT(VarChar, 顾客表.顾客ID)) as 顾客名称  ,      <filed sqlType=\"bianma\" queryString=\"0607\" fieldName=\"期初应收额\" conditionChange=\"\" alias=\"\"/>  ,      <filed sqlType=\"bianma\" queryString=\"0608\" fieldName=\"期初已收额\" conditionChange=\"\" alias=\"\"/>  ,      <filed sqlType=\"bianma\" queryString=\"0609\" fieldName=\"本期应收额\" conditionChange=\"\" alias=\"\"/>  ,      <filed sqlType=\"bianma\" queryString=\"0610\" fieldName=\"本期已收额\" conditionChange=\"\" alias=\"\"/>   From 顾客表 ";
-            sql = sql + " Where 应收额 <> 0  ";
-            sql = sql + " AND 顾客表.最近消费日期>='{开始时间}' ";
-            sql = sql + " AND 顾客表.最近消费日期<='{结束时间}' ";
-            sql = sql.Replace("{结束时间}", str_结束时间 == null ? null : str_结束时间.Replace("'", "''"));
-            sql = sql.Replace("{开始时间}", str_开始时间 == null ? null : str_开始时间.Replace("'", "''"));
-
-            return dbFunction.GetDataSet(sql);
+            // 期初余额 = 期初欠款额 + 开始前的销售 - 开始前的收款和优惠; 本期按销售票.日期 与 付款记录.日期 (收款, 未红冲) 统计
+            string sql = @"select v.*, v.期初余额 + v.应收金额 - v.实收金额 - v.优惠金额 as 期末余额 from (
+select 顾客表.顾客ID, 顾客表.顾客名称, CustomerType.类型名称 as 顾客类型, 顾客表.积分, 顾客表.联系电话, 顾客表.顾客地址, 顾客表.顾客备注, 顾客表.拼音码, 顾客表.条码,
+    顾客表.期初欠款额
+    + coalesce((select sum(销售金额) from 销售票 where 销售票.顾客ID = 顾客表.顾客ID and 销售票.日期 < @p0), 0)
+    - coalesce((select sum(金额 + 优惠额) from 付款记录 where 付款记录.单位ID = 顾客表.顾客ID and 收款或付款 = '收款' and 已红冲 = 0 and 付款记录.日期 < @p0), 0) as 期初余额,
+    coalesce((select sum(销售金额) from 销售票 where 销售票.顾客ID = 顾客表.顾客ID and 销售票.日期 >= @p0 and 销售票.日期 <= @p1), 0) as 应收金额,
+    coalesce((select sum(金额) from 付款记录 where 付款记录.单位ID = 顾客表.顾客ID and 收款或付款 = '收款' and 已红冲 = 0 and 付款记录.日期 >= @p0 and 付款记录.日期 <= @p1), 0) as 实收金额,
+    coalesce((select sum(优惠额) from 付款记录 where 付款记录.单位ID = 顾客表.顾客ID and 收款或付款 = '收款' and 已红冲 = 0 and 付款记录.日期 >= @p0 and 付款记录.日期 <= @p1), 0) as 优惠金额
+from 顾客表 left join CustomerType on CustomerType.顾客类型ID = 顾客表.顾客类型ID) v
+where v.期初余额 <> 0 or v.应收金额 <> 0 or v.实收金额 <> 0 or v.优惠金额 <> 0
+order by v.顾客ID";
+            return ParamSql.GetDataSet(sql, str_开始时间, str_结束时间);
         }
 
         /// <summary>

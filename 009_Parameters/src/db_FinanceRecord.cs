@@ -18,11 +18,18 @@ namespace Parameters
 			return dbFunction.GetDataSet(sqlstr);
         }
 
+        /// <summary>
+        /// 资金流动表 (FrmQ_费用曲线图): 未作废的费用记录按日汇总, 核算日期为 yyyy年MM月dd日, 收入、支出为金额, 结余 = 收入 - 支出.
+        /// cond 为 " where ..." 形式, 可用 核算日期、收入、支出、结余.
+        /// </summary>
         public DataSet SelectByCond_资金流动表(string cond)
         {
-            string sqlstr = "select * from `view_费用记录` ";
-            sqlstr = sqlstr.Replace("view_费用记录", cond);
-			return dbFunction.GetDataSet(sqlstr);
+            string sqlstr = @"select * from (select strftime('%Y年%m月%d日', 日期) as 核算日期,
+    sum(case when 收入或支出 = '收入' then abs(金额) else 0 end) as 收入,
+    sum(case when 收入或支出 = '支出' then abs(金额) else 0 end) as 支出,
+    sum(case when 收入或支出 = '收入' then abs(金额) when 收入或支出 = '支出' then -abs(金额) else 0 end) as 结余
+  from 费用记录 where 已作废 = 0 group by strftime('%Y年%m月%d日', 日期)) v ";
+			return dbFunction.GetDataSet(sqlstr + cond + " order by 核算日期");
         }
 	}
 

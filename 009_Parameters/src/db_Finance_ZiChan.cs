@@ -15,10 +15,11 @@ namespace Parameters
         //公共付款对话框查询
         public DataSet SelectByCond_公共付款对话框(string cond, bool is允许欠款)
         {
-            string sql = "" + cond;
+            // cond: the special accounts the dialog offers besides the enabled ones, e.g. "'收银台','预付款'"; 赊欠 (编号 0) where debt is allowed
+            string sql = "select 名称, 资产分类ID as 编号 from Finance_ZiChan where 停用=0 or 名称 in (" + cond + ")";
             if (is允许欠款)
             {
-                sql = sql + "";
+                sql = sql + " union all select '赊欠', 0";
             }
             return dbFunction.GetDataSet(sql);
         }
@@ -26,7 +27,7 @@ namespace Parameters
         //销售收款对话框查询
         public DataSet SelectByCond_销售收款对话框(string cond, bool is允许欠款)
         {
-            string sql = "" + cond;
+            string sql = "select 资产分类ID, 名称 as 资产名称, 资产分类 from Finance_ZiChan where 停用=0 and " + cond;
             if (is允许欠款)
             {
                 sql = sql + "";

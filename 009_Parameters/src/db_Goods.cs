@@ -1080,5 +1080,64 @@ namespace Parameters
         }
         #endregion
 
+        #region 商品进销情况报表 (002_Query)
+
+        /// <summary>Db查询_商品分类进销存统计 的商品分类条件 (Db设置分类条件 设置; 可用 T.商品分类名称 = '!!' + 分类编号).</summary>
+        private static string _str_分类条件 = "1=1";
+
+        /// <summary>商品进销情况报表的一行一商品: 期间的采购 (入库帐)、销售 (销售帐) 和结余; 日期 为 yyyy-MM-dd.</summary>
+        private const string str_商品进销 = @"(select 商品ID, substr(日期, 1, 10) as 日期, sum(采购数量) as 采购数量, sum(采购副数量) as 采购副数量,
+        sum(成本金额) as 成本金额, sum(销售数量) as 销售数量, sum(销售副数量) as 销售副数量, sum(销售金额) as 销售金额, sum(销售成本) as 销售成本
+    from (select d.商品ID, p.日期, d.数量 as 采购数量, d.副数量 as 采购副数量, d.金额 as 成本金额, 0 as 销售数量, 0 as 销售副数量, 0 as 销售金额, 0 as 销售成本
+            from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where p.票状态 <> '草稿'
+        union all select d.商品ID, p.日期, 0, 0, 0, d.数量, d.副数量, d.销售金额, d.成本金额
+            from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where p.票状态 <> '草稿')
+    group by 商品ID, substr(日期, 1, 10))";
+
+        /// <summary>设置商品进销情况报表的商品分类条件 (所有 db_Goods 共用, 直到下次设置).</summary>
+        public void Db设置分类条件(string cond)
+        {
+            _str_分类条件 = string.IsNullOrEmpty(cond) ? "1=1" : cond;
+        }
+
+        /// <summary>
+        /// 商品进销情况报表: 按商品合计期间的采购、销售和利润, 带当前库存 (结余, 小数列: 报表逐行写入结余); cond 按 日期、商品ID 过滤,
+        /// 再加 Db设置分类条件 的分类条件.
+        /// </summary>
+        public DataSet Db查询_商品分类进销存统计(string cond)
+        {
+            string str_cmd = @"select T.商品ID, T.品名, T.规格, T.单位, T.副单位, T.条码, T.零售价, T.品牌,
+    sum(v.采购数量) as 采购数量, sum(v.采购副数量) as 采购副数量, case when sum(v.采购数量) = 0 then 0 else sum(v.成本金额) / sum(v.采购数量) end as 成本价,
+    sum(v.成本金额) as 成本金额, sum(v.销售数量) as 销售数量, sum(v.销售副数量) as 销售副数量,
+    case when sum(v.销售数量) = 0 then 0 else sum(v.销售金额) / sum(v.销售数量) end as 销售价, sum(v.销售金额) as 销售金额,
+    sum(v.销售成本) as 销售成本, sum(v.销售金额) - sum(v.销售成本) as 利润,
+    ifnull((select sum(数量) from NowLib where NowLib.商品ID = T.商品ID), 0) * 1.0 as 结余数量,
+    ifnull((select sum(数量 * 进价) from NowLib where NowLib.商品ID = T.商品ID), 0) * 1.0 as 结余金额,
+    ifnull((select sum(副数量) from NowLib where NowLib.商品ID = T.商品ID), 0) * 1.0 as 结余副数量,
+    sum(v.采购数量) as 收货数量, sum(v.销售数量) as 发货数量, sum(v.成本金额) as 收货金额, sum(v.销售成本) as 发货金额,
+    sum(v.采购副数量) as 收货数量2, sum(v.销售副数量) as 发货数量2, 0.0 as 结余数量2
+from " + str_商品进销 + @" as v
+    inner join (select zyh_商品资料.*, '!!' || ifnull(分类编号, '') as 商品分类名称 from zyh_商品资料) as T on T.商品ID = v.商品ID
+where " + cond + " and " + _str_分类条件 + @"
+group by T.商品ID, T.品名, T.规格, T.单位, T.副单位, T.条码, T.零售价, T.品牌 order by T.商品ID";
+            return dbFunction.GetDataSet(str_cmd);
+        }
+
+        /// <summary>期间有进销的商品列表 (ID、品名、规格); cond 按 日期、商品ID 过滤.</summary>
+        public DataSet Db查询_商品资料(string cond)
+        {
+            string str_cmd = @"select g.商品ID as ID, g.品名, g.规格 from zyh_商品资料 g
+where g.商品ID in (select 商品ID from " + str_商品进销 + " where " + cond + ") order by g.商品ID";
+            return dbFunction.GetDataSet(str_cmd);
+        }
+
+        /// <summary>执行报表给出的查询语句, 返回它的数据集.</summary>
+        public DataSet get_HengDataSet(string sql)
+        {
+            return dbFunction.GetDataSet(sql);
+        }
+
+        #endregion
+
     }
 }

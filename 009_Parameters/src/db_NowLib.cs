@@ -1155,5 +1155,140 @@ where Get_库存商品.商家编码 = '" + (str_商家编码 ?? "").Replace("'",
             string strcmd = "select * from NowLib where " + cond;
             return dbFunction.GetDataSet(strcmd);
         }
+
+        #region 库存查询、日报表 (002_Query)
+
+        /// <summary>
+        /// 积压商品 (FrmQ_NowLib): 每个商品每个仓库的库存合计、金额和最后出库 (销售) 日期;
+        /// str_where 从 where 起, 可用 最后出库日期、库存数量、a_ID (仓库ID). 从未出库的商品最后出库日期为空.
+        /// </summary>
+        public DataSet ExecSQL(string str_where)
+        {
+            string str_cmd = @"select * from (select NowLib.商品ID, NowLib.仓库ID as a_ID, Lib.仓库名称, g.品名 as 商品名称, g.规格, g.单位,
+    sum(NowLib.数量) as 库存数量, sum(NowLib.数量) as 库存合计, sum(NowLib.数量 * NowLib.进价) as 金额,
+    max(NowLib.平均进价) as 平均进价, g.零售价 - max(NowLib.平均进价) as 毛利,
+    ifnull((select max(substr(销售票.日期, 1, 10)) from Soldalix_Out inner join 销售票 on 销售票.销售票ID = Soldalix_Out.销售票ID
+        where Soldalix_Out.商品ID = NowLib.商品ID), '') as 最后出库日期
+from NowLib inner join zyh_商品资料 g on g.商品ID = NowLib.商品ID left join Lib on Lib.仓库ID = NowLib.仓库ID
+group by NowLib.商品ID, NowLib.仓库ID, Lib.仓库名称, g.品名, g.规格, g.单位, g.零售价) as 积压 " + str_where + " order by 金额 desc";
+            return dbFunction.GetDataSet(str_cmd);
+        }
+
+        /// <summary>
+        /// 库存按商品款号 (商家编码) 分组 (FrmQ_NowLib); cond 从 where 起, 可用 区域Id (仓库ID).
+        /// </summary>
+        public DataSet Get_款号统计(string cond)
+        {
+            return Get_分组库存("ifnull(g.商家编码, '')", cond);
+        }
+
+        /// <summary>
+        /// 库存按档口 (仓库) 分组 (FrmQ_NowLib); cond 从 where 起, 可用 stocks.区域Id (仓库ID).
+        /// </summary>
+        public DataSet Get_档口统计(string cond)
+        {
+            return Get_分组库存("ifnull(Lib.仓库名称, '')", cond);
+        }
+
+        private DataSet Get_分组库存(string str_分组, string cond)
+        {
+            string str_cmd = @"select {分组} as 分组, sum(stocks.数量) as 合计, sum(stocks.数量 * stocks.进价) as 库存金额,
+    case when sum(stocks.数量 * g.零售价) = 0 then 0
+        else round((sum(stocks.数量 * g.零售价) - sum(stocks.数量 * stocks.进价)) * 100.0 / sum(stocks.数量 * g.零售价), 2) end as 毛利率
+from (select NowLib.*, NowLib.仓库ID as 区域Id from NowLib) as stocks
+    inner join zyh_商品资料 g on g.商品ID = stocks.商品ID left join Lib on Lib.仓库ID = stocks.仓库ID
+" + cond + " group by {分组} order by {分组}";
+            return dbFunction.GetDataSet(str_cmd.Replace("{分组}", str_分组));
+        }
+
+        /// <summary>
+        /// 进销存汇总 (FrmQ_日报表): 按日或按月 (是否再按仓库) 合计 v_日进销存 的采购、退货、报损报溢、销售、调库和费用.
+        /// cond 从 WHERE 起, 按 日期 过滤; 窗体写的 #yyyy-MM-dd# 日期按文本日期比较.
+        /// </summary>
+        public DataSet Get_进销存统计(bool is_分库, bool is_按日, string cond)
+        {
+            string str_日期 = is_按日 ? "v.日期" : "substr(v.日期, 1, 7)";
+            string str_cmd = @"select {日期} as 日期, {仓库} as 仓库名称, sum(采购金额) as 采购金额, sum(采购退货) as 采购退货, sum(采购优惠) as 采购优惠,
+    sum(报损报溢) as 报损报溢, sum(报损报溢) as 报溢报损成本, 0 as 采购不计库存成本, sum(调库金额) as 调库金额, sum(销售金额) as 销售金额,
+    sum(销售退货) as 销售退货, sum(成本金额) as 成本金额, sum(利润) as 利润, sum(利润) as 销售毛利, 0 as 调整成本, sum(其他费用) as 其他费用,
+    sum(利润) - sum(其他费用) as 净利润
+from v_日进销存 v left join Lib on Lib.仓库ID = v.仓库ID " + cond.Replace("#", "'") + @"
+group by {日期}{分组} order by {日期}";
+            str_cmd = str_cmd.Replace("{日期}", str_日期).Replace("{仓库}", is_分库 ? "Lib.仓库名称" : "''").Replace("{分组}", is_分库 ? ", Lib.仓库名称" : "");
+            return dbFunction.GetDataSet(str_cmd);
+        }
+
+        /// <summary>
+        /// 收付款统计 (FrmQ_日报表): str_前后台 为 "后台" (付款记录)、"前台" (销售收款) 或其他 (两者), 按日或按月和付款方式合计.
+        /// cond 从 WHERE 起, 按 会计日期 过滤; sqlExt 以 AND 起, 可用 金额、优惠类型.
+        /// </summary>
+        public DataSet Get_收付款统计(string str_前后台, bool is_按日, string cond, string sqlExt)
+        {
+            string str_日期 = is_按日 ? "会计日期" : "substr(会计日期, 1, 7)";
+            string str_cmd = @"select {日期} as 日期, 付款方式, sum(收入) as 收入, sum(支出) as 支出, sum(手续费) as 手续费, sum(优惠金额) as 优惠金额,
+    sum(收入) - sum(支出) as 实收金额, sum(收入) - sum(支出) as 合计金额
+from v_收付款 " + cond + sqlExt + @"{前后台}
+group by {日期}, 付款方式 order by {日期}, 付款方式";
+            string str_前后台条件 = str_前后台 == "后台" || str_前后台 == "前台" ? " AND 前后台 = '" + str_前后台 + "'" : "";
+            return dbFunction.GetDataSet(str_cmd.Replace("{日期}", str_日期).Replace("{前后台}", str_前后台条件));
+        }
+
+        /// <summary>日报表的进销存汇总页 (按日); cond 以 AND 起, 按 报账日期 过滤.</summary>
+        public DataSet Get_汇总统计(string cond)
+        {
+            return Get_进销存统计(false, true, "WHERE 日期 = 日期 " + cond.Replace("报账日期", "v.日期"));
+        }
+
+        /// <summary>月报表的进销存汇总页 (按月); cond 以 AND 起, 按 报账日期 过滤.</summary>
+        public DataSet Get_汇总统计_PageCount(string cond)
+        {
+            return Get_进销存统计(false, false, "WHERE 日期 = 日期 " + cond.Replace("报账日期", "v.日期"));
+        }
+
+        /// <summary>日报表的前后台收付款页 (按日); cond 以 AND 起, 按 报账日期 过滤.</summary>
+        public DataSet Get_前后台收付款统计(string cond, bool bl_前台优惠欠款统计, string cond2)
+        {
+            return Get_收付款统计("", true, "WHERE 1=1 " + cond.Replace("报账日期", "会计日期"), cond2);
+        }
+
+        /// <summary>月报表的前后台收付款页 (按月); cond 以 AND 起, 按 报账日期 过滤.</summary>
+        public DataSet Get_前后台收付款统计_PageCount(string cond, bool bl_前台优惠欠款统计, string cond2)
+        {
+            return Get_收付款统计("", false, "WHERE 1=1 " + cond.Replace("报账日期", "会计日期"), cond2);
+        }
+
+        /// <summary>
+        /// 月度统计 (FrmQ_日报表): 按月合计的进销存, 带 年、月; cond 以 AND 起 (按 报账日期) 或是 年、月 的括号条件.
+        /// str_类型 为 "日报表" 时按日合计.
+        /// </summary>
+        public DataSet get_月报表统计(string cond, string str_类型)
+        {
+            string str_日期 = str_类型 == "日报表" ? "日期" : "substr(日期, 1, 7)";
+            string str_cmd = @"select * from (select {日期} as 报账日期, cast(substr(日期, 1, 4) as int) as 年, cast(substr(日期, 6, 2) as int) as 月,
+    sum(采购金额) as 采购金额, sum(采购退货) as 采购退货, sum(报损报溢) as 报损报溢, sum(销售金额) as 销售金额, sum(销售退货) as 销售退货,
+    sum(成本金额) as 成本金额, sum(利润) as 利润, sum(调库金额) as 调库金额, sum(其他费用) as 其他费用, sum(利润) - sum(其他费用) as 净利润
+from v_日进销存 group by {日期}, substr(日期, 1, 4), substr(日期, 6, 2)) as 月报 where ";
+            str_cmd = str_cmd.Replace("{日期}", str_日期);
+            str_cmd += cond.TrimStart().StartsWith("AND", StringComparison.OrdinalIgnoreCase) ? "1=1 " + cond : cond;
+            return dbFunction.GetDataSet(str_cmd + " order by 报账日期");
+        }
+
+        /// <summary>日报表的分库统计页; cond 以 AND 起, 按 报账日期 过滤.</summary>
+        public DataSet get_ds_日报表(string cond)
+        {
+            return Get_进销存统计(true, true, "WHERE 日期 = 日期 " + cond.Replace("报账日期", "v.日期"));
+        }
+
+        /// <summary>资金报表页: 费用记录按资产分类合计收入、支出; cond 以 AND 起, 按 报账日期 过滤.</summary>
+        public DataSet get_ds_资金报表(string cond)
+        {
+            string str_cmd = @"select Finance_ZiChan.名称 as 仓库名称, sum(case when 收入或支出 = '收入' then 费用记录.金额 else 0 end) as 收入,
+    sum(case when 收入或支出 = '支出' then 费用记录.金额 else 0 end) as 支出
+from 费用记录 left join Finance_ZiChan on Finance_ZiChan.资产分类ID = 费用记录.资产分类ID
+where 已作废 = 0 " + cond.Replace("报账日期", "substr(费用记录.日期, 1, 10)") + " group by Finance_ZiChan.名称";
+            return dbFunction.GetDataSet(str_cmd);
+        }
+
+        #endregion
     }
 }

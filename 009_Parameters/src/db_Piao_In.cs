@@ -855,5 +855,49 @@ and isnull(采购入库统计_不包含套餐.singlePin,0)=0 and (入库商品�
             return list.Count > 0 ? string.Join(",", list.ToArray()) : "NULL";
         }
 
+        #region 报损报溢查询 (002_Query)
+
+        /// <summary>报损报溢票 (a) 带仓库 (b.LibraryID) 的来源; a.Date_Time 日期, a.No 票号, a.InPiece_Type 报损 1、报溢 2.</summary>
+        private const string str_报损报溢票 = @"(select t_Piao_In.*, 日期 as Date_Time, 票号 as No,
+        case 入库方式 when '报损' then 1 when '报溢' then 2 else 3 end as InPiece_Type
+        from t_Piao_In where 入库方式 in ('报损', '报溢')) as a";
+
+        /// <summary>
+        /// 报损报溢票列表 (FrmQ_报损报溢查询); cond 以 and 起, 可用 a.Date_Time、a.No、a.InPiece_Type、b.LibraryID.
+        /// 每张票带它的数量合计和金额.
+        /// </summary>
+        public DataSet getList(string cond)
+        {
+            string s = @"select a.入库票ID, a.日期 as 日期1, a.时间, a.票号, 供应商资料.名称, a.品种数, a.入库金额, a.付款额, a.欠款额,
+    a.操作员, a.采购员, a.付款方式, a.入库方式, a.备注, b.仓库名称,
+    (select sum(数量) from YS_入库帐 where YS_入库帐.入库票ID = a.入库票ID) as 数量,
+    (select sum(金额) from YS_入库帐 where YS_入库帐.入库票ID = a.入库票ID) as 金额
+from " + str_报损报溢票 + @"
+    left join (select 仓库ID as LibraryID, 仓库名称 from Lib) as b on b.LibraryID = a.仓库ID
+    left join 供应商资料 on 供应商资料.供应商ID = a.供应商ID
+where 1=1 " + cond + " order by a.入库票ID desc";
+            return base_db.dbFunction.GetDataSet(s);
+        }
+
+        /// <summary>
+        /// 报损报溢明细 (FrmQ_报损报溢查询); cond 以 and 起, 可用 a.Date_Time、a.No、a.InPiece_Type 和
+        /// b.LibraryID (仓库)、b.BarCode (条码)、b.Name (品名)、b.InputCode (拼音码).
+        /// </summary>
+        public DataSet GetRecieve_DS(string cond)
+        {
+            string s = @"select a.票号, a.日期, a.时间, b.品名, b.规格, b.单位, b.数量, b.进价, b.金额, b.副数量, b.副单位, b.品牌, b.批号, b.序列号,
+    供应商资料.名称, a.操作员, a.采购员, b.仓库名称, a.付款方式, a.入库方式, a.备注
+from (select YS_入库帐.*, g.品名, g.规格, g.单位, g.副单位, g.品牌, g.条码 as BarCode, g.品名 as Name, g.拼音码 as InputCode,
+        p.仓库ID as LibraryID, Lib.仓库名称
+        from YS_入库帐 inner join zyh_商品资料 g on g.商品ID = YS_入库帐.商品ID
+            inner join t_Piao_In p on p.入库票ID = YS_入库帐.入库票ID left join Lib on Lib.仓库ID = p.仓库ID) as b
+    inner join " + str_报损报溢票 + @" on a.入库票ID = b.入库票ID
+    left join 供应商资料 on 供应商资料.供应商ID = a.供应商ID
+where 1=1 " + cond + " order by a.入库票ID desc, b.序号";
+            return base_db.dbFunction.GetDataSet(s);
+        }
+
+        #endregion
+
     }
 }

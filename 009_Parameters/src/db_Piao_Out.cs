@@ -290,18 +290,15 @@ namespace Parameters
         {
             string str_sql = "";
 
-            str_sql = "select sum(金额)*{实收比例} as 总金额 from (select " +
-                "IIf(单票详细.方式=0,-1,1)*单票详细.金额 as 金额" +
-                " From  单票详细 left join 商品 on (商品.ID=单票详细.商品ID)" +
-                " Where 单票详细.票ID={票ID}  AND 单票详细.是否价外费=0  And 单票详细.属性<>1  " +
-                " and ((单票详细.方式=0 Or 单票详细.方式=1) and 单票详细.票类型=1) " +
-                "{特价}{固定积分}" +
-                ") as 金额表";
+            // The ticket's lines (Soldalix_Out) that earn points; goods with a fixed points amount
+            // (zyh_商品资料.积分金额) and, unless allowed, special-price goods are left out.
+            str_sql = "select sum(s.销售金额)*{实收比例} as 总金额 from Soldalix_Out s left join zyh_商品资料 g on g.商品ID=s.商品ID" +
+                " where s.销售票ID={票ID} and s.是否积分='是'{特价}{固定积分}";
 
             str_sql = str_sql.Replace("{票ID}", ID_销售票);
             str_sql = str_sql.Replace("{实收比例}", dec_实收比例.ToString());
-            str_sql = str_sql.Replace("{特价}", Is_包含特价商品金额 ? "" : " and 单票详细.属性<>6");
-            str_sql = str_sql.Replace("{固定积分}", is_不计算商品固定积分 ? " and 商品.ID Not In (select 商品ID from 商品固定积分) " : "");
+            str_sql = str_sql.Replace("{特价}", Is_包含特价商品金额 ? "" : " and g.是否特价商品=0");
+            str_sql = str_sql.Replace("{固定积分}", is_不计算商品固定积分 ? " and g.积分金额=0" : "");
 
             return dbFunction.GetDecimalValue(str_sql);
 
@@ -311,17 +308,12 @@ namespace Parameters
         {
 
             string str_sql = "";
-            str_sql = "Select sum(IIf(单票详细.方式=0,-1,1)* 单票详细.金额)*{实收比例} as 当前金额" +
-                " From 商品,单票详细" +
-                " Where 单票详细.商品ID=商品.ID" +
-                " And 单票详细.票ID In ({票ID})" +
-                " And 单票详细.是否价外费=0  And 单票详细.属性<>5 And 单票详细.属性<>1  And (单票详细.方式=0 Or 单票详细.方式=1) " +
-                "And 商品.ID In (select 商品ID from 商品固定积分)  " +
-                "{特价}";
+            str_sql = "select sum(s.销售金额)*{实收比例} as 当前金额 from Soldalix_Out s, zyh_商品资料 g" +
+                " where s.商品ID=g.商品ID and s.销售票ID in ({票ID}) and s.是否积分='是' and g.积分金额<>0{特价}";
 
             str_sql = str_sql.Replace("{票ID}", ID_销售票);
             str_sql = str_sql.Replace("{实收比例}", dec_实收比例.ToString());
-            str_sql = str_sql.Replace("{特价}", Is_包含特价商品金额 ? "" : " and 单票详细.属性<>6");
+            str_sql = str_sql.Replace("{特价}", Is_包含特价商品金额 ? "" : " and g.是否特价商品=0");
 
             return dbFunction.GetDecimalValue(str_sql);
         }
@@ -332,8 +324,8 @@ namespace Parameters
             string str_sql = "";
 
             str_sql = "select 销售票.品种数 as 票品种数,销售票.销售金额 as 票销售金额,销售票.成本金额 as 票成本金额,销售票.优惠额 as 优惠额," +
-                "count(单票详细.商品ID) as 明细品种数,sum(单票详细.金额) as 明细销售金额,sum(单票详细.成本单价*单票详细.数量) as 明细成本金额" +
-                " from 销售票 left join 单票详细 on (单票详细.票ID=销售票.ID and 单票详细.票类型=1) where 销售票.ID=" + ID_销售票.ToString() +
+                "count(Soldalix_Out.商品ID) as 明细品种数,sum(Soldalix_Out.销售金额) as 明细销售金额,sum(Soldalix_Out.进价*Soldalix_Out.数量) as 明细成本金额" +
+                " from 销售票 left join Soldalix_Out on Soldalix_Out.销售票ID=销售票.销售票ID where 销售票.销售票ID=" + ID_销售票.ToString() +
                 " group by 销售票.品种数,销售票.销售金额,销售票.成本金额,销售票.优惠额";
             DataSet ds = dbFunction.GetDataSet(str_sql);
 
@@ -364,7 +356,7 @@ namespace Parameters
                 return str + "主表：" + dec_票销售金额 + " 明细表：" + dec_明细销售金额 + " 销售金额不符";
             }
 
-            str_sql = "select 票号,销售金额 from 销售票 where Abs(销售金额-收款额-优惠额-欠款额)>0.1 and 销售票.ID=" + ID_销售票.ToString();
+            str_sql = "select 票号,销售金额 from 销售票 where Abs(销售金额-收款额-优惠额-欠款额)>0.1 and 销售票.销售票ID=" + ID_销售票.ToString();
             ds = dbFunction.GetDataSet(str_sql);
 
             if (ds == null)
@@ -444,7 +436,7 @@ namespace Parameters
                     "优惠额=" + s_优惠额 + "," +
                     "收银=" + s_收银 + "," +
                     "付款说明='" + (s_付款说明 ?? "").Replace("'", "''") + "'" 
-                    + " Where 销售票.ID=" + str_票ID;
+                    + " Where 销售票.销售票ID=" + str_票ID;
             return dbFunction.ExecuteSQL(str_sql);
             
         }

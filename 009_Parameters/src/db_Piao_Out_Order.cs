@@ -25,10 +25,21 @@ namespace Parameters
 			return dbFunction.GetDataSet(sql);
 		}
 
+		/// <summary>
+		/// 含某商品的销售订单 (FrmQ_销售订单按商品汇总): 订单票带顾客资料, 数量 = 该商品的订单数量 - 已出库数量.
+		/// str_经办人 为 " and ..." 形式, 可用 业务员 (订单经办人).
+		/// </summary>
 		public DataSet SelectPiaoInfoByCond商品ID(int 商品ID, string str_经办人)
 		{
-			string sql = " select *,dbo.fun_piao_商品名称(票号) as 商品名称 from Piao_Info where 商品ID=" + 商品ID.ToString() + str_经办人;
-			return dbFunction.GetDataSet(sql);
+			string sql = @"select * from (select p.订单票ID, p.录入日期, p.交货日期, p.票号, c.顾客名称, p.顾客ID, c.顾客地址, c.联系电话, t.名称 as 顾客分类,
+    s.数量 - coalesce(o.出库数量, 0) as 数量, p.品种数, p.订单金额, p.经办人 as 业务员, p.操作员, p.单据号, p.备注
+  from (select 订单票ID, sum(数量) as 数量 from Soldalix_Out_Order where 商品ID = @p0 group by 订单票ID) s
+    inner join Piao_Out_Order p on p.订单票ID = s.订单票ID
+    left join 顾客表 c on c.顾客ID = p.顾客ID left join CustomerTree t on t.分类编号 = c.分类编号
+    left join (select 销售票.订单票ID, sum(Soldalix_Out.数量) as 出库数量 from Soldalix_Out inner join 销售票 on 销售票.销售票ID = Soldalix_Out.销售票ID
+        where Soldalix_Out.商品ID = @p0 and 销售票.订单票ID <> 0 group by 销售票.订单票ID) o on o.订单票ID = s.订单票ID) v
+where 1=1 " + str_经办人 + " order by 订单票ID";
+			return ParamSql.GetDataSet(sql, 商品ID);
 		}
 
 		#endregion

@@ -306,5 +306,43 @@ namespace Parameters
             DataSet myData = (DataSet)dbFunction.GetDataSet(strSql);
             return myData;
         }
+
+        #region 调库查询 (002_Query)
+
+        /// <summary>
+        /// 调库票的查询来源: 调库日期、从仓库、到仓库 (仓库ID) 和 state (审核 1、待查帐 2、其他 3).
+        /// </summary>
+        private const string str_调库票 = @"(select piao_To.*, substr(piao_To.日期, 1, 10) as 调库日期, piao_To.从仓库ID as 从仓库, piao_To.到仓库ID as 到仓库,
+        case piao_To.票状态 when '审核' then 1 when '待查帐' then 2 else 3 end as state,
+        从库.仓库名称 as 从仓库名称, 到库.仓库名称 as 到仓库名称
+        from piao_To left join Lib 从库 on 从库.仓库ID = piao_To.从仓库ID left join Lib 到库 on 到库.仓库ID = piao_To.到仓库ID)";
+
+        /// <summary>
+        /// 调库单列表 (FrmQ_调库查询); cond 以 and 起, 可用 调库日期、state、从仓库、到仓库. 每张票带总数量和实计金额.
+        /// </summary>
+        public DataSet getRecord(string cond)
+        {
+            string strSql = @"select 调库票ID as 调库单号, 票号, 日期, 时间, 从仓库名称, 到仓库名称, 品种数,
+    (select sum(数量) from Soldalix_To where Soldalix_To.调库票ID = t.调库票ID) as 总数量, 调库金额 as 实计金额, 操作员, 票状态, 备注
+from " + str_调库票 + " as t where 1=1 " + cond + " order by 调库票ID desc";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 调库明细 (FrmQ_调库查询); cond 以 and 起, 可用 调库日期、state、从仓库、到仓库 和
+        /// V_MED_StockMove.商品名称、V_MED_StockMove.拼音码.
+        /// </summary>
+        public DataSet getAllMingXi_Frm_FrmQ_调库查询(string cond)
+        {
+            string strSql = @"select * from (select t.票号, t.日期, t.调库日期, t.state, t.从仓库, t.到仓库, t.从仓库名称, t.到仓库名称,
+        g.品名 as 商品名称, g.拼音码, g.规格, g.单位, s.数量, s.进价 as 单价, s.金额, g.副单位, s.副数量 as 副单位数量, s.批号,
+        s.序列号 as ColSerial, s.商品ID
+    from Soldalix_To s inner join " + str_调库票 + @" as t on t.调库票ID = s.调库票ID
+        inner join zyh_商品资料 g on g.商品ID = s.商品ID) as V_MED_StockMove
+where 1=1 " + cond + " order by 日期 desc";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        #endregion
     }
 }

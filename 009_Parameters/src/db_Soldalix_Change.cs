@@ -222,9 +222,9 @@ namespace Parameters
 			if (!int.TryParse(str_转换票ID, out id))
 				return 0;
 		
-			sql = " Select 供应商ID from Soldalix_Change,Soldalix";
+			sql = " Select 帐供应商ID from Soldalix_Change";
 			sql = sql + " Where Soldalix_Change.转换票ID=" + id;
-			sql = sql + " and Soldalix_Change.转换帐ID = Soldalix.转换帐ID";
+			sql = sql + " and Soldalix_Change.帐供应商ID <> 0";
 
 			System.Data.DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet(sql);
 		

@@ -230,5 +230,16 @@ namespace Parameters
 			return "NULL";
 		}
 
+		/// <summary>
+		/// 一张调库票的帐 (FrmQ_调库查询), 带商品名称、规格、单位和副单位.
+		/// </summary>
+		public DataSet getRecord(string str_调库票ID)
+		{
+			string sql = @"select s.序号, g.品名 as 商品名称, g.规格, g.单位, s.数量, s.进价, s.金额 as 进价金额, s.批号, s.序列号,
+    g.副单位 as 副单位名, s.副数量
+from Soldalix_To s inner join zyh_商品资料 g on g.商品ID = s.商品ID
+where s.调库票ID = " + ToSqlID(str_调库票ID) + " order by s.序号";
+			return dbFunction.GetDataSet(sql);
+		}
 	}
 }

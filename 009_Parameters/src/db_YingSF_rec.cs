@@ -37,7 +37,7 @@ namespace Parameters
 				{
 					if (a == "应付")
 					{
-						text = "[v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='-1' AND 类型='记录'";
+						text = "SELECT * FROM [v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='-1' AND 类型='记录'";
 					}
 					else
 					{
@@ -46,7 +46,7 @@ namespace Parameters
 				}
 				else
 				{
-					text = "[v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='1' AND 类型='记录'";
+					text = "SELECT * FROM [v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='1' AND 类型='记录'";
 				}
 			}
 			else
@@ -282,13 +282,13 @@ namespace Parameters
 		public string Select_Out票号By付款记录ID(string str_付款记录ID)
 		{
 			string sql = "SELECT 票号 FROM 销售票 WHERE 销售票ID=(SELECT MIN(销售票ID) FROM 应收应付明细 WHERE 付款记录ID= ";
-			return dbFunction.GetStringValue(sql += str_付款记录ID);
+			return dbFunction.GetStringValue(sql += str_付款记录ID + ")");
 		}
 
 		public string Select_In票号By付款记录ID(string str_付款记录ID)
 		{
 			string sql = "SELECT 票号 FROM 完税凭证 WHERE 完税凭证ID=(SELECT MIN(完税凭证ID) FROM 应收应付明细 WHERE 付款记录ID= ";
-			return dbFunction.GetStringValue(sql += str_付款记录ID);
+			return dbFunction.GetStringValue(sql += str_付款记录ID + ")");
 		}
 
 		public DataSet SelectPiaoDetailBy供应商(string strCond)

@@ -266,7 +266,7 @@ namespace Stock
             this.txt_数量.DecimalPlaces = 4;
             this.txt_数量.FocusHighlightEnabled = true;
             this.txt_数量.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_数量.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_数量.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_数量.Location = new System.Drawing.Point(67, 331);
             this.txt_数量.Name = "txt_数量";
             this.txt_数量.Size = new System.Drawing.Size(100, 23);
@@ -297,7 +297,7 @@ namespace Stock
             this.txt_卖价.DecimalPlaces = 4;
             this.txt_卖价.FocusHighlightEnabled = true;
             this.txt_卖价.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.txt_卖价.InputType = Frame.TextNumBox.enumInputType.Num;
+            this.txt_卖价.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_卖价.Location = new System.Drawing.Point(245, 331);
             this.txt_卖价.Name = "txt_卖价";
             this.txt_卖价.Size = new System.Drawing.Size(100, 23);

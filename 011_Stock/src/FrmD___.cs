@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Frame;
-using Frame.DevHelper;
 using Common;
 using Parameters;
 using System.Collections.Generic;
@@ -74,25 +73,25 @@ namespace Stock
         public FrmD_加工()
         {
             InitializeComponent();
-
-            InitControl(this);
         } 
 
         private void FrmD_加工_Load(object sender, EventArgs e)
         {
             this.dgv_产品.AutoGenerateColumns = false;
+            this.cb_加工后仓库.Load_下拉内容();
+            this.cb_备注.Load_下拉内容();
 
             _oGongyi = biz_GongYi.Get_GongYi(_int_工艺ID.ToString());
 
             if (_oGongyi == null)
             {
-                lbMsg.SetMessage("未选择加工工艺。");
+                lb_提示.Text = ("未选择加工工艺。");
                 return;
             }
 
             this.lb_Caption.Text = "加工：" + _oGongyi.ToString();
 
-            bool right_私密进价权限 = this.Is_Right(Parameters.biz_Right.os_NowOperatorRights, "保价管理", "私密进价");
+            bool right_私密进价权限 = CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "保价管理", "私密进价");
 
             // The expiry column for products is shown only when expiry tracking is enabled.
             if (!Frame.global_Set.Is_启用有效期)
@@ -109,7 +108,7 @@ namespace Stock
         {
             if (_int_工艺ID <= 0)
             {
-                lbMsg.SetMessage("请选择工艺。");
+                lb_提示.Text = ("请选择工艺。");
                 return;
             }
 
@@ -117,7 +116,7 @@ namespace Stock
             // calculation before anything is cleared.
             if (DataType.strToDecimal(this.txt_加工数量.Text) <= 0)
             {
-                lbMsg.SetMessage("加工数量不能为0 。");
+                lb_提示.Text = ("加工数量不能为0 。");
                 this.txt_加工数量.Focus();
                 return;
             }
@@ -144,7 +143,7 @@ namespace Stock
             ds资料 = new Parameters.db_GongYi_Detail().Get_DataSet_By_Str(" and 工艺ID=" + _int_工艺ID.ToString() + "  and 类型=1 ");
             if (ds资料 == null || ds资料.Tables[0].Rows.Count < 1)
             {
-                lbMsg.SetMessage("没有原料。");
+                lb_提示.Text = ("没有原料。");
                 return;
             }
 
@@ -152,8 +151,8 @@ namespace Stock
             DataTable dt资料 = null;
             if (ds产品 == null || ds产品.Tables[0].Rows.Count < 1)
             { 
-                lbMsg.SetMessage("没有加工后产品。");
-                dgv_产品.redatasource(null);
+                lb_提示.Text = ("没有加工后产品。");
+                dgv_产品.DataSource = null;
                 return;
             }
 
@@ -175,11 +174,11 @@ namespace Stock
 
                 int 总仓库ID = DataType.strToInt(dr["仓库ID"]);
                 int 商品ID = DataType.strToInt(dr["商品ID"]);
-                o_Goods = DataType.cShap_GetEntity<Parameters.o_Goods>(商品ID.ToString());
+                o_Goods = biz_Goods.Query_oByID(商品ID.ToString());
 
                 if (o_Goods == null)
                 {
-                    this.lbMsg.SetMessage("工艺设置的商品  不存在 ,商品ID：" + 商品ID);
+                    lb_提示.Text = ("工艺设置的商品  不存在 ,商品ID：" + 商品ID);
                     // A recipe naming goods that no longer exist aborts the whole calculation.
                     Clear_当前数据();
                     return;
@@ -188,13 +187,13 @@ namespace Stock
                 // Goods not tracked in stock draw no batches. A single entry is built with the
                 // goods' own cost price and the unrounded scaled quantity, and its 库存ID is not set
                 // here.
-                if (o_Goods.不计库存 == 1)
+                if (o_Goods.不计算库存 == 1)
                 {
                     list_批次库存 = new List<o_NowLib>();
 
                     o_NowLib = new o_NowLib();
                     o_NowLib.商品ID = 商品ID;
-                    o_NowLib.进价 = o_Goods.进价;
+                    o_NowLib.进价 = o_Goods.默认进价;
                     o_NowLib.数量 = 产品数量 * 加工数量;
 
                     list_批次库存.Add(o_NowLib);
@@ -207,19 +206,19 @@ namespace Stock
                     str_提示 = Parameters.KuCun.库存管理.Get_循环取库存批次(总仓库ID, 商品ID, 当前库存金额, ref list_批次库存);
                     if (str_提示 != "")
                     {
-                        lbMsg.SetMessage(str_提示);
+                        lb_提示.Text = (str_提示);
                         this.dgv_原料.Rows.Clear();
                         return;
                     }
                 }
 
-                AddRow_Dgv_原料(list_批次库存, dr, o_Goods.不计库存 == 1);
+                AddRow_Dgv_原料(list_批次库存, dr, o_Goods.不计算库存 == 1);
             }
 
             dt资料 = ds产品.Tables[0];
-            dt资料.Columns.Add("", Type.GetType(""));
-            dt资料.Columns.Remove("");
-            dt资料.Columns.Add("", Type.GetType(""));
+            dt资料.Columns.Add("进价", Type.GetType("System.Decimal"));
+            dt资料.Columns.Remove("有效期");
+            dt资料.Columns.Add("有效期", Type.GetType("System.DateTime"));
 
             decimal 产品加工数量 = DataType.strToDecimal(this.txt_加工数量.Text);
 
@@ -230,7 +229,7 @@ namespace Stock
                 dr["数量"] = CommFun.To_四舍五入(DataType.strToDecimal(dr["数量"]) * 产品加工数量, 4);
             }
 
-            dgv_产品.redatasource(dt资料);
+            dgv_产品.DataSource = dt资料;
 
             //自动算加工的价格
             btn_计算成本进价_Click(null, null);

@@ -168,7 +168,7 @@ namespace Stock
             string str1 = "  and T.商品ID=" + oNowLib_serial.商品ID.ToString();
             str1 += "  and Zl.仓库ID=" + oNowLib_serial.仓库ID.ToString();
             // Under 个别计价 costing, stock rows must also match the serial's 进价.
-            if (global_Set.str_成本核算 == Type_成本核算.个别计价.ToString())
+            if (global_Set.str_成本核算 == Type_成本核算.个别计价法.ToString())
             {
                 str1 += "  and T.进价=" + oNowLib_serial.进价.ToString();
             }

@@ -286,7 +286,8 @@ namespace Stock
         /// <summary>选择按钮跟在表格最后一行下面</summary>
         private void ReSet_btn_选择商品_position()
         {
-            if (!dgv_Main.Columns["品名"].Visible)
+            // The designer's column setup raises ColumnWidthChanged before the grid has a window; measuring then would create it too early.
+            if (!dgv_Main.IsHandleCreated || dgv_Main.Columns["品名"] == null || !dgv_Main.Columns["品名"].Visible)
             {
                 return;
             }

@@ -1,6 +1,5 @@
 using Common;
 using Frame;
-using RightManage.Modal.Model;
 using System;
 using System.Collections;
 using System.Data;
@@ -99,14 +98,14 @@ namespace Stock
             catch (Exception)
             {
                 cb_ExcelWorkSheet.DataSource = null;
-                SystemCommon.ShowMessage("Excel表格式不正确！功能已停止，您可先把当前Excel方法本地，进行整理后再导入！");
+                MessageBox.Show("Excel表格式不正确！功能已停止，您可先把当前Excel方法本地，进行整理后再导入！");
             }
         }
 
         private ArrayList LoadExcelTableName()
         {
             ArrayList reInfo = new ArrayList();
-            foreach (DataRow dr in SystemCommon.GetExcelSchemaTable(txt_Excel文件路径.Text).Rows)
+            foreach (DataRow dr in CommFun.GetExcelSheetNames(txt_Excel文件路径.Text).Rows)
             {
                 reInfo.Add(dr[2]);
             }
@@ -118,7 +117,7 @@ namespace Stock
             // Doubling any "]" keeps a sheet name that contains "]" inside one bracketed
             // identifier, so the query text stays well formed.
             string strSQL = @"select * from [" + cb_ExcelWorkSheet.Text.Replace("]", "]]") + "]";
-            return SystemCommon.ExecuteDataSetFromExcelFile(strSQL, txt_Excel文件路径.Text);
+            return CommFun.GetExcelSheetContent(strSQL, txt_Excel文件路径.Text);
         }
 
         /// <summary>
@@ -133,7 +132,7 @@ namespace Stock
             {
                 if (!File.Exists(txt_Excel文件路径.Text))
                 {
-                    SystemCommon.ShowMessage("请选择Excel文件路径！");
+                    MessageBox.Show("请选择Excel文件路径！");
                     return false;
                 }
                 if (this.cb_ExcelWorkSheet.SelectedIndex >= 0)
@@ -143,7 +142,7 @@ namespace Stock
                 }
                 else
                 {
-                    SystemCommon.ShowMessage("请选择Excel文件路径！");
+                    MessageBox.Show("请选择Excel文件路径！");
                     return false;
                 }
                 // Blank rows are removed before any later step sees _dt.
@@ -237,7 +236,7 @@ namespace Stock
 
             // The mode is re-read from the ini file on every forward move, after the Excel check
             // has passed.
-            txt_匹配方式.Text = Frame.CCommon.NZ(IniFile.IniReadValue("Excel匹配方式", IniParameters.File_Path, IniParameters.File_Path, ""), "精准匹配商品", "");
+            txt_匹配方式.Text = "商家编码,条码";
             Change_面板(true);
         }
 

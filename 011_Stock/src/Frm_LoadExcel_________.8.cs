@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Parameters;
 using Frame;
-using RightManage;
 using DevComponents.DotNetBar;
-using DataQuery;
 
 namespace Stock
 {
@@ -53,13 +51,6 @@ namespace Stock
 
         #region ==== 构造析初化函数 ====  
 
-        /// <summary>
-        /// 构造函数
-        /// </summary>
-        public Frm_LoadExcel_采购入库商品导入()
-        {
-            InitializeComponent();
-        }
         private void Frm_Import_Excel_Purchase_Load(object sender, EventArgs e)
         {
             // Passing null for sender and args opens the file choice as soon as the dialog loads,

@@ -57,7 +57,8 @@ namespace Stock
 
             // Rows that pass the filter are copied out. Any such row stops the import before the
             // confirmation prompt appears.
-            dtFalse = (System.Data.DataTable)dv.ToTable();
+            // Without a slip type no quantity filter is set, and no row is refused.
+            dtFalse = dv.RowFilter == "" ? null : (System.Data.DataTable)dv.ToTable();
             if (dtFalse != null)
             {
                 if (dtFalse.Rows.Count > 0)
@@ -81,7 +82,7 @@ namespace Stock
                 {
                     // Only rows marked as a single match are taken. Multi-match and unmatched rows
                     // are left out.
-                    if (dgv_Main.Rows[i].Cells["匹配结果"].Value.ToString() != "匹配")
+                    if (Convert.ToString(dgv_Main.Rows[i].Cells["匹配"].Value) != "匹配")
                     {
                         continue;
                     }
@@ -90,34 +91,33 @@ namespace Stock
                     oSoldalixIn = new o_Soldalix_In();
                     // The lookup may return null. That row is then skipped, so the final array can
                     // hold fewer lines than the count shown in the prompt.
-                    oGood = (Parameters.o_Goods)Get匹配商品(dgv_Main.Rows[i].Cells["匹配商品"].Value.ToString());
+                    oGood = biz_Goods.Query_oByID(Convert.ToString(dgv_Main.Rows[i].Cells["商品ID"].Value));
                     if (oGood == null)
                     {
                         continue;
                     }
                     else { }
 
-                    oSoldalixIn.i商品ID = oGood.i商品ID;
-                    // When the cell is empty, d数量 keeps its default value.
+                    oSoldalixIn.商品ID = oGood.商品ID;
+                    // When the cell is empty, 数量 keeps its default value.
                     if (dgv_Main.Rows[i].Cells["数量"].Value != null)
                     {
-                        oSoldalixIn.d数量 = Math.Round(Convert.ToDecimal(dgv_Main.Rows[i].Cells["数量"].Value), 4);
+                        oSoldalixIn.数量 = Math.Round(DataType.strToDecimal(dgv_Main.Rows[i].Cells["数量"].Value), 4);
                     }
                     else { }
 
-                    oSoldalixIn.d单价 = Math.Round(Convert.ToDecimal(dgv_Main.Rows[i].Cells["单价"].Value), 4);
+                    oSoldalixIn.进价 = Math.Round(DataType.strToDecimal(dgv_Main.Rows[i].Cells["进价"].Value), 4);
                     // Amount is computed from the already rounded quantity and price, then rounded
                     // to 2 places. For example, 3.3333 × 1.5 = 4.99995 becomes 5.00.
-                    oSoldalixIn.d金额 = Math.Round(oSoldalixIn.d数量 * oSoldalixIn.d单价, 2);
-                    oSoldalixIn.s批号 = dgv_Main.Rows[i].Cells["批号"].Value == null ? "" : dgv_Main.Rows[i].Cells["批号"].Value.ToString();
-                    oSoldalixIn.i仓库ID = Convert.ToInt32(dgv_Main.Rows[i].Cells["仓库ID"].Value);
+                    oSoldalixIn.金额 = Math.Round(oSoldalixIn.数量 * oSoldalixIn.进价, 2);
+                    oSoldalixIn.批号 = dgv_Main.Rows[i].Cells["批号"].Value == null ? "" : dgv_Main.Rows[i].Cells["批号"].Value.ToString();
 
-                    if (dgv_Main.Rows[i].Cells["生产日期"].Value != null)
+                    if (Convert.ToString(dgv_Main.Rows[i].Cells["有效期"].Value) != "")
                     {
                         // A date that converts to DateTime.MinValue is treated as absent.
-                        if (Convert.ToDateTime(dgv_Main.Rows[i].Cells["生产日期"].Value.ToString()) > DateTime.MinValue)
+                        if (Convert.ToDateTime(dgv_Main.Rows[i].Cells["有效期"].Value.ToString()) > DateTime.MinValue)
                         {
-                            oSoldalixIn.dt生产日期 = Convert.ToDateTime(dgv_Main.Rows[i].Cells["生产日期"].Value.ToString());
+                            oSoldalixIn.有效期 = Convert.ToDateTime(dgv_Main.Rows[i].Cells["有效期"].Value.ToString());
                         }
                         else { }
                     }
@@ -127,7 +127,7 @@ namespace Stock
                     {
                         if (dgv_Main.Rows[i].Cells["备注"].Value.ToString() != "")
                         {
-                            oSoldalixIn.s备注 = dgv_Main.Rows[i].Cells["备注"].Value.ToString();
+                            oSoldalixIn.帐备注 = dgv_Main.Rows[i].Cells["备注"].Value.ToString();
                         }
                         else { }
                     }
@@ -137,7 +137,7 @@ namespace Stock
                     {
                         // Progress uses the raw grid index against the total row count, including
                         // skipped rows.
-                        _frm_进度条.ShowProgress(dgv_Main.Rows.Count, i);
+                        _frm_进度条.AddValue(dgv_Main.Rows.Count, i);
                     }
                     else { }
 
@@ -211,7 +211,7 @@ namespace Stock
             else { }
             if (frm.ShowDialog() == DialogResult.OK)
             {
-                txt_匹配方式.Text = frm.str_商品匹配方式;
+                txt_匹配方式.Text = Frame.CommonX.LoadReg("采购单-Excel导入-商品匹配方式", "", "", "").Replace('|', ',');
             }
             else { }
 

@@ -2,12 +2,8 @@ using Frame;
 using System;
 using System.Collections;
 using System.Data;
-using System.Data.OleDb;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Metro;
-using DevComponents.Editors;
-using DevComponents.Schedule;
 
 namespace Stock
 {
@@ -21,7 +17,7 @@ namespace Stock
 
         private void Frm_LoadExcel_商品资料_Load(object sender, EventArgs e)
         {
-            Galmevan.CRM.Common.GIS.Ares.Controls.CommonFunc.SetDataGridViewStyleSO(this.dgv_Main, false);
+            this.dgv_Main.AutoGenerateColumns = false;
         }
 
         private void btn_选择Excel文件位置_Click(object sender, EventArgs e)
@@ -51,7 +47,7 @@ namespace Stock
         private ArrayList LoadExcelTableName()
         {
             ArrayList al = new ArrayList();
-            foreach (DataRow item in GetTableNames(this.txt_Excel文件路径.Text).Rows)
+            foreach (DataRow item in CommFun.GetExcelSheetNames(this.txt_Excel文件路径.Text).Rows)
             {
                 // The third column of each GetTableNames row is used as the worksheet name.
                 al.Add(item[2]);
@@ -64,7 +60,7 @@ namespace Stock
             // Any "]" is stripped from the sheet name so it cannot close the bracketed table name
             // early.
             string filepath = "select * from [" + cb_ExcelWorkSheet.Text.Replace("]", "") + "] where 1=1";
-            return ExcelHelper.GetDatasetFromExcelFile(filepath, this.txt_Excel文件路径.Text);
+            return CommFun.GetExcelSheetContent(filepath, this.txt_Excel文件路径.Text);
         }
 
         private bool Check_ExcelFile()
@@ -156,11 +152,11 @@ namespace Stock
             {
                 return;
             }
-            txt_匹配方式.Text = "商品编码,二维码";
+            txt_匹配方式.Text = "商家编码,条码";
             // For PayInStockImport only 商品编码 is used for matching.
             if (_PiaoType == "PayInStockImport")
             {
-                txt_匹配方式.Text = txt_匹配方式.Text.Replace(",二维码", "");
+                txt_匹配方式.Text = txt_匹配方式.Text.Replace(",条码", "");
             }
             Change_面板(true);
         }

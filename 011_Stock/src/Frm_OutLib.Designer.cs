@@ -459,7 +459,7 @@ namespace Stock
             // 
             this.dgvToolButton_草稿单.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_草稿单.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton_草稿单.MainControl = this.dgv_草稿;
+            this.dgvToolButton_草稿单.dgv_Using = this.dgv_草稿;
             this.dgvToolButton_草稿单.Location = new System.Drawing.Point(357, 19);
             this.dgvToolButton_草稿单.Name = "dgvToolButton_草稿单";
             this.dgvToolButton_草稿单.Size = new System.Drawing.Size(10, 10);
@@ -770,7 +770,7 @@ namespace Stock
             // 
             this.dgvToolButton_审核.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_审核.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton_审核.MainControl = this.dgv_审核;
+            this.dgvToolButton_审核.dgv_Using = this.dgv_审核;
             this.dgvToolButton_审核.Location = new System.Drawing.Point(352, 17);
             this.dgvToolButton_审核.Name = "dgvToolButton_审核";
             this.dgvToolButton_审核.Size = new System.Drawing.Size(10, 10);

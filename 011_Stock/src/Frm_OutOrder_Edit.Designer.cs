@@ -324,18 +324,15 @@ namespace Stock {
             this.dgvToolButton_表格设置.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_表格设置.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvToolButton_表格设置.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.dgvToolButton_表格设置.Dgv = this.dgv_Main;
-            this.dgvToolButton_表格设置.Frm = null;
-            this.dgvToolButton_表格设置.IsSaveSetting = true;
+            this.dgvToolButton_表格设置.dgv_Using = this.dgv_Main;
+            this.dgvToolButton_表格设置.is_保存 = true;
             this.dgvToolButton_表格设置.Location = new System.Drawing.Point(784, 21);
-            this.dgvToolButton_表格设置.MenuDirection = System.Windows.Forms.ToolStripDropDownDirection.Default;
+            this.dgvToolButton_表格设置.menuLocation = System.Windows.Forms.ToolStripDropDownDirection.Default;
             this.dgvToolButton_表格设置.Name = "dgvToolButton_表格设置";
-            this.dgvToolButton_表格设置.SaveName = "Frm_OutOrder_Edit";
             this.dgvToolButton_表格设置.Size = new System.Drawing.Size(105, 23);
             this.dgvToolButton_表格设置.TabIndex = 49;
             this.dgvToolButton_表格设置.Text = "表格设置";
             this.dgvToolButton_表格设置.Tooltip = "";
-            this.dgvToolButton_表格设置.ValueText = "";
             // 
             // dgv_Main
             // 
@@ -939,17 +936,14 @@ namespace Stock {
             // 
             // txt_单据号
             // 
-            this.txt_单据号.AllowDecimal = true;
-            this.txt_单据号.AllowLetter = true;
             this.txt_单据号.AllowNegative = true;
-            this.txt_单据号.AllowNumber = true;
             this.txt_单据号.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txt_单据号.Border.Class = "TextBoxBorder";
             this.txt_单据号.DecimalPlaces = 0;
             this.txt_单据号.FocusHighlightEnabled = true;
             this.txt_单据号.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_单据号.InputCharControl = Frame.TextNumBox.enum_字符输入控制.大写;
-            this.txt_单据号.InputType = Frame.TextNumBox.enumInputType.数字加字母;
+            this.txt_单据号.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_单据号.InputType = Frame.TextNumBox.enumInputType.字母与数字的结合;
             this.txt_单据号.Location = new System.Drawing.Point(346, 37);
             this.txt_单据号.MaxLength = 20;
             this.txt_单据号.Name = "txt_单据号";
@@ -988,7 +982,6 @@ namespace Stock {
             // 
             this.dtp_交货日期.IsPopupCalendarOpen = false;
             this.dtp_交货日期.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.dtp_交货日期.BackColor = System.Drawing.Color.Transparent;
             this.dtp_交货日期.BackgroundStyle.BackColor = System.Drawing.Color.White;
             this.dtp_交货日期.BackgroundStyle.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.dtp_交货日期.BackgroundStyle.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(255)))));
@@ -1054,18 +1047,14 @@ namespace Stock {
             // cb_业务员
             // 
             this.cb_业务员.AddEmptyItem = false;
-            this.cb_业务员.AllowDelete = true;
-            this.cb_业务员.AllowEdit = true;
-            this.cb_业务员.AllowFilter = true;
             this.cb_业务员.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_业务员.ContentType = Common.EnumContentType.Name;
+            this.cb_业务员.ContentType = Common.EnumContentType.EmployeeName;
             this.cb_业务员.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_业务员.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_业务员.FormattingEnabled = true;
             this.cb_业务员.ItemHeight = 17;
             this.cb_业务员.Location = new System.Drawing.Point(518, 37);
             this.cb_业务员.Name = "cb_业务员";
-            this.cb_业务员.Prompt = "业务员:";
             this.cb_业务员.Size = new System.Drawing.Size(75, 23);
             this.cb_业务员.TabIndex = 4;
             this.cb_业务员.TabStop = false;
@@ -1093,7 +1082,6 @@ namespace Stock {
             // 
             this.dtp_日期.IsPopupCalendarOpen = false;
             this.dtp_日期.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.dtp_日期.BackColor = System.Drawing.Color.Transparent;
             this.dtp_日期.BackgroundStyle.BackColor = System.Drawing.Color.White;
             this.dtp_日期.BackgroundStyle.Border = DevComponents.DotNetBar.eStyleBorderType.Solid;
             this.dtp_日期.BackgroundStyle.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(255)))));
@@ -1252,19 +1240,16 @@ namespace Stock {
             this.btn_小资料.BackColor = System.Drawing.Color.White;
             this.btn_小资料.Location = new System.Drawing.Point(460, 8);
             this.btn_小资料.Name = "btn_小资料";
-            this.btn_小资料.BaseControl = this.cb_备注;
-            this.btn_小资料.IconType = Common.Small_Class.XiaoZiLiao_64;
+            this.btn_小资料.Set_绑定MyComboBox = this.cb_备注;
+            this.btn_小资料.Set_资料分类 = Common.Small_Class.摘要_销售;
             this.btn_小资料.Size = new System.Drawing.Size(28, 23);
             this.btn_小资料.TabIndex = 79;
             // 
             // cb_备注
             // 
             this.cb_备注.AddEmptyItem = false;
-            this.cb_备注.AllowDelete = true;
-            this.cb_备注.AllowEdit = true;
-            this.cb_备注.AllowFilter = true;
             this.cb_备注.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_备注.ContentType = Common.EnumContentType.Remark;
+            this.cb_备注.ContentType = Common.EnumContentType.SmallDoc;
             this.cb_备注.DisplayMember = "备注";
             this.cb_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_备注.FormattingEnabled = true;
@@ -1272,7 +1257,6 @@ namespace Stock {
             this.cb_备注.Location = new System.Drawing.Point(60, 9);
             this.cb_备注.MaxLength = 80;
             this.cb_备注.Name = "cb_备注";
-            this.cb_备注.Prompt = "备注:";
             this.cb_备注.Size = new System.Drawing.Size(396, 23);
             this.cb_备注.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_备注.TabIndex = 78;

@@ -5,19 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Frame;
 using Frame.MyControls;
-using Frame.AccountInterface;
-using Frame.Controller.Broker;
-using Frame.Controller.qfController;
-using Frame.Controller.UIController;
-using Frame.Controller.UserController;
-using Frame.Controller.UserController.RTable;
-using Frame.Imp;
-using Frame.IServer;
-using Frame.Model.FIT_Table;
 using Parameters;
-using Stock.Print;
-using Stock.Print.Stock;
-using Frame.Model.Table;
 using Common;
 
 namespace Stock
@@ -401,30 +389,23 @@ namespace Stock
             // 
             this.dgvToolButton2.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton2.AutoOpenCustomListSetting = false;
             this.dgvToolButton2.AutoSize = true;
-            this.dgvToolButton2.Broker = null;
-            this.dgvToolButton2.Dgv = this.dgv_加工记录;
+            this.dgvToolButton2.dgv_Using = this.dgv_加工记录;
             this.dgvToolButton2.Dock = System.Windows.Forms.DockStyle.None;
             this.dgvToolButton2.Location = new System.Drawing.Point(949, 481);
             this.dgvToolButton2.Name = "dgvToolButton2";
-            this.dgvToolButton2.ParametersOperation = null;
-            this.dgvToolButton2.PropertyObj = null;
-            this.dgvToolButton2.QfController = null;
-            this.dgvToolButton2.Quote = null;
             this.dgvToolButton2.Size = new System.Drawing.Size(75, 24);
             this.dgvToolButton2.TabIndex = 85;
-            this.dgvToolButton2.WndForm = null;
             // 
             // dtp_日期
             // 
             this.dtp_日期.BackColor = System.Drawing.Color.Transparent;
-            this.dtp_日期.EndDate = new System.DateTime(2010, 5, 1, 9, 0, 5, 403);
+            this.dtp_日期._EndDate = new System.DateTime(2010, 5, 1, 9, 0, 5, 403);
             this.dtp_日期.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.dtp_日期.Location = new System.Drawing.Point(47, 18);
             this.dtp_日期.Name = "dtp_日期";
             this.dtp_日期.Size = new System.Drawing.Size(320, 23);
-            this.dtp_日期.StartDate = new System.DateTime(2010, 5, 1, 0, 0, 0, 0);
+            this.dtp_日期._BeginDate = new System.DateTime(2010, 5, 1, 0, 0, 0, 0);
             this.dtp_日期.TabIndex = 50;
             // 
             // btn_查找
@@ -731,39 +712,25 @@ namespace Stock
             // 
             this.dgvToolButton_单窗口.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_单窗口.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton_单窗口.AutoOpenCustomListSetting = false;
             this.dgvToolButton_单窗口.AutoSize = true;
-            this.dgvToolButton_单窗口.Broker = null;
-            this.dgvToolButton_单窗口.Dgv = this.dgv_main;
+            this.dgvToolButton_单窗口.dgv_Using = this.dgv_main;
             this.dgvToolButton_单窗口.Dock = System.Windows.Forms.DockStyle.None;
             this.dgvToolButton_单窗口.Location = new System.Drawing.Point(789, 6);
             this.dgvToolButton_单窗口.Name = "dgvToolButton_单窗口";
-            this.dgvToolButton_单窗口.ParametersOperation = null;
-            this.dgvToolButton_单窗口.PropertyObj = null;
-            this.dgvToolButton_单窗口.QfController = null;
-            this.dgvToolButton_单窗口.Quote = null;
             this.dgvToolButton_单窗口.Size = new System.Drawing.Size(75, 23);
             this.dgvToolButton_单窗口.TabIndex = 46;
-            this.dgvToolButton_单窗口.WndForm = null;
             // 
             // dgvToolButton_双窗口
             // 
             this.dgvToolButton_双窗口.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_双窗口.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgvToolButton_双窗口.AutoOpenCustomListSetting = false;
             this.dgvToolButton_双窗口.AutoSize = true;
-            this.dgvToolButton_双窗口.Broker = null;
-            this.dgvToolButton_双窗口.Dgv = this.dgv_双窗口;
+            this.dgvToolButton_双窗口.dgv_Using = this.dgv_双窗口;
             this.dgvToolButton_双窗口.Dock = System.Windows.Forms.DockStyle.None;
             this.dgvToolButton_双窗口.Location = new System.Drawing.Point(789, 6);
             this.dgvToolButton_双窗口.Name = "dgvToolButton_双窗口";
-            this.dgvToolButton_双窗口.ParametersOperation = null;
-            this.dgvToolButton_双窗口.PropertyObj = null;
-            this.dgvToolButton_双窗口.QfController = null;
-            this.dgvToolButton_双窗口.Quote = null;
             this.dgvToolButton_双窗口.Size = new System.Drawing.Size(75, 23);
             this.dgvToolButton_双窗口.TabIndex = 55;
-            this.dgvToolButton_双窗口.WndForm = null;
             // 
             // label1
             // 
@@ -834,8 +801,8 @@ namespace Stock
             // 
             // 
             this.txt_品名.Border.Class = "TextBoxBorder";
-            this.txt_品名.ImeMode = Frame.TextNumBox.enum_字符输入控制.允许字母;
-            this.txt_品名.InputType = Frame.TextNumBox.enumInputType.默认;
+            this.txt_品名.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不限制;
+            this.txt_品名.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_品名.Location = new System.Drawing.Point(75, 3);
             this.txt_品名.Name = "txt_品名";
             this.txt_品名.Size = new System.Drawing.Size(121, 23);

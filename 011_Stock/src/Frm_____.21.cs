@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Common;
 using System.Drawing.Printing;
-using DataQuery;
 using Parameters;
 
 namespace Stock
@@ -31,9 +30,9 @@ namespace Stock
             Color TmpColor = Color.White;
             foreach (System.Windows.Forms.DataGridViewRow dri in this.dgv_加工记录.Rows)
             {
-                 if (Convert.ToInt32(dri.Cells["加工日期天"].Value) != 临时日期)
+                 if (Convert.ToDateTime(dri.Cells["日期"].Value).Day != 临时日期)
                  {
-                     临时日期 = Convert.ToInt32(dri.Cells["加工日期天"].Value);
+                     临时日期 = Convert.ToDateTime(dri.Cells["日期"].Value).Day;
                      if (TmpColor == Color.Snow)
                      {
                          TmpColor = Color.White;
@@ -43,7 +42,7 @@ namespace Stock
                          TmpColor = Color.Snow;
                      }
                  }
-                 if (Convert.ToInt32(dri.Cells["加工日期天"].Value) == 临时日期)
+                 if (Convert.ToDateTime(dri.Cells["日期"].Value).Day == 临时日期)
                  {
                      dri.DefaultCellStyle.BackColor = TmpColor;
                  }
@@ -127,71 +126,6 @@ namespace Stock
                 }
             }
 
-        }
-        #endregion
-        #region 清数组
-        /// <summary>
-        /// Required before gathering because Set_赋值_数组 appends; otherwise values from the previous
-        /// grid row would carry over.
-        /// </summary>
-        private void Clear_数组()
-        {
-            for (int i = 0; i < 2; i++)
-            {
-                for (int j = 0; j < 8; j++)
-                {
-                    this.Array_明细[i, j] = "";
-                }
-            }
-        }
-        #endregion
-        #region 赋数组
-        /// <summary>
-        /// Appends one detail row to slot row Int_一维 (0 or 1). From the second call on, the
-        /// StrArr[395] separator goes into all eight slots, so the pieces at each position stay
-        /// aligned. Call Clear_数组 before the first call for a grid row.
-        /// </summary>
-        private void Set_赋值_数组(int Int_一维, System.Data.DataRow dr)
-        {
-            if (Array_明细[Int_一维, 0] != "")
-            {
-                for (int i = 0; i < 8; i++)
-                {
-                    Array_明细[Int_一维, i] += Public_Paremeters.StrArr[395];
-                }
-            }
-
-            Array_明细[Int_一维, 0] += dr[Public_Paremeters.StrArr[409]].ToString();
-            Array_明细[Int_一维, 1] += dr[Public_Paremeters.StrArr[398]].ToString();
-            Array_明细[Int_一维, 2] += dr[Public_Paremeters.StrArr[397]].ToString();
-            // Convert.ToDecimal throws on a DBNull or non-numeric value, so these two fields must
-            // be filled.
-            Array_明细[Int_一维, 3] += Convert.ToDecimal(dr[Public_Paremeters.StrArr[396]]).ToString(Public_Paremeters.StrArr[64]);
-            Array_明细[Int_一维, 4] += Convert.ToDecimal(dr[Public_Paremeters.StrArr[399]]).ToString(Public_Paremeters.StrArr[64]);
-            Array_明细[Int_一维, 5] += dr[Public_Paremeters.StrArr[394]].ToString();
-            Array_明细[Int_一维, 6] += dr[Public_Paremeters.StrArr[400]].ToString();
-            Array_明细[Int_一维, 7] += dr[Public_Paremeters.StrArr[401]].ToString();
-        }
-        #endregion
-        #region 赋值Dgv
-        private void Set_赋值_Dgv(DataGridViewRow dgvr)
-        {
-            dgvr.Cells[Public_Paremeters.StrArr[404]].Value = Array_明细[0, 0];
-            dgvr.Cells[Public_Paremeters.StrArr[400]].Value = Array_明细[0, 1];
-            dgvr.Cells[Public_Paremeters.StrArr[398]].Value = Array_明细[0, 2];
-            dgvr.Cells[Public_Paremeters.StrArr[405]].Value = Array_明细[0, 3];
-            dgvr.Cells[Public_Paremeters.StrArr[396]].Value = Array_明细[0, 4];
-            dgvr.Cells[Public_Paremeters.StrArr[407]].Value = Array_明细[0, 5];
-            dgvr.Cells[Public_Paremeters.StrArr[406]].Value = Array_明细[0, 6];
-            dgvr.Cells[Public_Paremeters.StrArr[410]].Value = Array_明细[0, 7];
-            dgvr.Cells[Public_Paremeters.StrArr[399]].Value = Array_明细[1, 0];
-            dgvr.Cells[Public_Paremeters.StrArr[402]].Value = Array_明细[1, 1];
-            dgvr.Cells[Public_Paremeters.StrArr[397]].Value = Array_明细[1, 2];
-            dgvr.Cells[Public_Paremeters.StrArr[411]].Value = Array_明细[1, 3];
-            dgvr.Cells[Public_Paremeters.StrArr[403]].Value = Array_明细[1, 4];
-            dgvr.Cells[Public_Paremeters.StrArr[412]].Value = Array_明细[1, 5];
-            dgvr.Cells[Public_Paremeters.StrArr[406]].Value = Array_明细[0, 6];
-            dgvr.Cells[Public_Paremeters.StrArr[408]].Value = Array_明细[1, 7];
         }
         #endregion
         #region 切换按钮

@@ -94,15 +94,15 @@ namespace Stock
             dgv_票明细.AutoGenerateColumns = false;
             // The start is cut to midnight one month back by formatting the date only and
             // appending 00:00:00. The end is the current moment.
-            dtp_日期.DateTimeFrom = DateTime.Parse(DateTime.Now.AddMonths(-1).ToString(frmBaseForm_Db.dateOnlyFormatString) + " 00:00:00");
-            dtp_日期.DateTimeTo = DateTime.Now;
+            dtp_日期._BeginDate = DateTime.Now.Date.AddMonths(-1);
+            dtp_日期._EndDate = DateTime.Now;
             // The purchase price columns are shown only with this right. Without it, both price
             // columns and their tool-strip entry are hidden.
-            _IsHave_进价利润查看权 = Parameters.biz_Right.SQL数据库操作.GetRight(Parameters.biz_Right.os_NowOperatorRights, Parameters.biz_Right.o.权限_转换, Parameters.biz_Right.o.权限名_修改进价);
+            _IsHave_进价利润查看权 = CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "销售管理", "进价利润查看");
             // Without this right, the edit button is hidden.
-            _IsHave_商品资料 = Parameters.biz_Right.SQL数据库操作.GetRight(Parameters.biz_Right.os_NowOperatorRights, Parameters.biz_Right.o.权限_调拨, Parameters.biz_Right.o.权限名_基础资料);
+            _IsHave_商品资料 = CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "商品管理", "修改");
 
-            GoodsTypeTree.Init();
+            GoodsTypeTree.Refresh_Tree();
 
             RefreshData();
             // These indices assume the six 前 columns start at column 5 and the six 后 columns at
@@ -114,7 +114,6 @@ namespace Stock
             {
                 dgv_票明细.Columns[前进价.Name].Visible = false;
                 dgv_票明细.Columns[后进价.Name].Visible = false;
-                dgvToolButton2.SetToolStripButton("进价");
             }
             if (_IsHave_商品资料 == false)
             {
@@ -124,7 +123,7 @@ namespace Stock
 
         void RefreshData()
         {
-            string sql = "";
+            string str_分类编号 = "";
 
             o_GoodsType oTyep = null;
             // The root node (level 0) and untagged nodes apply no category filter, so all goods
@@ -132,34 +131,19 @@ namespace Stock
             if (GoodsTypeTree.SelectedNode != null && GoodsTypeTree.SelectedNode.Level != 0 && GoodsTypeTree.SelectedNode.Tag != null)
             {
                 oTyep = (o_GoodsType)GoodsTypeTree.SelectedNode.Tag;
-                // A prefix match on the full category name also takes in every subcategory under
+                // A prefix match on the category code also takes in every subcategory under
                 // the chosen one.
-                if (oTyep.ID > 0)//不传入品类则显示所有商品 
-                    sql += " and " + o_Goods.__分类全称 + " like '" + Convert.ToString(oTyep.TypeFullName).Replace("'", "''") + "%'";
+                if (oTyep.分类ID > 0)//不传入品类则显示所有商品 
+                    str_分类编号 = oTyep.分类编号;
             }
 
-            if (txt_品名或编码.Text.Trim() != "")
-            {
-                // Single quotes are doubled because the text is concatenated straight into the SQL
-                // condition.
-                string sKey = txt_品名或编码.Text.Trim().Replace("'", "''");
-                sql = sql + " and (" + o_Goods.__编码 + " like '%" + sKey + "%' or " + o_Goods.__品名 + " like '%" + sKey + "%')";
-            }
-
-            if (chk_只显示有上下级单位的.Checked)
-                sql += " and " + o_Goods.__转换比例 + "!=0"; //过滤转换比例为零的 
-            // The ordering must come last, since each filter above appends an " and ..." clause
-            // before it.
-            sql += " order by " + o_Goods.__编码;
-
-            DataSet ds = (DataSet)new db_Goods().GetMultiGoodsMassage(sql);
+            DataSet ds = get_商品列表(str_分类编号, txt_品名或编码.Text.Trim(), chk_只显示有上下级单位的.Checked);
             // With no result, the grid and total are cleared, but the tool button still runs so
             // the grid view stays consistent.
             if (ds == null)
             {
                 dgv_Main.DataSource = null;
                 txt_合计.Text = "";
-                dgvToolButton1.WhenClickToolStripItem();
                 return;
             }
 
@@ -182,13 +166,12 @@ namespace Stock
                     row.Cells[转换比例.Name].Value = "1" + sUnit + "=" + dcRelation.ToString("0.##") + sSubUnit;
             }
             txt_合计.Text = "商品数量:" + ds.Tables[0].Rows.Count.ToString();
-            txt_合计.Text = txt_合计.Text + "  库存合计:" + frmBaseForm_Db.GetMatchCountSum(dgv_Main, 库存数量.Name, "").ToString();
+            txt_合计.Text = txt_合计.Text + "  库存合计:" + Convert.ToDecimal(ds.Tables[0].Compute("sum(" + 库存数量.Name + ")", "")).ToString("0.##");
 
             // Reselects the row of the goods just edited or split, then clears the id so that tree
             // or search refreshes do not jump back to it.
-            dgv_Main.RefreshDataSourceByRowValue(商品ID.Name, _商品ID.ToString());
+            select_商品行(_商品ID);
             _商品ID = 0;
-            dgvToolButton1.WhenClickToolStripItem();
         }
 
         private void btn_修改_Click(object sender, EventArgs e)
@@ -202,10 +185,10 @@ namespace Stock
             // The id is stored before the dialog opens so the same row can be reselected after the
             // refresh.
             _商品ID = int.Parse(sId);
-            o_Goods oGoods = (o_Goods)db_Goods.GetObject(sId);
+            o_Goods oGoods = biz_Goods.Query_oByID(sId);
             if (oGoods == null)
             {
-                frmBaseForm_Drawing.MessBox("当前商品已经不存在");
+                MessageBox.Show("当前商品已经不存在");
                 return;
             }
 
@@ -279,17 +262,17 @@ namespace Stock
             // from the grid as of the last refresh.
             if (Frame.global_Set.Allow产生负库存 == false && dc库存 == 0)
             {
-                frmBaseForm_Drawing.MessBox("当前商品库存为零");
+                MessageBox.Show("当前商品库存为零");
                 return;
             }
 
             // The goods are reloaded by id, so goods deleted since the last refresh are reported
             // instead of opened.
-            o_Goods oGoods = (o_Goods)db_Goods.GetObject(iId.ToString());
+            o_Goods oGoods = biz_Goods.Query_oByID(iId.ToString());
 
             if (oGoods == null)
             {
-                frmBaseForm_Drawing.MessBox("当前商品已经不存在");
+                MessageBox.Show("当前商品已经不存在");
                 return;
             }
             Common.FrmD_拆分 fm = new Common.FrmD_拆分();

@@ -58,11 +58,11 @@ namespace Stock
             string _工艺 = null;
             if (fla0)
             {
-                _工艺 = dgv_main.CurrentRow.Cells[""].Value.ToString();
+                _工艺 = dgv_main.CurrentRow.Cells["工艺ID"].Value.ToString();
             }
             else
             {
-                _工艺 = dgv_双窗口.CurrentRow.Cells[""].Value.ToString();
+                _工艺 = dgv_双窗口.CurrentRow.Cells["工艺ID_双窗口"].Value.ToString();
             }
 
 
@@ -114,9 +114,9 @@ namespace Stock
             if (chk_批量删除.Checked == false)
             {
                 if (fla0)
-                    _工艺ID = dgv_main.CurrentRow.Cells[""].Value.ToString();
+                    _工艺ID = dgv_main.CurrentRow.Cells["工艺ID"].Value.ToString();
                 else
-                    _工艺ID = dgv_双窗口.CurrentRow.Cells[""].Value.ToString();
+                    _工艺ID = dgv_双窗口.CurrentRow.Cells["工艺ID_双窗口"].Value.ToString();
                 if (MessageBox.Show("", "", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Cancel)
                     return;
                 // An empty return means success. Any other text is the error message, and the grid
@@ -137,9 +137,9 @@ namespace Stock
                     if (dgv_main.Rows[i].Selected == false)
                         continue;
                     if (fla0)
-                        _工艺ID = dgv_main.Rows[i].Cells[""].Value.ToString();
+                        _工艺ID = dgv_main.Rows[i].Cells["工艺ID"].Value.ToString();
                     else
-                        _工艺ID = dgv_双窗口.Rows[i].Cells[""].Value.ToString();
+                        _工艺ID = dgv_双窗口.Rows[i].Cells["工艺ID_双窗口"].Value.ToString();
                     // Each ID is deleted in its own transaction. A failure does not stop the loop,
                     // so earlier deletions stay committed while error texts are appended.
                     string _str_错误 = Delete_工艺(_工艺ID);
@@ -147,7 +147,7 @@ namespace Stock
                     {
                         string[] _str_返回值s = new string[5];
                         _str_返回值s[0] = _str_返回值;
-                        _str_返回值s[1] = dgv_main.Rows[i].Cells[""].Value.ToString();
+                        _str_返回值s[1] = dgv_main.Rows[i].Cells["工艺ID"].Value.ToString();
                         _str_返回值s[2] = "";
                         _str_返回值s[3] = _str_错误;
                         _str_返回值s[4] = "";
@@ -181,7 +181,7 @@ namespace Stock
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private string Delete_工艺(string _工艺ID)
         {
-            base_db.dbFunction.开启事务();
+            base_db.dbFunction.BeginTransaction();
             try
             {
                 if (new db_GongYi_Detail().Delete_工艺详解(_工艺ID) == false)
@@ -192,7 +192,7 @@ namespace Stock
                 {
                     if (db_GongYi.Delete_工艺(_工艺ID) == true)
                     {
-                        base_db.dbFunction.提交事务();
+                        base_db.dbFunction.Commit();
                         return "";
                     }
                     throw new Exception("");
@@ -200,8 +200,8 @@ namespace Stock
             }
             catch (Exception e)
             {
-                base_db.dbFunction.回滚事务(e);
-                return Exception_Solve.Solve(e);
+                base_db.dbFunction.RollBack(e);
+                return e.Message;
             }
         }
 
@@ -218,24 +218,24 @@ namespace Stock
                     return;
                 // An empty ID is rejected here because Convert.ToInt32 would throw on an empty
                 // string.
-                if (dgv_main.CurrentRow.Cells[""].Value.ToString() == "")
+                if (dgv_main.CurrentRow.Cells["工艺ID"].Value.ToString() == "")
                 {
                     MessageBox.Show("");
                     return;
                 }
-                _工艺 = dgv_main.CurrentRow.Cells[""].Value.ToString();
+                _工艺 = dgv_main.CurrentRow.Cells["工艺ID"].Value.ToString();
             }
             else
             {
                 if (dgv_双窗口.CurrentRow == null)
                     return;
-                if (dgv_双窗口.CurrentRow.Cells[""].Value.ToString() == "")
+                if (dgv_双窗口.CurrentRow.Cells["工艺ID_双窗口"].Value.ToString() == "")
                 {
                     MessageBox.Show("");
                     return;
                 }
                 refreshDgv_工艺模板();
-                _工艺 = dgv_双窗口.CurrentRow.Cells[""].Value.ToString();
+                _工艺 = dgv_双窗口.CurrentRow.Cells["工艺ID_双窗口"].Value.ToString();
             }
 
             FrmD_加工 PS = new FrmD_加工();

@@ -722,6 +722,7 @@ namespace DevComponents.DotNetBar
     {
         public Color TabBackground { get; set; }
         public Color TabBackground2 { get; set; }
+        public Color TabBorder { get; set; }
         public BackgroundColorBlendCollection TabItemBackgroundColorBlend { get; } = new BackgroundColorBlendCollection();
         public BackgroundColorBlendCollection TabItemHotBackgroundColorBlend { get; } = new BackgroundColorBlendCollection();
         public BackgroundColorBlendCollection TabItemSelectedBackgroundColorBlend { get; } = new BackgroundColorBlendCollection();

@@ -187,6 +187,8 @@ namespace grproLib
         IGRStaticBox AsStaticBox { get; }
         IGRSubReport AsSubReport { get; }
         GridppChart AsChart { get; }
+        double Height { get; set; }
+        double Width { get; set; }
     }
 
     internal class GRControl : IGRControl
@@ -197,6 +199,8 @@ namespace grproLib
         public IGRStaticBox AsStaticBox => StaticBox;
         public IGRSubReport AsSubReport => subReport;
         public GridppChart AsChart => chart;
+        public double Height { get; set; }
+        public double Width { get; set; }
     }
 
     /// <summary>A section of the report; its height is kept.</summary>
@@ -261,8 +265,10 @@ namespace grdesLib
 namespace AxgrproLib
 {
     /// <summary>Report viewer control: shows nothing; starting it runs the report's data fetch.</summary>
-    public class AxGRDisplayViewer : Control
+    public class AxGRDisplayViewer : Control, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { SuspendLayout(); }
+        public void EndInit() { ResumeLayout(true); }
         public AxHost.State OcxState { get; set; }
         public grproLib.IGridppReport Report { get; set; }
         public bool ResizeToFit { get; set; }

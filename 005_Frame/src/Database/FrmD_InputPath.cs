@@ -10,6 +10,11 @@ namespace Frame.Database
     {
         private System.ComponentModel.IContainer components = null;
 
+        public FrmD_InputPath()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

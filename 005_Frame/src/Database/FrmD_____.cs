@@ -14,6 +14,11 @@ namespace Frame.Database
 
         private System.ComponentModel.IContainer components = null;
 
+        public FrmD_修改密码()
+        {
+            InitializeComponent();
+        }
+
         #region 组件设计器生成的方法
         /// <summary>
         /// 设计器支持所需的方法 - 不要

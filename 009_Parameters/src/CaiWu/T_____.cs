@@ -57,7 +57,7 @@ namespace Parameters.CaiWu
                         o_in.欠款额 = o_in.欠款额 - stru_temp.付款额 - stru_temp.优惠额;
 
                         //更新票信息
-                        if (!biz_Piao_In.Modify(o_in, "付款"))
+                        if (!biz_Piao_In.Modify(o_in, "付款额,优惠额,欠款额"))
                             throw new Exception("更新失败！");
 
 
@@ -75,9 +75,9 @@ namespace Parameters.CaiWu
                     throw new Exception("没有付款明细！");
                 #endregion
 
-                // The text always carries the amount and discount; the prepayment part is added
-                // only when prepayment is used.
-                strSQL_update = "供应商余额已不满足本次使用金额" + stru_收款信息.金额.ToString() + "优惠金额:" + stru_收款信息.优惠额.ToString();
+                // The payment and its discount come off the supplier's payable (应付额); the
+                // prepayment is lowered only when it is used.
+                strSQL_update = "应付额=应付额-" + stru_收款信息.金额.ToString() + "-" + stru_收款信息.优惠额.ToString();
                 if (stru_收款信息.使用预付款)
                 {
                     // This check runs after the invoices are updated; a failure here rolls those
@@ -85,7 +85,7 @@ namespace Parameters.CaiWu
                     strCheckMsg = Parameters.ZiLiao.供应商.Check_供应商预付款满足使用(stru_收款信息.顾客或供应商ID.ToString(), stru_收款信息.金额);
                     if (strCheckMsg != "")
                         throw new Frame.NoSendMessageException(strCheckMsg);
-                    strSQL_update = strSQL_update + "使用预付款:" + stru_收款信息.金额.ToString();
+                    strSQL_update = strSQL_update + ",预付款=预付款-" + stru_收款信息.金额.ToString();
                 }
                 if (!biz_Supplier.Update_供应商(strSQL_update, stru_收款信息.顾客或供应商ID.ToString()))
                     throw new Exception("更新供应商余额失败！");

@@ -80,7 +80,7 @@ namespace Parameters.CaiWu
 
                 //余额
                 opiaoin.欠款额 = opiaoin.欠款额 - strusingle.付款额-strusingle.优惠额;
-                if (biz_Piao_Out.Modify(opiaoin, opiaoin.票状态) == false)
+                if (biz_Piao_Out.Modify(opiaoin, "收款额,优惠额,欠款额") == false)
                     throw new Exception("修改票的余额失败！");
 
                 //记录明细
@@ -95,7 +95,8 @@ namespace Parameters.CaiWu
             }
             #endregion
 
-            strSet = "<更新字段1>" + oyingsf_rec.金额.ToString() + "<更新字段2>" + oyingsf_rec.优惠额.ToString();
+            // The payment and its discount come off the customer's receivable (应收额).
+            strSet = "应收额=应收额-" + oyingsf_rec.金额.ToString() + "-" + oyingsf_rec.优惠额.ToString();
 
             #region 判断是否使用预付款 资金使用
             //预付款使用
@@ -106,7 +107,7 @@ namespace Parameters.CaiWu
                 {
                     throw new Exception(strMsg);
                 }
-                strSet = strSet + "余预收款=余预收款-" + oyingsf_rec.金额.ToString();
+                strSet = strSet + ",预收款=预收款-" + oyingsf_rec.金额.ToString();
             }
             #endregion
             if (biz_Customer.Update_顾客(strSet, stru_付款信息.顾客或供应商ID.ToString()) == false)
