@@ -414,6 +414,10 @@ namespace Finance
             this.dgv_His.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.班组ID_历史交接班记录, this.交班时间, this.交班操作员, this.接班操作员, this.收款金额, this.交班金额, this.备注_历史交接班记录 });
             this.dgvToolButton2.dgv_Using = this.dgv_票;
             this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
+            this.btn_历史交接班记录.Click += new System.EventHandler(this.btn_历史交接班记录_Click);
+            this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_备注_KeyDown);
+            this.Load += new System.EventHandler(this.Frm_EndWord_Load);
             // 
             // Frm_EndWord
             // 

@@ -143,7 +143,7 @@ namespace Finance
 
                 if (Query_资产查询.getWhere() != "")
                 {
-                    final = final + " and " + Query_资产查询.getWhere();
+                    final = final + Query_资产查询.getWhere();
                 }
             }
             else
@@ -180,7 +180,7 @@ namespace Finance
 
                 if (Query_经营查询.getWhere() != "")
                 {
-                    final = final + " and " + Query_经营查询.getWhere();
+                    final = final + Query_经营查询.getWhere();
                 }
             }
 

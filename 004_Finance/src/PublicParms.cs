@@ -34,14 +34,15 @@ namespace Finance
     }
 
     /// <summary>
-    /// The picture of an item type, looked up by the type's name in Common's resources (null when
-    /// there is none).
+    /// The picture of an item type, looked up by the type's name in Common's resources. The item
+    /// pictures are not in the recovered sources: a type Common has no picture for gets a blank
+    /// one, as the parts' image stand-ins answer (Frm_FinanceRecord adds them to its image list).
     /// </summary>
     internal static class Bitmaps
     {
         public static System.Drawing.Image GetImageByType(string sType)
         {
-            return Common.CommonBiz.GetImageResource(sType);
+            return Common.CommonBiz.GetImageResource(sType) ?? new System.Drawing.Bitmap(32, 32);
         }
     }
 }

@@ -1290,5 +1290,24 @@ where 已作废 = 0 " + cond.Replace("报账日期", "substr(费用记录.日期
         }
 
         #endregion
+
+        /// <summary>
+        /// 近 int_天数 天审核过的采购入库进价(智能采购计划): 条码(商品ID), 进价, 日期, 供应商, 新的在前; str_状态 为 "有效" 时不含草稿票
+        /// </summary>
+        public DataSet Get价格信息(int int_天数, string str_状态)
+        {
+            return Get价格信息(DateTime.Now.AddDays(-int_天数).ToString("yyyy-MM-dd"), DateTime.Now.ToString("yyyy-MM-dd"), str_状态);
+        }
+
+        /// <summary>
+        /// 指定日期范围内的采购入库进价, 同上
+        /// </summary>
+        public DataSet Get价格信息(string str_开始日期, string str_结束日期, string str_状态)
+        {
+            string sql = "select a.商品ID as 条码, a.进价, p.日期, s.名称 as 供应商 from YS_入库帐 a inner join t_Piao_In p on p.入库票ID=a.入库票ID"
+                + " left join 供应商资料 s on s.供应商ID=p.供应商ID where p.入库方式='采购入库' and p.日期>=@p0 and p.日期<=@p1"
+                + (str_状态 == "有效" ? " and p.票状态<>'草稿'" : "") + " order by p.日期 desc, a.入库帐ID desc";
+            return ParamSql.GetDataSet(sql, str_开始日期, str_结束日期 + " 23:59:59");
+        }
     }
 }

@@ -663,5 +663,13 @@ namespace Parameters
 
         #endregion
 
+        /// <summary>
+        /// 最后一张销售票的日期; 没有销售票时为今天 (智能采购计划)
+        /// </summary>
+        public DateTime Get最后日期()
+        {
+            DateTime dt;
+            return DateTime.TryParse(dbFunction.GetStringValue("select max(日期) from 销售票"), out dt) ? dt : DateTime.Now;
+        }
     }
 }

@@ -123,6 +123,8 @@ namespace DevComponents.Editors.DateTimeAdv
         {
             DropDown += (s, e) => IsPopupCalendarOpen = true;
             CloseUp += (s, e) => IsPopupCalendarOpen = false;
+            // the designers give the date box a transparent background, as the real control allows
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
         private bool initializing;
         /// <summary>Between BeginInit and EndInit (the designer's setup) ValueChanged is not raised.</summary>
