@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -225,7 +225,7 @@ namespace Stock
             btn_销售收款.Enabled = btn_删除单据.Enabled = btn_回收站.Enabled = btn_顾客.Enabled = bl_可编辑;
             txt_顾客IME.ReadOnly = !bl_可编辑;
             dtp_日期.Enabled = dtp_交货日期.Enabled = bl_可编辑;
-            btn_从Excel导入.Visible = false;
+            btn_从Excel导入.Visible = bl_可编辑;
         }
 
         private void Set_顾客(o_Customer oCustomer)
@@ -508,8 +508,26 @@ namespace Stock
 
         private void btn_从Excel导入_Click(object sender, EventArgs e)
         {
-            // The button stays hidden: the sales-order Excel import form is not part of this build.
-            ShowMsgBalloon("从Excel导入请用【导入销售订单商品】。");
+            if (is_只读)
+            {
+                return;
+            }
+            Frm_LoadExcel_销售订单商品导入 f = new Frm_LoadExcel_销售订单商品导入();
+            f.ShowDialog();
+            if (f._oSoldalixOutOrders == null || f._oSoldalixOutOrders.Length <= 0)
+            {
+                return;
+            }
+            foreach (o_Soldalix_Out_Order o in f._oSoldalixOutOrders)
+            {
+                DataGridViewRow row = Add_一行商品(biz_Goods.Query_oByID(o.商品ID.ToString()), o.商品ID);
+                row.Cells["数量"].Value = o.数量;
+                row.Cells["售价"].Value = o.售价;
+                ReCompute(row);
+            }
+            _is_修改过 = true;
+            set_刷新合计();
+            ReSet_btn_选择商品_position();
         }
 
         private void btn_顾客_Click(object sender, EventArgs e)
