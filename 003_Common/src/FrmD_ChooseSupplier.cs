@@ -87,7 +87,7 @@ namespace Common
 
             // The "供应商ID >= 0" condition lets every filter be appended with " and", and it leaves
             // out rows with a negative ID.
-            string strSql = "select * from view_供应商 where 供应商ID >= 0";
+            string strSql = "where 供应商ID >= 0";
             if(str拼音码.Trim() != "")
             {
                 // Single quotes are doubled so that a name such as O'Neil still closes the quoted
@@ -99,7 +99,7 @@ namespace Common
                     "%' or 联系电话 like '%" + str拼音码 + "%')";
             }
 
-            DataSet ds = new db_Supplier().Select_供应商(strSql);
+            DataSet ds = new db_Supplier().SelectByCond(strSql);
 
             #endregion
 

@@ -105,9 +105,9 @@ namespace Stock
             this.panel_PicTop = new System.Windows.Forms.Panel();
             this.dtp_日期 = new DevComponents.Editors.DateTimeAdv.DateTimeInput();
             this.btn_审核 = new DevComponents.DotNetBar.ButtonX();
-            ((Frame.FrmBaseFrame)this).panel_Top.SuspendLayout();
-            ((Frame.FrmBaseFrame)this).panel_Close.SuspendLayout();
-            ((Frame.FrmBaseFrame)this).panel_Main.SuspendLayout();
+            this.panel_Top.SuspendLayout();
+            this.panel_Close.SuspendLayout();
+            this.panel_Main.SuspendLayout();
             this.panel_Bottom.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).BeginInit();
             this.contextMenuStrip_商品菜单.SuspendLayout();
@@ -133,31 +133,31 @@ namespace Stock
             this.splitC_Main.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ((Frame.FrmBaseFrame)this).panel_Main
+            // this.panel_Main
             // 
-            ((Frame.FrmBaseFrame)this).panel_Main.Controls.Add(this.splitC_Main);
-            ((Frame.FrmBaseFrame)this).panel_Main.Controls.Add(this.panel_Bottom);
-            ((Frame.FrmBaseFrame)this).panel_Main.Size = new System.Drawing.Size(864, 393);
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.Alignment = System.Drawing.StringAlignment.Center;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            ((Frame.FrmBaseFrame)this).panel_Main.Style.GradientAngle = 90;
+            this.panel_Main.Controls.Add(this.splitC_Main);
+            this.panel_Main.Controls.Add(this.panel_Bottom);
+            this.panel_Main.Size = new System.Drawing.Size(864, 393);
+            this.panel_Main.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panel_Main.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.panel_Main.Style.BackColor2.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.panel_Main.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.panel_Main.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panel_Main.Style.GradientAngle = 90;
             // 
-            // ((Frame.FrmBaseFrame)this).panel_Top
+            // this.panel_Top
             // 
-            ((Frame.FrmBaseFrame)this).panel_Top.Size = new System.Drawing.Size(864, 40);
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.Alignment = System.Drawing.StringAlignment.Center;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.BackColor1.Color = System.Drawing.Color.White;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(239)))), ((int)(((byte)(255)))));
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            ((Frame.FrmBaseFrame)this).panel_Top.Style.GradientAngle = 90;
-            ((Frame.FrmBaseFrame)this).panel_Close.Location = new System.Drawing.Point(774, 0);
+            this.panel_Top.Size = new System.Drawing.Size(864, 40);
+            this.panel_Top.Style.Alignment = System.Drawing.StringAlignment.Center;
+            this.panel_Top.Style.BackColor1.Color = System.Drawing.Color.White;
+            this.panel_Top.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(227)))), ((int)(((byte)(239)))), ((int)(((byte)(255)))));
+            this.panel_Top.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.panel_Top.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.panel_Top.Style.GradientAngle = 90;
+            this.panel_Close.Location = new System.Drawing.Point(774, 0);
 
-            ((Frame.FrmBaseFrame)this).lb_Caption.Size = new System.Drawing.Size(864, 40);
-            ((Frame.FrmBaseFrame)this).lb_Caption.Text = "";
+            this.lb_Caption.Size = new System.Drawing.Size(864, 40);
+            this.lb_Caption.Text = "";
             // 
             // splitC_Main
             // 
@@ -550,10 +550,10 @@ namespace Stock
             // 
             // lb_日期
             // 
-            this.lb_日期.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.lb_日期.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
-            this.lb_日期.Border.BorderBottomWidth = 1;
-            this.lb_日期.Border.Class = "";
+            this.lb_日期.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.lb_日期.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.lb_日期.BackgroundStyle.BorderBottomWidth = 1;
+            this.lb_日期.BackgroundStyle.Class = "";
             this.lb_日期.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
             this.lb_日期.Location = new System.Drawing.Point(216, 11);
             this.lb_日期.Name = "lb_日期";
@@ -564,10 +564,10 @@ namespace Stock
             // lb_到仓库
             // 
             this.lb_到仓库.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lb_到仓库.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.lb_到仓库.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.lb_到仓库.Border.BorderBottomWidth = 1;
-            this.lb_到仓库.Border.Class = "";
+            this.lb_到仓库.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.lb_到仓库.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lb_到仓库.BackgroundStyle.BorderBottomWidth = 1;
+            this.lb_到仓库.BackgroundStyle.Class = "";
             this.lb_到仓库.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.lb_到仓库.Location = new System.Drawing.Point(712, 14);
             this.lb_到仓库.Name = "lb_到仓库";
@@ -577,10 +577,10 @@ namespace Stock
             // lb_从仓库
             // 
             this.lb_从仓库.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.lb_从仓库.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.lb_从仓库.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.lb_从仓库.Border.BorderBottomWidth = 1;
-            this.lb_从仓库.Border.Class = "";
+            this.lb_从仓库.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.lb_从仓库.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lb_从仓库.BackgroundStyle.BorderBottomWidth = 1;
+            this.lb_从仓库.BackgroundStyle.Class = "";
             this.lb_从仓库.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.lb_从仓库.Location = new System.Drawing.Point(568, 14);
             this.lb_从仓库.Name = "lb_从仓库";
@@ -633,10 +633,10 @@ namespace Stock
             // 
             // txt_票号
             // 
-            this.txt_票号.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_票号.Border.BorderBottomColor = System.Drawing.Color.Transparent;
-            this.txt_票号.Border.BorderBottomWidth = 1;
-            this.txt_票号.Border.Class = "";
+            this.txt_票号.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.txt_票号.BackgroundStyle.BorderBottomColor = System.Drawing.Color.Transparent;
+            this.txt_票号.BackgroundStyle.BorderBottomWidth = 1;
+            this.txt_票号.BackgroundStyle.Class = "";
             this.txt_票号.ForeColor = System.Drawing.Color.Transparent;
             this.txt_票号.Location = new System.Drawing.Point(65, 10);
             this.txt_票号.Name = "txt_票号";
@@ -664,10 +664,10 @@ namespace Stock
             // lableLine5
             // 
             this.lableLine5.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.lableLine5.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.lableLine5.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.lableLine5.Border.BorderBottomWidth = 1;
-            this.lableLine5.Border.Class = "";
+            this.lableLine5.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.lableLine5.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lableLine5.BackgroundStyle.BorderBottomWidth = 1;
+            this.lableLine5.BackgroundStyle.Class = "";
             this.lableLine5.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lableLine5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.lableLine5.Location = new System.Drawing.Point(363, 49);
@@ -688,10 +688,9 @@ namespace Stock
             // 
             // cb_备注
             // 
-            this.cb_备注.DrowDownButtonHidden = false;
             this.cb_备注.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.cb_备注.ContentType = Common.EnumContentType.通信地址;
+            this.cb_备注.ContentType = Common.EnumContentType.SmallDoc;
             this.cb_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_备注.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.cb_备注.FormattingEnabled = true;
@@ -712,10 +711,10 @@ namespace Stock
             this.txt_备注.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.txt_备注.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(236)))), ((int)(((byte)(236)))));
-            this.txt_备注.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_备注.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
-            this.txt_备注.Border.BorderBottomWidth = 1;
-            this.txt_备注.Border.Class = "";
+            this.txt_备注.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.txt_备注.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
+            this.txt_备注.BackgroundStyle.BorderBottomWidth = 1;
+            this.txt_备注.BackgroundStyle.Class = "";
             this.txt_备注.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.txt_备注.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(255)))));
             this.txt_备注.Location = new System.Drawing.Point(73, 9);
@@ -741,10 +740,10 @@ namespace Stock
             // 
             this.txt_品种.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txt_品种.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(236)))), ((int)(((byte)(236)))));
-            this.txt_品种.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_品种.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.txt_品种.Border.BorderBottomWidth = 1;
-            this.txt_品种.Border.Class = "";
+            this.txt_品种.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.txt_品种.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.txt_品种.BackgroundStyle.BorderBottomWidth = 1;
+            this.txt_品种.BackgroundStyle.Class = "";
             this.txt_品种.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.txt_品种.Location = new System.Drawing.Point(563, 9);
             this.txt_品种.Name = "txt_品种";
@@ -754,10 +753,10 @@ namespace Stock
             // lableLine4
             // 
             this.lableLine4.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.lableLine4.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.lableLine4.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.lableLine4.Border.BorderBottomWidth = 1;
-            this.lableLine4.Border.Class = "";
+            this.lableLine4.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.lableLine4.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.lableLine4.BackgroundStyle.BorderBottomWidth = 1;
+            this.lableLine4.BackgroundStyle.Class = "";
             this.lableLine4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.lableLine4.Location = new System.Drawing.Point(363, 52);
             this.lableLine4.Name = "lableLine4";
@@ -791,10 +790,10 @@ namespace Stock
             // 
             this.txt_调库金额.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txt_调库金额.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(236)))), ((int)(((byte)(236)))));
-            this.txt_调库金额.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_调库金额.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.txt_调库金额.Border.BorderBottomWidth = 1;
-            this.txt_调库金额.Border.Class = "";
+            this.txt_调库金额.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.txt_调库金额.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.txt_调库金额.BackgroundStyle.BorderBottomWidth = 1;
+            this.txt_调库金额.BackgroundStyle.Class = "";
             this.txt_调库金额.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.txt_调库金额.Location = new System.Drawing.Point(749, 8);
             this.txt_调库金额.Name = "txt_调库金额";
@@ -805,10 +804,10 @@ namespace Stock
             // 
             this.txt_数量.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.txt_数量.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(236)))), ((int)(((byte)(236)))));
-            this.txt_数量.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.txt_数量.Border.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.txt_数量.Border.BorderBottomWidth = 1;
-            this.txt_数量.Border.Class = "";
+            this.txt_数量.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.txt_数量.BackgroundStyle.BorderBottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.txt_数量.BackgroundStyle.BorderBottomWidth = 1;
+            this.txt_数量.BackgroundStyle.Class = "";
             this.txt_数量.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.txt_数量.Location = new System.Drawing.Point(650, 9);
             this.txt_数量.Name = "txt_数量";
@@ -978,7 +977,8 @@ namespace Stock
             this.btn_小资料.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(236)))), ((int)(((byte)(236)))));
             this.btn_小资料.Location = new System.Drawing.Point(382, 8);
             this.btn_小资料.Name = "btn_小资料";
-            this.btn_小资料.Doc_Class = Common.Small_Class.应收账款;
+            this.btn_小资料.Set_资料分类 = Common.Small_Class.摘要_调库;
+            this.btn_小资料.Set_绑定MyComboBox = this.cb_备注;
             this.btn_小资料.Size = new System.Drawing.Size(28, 23);
             this.btn_小资料.TabIndex = 80;
             // 
@@ -1041,9 +1041,7 @@ namespace Stock
             this.dgvToolButton_表格设置.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.dgvToolButton_表格设置.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.dgvToolButton_表格设置.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.dgvToolButton_表格设置.BindingGridView = this.dgv_Main;
-            this.dgvToolButton_表格设置.OperDocMeumItem = null;
-            this.dgvToolButton_表格设置.AutoExpandOnClick = true;
+            this.dgvToolButton_表格设置.dgv_Using = this.dgv_Main;
             this.dgvToolButton_表格设置.Location = new System.Drawing.Point(683, 21);
             this.dgvToolButton_表格设置.Name = "dgvToolButton_表格设置";
             this.dgvToolButton_表格设置.Size = new System.Drawing.Size(105, 23);
@@ -1134,11 +1132,11 @@ namespace Stock
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_ToLib_Edit_FormClosed);
             this.Load += new System.EventHandler(this.Frm_ToLib_Edit_Load);
             this.Shown += new System.EventHandler(this.Frm_ToLib_Edit_Shown);
-            this.Controls.SetChildIndex(((Frame.FrmBaseFrame)this).panel_Top, 0);
-            this.Controls.SetChildIndex(((Frame.FrmBaseFrame)this).panel_Main, 0);
-            ((Frame.FrmBaseFrame)this).panel_Top.ResumeLayout(false);
-            ((Frame.FrmBaseFrame)this).panel_Close.ResumeLayout(false);
-            ((Frame.FrmBaseFrame)this).panel_Main.ResumeLayout(false);
+            this.Controls.SetChildIndex(this.panel_Top, 0);
+            this.Controls.SetChildIndex(this.panel_Main, 0);
+            this.panel_Top.ResumeLayout(false);
+            this.panel_Close.ResumeLayout(false);
+            this.panel_Main.ResumeLayout(false);
             this.panel_Bottom.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).EndInit();
             this.contextMenuStrip_商品菜单.ResumeLayout(false);

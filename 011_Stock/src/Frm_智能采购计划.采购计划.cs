@@ -174,7 +174,7 @@ namespace Stock
             int int_订单数 = 0;
             foreach (KeyValuePair<string, List<o_Soldalix_In_Order>> kv in dict)
             {
-                os_Supplier osSupplier = biz_Supplier.Query_osByCond("名称='" + kv.Key.Replace("'", "''") + "'");
+                os_Supplier osSupplier = biz_Supplier.Query_osByCond("where 名称='" + kv.Key.Replace("'", "''") + "'");
                 if (osSupplier == null)
                 {
                     continue;
