@@ -128,6 +128,7 @@ namespace Tests
         [InlineData("select dateadd(day, 1, '2024-02-28 10:00:00') || '/' || convert(varchar(10), '2024-05-06 07:08:09', 120) || '/' || convert(varchar(8), '2024-05-06', 112)", "2024-02-29 10:00:00/2024-05-06/20240506")]
         [InlineData("select N'中文' || charindex('c', 'abc')", "中文3")]
         [InlineData("select count(*) from Operator where 有效日期 > getdate() and datepart(year, getdate()) >= 2024", "1")]
+        [InlineData("select 总 from (select 1 as 甲, 总=sum(2*3) from Operator)", "6")]
         public void SqlConvert_makes_the_TSQL_the_code_uses_run_on_SQLite(string sql, string expected)
         {
             DBConnect db = _folder.Connect();

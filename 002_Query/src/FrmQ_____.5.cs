@@ -21,7 +21,7 @@ namespace Query
                                "～" + dtp_日期1._EndDate.ToString("yyyy-MM-dd");
 
             //获取数据
-            dataSet = (DataSet)myPiao.SelectPiao_销售单管理(getPiaoCond());
+            dataSet = (DataSet)myPiao.Query_销售查询(getPiaoCond());
 
             if (dataSet == null)
             {
@@ -48,14 +48,6 @@ namespace Query
                 {
                     txt_票合计.Text = txt_票合计.Text + ";优惠=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "优惠").ToString("0.00") + "元";
                 }
-                if (dgv_票.Columns["先息后款应计利息"].Visible)
-                {
-                    txt_票合计.Text = txt_票合计.Text + ";利息合计=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "先息后款应计利息").ToString("0.00") + "元";
-                }
-                if (dgv_票.Columns["挚汇费"].Visible)
-                {
-                    txt_票合计.Text = txt_票合计.Text + ";挚汇费=" + CommFun.GetSumFrom_Dgv(this.dgv_票, "挚汇费").ToString("0.00") + "元";
-                }
                 // Profit and cost totals need the permission flag as well as a visible column.
                 if (_IsHave_进价利润查看权)
                 {
@@ -81,7 +73,6 @@ namespace Query
         /// </summary>
         void RefreshData_MingXi()
         {
-            Parameters.db_Soldalix_Out db_Soldalix_Out = null;
             DataSet dataSet = null;
             // With no current row, or only the placeholder new row, there is no 编号 to look up.
             if (dgv_票.CurrentRow == null || dgv_票.CurrentRow.IsNewRow)
@@ -89,8 +80,7 @@ namespace Query
                 dgv_明细.DataSource = null;
                 return;
             }
-            db_Soldalix_Out = new Parameters.db_Soldalix_Out();
-            dataSet = (DataSet)db_Soldalix_Out.SelectBy_OutPiaoID(dgv_票.CurrentRow.Cells["编号"].Value.ToString());
+            dataSet = new Parameters.db_Piao_Out().Query_销售明细(" and 销售票ID=" + DataType.int_from_obj(dgv_票.CurrentRow.Cells["编号"].Value));
             if (dataSet == null)
             {
                 dgv_明细.DataSource = null;
@@ -110,7 +100,7 @@ namespace Query
             DataSet dataSet = null;
 
             //获取数据
-            dataSet = (DataSet)myPiao.selectPiaoSoldalixByCond(getMingXiCond());
+            dataSet = (DataSet)myPiao.Query_销售明细(getMingXiCond());
 
             if (dataSet == null)
             {

@@ -104,9 +104,9 @@ namespace Query
             string[] arr = new string[5];
 
             arr[0] = "单据日期>='";
-            arr[1] = dtp_日期_采购单._BeginDate.ToString("d");
+            arr[1] = dtp_日期_采购单._BeginDate.ToString("yyyy-MM-dd");
             arr[2] = "' and 单据日期<='";
-            arr[3] = dtp_日期_采购单._EndDate.ToString("d");
+            arr[3] = dtp_日期_采购单._EndDate.ToString("yyyy-MM-dd");
             arr[4] = "' ";
 
             str_Cond = string.Concat(arr);
@@ -129,7 +129,7 @@ namespace Query
 
             str_Cond +=  AddCond();
 
-            str_Cond = str_Cond + " " + ("and " + this.Query_采购单.getWhere());
+            str_Cond = str_Cond + this.Query_采购单.getWhere();
 
             if (this.cb_票状态.SelectedItem != null && !cb_票状态.SelectedItem.ToString().Equals("全部"))
             {
@@ -142,7 +142,7 @@ namespace Query
         private void RefreshData_Piao()
         {
             db_Piao_In db_piao = new db_Piao_In();
-            DataSet ds_票 = (DataSet)db_piao.SelectPiaoInfoByCond(getPiaoCond());
+            DataSet ds_票 = (DataSet)db_piao.Query_采购查询(getPiaoCond());
 
             if (ds_票 != null)
             {

@@ -35,7 +35,12 @@ namespace Query
 
         private void FrmQ_采购曲线图_Load(object sender, EventArgs e)
         {
+            this.cb_统计类型.SelectedIndex = 1;
+            this.cb_显示金额及数量.SelectedIndex = 0;
+            this.cb_图形状.SelectedIndex = 0;
+            this.cb_金额显示.SelectedIndex = 0;
             this.InitWindowShow();
+            _IsInitOk = true;
         }
 
         /// <summary>
@@ -43,13 +48,14 @@ namespace Query
         /// </summary>
 		private void ShowReport()
 		{
+            gReport_Initialize();
             grid_view.Refresh();
 		}
 
         //报表初始化
         private void gReport_Initialize()
         {
-            String strql;
+
             short rowCount = 0;
             short seriesCount = 0;
             short labelBase = 10;
@@ -115,8 +121,7 @@ namespace Query
 
             //生成数据源	
             DataSet tmp;
-            strql = getQueryStr();
-            tmp = (DataSet)base_db.dbFunction.GetDataSet(strql, "", false);
+            tmp = getQueryData();
 
             if (tmp != null && tmp.Tables != null)
             {
@@ -212,60 +217,29 @@ namespace Query
         }
 
         /// <summary>
-        /// 添加报表初始化条件
+        /// 添加报表初始化条件：采购入库票按统计类型（按年逐日、按月）汇总金额或数量，最后一列是横轴
         /// </summary>
         /// <returns></returns>
-        private String getQueryStr()
+        private DataSet getQueryData()
         {
-            string sql_str = "";
-
-            if (this.cb_统计类型.Text == "按年")
+            if ((this.cb_统计类型.Text != "按年" && this.cb_统计类型.Text != "按月") || (this.cb_显示金额及数量.Text != "金额" && this.cb_显示金额及数量.Text != "数量"))
             {
-                if (this.cb_显示金额及数量.Text == "金额")
-                {
-                    sql_str = (string)SQL_Str.Month8Sql4;
-                }
-                else if (this.cb_显示金额及数量.Text == "数量")
-                {
-                    sql_str = (string)SQL_Str.Month8Sql5;
-                }
+                return null;
             }
-            else if (this.cb_统计类型.Text == "按月")
-            {
-                if (this.cb_显示金额及数量.Text == "金额")
-                {
-                    sql_str = (string)SQL_Str.Month8Sql1;
-                }
-                else if (this.cb_显示金额及数量.Text == "数量")
-                {
-                    sql_str = (string)SQL_Str.Month8Sql6;
-                }
-            }
-
-            sql_str = sql_str.Replace((string)SQL_Str.Month8Sql2, dtp_日期1._BeginDate.ToString("yyyy-MM-dd"));
-
-            sql_str = sql_str.Replace((string)SQL_Str.Month8Sql3, dtp_日期1._EndDate.ToString("yyyy-MM-dd"));
-
-            sql_str = sql_str.Replace((string)SQL_Str.Month8Sql16, AddCond());
-            return sql_str;
+            return new Parameters.db_Piao_In().Select_采购曲线图(this.cb_统计类型.Text == "按月", this.cb_显示金额及数量.Text == "数量",
+                dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), dtp_日期1._EndDate.ToString("yyyy-MM-dd"), AddCond());
         }
         /// <summary>
-        /// 添加分类条件
+        /// 添加分类条件：所选分类的编号（根节点为空，即全部分类）
         /// </summary>
         /// <returns></returns>
         private string AddCond()
         {
-            String sql_str = "";
-            #region 添加分类条件
             if ((tree_Menu.SelectedNode != null) && (tree_Menu.SelectedNode.Level != 0) && (tree_Menu.SelectedNode.Tag != null))
             {
-                Parameters.o_GoodsType goods = (Parameters.o_GoodsType)tree_Menu.SelectedNode.Tag;
-                // Single quotes are doubled so the code stays inside the SQL literal.
-                sql_str = " and ldef.fl_code_index like '" + (goods.分类编号 ?? "").Replace("'", "''") + "%' ";
+                return ((Parameters.o_GoodsType)tree_Menu.SelectedNode.Tag).分类编号 ?? "";
             }
-            sql_str = sql_str + " and p.gcust_no in (" + Parameters.Biz_Common.get_采购入库过滤条件() + ")";
-            #endregion
-            return sql_str;
+            return "";
         }
         
 

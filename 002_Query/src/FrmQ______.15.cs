@@ -106,24 +106,17 @@ namespace Query
 
         private void FrmQ_单品流通表_Load(object sender, EventArgs e)
         {
-            dgv_单品库存变化.SetPage(false);
-            dgv_库存差异.SetPage(false);
             // Rights are read once at load, so cost columns stay hidden for the life of the form.
             _IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "操作员_进价权限", "非设置模块_操作员");
             lb_提示.Text = "";
 
-            this.cb_仓库.Text = SysString.ALL;
+            // the empty first item of the warehouse list stands for all warehouses
+            if (cb_仓库.Items.Count > 0) cb_仓库.SelectedIndex = 0;
 
             if (!_IsHave_进价利润查看权)
             {
                 dgv_单品库存变化.Columns["成本价"].Visible = false;
                 dgv_单品库存变化.Columns["成本金额"].Visible = false;
-                dgv_单品库存变化.Columns["成本单价"].Visible = false;
-            }
-            // Under 推迟单 cost accounting the stock-amount columns of the difference grid are hidden
-            // regardless of rights.
-            if (global_Set.str_成本核算 == Type_成本核算.推迟单.ToString())
-            {
                 dgv_库存差异.Columns["库存金额"].Visible = false;
                 dgv_库存差异.Columns["统计库存金额"].Visible = false;
             }
@@ -133,7 +126,7 @@ namespace Query
         void btn_商品_Click(object sender, EventArgs e)
         {
             FrmD_SelectGoodsX frm = new FrmD_SelectGoodsX();
-            frm._Type = enum_选择商品类型.单品;
+            frm.set_窗口功能类型(enum_选择商品类型.商品资料);
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 _oGoods = frm._oGoods;
@@ -172,21 +165,21 @@ namespace Query
             {
                 // Doubling single quotes keeps a batch number that contains an apostrophe inside
                 // the SQL string literal.
-                sql_where += "and 批号='" + txt_批号.Text.Trim().Replace("'", "''") + "'";   //显示该批号的库存明细数量.
+                sql_where += " and 批号='" + txt_批号.Text.Trim().Replace("'", "''") + "'";   //显示该批号的库存明细数量.
             }
             // 0 stands for all warehouses; the same value is passed to db_Q_单品流通.
             int int_库房ID = 0;
-            if (cb_仓库.Text.Trim() != SysString.ALL)
+            if (cb_仓库.SelectedValue != null && Convert.ToInt32(cb_仓库.SelectedValue) != 0)
             {
                 // Only reached when a specific warehouse is chosen; its SelectedValue must convert
                 // to an int.
                 int_库房ID = Convert.ToInt32(cb_仓库.SelectedValue.ToString());
-                sql_where += " and 库房ID=" + int_库房ID;
+                sql_where += " and 仓库ID=" + int_库房ID;
             }
             // Current stock uses the same product, batch and warehouse filter as the movement
             // query, so the two totals can be compared in refresh_合计.
             _count_库存数量 = new db_NowLib().mth_db_指定条件语句库存(sql_where);
-            txt_库存量.Text = _count_库存数量.ToString(Res_String.str_fs1);
+            txt_库存量.Text = _count_库存数量.ToString("#####0.############");
 
             int goodstempid = _oGoods.商品ID;
             string str_批号 = "";
@@ -214,50 +207,32 @@ namespace Query
             }
             int goodsId = _oGoods.商品ID;
 
-            // The product is reloaded by id to read its current type; if it no longer loads, the
-            // summary is not updated.
-            o_Goods o_Goods = ygcore.GetModel(goodsId.ToString());
+            // The product is reloaded by id; if it no longer loads, the summary is not updated.
+            o_Goods o_Goods = biz_Goods.Query_oByID(goodsId.ToString());
             if (o_Goods == null)
             {
-                lb_提示信息.Text = all_currency.str_请选择商品;
+                lb_提示信息.Text = "请选择商品";
                 return;
             }
 
-            decimal _count_销售数量 = CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "库存数量");
-            CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "成本金额");
-            CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "销售金额");
+            decimal _count_流通数量 = CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "商品数量");
             decimal _count_当前库存 = _count_库存数量;
 
-            this.txt_合计.Text = "销售数量" + this.dgv_单品库存变化.RowCount.ToString()
-             + "   销售金额" + _count_销售数量.ToString("#####0.############");
-            lb_提示.Text = "销售数量" + _count_销售数量.ToString(Res_String.str_fs1)
-             + "   销售金额" + _count_当前库存.ToString(Res_String.str_fs1);
+            this.txt_合计.Text = "行数" + this.dgv_单品库存变化.RowCount.ToString()
+             + "   流通数量" + _count_流通数量.ToString("#####0.############");
+            lb_提示.Text = "流通数量" + _count_流通数量.ToString("#####0.############")
+             + "   当前库存" + _count_当前库存.ToString("#####0.############");
             // The movement total should equal current stock; black text when they agree, red when
             // they differ.
-            if (_count_销售数量 == _count_当前库存)
+            if (_count_流通数量 == _count_当前库存)
             {
                 lb_提示.ForeColor = Color.Black;
-                if (o_Goods.type_商品类型 == 1)
-                {//商品类型（1为单品，2为成套）
-                    lb_提示信息.Text = "注意：销售量来自销售明细，不来自库存明细";
-                    lb_提示信息.ForeColor = Color.Red;
-                }
-                else
-                {
-                    lb_提示信息.Text = "";
-                }
+                lb_提示信息.Text = "";
             }
             else
             {
                 lb_提示.ForeColor = Color.Red;
-                if (o_Goods.type_商品类型 == 1)
-                {
-                    lb_提示信息.Text = "注意：销售量和销售金额来自销售明细，不来自库存明细，当前库存量以库存明细计算。";
-                }
-                else if (Frame.global_Set.is_连锁模式)
-                {
-                    lb_提示信息.Text = "注意：该商品为成套。成套商品销售量来自总店销售记录";
-                }
+                lb_提示信息.Text = "注意：流通数量与库存明细不符，当前库存量以库存明细计算。";
                 lb_提示信息.ForeColor = Color.Red;
             }
         }
@@ -265,7 +240,7 @@ namespace Query
         //refresh_dgv库存数量
         void refresh_dgv库存数量()
         {
-            decimal 库存数量 = CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "库存数量");
+            decimal 库存数量 = CommFun.GetSumFrom_Dgv(this.dgv_单品库存变化, "商品数量");
             // Walk rows bottom-up, starting from the column total, so each row shows the balance
             // after its own movement. Quantities 10, -3, 5 total 12: the last row gets 12, the
             // middle 7, the first 10, and the remainder ends at 0.
@@ -278,7 +253,7 @@ namespace Query
                 }
                 dgv_单品库存变化.Rows[(i-1)].Cells["结余库存"].Value = 库存数量;
 
-                库存数量 = 库存数量 - Convert.ToDecimal(dgv_单品库存变化.Rows[(i-1)].Cells["库存数量"].Value.ToString());
+                库存数量 = 库存数量 - Convert.ToDecimal(dgv_单品库存变化.Rows[(i-1)].Cells["商品数量"].Value.ToString());
             }
         }
 
@@ -298,7 +273,7 @@ namespace Query
             {
                 return;
             }
-            Common.Frm_PrintBase commFrm = new Common.Frm_PrintBase(all_currency.printRightName_单品流通表, "", printType.预览);
+            Common.Frm_PrintBase commFrm = new Common.Frm_PrintBase("单品流通表", "", printType.预览);
             commFrm.fill_From_DataTable(_dt);
             if (_oGoods != null)
             {

@@ -16,7 +16,6 @@ namespace Query
         {
             InitializeComponent();
             InitCode();
-            this.Style = FormStyle;
         }
 
         grproLib.GridppReport gReport;

@@ -74,28 +74,8 @@ namespace Query
                 return;
             }
 
-            // Both dates are inclusive and written as yyyy-MM-dd literals. Rows flagged 统计标记 99
-            // are always left out.
-            String[] tt = new String[5];
-
-            tt[0] = "制单日期>='";
-
-            tt[1] = this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-
-            tt[2] = "' and 制单日期<='";
-
-            tt[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-
-            tt[4] = "'";
-
-            String sCond = String.Concat(tt);
-
-            // Single quotes are doubled so the product code stays inside the SQL string literal.
-            sCond = String.Concat(sCond, " and 销售明细.产品编码 = '", this.dgv_单品提成.CurrentRow.Cells["编号"].Value.ToString().Replace("'", "''"), "'");
-
-            sCond = String.Concat(sCond, " and 统计标记 <> 99");
-
-            var ds = new Parameters.db_TiCheng_Setting().GetSql单品提成统计(sCond);
+            // Both dates are inclusive.
+            var ds = new Parameters.db_Piao_Out().Select_业务员销售明细(this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), null, this.dgv_单品提成.CurrentRow.Cells["编号"].Value.ToString());
 
             // No result clears both the detail grid and its summary, the same as having no
             // selected row.
@@ -134,25 +114,7 @@ namespace Query
         /// </summary>
         private String getCond_销售票()
         {
-            String[] tt = new String[7];
-
-            tt[0] = "制单日期>='";
-
-            tt[1] = this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-
-            tt[2] = "' and  制单日期<='";
-
-            tt[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-
-            // Only approved tickets count. The enum is written as its number through the "d"
-            // format.
-            tt[4] = "' and 审批状态=" + Common.Type_单据审批状态.审批通过.ToString("d") + " and 统计标记 <> 99 and 营销员编码 = '";
-
-            tt[5] = this.dgv_销售提成.CurrentRow.Cells["业务员编码"].Value.ToString().Replace("'", "''");
-
-            tt[6] = "'";
-
-            return String.Concat(tt);
+            return this.dgv_销售提成.CurrentRow.Cells["业务员编码"].Value.ToString();
         }
 
         private void Refresh_销售票()
@@ -165,7 +127,7 @@ namespace Query
 
             var detail = new Parameters.db_Piao_Out();
 
-            var ds = detail.Select_业务员销售(getCond_销售票());
+            var ds = detail.Select_业务员销售票(this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), getCond_销售票(), false);
 
             if (ds == null)
             {
@@ -217,8 +179,7 @@ namespace Query
         }
 
         /// <summary>
-        /// Builds the same condition text as getCond_销售票 but queries tickets via Get收款后销售记录. Keep
-        /// the two conditions in step.
+        /// Same salesman and dates as Refresh_销售票, but only the tickets with a payment.
         /// </summary>
         private void Refresh销售票_按收款后单据的利润()
         {
@@ -230,25 +191,7 @@ namespace Query
 
             var detail = new Parameters.db_Piao_Out();
 
-            String[] tt = new String[7];
-
-            tt[0] = "制单日期>='";
-
-            tt[1] = this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-
-            tt[2] = "' and  制单日期<='";
-
-            tt[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-
-            tt[4] = "' and 审批状态=" + Common.Type_单据审批状态.审批通过.ToString("d") + " and 统计标记 <> 99 and 营销员编码 = '";
-
-            tt[5] = this.dgv_销售提成.CurrentRow.Cells["业务员编码"].Value.ToString().Replace("'", "''");
-
-            tt[6] = "'";
-
-            var sCond = String.Concat(tt);
-
-            var ds = detail.Select_业务员销售已收款(sCond);
+            var ds = detail.Select_业务员销售票(this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), getCond_销售票(), true);
 
             if (ds == null)
             {
@@ -314,7 +257,7 @@ namespace Query
             if (this.dgv_销售提成.CurrentRow.Cells["业务员编码"].Value == null)
                 return;
 
-            var ds = new Parameters.db_YingSF_rec().GetSql营销员销售详细(getCond_销售明细(), false);
+            var ds = new Parameters.db_Piao_Out().Select_业务员销售明细(this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), getCond_销售明细(), null);
 
             if (ds == null)
             {
@@ -335,8 +278,8 @@ namespace Query
             tt[2] = "条明细，金额合计:";
             tt[3] = CommFun.GetSumFrom_Dgv(this.dgv_销售明细, "金额").ToString("###,0.00");
 
-            tt[4] = "，发生时间最长:";
-            tt[5] = CommFun.GetSumFrom_Dgv(this.dgv_销售明细, "发生时间").ToString("###,0.00");
+            tt[4] = "，利润合计:";
+            tt[5] = CommFun.GetSumFrom_Dgv(this.dgv_销售明细, "利润").ToString("###,0.00");
 
             tt[6] = "。";
 

@@ -27,7 +27,7 @@ namespace Query
             //得到结束日期
             string DEndDate = Datee.ToString("yyyy-MM-dd ");
 
-            gReport.LoadFromFile(global_Set.ReportPath + "\\销售排行榜.rtm");
+            gReport.LoadFromFile(global_Set.ReportPath + "销售排行榜.grf");
 
             grproLib.GridppChart gReportChard = gReport.ControlByName("Chart1").AsChart;
 

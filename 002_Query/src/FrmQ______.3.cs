@@ -8,23 +8,6 @@ namespace Query
 {
     public partial class FrmQ_业务员报表 : Frame.FrmBaseFrame
     {
-        private string getCond_收款明细()
-        {
-            long yywid;
-            // If the cell text is not a number, TryParse leaves yywid at 0, so the filter becomes
-            // 营业员ID=0.
-            long.TryParse(dgv_收款提成.CurrentRow.Cells["yywid"].Value.ToString(), out yywid);
-
-            // "0=0" lets every later condition start with AND. Converting 财务日期 to date makes
-            // BETWEEN include the whole of the end day.
-            string cond = " WHERE 0=0 "
-                + " AND CONVERT(date,票.财务日期) BETWEEN '" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' AND '" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "'"
-                + " AND 票.营业员ID=" + yywid
-                + " ";
-
-            return cond;
-        }
-
         private void Refresh_收款明细()
         {
             if (dgv_收款提成.CurrentRow == null)
@@ -37,11 +20,8 @@ namespace Query
                 return;
             }
 
-            DataSet ds_收款明细 = null;
-
-            ds_收款明细 = (DataSet)Parameters.SqlParameter.GetParameter(
-               new Parameters.db_Piao_Out()
-               , getCond_收款明细());
+            // The salesman's tickets in the period that took a payment.
+            DataSet ds_收款明细 = new Parameters.db_Piao_Out().Select_业务员销售票(dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), dtp_日期1._EndDate.ToString("yyyy-MM-dd"), dgv_收款提成.CurrentRow.Cells["yywid"].Value.ToString(), true);
 
             // With no result, the grid and the summary text are both cleared.
             if (ds_收款明细 == null)
@@ -55,7 +35,7 @@ namespace Query
 
             // Totals sum 详细金额 and 提成金额 over the grid rows; for example, 12345.6 shows as
             // "12,345.60".
-            txt_收款明细.Text = "明细共： " + dgv_收款明细.RowCount + "  条记录。" + "      共收款： " + Frame.xBaseForm.GetDgvColumnSum(dgv_收款明细, "详细金额", "").ToString("#,##0.00") + "    共收提成： " + Frame.xBaseForm.GetDgvColumnSum(dgv_收款明细, "提成金额", "").ToString("#,##0.00") + " ";
+            txt_收款明细.Text = "明细共： " + dgv_收款明细.RowCount + "  条记录。" + "      共收款： " + CommFun.GetSumFrom_Dgv(dgv_收款明细, "详细金额", "").ToString("#,##0.00") + "    共收提成： " + CommFun.GetSumFrom_Dgv(dgv_收款明细, "提成金额", "").ToString("#,##0.00") + " ";
         }
 
         private void btn_收款明细_Click(object sender, EventArgs e)

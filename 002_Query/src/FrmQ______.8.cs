@@ -53,21 +53,15 @@ namespace Query
                     str_sql += " and 商品类别='" + ogt.分类编号 + "'";
             }
 
-            if (Query_采购单.str_Code != "")
-            {
-                int i_code;
-                if (int.TryParse(Query_采购单.str_Code.Trim(), out i_code))
-                    str_sql += " and 商品编码=" + i_code.ToString();
-                else
-                    str_sql += " and 1=0";
-            }
+            // The query control's own conditions (商品编码 = 商品ID among them) follow as " And (...)".
+            str_sql += Query_采购单.getWhere();
 
             string str_join = "";
             // Any other choice adds no TOP clause, so every matching serial is returned.
             if (cb_数量显示类型.SelectedItem == ci_前1000名) str_join = "1000";
             else if (cb_数量显示类型.SelectedItem == ci_前100名) str_join = "100";
 
-            System.Data.DataSet ds = new Parameters.db_NowLib_serial().query_序列号管理(str_join, "1=1" + str_sql);
+            System.Data.DataSet ds = new Parameters.db_NowLib_serial().query_序列号管理_商品(str_join, "1=1" + str_sql);
             if (ds != null)
             {
                 dgv_Main.DataSource = ds.Tables[0];

@@ -22,15 +22,14 @@ namespace Query
             this.dgv_单品提成明细.AutoGenerateColumns = false;
             this.dgv_收款提成.AutoGenerateColumns = false;
 
-            // The start date is one month before today, passed through AddSpace with the
-            // day-interval setting before being parsed back to a DateTime. The end date is now.
-            this.dtp_日期1._BeginDate = Convert.ToDateTime(Common.PF.AddSpace(DateTime.Now.AddMonths(-1).ToString("yyyy-MM-dd"), Parameter_Query.cons_dtp_日间隔));
+            // The start date is one month before today. The end date is now.
+            this.dtp_日期1._BeginDate = DateTime.Now.AddMonths(-1).Date;
             this.dtp_日期1._EndDate = DateTime.Now;
             this.cb_提成计算方式.SelectedItem = this.ci_按总金额;
             this.tabControl_业务员.SelectedTab = this.tab_销售提成;
 
             // Users without the product-cost right lose two commission methods from the combo box.
-            bool b_销售成本权限 = Rights.Right_IsRight(Parameters.biz_Right.os_NowOperatorRights, Parameter_Query.const_销售报表_商品成本权限ID, Parameter_Query.rightStr_商品成本);
+            bool b_销售成本权限 = Parameters.biz_Right.os_NowOperatorRights.HaveRight("查看商品资料", "查看进价、零售价和积分价");
 
             if (!b_销售成本权限)
             {
@@ -94,21 +93,8 @@ namespace Query
         /// </summary>
         void Refresh_单品提成()
         {
-            string[] str;
-            {
-                // The search command has five parts: the sell-date field, start date, "到", end
-                // date and a trailing space. Dates keep only yyyy-MM-dd, so the time part of
-                // either picker is dropped.
-                str = new string[5];
-                str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-                str[2] = "到";
-                str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-                str[4] = " ";
-            };
-            string s_SearchCmd = Common.PF.AddSpace(str);
-            s_SearchCmd = Common.PF.AddSpace(s_SearchCmd, "");
-            DataSet ds = Parameters.biz_Finance.Search_Parameter(new Parameters.db_TiCheng_Setting(), s_SearchCmd);
+            // The commission settings per goods are not in this database, so the tab lists each goods' sales in the period.
+            DataSet ds = new Parameters.db_Piao_Out().Select_单品销售汇总(dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"));
             // A null result clears the grid and leaves the count box empty instead of showing 0.
             if (ds != null)
             {
@@ -129,17 +115,7 @@ namespace Query
         {
             if (this._IsInitOk)
             {
-                string[] str;
-                {
-                    str = new string[5];
-                    str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-                    str[2] = "到";
-                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-                    str[4] = " ";
-                };
-                string s_SearchCmdNoFaPiao = Common.PF.AddSpace(str);
-                DataSet dsNoFaPiao = Parameters.biz_Store.Search_Parameter_NoFaPiao(new Parameters.db_Piao_Out(), s_SearchCmdNoFaPiao);
+                DataSet dsNoFaPiao = new Parameters.db_Piao_Out().Select_业务员销售汇总(dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), false);
                 if (dsNoFaPiao != null)
                 {
                     this.dgv_销售提成.DataSource = dsNoFaPiao.Tables[0];
@@ -165,17 +141,7 @@ namespace Query
         {
             if (this._IsInitOk)
             {
-                string[] str;
-                {
-                    str = new string[5];
-                    str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-                    str[2] = "到";
-                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-                    str[4] = " ";
-                };
-                string s_SearchCmdNoFaPiao = Common.PF.AddSpace(str);
-                DataSet dsNoFaPiao = Parameters.biz_Store.Search_Parameter_ShouKuan_NoFaPiao(new Parameters.db_Piao_Out(), s_SearchCmdNoFaPiao);
+                DataSet dsNoFaPiao = new Parameters.db_Piao_Out().Select_业务员销售汇总(dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), true);
                 if (dsNoFaPiao != null)
                 {
                     this.dgv_收款提成.DataSource = dsNoFaPiao.Tables[0];
@@ -193,17 +159,7 @@ namespace Query
         {
             if (this._IsInitOk)
             {
-                string[] str;
-                {
-                    str = new string[5];
-                    str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-                    str[2] = "到";
-                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-                    str[4] = " ";
-                };
-                string s_SearchCmd = Common.PF.AddSpace(str);
-                DataSet ds = Parameters.biz_Store.Search_Parameter(new Parameters.db_Piao_Out(), s_SearchCmd);
+                DataSet ds = new Parameters.db_Piao_Out().Select_业务员销售汇总(dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), false);
                 if (ds != null)
                 {
                     this.dgv_销售提成.DataSource = ds.Tables[0];
@@ -223,17 +179,7 @@ namespace Query
         {
             if (this._IsInitOk)
             {
-                string[] str;
-                {
-                    str = new string[5];
-                    str[0] = Parameter_Query.db_单据提成.卖出单日期;
-                    str[1] = dtp_日期1._BeginDate.ToString("yyyy-MM-dd");
-                    str[2] = "到";
-                    str[3] = this.dtp_日期1._EndDate.ToString("yyyy-MM-dd");
-                    str[4] = " ";
-                };
-                string s_SearchCmdNoFaPiao = Common.PF.AddSpace(str);
-                DataSet dsNoFaPiao = Parameters.biz_Store.Search_Parameter_NoFaPiao_DanJuProfit(new Parameters.db_Piao_Out(), s_SearchCmdNoFaPiao);
+                DataSet dsNoFaPiao = new Parameters.db_Piao_Out().Select_业务员销售汇总(dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), this.dtp_日期1._EndDate.ToString("yyyy-MM-dd"), true);
                 if (dsNoFaPiao != null)
                 {
                     this.dgv_销售提成.DataSource = dsNoFaPiao.Tables[0];

@@ -120,20 +120,29 @@ namespace Query
             this.tabControl1.Tabs.Add(this.tabItem2);
             this.tabControl1.SelectedTabIndex = 0;
             this.tabControl1.Name = "tabControl1";
+            this.panel_Main.Controls.Add(this.tabControl1);
             this.tabControl1.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.tabControl1_SelectedTabChanged);
             // 
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tabItem1;
-            this.tabControlPanel1.Controls.Add(this.tabControl1);
+            this.tabControlPanel1.Controls.Add(this.Tree_Goods);
+            this.tabControlPanel1.Controls.Add(this.dt_起始日期);
+            this.tabControlPanel1.Controls.Add(this.dt_结束日期);
+            this.tabControlPanel1.Controls.Add(this.rb_数);
+            this.tabControlPanel1.Controls.Add(this.rb_金额);
+            this.tabControlPanel1.Controls.Add(this.label_图形状);
+            this.tabControlPanel1.Controls.Add(this.cb_图形状);
+            this.tabControlPanel1.Controls.Add(this.btn_查询);
+            this.tabControlPanel1.Controls.Add(this.grid_view);
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
             // tabItem1
             // 
             this.tabItem1.AttachedControl = this.tabControlPanel1;
             this.tabItem1.Name = "tabItem1";
-            this.tabItem1.Text = "进销存统计";
+            this.tabItem1.Text = "统计图";
             // 
             // tabControlPanel2
             // 
@@ -146,27 +155,18 @@ namespace Query
             this.tabControlPanel2.Controls.Add(this.rb_分类统计);
             this.tabControlPanel2.Controls.Add(this.label_编码);
             this.tabControlPanel2.Controls.Add(this.txt_编码);
-            this.tabControlPanel2.Controls.Add(this.btn_查询);
             this.tabControlPanel2.Controls.Add(this.txt_合计);
-            this.tabControlPanel2.Controls.Add(this.Tree_Goods);
             this.tabControlPanel2.Controls.Add(this.dgv_商品);
-            this.tabControlPanel2.Controls.Add(this.dt_起始日期);
-            this.tabControlPanel2.Controls.Add(this.dt_结束日期);
-            this.tabControlPanel2.Controls.Add(this.rb_数);
-            this.tabControlPanel2.Controls.Add(this.rb_金额);
-            this.tabControlPanel2.Controls.Add(this.label_图形状);
-            this.tabControlPanel2.Controls.Add(this.cb_图形状);
             this.tabControlPanel2.Controls.Add(this.btn_查询_采购明细);
             this.tabControlPanel2.Controls.Add(this.Tree_Goods_明细);
             this.tabControlPanel2.Controls.Add(this.dgv_商品列表);
-            this.tabControlPanel2.Controls.Add(this.grid_view);
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
             // tabItem2
             // 
             this.tabItem2.AttachedControl = this.tabControlPanel2;
             this.tabItem2.Name = "tabItem2";
-            this.tabItem2.Text = "统计图";
+            this.tabItem2.Text = "商品统计";
             // 
             // dtp_日期1
             // 
@@ -186,6 +186,9 @@ namespace Query
             this.cb_仓库.Location = new System.Drawing.Point(435, 3);
             this.cb_仓库.Size = new System.Drawing.Size(100, 24);
             this.cb_仓库.Name = "cb_仓库";
+            this.cb_仓库.ContentType = Common.EnumContentType.Libs;
+            this.cb_仓库.AddEmptyItem = true;
+            this.cb_仓库.AutoLoad = true;
             // 
             // rb_商品统计
             // 

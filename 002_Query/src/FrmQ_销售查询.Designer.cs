@@ -187,8 +187,7 @@ namespace Query
             // 
             // tab_Main
             // 
-            this.tab_Main.Location = new System.Drawing.Point(3, 31);
-            this.tab_Main.Size = new System.Drawing.Size(824, 143);
+            this.tab_Main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tab_Main.Controls.Add(this.tabControlPanel1);
             this.tab_Main.Controls.Add(this.tabControlPanel2);
             this.tab_Main.Tabs.Add(this.tp_票);
@@ -200,8 +199,23 @@ namespace Query
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel1.TabItem = this.tp_票;
+            this.tabControlPanel1.Controls.Add(this.dtp_日期1);
             this.tabControlPanel1.Controls.Add(this.lb_仓库_票);
             this.tabControlPanel1.Controls.Add(this.cb_仓库_票);
+            this.tabControlPanel1.Controls.Add(this.label_票状态);
+            this.tabControlPanel1.Controls.Add(this.cb_票状态);
+            this.tabControlPanel1.Controls.Add(this.cb_分组查询);
+            this.tabControlPanel1.Controls.Add(this.chk_顾客);
+            this.tabControlPanel1.Controls.Add(this.txt_顾客);
+            this.tabControlPanel1.Controls.Add(this.btn_供应商);
+            this.tabControlPanel1.Controls.Add(this.label_拼音码);
+            this.tabControlPanel1.Controls.Add(this.txt_拼音码);
+            this.tabControlPanel1.Controls.Add(this.panel_网络版);
+            this.tabControlPanel1.Controls.Add(this.btn_打印);
+            this.tabControlPanel1.Controls.Add(this.btn_评价);
+            this.tabControlPanel1.Controls.Add(this.Query_销售单);
+            this.tabControlPanel1.Controls.Add(this.dgvToolButton_销售单);
+            this.tabControlPanel1.Controls.Add(this.txt_票合计);
             this.tabControlPanel1.Controls.Add(this.dgv_票);
             this.tabControlPanel1.Controls.Add(this.dgv_明细);
             this.tabControlPanel1.Name = "tabControlPanel1";
@@ -216,14 +230,6 @@ namespace Query
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel2.TabItem = this.tp_明细;
-            this.tabControlPanel2.Controls.Add(this.dtp_日期1);
-            this.tabControlPanel2.Controls.Add(this.label_票状态);
-            this.tabControlPanel2.Controls.Add(this.cb_票状态);
-            this.tabControlPanel2.Controls.Add(this.cb_分组查询);
-            this.tabControlPanel2.Controls.Add(this.chk_顾客);
-            this.tabControlPanel2.Controls.Add(this.txt_顾客);
-            this.tabControlPanel2.Controls.Add(this.btn_供应商);
-            this.tabControlPanel2.Controls.Add(this.panel_网络版);
             this.tabControlPanel2.Controls.Add(this.dtp_日期_采购明细);
             this.tabControlPanel2.Controls.Add(this.label_仓库_明细);
             this.tabControlPanel2.Controls.Add(this.cb_仓库_明细);
@@ -258,27 +264,29 @@ namespace Query
             // 
             // lb_仓库_票
             // 
-            this.lb_仓库_票.Location = new System.Drawing.Point(3, 3);
-            this.lb_仓库_票.Size = new System.Drawing.Size(90, 24);
+            this.lb_仓库_票.Location = new System.Drawing.Point(339, 3);
+            this.lb_仓库_票.Size = new System.Drawing.Size(60, 24);
             this.lb_仓库_票.Name = "lb_仓库_票";
             this.lb_仓库_票.Text = "仓库";
             // 
             // cb_仓库_票
             // 
-            this.cb_仓库_票.Location = new System.Drawing.Point(99, 3);
+            this.cb_仓库_票.Location = new System.Drawing.Point(405, 3);
             this.cb_仓库_票.Size = new System.Drawing.Size(100, 24);
             this.cb_仓库_票.Name = "cb_仓库_票";
+            this.cb_仓库_票.AutoLoad = true;
+            this.cb_仓库_票.ContentType = Common.EnumContentType.Libs;
             // 
             // label_票状态
             // 
-            this.label_票状态.Location = new System.Drawing.Point(339, 3);
-            this.label_票状态.Size = new System.Drawing.Size(90, 24);
+            this.label_票状态.Location = new System.Drawing.Point(511, 3);
+            this.label_票状态.Size = new System.Drawing.Size(60, 24);
             this.label_票状态.Name = "label_票状态";
             this.label_票状态.Text = "票状态";
             // 
             // cb_票状态
             // 
-            this.cb_票状态.Location = new System.Drawing.Point(435, 3);
+            this.cb_票状态.Location = new System.Drawing.Point(577, 3);
             this.cb_票状态.Size = new System.Drawing.Size(100, 24);
             this.cb_票状态.Items.AddRange(new object[] {
             "全部",
@@ -288,7 +296,7 @@ namespace Query
             // 
             // cb_分组查询
             // 
-            this.cb_分组查询.Location = new System.Drawing.Point(541, 3);
+            this.cb_分组查询.Location = new System.Drawing.Point(683, 3);
             this.cb_分组查询.Size = new System.Drawing.Size(100, 24);
             this.cb_分组查询.Items.AddRange(new object[] {
             "不分组",
@@ -299,157 +307,177 @@ namespace Query
             // 
             // chk_顾客
             // 
-            this.chk_顾客.Location = new System.Drawing.Point(647, 3);
-            this.chk_顾客.Size = new System.Drawing.Size(90, 24);
+            this.chk_顾客.Location = new System.Drawing.Point(3, 35);
+            this.chk_顾客.Size = new System.Drawing.Size(70, 24);
             this.chk_顾客.Name = "chk_顾客";
             this.chk_顾客.Text = "顾客";
             // 
             // txt_顾客
             // 
-            this.txt_顾客.Location = new System.Drawing.Point(3, 35);
-            this.txt_顾客.Size = new System.Drawing.Size(100, 24);
+            this.txt_顾客.Location = new System.Drawing.Point(79, 35);
+            this.txt_顾客.Size = new System.Drawing.Size(110, 24);
             this.txt_顾客.Name = "txt_顾客";
             // 
             // btn_供应商
             // 
-            this.btn_供应商.Location = new System.Drawing.Point(109, 35);
-            this.btn_供应商.Size = new System.Drawing.Size(100, 24);
+            this.btn_供应商.Location = new System.Drawing.Point(195, 35);
+            this.btn_供应商.Size = new System.Drawing.Size(75, 24);
             this.btn_供应商.Name = "btn_供应商";
             this.btn_供应商.Text = "顾客";
             this.btn_供应商.Click += new System.EventHandler(this.btn_供应商_Click);
             // 
             // panel_网络版
             // 
-            this.panel_网络版.Location = new System.Drawing.Point(3, 123);
-            this.panel_网络版.Size = new System.Drawing.Size(824, 112);
+            this.panel_网络版.Location = new System.Drawing.Point(448, 35);
+            this.panel_网络版.Size = new System.Drawing.Size(200, 24);
             this.panel_网络版.Controls.Add(this.label_销售机号);
             this.panel_网络版.Controls.Add(this.cb_销售机号);
-            this.panel_网络版.Controls.Add(this.label_拼音码);
-            this.panel_网络版.Controls.Add(this.txt_拼音码);
-            this.panel_网络版.Controls.Add(this.btn_打印);
-            this.panel_网络版.Controls.Add(this.btn_评价);
-            this.panel_网络版.Controls.Add(this.Query_销售单);
-            this.panel_网络版.Controls.Add(this.dgvToolButton_销售单);
-            this.panel_网络版.Controls.Add(this.txt_票合计);
             this.panel_网络版.Name = "panel_网络版";
             // 
             // label_销售机号
             // 
-            this.label_销售机号.Location = new System.Drawing.Point(3, 3);
-            this.label_销售机号.Size = new System.Drawing.Size(90, 24);
+            this.label_销售机号.Location = new System.Drawing.Point(0, 0);
+            this.label_销售机号.Size = new System.Drawing.Size(80, 24);
             this.label_销售机号.Name = "label_销售机号";
             this.label_销售机号.Text = "销售机号";
             // 
             // cb_销售机号
             // 
-            this.cb_销售机号.Location = new System.Drawing.Point(99, 3);
+            this.cb_销售机号.Location = new System.Drawing.Point(84, 0);
             this.cb_销售机号.Size = new System.Drawing.Size(100, 24);
             this.cb_销售机号.Name = "cb_销售机号";
             // 
             // label_拼音码
             // 
-            this.label_拼音码.Location = new System.Drawing.Point(205, 3);
-            this.label_拼音码.Size = new System.Drawing.Size(90, 24);
+            this.label_拼音码.Location = new System.Drawing.Point(276, 35);
+            this.label_拼音码.Size = new System.Drawing.Size(60, 24);
             this.label_拼音码.Name = "label_拼音码";
             this.label_拼音码.Text = "拼音码";
             // 
             // txt_拼音码
             // 
-            this.txt_拼音码.Location = new System.Drawing.Point(301, 3);
+            this.txt_拼音码.Location = new System.Drawing.Point(342, 35);
             this.txt_拼音码.Size = new System.Drawing.Size(100, 24);
             this.txt_拼音码.Name = "txt_拼音码";
             this.txt_拼音码.TextChanged += new System.EventHandler(this.txt_拼音码_TextChanged);
             // 
             // btn_打印
             // 
-            this.btn_打印.Location = new System.Drawing.Point(407, 3);
-            this.btn_打印.Size = new System.Drawing.Size(100, 24);
+            this.btn_打印.Location = new System.Drawing.Point(654, 35);
+            this.btn_打印.Size = new System.Drawing.Size(75, 24);
             this.btn_打印.Name = "btn_打印";
             this.btn_打印.Text = "打印";
             this.btn_打印.Click += new System.EventHandler(this.btn_打印_Click);
             // 
             // btn_评价
             // 
-            this.btn_评价.Location = new System.Drawing.Point(513, 3);
-            this.btn_评价.Size = new System.Drawing.Size(100, 24);
+            this.btn_评价.Location = new System.Drawing.Point(735, 35);
+            this.btn_评价.Size = new System.Drawing.Size(75, 24);
             this.btn_评价.Name = "btn_评价";
             this.btn_评价.Text = "评价";
             this.btn_评价.Click += new System.EventHandler(this.btn_评价_Click);
             // 
             // Query_销售单
             // 
-            this.Query_销售单.Location = new System.Drawing.Point(3, 31);
-            this.Query_销售单.Size = new System.Drawing.Size(824, 439);
-            this.Query_销售单.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.Query_销售单.Name = "Query_销售单";
+            this.Query_销售单.Location = new System.Drawing.Point(3, 67);
+            this.Query_销售单.Size = new System.Drawing.Size(222, 29);
+                        this.Query_销售单.Name = "Query_销售单";
+            this.Query_销售单.dgv_Using = this.dgv_票;
+            this.Query_销售单.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_销售单_MagicQuery查询事件);
             // 
             // dgvToolButton_销售单
             // 
-            this.dgvToolButton_销售单.Location = new System.Drawing.Point(619, 3);
+            this.dgvToolButton_销售单.Location = new System.Drawing.Point(231, 67);
             this.dgvToolButton_销售单.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton_销售单.Name = "dgvToolButton_销售单";
             // 
             // txt_票合计
             // 
-            this.txt_票合计.Location = new System.Drawing.Point(725, 3);
-            this.txt_票合计.Size = new System.Drawing.Size(100, 24);
+            this.txt_票合计.Location = new System.Drawing.Point(337, 67);
+            this.txt_票合计.Size = new System.Drawing.Size(480, 24);
             this.txt_票合计.Name = "txt_票合计";
             // 
             // dgv_票
             // 
-            this.dgv_票.Location = new System.Drawing.Point(3, 177);
-            this.dgv_票.Size = new System.Drawing.Size(824, 143);
+            this.dgv_票.Location = new System.Drawing.Point(3, 101);
+            this.dgv_票.Size = new System.Drawing.Size(820, 220);
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "编号", DataPropertyName = "编号", HeaderText = "编号" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "销售日期", DataPropertyName = "销售日期", HeaderText = "日期" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "顾客名称", DataPropertyName = "顾客名称", HeaderText = "顾客" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "仓库名称", DataPropertyName = "仓库名称", HeaderText = "仓库" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "销售方式", DataPropertyName = "销售方式", HeaderText = "销售方式" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单据状态", DataPropertyName = "单据状态", HeaderText = "票状态" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "品种数", DataPropertyName = "品种数", HeaderText = "品种数" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "销售金额", DataPropertyName = "销售金额", HeaderText = "销售金额" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "优惠", DataPropertyName = "优惠", HeaderText = "优惠" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "现金金额", DataPropertyName = "现金金额", HeaderText = "收款额" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "欠款额", DataPropertyName = "欠款额", HeaderText = "欠款额" });
             this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "成本金额", DataPropertyName = "成本金额", HeaderText = "成本金额" });
             this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "利润", DataPropertyName = "利润", HeaderText = "利润" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "利润率", DataPropertyName = "利润率", HeaderText = "利润率" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "现金金额", DataPropertyName = "现金金额", HeaderText = "现金金额" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "优惠", DataPropertyName = "优惠", HeaderText = "优惠" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "先息后款应计利息", DataPropertyName = "先息后款应计利息", HeaderText = "先息后款应计利息" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "挚汇费", DataPropertyName = "挚汇费", HeaderText = "挚汇费" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "编号", DataPropertyName = "编号", HeaderText = "编号" });
-            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "f_piao_id", DataPropertyName = "f_piao_id", HeaderText = "f_piao_id" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "利润率", DataPropertyName = "利润率", HeaderText = "利润率(%)" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "付款方式", DataPropertyName = "付款方式", HeaderText = "付款方式" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "业务员", DataPropertyName = "业务员", HeaderText = "业务员" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "操作员", DataPropertyName = "操作员", HeaderText = "操作员" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "评价", DataPropertyName = "评价", HeaderText = "评价" });
+            this.dgv_票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "备注", DataPropertyName = "备注", HeaderText = "备注" });
             this.dgv_票.Name = "dgv_票";
+            this.dgv_票.AllowUserToAddRows = false;
+            this.dgv_票.ReadOnly = true;
             this.dgv_票.SelectionChanged += new System.EventHandler(this.dgv_票_SelectionChanged);
             // 
             // dgv_明细
             // 
-            this.dgv_明细.Location = new System.Drawing.Point(3, 323);
-            this.dgv_明细.Size = new System.Drawing.Size(824, 143);
+            this.dgv_明细.Location = new System.Drawing.Point(3, 325);
+            this.dgv_明细.Size = new System.Drawing.Size(820, 180);
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "品名", DataPropertyName = "品名", HeaderText = "品名" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "规格", DataPropertyName = "规格", HeaderText = "规格" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单位", DataPropertyName = "单位", HeaderText = "单位" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "卖价", DataPropertyName = "卖价", HeaderText = "售价" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "金额", DataPropertyName = "金额", HeaderText = "金额" });
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位", DataPropertyName = "副单位", HeaderText = "副单位" });
-            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位数量", DataPropertyName = "副单位数量", HeaderText = "副单位数量" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位数量", DataPropertyName = "副数量", HeaderText = "副单位数量" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "批号", DataPropertyName = "批号", HeaderText = "批号" });
             this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "有效期", DataPropertyName = "有效期", HeaderText = "有效期" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "序列号", DataPropertyName = "序列号", HeaderText = "序列号" });
+            this.dgv_明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "条码", DataPropertyName = "条码", HeaderText = "条码" });
             this.dgv_明细.Name = "dgv_明细";
+            this.dgv_明细.AllowUserToAddRows = false;
+            this.dgv_明细.ReadOnly = true;
             // 
             // dtp_日期_采购明细
             // 
-            this.dtp_日期_采购明细.Location = new System.Drawing.Point(215, 35);
+            this.dtp_日期_采购明细.Location = new System.Drawing.Point(3, 3);
             this.dtp_日期_采购明细.Size = new System.Drawing.Size(330, 28);
             this.dtp_日期_采购明细.Name = "dtp_日期_采购明细";
             // 
             // label_仓库_明细
             // 
-            this.label_仓库_明细.Location = new System.Drawing.Point(551, 35);
-            this.label_仓库_明细.Size = new System.Drawing.Size(90, 24);
+            this.label_仓库_明细.Location = new System.Drawing.Point(339, 3);
+            this.label_仓库_明细.Size = new System.Drawing.Size(60, 24);
             this.label_仓库_明细.Name = "label_仓库_明细";
             this.label_仓库_明细.Text = "仓库";
             // 
             // cb_仓库_明细
             // 
-            this.cb_仓库_明细.Location = new System.Drawing.Point(647, 35);
+            this.cb_仓库_明细.Location = new System.Drawing.Point(405, 3);
             this.cb_仓库_明细.Size = new System.Drawing.Size(100, 24);
             this.cb_仓库_明细.Name = "cb_仓库_明细";
+            this.cb_仓库_明细.AutoLoad = true;
+            this.cb_仓库_明细.ContentType = Common.EnumContentType.Libs;
             // 
             // label_票明细状态
             // 
-            this.label_票明细状态.Location = new System.Drawing.Point(3, 67);
-            this.label_票明细状态.Size = new System.Drawing.Size(90, 24);
+            this.label_票明细状态.Location = new System.Drawing.Point(511, 3);
+            this.label_票明细状态.Size = new System.Drawing.Size(60, 24);
             this.label_票明细状态.Name = "label_票明细状态";
             this.label_票明细状态.Text = "票状态";
             // 
             // cb_票明细状态
             // 
-            this.cb_票明细状态.Location = new System.Drawing.Point(99, 67);
+            this.cb_票明细状态.Location = new System.Drawing.Point(577, 3);
             this.cb_票明细状态.Size = new System.Drawing.Size(100, 24);
             this.cb_票明细状态.Items.AddRange(new object[] {
             "全部",
@@ -459,7 +487,7 @@ namespace Query
             // 
             // cb_分组查询_销售明细
             // 
-            this.cb_分组查询_销售明细.Location = new System.Drawing.Point(205, 67);
+            this.cb_分组查询_销售明细.Location = new System.Drawing.Point(683, 3);
             this.cb_分组查询_销售明细.Size = new System.Drawing.Size(100, 24);
             this.cb_分组查询_销售明细.Items.AddRange(new object[] {
             "不分组",
@@ -470,7 +498,7 @@ namespace Query
             // 
             // cb_按赠品查询
             // 
-            this.cb_按赠品查询.Location = new System.Drawing.Point(311, 67);
+            this.cb_按赠品查询.Location = new System.Drawing.Point(3, 35);
             this.cb_按赠品查询.Size = new System.Drawing.Size(100, 24);
             this.cb_按赠品查询.Items.AddRange(new object[] {
             "全部",
@@ -480,89 +508,103 @@ namespace Query
             // 
             // chk_顾客_采购明细
             // 
-            this.chk_顾客_采购明细.Location = new System.Drawing.Point(417, 67);
-            this.chk_顾客_采购明细.Size = new System.Drawing.Size(90, 24);
+            this.chk_顾客_采购明细.Location = new System.Drawing.Point(109, 35);
+            this.chk_顾客_采购明细.Size = new System.Drawing.Size(70, 24);
             this.chk_顾客_采购明细.Name = "chk_顾客_采购明细";
             this.chk_顾客_采购明细.Text = "顾客_采购明细";
             // 
             // txt_顾客_采购明细
             // 
-            this.txt_顾客_采购明细.Location = new System.Drawing.Point(513, 67);
-            this.txt_顾客_采购明细.Size = new System.Drawing.Size(100, 24);
+            this.txt_顾客_采购明细.Location = new System.Drawing.Point(185, 35);
+            this.txt_顾客_采购明细.Size = new System.Drawing.Size(110, 24);
             this.txt_顾客_采购明细.Name = "txt_顾客_采购明细";
             // 
             // btn_顾客_采购明细
             // 
-            this.btn_顾客_采购明细.Location = new System.Drawing.Point(619, 67);
-            this.btn_顾客_采购明细.Size = new System.Drawing.Size(100, 24);
+            this.btn_顾客_采购明细.Location = new System.Drawing.Point(301, 35);
+            this.btn_顾客_采购明细.Size = new System.Drawing.Size(75, 24);
             this.btn_顾客_采购明细.Name = "btn_顾客_采购明细";
             this.btn_顾客_采购明细.Text = "顾客_采购明细";
             this.btn_顾客_采购明细.Click += new System.EventHandler(this.btn_顾客_采购明细_Click);
             // 
             // label_拼音码_销售明细
             // 
-            this.label_拼音码_销售明细.Location = new System.Drawing.Point(725, 67);
-            this.label_拼音码_销售明细.Size = new System.Drawing.Size(90, 24);
+            this.label_拼音码_销售明细.Location = new System.Drawing.Point(382, 35);
+            this.label_拼音码_销售明细.Size = new System.Drawing.Size(60, 24);
             this.label_拼音码_销售明细.Name = "label_拼音码_销售明细";
             this.label_拼音码_销售明细.Text = "拼音码";
             // 
             // txt_拼音码_销售明细
             // 
-            this.txt_拼音码_销售明细.Location = new System.Drawing.Point(3, 95);
+            this.txt_拼音码_销售明细.Location = new System.Drawing.Point(448, 35);
             this.txt_拼音码_销售明细.Size = new System.Drawing.Size(100, 24);
             this.txt_拼音码_销售明细.Name = "txt_拼音码_销售明细";
             this.txt_拼音码_销售明细.TextChanged += new System.EventHandler(this.txt_拼音码_销售明细_TextChanged);
             // 
             // btn_序列号
             // 
-            this.btn_序列号.Location = new System.Drawing.Point(109, 95);
-            this.btn_序列号.Size = new System.Drawing.Size(100, 24);
+            this.btn_序列号.Location = new System.Drawing.Point(554, 35);
+            this.btn_序列号.Size = new System.Drawing.Size(75, 24);
             this.btn_序列号.Name = "btn_序列号";
             this.btn_序列号.Text = "序列号";
             this.btn_序列号.Click += new System.EventHandler(this.btn_序列号_Click);
             // 
             // btn_显示图片
             // 
-            this.btn_显示图片.Location = new System.Drawing.Point(215, 95);
-            this.btn_显示图片.Size = new System.Drawing.Size(100, 24);
+            this.btn_显示图片.Location = new System.Drawing.Point(635, 35);
+            this.btn_显示图片.Size = new System.Drawing.Size(75, 24);
             this.btn_显示图片.Name = "btn_显示图片";
             this.btn_显示图片.Text = "显示图片";
             this.btn_显示图片.Click += new System.EventHandler(this.btn_显示图片_Click);
             // 
             // Query_销售明细
             // 
-            this.Query_销售明细.Location = new System.Drawing.Point(3, 238);
-            this.Query_销售明细.Size = new System.Drawing.Size(824, 112);
+            this.Query_销售明细.Location = new System.Drawing.Point(3, 67);
+            this.Query_销售明细.Size = new System.Drawing.Size(222, 29);
             this.Query_销售明细.Name = "Query_销售明细";
+            this.Query_销售明细.dgv_Using = this.dgv_全部明细;
+            this.Query_销售明细.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_销售明细_MagicQuery查询事件);
             // 
             // dgvToolButton_销售明细
             // 
-            this.dgvToolButton_销售明细.Location = new System.Drawing.Point(321, 95);
+            this.dgvToolButton_销售明细.Location = new System.Drawing.Point(231, 67);
             this.dgvToolButton_销售明细.Size = new System.Drawing.Size(100, 24);
             this.dgvToolButton_销售明细.Name = "dgvToolButton_销售明细";
             // 
             // txt_明细合计
             // 
-            this.txt_明细合计.Location = new System.Drawing.Point(427, 95);
-            this.txt_明细合计.Size = new System.Drawing.Size(100, 24);
+            this.txt_明细合计.Location = new System.Drawing.Point(337, 67);
+            this.txt_明细合计.Size = new System.Drawing.Size(480, 24);
             this.txt_明细合计.Name = "txt_明细合计";
             // 
             // dgv_全部明细
             // 
-            this.dgv_全部明细.Location = new System.Drawing.Point(3, 353);
-            this.dgv_全部明细.Size = new System.Drawing.Size(824, 112);
-            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位", DataPropertyName = "副单位", HeaderText = "副单位" });
-            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位数量", DataPropertyName = "副单位数量", HeaderText = "副单位数量" });
-            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "有效期", DataPropertyName = "有效期", HeaderText = "有效期" });
+            this.dgv_全部明细.Location = new System.Drawing.Point(3, 101);
+            this.dgv_全部明细.Size = new System.Drawing.Size(820, 400);
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "销售日期", DataPropertyName = "销售日期", HeaderText = "日期" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "顾客名称", DataPropertyName = "顾客名称", HeaderText = "顾客" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "仓库名称", DataPropertyName = "仓库名称", HeaderText = "仓库" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "品名", DataPropertyName = "品名", HeaderText = "品名" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "规格", DataPropertyName = "规格", HeaderText = "规格" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单位", DataPropertyName = "单位", HeaderText = "单位" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "卖价", DataPropertyName = "卖价", HeaderText = "售价" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "金额", DataPropertyName = "金额", HeaderText = "金额" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "进价", DataPropertyName = "进价", HeaderText = "进价" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "成本金额", DataPropertyName = "成本金额", HeaderText = "成本金额" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "利润", DataPropertyName = "利润", HeaderText = "利润" });
-            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "金额", DataPropertyName = "金额", HeaderText = "金额" });
-            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位", DataPropertyName = "副单位", HeaderText = "副单位" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副单位数量", DataPropertyName = "副数量", HeaderText = "副单位数量" });
             this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "副数量", DataPropertyName = "副数量", HeaderText = "副数量" });
-            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "业生序列号1", DataPropertyName = "业生序列号1", HeaderText = "业生序列号1" });
-            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "f_item_id", DataPropertyName = "f_item_id", HeaderText = "f_item_id" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "批号", DataPropertyName = "批号", HeaderText = "批号" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "有效期", DataPropertyName = "有效期", HeaderText = "有效期" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "业生序列号1", DataPropertyName = "序列号", HeaderText = "序列号" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "商品ID", DataPropertyName = "商品ID", HeaderText = "商品ID" });
+            this.dgv_全部明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "条码", DataPropertyName = "条码", HeaderText = "条码" });
             this.dgv_全部明细.Name = "dgv_全部明细";
+            this.dgv_全部明细.AllowUserToAddRows = false;
+            this.dgv_全部明细.ReadOnly = true;
             this.dgv_全部明细.CurrentCellChanged += new System.EventHandler(this.dgv_全部明细_CurrentCellChanged);
             // 
             // FrmQ_销售查询

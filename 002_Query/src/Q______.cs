@@ -535,6 +535,7 @@ namespace Query
             // cb_仓库
             // 
             this.cb_仓库.AutoLoad = true;
+            this.cb_仓库.AddEmptyItem = true;
             this.cb_仓库.ContentType = Common.EnumContentType.Libs;
             this.cb_仓库.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -117,6 +117,8 @@ namespace Finance
                 MessageBox.Show(str_输入错误, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            // stru_付款参数集 is a class: each confirmation hands back a new one.
+            _stru_返回参数 = new stru_付款参数集();
             _stru_返回参数.金额 = DataType.strToDecimal(txt_实际收付金额.Text);
             _stru_返回参数.付款人 = txt_付款人.Text;
             _stru_返回参数.收款人 = txt_收款人.Text;
@@ -193,13 +195,13 @@ namespace Finance
                 str_预付款 = lb_欠款金额.Text;
             }
 
-            // Under 限非负, any positive amount or typed discount is rejected. TextChanged already
-            // negates positive amounts as they are typed.
+            // Under 限非负 (not negative), a negative amount or typed discount is rejected.
+            // TextChanged already drops a minus sign as it is typed.
             if (_rule.输入正负限制 == "限非负")
             {
-                if (num_实际付 > 0 | num_优惠额 > 0)
+                if (num_实际付 < 0 | num_优惠额 < 0)
                 {
-                    return "应收付款金额或优惠额不能为正数。";
+                    return "应收付款金额或优惠额不能为负数。";
                 }
             }
 
@@ -260,10 +262,11 @@ namespace Finance
         /// </summary>
         private void txt_实际收付金额_TextChanged(object sender, EventArgs e)
         {
+            // 限非负: the amount may not be negative, so a typed minus sign is dropped.
             if (_rule.输入正负限制 == "限非负")
             {
                 decimal num = DataType.strToDecimal(txt_实际收付金额.Text);
-                if (num > 0)
+                if (num < 0)
                 {
                     txt_实际收付金额.Text = (num * -1).ToString();
                 }

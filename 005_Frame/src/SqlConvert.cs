@@ -249,6 +249,18 @@ namespace Frame
             // T-SQL allows "delete 表 where ..."; SQLite needs the from.
             sql = Regex.Replace(sql.ToString(), @"\bdelete(?=\s)(?!\s+from\b)\s+", "delete from ", RegexOptions.IgnoreCase);
 
+            // T-SQL also names a select column "别名=聚合(...)"; SQLite takes "聚合(...) as 别名".
+            Match m_别名;
+            while ((m_别名 = Regex.Match(sql.ToString(), @"(?<=,\s*)([\w\u4e00-\u9fff]+)\s*=\s*((?:sum|count|max|min|avg)\s*\()", RegexOptions.IgnoreCase)).Success)
+            {
+                string s = sql.ToString();
+                int int_结束 = SqlLite_括号结束位置(s, m_别名.Index + m_别名.Length, null);
+                if (int_结束 >= s.Length)
+                    break;
+                sql = s.Substring(0, m_别名.Index) + s.Substring(m_别名.Groups[2].Index, int_结束 + 1 - m_别名.Groups[2].Index)
+                    + " as " + m_别名.Groups[1].Value + s.Substring(int_结束 + 1);
+            }
+
             sql = SqlLite_日期函数转换(sql);
 
             sql = SqlLite_年月日函数转换(sql);

@@ -156,19 +156,19 @@ CREATE VIEW View_YS_入库帐 AS SELECT YS_入库帐.*, YS_入库帐.入库票ID
 -- J38 工艺管理 (Parameters db_GongYi/db_GongYi_Detail): process templates; 类型 1 = raw material (taken from 仓库ID), 0 = product.
 CREATE TABLE GongYi (工艺ID INTEGER PRIMARY KEY AUTOINCREMENT, 名称 varchar(100), 说明 varchar(255), 是否停用 int DEFAULT 0);
 CREATE TABLE GongYi_Detail (工艺明细ID INTEGER PRIMARY KEY AUTOINCREMENT, 工艺ID int, 类型 int DEFAULT 0, 商品ID int, 数量 decimal(18,4) DEFAULT 0, 仓库ID int DEFAULT 0);
--- J39-J42 Finance (fin): the receivable/payable ledger (bills still owing and payment records, 收/付 by
+-- J39-J42 Finance (fin): the receivable/payable ledger (bills still owing and payment records, 收款/付款 by
 -- 收款或付款), the bills each payment covers, and a customer's collection history.
-CREATE VIEW 应收应付明细 AS SELECT 明细ID, 付款记录ID, 关联票ID AS 销售票ID, 关联票ID AS 采购票ID, 修改金额, 修改优惠额 FROM YingSF_rec_detail;
+CREATE VIEW 应收应付明细 AS SELECT 明细ID, 付款记录ID, 关联票ID AS 销售票ID, 关联票ID AS 采购票ID, 关联票ID AS 完税凭证ID, 修改金额, 修改优惠额 FROM YingSF_rec_detail;
 CREATE VIEW v_应收应付记录 AS
   SELECT '记录' AS 类型, '1' AS 应收应付标志, 0 AS 付款记录ID, 销售票ID AS 票, 顾客ID, 0 AS 供应商ID, 日期, 票号 AS 单据号, 销售方式 AS 来源,
     付款方式, 销售金额 AS 金额, 欠款额 AS 未付款, 收款额 AS 已付款, 优惠额, 0 AS 已红冲, 操作员, 备注 FROM 销售票 WHERE 票状态 <> '草稿'
   UNION ALL SELECT '记录', '-1', 0, 入库票ID, 0, 供应商ID, 日期, 票号, 入库方式, 付款方式, 入库金额, 欠款额, 付款额, 优惠额, 0, 操作员, 备注
     FROM t_Piao_In WHERE 票状态 <> '草稿'
-  UNION ALL SELECT '记录', CASE WHEN 收款或付款 = '付' THEN '-1' ELSE '1' END, 付款记录ID, 0, CASE WHEN 收款或付款 = '付' THEN 0 ELSE 单位ID END,
-    CASE WHEN 收款或付款 = '付' THEN 单位ID ELSE 0 END, 日期, 单据号, 来源, 付款方式, 金额, 0, 金额, 优惠额, 已红冲, 操作员, 备注 FROM 付款记录;
+  UNION ALL SELECT '记录', CASE WHEN 收款或付款 = '付款' THEN '-1' ELSE '1' END, 付款记录ID, 0, CASE WHEN 收款或付款 = '付款' THEN 0 ELSE 单位ID END,
+    CASE WHEN 收款或付款 = '付款' THEN 单位ID ELSE 0 END, 日期, 单据号, 来源, 付款方式, 金额, 0, 金额, 优惠额, 已红冲, 操作员, 备注 FROM 付款记录;
 CREATE VIEW v_应收应付明细 AS
   SELECT d.明细ID, d.付款记录ID, d.关联票ID AS 票ID, d.关联票ID AS 销售票ID, d.关联票ID AS 采购票ID,
-    CASE WHEN r.收款或付款 = '付' THEN i.票号 ELSE s.票号 END AS 票号, d.修改金额 AS 付款额, d.修改优惠额 AS 优惠额
+    CASE WHEN r.收款或付款 = '付款' THEN i.票号 ELSE s.票号 END AS 票号, d.修改金额 AS 付款额, d.修改优惠额 AS 优惠额
   FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID
     LEFT JOIN 销售票 s ON s.销售票ID = d.关联票ID LEFT JOIN t_Piao_In i ON i.入库票ID = d.关联票ID;
 CREATE VIEW v_往来记录_预收销售 AS
@@ -179,7 +179,7 @@ CREATE VIEW v_往来记录_预收销售 AS
     FROM 销售票 p WHERE 票状态 <> '草稿'
   UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
     NULL, '明细', (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
-    付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '收款' END FROM 付款记录 r WHERE 收款或付款 = '收';
+    付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '收款' END FROM 付款记录 r WHERE 收款或付款 = '收款';
 -- J48 (qa): the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
 -- without time counts as its midnight.
 CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
@@ -188,3 +188,26 @@ CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || 
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance (fin): the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
 ALTER TABLE Finance_ZiChan ADD COLUMN 分类 int DEFAULT 0;
+-- J32 supplier transfers (stk4): db_Piao_To.Check_票帐数据一致性 reads the lines of a transfer slip as piaoshu (品种ID = 商品ID, 批准价 = 进价).
+CREATE VIEW piaoshu AS SELECT 调库票ID, 商品ID AS 品种ID, 数量, 进价 AS 批准价 FROM Soldalix_To;
+-- J40 Finance (fin): a supplier's payment history (FrmQ_往来记录_应付): his purchase bills and his payment records.
+CREATE VIEW v_往来记录_预收采购 AS
+  SELECT 入库票ID AS 记录ID, 日期 AS 操作时间, 供应商ID, 入库票ID AS 入库票ID_票, 供应商ID AS 供应商ID_票, 日期 AS 日期_排列, 票号 AS 票号_票,
+    (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 供应商, 入库金额 AS 采购总额_票, 欠款额 AS 欠款额_票, 操作员 AS 操作员_票,
+    '' AS 明细查询, NULL AS 付款对象_单, NULL AS 付款单号_单, NULL AS 付款方式_单, NULL AS 付款额_单, NULL AS 优惠额_单, NULL AS 付款人_单,
+    NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, 0 AS 付款记录ID, '采购单' AS 来源, '采购票' AS 记录类型
+    FROM t_Piao_In p WHERE 票状态 <> '草稿'
+  UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, 日期, NULL, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), NULL, NULL, NULL,
+    '明细', (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
+    付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '付款' END FROM 付款记录 r WHERE 收款或付款 = '付款';
+-- J50 序列号管理 (qc): a serial's movements (db_Soldalix_In.Select_流通情况_By序列号): purchase, sale and transfer lines.
+CREATE VIEW v_YS_流通情况 AS
+  SELECT a.序列号, p.日期, a.时间, p.入库方式 AS 原因, p.票号, s.名称 AS 供应商或顾客, a.进价 AS 卖价, p.付款方式 AS 首次付款说明, p.操作员, a.帐备注,
+    NULL AS 从仓库, Lib.仓库名称 AS 到仓库
+    FROM YS_入库帐 a INNER JOIN t_Piao_In p ON p.入库票ID = a.入库票ID LEFT JOIN 供应商资料 s ON s.供应商ID = p.供应商ID LEFT JOIN Lib ON Lib.仓库ID = p.仓库ID
+  UNION ALL SELECT a.序列号, p.日期, a.时间, p.销售方式, p.票号, c.顾客名称, a.卖价, p.付款说明, p.操作员, a.帐备注, Lib.仓库名称, NULL
+    FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID
+  UNION ALL SELECT a.序列号, p.日期, a.时间, '调库', p.票号, NULL, a.进价, NULL, p.操作员, NULL, 从库.仓库名称, 到库.仓库名称
+    FROM Soldalix_To a INNER JOIN piao_To p ON p.调库票ID = a.调库票ID LEFT JOIN Lib 从库 ON 从库.仓库ID = p.从仓库ID LEFT JOIN Lib 到库 ON 到库.仓库ID = p.到仓库ID;
+-- J40 Finance (fin): the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
+CREATE VIEW 完税凭证 AS SELECT 入库票ID AS 完税凭证ID, 票号 FROM t_Piao_In;

@@ -71,6 +71,7 @@ namespace Parameters
             if (type == "票号") { str_表 = "Piao_Change"; str_列 = "票号"; }
             if (type == "票_销售") { str_表 = "销售票"; str_列 = "票号"; }
             if (type == "销售订单票") { str_表 = "Piao_Out_Order"; str_列 = "票号"; }
+            if (type == "票_调库") { str_表 = "piao_To"; str_列 = "票号"; }
             if (type == "单据号" || type == "o_Yingfkjh") { str_表 = "付款记录"; str_列 = "单据号"; }
             if (str_表 != "")
             {

@@ -30,7 +30,8 @@ namespace Parameters
 
             // Every branch passes 增大 as the operation. Customer kinds book to 销售 and supplier
             // kinds to 采购.
-            if (IniPayType == enumFinanceRec.顾客_销售)
+            // The checkout (FrmD_销售_Pay) records a sale as 现金, an on-account or returned one as 应收帐款.
+            if (IniPayType == enumFinanceRec.顾客_销售 || IniPayType == enumFinanceRec.现金)
             {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.销售.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
@@ -45,7 +46,7 @@ namespace Parameters
 
             #region 应收款
             // The per-bill dialogs pay receivables as 销售收款 and payables as 购货付款/采购付款.
-            else if (IniPayType==enumFinanceRec.顾客_应收 || IniPayType == enumFinanceRec.销售收款) //顾客应收
+            else if (IniPayType==enumFinanceRec.顾客_应收 || IniPayType == enumFinanceRec.销售收款 || IniPayType == enumFinanceRec.应收帐款) //顾客应收
             {
                 // Receivables share account, sign and source with sales. Only the note text
                 // differs: "销售" here, "销售单" for sales.
@@ -68,7 +69,8 @@ namespace Parameters
                    Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                    "预收", false, "正数", Parameters.Constant_Enum.enumFinance_Source.顾客汇款.ToString());
             }
-            else if (IniPayType == enumFinanceRec.供应商_预付)//供应商预付
+            // The prepayment screen (Frm_供应商预付管理) pays as 供应商预付单.
+            else if (IniPayType == enumFinanceRec.供应商_预付 || IniPayType == enumFinanceRec.供应商预付单)//供应商预付
             {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.采购.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),

@@ -228,7 +228,7 @@ namespace Parameters
             o_Finance_ZiChan oZiChan = make_oZiChan(oRecord.资产分类ID);
 
             /// 供应商预付、顾客预收 不计入经营分类
-            if (stru_Finance.财务记录类型 == enumFinanceRec.供应商_预付 || stru_Finance.财务记录类型 == enumFinanceRec.顾客_预收)
+            if (stru_Finance.财务记录类型 == enumFinanceRec.供应商_预付 || stru_Finance.财务记录类型 == enumFinanceRec.供应商预付单 || stru_Finance.财务记录类型 == enumFinanceRec.顾客_预收)
             {
                 // This overrides the category and direction set above, so prepayments and advance
                 // receipts post with category 0 and an empty direction.

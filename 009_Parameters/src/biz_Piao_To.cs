@@ -39,6 +39,18 @@ namespace Parameters
             return db.Insert(obj1);
         }
 
+        /// <summary>新票写入, autoID 带回调库票ID</summary>
+        public static bool Add(o_Piao_To obj1, ref int autoID)
+        {
+            db_Piao_To db = new db_Piao_To();
+            return db.Insert(obj1, ref autoID);
+        }
+        /// <summary>整张票的字段都写回</summary>
+        public static bool Modify(o_Piao_To obj1)
+        {
+            db_Piao_To db = new db_Piao_To();
+            return db.Update(obj1);
+        }
         public static bool Modify(o_Piao_To obj1, string fieldList)
         {
             db_Piao_To db = new db_Piao_To();

@@ -1139,5 +1139,50 @@ where g.商品ID in (select 商品ID from " + str_商品进销 + " where " + con
 
         #endregion
 
+            #region 进销存统计 (J49 FrmQ_进销存统计)
+        /// <summary>收 = 采购入库的入库帐 (入库金额), 发 = 销售帐 (成本金额); 草稿不计. 日期 为 yyyy-MM-dd.</summary>
+        private const string str_进销存流水 = @"(select d.商品ID, p.仓库ID, substr(p.日期, 1, 10) as 日期, d.数量 as 收数量, d.金额 as 收金额, 0 as 发数量, 0 as 发金额, 0 as 销售金额
+            from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where p.入库方式 = '采购入库' and coalesce(p.票状态, '') <> '草稿'
+        union all select d.商品ID, d.仓库ID, substr(p.日期, 1, 10), 0, 0, d.数量, d.成本金额, d.销售金额
+            from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where coalesce(p.票状态, '') <> '草稿')";
+
+        /// <summary>
+        /// 进销存统计 per goods (or per category with is按分类) from 起始日 to 截止日: 初 = before the range, 收/发 in it,
+        /// 存 = 初 + 收 - 发. 仓库ID 0 and 商品ID 0 mean all; 编码 matches 条码, 品名 or 拼音码.
+        /// </summary>
+        public DataSet Select_进销存统计(DateTime dt_起始, DateTime dt_截止, string str_分类编号, string str_编码, int int_仓库ID, int int_商品ID, bool is按分类)
+        {
+            string str_组 = is按分类 ? "g.分类编号, t.名称" : "g.商品ID, g.品名, g.规格, g.单位, g.条码, t.名称";
+            string sql = "select " + (is按分类 ? "coalesce(g.分类编号, '') as 分类编号, coalesce(t.名称, '') as 分类" : "g.商品ID, g.品名, g.规格, g.单位, g.条码, t.名称 as 分类") + @",
+    sum(case when m.日期 < @p0 then m.收数量 - m.发数量 else 0 end) as 初数量, sum(case when m.日期 < @p0 then m.收金额 - m.发金额 else 0 end) as 初金额,
+    sum(case when m.日期 >= @p0 then m.收数量 else 0 end) as 收数量, sum(case when m.日期 >= @p0 then m.收金额 else 0 end) as 收金额,
+    sum(case when m.日期 >= @p0 then m.发数量 else 0 end) as 发数量, sum(case when m.日期 >= @p0 then m.发金额 else 0 end) as 发金额,
+    sum(m.收数量 - m.发数量) as 存数量, sum(m.收金额 - m.发金额) as 存金额
+from " + str_进销存流水 + @" as m inner join zyh_商品资料 g on g.商品ID = m.商品ID left join GoodsType t on t.分类编号 = g.分类编号
+where m.日期 <= @p1 and (@p2 = 0 or m.仓库ID = @p2) and coalesce(g.分类编号, '') like @p3
+    and (coalesce(g.条码, '') like @p4 or g.品名 like @p4 or coalesce(g.拼音码, '') like @p4) and (@p5 = 0 or g.商品ID = @p5)
+group by " + str_组 + " order by " + (is按分类 ? "g.分类编号" : "g.商品ID");
+            return ParamSql.GetDataSet(sql, dt_起始.ToString("yyyy-MM-dd"), dt_截止.ToString("yyyy-MM-dd"), int_仓库ID,
+                (str_分类编号 ?? "") + "%", "%" + (str_编码 ?? "") + "%", int_商品ID);
+        }
+
+        /// <summary>进销存统计's goods list: the goods of the category prefix whose 条码, 品名 or 拼音码 holds 编码.</summary>
+        public DataSet Select_进销存统计_商品(string str_分类编号, string str_编码)
+        {
+            return ParamSql.GetDataSet(@"select 商品ID as ID_Value, 品名, 规格, 单位, 条码 from zyh_商品资料
+where 已删除 = 0 and coalesce(分类编号, '') like @p0 and (coalesce(条码, '') like @p1 or 品名 like @p1 or coalesce(拼音码, '') like @p1) order by 商品ID",
+                (str_分类编号 ?? "") + "%", "%" + (str_编码 ?? "") + "%");
+        }
+
+        /// <summary>进销存统计's chart: the sales (销售金额 or 销售数量) of each month from 起始日's month to 截止日's, the month (yyyy-MM) last.</summary>
+        public DataSet Select_进销存统计_月(DateTime dt_起始, DateTime dt_截止, string str_分类编号, bool is金额)
+        {
+            string sql = "select sum(" + (is金额 ? "m.销售金额) as 销售金额" : "m.发数量) as 销售数量") + @", substr(m.日期, 1, 7) as 月份
+from " + str_进销存流水 + @" as m inner join zyh_商品资料 g on g.商品ID = m.商品ID
+where m.发数量 <> 0 and substr(m.日期, 1, 7) >= @p0 and substr(m.日期, 1, 7) <= @p1 and coalesce(g.分类编号, '') like @p2
+group by substr(m.日期, 1, 7) order by 月份";
+            return ParamSql.GetDataSet(sql, dt_起始.ToString("yyyy-MM"), dt_截止.ToString("yyyy-MM"), (str_分类编号 ?? "") + "%");
+        }
+        #endregion
     }
 }

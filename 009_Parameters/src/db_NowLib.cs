@@ -1309,5 +1309,35 @@ where 已作废 = 0 " + cond.Replace("报账日期", "substr(费用记录.日期
                 + (str_状态 == "有效" ? " and p.票状态<>'草稿'" : "") + " order by p.日期 desc, a.入库帐ID desc";
             return ParamSql.GetDataSet(sql, str_开始日期, str_结束日期 + " 23:59:59");
         }
+    
+
+        #region 单品流通表 (J49)
+        /// <summary>The stock quantity of the NowLib rows that meet cond (0 when none).</summary>
+        public decimal mth_db_指定条件语句库存(string cond)
+        {
+            DataSet ds = dbFunction.GetDataSet("select sum(数量) from NowLib where " + cond);
+            if (ds == null || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0][0] == DBNull.Value) return 0;
+            return Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
+        }
+
+        /// <summary>
+        /// 异常库存 (单品流通表): each goods from 商品ID on whose stock in NowLib differs from the sum of its movements
+        /// (入库帐 + 调库 nets to 0 - 销售帐, and likewise the amounts), or whose serial numbers in 商品序列号表 (在库) differ from its stock when it keeps them.
+        /// </summary>
+        public DataSet Select_库存差异(int int_起始商品ID)
+        {
+            string sql = @"select * from (select g.商品ID as 商品Id, g.品名, g.规格, g.单位, g.品牌, g.启用序列号,
+        coalesce((select sum(数量) from NowLib n where n.商品ID = g.商品ID), 0) as 库存数量,
+        coalesce((select sum(数量 * 进价) from NowLib n where n.商品ID = g.商品ID), 0) as 库存金额,
+        coalesce((select sum(d.数量) from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0)
+          - coalesce((select sum(d.数量) from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0) as 统计数量,
+        coalesce((select sum(d.金额) from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0)
+          - coalesce((select sum(d.成本金额) from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0) as 统计库存金额,
+        (select count(*) from 商品序列号表 s where s.商品ID = g.商品ID and s.状态 = '在库') as 序列号数量
+    from zyh_商品资料 g where g.已删除 = 0 and g.不计算库存 = 0 and g.商品ID >= @p0) as t
+where 库存数量 <> 统计数量 or round(库存金额, 2) <> round(统计库存金额, 2) or (启用序列号 = 1 and 序列号数量 <> 库存数量) order by 商品Id";
+            return ParamSql.GetDataSet(sql, int_起始商品ID);
+        }
+        #endregion
     }
 }

@@ -4,6 +4,12 @@ using Frame.Database;
 
 namespace Parameters
 {
+	/// <summary>商品序列号表.状态 written by db_NowLib_serial.b_Modify_serial (the member name is the stored text)</summary>
+	public enum SerialState
+	{
+		已过期
+	}
+
 	public class db_NowLib_serial : base_db
 	{
 		public DataSet query_序列号管理(string top, string cond)
@@ -12,6 +18,28 @@ namespace Parameters
 			str = str.Replace("{top}", top);
 			str = str.Replace("{cond}", cond);
 			return dbFunction.GetDataSet(str);
+		}
+
+		/// <summary>
+		/// 序列号管理 (FrmQ_序列号管理): 序列号带商品、分类和仓库名称. top 为空时不限行数; cond 为不带 where 的条件,
+		/// 可用 品名、规格、品牌、商品类别 (分类编号)、商品编码 (商品ID).
+		/// </summary>
+		public DataSet query_序列号管理_商品(string top, string cond)
+		{
+			string str = "select " + (top == "" ? "" : "top " + int.Parse(top) + " ") + @"* from (select s.*, s.商品ID as 商品编码, g.品名, g.规格, g.单位, g.品牌,
+    g.零售价 as 售价, g.分类编号 as 商品类别, t.名称 as 分类, Lib.仓库名称 as 仓库
+  from 商品序列号表 s inner join zyh_商品资料 g on g.商品ID = s.商品ID left join GoodsType t on t.分类编号 = g.分类编号
+    left join Lib on Lib.仓库ID = s.仓库ID) as v where " + cond + " order by 序列号";
+			return dbFunction.GetDataSet(str);
+		}
+
+		/// <summary>
+		/// 把在库的序列号改为 state 状态 (强制停用); 序列号不在库时不改, 返回 false.
+		/// </summary>
+		public bool b_Modify_serial(string str_序列号, SerialState state)
+		{
+			return ParamSql.ExecuteSQL("update 商品序列号表 set 状态=@p0 where 序列号=@p1 and 状态=@p2", state.ToString(), str_序列号, g_常量.int_In)
+				&& !dbFunction.isModiZero;
 		}
 
 		public decimal Select_商品序列号数(string str_商品ID)

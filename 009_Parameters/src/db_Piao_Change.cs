@@ -254,5 +254,32 @@ namespace Parameters
         }
 
 
+    
+
+        #region 单品流通表 (J49)
+        /// <summary>
+        /// 单品流通表: every movement of one goods in date order: 入库帐 (by 入库方式), 销售帐 (by 销售方式, out as negative),
+        /// 调库 out of and into a warehouse; 结余库存 is left for the form's running balance. 批号 "" and 仓库ID 0 mean all.
+        /// </summary>
+        public DataSet db_Q_单品流通(int int_商品ID, string str_批号, int int_仓库ID)
+        {
+            string sql = @"select *, 0.0 as 结余库存 from (
+    select p.日期, p.入库方式 as 原因, v.名称 as 供应商或顾客, d.数量 as 商品数量, d.进价 as 成本单价, d.金额 as 成本金额, 0 as 销售单价, 0 as 销售金额,
+        d.副数量 as 副单位数量, p.操作员, d.批号 as 批号名称, l.仓库名称 as 仓库, d.时间, p.仓库ID
+    from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID left join 供应商资料 v on v.供应商ID = p.供应商ID left join Lib l on l.仓库ID = p.仓库ID
+    where coalesce(p.票状态, '') <> '草稿' and d.商品ID = @p0
+  union all select p.日期, p.销售方式, c.顾客名称, -d.数量, d.进价, -d.成本金额, d.卖价, d.销售金额, -d.副数量, p.操作员, d.批号, l.仓库名称, d.时间, d.仓库ID
+    from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID left join 顾客表 c on c.顾客ID = p.顾客ID left join Lib l on l.仓库ID = d.仓库ID
+    where coalesce(p.票状态, '') <> '草稿' and d.商品ID = @p0
+  union all select p.日期, '调出', t.仓库名称, -d.数量, d.进价, -d.金额, 0, 0, -d.副数量, p.操作员, d.批号, l.仓库名称, d.时间, p.从仓库ID
+    from Soldalix_To d inner join piao_To p on p.调库票ID = d.调库票ID left join Lib l on l.仓库ID = p.从仓库ID left join Lib t on t.仓库ID = p.到仓库ID
+    where d.商品ID = @p0
+  union all select p.日期, '调入', f.仓库名称, d.数量, d.进价, d.金额, 0, 0, d.副数量, p.操作员, d.批号, l.仓库名称, d.时间, p.到仓库ID
+    from Soldalix_To d inner join piao_To p on p.调库票ID = d.调库票ID left join Lib l on l.仓库ID = p.到仓库ID left join Lib f on f.仓库ID = p.从仓库ID
+    where d.商品ID = @p0) as m
+where (@p1 = '' or 批号名称 = @p1) and (@p2 = 0 or 仓库ID = @p2) order by 日期, 时间";
+            return ParamSql.GetDataSet(sql, int_商品ID, str_批号 ?? "", int_仓库ID);
+        }
+        #endregion
     }
 }

@@ -899,5 +899,111 @@ where 1=1 " + cond + " order by a.入库票ID desc, b.序号";
 
         #endregion
 
+        #region 采购查询 (002_Query FrmQ_采购查询)
+
+        /// <summary>
+        /// 采购票带供应商、仓库名称和帐合计. 单据日期 为日期部分; 单据状态: 草稿, 其余 (未付款、已审核 ...) 为 已审核.
+        /// </summary>
+        private const string str_采购票 = @"(select p.*, p.入库票ID as 票序号, substr(p.日期, 1, 10) as 单据日期, 供应商资料.名称 as 供应商名称,
+        供应商资料.拼音码 as 供应商_拼音, Lib.仓库名称, case when p.票状态 = '草稿' then '草稿' else '已审核' end as 单据状态
+    from t_Piao_In p left join 供应商资料 on 供应商资料.供应商ID = p.供应商ID left join Lib on Lib.仓库ID = p.仓库ID)";
+
+        /// <summary>
+        /// 采购单列表 (FrmQ_采购查询); cond 为不带 where 的条件, 可用 单据日期、供应商ID、供应商_拼音、仓库ID、入库方式、单据状态.
+        /// 每张票带 总数量 和 帐金额 (帐的金额合计), 实际金额 = 付款额 + 欠款额.
+        /// </summary>
+        public DataSet Query_采购查询(string cond)
+        {
+            string s = @"select * from (select t.*, ifnull((select sum(数量) from YS_入库帐 a where a.入库票ID = t.入库票ID), 0) as 总数量,
+        ifnull((select sum(金额) from YS_入库帐 a where a.入库票ID = t.入库票ID), 0) as 帐金额, t.付款额 + t.欠款额 as 实际金额
+    from " + str_采购票 + @" as t) as v
+where " + cond + " order by 票序号";
+            return base_db.dbFunction.GetDataSet(s);
+        }
+
+        /// <summary>
+        /// 采购明细 (FrmQ_采购查询); cond 以 and 起, 可用 单据日期、供应商ID、仓库ID、入库方式、单据状态 和商品的 拼音码、条码、品名.
+        /// </summary>
+        public DataSet Query_采购明细(string cond)
+        {
+            string s = @"select * from (select a.*, t.票号, t.单据号, t.日期, t.单据日期, t.供应商ID, t.供应商名称, t.仓库ID, t.仓库名称, t.入库方式, t.单据状态,
+        g.品名, g.规格, g.单位, g.条码, g.拼音码, g.品牌, g.副单位, g.零售价
+    from YS_入库帐 a inner join " + str_采购票 + @" as t on t.入库票ID = a.入库票ID
+        inner join zyh_商品资料 g on g.商品ID = a.商品ID) as v
+where 1=1 " + cond + " order by 入库票ID, 序号";
+            return base_db.dbFunction.GetDataSet(s);
+        }
+
+        #endregion
+
+            #region 采购排行榜 (J46)
+        // 入库帐 of 采购入库 slips (草稿不计), 日期 from 起始日 to 截止日 (both included); values go in as parameters.
+        private const string str_采购排行_帐 = @" from YS_入库帐 s inner join t_Piao_In p on p.入库票ID = s.入库票ID
+    inner join zyh_商品资料 g on g.商品ID = s.商品ID left join GoodsType t on t.分类编号 = g.分类编号
+    left join 供应商资料 v on v.供应商ID = p.供应商ID left join Lib l on l.仓库ID = p.仓库ID
+where p.入库方式 = '采购入库' and coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 ";
+
+        private static object[] 排行参数(DateTime dt_起始, DateTime dt_截止, object value)
+        {
+            return new object[] { dt_起始.ToString("yyyy-MM-dd"), dt_截止.Date.AddDays(1).ToString("yyyy-MM-dd"), value };
+        }
+
+        /// <summary>商品采购排行 under the 分类编号 prefix.</summary>
+        public DataSet Select_采购排行_商品(DateTime dt_起始, DateTime dt_截止, string str_分类编号)
+        {
+            string sql = "select g.商品ID, g.品名, g.规格, g.单位, g.条码, t.名称 as 分类, sum(s.数量) as 采购量, sum(s.金额) as 采购额"
+                + str_采购排行_帐 + "and coalesce(g.分类编号, '') like @p2 group by g.商品ID, g.品名, g.规格, g.单位, g.条码, t.名称 order by 采购量 desc, 采购额 desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, (str_分类编号 ?? "") + "%"));
+        }
+
+        /// <summary>分类采购排行: one row per goods category under the 分类编号 prefix.</summary>
+        public DataSet Select_采购排行_分类(DateTime dt_起始, DateTime dt_截止, string str_分类编号)
+        {
+            string sql = "select coalesce(g.分类编号, '') as 分类编号, coalesce(t.名称, '') as 分类排行, sum(s.数量) as 采购量, sum(s.金额) as 采购额"
+                + str_采购排行_帐 + "and coalesce(g.分类编号, '') like @p2 group by g.分类编号, t.名称 order by 采购额 desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, (str_分类编号 ?? "") + "%"));
+        }
+
+        /// <summary>供应商采购排行.</summary>
+        public DataSet Select_采购排行_供应商(DateTime dt_起始, DateTime dt_截止)
+        {
+            string sql = "select p.供应商ID, coalesce(v.名称, '') as 名称, sum(s.金额) as 采购金额, sum(s.数量) as 采购量, v.联系人, v.联系电话, v.地址, v.供应商备注 as 备注"
+                + str_采购排行_帐 + "group by p.供应商ID, v.名称, v.联系人, v.联系电话, v.地址, v.供应商备注 order by 采购金额 desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, null));
+        }
+
+        /// <summary>采购排行的票: the supplier's purchase slips in the range.</summary>
+        public DataSet Select_采购排行_票(DateTime dt_起始, DateTime dt_截止, int int_供应商ID)
+        {
+            string sql = @"select p.入库票ID, p.日期, p.票号, p.品种数, p.入库金额, p.付款额, p.优惠额, p.欠款额, p.采购员, p.付款方式, p.入库方式, l.仓库名称, p.单据号, p.备注
+from t_Piao_In p left join Lib l on l.仓库ID = p.仓库ID
+where p.入库方式 = '采购入库' and coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 and p.供应商ID = @p2 order by p.日期 desc, p.入库票ID desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, int_供应商ID));
+        }
+
+        /// <summary>采购排行的帐: the purchase lines of one supplier (列名 供应商ID) or of one goods category (列名 分类编号).</summary>
+        public DataSet Select_采购排行_帐(DateTime dt_起始, DateTime dt_截止, string str_列名, object value)
+        {
+            string sql = "select s.商品ID, p.日期, p.票号, g.品名, g.规格, g.单位, s.数量, s.进价, s.进价 as 单价, s.金额, s.副数量, g.副单位, v.名称 as 供应商, v.地址, "
+                + "g.品牌, s.批号, s.序列号, p.采购员, l.仓库名称 as 仓库, l.仓库名称, p.付款方式, p.入库方式, s.帐备注 as 备注, g.条码, t.名称 as 分类, s.时间"
+                + str_采购排行_帐 + (str_列名 == "分类编号" ? "and coalesce(g.分类编号, '') = @p2" : "and p.供应商ID = @p2") + " order by p.日期 desc, s.入库帐ID desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, value));
+        }
+        #endregion
+        #region J46 采购曲线图
+        /// <summary>
+        /// 采购入库（草稿除外）按日或按月汇总的入库金额或数量，日期含两端，分类编号为空时不限分类；
+        /// 最后一列是横轴：统计日期 yyyy-MM-dd 或统计月份 yyyyMM。
+        /// </summary>
+        public DataSet Select_采购曲线图(bool b_按月, bool b_数量, string str_起始日期, string str_截止日期, string str_分类编号)
+        {
+            string str_横轴 = b_按月 ? "substr(replace(p.日期, '-', ''), 1, 6)" : "substr(p.日期, 1, 10)";
+            string sql = "select sum(" + (b_数量 ? "a.数量) as 采购数量" : "a.金额) as 采购金额") + ", " + str_横轴 + (b_按月 ? " as 统计月份" : " as 统计日期")
+                + " from t_Piao_In p join YS_入库帐 a on a.入库票ID = p.入库票ID left join zyh_商品资料 g on g.商品ID = a.商品ID"
+                + " where p.入库方式 = '采购入库' and coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1"
+                + " and coalesce(g.分类编号, '') like @p2 group by " + str_横轴 + " order by " + str_横轴;
+            return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期, (str_分类编号 ?? "") + "%");
+        }
+        #endregion
     }
 }

@@ -671,5 +671,159 @@ namespace Parameters
             DateTime dt;
             return DateTime.TryParse(dbFunction.GetStringValue("select max(日期) from 销售票"), out dt) ? dt : DateTime.Now;
         }
+
+        #region 销售查询 (002_Query FrmQ_销售查询)
+
+        /// <summary>
+        /// 销售票带顾客、仓库名称. 销售日期 为日期部分; 单据状态: 票状态已审核 为 已审核, 其余为 草稿.
+        /// </summary>
+        private const string str_销售票 = @"(select p.*, p.销售票ID as 编号, substr(p.日期, 1, 10) as 销售日期, 顾客表.顾客名称,
+        顾客表.拼音码 as 顾客_拼音, Lib.仓库名称, case when p.票状态 = '票状态已审核' then '已审核' else '草稿' end as 单据状态
+    from 销售票 p left join 顾客表 on 顾客表.顾客ID = p.顾客ID left join Lib on Lib.仓库ID = p.仓库ID)";
+
+        /// <summary>
+        /// 销售单列表 (FrmQ_销售查询); cond 以 and 起, 可用 销售日期、顾客ID、顾客_拼音、仓库ID、销售方式、单据状态.
+        /// 每张票带 数量 (帐的数量合计)、现金金额 (收款额)、优惠 (优惠额) 和 利润率 (利润 / 销售金额, 百分数).
+        /// </summary>
+        public DataSet Query_销售查询(string cond)
+        {
+            string str_sql = @"select * from (select t.*, ifnull((select sum(数量) from Soldalix_Out a where a.销售票ID = t.销售票ID), 0) as 数量,
+        t.收款额 as 现金金额, t.优惠额 as 优惠, case when t.销售金额 = 0 then 0 else round(t.利润 * 100.0 / t.销售金额, 2) end as 利润率
+    from " + str_销售票 + @" as t) as v
+where 1=1 " + cond + " order by 编号";
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        /// <summary>
+        /// 销售明细 (FrmQ_销售查询); cond 以 and 起, 可用 销售票ID、销售日期、顾客ID、仓库ID、销售方式、单据状态、赠品标志
+        /// 和商品的 拼音码、条码、品名. 金额 为帐的销售金额.
+        /// </summary>
+        public DataSet Query_销售明细(string cond)
+        {
+            string str_sql = @"select * from (select a.*, a.销售金额 as 金额, t.票号, t.日期, t.销售日期, t.顾客ID, t.顾客名称, t.仓库名称, t.销售方式, t.单据状态,
+        g.品名, g.规格, g.单位, g.条码, g.拼音码, g.品牌, g.副单位
+    from Soldalix_Out a inner join " + str_销售票 + @" as t on t.销售票ID = a.销售票ID
+        inner join zyh_商品资料 g on g.商品ID = a.商品ID) as v
+where 1=1 " + cond + " order by 销售票ID, 序号";
+            return dbFunction.GetDataSet(str_sql);
+        }
+
+        #endregion
+            #region 销售排行榜 (J47)
+        // 销售帐 join 销售票: 草稿不计, 日期 from 起始日 to 截止日 (both included); values go in as parameters.
+        private const string str_销售排行_帐 = @" from Soldalix_Out s inner join 销售票 p on p.销售票ID = s.销售票ID
+    inner join zyh_商品资料 g on g.商品ID = s.商品ID left join GoodsType t on t.分类编号 = g.分类编号
+    left join 顾客表 c on c.顾客ID = p.顾客ID left join 供应商资料 v on v.供应商ID = s.帐供应商ID left join Lib l on l.仓库ID = s.仓库ID
+where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 ";
+
+        private static object[] 排行参数(DateTime dt_起始, DateTime dt_截止, params object[] more)
+        {
+            object[] values = new object[2 + more.Length];
+            values[0] = dt_起始.ToString("yyyy-MM-dd");
+            values[1] = dt_截止.Date.AddDays(1).ToString("yyyy-MM-dd");
+            more.CopyTo(values, 2);
+            return values;
+        }
+
+        /// <summary>商品销售排行: 分类编号 prefix and 编码 (条码/品名/拼音码) filter; 区分供应商 splits each goods by the line's supplier.</summary>
+        public DataSet Select_销售排行_商品(DateTime dt_起始, DateTime dt_截止, string str_分类编号, string str_编码, bool is区分供应商)
+        {
+            string sup = is区分供应商 ? ", s.帐供应商ID, v.名称" : "";
+            string sql = "select g.商品ID, g.条码, g.商家编码, g.品名, g.规格, g.单位, g.品牌, g.零售价 as 售价, t.名称 as 分类, "
+                + (is区分供应商 ? "s.帐供应商ID as 供应商ID, v.名称 as 供应商名称, " : "0 as 供应商ID, '' as 供应商名称, ")
+                + "sum(s.数量) as 销售量, sum(s.销售金额) as 销售额, sum(s.利润) as 利润, "
+                + "case when sum(s.销售金额) = 0 then 0 else round(sum(s.利润) * 100 / sum(s.销售金额), 2) end as 利润率"
+                + str_销售排行_帐 + "and coalesce(g.分类编号, '') like @p2 and (g.条码 like @p3 or g.品名 like @p3 or g.拼音码 like @p3)"
+                + " group by g.商品ID, g.条码, g.商家编码, g.品名, g.规格, g.单位, g.品牌, g.零售价, t.名称" + sup
+                + " order by 销售量 desc, 销售额 desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, (str_分类编号 ?? "") + "%", "%" + (str_编码 ?? "") + "%"));
+        }
+
+        /// <summary>分类销售排行: one row per goods category under the 分类编号 prefix.</summary>
+        public DataSet Select_销售排行_分类(DateTime dt_起始, DateTime dt_截止, string str_分类编号)
+        {
+            string sql = "select coalesce(g.分类编号, '') as 分类编号, coalesce(t.名称, '') as 分类排行, sum(s.数量) as 销售量, sum(s.销售金额) as 销售额, "
+                + "sum(s.成本金额) as 成本金额, sum(s.利润) as 利润, case when sum(s.销售金额) = 0 then 0 else round(sum(s.利润) * 100 / sum(s.销售金额), 2) end as 利润率"
+                + str_销售排行_帐 + "and coalesce(g.分类编号, '') like @p2 group by g.分类编号, t.名称 order by 销售额 desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, (str_分类编号 ?? "") + "%"));
+        }
+
+        /// <summary>顾客销售排行: 顾客名称/拼音码 filter; is按优惠额 orders by the slips' 优惠额 instead of the amount.</summary>
+        public DataSet Select_销售排行_顾客(DateTime dt_起始, DateTime dt_截止, string str_顾客, bool is按优惠额)
+        {
+            string sql = "select p.顾客ID, coalesce(c.顾客名称, '') as 顾客名称, c.所属区域, c.联系电话, c.顾客地址, c.顾客备注 as 备注, "
+                + "sum(s.数量) as 销售量, sum(s.销售金额) as 销售额, sum(s.利润) as 利润, "
+                + "case when sum(s.销售金额) = 0 then 0 else round(sum(s.利润) * 100 / sum(s.销售金额), 2) end as 利润率, "
+                + "(select coalesce(sum(x.优惠额), 0) from 销售票 x where x.顾客ID = p.顾客ID and coalesce(x.票状态, '') <> '草稿' and x.日期 >= @p0 and x.日期 < @p1) as 优惠额"
+                + str_销售排行_帐 + "and (coalesce(c.顾客名称, '') like @p2 or coalesce(c.拼音码, '') like @p2)"
+                + " group by p.顾客ID, c.顾客名称, c.所属区域, c.联系电话, c.顾客地址, c.顾客备注 order by " + (is按优惠额 ? "优惠额" : "销售额") + " desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, "%" + (str_顾客 ?? "") + "%"));
+        }
+
+        /// <summary>销售排行的票: the customer's slips in the range.</summary>
+        public DataSet Select_销售排行_票(DateTime dt_起始, DateTime dt_截止, int int_顾客ID)
+        {
+            string sql = @"select p.销售票ID, p.日期, p.票号, c.顾客名称, c.所属区域 as 顾客所属区域, p.品种数, p.销售金额, p.收款额, p.优惠额 as 抹零, p.欠款额, p.利润,
+    p.收银, p.业务员, p.收款员, p.付款说明, p.销售方式, p.单据号, p.备注
+from 销售票 p left join 顾客表 c on c.顾客ID = p.顾客ID
+where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 and p.顾客ID = @p2 order by p.日期 desc, p.销售票ID desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, int_顾客ID));
+        }
+
+        /// <summary>销售排行的帐: the sales lines of one customer (列名 顾客ID) or of one goods category (列名 分类编号).</summary>
+        public DataSet Select_销售排行_帐(DateTime dt_起始, DateTime dt_截止, string str_列名, object value)
+        {
+            string sql = "select s.商品ID, p.日期, p.票号, c.顾客名称 as 顾客, c.顾客名称, p.顾客ID, g.品名, g.规格, g.单位, g.条码, g.品牌, g.零售价, g.副单位, "
+                + "s.数量, s.进价, s.卖价, s.卖价 as 单价, s.销售金额, s.销售金额 as 金额, s.利润, s.副数量, s.批号, s.序列号, s.时间, l.仓库名称, p.业务员, p.收款员, p.付款方式, p.销售方式"
+                + str_销售排行_帐
+                + (str_列名 == "分类编号" ? "and coalesce(g.分类编号, '') = @p2" : "and p.顾客ID = @p2") + " order by p.日期 desc, s.销售帐ID desc";
+            return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, value));
+        }
+        #endregion
+        #region J47 业务员报表
+        /// <summary>
+        /// 销售票（草稿除外，日期含两端）按业务员汇总；b_已收款 时只计有收款的票。业务员编码、yywid 都是票上的业务员名。
+        /// 毛利 = 利润，优惠后利润 = 利润 - 优惠额，限价利润 = (卖价 - 商品普通限价) × 数量。
+        /// </summary>
+        public DataSet Select_业务员销售汇总(string str_起始日期, string str_截止日期, bool b_已收款)
+        {
+            string sql = "select coalesce(p.业务员, '') as 业务员编码, coalesce(p.业务员, '') as yywid, count(*) as 单据数, sum(p.销售金额) as 销售金额, sum(p.成本金额) as 成本金额,"
+                + " sum(p.利润) as 毛利, sum(p.利润 - p.优惠额) as 优惠后利润, sum(p.收款额) as 收款金额, 0.0 as 利润率,"
+                + " sum(coalesce((select sum((s.卖价 - g.普通限价) * s.数量) from Soldalix_Out s join zyh_商品资料 g on g.商品ID = s.商品ID where s.销售票ID = p.销售票ID), 0)) as 限价利润"
+                + " from 销售票 p where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1" + (b_已收款 ? " and p.收款额 > 0" : "")
+                + " group by coalesce(p.业务员, '') order by sum(p.销售金额) desc";
+            return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期);
+        }
+
+        /// <summary>一个业务员在日期内（含两端）的销售票；b_已收款 时只列有收款的票。</summary>
+        public DataSet Select_业务员销售票(string str_起始日期, string str_截止日期, string str_业务员, bool b_已收款)
+        {
+            string sql = "select p.销售票ID as 票ID, p.销售票ID as 详细ID, '销售' as 详细类型, p.票号, p.日期, p.付款方式 as 收款方式, p.销售金额 as 金额合计, p.成本金额 as 成本合计,"
+                + " p.利润 as 毛利润合计, p.利润 - p.优惠额 as 毛利, p.收款额 as 详细金额, p.欠款额, p.优惠额"
+                + " from 销售票 p where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1 and coalesce(p.业务员, '') = @p2"
+                + (b_已收款 ? " and p.收款额 > 0" : "") + " order by p.日期, p.销售票ID";
+            return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期, str_业务员);
+        }
+
+        /// <summary>日期内（含两端）的销售明细，业务员或商品ID 为 null 时不限。</summary>
+        public DataSet Select_业务员销售明细(string str_起始日期, string str_截止日期, string str_业务员, string str_商品ID)
+        {
+            string sql = "select s.销售帐ID, p.票号, p.日期, coalesce(p.业务员, '') as 业务员, s.商品ID, g.品名, g.规格, s.数量, s.卖价, s.销售金额 as 金额, s.销售金额, s.利润"
+                + " from Soldalix_Out s join 销售票 p on p.销售票ID = s.销售票ID left join zyh_商品资料 g on g.商品ID = s.商品ID"
+                + " where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1"
+                + " and (@p2 is null or coalesce(p.业务员, '') = @p2) and (@p3 is null or s.商品ID = @p3) order by p.日期, s.销售帐ID";
+            return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期, str_业务员, str_商品ID);
+        }
+
+        /// <summary>日期内（含两端）按商品汇总的销售：编号 是商品ID。</summary>
+        public DataSet Select_单品销售汇总(string str_起始日期, string str_截止日期)
+        {
+            string sql = "select s.商品ID as 编号, g.品名, g.规格, sum(s.数量) as 数量, sum(s.销售金额) as 销售金额, sum(s.利润) as 利润"
+                + " from Soldalix_Out s join 销售票 p on p.销售票ID = s.销售票ID left join zyh_商品资料 g on g.商品ID = s.商品ID"
+                + " where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1"
+                + " group by s.商品ID, g.品名, g.规格 order by sum(s.销售金额) desc";
+            return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期);
+        }
+        #endregion
     }
 }

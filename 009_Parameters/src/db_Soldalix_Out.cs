@@ -431,5 +431,23 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql);
         }
         #endregion
+            #region 经营利润分析 (J47 销售排行榜)
+        /// <summary>
+        /// One row per day from 起始日 to 截止日 (yyyy-MM-dd, both included): the chosen figure (毛利 = 利润,
+        /// 进价百分比 = 成本金额 / 销售金额 * 100, anything else = 销售金额) then the day as the last column.
+        /// 项目 is a 销售方式 (empty: every one).
+        /// </summary>
+        public DataSet GetProfit(string str_数据, string str_项目, string str_起始日, string str_截止日)
+        {
+            string str_值 = str_数据 == "毛利" ? "sum(s.利润)"
+                : str_数据 == "进价百分比" ? "case when sum(s.销售金额) = 0 then 0 else sum(s.成本金额) * 100 / sum(s.销售金额) end"
+                : "sum(s.销售金额)";
+            string sql = "select " + str_值 + " as 金额, substr(p.日期, 1, 10) as 日期"
+                + " from Soldalix_Out s inner join 销售票 p on p.销售票ID = s.销售票ID"
+                + " where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 and (@p2 = '' or p.销售方式 = @p2)"
+                + " group by substr(p.日期, 1, 10) order by 日期";
+            return ParamSql.GetDataSet(sql, str_起始日.Trim(), Convert.ToDateTime(str_截止日.Trim()).AddDays(1).ToString("yyyy-MM-dd"), str_项目 ?? "");
+        }
+        #endregion
     }
 }

@@ -106,7 +106,7 @@ namespace Parameters
 
 		public DataSet SelectLaiWangRecord_In(string strCond)
 		{
-			string text = "[v_往来记录_预收采购]" + " WITH (NOLOCK)";
+			string text = "SELECT * FROM [v_往来记录_预收采购]" + " WITH (NOLOCK)";
 			if (("" + strCond.Trim()) != "")
 			{
 				text = text + " WHERE " + strCond;

@@ -39,17 +39,15 @@ namespace Parameters
         /// </summary>
         public void Mapping(DataRow dr)
         {
-            if (dr["ID"] != DBNull.Value)
+            if (dr["盘点批ID"] != DBNull.Value)
             {
                 // int.Parse throws FormatException on non-numeric text, which stops the rest of
                 // the mapping.
-                this._盘点批ID = int.Parse(dr["ID"].ToString());
+                this._盘点批ID = int.Parse(dr["盘点批ID"].ToString());
             }
-            if (dr["永久盘点ID"] != DBNull.Value)
+            if (dr["盘点ID"] != DBNull.Value)
             {
-                // Column 永久盘点ID fills 盘点ID. Column names differ from property names here and
-                // below.
-                this._盘点ID = int.Parse(dr["永久盘点ID"].ToString());
+                this._盘点ID = int.Parse(dr["盘点ID"].ToString());
             }
             if (dr["盘点人员"] != DBNull.Value)
             {
@@ -63,24 +61,23 @@ namespace Parameters
             {
                 this._备注 = dr["备注"].ToString();
             }
-            if (dr["创始时间"] != DBNull.Value)
+            if (dr["开始时间"] != DBNull.Value)
             {
                 // Parsed from the column's string form under the current culture, so the text must
                 // round-trip on this machine.
-                this._开始时间 = DateTime.Parse(dr["创始时间"].ToString());
+                this._开始时间 = DateTime.Parse(dr["开始时间"].ToString());
             }
             if (dr["批名称"] != DBNull.Value)
             {
                 this._批名称 = dr["批名称"].ToString();
             }
-            if (dr["筛选条件"] != DBNull.Value)
+            if (dr["商品条件"] != DBNull.Value)
             {
-                this._商品条件 = dr["筛选条件"].ToString();
+                this._商品条件 = dr["商品条件"].ToString();
             }
-            if (dr["盘点批状态"] != DBNull.Value)
+            if (dr["盘点进度"] != DBNull.Value)
             {
-                // Column 盘点批状态 supplies 盘点进度.
-                this._盘点进度 = int.Parse(dr["盘点批状态"].ToString());
+                this._盘点进度 = int.Parse(dr["盘点进度"].ToString());
             }
         }
 

@@ -170,64 +170,64 @@ namespace Parameters
         #region -----> Mapping <-----
 
         /// <summary>
-        /// Columns are read by name with the "stc_Soldalix_To_" prefix, and a missing column makes the
-        /// row indexer throw. A DBNull column is skipped, so its field keeps its current value
+        /// Columns are read by their Soldalix_To names (db_Soldalix_To selects them as they are), and a
+        /// missing column makes the row indexer throw. A DBNull column is skipped, so its field keeps its current value
         /// rather than being reset.
         /// </summary>
         public void Mapping( DataRow dr)
         {
-            if (dr[("stc_Soldalix_To_调库帐ID")] != (System.DBNull.Value))
+            if (dr[("调库帐ID")] != (System.DBNull.Value))
             {
                 // int.Parse throws OverflowException for any value above 2147483647 or below
                 // -2147483648.
-                this._调库帐ID = int.Parse(dr[("stc_Soldalix_To_调库帐ID")].ToString());
+                this._调库帐ID = int.Parse(dr[("调库帐ID")].ToString());
             }
-            if (dr[("stc_Soldalix_To_调库票ID")] != (System.DBNull.Value))
+            if (dr[("调库票ID")] != (System.DBNull.Value))
             {
-                this._调库票ID = int.Parse(dr[("stc_Soldalix_To_调库票ID")].ToString());
+                this._调库票ID = int.Parse(dr[("调库票ID")].ToString());
             }
-            if (dr[("stc_Soldalix_To_商品ID")] != (System.DBNull.Value))
+            if (dr[("商品ID")] != (System.DBNull.Value))
             {
-                this._商品ID = int.Parse(dr[("stc_Soldalix_To_商品ID")].ToString());
+                this._商品ID = int.Parse(dr[("商品ID")].ToString());
             }
-            if (dr[("stc_Soldalix_To_序号") ] != (System.DBNull.Value)) 
+            if (dr[("序号") ] != (System.DBNull.Value)) 
             {
-                this._序号 = int.Parse(dr[("stc_Soldalix_To_序号")].ToString());
+                this._序号 = int.Parse(dr[("序号")].ToString());
             }
-            if (dr[("stc_Soldalix_To_时间")] != (System.DBNull.Value))
+            if (dr[("时间")] != (System.DBNull.Value))
             {
                 // Each value is parsed from its ToString() text in the current culture, so a
                 // DateTime or decimal parses back only under that culture. Text that does not
                 // parse throws and leaves the fields assigned so far in place.
-                this._时间 = DateTime.Parse(dr[("stc_Soldalix_To_时间")].ToString());
+                this._时间 = DateTime.Parse(dr[("时间")].ToString());
             }
-            if (dr[("stc_Soldalix_To_数量")] != (System.DBNull.Value))
+            if (dr[("数量")] != (System.DBNull.Value))
             {
-                this._数量 = decimal.Parse(dr[("stc_Soldalix_To_数量")].ToString());
+                this._数量 = decimal.Parse(dr[("数量")].ToString());
             }
-            if (dr[("stc_Soldalix_To_进价")] != (System.DBNull.Value))
+            if (dr[("进价")] != (System.DBNull.Value))
             {
-                this._进价 = decimal.Parse(dr[("stc_Soldalix_To_进价")].ToString());
+                this._进价 = decimal.Parse(dr[("进价")].ToString());
             }
-            if (dr[("stc_Soldalix_To_金额")] != (System.DBNull.Value))
+            if (dr[("金额")] != (System.DBNull.Value))
             {
-                this._金额 = decimal.Parse(dr[("stc_Soldalix_To_金额")].ToString());
+                this._金额 = decimal.Parse(dr[("金额")].ToString());
             }
-            if (dr[("stc_Soldalix_To_批号")] != (System.DBNull.Value))
+            if (dr[("批号")] != (System.DBNull.Value))
             {
-                this._批号 = dr[("stc_Soldalix_To_批号")].ToString();
+                this._批号 = dr[("批号")].ToString();
             }
-            if (dr[("stc_Soldalix_To_副数量")] != (System.DBNull.Value))
+            if (dr[("副数量")] != (System.DBNull.Value))
             {
-                this._副数量 = decimal.Parse(dr[("stc_Soldalix_To_副数量")].ToString());
+                this._副数量 = decimal.Parse(dr[("副数量")].ToString());
             }
-            if (dr[("stc_Soldalix_To_序列号")] != (System.DBNull.Value))
+            if (dr[("序列号")] != (System.DBNull.Value))
             {
-                this._序列号 = dr[("stc_Soldalix_To_序列号")].ToString();
+                this._序列号 = dr[("序列号")].ToString();
             }
-            if (dr[("stc_Soldalix_To_帐供应商ID")] != (System.DBNull.Value))
+            if (dr[("帐供应商ID")] != (System.DBNull.Value))
             {
-                this._帐供应商ID = int.Parse(dr[("stc_Soldalix_To_帐供应商ID")].ToString());
+                this._帐供应商ID = int.Parse(dr[("帐供应商ID")].ToString());
             }
         }
 

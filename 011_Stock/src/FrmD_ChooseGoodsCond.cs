@@ -764,30 +764,36 @@ namespace Stock
         }
         #endregion
 
+        #region  库存商品查询
+
+        /// <summary>
+        /// 当前仓库中满足库存条件(对 NowLib 的条件)的商品，按商品合计库存数量
+        /// </summary>
+        private DataTable Get_库存商品(string cond)
+        {
+            DataSet ds = Parameters.ParamSql.GetDataSet("select g.商品ID, g.拼音码, g.品名, g.规格, g.单位, g.品牌, sum(n.数量) as 库存数量, g.条码, g.分类编号 as 分类, g.商品备注"
+                + " from NowLib n join zyh_商品资料 g on g.商品ID=n.商品ID"
+                + " where n.仓库ID=@p0 and n.库存ID in (select 库存ID from NowLib where " + cond + ")"
+                + " group by g.商品ID, g.拼音码, g.品名, g.规格, g.单位, g.品牌, g.条码, g.分类编号, g.商品备注 having sum(n.数量)<>0 order by g.商品ID",
+                int.Parse(_sLibID));
+            return ds != null ? ds.Tables[0] : null;
+        }
+        #endregion
+
         #region  初始化剩余
 
         /// <summary>
-        /// 初始化剩余
+        /// 剩余商品：本次盘点在当前仓库还没有进入任何盘点批的商品
         /// </summary>
+        private string GetCond_剩余()
+        {
+            return "商品ID not in (select d.商品ID from PanDianDetail d join PanDianPi p on p.盘点批ID=d.盘点批ID where p.盘点ID=" + int.Parse(_sPanDianID)
+                + " and p.仓库ID=" + int.Parse(_sLibID) + ")";
+        }
+
         private void InitDgvSecondContent()
         {
-            // Each row's 剩余库存数量 is 库存数量 minus an amount taken from U0000240 rows. Those rows have
-            // 单据状态=2, the same 商品ID, 箱, 盒, 件 and 整数, 仓库ID equal to _sPanDianID, and 库位 equal to
-            // _sLibID. The same text is built in GetCond and btn_Ok_Click, so keep all three
-            // alike.
-            string s = string.Concat(new string[] { "select distinct *," +
-                    "库存数量 - (select case when sum(数量)!=null then sum(数量) else 0 end " +
-                    "from U0000240 where 单据状态=2 and 商品ID=t1.商品ID and 仓库ID='", EscapeSql(_sPanDianID),
-                    "' and 箱=t1.箱 and 盒=t1.盒 and 件=t1.件 and 整数=t1.整数 and 库位='", EscapeSql(_sLibID),
-                    "') as 剩余库存数量 from " +
-                    "(SELECT distinct t.商品ID, t.拼音码, t.品名, t.规格, t.单位, t.品牌, t.库存数量, t.条码, t.分类, t.箱, t.盒, t.件, t.整数, t.库位,t.商品备注 " +
-                    "FROM (select*from U0000030 where (库位='", EscapeSql(_sLibID) });
-            DataSet ds = (DataSet)new Parameters.db_NowLib().SelectInfByCond(s);
-            // A null DataSet clears the grid, leaving RowCount at 0. A non-null one must hold at
-            // least one table.
-            dgv_Second.DataSource = ds != null ? ds.Tables[0] : null;
-            // In dgv_Second the column named 剩余库存数量 is bound to the 库存数量 field, not to the
-            // computed 剩余库存数量 field.
+            dgv_Second.DataSource = Get_库存商品(GetCond_剩余());
             txt_剩余合计.Text = "合计  数量:" + dgv_Second.RowCount + "  库存数量:" +  Frame.CommFun.GetSumFrom_Dgv(this.dgv_Second, "剩余库存数量", "");
         }
         #endregion
@@ -795,69 +801,41 @@ namespace Stock
         #region  查询条件
 
         /// <summary>
-        /// 查询条件
+        /// 勾选分类(分类编号及其下级)的商品条件；没有勾选时为全部商品
         /// </summary>
-        /// <returns></returns>
         private string GetCond()
         {
-            string s = "select* from U0000030 where ";
-            // An empty result means no category is ticked.
-            string s1 = tree_分类.GetSelectSQL("classguid=");
-            if (s1 != "")
+            string codes = tree_分类.GetSelectSQL("分类编号", true);
+            if (codes == "")
             {
-                // Each comma-separated piece is wrapped in parentheses and followed by "or".
-                s1 = s1.Replace("select* from U0000030 where or", "");
-                s += "(";
-                string[] sArrays = s1.Split(',');
-                for (int num = 0; num < sArrays.Length; num++)
-                {
-                    string str = sArrays[num];
-                    s = s + "(" + str + ") or";
-                }
-                s += ") as t where ";
+                return "1=1";
             }
-            else
-                s += "1=1";
-            s = string.Concat(new string[] { s, "(select  distinct *,库存数量-(select case when sum(数量)!=null then sum(数量)" +
-                    " else 0 end from U0000240 where 单据状态=2 " +
-                    "and 商品ID=t1.商品ID and 仓库ID='", EscapeSql(_sPanDianID),
-                    "' and 箱=t1.箱 and 盒=t1.盒 and 件=t1.件 and 整数=t1.整数 and 库位='", EscapeSql(_sLibID),
-                    "') as 剩余库存数量 from " +
-                    "(SELECT distinct t.商品ID, t.拼音码, t.品名, t.规格, t.单位, t.品牌, t.库存数量, t.条码, t.分类, t.箱, t.盒, t.件, t.整数, t.库位,t.商品备注 " +
-                    "FROM (select*from U0000030 where (库位='", EscapeSql(_sLibID) });
-            return s;
+            List<string> likes = new List<string>();
+            foreach (string code in codes.Split(','))
+            {
+                likes.Add("x.分类编号 like '" + EscapeSql(code) + "%'");
+            }
+            return "商品ID in (select x.商品ID from zyh_商品资料 x where " + string.Join(" or ", likes.ToArray()) + ")";
         }
         #endregion
 
         #region  刷新数据
 
-        /// <summary>
-        /// 刷新数据
-        /// </summary>
         private void RefreshData()
         {
-            DataSet ds = null;
-            string cond = GetCond();
-            if (cond != "")
-                ds = (DataSet)new Parameters.db_NowLib().SelectInfByCond(cond);
-            dgv_Main.DataSource = ds != null ? ds.Tables[0] : null;
+            dgv_Main.DataSource = Get_库存商品(GetCond());
             txt_合计.Text = "合计  数量:" + dgv_Main.RowCount + "  库存数量:" +  Frame.CommFun.GetSumFrom_Dgv(this.dgv_Main, "库存数量", "");
         }
         #endregion
 
         #region  点击“确定”按钮
-        /// <summary>
-        /// 点击“确定”按钮
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
         private  void btn_Ok_Click(object sender, System.EventArgs e)
         {
-            // The selected tab decides what is returned to the counting screen.
+            _sCond = "";
+            _sSQL = "";
             if (tabC_Main.SelectedTab == tabItem_自选商品)
             {
-                // RowCount comes from the last 查询 click, while _sCond and _sSQL below are rebuilt
-                // from the ticks as they are now.
+                RefreshData();
                 if (dgv_Main.RowCount < 1)
                 {
                     MessageBox.Show("没有符合条件的数据，请重新选择", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -868,47 +846,43 @@ namespace Stock
             }
             else if (tabC_Main.SelectedTab == tabItem_剩余商品)
             {
-                // This matches the second tab's caption, so the counting screen can show it as the
-                // condition.
                 _sCond = "全部剩余商品(库存数量>0)";
-                _sSQL = string.Concat(new string[] { "select distinct *,库存数量-(select case when sum(数量)!=null then sum(数量) else 0 end from U0000240"
-                     + " where 单据状态=2 and 商品ID=t1.商品ID and 仓库ID='", EscapeSql(_sPanDianID),
-                    "' and 箱=t1.箱 and 盒=t1.盒 and 件=t1.件 and 整数=t1.整数 and 库位='", EscapeSql(_sLibID),
-                    "') as 剩余库存数量 from " +
-                    "(SELECT distinct t.商品ID, t.拼音码, t.品名, t.规格, t.单位, t.品牌, t.库存数量, t.条码, t.分类, t.箱, t.盒, t.件, t.整数, t.库位,t.商品备注 " +
-                    "FROM (select*from U0000030 where (库位='", EscapeSql(_sLibID) });
+                _sSQL = GetCond_剩余();
             }
 
-            // btn_Ok has DialogResult None, so the form stays open unless this method sets OK.
             if (_sCond == "")
             {
                 return; //无数据
             }
             if (_sSQL != "")
             {
-                // Setting DialogResult on a modal form closes it and hands the result back to
-                // ShowDialog.
                 this.DialogResult = DialogResult.OK; //关闭窗体
             }
         }
         #endregion
 
-        #region  获取SQL语句
+        #region  获取条件说明
         /// <summary>
-        /// 获取SQL语句
+        /// 勾选的分类名称，作为盘点批的商品条件说明
         /// </summary>
-        /// <returns></returns>
         private string GetSQLString()
         {
-            string sReturn = "";
-            string ss = "";
-            // The tree's SQL becomes the derived table t, and the caller appends the rest after
-            // "where ".
-            ss = "商品ID,拼音码,品名,规格,单位,品牌,库存数量,条码,分类,商品备注 FROM (" + tree_分类.GetSelectSQL("classguid=") + ") as t where ";
-            sReturn += ss;
-            if (sReturn.Trim().StartsWith("where"))
-                sReturn = sReturn.Trim().Substring(3);
-            return sReturn;
+            List<string> names = new List<string>();
+            Get_勾选分类名称(tree_分类.Nodes, names);
+            return names.Count == 0 ? "全部商品" : "分类：" + string.Join(",", names.ToArray());
+        }
+
+        private void Get_勾选分类名称(TreeNodeCollection nodes, List<string> names)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Checked && node.Tag is Parameters.o_GoodsType)
+                {
+                    names.Add(tree_分类.getFullPathName(node));
+                    continue;
+                }
+                Get_勾选分类名称(node.Nodes, names);
+            }
         }
         #endregion
 
@@ -917,8 +891,6 @@ namespace Stock
         /// <summary>
         /// 单击查询按钮
         /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
         private void btn_查询_Click(object sender, System.EventArgs e)
         {
             RefreshData();

@@ -270,7 +270,7 @@ namespace Stock
             this.txt_备注.allowDown = true;
             this.txt_备注.allowEnter = true;
             this.txt_备注.allowUp = true;
-            this.txt_备注.ContentType = Common.EnumContentType.可自己输入;
+            this.txt_备注.ContentType = Common.EnumContentType.SmallDoc;
             this.txt_备注.DisplayMember = "Text";
             this.txt_备注.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.txt_备注.FocusHighlightEnabled = true;
@@ -290,7 +290,7 @@ namespace Stock
             this.btn_小资料.Location = new System.Drawing.Point(496, 146);
             this.btn_小资料.Name = "btn_小资料";
             this.btn_小资料.Set_绑定MyComboBox = this.txt_备注;
-            this.btn_小资料.Set_资料分类 = Common.Small_Class.自定义;
+            this.btn_小资料.Set_资料分类 = Common.Small_Class.摘要_盘点;
             this.btn_小资料.Size = new System.Drawing.Size(33, 27);
             this.btn_小资料.TabIndex = 8;
             // 

@@ -46,7 +46,7 @@ namespace Stock
                 this.lb_仓库.Text = _oLib.仓库名称;
             }
             //备注
-            this.txt_备注.option = "";
+            this.txt_备注.option = "摘要_盘点";
             this.txt_备注.Text = "";
             if (_sWindowType == "修改")
             {

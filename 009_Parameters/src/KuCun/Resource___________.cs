@@ -19,8 +19,9 @@ namespace Parameters.KuCun
             oRecord.单位ID = stru_信息.顾客或供应商ID;
             oRecord.已红冲 = 0;
             FinanceRecordRule enum_Rule = new FinanceRecordRule(stru_信息.财务记录类型);
-            // Supplier-side records become payments (付). All other records become receipts (收).
-            oRecord.收款或付款 = enum_Rule.顾客或供应商 == "供应商" ? "付" : "收";
+            // Supplier-side records become payments (付款), all others receipts (收款), the values
+            // their readers (payment lists, prints, reports) ask for.
+            oRecord.收款或付款 = enum_Rule.顾客或供应商 == "供应商" ? "付款" : "收款";
             oRecord.付款方式 = stru_信息.付款方式;
             oRecord.来源 = enum_Rule.付款记录来源;
             // The document number is drawn per date through Biz_Common.SelectMaxNum.

@@ -55,9 +55,14 @@ namespace Parameters.KuCun
             base_db.dbFunction.BeginTransaction();
             try
             {
-                if (SaveState == "增加" && !biz_PanDianPi.Add(oPanDianPi))
+                if (SaveState == "增加")
                 {
-                    throw new Exception("保存盘点批失败");
+                    int intID = 0;
+                    if (!biz_PanDianPi.Add(oPanDianPi, ref intID))
+                    {
+                        throw new Exception("保存盘点批失败");
+                    }
+                    oPanDianPi.盘点批ID = intID;//明细要记新盘点批的ID
                 }
 
                 if (SaveState == "修改" && !biz_PanDianPi.Modify(oPanDianPi))

@@ -53,7 +53,7 @@ namespace Parameters.KuCun
                                 (成本核算.Get_平均成本价(oSoldalixTo.商品ID.ToString()), 4);
                             oSoldalixTo.金额 = CommFun.To_四舍五入
                                 (oSoldalixTo.数量 * oSoldalixTo.进价, 2);
-                            if (!biz_Soldalix_To.Modify(oSoldalixTo, ""))
+                            if (!biz_Soldalix_To.Modify(oSoldalixTo))
                             {
                                 throw new Exception("修改账失败!");
                             }
@@ -122,7 +122,7 @@ namespace Parameters.KuCun
                     oPiaoTo.调库金额 = c;
                 }
                 //更新票
-                if (!biz_Piao_To.Modify(oPiaoTo, ""))
+                if (!biz_Piao_To.Modify(oPiaoTo))
                 {
                     throw new Exception("修改票失败!");
                 }
