@@ -172,7 +172,7 @@ namespace Tests
         {
             if (biz_Right.os_NowOperatorRights == null)
             {
-                biz_Right.os_NowOperatorRights = new os_Right();
+                biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
             }
             using (FrmD_InputCustomer frm = new FrmD_InputCustomer())
             {
@@ -197,7 +197,7 @@ namespace Tests
         {
             if (biz_Right.os_NowOperatorRights == null)
             {
-                biz_Right.os_NowOperatorRights = new os_Right();
+                biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
             }
             foreach (string type in new[] { "新增", "修改" })
             {

@@ -87,6 +87,7 @@ namespace Tests
 
             public void Dispose()
             {
+                _timer.Stop();
                 _timer.Dispose();
             }
         }

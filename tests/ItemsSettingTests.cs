@@ -33,7 +33,7 @@ namespace Tests
             global_Set.IInteraction = _main;
             if (biz_Right.os_NowOperatorRights == null)
             {
-                biz_Right.os_NowOperatorRights = new os_Right();
+                biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
             }
         }
 

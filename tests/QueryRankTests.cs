@@ -23,7 +23,7 @@ namespace Tests
             folder.Connect();
             if (biz_Right.os_NowOperatorRights == null)
             {
-                biz_Right.os_NowOperatorRights = new os_Right();
+                biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
             }
         }
 

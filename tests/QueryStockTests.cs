@@ -30,7 +30,7 @@ namespace Tests
             _folder.Connect();
             if (biz_Right.os_NowOperatorRights == null)
             {
-                biz_Right.os_NowOperatorRights = new os_Right();
+                biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
             }
         }
 
@@ -64,6 +64,7 @@ namespace Tests
             public void Dispose()
             {
                 Application.ThreadException -= Failed;
+                _timer.Stop();
                 _timer.Dispose();
             }
         }

@@ -86,6 +86,7 @@ namespace Tests
 
             public void Dispose()
             {
+                _timer.Stop();
                 _timer.Dispose();
             }
         }

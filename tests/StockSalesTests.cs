@@ -99,6 +99,7 @@ namespace Tests
 
             public void Dispose()
             {
+                _timer.Stop();
                 _timer.Dispose();
             }
         }

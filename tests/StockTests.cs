@@ -98,6 +98,7 @@ namespace Tests
 
             public void Dispose()
             {
+                _timer.Stop();
                 _timer.Dispose();
             }
         }

@@ -320,18 +320,23 @@ namespace Query
             this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "限价利润", DataPropertyName = "限价利润", HeaderText = "限价利润" });
             this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "利润率", DataPropertyName = "利润率", HeaderText = "利润率" });
             this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "业务员编码", DataPropertyName = "业务员编码", HeaderText = "业务员编码" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按优惠后毛利", DataPropertyName = "按优惠后毛利", HeaderText = "按优惠后毛利" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按友利润", DataPropertyName = "按友利润", HeaderText = "按友利润" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按商品普通限价计算毛利", DataPropertyName = "按商品普通限价计算毛利", HeaderText = "按商品普通限价计算毛利" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按看后毛利", DataPropertyName = "按看后毛利", HeaderText = "按看后毛利" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按收款后毛利", DataPropertyName = "按收款后毛利", HeaderText = "按收款后毛利" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "总收款业务员实得提成额", DataPropertyName = "总收款业务员实得提成额", HeaderText = "总收款业务员实得提成额" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "总销售业务员提成额", DataPropertyName = "总销售业务员提成额", HeaderText = "总销售业务员提成额" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "收款后提成", DataPropertyName = "收款后提成", HeaderText = "收款后提成" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "vs提成", DataPropertyName = "vs提成", HeaderText = "vs提成" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按总金额", DataPropertyName = "按总金额", HeaderText = "按总金额" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按单品提成", DataPropertyName = "按单品提成", HeaderText = "按单品提成" });
-            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按总收款", DataPropertyName = "按总收款", HeaderText = "按总收款" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按优惠后毛利", HeaderText = "按优惠后毛利" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按友利润", HeaderText = "按友利润" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按商品普通限价计算毛利", HeaderText = "按商品普通限价计算毛利" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按看后毛利", HeaderText = "按看后毛利" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按收款后毛利", HeaderText = "按收款后毛利" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "总收款业务员实得提成额", HeaderText = "总收款业务员实得提成额" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "总销售业务员提成额", HeaderText = "总销售业务员提成额" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "收款后提成", HeaderText = "收款后提成" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "vs提成", HeaderText = "vs提成" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按总金额", HeaderText = "按总金额" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按单品提成", HeaderText = "按单品提成" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "按总收款", HeaderText = "按总收款" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "提成比例", HeaderText = "提成比例" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "提成收款", HeaderText = "提成收款" });
+            this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "提成金额", HeaderText = "提成金额" });
+            this.dgv_销售提成.AllowUserToAddRows = false;
+            this.dgv_销售提成.ReadOnly = true;
             this.dgv_销售提成.Name = "dgv_销售提成";
             this.dgv_销售提成.SelectionChanged += new System.EventHandler(this.dgv_Main_SelectionChanged);
             // 
@@ -347,6 +352,12 @@ namespace Query
             this.dgv_收款提成.Size = new System.Drawing.Size(824, 439);
             this.dgv_收款提成.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_收款提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "yywid", DataPropertyName = "yywid", HeaderText = "yywid" });
+            this.dgv_收款提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "业务员编码", DataPropertyName = "业务员编码", HeaderText = "业务员编码" });
+            this.dgv_收款提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单据数", DataPropertyName = "单据数", HeaderText = "单据数" });
+            this.dgv_收款提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "销售金额", DataPropertyName = "销售金额", HeaderText = "销售金额" });
+            this.dgv_收款提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "收款金额", DataPropertyName = "收款金额", HeaderText = "收款金额" });
+            this.dgv_收款提成.AllowUserToAddRows = false;
+            this.dgv_收款提成.ReadOnly = true;
             this.dgv_收款提成.Name = "dgv_收款提成";
             this.dgv_收款提成.SelectionChanged += new System.EventHandler(this.dgv_收款提成_SelectionChanged);
             // 
@@ -362,6 +373,12 @@ namespace Query
             this.dgv_单品提成.Size = new System.Drawing.Size(824, 439);
             this.dgv_单品提成.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_单品提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "编号", DataPropertyName = "编号", HeaderText = "编号" });
+            this.dgv_单品提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "品名", DataPropertyName = "品名", HeaderText = "品名" });
+            this.dgv_单品提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "规格", DataPropertyName = "规格", HeaderText = "规格" });
+            this.dgv_单品提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_单品提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "销售金额", DataPropertyName = "销售金额", HeaderText = "销售金额" });
+            this.dgv_单品提成.AllowUserToAddRows = false;
+            this.dgv_单品提成.ReadOnly = true;
             this.dgv_单品提成.Name = "dgv_单品提成";
             this.dgv_单品提成.SelectionChanged += new System.EventHandler(this.dgv_单品提成_SelectionChanged);
             // 
@@ -458,8 +475,17 @@ namespace Query
             this.dgv_销售票.Size = new System.Drawing.Size(824, 439);
             this.dgv_销售票.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票ID", DataPropertyName = "票ID", HeaderText = "票ID" });
-            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "VS正负提成", DataPropertyName = "VS正负提成", HeaderText = "VS正负提成" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "VS正负提成", HeaderText = "VS正负提成" });
             this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利", DataPropertyName = "毛利", HeaderText = "毛利" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "日期", DataPropertyName = "日期", HeaderText = "日期" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "金额合计", DataPropertyName = "金额合计", HeaderText = "金额合计" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "成本合计", DataPropertyName = "成本合计", HeaderText = "成本合计" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利润合计", DataPropertyName = "毛利润合计", HeaderText = "毛利润合计" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "服务金额合计", HeaderText = "服务金额合计" });
+            this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "提成合计", HeaderText = "提成合计" });
+            this.dgv_销售票.AllowUserToAddRows = false;
+            this.dgv_销售票.ReadOnly = true;
             this.dgv_销售票.Name = "dgv_销售票";
             this.dgv_销售票.DoubleClick += new System.EventHandler(this.dgv_销售票_DoubleClick);
             // 
@@ -474,6 +500,15 @@ namespace Query
             this.dgv_销售明细.Location = new System.Drawing.Point(3, 31);
             this.dgv_销售明细.Size = new System.Drawing.Size(824, 439);
             this.dgv_销售明细.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
+            this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "日期", DataPropertyName = "日期", HeaderText = "日期" });
+            this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "品名", DataPropertyName = "品名", HeaderText = "品名" });
+            this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "卖价", DataPropertyName = "卖价", HeaderText = "卖价" });
+            this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "金额", DataPropertyName = "金额", HeaderText = "金额" });
+            this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "利润", DataPropertyName = "利润", HeaderText = "利润" });
+            this.dgv_销售明细.AllowUserToAddRows = false;
+            this.dgv_销售明细.ReadOnly = true;
             this.dgv_销售明细.Name = "dgv_销售明细";
             // 
             // btn_收款明细的明细
@@ -498,6 +533,13 @@ namespace Query
             this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "详细ID", DataPropertyName = "详细ID", HeaderText = "详细ID" });
             this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "详细类型", DataPropertyName = "详细类型", HeaderText = "详细类型" });
             this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "收款方式", DataPropertyName = "收款方式", HeaderText = "收款方式" });
+            this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
+            this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "日期", DataPropertyName = "日期", HeaderText = "日期" });
+            this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "详细金额", DataPropertyName = "详细金额", HeaderText = "详细金额" });
+            this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "欠款额", DataPropertyName = "欠款额", HeaderText = "欠款额" });
+            this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "提成金额", HeaderText = "提成金额" });
+            this.dgv_收款明细.AllowUserToAddRows = false;
+            this.dgv_收款明细.ReadOnly = true;
             this.dgv_收款明细.Name = "dgv_收款明细";
             this.dgv_收款明细.DoubleClick += new System.EventHandler(this.dgv_收款明细_DoubleClick);
             // 
@@ -512,7 +554,14 @@ namespace Query
             this.dgv_单品提成明细.Location = new System.Drawing.Point(3, 31);
             this.dgv_单品提成明细.Size = new System.Drawing.Size(824, 439);
             this.dgv_单品提成明细.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单品提成", DataPropertyName = "单品提成", HeaderText = "单品提成" });
+            this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单品提成", HeaderText = "单品提成" });
+            this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
+            this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "业务员", DataPropertyName = "业务员", HeaderText = "业务员" });
+            this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "数量", DataPropertyName = "数量", HeaderText = "数量" });
+            this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "销售金额", DataPropertyName = "销售金额", HeaderText = "销售金额" });
+            this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "提成金额", HeaderText = "提成金额" });
+            this.dgv_单品提成明细.AllowUserToAddRows = false;
+            this.dgv_单品提成明细.ReadOnly = true;
             this.dgv_单品提成明细.Name = "dgv_单品提成明细";
             // 
             // FrmQ_业务员报表

@@ -185,7 +185,7 @@ namespace Query
             // Users without the purchase-price right lose the cost and cost-amount columns. The
             // query below still selects 进价 and 金额, so hiding them depends on AutoGenerateColumns
             // staying false.
-            _IsHave_进价利润查看权 = Has("isHave_进价利润类型的查看权", Parameters.biz_Right.os_NowOperatorRights);
+            _IsHave_进价利润查看权 = Parameters.biz_Right.os_NowOperatorRights.HaveRight("查看商品资料", "查看进价、零售价和积分价");
             if (!_IsHave_进价利润查看权)
             {
                 this.dgv_近效期商品.Columns.Remove("进价");
@@ -222,12 +222,12 @@ namespace Query
 
             // Settings are stored as "1"/"0" by the CheckedChanged handlers. Any other integer
             // reads as off, and a non-integer string makes Convert.ToInt32 throw.
-            chk_提醒顾客欠款.Checked = Convert.ToInt32(Frame.SysSet.Set_Manager.readString("提醒选项", "提醒顾客欠款", "0")) == 1;
-            System.String str_fileName = Frame.SysSet.Set_Manager.readString("提醒选项", "EXCEL_顾客欠款名称", "");
+            chk_提醒顾客欠款.Checked = Convert.ToInt32(Frame.IniSetting.LoadGlobalSet("提醒选项", "提醒顾客欠款", "0")) == 1;
+            System.String str_fileName = Frame.IniSetting.LoadGlobalSet("提醒选项", "EXCEL_顾客欠款名称", "");
             cb_欠款预警日期.Text = str_fileName;
             decimal _欠款金额大于;
             // On a missing or unparsable setting, TryParse leaves 0, so the box shows "0.00".
-            decimal.TryParse(Frame.SysSet.Set_Manager.readString("提醒选项", "欠款金额大于", ""), out _欠款金额大于);
+            decimal.TryParse(Frame.IniSetting.LoadGlobalSet("提醒选项", "欠款金额大于", ""), out _欠款金额大于);
             txt_欠款金额大于.Text = _欠款金额大于.ToString("0.00");
             this.dgv_顾客欠款.AutoGenerateColumns = false;
             // This runs after the saved text was put into the box, so the first list item is what
@@ -235,9 +235,9 @@ namespace Query
             cb_欠款预警日期.SelectedIndex = 0;
             Query_顾客欠款();
 
-            chk_提醒顾客进货时间.Checked = Convert.ToInt32(Frame.SysSet.Set_Manager.readString("提醒选项", "提醒顾客进货时间", "0")) == 1;
+            chk_提醒顾客进货时间.Checked = Convert.ToInt32(Frame.IniSetting.LoadGlobalSet("提醒选项", "提醒顾客进货时间", "0")) == 1;
             // The saved value is whatever text was last typed, trimmed. It is not validated here.
-            txt_多少天内没有进货.Text = Frame.SysSet.Set_Manager.readString("提醒选项", "多少天内没有进货", "30");
+            txt_多少天内没有进货.Text = Frame.IniSetting.LoadGlobalSet("提醒选项", "多少天内没有进货", "30");
             this.dgv_顾客上次进货时间查询.AutoGenerateColumns = false;
             Query_顾客上次进货时间查询();
         }
@@ -251,7 +251,7 @@ namespace Query
             // When expiry tracking is off, the expiry query is never run and its tab is hidden.
             if (Frame.global_Set.Is_启用有效期)
             {
-                int _int_几个月之内 = Convert.ToInt32(Frame.SysSet.Set_Manager.readString("提醒选项", "几个月之内", "1"));
+                int _int_几个月之内 = Convert.ToInt32(Frame.IniSetting.LoadGlobalSet("提醒选项", "几个月之内", "1"));
                 int_几个月之内.Text = _int_几个月之内.ToString();
                 refresh_近效期_Data();
             }
@@ -260,12 +260,12 @@ namespace Query
                 this.tabItem1.Visible = false;
             }
 
-            chk_近效期提醒.Checked = Convert.ToInt32(Frame.SysSet.Set_Manager.readString("提醒选项", "近效期提醒", "0")) == 1;
+            chk_近效期提醒.Checked = Convert.ToInt32(Frame.IniSetting.LoadGlobalSet("提醒选项", "近效期提醒", "0")) == 1;
             // Stock warning defaults to on. The other reminders default to off when no setting
             // exists.
-            chk_库存预警.Checked = Convert.ToInt32(Frame.SysSet.Set_Manager.readString("提醒选项", "库存预警", "1")) == 1;
-            chk_到期订单.Checked = Convert.ToInt32(Frame.SysSet.Set_Manager.readString("提醒选项", "到期订单", "0")) == 1;
-            chk_顾客生日.Checked = Convert.ToInt32(Frame.SysSet.Set_Manager.readString("提醒选项", "顾客生日", "0")) == 1;
+            chk_库存预警.Checked = Convert.ToInt32(Frame.IniSetting.LoadGlobalSet("提醒选项", "库存预警", "1")) == 1;
+            chk_到期订单.Checked = Convert.ToInt32(Frame.IniSetting.LoadGlobalSet("提醒选项", "到期订单", "0")) == 1;
+            chk_顾客生日.Checked = Convert.ToInt32(Frame.IniSetting.LoadGlobalSet("提醒选项", "顾客生日", "0")) == 1;
 
             computer_至今未发生交易天数();
 
@@ -324,34 +324,9 @@ namespace Query
             }
 
             //近效期商品===================================================
-            System.String[] _sql_whereBuilder = new System.String[5];
-            // The left join to the purchase view keeps batches that have no matching purchase
-            // record. Their warehouse, supplier and note come back null.
-            _sql_whereBuilder[0] = @"select i.单位与数量明细 as 商品ID,ko.m_仓库ID as 仓库ID,i.m_ID as 库存ID,ko.m_仓库名称 as 仓库名称,i.y_有效期 as 有效期,
-                        m.m_品名 as 品名,m.m_规格 as 规格,d_商品单位.m_名称 as 单位,d_商品分类.m_名称 as 分类,i.y_剩余数量 as 数量      
-                        ,i.y_进价 as 进价,ROUND((i.y_剩余数量 * i.y_进价),2) as 金额
-                        ,i.y_零售价 as 零售价,ROUND((i.y_剩余数量 * i.y_零售价),2) as 零售金额
-                        ,m.m_条码 as 条码,i.y_批号 as 批号,i.y_进货日期 as 进货日期,ko.m_供应商名称 as 供应商_明细,ko.m_备注 as 商品备注_明细
-                        from t_店_商品库存 as i
-                        inner join t_基础_商品基本 as m on m.m_ID = i.m_商品ID
-                        left join d_商品单位 ON d_商品单位.m_ID = m.m_基本单位ID
-                        left join d_商品分类 ON d_商品分类.m_ID = m.m_分类ID
-                        left join v_采购单票据 as ko on ko.m_入库单详细ID=i.m_ID 
-                        where '";
-            // Both dates are spliced into the SQL as quoted yyyy-MM-dd text.
-            _sql_whereBuilder[1] = _begdate;
-            // Both bounds are exclusive. A batch whose expiry equals either formatted date is left
-            // out.
-            _sql_whereBuilder[2] = "' < i.y_有效期 and i.y_有效期 < '";
-            _sql_whereBuilder[3] = _enddate;
-            _sql_whereBuilder[4] = "'";
-            _sql = string.Concat(_sql_whereBuilder);
-            // Empty batches are excluded, so fully sold-out stock never shows as near expiry.
-            _sql = _sql + " and i.y_剩余数量>0";
-            // The query-panel condition is appended last, after the fixed filters.
-            _sql = _sql + " " + Query_近效期商品.getWhere();
-
-            _ds_near = (System.Data.DataSet)new Parameters.db_NowLib().Fill(_sql);
+            // Both bounds are exclusive, empty batches are left out, and the query-panel condition
+            // is appended last.
+            _ds_near = new Parameters.db_NowLib().Select_近效期(_begdate, _enddate, Query_近效期商品.getWhere());
 
             // A null result clears the grid and the total, rather than keeping the previous
             // search's rows.
@@ -373,17 +348,17 @@ namespace Query
         private void chk_近效期提醒_CheckedChanged(object sender, EventArgs e)
         {
             // Writes "1"/"0", the same form that Shown reads back and compares with 1.
-            Frame.SysSet.Set_Manager.writeString("提醒选项", "近效期提醒", chk_近效期提醒.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "近效期提醒", chk_近效期提醒.Checked ? "1" : "0");
         }
 
         private void chk_库存预警_CheckedChanged(object sender, EventArgs e)
         {
-            Frame.SysSet.Set_Manager.writeString("提醒选项", "库存预警", chk_库存预警.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "库存预警", chk_库存预警.Checked ? "1" : "0");
         }
 
         private void chk_到期订单_CheckedChanged(object sender, EventArgs e)
         {
-            Frame.SysSet.Set_Manager.writeString("提醒选项", "到期订单", chk_到期订单.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "到期订单", chk_到期订单.Checked ? "1" : "0");
         }
 
 
@@ -395,90 +370,29 @@ namespace Query
             txt_拼音码.Width = this.label1.Left - txt_拼音码.Left - 20;
         }
 
-        private void dgvToolButton2_Dgv_DoExcel(object sender, EventArgs e)
-        {
-            dgvToolButton2.PrintDataGridView();
-        }
-
-        private void dgv_生日提醒_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-            // There is no current cell when the grid is empty or nothing is selected.
-            if (dgv_生日提醒.CurrentCell == null)
-                return;
-
-            if (MessageBox.Show("您确定需立即查看《顾客信息窗体》来修改吗？", "提醒", MessageBoxButtons.YesNo, MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.No)
-                return;
-
-            // The global start position is set before opening so the detail window opens centred.
-            Frame.global_Set.FormStartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            // The member ID comes from the column "m_ID_请勿删除". Renaming or removing that column,
-            // or a null value in it, makes this line throw.
-            Parameters.may.Single_T _t_st = Parameters.may.Work_U.S_T("Base", "Frm_店_会员资料", "查看修改记录", this.dgv_生日提醒.CurrentRow.Cells["m_ID_请勿删除"].Value.ToString());
-            Frame.comdata.Single_T_ShowFrm(_t_st);
-            return;
-        }
 
         private void chk_提醒顾客进货时间_CheckedChanged(object sender, EventArgs e)
         {
-            Frame.SysSet.Set_Manager.writeString("提醒选项", "提醒顾客进货时间", chk_提醒顾客进货时间.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "提醒顾客进货时间", chk_提醒顾客进货时间.Checked ? "1" : "0");
         }
 
         private void chk_提醒顾客欠款_CheckedChanged(object sender, EventArgs e)
         {
-            Frame.SysSet.Set_Manager.writeString("提醒选项", "提醒顾客欠款", chk_提醒顾客欠款.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "提醒顾客欠款", chk_提醒顾客欠款.Checked ? "1" : "0");
         }
 
 
-
-        private void dgv_顾客欠款_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-            // CurrentRow is null when the grid has no rows.
-            if (this.dgv_顾客欠款.CurrentRow == null) return;
-
-            Frame.global_Set.FormStartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            Parameters.may.Single_T _t_fr;
-            // The same detail window is opened from the "Query" module when expiry tracking is on,
-            // otherwise from "Revenue".
-            if (Frame.global_Set.Is_启用有效期)
-            {
-                // The selected index of the debt-period box is passed on, so the detail window
-                // starts with the same period choice.
-                _t_fr = Parameters.may.Work_U.S_T("Query", "Frm_顾客欠款统计", "顾客欠款统计窗体", this.dgv_顾客欠款.CurrentRow.Cells["顾客ID_欠款"].Value.ToString(), this.cb_欠款预警日期.SelectedIndex);
-            }
-            else
-            {
-                _t_fr = Parameters.may.Work_U.S_T("Revenue", "Frm_顾客欠款统计", "顾客欠款统计窗体", this.dgv_顾客欠款.CurrentRow.Cells["顾客ID_欠款"].Value.ToString(), this.cb_欠款预警日期.SelectedIndex);   
-            }            
-            Frame.comdata.Single_T_ShowFrm(_t_fr);
-        }
-
-        private void dgv_顾客上次进货时间查询_MouseDoubleClick(object sender, MouseEventArgs e)
-        {
-            if (this.dgv_顾客上次进货时间查询.CurrentRow == null) return;
-            Frame.global_Set.FormStartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            // A null 顾客ID_进货查询 cell makes ToString throw.
-            Parameters.may.Single_T _t_fr = Parameters.may.Work_U.S_T("Query", "Frm_顾客上次进货时间查询", "顾客上次进货时间查询窗体", this.dgv_顾客上次进货时间查询.CurrentRow.Cells["顾客ID_进货查询"].Value.ToString());
-            Frame.comdata.Single_T_ShowFrm(_t_fr);
-        }
 
         private void txt_多少天内没有进货_TextChanged(object sender, EventArgs e)
         {
             // The setting is saved on every keystroke, so partial input such as an empty box is
             // stored too.
-            Frame.SysSet.Set_Manager.writeString("提醒选项", "多少天内没有进货", txt_多少天内没有进货.Text.Trim());
-        }
-
-        private void dgvToolButton5_Dgv_DoExcel(object sender, EventArgs e)
-        {
-            dgvToolButton5.PrintDataGridView();
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "多少天内没有进货", txt_多少天内没有进货.Text.Trim());
         }
 
 
 
-        private void dgvToolButton4_Dgv_DoExcel(object sender, EventArgs e)
-        {
-            dgvToolButton4.PrintDataGridView();
-        }
+
 
 
     }

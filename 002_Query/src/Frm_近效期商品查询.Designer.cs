@@ -381,6 +381,7 @@ namespace Query
             // 
             // panel_Main
             // 
+            this.panel_Main.Controls.Add(this.tabControl_Main);
             // 
             // dgv_近效期
             // 
@@ -488,7 +489,6 @@ namespace Query
             this.gb_选择有效期范围.Location = new System.Drawing.Point(3, 333);
             this.gb_选择有效期范围.Size = new System.Drawing.Size(824, 132);
             this.gb_选择有效期范围.Controls.Add(this.rb_选择有效期范围);
-            this.gb_选择有效期范围.Controls.Add(this.gb_选择今天之后);
             this.gb_选择有效期范围.Name = "gb_选择有效期范围";
             // 
             // gb_选择今天之后
@@ -615,8 +615,7 @@ namespace Query
             // 
             // tabControl_Main
             // 
-            this.tabControl_Main.Location = new System.Drawing.Point(3, 59);
-            this.tabControl_Main.Size = new System.Drawing.Size(824, 65);
+            this.tabControl_Main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl_Main.Controls.Add(this.tabControlPanel1);
             this.tabControl_Main.Controls.Add(this.tabControlPanel2);
             this.tabControl_Main.Controls.Add(this.tabControlPanel3);
@@ -648,6 +647,8 @@ namespace Query
             this.tabControlPanel1.Controls.Add(this.dgv_近效期商品);
             this.tabControlPanel1.Controls.Add(this.Query_近效期商品);
             this.tabControlPanel1.Controls.Add(this.gb_选择有效期范围);
+            this.tabControlPanel1.Controls.Add(this.gb_选择今天之后);
+            this.tabControlPanel1.Controls.Add(this.chk_近效期提醒);
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
             // tabItem1
@@ -659,6 +660,7 @@ namespace Query
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel2.TabItem = this.tabItem2;
+            this.tabControlPanel2.Controls.Add(this.groupBox1);
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
             // tabItem2
@@ -670,6 +672,14 @@ namespace Query
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel3.TabItem = this.tabItem3;
+            this.tabControlPanel3.Controls.Add(this.label9);
+            this.tabControlPanel3.Controls.Add(this.Query_订单);
+            this.tabControlPanel3.Controls.Add(this.dgvToolButton3);
+            this.tabControlPanel3.Controls.Add(this.dgv_订单);
+            this.tabControlPanel3.Controls.Add(this.label10);
+            this.tabControlPanel3.Controls.Add(this.txt_订单_合计);
+            this.tabControlPanel3.Controls.Add(this.chk_到期订单);
+            this.tabControlPanel3.Controls.Add(this.dtp_交货日期);
             this.tabControlPanel3.Name = "tabControlPanel3";
             // 
             // tabItem3
@@ -681,7 +691,13 @@ namespace Query
             // 
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControlPanel4.TabItem = this.tabItem4;
-            this.tabControlPanel4.Controls.Add(this.groupBox1);
+            this.tabControlPanel4.Controls.Add(this.dgv_生日提醒);
+            this.tabControlPanel4.Controls.Add(this.dgvToolButton2);
+            this.tabControlPanel4.Controls.Add(this.label7);
+            this.tabControlPanel4.Controls.Add(this.txt_生日提醒_合计);
+            this.tabControlPanel4.Controls.Add(this.label8);
+            this.tabControlPanel4.Controls.Add(this.cb_邻近日期);
+            this.tabControlPanel4.Controls.Add(this.chk_顾客生日);
             this.tabControlPanel4.Name = "tabControlPanel4";
             // 
             // tabItem4
@@ -730,28 +746,12 @@ namespace Query
             // splitC_Main
             // 
             this.splitC_Main.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitC_Main.Controls.Add(this.tabControl_Main);
-            this.splitC_Main.Controls.Add(this.tree_Goods);
-            this.splitC_Main.Controls.Add(this.dgv_库存预警);
-            this.splitC_Main.Controls.Add(this.txt_预警提醒_合计);
-            this.splitC_Main.Controls.Add(this.dgvToolButton1);
-            this.splitC_Main.Controls.Add(this.label6);
-            this.splitC_Main.Controls.Add(this.dgv_生日提醒);
-            this.splitC_Main.Controls.Add(this.dgvToolButton2);
-            this.splitC_Main.Controls.Add(this.label7);
-            this.splitC_Main.Controls.Add(this.txt_生日提醒_合计);
-            this.splitC_Main.Controls.Add(this.label8);
-            this.splitC_Main.Controls.Add(this.cb_邻近日期);
-            this.splitC_Main.Controls.Add(this.label9);
-            this.splitC_Main.Controls.Add(this.Query_订单);
-            this.splitC_Main.Controls.Add(this.dgvToolButton3);
-            this.splitC_Main.Controls.Add(this.dgv_订单);
-            this.splitC_Main.Controls.Add(this.label10);
-            this.splitC_Main.Controls.Add(this.txt_订单_合计);
-            this.splitC_Main.Controls.Add(this.chk_近效期提醒);
-            this.splitC_Main.Controls.Add(this.chk_顾客生日);
-            this.splitC_Main.Controls.Add(this.chk_到期订单);
-            this.splitC_Main.Controls.Add(this.chk_库存预警);
+            this.splitC_Main.Panel1.Controls.Add(this.tree_Goods);
+            this.splitC_Main.Panel2.Controls.Add(this.dgv_库存预警);
+            this.splitC_Main.Panel2.Controls.Add(this.txt_预警提醒_合计);
+            this.splitC_Main.Panel2.Controls.Add(this.dgvToolButton1);
+            this.splitC_Main.Panel2.Controls.Add(this.label6);
+            this.splitC_Main.Panel2.Controls.Add(this.chk_库存预警);
             this.splitC_Main.Name = "splitC_Main";
             // 
             // tree_Goods
@@ -826,7 +826,6 @@ namespace Query
             this.拼音码,
             this.条码_库存});
             this.dgv_生日提醒.Name = "dgv_生日提醒";
-            this.dgv_生日提醒.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.dgv_生日提醒_MouseDoubleClick);
             // 
             // dgvToolButton2
             // 
@@ -1024,6 +1023,9 @@ namespace Query
             this.tabControlPanel5.Controls.Add(this.dgvToolButton4);
             this.tabControlPanel5.Controls.Add(this.label12);
             this.tabControlPanel5.Controls.Add(this.txt_顾客欠款_合计);
+            this.tabControlPanel5.Controls.Add(this.btn_查询_顾客欠款);
+            this.tabControlPanel5.Controls.Add(this.txt_欠款金额大于);
+            this.tabControlPanel5.Controls.Add(this.label14);
             this.tabControlPanel5.Name = "tabControlPanel5";
             // 
             // tabItem_顾客欠款预警
@@ -1071,7 +1073,6 @@ namespace Query
             this.dgv_顾客欠款.Size = new System.Drawing.Size(824, 439);
             this.dgv_顾客欠款.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_顾客欠款.Name = "dgv_顾客欠款";
-            this.dgv_顾客欠款.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.dgv_顾客欠款_MouseDoubleClick);
             // 
             // comboItem5
             // 
@@ -1102,9 +1103,6 @@ namespace Query
             this.tabControlPanel6.Controls.Add(this.label13);
             this.tabControlPanel6.Controls.Add(this.txt_合计_顾客上次进货时间查询);
             this.tabControlPanel6.Controls.Add(this.dgvToolButton5);
-            this.tabControlPanel6.Controls.Add(this.label14);
-            this.tabControlPanel6.Controls.Add(this.txt_欠款金额大于);
-            this.tabControlPanel6.Controls.Add(this.btn_查询_顾客欠款);
             this.tabControlPanel6.Controls.Add(this.txt_顾客上次进货查询_拼音码或条码);
             this.tabControlPanel6.Controls.Add(this.btn_查询_顾客上次进货时间查询);
             this.tabControlPanel6.Controls.Add(this.label15);
@@ -1112,7 +1110,6 @@ namespace Query
             this.tabControlPanel6.Controls.Add(this.chk_提醒顾客进货时间);
             this.tabControlPanel6.Controls.Add(this.label17);
             this.tabControlPanel6.Controls.Add(this.txt_多少天内没有进货);
-            this.tabControlPanel6.Controls.Add(this.dtp_交货日期);
             this.tabControlPanel6.Name = "tabControlPanel6";
             // 
             // tabItem_顾客交易查询
@@ -1145,7 +1142,6 @@ namespace Query
             this.拼音码_欠款,
             this.条码_欠款});
             this.dgv_顾客上次进货时间查询.Name = "dgv_顾客上次进货时间查询";
-            this.dgv_顾客上次进货时间查询.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.dgv_顾客上次进货时间查询_MouseDoubleClick);
             // 
             // label13
             // 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Frame;
-using MyPub;
 using Parameters;
 using DevComponents.DotNetBar;
 
@@ -16,13 +15,13 @@ namespace Query
             // list is reloaded with the new mode.
             if (!rb_选择今天之后.Checked)
             {
-                SetFormEnabled(gb_选择有效期范围, true);
-                SetFormEnabled(gb_选择今天之后, false);
+                gb_选择有效期范围.Enabled = true;
+                gb_选择今天之后.Enabled = false;
             }
             else
             {
-                SetFormEnabled(gb_选择有效期范围, false);
-                SetFormEnabled(gb_选择今天之后, true);
+                gb_选择有效期范围.Enabled = false;
+                gb_选择今天之后.Enabled = true;
             }
             refresh_近效期_Data();
         }
@@ -54,9 +53,8 @@ namespace Query
             if (tree_Goods.SelectedNode != null && tree_Goods.SelectedNode.Level != 0 && tree_Goods.SelectedNode.Tag != null)
             {
                 o_GoodsType goodsType = (o_GoodsType)tree_Goods.SelectedNode.Tag;
-                // The category's ToString() is used as a column name and matched against the flag
-                // value '1'.
-                tempcond += " and " + goodsType.ToString() + "='1'";
+                // The category and its sub-categories share the code prefix.
+                tempcond += " and 分类编号 like '" + (goodsType.分类编号 ?? "").Replace("'", "''") + "%'";
             }
             return tempcond;
         }
@@ -75,7 +73,7 @@ namespace Query
             if (ds != null && ds.Tables[0] != null)
             {
                 this.dgv_库存预警.DataSource = ds.Tables[0];
-                this.txt_预警提醒_合计.Text = ",共有" + dgv_库存预警.RowCount + "种" + this.dgv_库存预警.GetStrPara("商品名称", "").ToString("0.00#");
+                this.txt_预警提醒_合计.Text = ",共有" + dgv_库存预警.RowCount + "种商品补货";
             }
             else
             {
@@ -97,8 +95,8 @@ namespace Query
                 q顾客生日提醒后移几天 = 30;
             }
 
-            DateTime time开始 = MyLib.GetSysTime();
-            DateTime time截至 = MyLib.GetSysTime().AddDays(q顾客生日提醒后移几天);
+            DateTime time开始 = DateTime.Now;
+            DateTime time截至 = DateTime.Now.AddDays(q顾客生日提醒后移几天);
 
 
             // Only month and day are kept, so the year of the birth date plays no part in the
@@ -140,9 +138,9 @@ namespace Query
         private void Query_到期订单()
         {
             // The date is formatted as yyyy-MM-dd, so only orders due on that exact day match. The
-            // shop condition from the order query panel is appended.
+            // condition from the order query panel is appended.
             string cond = " 到货日期 ='" + dtp_交货日期.Value.ToString("yyyy-MM-dd") + "'";
-            cond += " and " + Query_订单.GetSelectShopNumCond();
+            cond += Query_订单.getWhere();
 
             Parameters.db_Piao_In_Order tOrder = new Parameters.db_Piao_In_Order();
             DataSet ds = tOrder.RefreshData_BaseCondition(cond);
@@ -166,28 +164,22 @@ namespace Query
 
         private void Frm_近效期商品查询_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Convert.ToInt32 throws on empty or non-numeric text, and any settings after that
-            // call are then not saved.
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "几个月之内不提醒", Convert.ToInt32(this.int_几个月之内.Text));
-
-            //近效期
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "近效期提醒", this.chk_近效期提醒.Checked ? 1 : 0);
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "库存预警提醒", this.chk_库存预警.Checked ? 1 : 0);
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "订单到期提醒", this.chk_到期订单.Checked ? 1 : 0);
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "生日提醒", this.chk_顾客生日.Checked ? 1 : 0);
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "顾客欠款提醒", this.chk_提醒顾客欠款.Checked ? 1 : 0);
-
-            // SelectedItem.ToString() needs an item to be selected in the combo box.
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "欠款预警日期", this.cb_欠款预警日期.SelectedItem.ToString());
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "欠款金额低于本值不提醒.", this.txt_欠款金额大于.Text);
-
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "提醒顾客进货时间", this.chk_提醒顾客进货时间.Checked ? 1 : 0);
-            Frame.SysPara.SetPublicUserPara("PublicUserPara", "Setting", "多少天内没有进货提醒", Convert.ToInt32(this.txt_多少天内没有进货.Text));
+            // The reminder options are saved under the names Load and Shown read back.
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "几个月之内", this.int_几个月之内.Value.ToString());
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "近效期提醒", this.chk_近效期提醒.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "库存预警", this.chk_库存预警.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "到期订单", this.chk_到期订单.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "顾客生日", this.chk_顾客生日.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "提醒顾客欠款", this.chk_提醒顾客欠款.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "EXCEL_顾客欠款名称", this.cb_欠款预警日期.Text);
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "欠款金额大于", this.txt_欠款金额大于.Text);
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "提醒顾客进货时间", this.chk_提醒顾客进货时间.Checked ? "1" : "0");
+            Frame.IniSetting.SaveGlobalSet("提醒选项", "多少天内没有进货", this.txt_多少天内没有进货.Text.Trim());
         }
         private void Query_顾客欠款()
         {
             //近期
-            DateTime date近期 = MyLib.GetSysTime().Date;
+            DateTime date近期 = DateTime.Now.Date;
             if (cb_欠款预警日期.SelectedItem.ToString() == "近一周")
             {
                 date近期 = date近期.AddDays(-7);
@@ -208,19 +200,15 @@ namespace Query
             {
                 date近期 = date近期.AddMonths(-12);
             }
-            // Only records whose 有效日期 falls before the cutoff are counted as overdue debts.
-            string cond = "有效日期 <'" + date近期.ToString("yyyy-MM-dd") + "'";
-
-            decimal fee金额 = MyCast.ObjToDecimal(txt_欠款金额大于.Text);
+            // Only sales dated before the cutoff are counted as overdue debts.
+            decimal fee金额 = DataType.decimal_from_obj(txt_欠款金额大于.Text);
 
             Parameters.db_Piao_Out tPiaoOut = new Parameters.db_Piao_Out();
-            DataSet ds = tPiaoOut.RefreshClientFee_Data(cond, fee金额);
+            DataSet ds = tPiaoOut.RefreshClientFee_Data(date近期.ToString("yyyy-MM-dd"), fee金额);
             if (ds != null)
             {
                 this.dgv_顾客欠款.DataSource = ds.Tables[0];
-                this.txt_顾客欠款_合计.Text = "共有" + ds.Tables[0].Rows.Count.ToString() + "条欠款记录.";
-
-                this.txt_顾客欠款_合计.Text = txt_顾客欠款_合计.Text + ",共有" + this.dgv_顾客欠款.GetStrPara("会员流水号", "").ToString("0.00#") + "名顾客欠款!";
+                this.txt_顾客欠款_合计.Text = "共有" + ds.Tables[0].Rows.Count.ToString() + "名顾客欠款!";
             }
             else
             {
@@ -260,6 +248,33 @@ namespace Query
         private void btn_查询_顾客上次进货时间查询_Click(object sender, EventArgs e)
         {
             Query_顾客上次进货时间查询();
+        }
+
+        /// <summary>
+        /// Customers (by pinyin code or barcode prefix, when given) with no sale in the last
+        /// 多少天内没有进货 days; a non-number counts as 0 days.
+        /// </summary>
+        private void Query_顾客上次进货时间查询()
+        {
+            int int_天数;
+            int.TryParse(txt_多少天内没有进货.Text.Trim(), out int_天数);
+            DataSet ds = new Parameters.db_Customer().Select_上次进货时间(txt_顾客上次进货查询_拼音码或条码.Text.Trim(), DateTime.Now.Date.AddDays(-int_天数).ToString("yyyy-MM-dd"));
+            this.dgv_顾客上次进货时间查询.DataSource = ds == null ? null : ds.Tables[0];
+            this.txt_合计_顾客上次进货时间查询.Text = ds == null ? "" : "共有" + ds.Tables[0].Rows.Count + "名顾客" + int_天数 + "天内没有进货.";
+            computer_至今未发生交易天数();
+        }
+
+        /// <summary>Days from each customer's last sale to today; customers who never bought stay blank.</summary>
+        private void computer_至今未发生交易天数()
+        {
+            foreach (DataGridViewRow row in this.dgv_顾客上次进货时间查询.Rows)
+            {
+                DateTime dt_上次;
+                if (DateTime.TryParse(Convert.ToString(row.Cells["上次销售时间_进货查询"].Value), out dt_上次))
+                {
+                    row.Cells["至今未发生交易天数"].Value = (DateTime.Now.Date - dt_上次.Date).Days;
+                }
+            }
         }
     }
 }

@@ -74,6 +74,19 @@ namespace Parameters
         {
             return dbFunction.GetDataSet("select * from JiFen_DuiXian" + ParamSql.WhereCond(cond));
         }
+
+        /// <summary>
+        /// 积分记录列表(Frm_JiFen)：兑现了商品或抵了销售款的记为积分兑现(正数为用掉的积分)，其余为积分调整(带正负号)。
+        /// cond 以 and 开头，表别名 A。
+        /// </summary>
+        public DataSet SelectJiFenByCond(string cond)
+        {
+            const string 是兑现 = "(isnull(A.兑现商品,'')<>'' or isnull(A.销售票ID,0)>0)";
+            return dbFunction.GetDataSet("select A.兑现记录ID, A.日期,"
+                + " case when " + 是兑现 + " then 0 else A.消耗积分 end as 积分调整,"
+                + " case when " + 是兑现 + " then -A.消耗积分 else 0 end as 积分兑现,"
+                + " A.积分余额, A.兑现商品, A.操作员, A.备注 from JiFen_DuiXian A where 1=1 " + cond + " order by A.兑现记录ID");
+        }
     }
 
     /// <summary>销售-积分兑现记录</summary>

@@ -95,6 +95,18 @@ namespace Parameters
   from Piao_In_Order left join 供应商资料 on 供应商资料.供应商ID = Piao_In_Order.供应商ID left join Lib on Lib.仓库ID = Piao_In_Order.仓库ID) v
 where 1=1 " + cond + " order by 订单票ID");
         }
+
+        #region J50 到期订单提醒
+        /// <summary>采购订单与销售订单（类型 区分），到货日期 是交货日期的 yyyy-MM-dd；cond 是对这些列的条件。</summary>
+        public DataSet RefreshData_BaseCondition(string cond)
+        {
+            string sql = "select * from (select o.订单票ID as 订单票id, '采购订单' as 类型, o.票号, substr(o.交货日期, 1, 10) as 到货日期, o.交货日期, s.名称 as 供应商or顾客, o.品种数, o.订单金额,"
+                + " o.操作员, o.单据号, o.录入日期, o.备注 from Piao_In_Order o left join 供应商资料 s on s.供应商ID = o.供应商ID"
+                + " union all select o.订单票ID, '销售订单', o.票号, substr(o.交货日期, 1, 10), o.交货日期, c.顾客名称, o.品种数, o.订单金额, o.操作员, o.单据号, o.录入日期, o.备注"
+                + " from Piao_Out_Order o left join 顾客表 c on c.顾客ID = o.顾客ID) t where " + cond;
+            return dbFunction.GetDataSet(sql);
+        }
+        #endregion
     }
 
     /// <summary>采购-采购订单</summary>

@@ -577,5 +577,25 @@ order by v.顾客ID";
             return dbFunction.GetDataSet(sql);
         }
 		#endregion
+        #region J50 生日/上次进货提醒
+        /// <summary>有生日的顾客，出生日期 是生日的月日（MMdd 数字）；cond 是对 出生日期 的条件。</summary>
+        public DataSet RefreshNowDate_Data(string cond)
+        {
+            string sql = "select * from (select c.顾客ID, c.顾客名称, c.生日, c.联系电话, c.顾客地址, c.顾客备注, ct.类型名称 as 顾客类型, c.所属区域, c.积分, c.已停用, c.拼音码, c.条码,"
+                + " cast(substr(replace(c.生日, '-', ''), 5, 4) as int) as 出生日期 from 顾客表 c left join CustomerType ct on ct.顾客类型ID = c.顾客类型ID"
+                + " where coalesce(c.生日, '') <> '') t where " + cond + " order by 出生日期";
+            return dbFunction.GetDataSet(sql);
+        }
+
+        /// <summary>在用顾客的上次销售时间，只列上次销售早于 str_截止日期（或从未销售）的；str_拼音码或条码 为空时不限。</summary>
+        public DataSet Select_上次进货时间(string str_拼音码或条码, string str_截止日期)
+        {
+            string sql = "select * from (select c.顾客ID, c.顾客名称, (select max(p.日期) from 销售票 p where p.顾客ID = c.顾客ID) as 上次销售时间, 0 as 至今未发生交易天数,"
+                + " c.联系电话, c.顾客地址, c.顾客备注, ct.类型名称 as 顾客类型, c.所属区域, c.应收额 as 欠款金额, c.积分, c.生日, c.拼音码, c.条码"
+                + " from 顾客表 c left join CustomerType ct on ct.顾客类型ID = c.顾客类型ID where c.已停用 = 0) t"
+                + " where (@p0 = '' or 拼音码 like @p0 || '%' or 条码 like @p0 || '%') and (上次销售时间 is null or substr(上次销售时间, 1, 10) < @p1) order by 上次销售时间";
+            return ParamSql.GetDataSet(sql, str_拼音码或条码 ?? "", str_截止日期);
+        }
+        #endregion
 	}
 }

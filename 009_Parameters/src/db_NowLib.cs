@@ -1339,5 +1339,26 @@ where 库存数量 <> 统计数量 or round(库存金额, 2) <> round(统计库�
             return ParamSql.GetDataSet(sql, int_起始商品ID);
         }
         #endregion
+        #region J50 近效期/库存预警提醒
+        /// <summary>有库存的批次中有效期在两日之间（不含两端）的；str_条件 是查询面板的条件（" And (...)"），可为空。</summary>
+        public DataSet Select_近效期(string str_起始日期, string str_截止日期, string str_条件)
+        {
+            string sql = "select * from (select n.商品ID, n.仓库ID, n.库存ID, l.仓库名称, n.有效期, g.品名, g.规格, g.单位, t.名称 as 分类, n.数量, n.进价, round(n.数量 * n.进价, 2) as 金额,"
+                + " g.零售价, round(n.数量 * g.零售价, 2) as 零售金额, g.条码, g.拼音码, n.批号, n.入库日期 as 进货日期, s.名称 as 供应商, g.商品备注"
+                + " from NowLib n join zyh_商品资料 g on g.商品ID = n.商品ID left join Lib l on l.仓库ID = n.仓库ID left join GoodsType t on t.分类编号 = g.分类编号"
+                + " left join 供应商资料 s on s.供应商ID = n.供应商ID where n.数量 > 0 and substr(n.有效期, 1, 10) > @p0 and substr(n.有效期, 1, 10) < @p1) t where 1=1 " + (str_条件 ?? "")
+                + " order by 有效期";
+            return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期);
+        }
+
+        /// <summary>库存总数低于预警下限的商品（在用、设了下限的）；cond 是 " and ..." 形式的附加条件。</summary>
+        public DataSet refresh_CertainTime_JinXiaoCun_Data(string cond)
+        {
+            string sql = "select * from (select g.商品ID, g.品名, g.规格, g.单位, coalesce((select sum(n.数量) from NowLib n where n.商品ID = g.商品ID), 0) as 数量, g.预警下限,"
+                + " t.名称 as 分类, g.品牌, g.商品备注 as 备注, g.拼音码, g.条码, g.分类编号 from zyh_商品资料 g left join GoodsType t on t.分类编号 = g.分类编号"
+                + " where g.已删除 = 0 and g.已停用 = 0 and g.预警下限 > 0) t where 数量 < 预警下限" + (cond ?? "") + " order by 分类编号, 品名";
+            return dbFunction.GetDataSet(sql);
+        }
+        #endregion
     }
 }

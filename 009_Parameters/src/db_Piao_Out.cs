@@ -825,5 +825,16 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
             return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期);
         }
         #endregion
+        #region J50 顾客欠款提醒
+        /// <summary>日期早于 str_日期 的销售票仍欠款的顾客，欠款合计大于 dec_金额 的。</summary>
+        public DataSet RefreshClientFee_Data(string str_日期, decimal dec_金额)
+        {
+            string sql = "select c.顾客ID, c.顾客名称, sum(p.欠款额) as 欠款金额, c.联系电话, c.顾客地址, c.顾客备注, ct.类型名称 as 顾客类型, c.所属区域, c.积分, c.拼音码, c.条码"
+                + " from 销售票 p join 顾客表 c on c.顾客ID = p.顾客ID left join CustomerType ct on ct.顾客类型ID = c.顾客类型ID"
+                + " where p.欠款额 > 0 and coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) < @p0"
+                + " group by c.顾客ID, c.顾客名称, c.联系电话, c.顾客地址, c.顾客备注, ct.类型名称, c.所属区域, c.积分, c.拼音码, c.条码 having sum(p.欠款额) > @p1 order by sum(p.欠款额) desc";
+            return ParamSql.GetDataSet(sql, str_日期, (double)dec_金额);
+        }
+        #endregion
     }
 }

@@ -39,7 +39,7 @@ namespace Stock
         private void btn_Ok_Click(object sender, EventArgs e)
         {
             // Returning leaves the dialog open, since the OK button's DialogResult is None.
-            if (global_Set.en_版本名称 == en_软件版本.单用户版 && cb_盘点方式.Text == "简易(只记录数量)")
+            if (global_Set.en_版本名称 == en_软件版本.ver_精简版 && cb_盘点方式.Text == "简易(只记录数量)")
             {
                 MessageBox.Show("当前版本只支持智能盘点方式!");
                 return;
@@ -162,7 +162,7 @@ namespace Stock
             this.cb_盘点方式.allowDown = true;
             this.cb_盘点方式.allowEnter = true;
             this.cb_盘点方式.allowUp = true;
-            this.cb_盘点方式.ContentType = Common.EnumContentType.String;
+            this.cb_盘点方式.ContentType = Common.EnumContentType.none;
             this.cb_盘点方式.DisplayMember = "";
             this.cb_盘点方式.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_盘点方式.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

@@ -302,7 +302,7 @@ namespace Stock
             this.txt_拼音码.DecimalPlaces = 0;
             this.txt_拼音码.FocusHighlightEnabled = true;
             this.txt_拼音码.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.其他;
+            this.txt_拼音码.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_拼音码.Location = new System.Drawing.Point(119, 19);
             this.txt_拼音码.Name = "txt_拼音码";
             this.txt_拼音码.Size = new System.Drawing.Size(83, 23);

@@ -108,15 +108,6 @@ namespace Stock
         private System.Windows.Forms.DataGridViewTextBoxColumn 副单位比率;
         private System.Windows.Forms.DataGridViewTextBoxColumn 修改标志;
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows 窗体设计器生成的代码
         private void InitializeComponent()
         {
@@ -333,6 +324,7 @@ namespace Stock
             this.btn_打印盘点表.Name = "btn_打印盘点表";
             this.btn_打印盘点表.Size = new System.Drawing.Size(90, 23);
             this.btn_打印盘点表.Visible = false;
+            this.btn_打印盘点表.MouseEnter += new System.EventHandler(this.btn_打印盘点表_MouseEnter);
             this.btn_打印盘点表.Text = "打印盘点表";
             // 
             // btn_打印复盘表
@@ -606,6 +598,7 @@ namespace Stock
             this.副单位比率,
             this.修改标志});
             this.dgv_Main.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Main_CellEndEdit);
+            this.dgv_Main.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Main_CellValueChanged);
             // 
             // panel_汇总批信息
             // 
@@ -1046,6 +1039,7 @@ namespace Stock
             this.Text = "分批盘点";
             this.Load += new System.EventHandler(this.Frm_CheckLib_Edit_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_CheckLib_Edit_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_CheckLib_Edit_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_PiInf)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Detail)).EndInit();

@@ -21,6 +21,7 @@ namespace Stock
         private o_Lib _oLib = null;
         private o_PanDian _oPanDian;
         private o_PanDianPi _oPanDianPi;
+        private bool _is_刷新进度条 = false;   //进度条装载各项时也触发选择事件，此时不切换盘点批
 
         public o_PanDian _oPanDianA
         {
@@ -137,7 +138,7 @@ namespace Stock
         private void CountBar_SelectedItemChanged(Label lb)
         {
             os_PanDianPi pis = Get_仓库盘点批();
-            if (pis == null || lb == null)
+            if (pis == null || lb == null || _is_刷新进度条)
             {
                 return;
             }
@@ -251,9 +252,17 @@ namespace Stock
                 all += n;
             }
             CountBar.MaxValue = all > 0 ? all : 1;
-            for (int i = 0; i < pis.objs.Length; i++)
+            _is_刷新进度条 = true;
+            try
             {
-                CountBar.AddItem(Get_进度颜色(pis.objs[i].盘点进度), pis.objs[i].批名称, counts[i], pis.objs[i].盘点批ID);
+                for (int i = 0; i < pis.objs.Length; i++)
+                {
+                    CountBar.AddItem(Get_进度颜色(pis.objs[i].盘点进度), pis.objs[i].批名称, counts[i], pis.objs[i].盘点批ID);
+                }
+            }
+            finally
+            {
+                _is_刷新进度条 = false;
             }
         }
 
@@ -450,37 +459,10 @@ namespace Stock
                 盘点数量 = DataType.decimal_from_obj(row.Cells["库存数量"].Value);
                 row.Cells["盘点数量"].Value = 盘点数量;
             }
-            row.Cells["差异数量"].Value = 盘点数量 - DataType.decimal_from_obj(row.Cells["库存数量"].Value);
+            //差异数量由 dgv_Main_CellValueChanged 计算
             row.Cells["操作员"].Value = global_Set.sNowOperatorName;
             row.Cells["修改标志"].Value = "1";
             Refresh_合计();
-        }
-
-        /// <summary>
-        /// 表格中的盘点明细
-        /// </summary>
-        private List<o_PanDianDetail> GetPiDetails_通过盘点表获取()
-        {
-            List<o_PanDianDetail> list = new List<o_PanDianDetail>();
-            foreach (DataGridViewRow row in dgv_Main.Rows)
-            {
-                if (Convert.ToString(row.Cells["修改标志"].Value) != "1")
-                {
-                    continue;
-                }
-                o_PanDianDetail d = new o_PanDianDetail();
-                d.盘点明细ID = DataType.int_from_obj(row.Cells["盘点明细ID"].Value);
-                d.盘点批ID = _oPanDianPi.盘点批ID;
-                d.商品ID = DataType.int_from_obj(row.Cells["商品ID"].Value);
-                d.批号 = Convert.ToString(row.Cells["批号"].Value);
-                d.供应商ID = DataType.int_from_obj(row.Cells["供应商ID"].Value);
-                d.库存数量 = DataType.decimal_from_obj(row.Cells["库存数量"].Value);
-                d.盘点数量 = DataType.decimal_from_obj(row.Cells["盘点数量"].Value);
-                d.差异数量 = d.盘点数量 - d.库存数量;
-                d.操作员 = Convert.ToString(row.Cells["操作员"].Value);
-                list.Add(d);
-            }
-            return list;
         }
 
         private bool Save_盘点表()
@@ -565,22 +547,12 @@ namespace Stock
             {
                 foreach (o_PanDianDetail d in details.objs)
                 {
-                    DataSet ds = ParamSql.GetDataSet("select 进价 from NowLib where 商品ID=@p0 and 仓库ID=@p1 and 批号=@p2 order by 库存ID desc",
-                        d.商品ID, _oLib.仓库ID, d.批号 ?? "");
-                    o_Soldalix_In line = new o_Soldalix_In();
-                    line.商品ID = d.商品ID;
-                    line.批号 = d.批号;
-                    line.数量 = d.差异数量;
-                    line.进价 = ds != null && ds.Tables[0].Rows.Count > 0 ? DataType.decimal_from_obj(ds.Tables[0].Rows[0]["进价"]) : 0m;
-                    line.金额 = line.进价 * line.数量;
-                    line.时间 = DateTime.Now;
-                    line.帐供应商ID = d.供应商ID;
-                    line.帐备注 = _oPanDianPi.批名称;
-                    (d.差异数量 > 0 ? lst_报溢 : lst_报损).Add(line);
-                    差异数量 += line.数量;
-                    差异金额 += line.金额;
+                    Add_修正明细(_oLib.仓库ID, d, true, global_Set.Is_启用库存区分供应商, _oPanDianPi.批名称, lst_报溢, lst_报损);
+                    差异数量 += d.差异数量;
                 }
             }
+            foreach (o_Soldalix_In line in lst_报溢) 差异金额 += line.金额;
+            foreach (o_Soldalix_In line in lst_报损) 差异金额 += line.金额;
             if (lst_报溢.Count > 0)
             {
                 o_报溢.票号 = Biz_Common.SelectMaxNum("票_入库", o_报溢.日期);
@@ -603,6 +575,44 @@ namespace Stock
             MessageBox.Show("仓库[" + _oLib.仓库名称 + "]的库存修正完成。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             InitPiDetail();
             Refresh_汇总();
+        }
+
+        /// <summary>
+        /// 一条盘点差异变成修正库存的入库帐：盘盈记在第一个库存批次上(报溢)，盘亏按库存批次逐一扣减(报损)。
+        /// 不区分批号/供应商时，该商品在仓库中的全部批次都参与。
+        /// </summary>
+        internal static void Add_修正明细(int 仓库ID, o_PanDianDetail d, bool 区分批号, bool 区分供应商, string 帐备注,
+            List<o_Soldalix_In> lst_报溢, List<o_Soldalix_In> lst_报损)
+        {
+            DataSet ds = ParamSql.GetDataSet("select 批号, 进价, 数量, 供应商ID from NowLib where 商品ID=@p0 and 仓库ID=@p1"
+                + (区分批号 ? " and 批号=@p2" : "") + (区分供应商 ? " and 供应商ID=@p3" : "") + " order by 库存ID",
+                d.商品ID, 仓库ID, d.批号 ?? "", d.供应商ID);
+            DataRowCollection lots = ds.Tables[0].Rows;
+            decimal 差异 = d.差异数量;
+            for (int i = 0; i < lots.Count || (差异 > 0 && i == 0); i++)
+            {
+                decimal 批次数量 = i < lots.Count ? DataType.decimal_from_obj(lots[i]["数量"]) : 0m;
+                decimal 数量 = 差异 > 0 ? 差异 : (i == lots.Count - 1 ? 差异 : -Math.Min(-差异, Math.Max(批次数量, 0m)));
+                if (数量 == 0)
+                {
+                    continue;
+                }
+                o_Soldalix_In line = new o_Soldalix_In();
+                line.商品ID = d.商品ID;
+                line.批号 = i < lots.Count ? lots[i]["批号"].ToString() : d.批号;
+                line.进价 = i < lots.Count ? DataType.decimal_from_obj(lots[i]["进价"]) : 0m;
+                line.帐供应商ID = i < lots.Count ? DataType.int_from_obj(lots[i]["供应商ID"]) : d.供应商ID;
+                line.数量 = 数量;
+                line.金额 = line.进价 * 数量;
+                line.时间 = DateTime.Now;
+                line.帐备注 = 帐备注;
+                (数量 > 0 ? lst_报溢 : lst_报损).Add(line);
+                差异 -= 数量;
+                if (差异 == 0)
+                {
+                    break;
+                }
+            }
         }
 
         private o_Piao_In New_盘点票(string 入库方式)
