@@ -549,6 +549,7 @@ namespace Tests
                 System.IO.File.Copy(System.IO.Path.Combine(bin, f), System.IO.Path.Combine(_folder.Dir, f), true);
             System.IO.File.Copy(typeof(Frm_Goods).Assembly.Location, System.IO.Path.Combine(_folder.Dir, "ItemsSetting.dll"), true);
             global_Set.xml_RightFile = global_Set.AppStartPath + "\\SetupRight.xml";
+            new db_Right().ReadRight_重新读文件();
             o_Right[] rows = biz_Right.QueryAllByOperator_强制读取("1").objs.Where(r => r.权限ID >= 1010 && r.权限ID <= 1017).ToArray();
             Assert.Equal(8, rows.Length);
             using (Form main = new Form { IsMdiContainer = true })

@@ -27,6 +27,8 @@ namespace Tests
             global_Set.str_单机数据库类型 = "SQLite";
             _db = folder.Connect();
             global_Set.Allow产生负库存 = false;
+            // what the program runs with once its settings are loaded (global_Set.LoadAll_ServerSetting)
+            global_Set.str_成本核算 = Type_成本核算.移动加权平均法.ToString();
             _仓库ID = _db.GetIntValue("select 仓库ID from Lib where 仓库名称='加工仓'");
             if (_仓库ID == 0)
                 Assert.True(_db.ExecuteSQL("insert into Lib (仓库名称) values ('加工仓')", ref _仓库ID), _db.sErrMsg);
@@ -39,6 +41,8 @@ namespace Tests
             Assert.True(_db.ExecuteSQL("insert into zyh_商品资料 (拼音码, 品名, 单位, 零售价, 默认进价) values ('" + 品名 + 单位 + "', '" + 品名 + "', '" + 单位 + "', 10, " + 进价 + ")", ref id), _db.sErrMsg);
             if (数量 != 0)
                 Assert.True(_db.ExecuteSQL("insert into NowLib (商品ID, 仓库ID, 批号, 进价, 数量, 入库日期) values (" + id + ", " + _仓库ID + ", 'P1', " + 进价 + ", " + 数量 + ", '2020-01-01')"), _db.sErrMsg);
+            // The goods' stock value, as an inbound slip adds it under 移动加权平均法 (成本核算.ComputeAndRefresh_成本核算).
+            Assert.True(_db.ExecuteSQL("update zyh_商品资料 set 库存总金额 = " + 数量 * 进价 + " where 商品ID=" + id), _db.sErrMsg);
             return id;
         }
 

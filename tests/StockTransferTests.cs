@@ -29,6 +29,8 @@ namespace Tests
             global_Set.str_单机数据库类型 = "SQLite";
             _db = folder.Connect();
             global_Set.Allow产生负库存 = false;
+            // what the program runs with once its settings are loaded (global_Set.LoadAll_ServerSetting)
+            global_Set.str_成本核算 = Type_成本核算.移动加权平均法.ToString();
             _从仓库ID = Id("Lib", "仓库ID", "仓库名称", "调出仓", "insert into Lib (仓库名称) values ('调出仓')");
             _到仓库ID = Id("Lib", "仓库ID", "仓库名称", "调入仓", "insert into Lib (仓库名称) values ('调入仓')");
         }
@@ -48,6 +50,8 @@ namespace Tests
                 "insert into zyh_商品资料 (拼音码, 品名, 单位, 零售价, 默认进价) values ('" + 拼音码 + "', '品" + 拼音码 + "', '个', 10, " + 进价 + ")");
             Assert.True(_db.ExecuteSQL("insert into NowLib (商品ID, 仓库ID, 批号, 进价, 数量, 入库日期, 供应商ID) values (" + id + ", " + _从仓库ID
                 + ", '" + 批号 + "', " + 进价 + ", " + 数量 + ", '2020-01-01', 7)"), _db.sErrMsg);
+            // The goods' stock value, as an inbound slip adds it under 移动加权平均法 (成本核算.ComputeAndRefresh_成本核算).
+            Assert.True(_db.ExecuteSQL("update zyh_商品资料 set 库存总金额 = 库存总金额 + " + 数量 * 进价 + " where 商品ID=" + id), _db.sErrMsg);
             return id;
         }
 

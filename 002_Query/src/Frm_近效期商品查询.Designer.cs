@@ -456,26 +456,27 @@ namespace Query
             // 
             this.dgv_近效期商品.Location = new System.Drawing.Point(3, 63);
             this.dgv_近效期商品.Size = new System.Drawing.Size(824, 132);
-            this.dgv_近效期商品.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.商品ID,
-            this.仓库ID,
-            this.库存ID,
-            this.仓库名称,
-            this.有效期,
-            this.品名,
-            this.规格,
-            this.单位,
-            this.分类,
-            this.数量,
-            this.进价,
-            this.金额,
-            this.零售价,
-            this.零售金额,
-            this.条码,
-            this.批号,
-            this.进货日期,
-            this.供应商_明细,
-            this.商品备注_明细});
+            this.dgv_近效期商品.Columns.Add(this.商品ID);
+            this.dgv_近效期商品.Columns.Add(this.仓库ID);
+            this.dgv_近效期商品.Columns.Add(this.库存ID);
+            this.dgv_近效期商品.Columns.Add(this.仓库名称);
+            this.dgv_近效期商品.Columns.Add(this.有效期);
+            this.dgv_近效期商品.Columns.Add(this.品名);
+            this.dgv_近效期商品.Columns.Add(this.规格);
+            this.dgv_近效期商品.Columns.Add(this.单位);
+            this.dgv_近效期商品.Columns.Add(this.分类);
+            this.dgv_近效期商品.Columns.Add(this.数量);
+            this.dgv_近效期商品.Columns.Add(this.进价);
+            this.dgv_近效期商品.Columns.Add(this.金额);
+            this.dgv_近效期商品.Columns.Add(this.零售价);
+            this.dgv_近效期商品.Columns.Add(this.零售金额);
+            this.dgv_近效期商品.Columns.Add(this.条码);
+            this.dgv_近效期商品.Columns.Add(this.批号);
+            this.dgv_近效期商品.Columns.Add(this.进货日期);
+            this.dgv_近效期商品.Columns.Add(this.供应商_明细);
+            this.dgv_近效期商品.Columns.Add(this.商品备注_明细);
+            this.dgv_近效期商品.AllowUserToAddRows = false;
+            this.dgv_近效期商品.ReadOnly = true;
             this.dgv_近效期商品.Name = "dgv_近效期商品";
             // 
             // Query_近效期商品
@@ -765,19 +766,20 @@ namespace Query
             // 
             this.dgv_库存预警.Location = new System.Drawing.Point(3, 195);
             this.dgv_库存预警.Size = new System.Drawing.Size(824, 65);
-            this.dgv_库存预警.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.顾客ID_进货查询,
-            this.顾客名称_进货查询,
-            this.上次销售时间_进货查询,
-            this.至今未发生交易天数,
-            this.联系电话_进货查询,
-            this.顾客地址_进货查询,
-            this.顾客备注_进货查询,
-            this.顾客类型_进货查询,
-            this.所属区域_进货查询,
-            this.欠款金额_进货查询,
-            this.积分_进货查询,
-            this.生日_进货查询});
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.顾客ID_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.顾客名称_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.上次销售时间_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.至今未发生交易天数);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.联系电话_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.顾客地址_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.顾客备注_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.顾客类型_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.所属区域_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.欠款金额_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.积分_进货查询);
+            this.dgv_顾客上次进货时间查询.Columns.Add(this.生日_进货查询);
+            this.dgv_库存预警.AllowUserToAddRows = false;
+            this.dgv_库存预警.ReadOnly = true;
             this.dgv_库存预警.Name = "dgv_库存预警";
             // 
             // txt_预警提醒_合计
@@ -802,29 +804,30 @@ namespace Query
             // 
             this.dgv_生日提醒.Location = new System.Drawing.Point(3, 263);
             this.dgv_生日提醒.Size = new System.Drawing.Size(824, 65);
-            this.dgv_生日提醒.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.顾客ID,
-            this.顾客名称,
-            this.生日,
-            this.联系电话,
-            this.顾客地址,
-            this.顾客备注,
-            this.顾客类型,
-            this.所属区域,
-            this.积分,
-            this.已停用,
-            this.拼音码_生日提醒,
-            this.条码_生日提醒,
-            this.品名_库存,
-            this.规格_库存,
-            this.单位_库存,
-            this.数量_库存,
-            this.预警下限,
-            this.分类_库存,
-            this.品牌,
-            this.备注,
-            this.拼音码,
-            this.条码_库存});
+            this.dgv_生日提醒.Columns.Add(this.顾客ID);
+            this.dgv_生日提醒.Columns.Add(this.顾客名称);
+            this.dgv_生日提醒.Columns.Add(this.生日);
+            this.dgv_生日提醒.Columns.Add(this.联系电话);
+            this.dgv_生日提醒.Columns.Add(this.顾客地址);
+            this.dgv_生日提醒.Columns.Add(this.顾客备注);
+            this.dgv_生日提醒.Columns.Add(this.顾客类型);
+            this.dgv_生日提醒.Columns.Add(this.所属区域);
+            this.dgv_生日提醒.Columns.Add(this.积分);
+            this.dgv_生日提醒.Columns.Add(this.已停用);
+            this.dgv_生日提醒.Columns.Add(this.拼音码_生日提醒);
+            this.dgv_生日提醒.Columns.Add(this.条码_生日提醒);
+            this.dgv_库存预警.Columns.Add(this.品名_库存);
+            this.dgv_库存预警.Columns.Add(this.规格_库存);
+            this.dgv_库存预警.Columns.Add(this.单位_库存);
+            this.dgv_库存预警.Columns.Add(this.数量_库存);
+            this.dgv_库存预警.Columns.Add(this.预警下限);
+            this.dgv_库存预警.Columns.Add(this.分类_库存);
+            this.dgv_库存预警.Columns.Add(this.品牌);
+            this.dgv_库存预警.Columns.Add(this.备注);
+            this.dgv_库存预警.Columns.Add(this.拼音码);
+            this.dgv_库存预警.Columns.Add(this.条码_库存);
+            this.dgv_生日提醒.AllowUserToAddRows = false;
+            this.dgv_生日提醒.ReadOnly = true;
             this.dgv_生日提醒.Name = "dgv_生日提醒";
             // 
             // dgvToolButton2
@@ -889,18 +892,19 @@ namespace Query
             // 
             this.dgv_订单.Location = new System.Drawing.Point(3, 399);
             this.dgv_订单.Size = new System.Drawing.Size(824, 65);
-            this.dgv_订单.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.订单票id,
-            this.类型,
-            this.票号_采购单,
-            this.交货日期,
-            this.供应商or顾客,
-            this.品种数,
-            this.订单金额,
-            this.操作员,
-            this.单据号,
-            this.录入日期,
-            this.备注_采购单});
+            this.dgv_订单.Columns.Add(this.订单票id);
+            this.dgv_订单.Columns.Add(this.类型);
+            this.dgv_订单.Columns.Add(this.票号_采购单);
+            this.dgv_订单.Columns.Add(this.交货日期);
+            this.dgv_订单.Columns.Add(this.供应商or顾客);
+            this.dgv_订单.Columns.Add(this.品种数);
+            this.dgv_订单.Columns.Add(this.订单金额);
+            this.dgv_订单.Columns.Add(this.操作员);
+            this.dgv_订单.Columns.Add(this.单据号);
+            this.dgv_订单.Columns.Add(this.录入日期);
+            this.dgv_订单.Columns.Add(this.备注_采购单);
+            this.dgv_订单.AllowUserToAddRows = false;
+            this.dgv_订单.ReadOnly = true;
             this.dgv_订单.Name = "dgv_订单";
             // 
             // label10
@@ -1072,6 +1076,8 @@ namespace Query
             this.dgv_顾客欠款.Location = new System.Drawing.Point(3, 31);
             this.dgv_顾客欠款.Size = new System.Drawing.Size(824, 439);
             this.dgv_顾客欠款.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv_顾客欠款.AllowUserToAddRows = false;
+            this.dgv_顾客欠款.ReadOnly = true;
             this.dgv_顾客欠款.Name = "dgv_顾客欠款";
             // 
             // comboItem5
@@ -1129,18 +1135,19 @@ namespace Query
             this.dgv_顾客上次进货时间查询.Location = new System.Drawing.Point(3, 59);
             this.dgv_顾客上次进货时间查询.Size = new System.Drawing.Size(824, 411);
             this.dgv_顾客上次进货时间查询.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgv_顾客上次进货时间查询.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.顾客ID_欠款,
-            this.顾客名称_欠款,
-            this.欠款金额,
-            this.联系电话_欠款,
-            this.顾客地址_欠款,
-            this.顾客备注_欠款,
-            this.顾客类型_欠款,
-            this.所属区域_欠款,
-            this.积分_欠款,
-            this.拼音码_欠款,
-            this.条码_欠款});
+            this.dgv_顾客欠款.Columns.Add(this.顾客ID_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.顾客名称_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.欠款金额);
+            this.dgv_顾客欠款.Columns.Add(this.联系电话_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.顾客地址_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.顾客备注_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.顾客类型_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.所属区域_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.积分_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.拼音码_欠款);
+            this.dgv_顾客欠款.Columns.Add(this.条码_欠款);
+            this.dgv_顾客上次进货时间查询.AllowUserToAddRows = false;
+            this.dgv_顾客上次进货时间查询.ReadOnly = true;
             this.dgv_顾客上次进货时间查询.Name = "dgv_顾客上次进货时间查询";
             // 
             // label13

@@ -103,14 +103,14 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1000), ('1', 1010), ('1', 1011), ('1', 1012), ('1', 1013), ('1', 1014), ('1', 1015), ('1', 1016), ('1', 1017), ('1', 1018),
   ('1', 1019), ('1', 1020), ('1', 1021), ('1', 1022), ('1', 1023), ('1', 1024), ('1', 1025), ('1', 1026), ('1', 1100), ('1', 1110),
   ('1', 1111), ('1', 1112), ('1', 1113), ('1', 1114), ('1', 1115), ('1', 1150), ('1', 1160), ('1', 1161), ('1', 1162), ('1', 1163),
-  ('1', 1164), ('1', 1165), ('1', 1200), ('1', 1210), ('1', 1211), ('1', 1212), ('1', 1213), ('1', 1214), ('1', 1215), ('1', 1216),
+  ('1', 1164), ('1', 1165), ('1', 1166), ('1', 1200), ('1', 1210), ('1', 1211), ('1', 1212), ('1', 1213), ('1', 1214), ('1', 1215), ('1', 1216),
   ('1', 1300), ('1', 1310), ('1', 1311), ('1', 1312), ('1', 1313), ('1', 1314), ('1', 1315), ('1', 1316), ('1', 1317), ('1', 1318),
   ('1', 1319), ('1', 1320), ('1', 1321), ('1', 1322), ('1', 1323), ('1', 1324), ('1', 1325), ('1', 1326), ('1', 1327), ('1', 1328),
   ('1', 1329), ('1', 1330), ('1', 1331), ('1', 1332), ('1', 1333), ('1', 1334), ('1', 1500), ('1', 1520), ('1', 1530), ('1', 1531),
   ('1', 1540), ('1', 1541), ('1', 1542), ('1', 1550), ('1', 1551), ('1', 1552), ('1', 1553), ('1', 1554), ('1', 1555), ('1', 1556),
   ('1', 1557), ('1', 1560), ('1', 1600), ('1', 1610), ('1', 1611), ('1', 1612), ('1', 1613), ('1', 1614), ('1', 1620), ('1', 1621),
   ('1', 1622), ('1', 1623), ('1', 1624), ('1', 1625), ('1', 1626), ('1', 1627), ('1', 1628), ('1', 1629), ('1', 1630), ('1', 1631);
--- J45/J48/J49 Query (qa): the goods and supplier names db_NowLib's stock query reads; the day
+-- J45/J48/J49 Query: the goods and supplier names db_NowLib's stock query reads; the day
 -- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
 ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;
 CREATE VIEW 商品 AS SELECT g.商品ID, g.拼音码 AS 助记符, g.条码 AS 商品编码, t.名称 AS 类别名称, g.规格 AS 规格型号, g.品牌 AS 执行标准,
@@ -135,7 +135,7 @@ CREATE VIEW v_收付款 AS
     CASE WHEN 收款或付款 = '收款' THEN 0 ELSE 金额 END AS 支出, 0 AS 手续费, 优惠额 AS 优惠金额, '' AS 优惠类型, 金额
     FROM 付款记录 WHERE 已红冲 = 0
   UNION ALL SELECT substr(日期, 1, 10), '前台', 付款方式, 收款额, 0, 0, 优惠额, '', 收款额 FROM 销售票 WHERE 票状态 <> '草稿';
--- J39-J43 Finance (fin): the customer-type name the customer query joins (客户类型).
+-- J39-J43 Finance: the customer-type name the customer query joins (客户类型).
 CREATE VIEW 客户类型 AS SELECT 顾客类型ID AS 客户类型ID, 类型名称 FROM CustomerType;
 -- J22 售价管理 (db_Goods.Select_商品售价ByCond): the goods' prices under the price grid's column names
 CREATE VIEW v_商品售价 AS SELECT g.商品ID, t.名称 AS 分类, g.品名, g.规格, g.单位, g.零售价 AS 售价, g.参考售价 AS 参考售价1, g.参考价2 AS 参考售价2, g.参考价3 AS 参考售价3, g.特价 AS 商品特价, g.商品折扣 AS 折扣, g.最低限价, g.普通限价, g.是否特价商品, g.默认进价, g.品牌, g.拼音码, g.条码, g.商品备注, g.分类编号, g.已停用 FROM zyh_商品资料 g LEFT JOIN GoodsType t ON g.分类编号 = t.分类编号 WHERE g.已删除 = 0;
@@ -149,14 +149,14 @@ ALTER TABLE Finance_ZiChan ADD COLUMN is_参与积分算法 int DEFAULT 1;
 INSERT INTO Finance_ZiChan (资产分类, 名称) VALUES ('短期资产', '现金');
 -- J33 POS: the default customer (是否默认顾客) a POS sale starts with.
 INSERT INTO 顾客表 (顾客名称, 拼音码, 是否默认顾客) VALUES ('散客', 'SK', 1);
--- J49 (qa): the in-slip lines with their goods and warehouse, as db_Soldalix_In reads them by 票ID.
+-- J49: the in-slip lines with their goods and warehouse, as db_Soldalix_In reads them by 票ID.
 CREATE VIEW View_YS_入库帐 AS SELECT YS_入库帐.*, YS_入库帐.入库票ID AS 票ID, g.品名, g.规格, g.单位, g.副单位, g.品牌, g.条码, Lib.仓库名称
   FROM YS_入库帐 INNER JOIN zyh_商品资料 g ON g.商品ID = YS_入库帐.商品ID INNER JOIN t_Piao_In p ON p.入库票ID = YS_入库帐.入库票ID
   LEFT JOIN Lib ON Lib.仓库ID = p.仓库ID;
 -- J38 工艺管理 (Parameters db_GongYi/db_GongYi_Detail): process templates; 类型 1 = raw material (taken from 仓库ID), 0 = product.
 CREATE TABLE GongYi (工艺ID INTEGER PRIMARY KEY AUTOINCREMENT, 名称 varchar(100), 说明 varchar(255), 是否停用 int DEFAULT 0);
 CREATE TABLE GongYi_Detail (工艺明细ID INTEGER PRIMARY KEY AUTOINCREMENT, 工艺ID int, 类型 int DEFAULT 0, 商品ID int, 数量 decimal(18,4) DEFAULT 0, 仓库ID int DEFAULT 0);
--- J39-J42 Finance (fin): the receivable/payable ledger (bills still owing and payment records, 收款/付款 by
+-- J39-J42 Finance: the receivable/payable ledger (bills still owing and payment records, 收款/付款 by
 -- 收款或付款), the bills each payment covers, and a customer's collection history.
 CREATE VIEW 应收应付明细 AS SELECT 明细ID, 付款记录ID, 关联票ID AS 销售票ID, 关联票ID AS 采购票ID, 关联票ID AS 完税凭证ID, 修改金额, 修改优惠额 FROM YingSF_rec_detail;
 CREATE VIEW v_应收应付记录 AS
@@ -180,17 +180,17 @@ CREATE VIEW v_往来记录_预收销售 AS
   UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
     NULL, '明细', (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '收款' END FROM 付款记录 r WHERE 收款或付款 = '收款';
--- J48 (qa): the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
+-- J48: the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
 -- without time counts as its midnight.
 CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
   付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 <> '草稿';
--- J39/J40 Finance (fin): the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
+-- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
--- J41 Finance (fin): the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
+-- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
 ALTER TABLE Finance_ZiChan ADD COLUMN 分类 int DEFAULT 0;
--- J32 supplier transfers (stk4): db_Piao_To.Check_票帐数据一致性 reads the lines of a transfer slip as piaoshu (品种ID = 商品ID, 批准价 = 进价).
+-- J32 supplier transfers: db_Piao_To.Check_票帐数据一致性 reads the lines of a transfer slip as piaoshu (品种ID = 商品ID, 批准价 = 进价).
 CREATE VIEW piaoshu AS SELECT 调库票ID, 商品ID AS 品种ID, 数量, 进价 AS 批准价 FROM Soldalix_To;
--- J40 Finance (fin): a supplier's payment history (FrmQ_往来记录_应付): his purchase bills and his payment records.
+-- J40 Finance: a supplier's payment history (FrmQ_往来记录_应付): his purchase bills and his payment records.
 CREATE VIEW v_往来记录_预收采购 AS
   SELECT 入库票ID AS 记录ID, 日期 AS 操作时间, 供应商ID, 入库票ID AS 入库票ID_票, 供应商ID AS 供应商ID_票, 日期 AS 日期_排列, 票号 AS 票号_票,
     (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 供应商, 入库金额 AS 采购总额_票, 欠款额 AS 欠款额_票, 操作员 AS 操作员_票,
@@ -200,7 +200,7 @@ CREATE VIEW v_往来记录_预收采购 AS
   UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, 日期, NULL, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), NULL, NULL, NULL,
     '明细', (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '付款' END FROM 付款记录 r WHERE 收款或付款 = '付款';
--- J50 序列号管理 (qc): a serial's movements (db_Soldalix_In.Select_流通情况_By序列号): purchase, sale and transfer lines.
+-- J50 序列号管理: a serial's movements (db_Soldalix_In.Select_流通情况_By序列号): purchase, sale and transfer lines.
 CREATE VIEW v_YS_流通情况 AS
   SELECT a.序列号, p.日期, a.时间, p.入库方式 AS 原因, p.票号, s.名称 AS 供应商或顾客, a.进价 AS 卖价, p.付款方式 AS 首次付款说明, p.操作员, a.帐备注,
     NULL AS 从仓库, Lib.仓库名称 AS 到仓库
@@ -209,5 +209,5 @@ CREATE VIEW v_YS_流通情况 AS
     FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID
   UNION ALL SELECT a.序列号, p.日期, a.时间, '调库', p.票号, NULL, a.进价, NULL, p.操作员, NULL, 从库.仓库名称, 到库.仓库名称
     FROM Soldalix_To a INNER JOIN piao_To p ON p.调库票ID = a.调库票ID LEFT JOIN Lib 从库 ON 从库.仓库ID = p.从仓库ID LEFT JOIN Lib 到库 ON 到库.仓库ID = p.到仓库ID;
--- J40 Finance (fin): the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
+-- J40 Finance: the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
 CREATE VIEW 完税凭证 AS SELECT 入库票ID AS 完税凭证ID, 票号 FROM t_Piao_In;
