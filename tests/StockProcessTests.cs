@@ -285,18 +285,24 @@ namespace Tests
                 Parameters.o_Soldalix_Out line = frm._oSoldalixOuts.Single();
                 Assert.Equal(new object[] { id, _仓库ID, 6m, 9m, 54m }, new object[] { line.商品ID, line.仓库ID, line.数量, line.卖价, line.销售金额 });
             }
-            using (Frm_LoadExcel_销售订单商品导入 frm = new Frm_LoadExcel_销售订单商品导入())
+            // The order import opens from the sales order editor, which takes its lines.
+            using (Frm_OutOrder_Edit edit = new Frm_OutOrder_Edit())
             {
-                frm.Show();
-                typeof(Frm_LoadExcel_销售订单商品导入).GetField("_dt", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, dt);
-                Field<Control>(frm, "txt_匹配方式").Text = "商家编码";
-                Call(frm, "btn_开始匹配_Click");
-                using (Answer a = new Answer(null))
+                edit.Show();
+                using (Answer a = new Answer(form =>
                 {
-                    Call(frm, "btn_导入数据_Click");
+                    if (!(form is Frm_LoadExcel_销售订单商品导入)) return false;
+                    typeof(Frm_LoadExcel_销售订单商品导入).GetField("_dt", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, dt);
+                    Field<Control>(form, "txt_匹配方式").Text = "商家编码";
+                    Call(form, "btn_开始匹配_Click");
+                    Call(form, "btn_导入数据_Click");
+                    return true;
+                }))
+                {
+                    Call(edit, "btn_从Excel导入_Click");
                 }
-                Parameters.o_Soldalix_Out_Order line = frm._oSoldalixOutOrders.Single();
-                Assert.Equal(new object[] { id, 6m, 9m }, new object[] { line.商品ID, line.数量, line.售价 });
+                DataGridViewRow line = Field<DataGridView>(edit, "dgv_Main").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(new object[] { id, 6m, 9m, 54m }, new object[] { line.Cells["商品ID"].Value, line.Cells["数量"].Value, line.Cells["售价"].Value, line.Cells["金额"].Value });
             }
         }
 

@@ -163,6 +163,7 @@ namespace Stock
             dtp_日期.Enabled = bl_可编辑;
             btn_调单.Enabled = bl_可编辑;
             btn_选择商品.Enabled = bl_可编辑;
+            btn_从Excel导入.Visible = bl_可编辑;
             ReSet_btn_选择商品_position();
         }
         #endregion
@@ -573,8 +574,27 @@ namespace Stock
 
         private void btn_从Excel导入_Click(object sender, EventArgs e)
         {
-            // The button stays hidden (designer): the Excel import form is not part of this build yet.
-            ShowMsgBalloon("从Excel导入请用【采购入库商品导入】。");
+            if (is_只读)
+            {
+                return;
+            }
+            Frm_LoadExcel_采购入库商品导入 f = new Frm_LoadExcel_采购入库商品导入();
+            f.ShowDialog();
+            if (f._oSoldalixIns == null || f._oSoldalixIns.Length <= 0)
+            {
+                return;
+            }
+            foreach (o_Soldalix_In o in f._oSoldalixIns)
+            {
+                DataGridViewRow row = Add_一行商品(biz_Goods.Query_oByID(o.商品ID.ToString()), o.商品ID);
+                row.Cells["数量"].Value = o.数量;
+                row.Cells["进价"].Value = o.进价;
+                row.Cells["批号"].Value = o.批号;
+                ReCompute(row, "数量");
+            }
+            _is_修改过 = true;
+            set_刷新合计();
+            ReSet_btn_选择商品_position();
         }
         #endregion
 
