@@ -191,28 +191,22 @@ namespace Stock
                 row.Cells["序列号"].ReadOnly = oGoods.启用序列号 != 1;
             }
             row.Cells["数量"].Value = 1m;
-            row.Cells["金额"].Value = ToDecimal(row.Cells["进价"].Value);
+            row.Cells["金额"].Value = DataType.strToDecimal(row.Cells["进价"].Value);
             row.Cells["btn_删除行"].Value = "删除";
             row.Cells["要保存吗"].Value = "1";
             return row;
         }
 
-        private static decimal ToDecimal(object value)
-        {
-            decimal d;
-            return value != null && decimal.TryParse(value.ToString(), out d) ? d : 0m;
-        }
-
         /// <summary>行金额 = 数量 × 进价; 按金额计算单价时 进价 = 金额 ÷ 数量.</summary>
         private void ReCompute(DataGridViewRow row, string str_列名)
         {
-            decimal deci_数量 = ToDecimal(row.Cells["数量"].Value);
+            decimal deci_数量 = DataType.strToDecimal(row.Cells["数量"].Value);
             if (_is_按金额计算单价 && str_列名 == "金额")
             {
-                row.Cells["进价"].Value = deci_数量 == 0 ? 0m : Math.Round(ToDecimal(row.Cells["金额"].Value) / deci_数量, 4);
+                row.Cells["进价"].Value = deci_数量 == 0 ? 0m : Math.Round(DataType.strToDecimal(row.Cells["金额"].Value) / deci_数量, 4);
                 return;
             }
-            row.Cells["金额"].Value = Math.Round(deci_数量 * ToDecimal(row.Cells["进价"].Value), 2);
+            row.Cells["金额"].Value = Math.Round(deci_数量 * DataType.strToDecimal(row.Cells["进价"].Value), 2);
         }
 
         private void set_刷新合计()
@@ -220,8 +214,8 @@ namespace Stock
             decimal deci_数量 = 0, deci_金额 = 0;
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                deci_数量 += ToDecimal(row.Cells["数量"].Value);
-                deci_金额 += ToDecimal(row.Cells["金额"].Value);
+                deci_数量 += DataType.strToDecimal(row.Cells["数量"].Value);
+                deci_金额 += DataType.strToDecimal(row.Cells["金额"].Value);
             }
             txt_品种.Text = dgv_Main.Rows.Count.ToString();
             txt_数量.Text = deci_数量.ToString("N2");
@@ -831,7 +825,7 @@ namespace Stock
             }
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                if (ToDecimal(row.Cells["数量"].Value) <= 0)
+                if (DataType.strToDecimal(row.Cells["数量"].Value) <= 0)
                 {
                     return "第" + (row.Index + 1) + "行 " + row.Cells["品名"].Value + " 的数量必须大于0!";
                 }
@@ -865,10 +859,10 @@ namespace Stock
             {
                 o_Soldalix_In o = new o_Soldalix_In();
                 o.商品ID = Convert.ToInt32(row.Cells["商品ID"].Value);
-                o.数量 = ToDecimal(row.Cells["数量"].Value);
-                o.进价 = ToDecimal(row.Cells["进价"].Value);
-                o.金额 = ToDecimal(row.Cells["金额"].Value);
-                o.副数量 = ToDecimal(row.Cells["副数量"].Value);
+                o.数量 = DataType.strToDecimal(row.Cells["数量"].Value);
+                o.进价 = DataType.strToDecimal(row.Cells["进价"].Value);
+                o.金额 = DataType.strToDecimal(row.Cells["金额"].Value);
+                o.副数量 = DataType.strToDecimal(row.Cells["副数量"].Value);
                 o.批号 = Convert.ToString(row.Cells["批号"].Value);
                 o.序列号 = Convert.ToString(row.Cells["序列号"].Value);
                 DateTime dt;
@@ -904,7 +898,7 @@ namespace Stock
                 MessageBoxEx.Show(str, "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            decimal deci_金额 = ToDecimal(txt_金额.Text);
+            decimal deci_金额 = DataType.strToDecimal(txt_金额.Text);
             Finance.FrmD_公共付款对话框 f = new Finance.FrmD_公共付款对话框(
                 _PiaoType == 采购入库单.采购退货 ? enumFinanceRec.采购退库 : enumFinanceRec.采购入库, _oSupplier, null, deci_金额);
             f._日期 = dtp_日期.Value.Date;

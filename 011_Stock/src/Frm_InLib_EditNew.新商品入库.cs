@@ -55,10 +55,10 @@ namespace Stock
             return value != null && int.TryParse(value.ToString(), out i) ? i : 0;
         }
 
+        /// <summary>Frm_InLib_EditNew.3.cs 的取值</summary>
         private static decimal ToDecimal(object value)
         {
-            decimal d;
-            return value != null && decimal.TryParse(value.ToString(), out d) ? d : 0m;
+            return DataType.strToDecimal(value);
         }
 
         #region 装载

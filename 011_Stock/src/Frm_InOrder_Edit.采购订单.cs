@@ -248,12 +248,6 @@ namespace Stock
             get { return _WindowState == "只读票" || (_oPiaoInOrder != null && _oPiaoInOrder.状态 != "" && _oPiaoInOrder.状态 != 采购订单.状态_草稿); }
         }
 
-        private static decimal ToDecimal(object value)
-        {
-            decimal d;
-            return value != null && decimal.TryParse(value.ToString(), out d) ? d : 0m;
-        }
-
         #region 装载
         private void Frm_InLib_Edit_Load(object sender, EventArgs e)
         {
@@ -371,7 +365,7 @@ namespace Stock
 
         private void ReCompute(DataGridViewRow row)
         {
-            row.Cells["金额"].Value = Math.Round(ToDecimal(row.Cells["数量"].Value) * ToDecimal(row.Cells["进价"].Value), 2);
+            row.Cells["金额"].Value = Math.Round(DataType.strToDecimal(row.Cells["数量"].Value) * DataType.strToDecimal(row.Cells["进价"].Value), 2);
         }
 
         private void set_刷新合计()
@@ -379,8 +373,8 @@ namespace Stock
             decimal deci_数量 = 0, deci_金额 = 0;
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                deci_数量 += ToDecimal(row.Cells["数量"].Value);
-                deci_金额 += ToDecimal(row.Cells["金额"].Value);
+                deci_数量 += DataType.strToDecimal(row.Cells["数量"].Value);
+                deci_金额 += DataType.strToDecimal(row.Cells["金额"].Value);
             }
             txt_品种.Text = dgv_Main.Rows.Count.ToString();
             txt_数量.Text = deci_数量.ToString("N2");
@@ -788,7 +782,7 @@ namespace Stock
             }
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                if (ToDecimal(row.Cells["数量"].Value) <= 0)
+                if (DataType.strToDecimal(row.Cells["数量"].Value) <= 0)
                 {
                     return "第" + (row.Index + 1) + "行 " + row.Cells["品名"].Value + " 的数量必须大于0!";
                 }
@@ -819,8 +813,8 @@ namespace Stock
             {
                 o_Soldalix_In_Order o = new o_Soldalix_In_Order();
                 o.商品ID = Convert.ToInt32(row.Cells["商品ID"].Value);
-                o.数量 = ToDecimal(row.Cells["数量"].Value);
-                o.进价 = ToDecimal(row.Cells["进价"].Value);
+                o.数量 = DataType.strToDecimal(row.Cells["数量"].Value);
+                o.进价 = DataType.strToDecimal(row.Cells["进价"].Value);
                 o.帐备注 = Convert.ToString(row.Cells["备注"].Value);
                 lst.Add(o);
             }

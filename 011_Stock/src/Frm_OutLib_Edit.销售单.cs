@@ -48,12 +48,6 @@ namespace Stock
             get { return _WindowState == "只读票" || (_oPiaoOut != null && _oPiaoOut.票状态 == 销售出库单.票状态_已审核); }
         }
 
-        private static decimal ToDecimal(object value)
-        {
-            decimal d;
-            return value != null && decimal.TryParse(value.ToString(), out d) ? d : 0m;
-        }
-
         #region 装载
         private void Frm_OutLib_Edit_Load(object sender, EventArgs e)
         {
@@ -195,7 +189,7 @@ namespace Stock
         private void ReCompute(DataGridViewRow row)
         {
             row.Cells["金额"].Value = Convert.ToString(row.Cells["赠品标志"].Value) == "赠品" ? 0m
-                : Math.Round(ToDecimal(row.Cells["数量"].Value) * ToDecimal(row.Cells["销售价"].Value), 2);
+                : Math.Round(DataType.strToDecimal(row.Cells["数量"].Value) * DataType.strToDecimal(row.Cells["销售价"].Value), 2);
         }
 
         private void set_刷新合计()
@@ -203,8 +197,8 @@ namespace Stock
             decimal deci_数量 = 0, deci_金额 = 0;
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                deci_数量 += ToDecimal(row.Cells["数量"].Value);
-                deci_金额 += ToDecimal(row.Cells["金额"].Value);
+                deci_数量 += DataType.strToDecimal(row.Cells["数量"].Value);
+                deci_金额 += DataType.strToDecimal(row.Cells["金额"].Value);
             }
             txt_品种.Text = dgv_Main.Rows.Count.ToString();
             txt_数量.Text = deci_数量.ToString("N2");
@@ -404,12 +398,12 @@ namespace Stock
                 o_Soldalix_Out o行 = new o_Soldalix_Out();
                 o行.商品ID = Convert.ToInt32(row.Cells["商品ID"].Value);
                 o行.仓库ID = Get_仓库ID();
-                o行.数量 = ToDecimal(row.Cells["数量"].Value);
+                o行.数量 = DataType.strToDecimal(row.Cells["数量"].Value);
                 if (o行.数量 <= 0)
                 {
                     return "第" + (row.Index + 1) + "行 " + row.Cells["品名"].Value + " 的数量必须大于0!";
                 }
-                o行.卖价 = ToDecimal(row.Cells["销售价"].Value);
+                o行.卖价 = DataType.strToDecimal(row.Cells["销售价"].Value);
                 o行.赠品标志 = Convert.ToString(row.Cells["赠品标志"].Value) == "赠品" ? 1 : 0;
                 o行.序列号 = Convert.ToString(row.Cells["序列号"].Value);
                 o行.帐备注 = Convert.ToString(row.Cells["备注"].Value);

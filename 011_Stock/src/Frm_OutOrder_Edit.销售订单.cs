@@ -139,12 +139,6 @@ namespace Stock
             get { return _WindowState == "只读票" || (_oPiaoOutOrder != null && _oPiaoOutOrder.状态 != 销售订单票.状态_草稿); }
         }
 
-        private static decimal ToDecimal(object value)
-        {
-            decimal d;
-            return value != null && decimal.TryParse(value.ToString(), out d) ? d : 0m;
-        }
-
         #region 装载
         private void Frm_OutLib_Edit_Load(object sender, EventArgs e)
         {
@@ -269,9 +263,9 @@ namespace Stock
         /// <summary>金额 = 数量 × 售价 × 折扣; 赠品为 0</summary>
         private void ReCompute(DataGridViewRow row)
         {
-            decimal deci_折扣 = row.Cells["折扣"].Value == null || Convert.ToString(row.Cells["折扣"].Value) == "" ? 1 : ToDecimal(row.Cells["折扣"].Value);
+            decimal deci_折扣 = row.Cells["折扣"].Value == null || Convert.ToString(row.Cells["折扣"].Value) == "" ? 1 : DataType.strToDecimal(row.Cells["折扣"].Value);
             row.Cells["金额"].Value = Convert.ToString(row.Cells["赠品标志"].Value) == "赠品" ? 0m
-                : Math.Round(ToDecimal(row.Cells["数量"].Value) * ToDecimal(row.Cells["售价"].Value) * deci_折扣, 2);
+                : Math.Round(DataType.strToDecimal(row.Cells["数量"].Value) * DataType.strToDecimal(row.Cells["售价"].Value) * deci_折扣, 2);
         }
 
         private void set_刷新合计()
@@ -279,8 +273,8 @@ namespace Stock
             decimal deci_数量 = 0, deci_金额 = 0;
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                deci_数量 += ToDecimal(row.Cells["数量"].Value);
-                deci_金额 += ToDecimal(row.Cells["金额"].Value);
+                deci_数量 += DataType.strToDecimal(row.Cells["数量"].Value);
+                deci_金额 += DataType.strToDecimal(row.Cells["金额"].Value);
             }
             txt_品种.Text = dgv_Main.Rows.Count.ToString();
             txt_数量.Text = deci_数量.ToString("N2");
@@ -743,14 +737,14 @@ namespace Stock
             {
                 o_Soldalix_Out_Order o = new o_Soldalix_Out_Order();
                 o.商品ID = Convert.ToInt32(row.Cells["商品ID"].Value);
-                o.数量 = ToDecimal(row.Cells["数量"].Value);
+                o.数量 = DataType.strToDecimal(row.Cells["数量"].Value);
                 if (o.数量 <= 0)
                 {
                     return "第" + (row.Index + 1) + "行 " + row.Cells["品名"].Value + " 的数量必须大于0!";
                 }
                 bool bl_赠品 = Convert.ToString(row.Cells["赠品标志"].Value) == "赠品";
-                o.售价 = bl_赠品 ? 0 : ToDecimal(row.Cells["售价"].Value);
-                o.折扣 = Convert.ToString(row.Cells["折扣"].Value) == "" ? 1 : ToDecimal(row.Cells["折扣"].Value);
+                o.售价 = bl_赠品 ? 0 : DataType.strToDecimal(row.Cells["售价"].Value);
+                o.折扣 = Convert.ToString(row.Cells["折扣"].Value) == "" ? 1 : DataType.strToDecimal(row.Cells["折扣"].Value);
                 o.帐备注 = Convert.ToString(row.Cells["备注"].Value);
                 lst.Add(o);
             }

@@ -46,12 +46,6 @@ namespace Stock
             get { return _WindowState == "只读票" || (_oPiaoTo != null && _oPiaoTo.票状态 != 调库单.票状态_未审核 && _oPiaoTo.票状态 != ""); }
         }
 
-        private static decimal ToDecimal(object value)
-        {
-            decimal d;
-            return value != null && decimal.TryParse(value.ToString(), out d) ? d : 0m;
-        }
-
         #region 装载
         private void Frm_ToLib_Edit_Load(object sender, EventArgs e)
         {
@@ -207,7 +201,7 @@ namespace Stock
         /// <summary>行金额 = 数量 × 进价</summary>
         private void ReCompute(DataGridViewRow row)
         {
-            row.Cells["金额"].Value = Math.Round(ToDecimal(row.Cells["数量"].Value) * ToDecimal(row.Cells["进价"].Value), 2);
+            row.Cells["金额"].Value = Math.Round(DataType.strToDecimal(row.Cells["数量"].Value) * DataType.strToDecimal(row.Cells["进价"].Value), 2);
         }
 
         private void set_刷新合计()
@@ -215,8 +209,8 @@ namespace Stock
             decimal deci_数量 = 0, deci_金额 = 0;
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                deci_数量 += ToDecimal(row.Cells["数量"].Value);
-                deci_金额 += ToDecimal(row.Cells["金额"].Value);
+                deci_数量 += DataType.strToDecimal(row.Cells["数量"].Value);
+                deci_金额 += DataType.strToDecimal(row.Cells["金额"].Value);
             }
             txt_品种.Text = dgv_Main.Rows.Count.ToString();
             txt_数量.Text = deci_数量.ToString("N2");
@@ -534,13 +528,13 @@ namespace Stock
             {
                 o_Soldalix_To o = new o_Soldalix_To();
                 o.商品ID = Convert.ToInt32(row.Cells["商品ID"].Value);
-                o.数量 = ToDecimal(row.Cells["数量"].Value);
+                o.数量 = DataType.strToDecimal(row.Cells["数量"].Value);
                 if (o.数量 <= 0)
                 {
                     return "第" + (row.Index + 1) + "行 " + row.Cells["品名"].Value + " 的数量必须大于0!";
                 }
-                o.进价 = ToDecimal(row.Cells["进价"].Value);
-                o.副数量 = ToDecimal(row.Cells["副数量"].Value);
+                o.进价 = DataType.strToDecimal(row.Cells["进价"].Value);
+                o.副数量 = DataType.strToDecimal(row.Cells["副数量"].Value);
                 o.批号 = Convert.ToString(row.Cells["批号"].Value);
                 o.序列号 = Convert.ToString(row.Cells["序列号"].Value);
                 o.帐供应商ID = row.Cells["帐供应商ID"].Value == null ? 0 : Convert.ToInt32(row.Cells["帐供应商ID"].Value);

@@ -256,15 +256,13 @@ namespace Stock
         /// <summary>整数; 不是数字时为 0</summary>
         public static int Int(this string str)
         {
-            decimal d;
-            return decimal.TryParse(str, out d) ? (int)d : 0;
+            return DataType.strToInt(str);
         }
 
         /// <summary>数值; 空或不是数字时为 0</summary>
         public static decimal Decimal(this object value)
         {
-            decimal d;
-            return value != null && value != DBNull.Value && decimal.TryParse(value.ToString(), out d) ? d : 0m;
+            return DataType.strToDecimal(value);
         }
 
         /// <summary>表格一列所有行的合计 (str_条件: 调用处都为空)</summary>
