@@ -172,7 +172,6 @@ namespace Tests
                 if (!(f is Finance.FrmD_销售_Pay) || 收款 == null)
                     return false;
                 Field<Control>(f, "txt_收款1").Text = 收款.Value.ToString();
-                Field<Control>(f, "txt_优惠").Text = "0";
                 Call(f, "btn_Ok_Click");
                 return true;
             }))

@@ -22,7 +22,7 @@ namespace Finance
             frm._Lb_名称 = GetString(10398);
             frm._int_名称_小数位数 = 2;
             // Prefill only a positive amount. Otherwise the input box starts empty.
-            if (Convert.ToDecimal(this.txt_进预收款.Text) > 0)
+            if (DataType.strToDecimal(this.txt_进预收款.Text) > 0)
             {
                 frm.Value_名称 = this.txt_进预收款.Text;
             }
@@ -32,13 +32,13 @@ namespace Finance
             }
             if (frm.ShowDialog() != DialogResult.OK) return;
 
-            decimal deci_原预收款 = Convert.ToDecimal(this.txt_进预收款.Text);
-            decimal deci_找零 = Convert.ToDecimal(this.txt_找零.Text);
+            decimal deci_原预收款 = DataType.strToDecimal(this.txt_进预收款.Text);
+            decimal deci_找零 = DataType.strToDecimal(this.txt_找零.Text);
             // The ceiling is the current prepaid amount plus the current change, so the cashier
             // can re-edit and move money either way between the two. For example, prepaid 0 and
             // change 30: entering 20 leaves change 10, and entering 30 leaves 0.
             decimal deci_可预收 = deci_原预收款 + deci_找零;
-            decimal deci_新预收款 = Convert.ToDecimal(frm.Value_名称);
+            decimal deci_新预收款 = DataType.strToDecimal(frm.Value_名称);
             // Anything above that ceiling is refused and both fields are left as they were.
             if (deci_新预收款 <= deci_可预收)
             {
@@ -251,9 +251,9 @@ namespace Finance
 
             #region// 检查优惠
 
-            decimal deci_优惠 = Convert.ToDecimal(txt_优惠.Text);
-            // The discount typed here must equal the operator's discount exactly.
-            if (deci_优惠 != this._YouHuiJinE_Operator)
+            decimal deci_优惠 = DataType.strToDecimal(txt_优惠.Text);
+            // The discount may not exceed the operator's limit.
+            if (deci_优惠 > this._YouHuiJinE_Operator)
             {
                 MessageBox.Show(string.Concat(GetString(10442), this._YouHuiJinE_Operator, GetString(10470)));
                 return false;
@@ -300,12 +300,12 @@ namespace Finance
             // and the check is skipped.
             if (this.lb_找零.Text == _str_找零文本)
             {
-                deci_找零 = Convert.ToDecimal(this.txt_找零.Text);
+                deci_找零 = DataType.strToDecimal(this.txt_找零.Text);
                 // With this setting on, the amount moved to prepaid is added back, so the check
                 // covers the whole change before any split.
                 if (global_Set.is_找零自动变成预收款)
                 {//找零变成预存款
-                    deci_找零 += Convert.ToDecimal(this.txt_进预收款.Text);
+                    deci_找零 += DataType.strToDecimal(this.txt_进预收款.Text);
                 }
             }
             if (deci_找零 != 0)

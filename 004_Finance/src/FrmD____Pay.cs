@@ -260,7 +260,7 @@ namespace Finance
 
             // A positive earlier discount is offered again; zero or negative falls back to the
             // fractional default.
-            if (decimal.Parse(txt_优惠.Text) > 0)
+            if (DataType.strToDecimal(txt_优惠.Text) > 0)
             {
                 frm.Value_名称 = txt_优惠.Text;
             }
@@ -295,7 +295,7 @@ namespace Finance
                 if (pl_2种付款.Visible == false && pl_3种付款.Visible == false)
                 {
                     decimal oldMoney = decimal.Parse(txt_应收金额.Text);
-                    decimal youHuiJinE = decimal.Parse(txt_优惠.Text);
+                    decimal youHuiJinE = DataType.strToDecimal(txt_优惠.Text);
 
                     //修改第一种付款金额
                     txt_收款1.Text = (oldMoney - youHuiJinE).ToString("0.00");

@@ -51,13 +51,6 @@ namespace Parameters.XiaoShou
                     return "";
                 }
             }
-            else if (strType == "返还积分")
-            {
-                if (MessageBox.Show("该顾客积分不足，要继续吗？", "提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
-                {
-                    return "";
-                }
-            }
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
