@@ -81,7 +81,9 @@ namespace Common
     /// </summary>
     public enum OperatType
     {
-        Type_顾客新增详细信息,
+        // 0 (default) means "not given" to FrmD_添加名称信息
+        Type_顾客新增详细信息 = 1,
+
         Type_顾客修改详细信息,
         Type_供应商新增详细信息,
         Type_供应商修改详细信息

@@ -278,7 +278,7 @@ namespace Common
             FrmD_InputSupplier _frmI = new FrmD_InputSupplier();
             // A null supplier together with "增加" opens the input form for a new record.
             _frmI._oSupplier = oS;
-            _frmI._strOperatorType = "增加";
+            _frmI._strOperatorType = "新增";
             // Cancel means nothing was saved, so the list is not reloaded.
             if (_frmI.ShowDialog() == DialogResult.Cancel)
             {
@@ -294,8 +294,10 @@ namespace Common
         /// </summary>
         private void SetAddEnable()
         {
+            // The operator's rights filtered by this program's right for suppliers (菜单 供应商资料)
             DataSet dsRight = new db_Right().SelectOperatorRightByCond(
-                Frame.global_Set.sNowOperatorID, "买材料明细-增加供应商按钮权限");
+                Frame.global_Set.sNowOperatorID, "菜单标题='供应商资料'");
+
 
             // Any matching right row for the current operator enables the button.
             if (dsRight != null && dsRight.Tables[0] != null && dsRight.Tables[0].Rows.Count >= 1)

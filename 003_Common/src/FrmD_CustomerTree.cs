@@ -86,7 +86,10 @@ namespace Common
             }
             else
             {
-                if (biz_CustomerTree.Query_oByCond("名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级ID=" + _EditTypeID.ToString()) != null)
+                // The name must differ from the other categories under the same parent
+                o_CustomerTree _oEdit = (o_CustomerTree)biz_CustomerTree.Query_oByID(_EditTypeID.ToString());
+                if (biz_CustomerTree.Query_oByCond("名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级ID=" + (_oEdit == null ? 0 : _oEdit.上级ID).ToString() + " and 分类ID<>" + _EditTypeID.ToString()) != null)
+
                 {
                     MessageBox.Show("该类型已存在！", "提示", MessageBoxButtons.OK, 
                         MessageBoxIcon.Exclamation);

@@ -135,7 +135,8 @@ namespace Common
             {
                 if (!chk_条码.Checked)
                 {
-                    条码条件 = "%";
+                    // As for 当前显示: only goods whose barcode is blank or "0"
+                    条码条件 = "where 条码 is null or ltrim(rtrim(条码)) in ('', '0')";
                 }
                 Parameters.os_Goods headsGoods = biz_Goods.QueryBy条码(条码条件);
                 if (headsGoods != null)

@@ -167,6 +167,9 @@ namespace Common
 
    if (_strOperatorType == "新增" || _strOperatorType == "复制新增")
    {
+    // A new customer owes his opening receivable, as a new supplier is owed his (FrmD_InputSupplier)
+    _oCustomer.应收额 = _oCustomer.期初应收额;
+    _oCustomer.期初欠款额 = _oCustomer.期初应收额;
     //数据行绑定
     int newId = 0;
     ret = Parameters.biz_Customer.Add(_oCustomer, ref newId);

@@ -42,7 +42,10 @@ namespace Common
         private void btn_分类_Click(object sender, EventArgs e)
         {
             FrmD_SelectCustomerTree frm = new FrmD_SelectCustomerTree();
+            // Categories can be added in the picker (right-click), as in the goods import's picker
+            frm._CanEditTree = true;
             if (frm.ShowDialog() != DialogResult.OK || frm._oCustomerTree == null)
+
             {
                 return;
             }

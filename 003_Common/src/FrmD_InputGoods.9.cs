@@ -129,10 +129,12 @@ namespace Common
             // Each of several barcodes (comma separated) must be unused by other goods.
             foreach (string str条码 in txt_条码.Text.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                os_Goods os = biz_Goods.Query_osByCond("条码 like '%" + str条码.Trim().Replace("'", "''").Replace("%", "") + "%'" + str_本商品);
-                if (os != null && os.objs != null && os.objs.Length > 0)
+                os_Goods os = biz_Goods.Query_osByCond("where 条码 like '%" + str条码.Trim().Replace("'", "''").Replace("%", "") + "%'" + str_本商品);
+                // like also finds longer barcodes that contain this one: only an equal barcode counts
+                o_Goods used = os == null || os.objs == null ? null : Array.Find(os.objs, g => Array.IndexOf(g.条码.Split(','), str条码.Trim()) >= 0);
+                if (used != null)
                 {
-                    MessageBox.Show("条码【" + str条码.Trim() + "】已被商品【" + os.objs[0].品名 + "】使用", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("条码【" + str条码.Trim() + "】已被商品【" + used.品名 + "】使用", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     txt_条码.Focus();
                     return false;
                 }

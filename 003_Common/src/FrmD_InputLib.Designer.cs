@@ -175,7 +175,7 @@ namespace Common
             this.txt_仓库名称.DecimalPlaces = 0;
             this.txt_仓库名称.FocusHighlightEnabled = true;
             this.txt_仓库名称.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
-            this.txt_仓库名称.InputType = Frame.TextNumBox.enumInputType.整数;
+            this.txt_仓库名称.InputType = Frame.TextNumBox.enumInputType.不限制;
             this.txt_仓库名称.Location = new System.Drawing.Point(84, 13);
             this.txt_仓库名称.MaxLength = 50;
             this.txt_仓库名称.Name = "txt_仓库名称";
@@ -202,7 +202,8 @@ namespace Common
             this.txt_备注.DecimalPlaces = 0;
             this.txt_备注.FocusHighlightEnabled = true;
             this.txt_备注.Input_字符输入控制 = Frame.TextNumBox.enum_字符输入控制.不允许输入特殊字符;
-            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.整数;
+            this.txt_备注.InputType = Frame.TextNumBox.enumInputType.不限制;
+
             this.txt_备注.Location = new System.Drawing.Point(84, 120);
             this.txt_备注.MaxLength = 25;
             this.txt_备注.Name = "txt_备注";

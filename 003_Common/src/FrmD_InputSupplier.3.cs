@@ -20,7 +20,8 @@ namespace Common
             this._strOperatorType = "";
             this.ID_供应商 = "";
 
-            this._strObjectName = this.GetType().ToString();
+            this._strObjectName = "供应商";
+
         }
 
         //

@@ -177,7 +177,9 @@ namespace Common
                     _oFinance_ZiChan.资产分类ID = int.Parse(txt_资产分类ID.Text == "" ? int.MinValue.ToString() : txt_资产分类ID.Text);
                 }
                 msg = "资产类别";
-                _oFinance_ZiChan.资产类别 = "资产";
+                // The kinds biz_Finance accepts; a new account is a current asset as 现金 is
+                _oFinance_ZiChan.资产类别 = "短期资产";
+
                 msg = "名称";
                 _oFinance_ZiChan.名称 = txt_名称.Text;
                 msg = "备注";

@@ -13,10 +13,9 @@ namespace Common
     public partial class Frm_CustomerType : Frame.FrmBaseFrame
     {
         /// <summary>
-        /// Used as the prefix of the ID cell name, as the table qualifier in the delete check's
-        /// where clause, and as the label in messages, so changing it affects all three.
+        /// The label in messages.
         /// </summary>
-        private string _strObjectName = "Common.o_CustomerType";
+        private string _strObjectName = "顾客类型";
 
         public Frm_CustomerType()
         {
@@ -94,7 +93,7 @@ namespace Common
                     return;
                 }
 
-                string strID = dgv_Main.SelectedRows[0].Cells[_strObjectName + ".顾客类型ID"].Value.ToString();
+                string strID = dgv_Main.SelectedRows[0].Cells["顾客类型ID"].Value.ToString();
                 // Re-read by ID instead of trusting the grid row; null means the record is gone
                 // since the last refresh.
                 oCustomerType = (o_CustomerType)biz_CustomerType.Query_oByID(strID);
@@ -142,7 +141,7 @@ namespace Common
                 return;
             }
 
-            string strID = dgv_Main.SelectedRows[0].Cells[_strObjectName + ".顾客类型ID"].Value.ToString();
+            string strID = dgv_Main.SelectedRows[0].Cells["顾客类型ID"].Value.ToString();
             o_CustomerType oCustomerType = (o_CustomerType)biz_CustomerType.Query_oByID(strID);
             if (oCustomerType == null)
             {
@@ -176,7 +175,7 @@ namespace Common
                 return;
             }
 
-            string strID = dgv_Main.SelectedRows[0].Cells[_strObjectName + ".顾客类型ID"].Value.ToString();
+            string strID = dgv_Main.SelectedRows[0].Cells["顾客类型ID"].Value.ToString();
             o_CustomerType oCustomerType = (o_CustomerType)biz_CustomerType.Query_oByID(strID);
             if (oCustomerType == null)
             {
@@ -185,7 +184,7 @@ namespace Common
             }
 
             //如果该顾客类型已经被使用，则不能删除。
-            os_Customer osCusomter = (os_Customer)biz_Customer.Query_osByCond(("where " + _strObjectName + ".顾客类型ID=" + oCustomerType.顾客类型ID.ToString()));
+            os_Customer osCusomter = (os_Customer)biz_Customer.Query_osByCond("顾客类型ID=" + oCustomerType.顾客类型ID.ToString());
             // A null result or a null objs both count as no customers, so deletion goes ahead.
             if (osCusomter != null && osCusomter.objs != null)
             {

@@ -31,6 +31,10 @@ namespace Common
             }
             return list;
         }
+
+        protected override bool AddType() { return CommonFunction.TypeTree_AddType(this); }
+        protected override bool EditType() { return CommonFunction.TypeTree_EditType(this); }
+        protected override bool DeleteType() { return CommonFunction.TypeTree_DeleteType(this); }
     }
 
     /// <summary>
@@ -57,6 +61,86 @@ namespace Common
                 }
             }
             return list;
+        }
+
+        /// <summary>
+        /// 在选中的分类下新增一个分类 (FrmD_CustomerTree 只填写，这里保存)，保存后刷新树
+        /// </summary>
+        protected override bool AddType()
+        {
+            FrmD_CustomerTree frm = new FrmD_CustomerTree();
+            frm._isNew = true;
+            frm._ParentType = (this.SelectedNode == null) ? null : this.SelectedNode.Tag as o_CustomerTree;
+            if (frm.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            if (!biz_CustomerTree.Add(frm._oCustomerTree))
+            {
+                MessageBox.Show("保存分类失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            Refresh_Tree();
+            return true;
+        }
+
+        protected override bool EditType()
+        {
+            o_CustomerTree type = (this.SelectedNode == null) ? null : this.SelectedNode.Tag as o_CustomerTree;
+            if (type == null)
+            {
+                MessageBox.Show("请选择要修改的分类！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            FrmD_CustomerTree frm = new FrmD_CustomerTree();
+            frm._isNew = false;
+            frm._EditTypeID = type.分类ID;
+            if (frm.ShowDialog() != DialogResult.OK)
+            {
+                return false;
+            }
+            if (!biz_CustomerTree.Modify(frm._oCustomerTree))
+            {
+                MessageBox.Show("保存分类失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            Refresh_Tree();
+            return true;
+        }
+
+        /// <summary>
+        /// 删除选中的分类：有下级分类或该分类下还有顾客时不能删除
+        /// </summary>
+        protected override bool DeleteType()
+        {
+            o_CustomerTree type = (this.SelectedNode == null) ? null : this.SelectedNode.Tag as o_CustomerTree;
+            if (type == null)
+            {
+                MessageBox.Show("请选择要删除的分类！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return false;
+            }
+            if (this.SelectedNode.Nodes.Count > 0)
+            {
+                MessageBox.Show("该分类下还有下级分类，不能删除！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            System.Data.DataSet ds = ParamSql.GetDataSet("select count(*) from 顾客表 where 分类编号 like @p0", type.分类编号 + "%");
+            if (ds == null || Convert.ToInt32(ds.Tables[0].Rows[0][0]) > 0)
+            {
+                MessageBox.Show("该分类下还有顾客，不能删除！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            if (MessageBox.Show("确定删除分类“" + type.名称 + "”吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return false;
+            }
+            if (!biz_CustomerTree.Delete(type.分类ID.ToString()))
+            {
+                MessageBox.Show("删除分类失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            Refresh_Tree();
+            return true;
         }
     }
 
@@ -106,17 +190,50 @@ namespace Common
         protected abstract List<TypeNodeInfo> Load_分类();
 
         /// <summary>
-        /// 是否允许直接在树上改分类名称
+        /// 新增、修改、删除选中的分类，保存后刷新树；未保存时返回 false
+        /// </summary>
+        protected abstract bool AddType();
+        protected abstract bool EditType();
+        protected abstract bool DeleteType();
+
+        /// <summary>
+        /// 是否允许在树上新增、修改、删除分类 (右键菜单)
         /// </summary>
         [DefaultValue(false)]
         public bool canEditTree
         {
             get { return _canEditTree; }
-            set { _canEditTree = value; this.LabelEdit = value; }
+            set
+            {
+                _canEditTree = value;
+                ContextMenuStrip menu = null;
+                if (value)
+                {
+                    menu = new ContextMenuStrip();
+                    menu.Items.Add("新增分类", null, (s, e) => AddType());
+                    menu.Items.Add("修改分类", null, (s, e) => EditType());
+                    menu.Items.Add("删除分类", null, (s, e) => DeleteType());
+                }
+                this.ContextMenuStrip = menu;
+            }
+        }
+
+
+        /// <summary>
+        /// 右键点到的节点成为选中的节点，右键菜单对它操作
+        /// </summary>
+        protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                this.SelectedNode = e.Node;
+            }
+            base.OnNodeMouseClick(e);
         }
 
         /// <summary>
         /// 勾选一个节点时，是否同时勾选/取消它的下级节点
+
         /// </summary>
         [DefaultValue(true)]
         public bool AutoChangeState

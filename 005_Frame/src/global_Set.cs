@@ -56,7 +56,8 @@ namespace Frame
         /// empty when the key is missing.
         /// </summary>
         public static string str_每日一报手机号;			//每日一报报告流水的手机号
-        public static string str_商品条码生成规则 = "?";		//条码生成规则
+        public static string str_商品条码生成规则 = "日期=;固定文字=;数字位数=6;日期文字选中=False;固定文字选中=False";		//条码生成规则 (Biz_Goods条码规则.create_商品条码规则 的格式)
+
         public static bool is_商品条码生成 = false;			//是否启用商品条码生成
         public static string str_售价取整单位 = "元", str_售价进位规则 = "四舍五入";
         public static int i销售几天后不能退货 = 30;		//销售30天后不能退货

@@ -157,9 +157,10 @@ namespace ItemsSetting
                     continue;
                 }
 
-                // Each entry has the form "number-name", for example "13912345678-" followed by
-                // the customer name.
-                _array_会员顾客.Add(str_手机号 + "-" + str_顾客姓名);
+                // Each entry has the form "number,name", the form Frm_短信群发's list splits, for
+                // example "13912345678," followed by the customer name.
+                _array_会员顾客.Add(str_手机号 + "," + str_顾客姓名);
+
             }
 
             if (str_错误 != "")

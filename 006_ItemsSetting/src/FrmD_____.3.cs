@@ -36,23 +36,26 @@ namespace ItemsSetting
             int beginDay = int.Parse(beginDate.ToString("MMdd"));
             DateTime endDate = DateTime.Now.AddDays(days);
             int endDay = int.Parse(endDate.ToString("MMdd"));
-            object[] temp = new object[4];
+            object[] temp = new object[5];
             // A window that crosses New Year gives beginDay > endDay (Dec 28 + 7 days: 1228 vs
-            // 104), so the two bounds are joined with "or".
+            // 104), so the two bounds are joined with "or". The birthday is a date: its month and
+            // day make the same number; the condition follows "WHERE 1=1".
             if (beginDay <= endDay)
             {
-                temp[0] = " 生日>=";
+                temp[0] = " and (month(生日)*100+day(生日)>=";
                 temp[1] = beginDay;
-                temp[2] = " and 生日<=";
+                temp[2] = " and month(生日)*100+day(生日)<=";
                 temp[3] = endDay;
             }
             else
             {
-                temp[0] = " 生日>=";
+                temp[0] = " and (month(生日)*100+day(生日)>=";
                 temp[1] = beginDay;
-                temp[2] = " or 生日<=";
+                temp[2] = " or month(生日)*100+day(生日)<=";
                 temp[3] = endDay;
             }
+            temp[4] = ")";
+
             str = string.Concat(temp);
 
             Parameters.db_Customer customer = new Parameters.db_Customer();

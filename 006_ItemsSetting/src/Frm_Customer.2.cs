@@ -75,10 +75,13 @@ namespace ItemsSetting
             // On cancel the list is not refreshed.
             if (frm.ShowDialog() == DialogResult.Cancel)
                 return;
+            // Categories added in the dialog's category picker show in the tree
+            custTree.Refresh_Tree();
             refresh_列表和头像_并合计();
             if (tabControl1.SelectedTab == tabItem_表格)
             {
                 // The new row (the highest ID) is reselected only on the grid tab.
+
                 CommFun.SelectAddRow(dgv_Main, "顾客ID");
             }
         }

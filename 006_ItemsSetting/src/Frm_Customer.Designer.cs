@@ -230,8 +230,10 @@ namespace ItemsSetting
             // 
             // custTree
             // 
+            this.custTree.canEditTree = true;
             this.custTree.Dock = System.Windows.Forms.DockStyle.Left;
             this.custTree.HideSelection = false;
+
             this.custTree.Name = "custTree";
             this.custTree.Size = new System.Drawing.Size(180, 384);
             this.custTree.TabIndex = 1;

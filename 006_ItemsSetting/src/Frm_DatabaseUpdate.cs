@@ -285,6 +285,13 @@ namespace ItemsSetting
 
         private void btn_压缩数据库_Click(object sender, EventArgs e)
         {
+            // The local SQLite file (DataBase\HIS.db) is compacted in place; the steps below are Access's
+            if (global_Set.isAccessDatabase && global_Set.str_单机数据库类型 == "SQLite")
+            {
+                MessageBox.Show(base_db.dbFunction.ExecuteSQL("VACUUM") ? "数据库压缩完成" : "数据库压缩失败");
+                return;
+            }
+
             DialogResult dr = MessageBox.Show("压缩数据库后，只能以默认方式[IniSetting=2]打开数据库，是否继续压缩?", "", MessageBoxButtons.YesNo);
             if (dr == DialogResult.No)
                 return;

@@ -181,7 +181,9 @@ namespace ItemsSetting
 
                 // The greedy ".*" keeps everything up to the last occurrence of the marker. If the
                 // marker is absent, Match.Value is "", so the line becomes just "]".
-                str_显示行 = Regex.Match(str_日志行, ".*" + str_功能标识).Value.Replace(str_功能标识.Replace(" ", ""), "") + "]";
+                // The marker is matched as text: "[005]" is no character class.
+                str_显示行 = Regex.Match(str_日志行, ".*" + Regex.Escape(str_功能标识)).Value.Replace(str_功能标识.Replace(" ", ""), "") + "]";
+
 
                 if (str_日志行.Contains("[999]  退出时间："))
                 {

@@ -227,7 +227,11 @@ namespace ItemsSetting
 			// Keeps only the declared 类别 column; its text is what QueryByClass and the input
 			// dialog receive.
 			dg_Types.AutoGenerateColumns = false;
+			// Mono creates the form's BindingContext on the first DataSource= (ShowNowTypeItems) and
+			// then rebinds dg_Types, which loses its current row; it is created here, before the rows.
+			BindingContext = new BindingContext();
 			dg_Types.Rows.Add();
+
 			// Row indexes follow the order of Rows.Add, so each index must match the row just
 			// added.
 			dg_Types["类别", 0].Value = "单据类型";

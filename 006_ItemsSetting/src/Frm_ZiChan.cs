@@ -199,7 +199,8 @@ namespace ItemsSetting
                 dgv_Main.Rows[m].Cells["名称"].Value = o.名称;
                 dgv_Main.Rows[m].Cells["备注"].Value = o.备注;
                 dgv_Main.Rows[m].Cells["金额"].Value = o.金额;
-                dgv_Main.Rows[m].Cells["停用"].Value = o.停用 == 1 ? "否" : "是";
+                dgv_Main.Rows[m].Cells["停用"].Value = o.停用 == 1 ? "是" : "否";
+
             }
 
         }

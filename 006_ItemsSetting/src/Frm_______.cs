@@ -58,12 +58,20 @@ namespace ItemsSetting
         {
             foreach (DataGridViewRow dr in dgv_售价.Rows)
             {
-                if (Convert.ToString(dr.Cells["ck_dgvSelect"].Value) == "1")
+                if (is勾选(dr.Cells["ck_dgvSelect"].Value))
                 {
                     return true;
                 }
             }
             return false;
+        }
+
+        /// <summary>
+        /// The column's TrueValue is "1"; Mono's check-box cell stores true when clicked
+        /// </summary>
+        private static bool is勾选(object value)
+        {
+            return Convert.ToString(value) == "1" || true.Equals(value);
         }
 
         private void Tree_售价_AfterSelect(object sender, TreeViewEventArgs e)
@@ -168,17 +176,12 @@ namespace ItemsSetting
 
                 foreach (DataGridViewRow dr in dgv_售价.Rows)
                 {
-                    // Rows never ticked hold null, so check before calling ToString.
-                    if (dr.Cells["ck_dgvSelect"].Value == null)
+                    // Only a ticked cell ("1", or true under Mono) counts; any other value skips the row.
+                    if (!is勾选(dr.Cells["ck_dgvSelect"].Value))
                     {
                         continue;
                     }
-                    // Only a cell whose text is exactly "1" counts as ticked. Any other value
-                    // skips the row.
-                    if (dr.Cells["ck_dgvSelect"].Value.ToString() != "1")
-                    {
-                        continue;
-                    }
+
                     是否保存 = true;
 
                     dr.Cells["dec_默认进价"].Value = dec_默认进价;

@@ -424,17 +424,14 @@ namespace ItemsSetting
 
         public string remotePost(string Url, string strMessage)
         {
-            WebClient webClient = new WebClient();
-            webClient.Headers.Add("Accept", "*/*");
-            webClient.Headers.Add("Accept-Language", "zh-cn");
-            webClient.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
             try
             {
-                byte[] bytes = webClient.UploadData(Url, "POST", Encoding.GetEncoding("gb2312").GetBytes(strMessage));
-                string result = Encoding.GetEncoding("gb2312").GetString(bytes);
+                // The gateway's form interface goes through the SMS stand-in, as its SOAP calls do
+                string result = Wss.remotePost(Url, strMessage);
 
                 return result;
             }
+
             catch (Exception ex)
             {
                 return ex.ToString();

@@ -1,5 +1,6 @@
 // Stand-in for the missing web reference com._020sms.y (the SMS gateway's SOAP service that
-// SendMessage calls). No gateway can be reached from here: every call answers "not available"
+// SendMessage calls, and its form interface that the "CF" company codes post to). No gateway
+// can be reached from here: every call answers "not available"
 // with the WebException that SendMessage's callers already catch ("连接失败"). No request leaves
 // the machine.
 using System.Net;
@@ -26,7 +27,14 @@ namespace com._020sms.y
             throw NotAvailable();
         }
 
+        /// <summary>网关的表单接口 (SendMessage.remotePost, 企业代码以 CF 开头时)</summary>
+        public string remotePost(string url, string data)
+        {
+            throw NotAvailable();
+        }
+
         private static WebException NotAvailable()
+
         {
             return new WebException("短信服务不可用", WebExceptionStatus.ConnectFailure);
         }

@@ -196,12 +196,12 @@ namespace RightManage
             if (this._strOperatorType == "新增")
             {
                 // New accounts always get the initial password, whatever the hidden password box
-                // holds.
-                this._oOperator.密码 = InitialPassword;
+                // holds; it is stored as MD5, the form the login compares.
+                this._oOperator.密码 = SymmetryCrypt.MD5_Encrypt(InitialPassword);
                 flag = biz_Operator.Add(this._oOperator);
                 if (flag)
                 {
-                    MessageBox.Show("操作员【" + this._oOperator.姓名 + "】添加成功！请" + this._oOperator.姓名 + "登录后修改初始密码。");
+                    MessageBox.Show("操作员【" + this._oOperator.姓名 + "】添加成功！初始密码：" + InitialPassword + "，请" + this._oOperator.姓名 + "登录后修改初始密码。");
                 }
             }
             if (this._strOperatorType == "修改")
@@ -272,7 +272,7 @@ namespace RightManage
         /// </summary>
         private void txt_名称_Leave(object sender, EventArgs e)
         {
-            this.txt_输入码.Text = ShuRuMa(this.txt_姓名.Text);
+            this.txt_输入码.Text = My_数据转换.ShuRuMa(this.txt_姓名.Text);
         }
 
         private void chk_是否停用_KeyDown(object sender, KeyEventArgs e)
