@@ -593,7 +593,8 @@ namespace Tests
             {
                 Call(frm, "Frm_短信群发_Load");
                 Call(frm, "btn_新增_Click");
-                Assert.Equal(new object[] { "13912345678-短信顾客J25" }, Field<ListBox>(frm, "list_手机号码_会员顾客").Items.Cast<object>());
+                Assert.Equal(new object[] { "13912345678,短信顾客J25" }, Field<ListBox>(frm, "list_手机号码_会员顾客").Items.Cast<object>());
+
 
                 Field<Control>(frm, "txt_企业代码").Text = "1001";
                 Field<Control>(frm, "txt_密码").Text = "pw";

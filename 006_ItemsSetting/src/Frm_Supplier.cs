@@ -123,9 +123,11 @@ namespace ItemsSetting
         private void refresh_List供应商(DataSet ds)
         {
             // Groups are rebuilt before items are added, so items attach to the current groups and
-            // the configured categories.
-            this.refresh_供应商类型列表(ds);
+            // the configured categories. The old items go first: Mono's ListView lays out items
+            // whose group was removed with a division by zero.
             this.lstv_供应商.Items.Clear();
+            this.refresh_供应商类型列表(ds);
+
             if (ds == null)
             {
                 return;
