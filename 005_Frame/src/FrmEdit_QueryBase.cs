@@ -9,11 +9,11 @@ using DevComponents.DotNetBar.Controls;
 namespace Frame
 {
 	/// <summary>
-	/// ЙЉУїЪ§ОнВщбЏвГУц(Ъ§ОнБэИёЗНЪНЙ§V1.0АцБО)
+	/// 供明数据查询页面(数据表格方式过V1.0版本)
 	/// </summary>
 	public class FrmEdit_QueryBase : FrmBaseFrame,ICommand
     {
-        #region  вГУцЯюФПЖЈвх
+        #region  页面项目定义
         protected System.Windows.Forms.Label lb_State;
         string strNowOperate;
         protected int iNowPoint_base;
@@ -41,8 +41,13 @@ namespace Frame
         protected Panel panel_Function;
         private System.ComponentModel.IContainer components;
 
+        public FrmEdit_QueryBase()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
-        /// ЧхРэЫљгаетаЉБЛДњТыЫљгУЕФзЪдД
+        /// 清理所有这些被代码所用的资源
         /// </summary>
         protected override void Dispose( bool disposing )
         {
@@ -56,8 +61,8 @@ namespace Frame
             base.Dispose( disposing );
         }
 
-        // ЪЙгУЩшМЦЦїжЇГжЫљaxЭЯЗХЗНЗЈ - ВЛвЊ
-        // гЩДњТыБрМ­Ц÷ћↀИФДЫЗНЗЈЕФФкШнЁЃ
+        // 使用设计器支持所ax拖放方法 - 不要
+        // 由代码编辑器修改此方法的内容。
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -146,7 +151,7 @@ namespace Frame
             this.btn_Seek.Name = "btn_Seek";
             this.btn_Seek.Size = new System.Drawing.Size(37, 25);
             this.btn_Seek.TabIndex = 7;
-            this.btn_Seek.Text = "СО";
+            this.btn_Seek.Text = "找";
             this.toolTip1.SetToolTip(this.btn_Seek, "Find next");
             this.btn_Seek.Click += new System.EventHandler(this.btn_Seek_Click);
             // 
@@ -180,7 +185,7 @@ namespace Frame
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(49, 14);
             this.label1.TabIndex = 7;
-            this.label1.Text = "ВщбЏЫГађ";
+            this.label1.Text = "查询顺序";
             // 
             // btn_Cancel
             // 
@@ -190,7 +195,7 @@ namespace Frame
             this.btn_Cancel.Name = "btn_Cancel";
             this.btn_Cancel.Size = new System.Drawing.Size(75, 28);
             this.btn_Cancel.TabIndex = 4;
-            this.btn_Cancel.Text = "ЗХЦњ(&C)";
+            this.btn_Cancel.Text = "放弃(&C)";
             this.btn_Cancel.Visible = false;
             this.btn_Cancel.Click += new System.EventHandler(this.btn_Cancel_Click);
             // 
@@ -201,7 +206,7 @@ namespace Frame
             this.btn_Delete.Name = "btn_Delete";
             this.btn_Delete.Size = new System.Drawing.Size(93, 28);
             this.btn_Delete.TabIndex = 2;
-            this.btn_Delete.Text = "ЩОГ§(&D)";
+            this.btn_Delete.Text = "删除(&D)";
             this.btn_Delete.Click += new System.EventHandler(this.btn_Delete_Click);
             // 
             // btn_Edit
@@ -211,7 +216,7 @@ namespace Frame
             this.btn_Edit.Name = "btn_Edit";
             this.btn_Edit.Size = new System.Drawing.Size(93, 28);
             this.btn_Edit.TabIndex = 1;
-            this.btn_Edit.Text = "аоИФ(&E)";
+            this.btn_Edit.Text = "修改(&E)";
             this.btn_Edit.Click += new System.EventHandler(this.btn_Edit_Click);
             // 
             // btn_Save
@@ -221,7 +226,7 @@ namespace Frame
             this.btn_Save.Name = "btn_Save";
             this.btn_Save.Size = new System.Drawing.Size(75, 28);
             this.btn_Save.TabIndex = 3;
-            this.btn_Save.Text = "БЃДц(&S)";
+            this.btn_Save.Text = "保存(&S)";
             this.btn_Save.Visible = false;
             this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
             // 
@@ -232,7 +237,7 @@ namespace Frame
             this.btn_AddNew.Name = "btn_AddNew";
             this.btn_AddNew.Size = new System.Drawing.Size(94, 28);
             this.btn_AddNew.TabIndex = 0;
-            this.btn_AddNew.Text = "залл(&N)";
+            this.btn_AddNew.Text = "新增(&N)";
             this.btn_AddNew.Click += new System.EventHandler(this.btn_AddNew_Click);
             // 
             // label2
@@ -243,7 +248,7 @@ namespace Frame
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(35, 14);
             this.label2.TabIndex = 10;
-            this.label2.Text = "ВщвЛЯю";
+            this.label2.Text = "查一项";
             // 
             // lb_State
             // 
@@ -254,7 +259,7 @@ namespace Frame
             this.lb_State.Name = "lb_State";
             this.lb_State.Size = new System.Drawing.Size(56, 14);
             this.lb_State.TabIndex = 6;
-            this.lb_State.Text = "ВщбЏзДЬЌ";
+            this.lb_State.Text = "查询状态";
             // 
             // dg_Main
             // 
@@ -327,7 +332,7 @@ namespace Frame
             this.lb_Sum.Name = "lb_Sum";
             this.lb_Sum.Size = new System.Drawing.Size(49, 14);
             this.lb_Sum.TabIndex = 0;
-            this.lb_Sum.Text = "ЦНСЩгк:";
+            this.lb_Sum.Text = "合计:";
             // 
             // panel_Back
             // 
@@ -376,13 +381,13 @@ namespace Frame
 		{           
             // The panel starts read-only before any data is shown.
             SetButtonEdit(false);
-            Load_AllData(0);                //МгдиЪ§Он
-			Load_AllFieldTo(this.cb_Find);               //МгдиВщбЏЯю
+            Load_AllData(0);                //加载数据
+			Load_AllFieldTo(this.cb_Find);               //加载查询项
 		}
 
-        #region ЪГО§ЗНЗЈ
+        #region 食君方法
         /// <summary>
-        /// МгдиЪ§Он(жаМфВуЗНЗЈЃЉ
+        /// 加载数据(中间层方法）
         /// </summary>
         protected void Load_AllData(int iPoint)
         {
@@ -391,7 +396,7 @@ namespace Frame
             // With no records the current row is left untouched and ShowTexts is not called.
             if (itemCount_base < 1)
             {
-                this.txt_Sum.Text = "ФПЧАЮоЪ§ОнПЩЯдЪО";
+                this.txt_Sum.Text = "目前无数据可显示";
                 SumInfo();
                 return;
             }
@@ -407,27 +412,27 @@ namespace Frame
             dg_Main.CurrentRowIndex = iNowPoint_base;
             this.dg_Main.Select(iNowPoint_base);
             ShowTexts(iNowPoint_base);
-            this.txt_Sum.Text = "ЗЕЛиЪ§ОнЪ§жЕЮЊЃК" + itemCount_base.ToString() + " МЧТМ";
+            this.txt_Sum.Text = "返回数据数值为：" + itemCount_base.ToString() + " 记录";
             SumInfo();
         }
-        #region ЩшжУВЂЪЕЯжАДХЅID=3211
+        #region 设置并实现按钮ID=3211
         /// <summary>
-        /// ЩшжУВЂЪЕЯжАДХЅ
+        /// 设置并实现按钮
         /// </summary>
         private void SetButtonEdit(bool isInEdit)
         {
-            btn_Save.Visible = isInEdit;        //БЃДцАДХЅ
-            btn_Cancel.Visible = isInEdit;      //ШЁЯћАДХЅ
-            btn_AddNew.Enabled = !isInEdit;    //аТдіАДХЅ
-            btn_Edit.Enabled = !isInEdit;      //аоИФАДХЅ
-            btn_Delete.Enabled = !isInEdit;     //ЩОГ§АДХЅ
+            btn_Save.Visible = isInEdit;        //保存按钮
+            btn_Cancel.Visible = isInEdit;      //取消按钮
+            btn_AddNew.Enabled = !isInEdit;    //新增按钮
+            btn_Edit.Enabled = !isInEdit;      //修改按钮
+            btn_Delete.Enabled = !isInEdit;     //删除按钮
             // The grid and the find controls are locked while editing so the current row cannot
             // change under an unsaved edit.
             panel_Main.Enabled = !isInEdit;
             cb_Find.Enabled = !isInEdit;
             txt_Find.Enabled = !isInEdit;
             btn_Seek.Enabled = !isInEdit;
-            panel_Function.Enabled = !isInEdit;//ШйШфАДХЅЕФзДЬЌ
+            panel_Function.Enabled = !isInEdit;//荣蠕按钮的状态
             CommonX.SetContainerAllProperty(this.panel_Edit, "ReadOnly", !isInEdit);
             foreach (Control c in panel_Edit.Controls)
             {
@@ -442,7 +447,7 @@ namespace Frame
             this.panel_Edit.Focus();
             if (isInEdit)
             {
-                this.panel_Edit.BackColor = Color.FromArgb(166, 202, 240);  //вЛИіИѕЪГЕФаѕЩЋЕЙЫГађаДЗЈ               
+                this.panel_Edit.BackColor = Color.FromArgb(166, 202, 240);  //一个铬食的絮色倒顺序写法               
             }
             else
             {
@@ -450,39 +455,39 @@ namespace Frame
             }
         }
         #endregion
-        #region ИїжжАДХЅ
+        #region 各种按钮
         /// <summary>
-        /// аТдіАДХЅ
+        /// 新增按钮
         /// </summary>
         private void btn_AddNew_Click(object sender, System.EventArgs e)
         {
             SetButtonEdit(true);
-            this.lb_State.Text = "ЗЕЛижДааЫЂаТ...";
+            this.lb_State.Text = "返回执行刷新...";
             this.strNowOperate = "AddNew";
         }
 
         /// <summary>
-        /// аоИФАДХЅ
+        /// 修改按钮
         /// </summary>
         private void btn_Edit_Click(object sender, System.EventArgs e)
         {
             if (itemCount_base < 1)
                 return;
             SetButtonEdit(true);
-            this.lb_State.Text = "ЗЕЛижДааЫЂаТ...";
+            this.lb_State.Text = "返回执行刷新...";
             this.strNowOperate = "Edit";
         }
 
         /// <summary>
-        /// ЩОГ§АДХЅ
+        /// 删除按钮
         /// </summary>
         private void btn_Delete_Click(object sender, System.EventArgs e)
         {
             if (itemCount_base < 1)
                 return;
-            string str = "ЪЧЗёШЗЖЈЯожУЩОГ§ЕБЧААЮщВЂЧвЪЧВЛПЩЛжИДЕФ";
+            string str = "是否确定删除当前记录？删除后是不可恢复的";
             System.Windows.Forms.DialogResult dr = 
-                MessageBox.Show(str, "бЏЮЪ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                MessageBox.Show(str, "询问", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (!dr.Equals(DialogResult.Cancel))
             {
                 if (Delete())
@@ -497,22 +502,22 @@ namespace Frame
         }
 
         /// <summary>
-        /// БЃДц
+        /// 保存
         /// </summary>
         private void btn_Save_Click(object sender, System.EventArgs e)
         {
             // A failed save keeps edit mode so the typed values are not lost.
-            if (SaveAll(strNowOperate)!=false)//ДцДЂ
+            if (SaveAll(strNowOperate)!=false)//存储
             {
                 SetButtonEdit(false);
             }
             else
             {
-                MessageBox.Show("ЧыМЬајРрЛЎinfo");
+                MessageBox.Show("请继续类划info");
                 this.panel_Edit.Focus();
                 return;
             }
-            this.lb_State.Text = "бЏЮЪзДЬЌ";
+            this.lb_State.Text = "询问状态";
             // An edit reloads on the same row. A new record is shown by reloading with -1, which
             // selects the last row.
             if (strNowOperate == "Edit")
@@ -525,7 +530,7 @@ namespace Frame
             }
         }
         /// <summary>
-        /// ШЁЯћАДХЅ
+        /// 取消按钮
         /// </summary>
         private void btn_Cancel_Click(object sender, System.EventArgs e)
         {
@@ -533,10 +538,10 @@ namespace Frame
             // values typed in the panel.
             ShowTexts(iNowPoint_base);
             SetButtonEdit(false);
-            this.lb_State.Text = "ВщбЏзДЬЌ";
+            this.lb_State.Text = "查询状态";
         }
         /// <summary>
-        /// ЙиБеДАЬх
+        /// 关闭窗体
         /// </summary>
         private void btn_Close_Click(object sender, System.EventArgs e)
         {
@@ -547,7 +552,7 @@ namespace Frame
 
         #endregion
 
-        #region бљБОЙЉФм
+        #region 样本供能
         protected virtual void Biz_QueryAll()
         {
 
@@ -572,23 +577,23 @@ namespace Frame
         }
 
         /// <summary>
-        /// МгдиВщбЏЪБЕФБЛВщбЏзжЖЮИј ComBox
+        /// 加载查询时的被查询字段给 ComBox
         /// </summary>
         protected virtual void Load_AllFieldTo(ComboBox cb_Find)
         {
         }
 
         /// <summary>
-        /// ЛёШЁЯюЃЌ
+        /// 获取项，
         /// </summary>
-        /// <param name="iPoint">ЯюЕФЛљ</param>
+        /// <param name="iPoint">项的基</param>
         /// <returns></returns>
         protected virtual object GetItem(int iPoint)
         {
             return null;
         }
         /// <summary>
-        /// УПИіЪ§ОнПтВщбЏПЩПЊЗХдЄРРЕФЪ§БэЖЈвхЗНЗЈЃЌЪЧФЌШЯЪ§ОнаХЯЂ.гУгкЯдЪОФГвЛжЖЮТСФшЛузмЕФЮФзжаХЯЂ.
+        /// 每个数据库查询可开放预览的数表定义方法，是默认数据信息.用于显示某一字段数据汇总的文字信息.
         /// </summary>
         protected virtual void SumInfo()
         {
@@ -596,9 +601,9 @@ namespace Frame
         }
         #endregion
 
-        #region ДЂЙм
+        #region 储管
         /// <summary>
-        /// Ъ§ОнБэИёБЛИДв§ЪБЃЌИФБфжУЃЌЯдЪОИїжжаХЯЂЃЌгУгкЯдЪОЯрЙиБэаХЯЂ
+        /// 数据表格被复引时，改变置，显示各种信息，用于显示相关表信息
         /// </summary>
         private void dg_Main_CurrentCellChanged(object sender, System.EventArgs e)
         {
@@ -606,16 +611,16 @@ namespace Frame
             // user picked.
             iNowPoint_base = dg_Main.CurrentRowIndex;
             this.dg_Main.Select(dg_Main.CurrentRowIndex);
-            this.ShowTexts(dg_Main.CurrentRowIndex);//ЯдЪОЮФБОаХЯЂ;
+            this.ShowTexts(dg_Main.CurrentRowIndex);//显示文本信息;
         }
 
         /// <summary>
-        /// Ъ§ОнБэИёЫЋЛїЪБ
+        /// 数据表格双击时
         /// </summary>
         private void dg_Main_DoubleClick(object sender, System.EventArgs e)
         {
             iNowPoint_base = dg_Main.CurrentRowIndex;
-            this.ShowTexts(dg_Main.CurrentRowIndex);//ЯдЪОЮФБОаХЯЂ;
+            this.ShowTexts(dg_Main.CurrentRowIndex);//显示文本信息;
             btn_Edit.PerformClick();
         }
 
@@ -648,7 +653,7 @@ namespace Frame
         }
         #endregion
 
-        #region ВщбЏ
+        #region 查询
         private void SeekIt(int iPoint)
         {
             if (txt_Find.Text.Trim().Length < 1)
@@ -663,8 +668,8 @@ namespace Frame
                 // with the current row unchanged.
                 if (iPoint >= itemCount_base)
                 {
-                    tempstr = "ЁОЩюЖШВщевЃЁПЁОДгПЊЪМВщевЁПЕФЪБКђжДааВщевЃЌЪЧЗёМЬајжДааЃПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁПЁП";
-                    System.Windows.Forms.DialogResult dr2 = MessageBox.Show(tempstr, "бЏЮЪ", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    tempstr = "【深度查找！】【从开始查找】的时候执行查找，是否继续执行？】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】】";
+                    System.Windows.Forms.DialogResult dr2 = MessageBox.Show(tempstr, "询问", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                     if (dr2.Equals(DialogResult.Cancel))
                         return;
                     iPoint = 0;
@@ -684,14 +689,14 @@ namespace Frame
                 i++;
                 // This counts rows examined across wraps, so a search with no match ends after
                 // 10000 rows even if the user keeps confirming the wrap.
-                if (i >= 10000)		//ИЙВпЩшжУ
+                if (i >= 10000)		//腹策设置
                 {
-                    MessageBox.Show("ЁОЩюЖШВщевЃЁПЪ§ОнПтКмДѓЃЌVS.NETДњТыЦїжЛФмВщевЕНЧА10000МЧТМЃЁ");
+                    MessageBox.Show("【深度查找！】数据库很大，VS.NET代码器只能查找到前10000记录！");
                     return;
                 }
             }
         }
-        //ЗЕЛиЪ§аоИФ2017-07-27
+        //返回数修改2017-07-27
         private string GetItString(object ClassInstance, string ControlName)
         {
             Type classType;

@@ -232,6 +232,9 @@ namespace Frame
         {
             // N'..' Unicode literals, dbo. owners and with(nolock) hints have no SQLite form.
             sql = Regex.Replace(sql.ToString(), @"(?<![\w'])N'", "'");
+            // SQLite has no database functions: a call of one without arguments (dbo.f()) reads the
+            // view of its name, which holds its result.
+            sql = Regex.Replace(sql.ToString(), @"\bdbo\.(\w+)\s*\(\s*\)", "(select * from $1)", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql.ToString(), @"\bdbo\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql.ToString(), @"\bwith\s*\(\s*nolock\s*\)", "", RegexOptions.IgnoreCase);
 

@@ -36,7 +36,7 @@ namespace Frame
         public static string date已处理日期 = "";
         public static int i几天后清空0库存 = 365, i顾客供应商显示数量 = 0;
         public static bool Is_使用商品属性 = false, Is_强制刷卡选顾客 = false, Is_入库窗口禁止修改成本价 = false;
-        public static string DB_备份路径 = @"C:\Data";
+        public static string DB_备份路径 = Application.StartupPath + @"\BackUp\";
         public static bool is_连锁模式 = false, is_启用条码包含功能 = false;
         public static string is_售价方案 = "";
         /// <summary>
@@ -475,7 +475,7 @@ namespace Frame
             is_商品条码生成 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "生成商品条码", 0, dt)) == 1;
             str_售价取整单位 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "取整单位", "元", dt);
             str_售价进位规则 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "进位规则", "四舍五入", dt);
-            DB_备份路径 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "备份路径", @"C:\Data", dt);
+            DB_备份路径 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "备份路径", AppStartPath + @"BackUp\", dt);
             str_商品重复检测 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "商品重复检测", "[um_code]+[class_id]+[split1]+[Brand]+[factory_id]", dt);
 
             is_连锁模式 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "连锁模式", 0, dt)) == 1;

@@ -901,9 +901,9 @@ namespace MainSpace
                 this.dgv_NowLib.DataSource = null;
                 return;
             }
-            // Only stock rows with StockState=1 for this goods ID are shown. This query runs on
-            // every current-cell change, including moves between cells of the same row.
-            string sGoodsID = "StockState=1 and GoodsID=" + this.dgv_Goods.CurrentRow.Cells["商品ID"].Value.ToString();
+            // Only the goods' stock rows that hold stock are shown. This query runs on every
+            // current-cell change, including moves between cells of the same row.
+            string sGoodsID = "NowLib.数量 <> 0 and NowLib.商品ID=" + this.dgv_Goods.CurrentRow.Cells["商品ID"].Value.ToString();
             Parameters.db_NowLib nw = new Parameters.db_NowLib();
             System.Data.DataSet dt = nw.Get_当前库存列表(sGoodsID, "", false, "");
 

@@ -86,9 +86,10 @@ namespace MainSpace
 
             foreach (XmlNode node in rootElem.ChildNodes)           //子节点
             {
-                // Only child elements named "1" add contacts. InnerXml keeps markup, so an escaped
-                // "&amp;" stays as written.
-                if (node.Name == "1")
+                // Only the child element named "1" adds contacts; XML writes that name encoded as
+                // "_x0031_" (XmlConvert.EncodeName). InnerXml keeps markup, so an escaped "&amp;" stays
+                // as written.
+                if (XmlConvert.DecodeName(node.Name) == "1")
                 {
                     foreach (XmlNode node2 in node.ChildNodes)
                     {
@@ -268,13 +269,22 @@ namespace MainSpace
         /// </summary>
         private void show_商品速查()
         {
-            txt_查询商品信息.Text = txt_查询商品信息.Text.ToUpper();
-            txt_查询商品信息.Width = txt_查询商品信息.Text.Length;
+            // Upper-casing raises TextChanged again, and that second call shows the lookup.
+            if (txt_查询商品信息.Text != txt_查询商品信息.Text.ToUpper())
+            {
+                txt_查询商品信息.Text = txt_查询商品信息.Text.ToUpper();
+                return;
+            }
+            txt_查询商品信息.SelectionStart = txt_查询商品信息.Text.Length;
 
             // Text made only of spaces opens no lookup window.
             if (txt_查询商品信息.Text.Trim() != "")         //如果需要查询的编码不为空
             {
-                _FrmQ查询商品信息 = new FrmQ_查询商品信息();
+                // One lookup window is kept: closing it only hides it (FrmQ_查询商品信息_FormClosing).
+                if (_FrmQ查询商品信息 == null || _FrmQ查询商品信息.IsDisposed)
+                {
+                    _FrmQ查询商品信息 = new FrmQ_查询商品信息();
+                }
 
                 _FrmQ查询商品信息.txt_编码.Text = txt_查询商品信息.Text;
 
@@ -296,9 +306,7 @@ namespace MainSpace
                 if (txt_查询商品信息.Focused)
                 {
                     txt_查询商品信息.Text = "";
-                    // Clearing restores the wide box, since show_商品速查 sets the width from the text
-                    // length.
-                    txt_查询商品信息.Width = 999;
+                    txt_查询商品信息.SelectionStart = 999;
                 }
                 else
                 {

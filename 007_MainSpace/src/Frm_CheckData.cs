@@ -174,7 +174,8 @@ namespace MainSpace
         private void Check_票帐正确性()
         {
             progressBar_票帐.Minimum = 0;
-            // Nine ticket checks, indexes 0..8; the bar reaches 9 after the last one.
+            // Nine ticket checks, at indexes 0..8 here and numbered 1..9 in Check_票据; the bar reaches 9
+            // after the last one.
             progressBar_票帐.Maximum = 9;
             progressBar_票帐.Step = 1;
             int rel = 0;
@@ -185,7 +186,7 @@ namespace MainSpace
                 if (!_bl_执行) return;
                 // The count returned is added to this stage's total. Per-category detail is
                 // written into _Arr_票帐错误.
-                rel = Common.CheckData.Check_票据(_Int_当前数组下标, ref _Arr_票帐错误);
+                rel = Common.CheckData.Check_票据(_Int_当前数组下标 + 1, ref _Arr_票帐错误);
                 if (rel != 0)
                 {
                     _当前项错误 += rel;

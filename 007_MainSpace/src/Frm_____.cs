@@ -97,7 +97,7 @@ namespace MainSpace
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(49, 14);
             this.label4.TabIndex = 16;
-            this.label4.Text = "认证密码:";
+            this.label4.Text = "当前用户:";
             // 
             // label1
             // 
@@ -106,7 +106,7 @@ namespace MainSpace
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(49, 14);
             this.label1.TabIndex = 14;
-            this.label1.Text = "当前用户:";
+            this.label1.Text = "认证密码:";
             // 
             // txt_Old
             // 

@@ -182,8 +182,15 @@ namespace MainSpace
             catch
             {
                 // If the default browser cannot be started, Internet Explorer is tried with the
-                // same link.
-                Process.Start("IExplore.exe", "https://pan.baidu.com/s/SHARE_ID_PLACEHOLDER");
+                // same link; without either the link is shown to be opened by hand.
+                try
+                {
+                    Process.Start("IExplore.exe", "https://pan.baidu.com/s/SHARE_ID_PLACEHOLDER");
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    MessageBox.Show(@"没有找到浏览器，请在浏览器中打开 https://pan.baidu.com/s/SHARE_ID_PLACEHOLDER");
+                }
             }
 
         }

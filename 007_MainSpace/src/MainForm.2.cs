@@ -109,7 +109,7 @@ namespace MainSpace
             // When the rights are null, the table-tool flag keeps its previous value.
             if (Parameters.biz_Right.os_NowOperatorRights != null)
             {
-                global_Set.IsHave_表格工具使用权 = Common.CommonFunction.Is_HaveRight(Parameters.biz_Right.os_NowOperatorRights, "_表格", "使用表格");
+                global_Set.IsHave_表格工具使用权 = Parameters.biz_file.IsHaveFun(Parameters.biz_Right.os_NowOperatorRights, "_表格", "使用表格");
             }
             string s_xml = global_Set.AppStartPath + "\\权限.xml";
             // Only the file's presence is checked; its content is not read here.

@@ -174,7 +174,7 @@ namespace MainSpace
 			if (e.KeyCode == Keys.F8)//开屏（建立一个新窗口，全程把控，只有密码才可以解锁）
 			{
 			    Frm_屏幕锁定 frm = new Frm_屏幕锁定();
-			    frm.Show();
+			    frm.ShowDialog();
 			}
 
 			if (e.KeyCode == Keys.F12)//地址

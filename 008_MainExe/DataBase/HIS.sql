@@ -110,6 +110,8 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1540), ('1', 1541), ('1', 1542), ('1', 1550), ('1', 1551), ('1', 1552), ('1', 1553), ('1', 1554), ('1', 1555), ('1', 1556),
   ('1', 1557), ('1', 1560), ('1', 1600), ('1', 1610), ('1', 1611), ('1', 1612), ('1', 1613), ('1', 1614), ('1', 1620), ('1', 1621),
   ('1', 1622), ('1', 1623), ('1', 1624), ('1', 1625), ('1', 1626), ('1', 1627), ('1', 1628), ('1', 1629), ('1', 1630), ('1', 1631);
+-- 使用表格 (1640): the grid tools of the lists (biz_file.IsHaveFun reads it at login).
+INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES ('1', 1640);
 -- J45/J48/J49 Query: the goods and supplier names db_NowLib's stock query reads; the day
 -- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
 ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;
@@ -209,5 +211,25 @@ CREATE VIEW v_YS_流通情况 AS
     FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID
   UNION ALL SELECT a.序列号, p.日期, a.时间, '调库', p.票号, NULL, a.进价, NULL, p.操作员, NULL, 从库.仓库名称, 到库.仓库名称
     FROM Soldalix_To a INNER JOIN piao_To p ON p.调库票ID = a.调库票ID LEFT JOIN Lib 从库 ON 从库.仓库ID = p.从仓库ID LEFT JOIN Lib 到库 ON 到库.仓库ID = p.到仓库ID;
+-- J06 数据检查 (Common.CheckData.Check_票据, under the names its SQL reads): a stock slip beside its lines
+-- (品种数 - singlePin > 0: lines are missing; new-goods lines count too); this program has no package (套餐)
+-- goods, so 不含套餐singlePin is every line. 单票详细: the sales lines (票类型 1). Piao_ChaiFen / Piao_HeBing: the
+-- lines of the split slips and of the others (合并, 加工). fun_piao_OutOrderCount: the sales orders without lines
+-- (SqlConvert reads a call of a database function without arguments from the view of its name).
+CREATE VIEW [views_采购入库统计(在库完整性)] AS
+  SELECT p.入库票ID, p.品种数, p.入库金额, p.新商品标志,
+    (SELECT count(DISTINCT a.商品ID) FROM YS_入库帐 a WHERE a.入库票ID = p.入库票ID)
+      + (SELECT count(*) FROM Soldalix_InNew n WHERE n.入库票ID = p.入库票ID) AS singlePin,
+    (SELECT count(DISTINCT a.商品ID) FROM YS_入库帐 a WHERE a.入库票ID = p.入库票ID)
+      + (SELECT count(*) FROM Soldalix_InNew n WHERE n.入库票ID = p.入库票ID) AS 不含套餐singlePin,
+    (SELECT ifnull(sum(a.金额), 0) FROM YS_入库帐 a WHERE a.入库票ID = p.入库票ID) AS 价金合计
+  FROM t_Piao_In p;
+CREATE VIEW 单票详细 AS SELECT 销售票ID AS 票ID, 1 AS 票类型, 商品ID, 数量, 销售金额 AS 金额 FROM Soldalix_Out;
+CREATE VIEW Piao_ChaiFen AS SELECT s.转换票ID AS 票ID, s.商品ID, s.数量
+  FROM Soldalix_Change s INNER JOIN Piao_Change p ON p.转换票ID = s.转换票ID WHERE p.拆分或合并 = '拆分';
+CREATE VIEW Piao_HeBing AS SELECT s.转换票ID AS 票ID, s.商品ID, s.数量
+  FROM Soldalix_Change s INNER JOIN Piao_Change p ON p.转换票ID = s.转换票ID WHERE p.拆分或合并 <> '拆分';
+CREATE VIEW fun_piao_OutOrderCount AS SELECT count(*) AS 订单数 FROM Piao_Out_Order p
+  WHERE NOT EXISTS (SELECT 1 FROM Soldalix_Out_Order s WHERE s.订单票ID = p.订单票ID);
 -- J40 Finance: the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
 CREATE VIEW 完税凭证 AS SELECT 入库票ID AS 完税凭证ID, 票号 FROM t_Piao_In;

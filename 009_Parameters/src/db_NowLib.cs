@@ -218,72 +218,33 @@ order by 仓库.仓库名称";
         }
 
         /// <summary>
-        /// 获得商品资料列表，根据不同条件就可以获得库存列表。
+        /// 获得商品资料列表 (商品速查): 未删除的商品, 别名 e, 带各仓库库存合计 总数量, 列名同速查窗口的表格;
+        /// str_商品属性条件 以 e. 引用这些列 (商品状态 为 '正常' 或 '停用', 编码 是拼音码).
+        /// str_库存条件 为 有库存/零库存/负库存 时按总数量过滤; str_仓库条件 以 NowLib. 限定计入的库存.
+        /// 本程序没有虚拟库存, is_显示虚拟库存 等参数不起作用.
         /// </summary>
         public DataSet Get_商品资料列表(string str_商品属性条件, string str_库存条件, string str_仓库条件, bool is_显示虚拟库存,
                                         string type_虚拟库存显示方式, bool is_显示不计算库存的商品)
         {
-            string str_cmd = @"select 商品.*,
-[是否计算库存] = 
-case
-when 商品.是否计算库存 = 1 then '是'
-else '否'
-end,
-[库存数量] = {数量}{虚拟库存列}{实际库存列},
-库存管理方式 =
-case 
-    when 序列号 is not null then '序列号'
-    when 商品.控制有效期 = 0 then '批次管理'
-    else '效期管理'
-end,
-商品类别.类别名称,
-仓库.仓库名称
-from 商品
-inner join 商品类别 on 商品.类别ID = 商品类别.类别ID
-inner join 仓库 on 商品.仓库ID = 仓库.仓库ID 
-where {有库存条件} 
-and {商品属性条件}
-and {仓库条件}
-and {库存数量条件}";
-            string str_虚拟库存列 = @", 商品.虚拟库存 as 虚拟库存数量";
-            string str_实际库存列 = @", 商品.库存数量 as 实际库存数量";
-            if (is_显示虚拟库存)
-            {
-                if (type_虚拟库存显示方式 == "虚拟库存")
-                {
-                    str_cmd = str_cmd.Replace("{数量}", "商品.虚拟库存");
-                    str_cmd = str_cmd.Replace("{虚拟库存列}", "");
-                    str_cmd = str_cmd.Replace("{实际库存列}", str_实际库存列);
-                }
-                else if (type_虚拟库存显示方式 == "实际库存")
-                {
-                    str_cmd = str_cmd.Replace("{数量}", "商品.库存数量");
-                    str_cmd = str_cmd.Replace("{虚拟库存列}", str_虚拟库存列);
-                    str_cmd = str_cmd.Replace("{实际库存列}", "");
-                }
-                else if (type_虚拟库存显示方式 == "实际加虚拟库存")
-                {
-                    str_cmd = str_cmd.Replace("{数量}", "商品.库存数量 + 商品.虚拟库存");
-                    str_cmd = str_cmd.Replace("{虚拟库存列}", str_虚拟库存列);
-                    str_cmd = str_cmd.Replace("{实际库存列}", str_实际库存列);
-                }
-            }
-            str_cmd = str_cmd.Replace("{数量}", "库存数量");
-            str_cmd = str_cmd.Replace("{虚拟库存列}", "");
-            str_cmd = str_cmd.Replace("{实际库存列}", "");
-
-            if (str_库存条件 == "有库存")
-                str_cmd = str_cmd.Replace("{有库存条件}", "商品.库存数量 > 0");
-            else
-                str_cmd = str_cmd.Replace("{有库存条件}", "1=1");
+            string str_cmd = @"select e.* from (select g.商品ID, g.品名, g.规格, g.品牌, g.单位, g.零售价 as 售价, g.商品折扣,
+    g.参考售价 as 参考售价1, g.参考价2 as 参考售价2, g.参考价3 as 参考售价3, g.普通限价, g.最低限价, g.特价,
+    g.拼音码, g.拼音码 as 编码, g.条码, g.商家编码, t.名称 as 分类, g.商品备注 as 备注,
+    case when g.已停用 = 0 then '正常' else '停用' end as 商品状态,
+    coalesce((select sum(NowLib.数量) from NowLib where NowLib.商品ID = g.商品ID and {仓库条件}), 0) as 总数量
+from zyh_商品资料 g left join GoodsType t on t.分类编号 = g.分类编号 where g.已删除 = 0) e
+where {商品属性条件}
+and {库存数量条件}
+order by e.品名";
             str_cmd = str_cmd.Replace("{商品属性条件}", str_商品属性条件);
             if (str_仓库条件.Trim() == "")
                 str_仓库条件 = "1=1";
             str_cmd = str_cmd.Replace("{仓库条件}", str_仓库条件);
-            if (str_库存条件 == "零库存")
-                str_cmd = str_cmd.Replace("{库存数量条件}", "商品.库存数量 = 0");
+            if (str_库存条件 == "有库存")
+                str_cmd = str_cmd.Replace("{库存数量条件}", "e.总数量 > 0");
+            else if (str_库存条件 == "零库存")
+                str_cmd = str_cmd.Replace("{库存数量条件}", "e.总数量 = 0");
             else if (str_库存条件 == "负库存")
-                str_cmd = str_cmd.Replace("{库存数量条件}", "商品.库存数量 < 0");
+                str_cmd = str_cmd.Replace("{库存数量条件}", "e.总数量 < 0");
             else
                 str_cmd = str_cmd.Replace("{库存数量条件}", "1=1");
             DataSet ds = dbFunction.GetDataSet(str_cmd);
@@ -297,17 +258,15 @@ and {库存数量条件}";
                                         string type_虚拟库存显示方式)
         {
             string str_cmd = @"select
-[是否计算库存] = 
 case when 商品.是否计算库存 = 1 then '是' 
-else '否' end,
+else '否' end as 是否计算库存,
 商品.控制有效期,
-[数量] = {数量}{虚拟库存列}{实际库存列},
-库存管理方式 =
+{数量} as 数量{虚拟库存列}{实际库存列},
 case 
     when 序列号 is not null then '序列号'
     when 商品.控制有效期 = 0 then '批次管理'
     else '效期管理'
-end,
+end as 库存管理方式,
 NowLib.*, 商品.商品名称,商品.类别名称,
 商品.规格型号, 商品.执行标准, 
 商品.供货价,
@@ -315,12 +274,11 @@ NowLib.*, 商品.商品名称,商品.类别名称,
 商品.会员价,
 商品.进货价,商品.单位名称,商品.副单位名称,
 采方.全称 as 供应商,
-商品类别.类别名称 as 类别名称2,
-仓库.仓库名称 as 仓库名称2
+商品.类别名称 as 类别名称2,
+Lib.仓库名称, Lib.仓库名称 as 仓库名称2
 from [NowLib] 
 left join 商品 on NowLib.商品ID = 商品.商品ID
-left join 商品类别 on 商品.类别ID = 商品类别.类别ID
-left join 仓库 on 仓库.仓库ID = NowLib.仓库ID
+left join Lib on Lib.仓库ID = NowLib.仓库ID
 left join 采方 on 采方.采方ID = NowLib.供应商ID
 where {库存属性条件}{库存条件}";
             string str_虚拟库存列 = @", 商品.虚拟库存 as 虚拟库存数量";

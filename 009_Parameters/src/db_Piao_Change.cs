@@ -111,7 +111,7 @@ namespace Parameters
         public int Select_空票()
         {
             string strCmd;
-            strCmd = @"SELECT TOP(1) Piao_Change.转换票ID FROM Piao_Change
+            strCmd = @"SELECT count(*) FROM Piao_Change
                 LEFT JOIN (select * from Piao_ChaiFen
                             union
                             select * from Piao_HeBing) soldalix on soldalix.票ID=Piao_Change.转换票ID

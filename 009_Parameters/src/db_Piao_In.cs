@@ -761,7 +761,7 @@ and abs(视图_票主表.入库金额-入库商品统计.价金合计)>0.2 [cond
 isnull(sum(1),0) as docCount
 from [views_采购入库统计(在库完整性)] 
 where 1=1
-and 视图_票主表.品种数-入库商品统计.singlePin>0";
+and 品种数-singlePin>0";
 
             return base_db.dbFunction.GetIntValue(sql); 
 
@@ -777,8 +777,8 @@ and 视图_票主表.品种数-入库商品统计.singlePin>0";
 sum(1) as docCount
 from [views_采购入库统计(在库完整性)] 
 where 1=1
-and isnull(采购入库统计_不包含套餐.singlePin,0)=0 and (入库商品统计.singlePin = case when 视图_票主表.新商品标志 > 0 then 视图_票主表.新商品标志 
-  else 入库商品统计.singlePin - isnull(采购入库统计_不包含套餐.singlePin, 0) end) and 入库商品统计.singlePin > 0 
+and isnull(不含套餐singlePin,0)=0 and (singlePin = case when 新商品标志 > 0 then 新商品标志 
+  else singlePin - isnull(不含套餐singlePin, 0) end) and singlePin > 0 
 ";
                 return base_db.dbFunction.GetIntValue(sql);
  

@@ -482,8 +482,8 @@ namespace Parameters
         public int Select_空票()
         {
             string str_sql = "";
-            str_sql = "select count(*)as cnt from 销售票 where 票ID not in (select distinct 票ID from 单票详细 as w " +
-                         "where w.票ID=销售票.ID and w.票类型=1 )";
+            str_sql = "select count(*)as cnt from 销售票 where 销售票ID not in (select distinct 票ID from 单票详细 as w " +
+                         "where w.票ID=销售票.销售票ID and w.票类型=1 )";
             return dbFunction.GetIntValue(str_sql);
         }
         public DataSet Select_票_利润是否包括优惠额(string cond, bool is_利润是否考虑优惠额)

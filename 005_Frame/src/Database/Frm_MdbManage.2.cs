@@ -285,6 +285,21 @@ namespace Frame.Database
             MessageBox.Show("还原成功");
         }
 
+        /// <summary>
+        /// 打开备份目录 (the folder browser of the desktop); without one the folder is shown in a box.
+        /// </summary>
+        private void btn_打开备份目录_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Process.Start(_BackUpPath);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                MessageBox.Show(_BackUpPath, "备份目录");
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btn_删除备份_Click(object sender, EventArgs e)
         {

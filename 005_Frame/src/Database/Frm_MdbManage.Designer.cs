@@ -198,6 +198,7 @@ namespace Frame.Database
             this.btn_打开备份目录.Size = new System.Drawing.Size(120, 30);
             this.btn_打开备份目录.Name = "btn_打开备份目录";
             this.btn_打开备份目录.Text = "打开备份目录";
+            this.btn_打开备份目录.Click += new System.EventHandler(this.btn_打开备份目录_Click);
             this.tabControlPanel1.Controls.Add(this.btn_打开备份目录);
             //
             // tabItem_数据库备份还原

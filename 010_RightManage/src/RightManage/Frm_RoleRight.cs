@@ -305,7 +305,7 @@ namespace RightManage
             this.dg_Operator1.CaptionVisible = false;
             this.dg_Operator1.DataMember = "";
             this.dg_Operator1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-            this.dg_Operator1.Location = new System.Drawing.Point(27, 19);
+            this.dg_Operator1.Location = new System.Drawing.Point(354, 19);
             this.dg_Operator1.Name = "dg_Operator1";
             this.dg_Operator1.ReadOnly = true;
             this.dg_Operator1.Size = new System.Drawing.Size(224, 277);
@@ -321,7 +321,7 @@ namespace RightManage
             this.dg_Operator2.CaptionVisible = false;
             this.dg_Operator2.DataMember = "";
             this.dg_Operator2.HeaderForeColor = System.Drawing.SystemColors.ControlText;
-            this.dg_Operator2.Location = new System.Drawing.Point(354, 19);
+            this.dg_Operator2.Location = new System.Drawing.Point(27, 19);
             this.dg_Operator2.Name = "dg_Operator2";
             this.dg_Operator2.ReadOnly = true;
             this.dg_Operator2.Size = new System.Drawing.Size(224, 277);
@@ -831,10 +831,12 @@ namespace RightManage
 		/// <param name="iRoleID"></param>
 		private void ShowTab_RoleOperator( int iRoleID )
 		{
-			//操作员基本
-			os_Operator1 = (os_Operator)biz_Operator.QueryByRoleID( iRoleID.ToString() , "");
-			//角色操作员
-			os_Operator2 = (os_Operator)biz_Operator.QueryByRoleID( iRoleID.ToString() , "RoleName" );
+			//角色包含的操作员 (在用的; 右边, <<移除 从中移除)
+			os_Operator1 = (os_Operator)biz_Operator.QueryByRoleID( iRoleID.ToString() , "否");
+			//能担当此角色的其他在用操作员 (左边, 添加>> 从中添加)
+			os_Operator2 = new os_Operator();
+			if (!os_Operator2.Mapping(ParamSql.GetDataSet("select * from Operator where 是否停用 = '否' and 操作员ID not in (select 操作员ID from OperatorRole where 角色ID = @p0)", iRoleID)))
+				os_Operator2 = null;
 
 			//区分  操作员的  列表 以及 角色包含的 操作员 列表
 
