@@ -103,18 +103,33 @@ namespace Tests
                 Assert.Equal(DialogResult.OK, login.DialogResult);
             }
 
+            // F8 locks modally: the lock is answered from inside its own dialog loop.
+            Form lockForm = null;
+            bool modal = false, stayed = false;
+            List<string> wrong = new List<string>();
             using (MainForm main = new MainForm())
             {
-                typeof(MainForm).GetMethod("MainForm_KeyDown", All).Invoke(main, new object[] { main, new KeyEventArgs(Keys.F8) });
+                // the box may be answered by either timer
+                wrong.AddRange(Answering(() => typeof(MainForm).GetMethod("MainForm_KeyDown", All).Invoke(main, new object[] { main, new KeyEventArgs(Keys.F8) }), f =>
+                {
+                    if (!(f is Frm_屏幕锁定)) return;
+                    lockForm = f;
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        modal = f.Modal;
+                        Field<TextBox>(f, "txt_Old").Text = "";
+                        wrong.AddRange(Answering(() => Click(f, "btn_解除锁定_Click")));
+                        f.Close();
+                        stayed = f.Visible;
+                        Field<TextBox>(f, "txt_Old").Text = "abc";
+                        Click(f, "btn_解除锁定_Click");
+                    }));
+                }));
             }
-            Form lockForm = new List<Form>(OpenForms()).Find(f => f is Frm_屏幕锁定);
             Assert.NotNull(lockForm);
-            Field<TextBox>(lockForm, "txt_Old").Text = "";
-            Assert.Contains("对不起，解锁密码输入错误!", Answering(() => Click(lockForm, "btn_解除锁定_Click")));
-            lockForm.Close();
-            Assert.True(lockForm.Visible);
-            Field<TextBox>(lockForm, "txt_Old").Text = "abc";
-            Click(lockForm, "btn_解除锁定_Click");
+            Assert.True(modal);
+            Assert.Contains("对不起，解锁密码输入错误!", wrong);
+            Assert.True(stayed);
             Assert.False(lockForm.Visible);
         }
 
