@@ -11,9 +11,13 @@ namespace Query
     {
         private void refreshData_积压商品()
         {
-            // Non-numeric text in either box throws FormatException before any query runs.
-            decimal dec_库存数 = Convert.ToDecimal(txt_库存数.Text);
-            int int_天数 = Convert.ToInt32(txt_天数积压.Text);
+            // Text that is not a number is set back to the boxes' first values (0 and 30 days).
+            decimal dec_库存数;
+            int int_天数;
+            if (!decimal.TryParse(txt_库存数.Text, out dec_库存数))
+                txt_库存数.Text = (dec_库存数 = 0).ToString();
+            if (!int.TryParse(txt_天数积压.Text, out int_天数))
+                txt_天数积压.Text = (int_天数 = 30).ToString();
             // The cutoff is today minus the day count, written as yyyy-MM-dd. For example, 30 days
             // with a threshold of 5 lists goods with no outbound movement for over 30 days and
             // more than 5 in stock.
@@ -83,6 +87,46 @@ namespace Query
             }
             btn_工具.Enabled = txt_合计分组.Text != null;
         }
+
+        #region 条件改变时重新查询
+
+        private void radio_查询_CheckedChanged(object sender, EventArgs e)
+        {
+            // Both radios raise this as one is checked and the other unchecked: query once.
+            if (_IsInitOk && ((RadioButton)sender).Checked)
+                RefreshData();
+        }
+
+        private void tabS_Libs_SelectedTabChanged(object sender, DevComponents.DotNetBar.TabStripTabChangedEventArgs e)
+        {
+            if (_IsInitOk)
+                RefreshData();
+        }
+
+        private void tree_Goods_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (_IsInitOk)
+                RefreshData();
+        }
+
+        private void cb_商品停用_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (_IsInitOk)
+                RefreshData();
+        }
+
+        private void Query_MagicQuery查询事件()
+        {
+            RefreshData();
+        }
+
+        private void cb_仓库_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (_IsInitOk)
+                refreshData_积压商品();
+        }
+
+        #endregion
 
         private void cb_分组_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -44,6 +44,8 @@ namespace Query
             this.btn_工具 = new Frame.MyControls.dgvToolButton(this.components);
             this.txt_合计分组 = new Frame.TextBoxLine(this.components);
             this.dgv_分组统计 = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.panel_条件 = new System.Windows.Forms.Panel();
+            this.panel_表格 = new System.Windows.Forms.Panel();
             this.tabControl1.SuspendLayout();
             this.tabControlPanel1.SuspendLayout();
             this.tabControlPanel2.SuspendLayout();
@@ -141,6 +143,7 @@ namespace Query
             // tabS_Libs
             // 
             this.tabS_Libs.Name = "tabS_Libs";
+            this.tabS_Libs.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.tabS_Libs_SelectedTabChanged);
             // 
             // tabControl1
             // 
@@ -202,15 +205,19 @@ namespace Query
             // 
             this.radio_明细查询.Name = "radio_明细查询";
             this.radio_明细查询.Text = "明细查询";
+            this.radio_明细查询.CheckedChanged += new System.EventHandler(this.radio_查询_CheckedChanged);
             // 
             // radio_汇总查询
             // 
             this.radio_汇总查询.Name = "radio_汇总查询";
             this.radio_汇总查询.Text = "汇总查询";
+            this.radio_汇总查询.Checked = true;
+            this.radio_汇总查询.CheckedChanged += new System.EventHandler(this.radio_查询_CheckedChanged);
             // 
             // cb_仓库
             // 
             this.cb_仓库.Name = "cb_仓库";
+            this.cb_仓库.SelectedIndexChanged += new System.EventHandler(this.cb_仓库_SelectedIndexChanged);
             // 
             // cb_商品停用
             // 
@@ -219,6 +226,7 @@ namespace Query
             "未停用",
             "已停用"});
             this.cb_商品停用.Name = "cb_商品停用";
+            this.cb_商品停用.SelectedIndexChanged += new System.EventHandler(this.cb_商品停用_SelectedIndexChanged);
             // 
             // cb_数量显示类型
             // 
@@ -262,14 +270,17 @@ namespace Query
             // tree_Goods
             // 
             this.tree_Goods.Name = "tree_Goods";
+            this.tree_Goods.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tree_Goods_AfterSelect);
             // 
             // Query_明细
             // 
             this.Query_明细.Name = "Query_明细";
+            this.Query_明细.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_MagicQuery查询事件);
             // 
             // Query_汇总
             // 
             this.Query_汇总.Name = "Query_汇总";
+            this.Query_汇总.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(this.Query_MagicQuery查询事件);
             // 
             // dgv_明细
             // 
@@ -384,50 +395,57 @@ namespace Query
             // 
             // 布局
             // 
+            // the filters in a bar at the top, the two grids (one shown at a time) below them
+            this.tabControlPanel1.Controls.Add(this.panel_表格);
+            this.panel_表格.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_表格.Name = "panel_表格";
+            this.tabControlPanel1.Controls.Add(this.panel_条件);
+            this.panel_条件.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_条件.Name = "panel_条件";
+            this.panel_条件.Size = new System.Drawing.Size(820, 126);
             this.tabControlPanel1.Controls.Add(this.tree_Goods);
             this.tree_Goods.Dock = System.Windows.Forms.DockStyle.Left;
             this.tree_Goods.Size = new System.Drawing.Size(180, 400);
-            this.tabControlPanel1.Controls.Add(this.radio_明细查询);
-            this.radio_明细查询.Location = new System.Drawing.Point(186, 3);
+            this.panel_条件.Controls.Add(this.radio_明细查询);
+            this.radio_明细查询.Location = new System.Drawing.Point(6, 3);
             this.radio_明细查询.Size = new System.Drawing.Size(100, 24);
-            this.tabControlPanel1.Controls.Add(this.radio_汇总查询);
-            this.radio_汇总查询.Location = new System.Drawing.Point(292, 3);
+            this.panel_条件.Controls.Add(this.radio_汇总查询);
+            this.radio_汇总查询.Location = new System.Drawing.Point(112, 3);
             this.radio_汇总查询.Size = new System.Drawing.Size(100, 24);
             this.cb_仓库.Location = new System.Drawing.Point(407, 3);
             this.cb_仓库.Size = new System.Drawing.Size(110, 24);
-            this.tabControlPanel1.Controls.Add(this.cb_商品停用);
-            this.cb_商品停用.Location = new System.Drawing.Point(514, 3);
+            this.panel_条件.Controls.Add(this.cb_商品停用);
+            this.cb_商品停用.Location = new System.Drawing.Point(218, 3);
             this.cb_商品停用.Size = new System.Drawing.Size(110, 24);
-            this.tabControlPanel1.Controls.Add(this.cb_数量显示类型);
-            this.cb_数量显示类型.Location = new System.Drawing.Point(630, 3);
+            this.panel_条件.Controls.Add(this.cb_数量显示类型);
+            this.cb_数量显示类型.Location = new System.Drawing.Point(334, 3);
             this.cb_数量显示类型.Size = new System.Drawing.Size(110, 24);
-            this.tabControlPanel1.Controls.Add(this.label_库存数量);
-            this.label_库存数量.Location = new System.Drawing.Point(746, 3);
+            this.panel_条件.Controls.Add(this.label_库存数量);
+            this.label_库存数量.Location = new System.Drawing.Point(6, 33);
             this.label_库存数量.Size = new System.Drawing.Size(70, 24);
-            this.tabControlPanel1.Controls.Add(this.cb_库存数量过滤);
-            this.cb_库存数量过滤.Location = new System.Drawing.Point(822, 3);
-            this.cb_库存数量过滤.Size = new System.Drawing.Size(110, 24);
-            this.tabControlPanel1.Controls.Add(this.txt_数量);
-            this.txt_数量.Location = new System.Drawing.Point(186, 33);
+            this.panel_条件.Controls.Add(this.cb_库存数量过滤);
+            this.cb_库存数量过滤.Location = new System.Drawing.Point(82, 33);
+            this.cb_库存数量过滤.Size = new System.Drawing.Size(60, 24);
+            this.panel_条件.Controls.Add(this.txt_数量);
+            this.txt_数量.Location = new System.Drawing.Point(148, 33);
             this.txt_数量.Size = new System.Drawing.Size(110, 24);
-            this.tabControlPanel1.Controls.Add(this.btn_序列号);
-            this.btn_序列号.Location = new System.Drawing.Point(302, 33);
+            this.panel_条件.Controls.Add(this.btn_序列号);
+            this.btn_序列号.Location = new System.Drawing.Point(264, 33);
             this.btn_序列号.Size = new System.Drawing.Size(80, 24);
-            this.tabControlPanel1.Controls.Add(this.btn_显示图片);
-            this.btn_显示图片.Location = new System.Drawing.Point(388, 33);
+            this.panel_条件.Controls.Add(this.btn_显示图片);
+            this.btn_显示图片.Location = new System.Drawing.Point(350, 33);
             this.btn_显示图片.Size = new System.Drawing.Size(80, 24);
-            this.tabControlPanel1.Controls.Add(this.Query_明细);
-            this.Query_明细.Location = new System.Drawing.Point(186, 63);
+            this.panel_条件.Controls.Add(this.Query_明细);
+            this.Query_明细.Location = new System.Drawing.Point(0, 63);
             this.Query_明细.Size = new System.Drawing.Size(820, 60);
-            this.tabControlPanel1.Controls.Add(this.Query_汇总);
-            this.Query_汇总.Location = new System.Drawing.Point(186, 126);
+            this.Query_明细.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel_条件.Controls.Add(this.Query_汇总);
+            this.Query_汇总.Location = new System.Drawing.Point(0, 63);
             this.Query_汇总.Size = new System.Drawing.Size(820, 60);
-            this.tabControlPanel1.Controls.Add(this.dgv_明细);
-            this.dgv_明细.Location = new System.Drawing.Point(186, 189);
-            this.dgv_明细.Size = new System.Drawing.Size(820, 240);
-            this.tabControlPanel1.Controls.Add(this.dgv_汇总);
-            this.dgv_汇总.Location = new System.Drawing.Point(186, 432);
-            this.dgv_汇总.Size = new System.Drawing.Size(820, 240);
+            this.Query_汇总.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.panel_表格.Controls.Add(this.dgv_明细);
+            this.dgv_明细.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_表格.Controls.Add(this.dgv_汇总);
             this.tabControlPanel3.Controls.Add(this.cb_分组);
             this.cb_分组.Location = new System.Drawing.Point(3, 3);
             this.cb_分组.Size = new System.Drawing.Size(110, 24);
@@ -504,5 +522,7 @@ namespace Query
         private DevComponents.DotNetBar.Controls.ComboBoxEx cb_分组;
         private Frame.MyControls.dgvToolButton btn_工具;
         private Frame.TextBoxLine txt_合计分组;
-        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_分组统计;    }
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgv_分组统计;
+        private System.Windows.Forms.Panel panel_条件;
+        private System.Windows.Forms.Panel panel_表格;    }
 }

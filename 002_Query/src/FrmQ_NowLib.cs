@@ -25,6 +25,8 @@ namespace Query
         private bool _IsHave_进价利润查看权;
         private bool _ISHave_全仓库查询权;
         private FrmD_商品图片 _FrmD_商品图片;
+        // The filters re-query once Load has filled them.
+        private bool _IsInitOk;
         #region 界面加载
 
         public FrmQ_NowLib()
@@ -109,6 +111,7 @@ namespace Query
             this.Query_明细.refresh_Dgv所有列();
 
             this.btn_序列号.Visible = true;
+            _IsInitOk = true;
         }
 
         /// <summary>
@@ -203,9 +206,15 @@ namespace Query
             arry[0] = sTemp;
             arry[1] = " And sum(数量) ";
             arry[2] = cb_库存数量过滤.SelectedItem.ToString();
-            // Non-numeric text makes Convert.ToDecimal throw. With ">=" selected and "10" entered,
-            // this adds " And StockCount >=10".
-            arry[3] = Convert.ToDecimal(txt_数量.Text.Trim());
+            // With ">=" selected and "10" entered, this adds " And sum(数量) >=10". Text that is
+            // not a number is cleared and adds nothing, as the query bars do with their values.
+            decimal dec_数量;
+            if (!decimal.TryParse(txt_数量.Text.Trim(), out dec_数量))
+            {
+                txt_数量.Text = "";
+                return sTemp;
+            }
+            arry[3] = dec_数量;
             sTemp = string.Concat(arry);
 
             return sTemp;
@@ -223,6 +232,12 @@ namespace Query
             // The all-warehouses tab has a null Tag; any other tab limits the rows to its warehouse.
             if (this.tabS_Libs.SelectedTab != null && this.tabS_Libs.SelectedTab.Tag != null)
                 cond += " and NowLib.仓库ID=" + ((Parameters.o_Lib)this.tabS_Libs.SelectedTab.Tag).仓库ID.ToString();
+            // A category of the goods tree takes its goods and those of its sub-categories; the
+            // root takes all. 商品停用 picks the goods in use or those stopped.
+            if (this.tree_Goods.SelectedNode != null && this.tree_Goods.SelectedNode.Tag is o_GoodsType)
+                cond += " and NowLib.商品ID in (select 商品ID from 商品 where 分类编号 like '" + (((o_GoodsType)this.tree_Goods.SelectedNode.Tag).分类编号 ?? "").Replace("'", "''") + "%')";
+            if (this.cb_商品停用.SelectedIndex > 0)
+                cond += " and NowLib.商品ID in (select 商品ID from 商品 where 已停用=" + (this.cb_商品停用.SelectedIndex == 1 ? "0" : "1") + ")";
 
             bool is_明细 = this.radio_明细查询.Checked;
             string cond2 = is_明细 ? "1=1" + this.Query_明细.getWhere() : "";
@@ -231,8 +246,8 @@ namespace Query
 
             DataGridView dgv = is_明细 ? (DataGridView)this.dgv_明细 : this.dgv_汇总;
             dgv.DataSource = ds == null ? null : ds.Tables[0];
-            this.dgv_明细.Visible = is_明细;
-            this.dgv_汇总.Visible = !is_明细;
+            this.dgv_明细.Visible = this.Query_明细.Visible = is_明细;
+            this.dgv_汇总.Visible = this.Query_汇总.Visible = !is_明细;
         }
 
         #endregion
