@@ -39,6 +39,9 @@ namespace Query
             this.cb_显示金额及数量.SelectedIndex = 0;
             this.cb_图形状.SelectedIndex = 0;
             this.cb_金额显示.SelectedIndex = 0;
+            // 按月 over the last year up to now.
+            this.dtp_日期1._BeginDate = DateTime.Today.AddYears(-1);
+            this.dtp_日期1._EndDate = DateTime.Now;
             this.InitWindowShow();
             _IsInitOk = true;
         }

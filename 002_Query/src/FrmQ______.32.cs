@@ -32,6 +32,12 @@ namespace Query
 
         private void FrmQ_销售曲线图_Load(object sender, EventArgs e)
         {
+            // 按日, 线形图, 元; the last month's days up to now.
+            cb_统计类型.SelectedIndex = 0;
+            cb_图形状.SelectedIndex = 0;
+            cb_金额显示.SelectedIndex = 0;
+            dtp_日期1._BeginDate = DateTime.Today.AddMonths(-1);
+            dtp_日期1._EndDate = DateTime.Now;
             InitWindowShow();   //整体窗体初始化
             _IsHave_进价利润查看权 = Parameters.biz_Right.os_NowOperatorRights.HaveRight("查看商品资料", "查看进价、零售价和积分价");   //判断是否拥有查看商品进价和零售价的权限
             if (!_IsHave_进价利润查看权)    //无权查看时
@@ -40,6 +46,7 @@ namespace Query
                 // uncheck raises CheckedChanged, which runs ShowReport.
                 chk_利润.Checked = chk_成本金额.Checked = chk_利润.Visible = chk_成本金额.Visible = false;
             }
+            _IsInitOk = true;
         }
 
         #endregion
@@ -55,6 +62,8 @@ namespace Query
                 MessageBox.Show("请至少选择一项统计内容");
                 return;
             }
+            // The chart's series and values are set by gReport_Initialize; the viewer only redraws them.
+            gReport_Initialize();
             grid_view.Refresh();
         }
 

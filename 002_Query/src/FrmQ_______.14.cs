@@ -811,18 +811,22 @@ namespace Query
             // cbi_已审核明细
             // 
             this.cbi_已审核明细.Text = "已审核";
+            this.cbi_已审核明细.Value = "2";
             // 
             // cbi_已完成明细
             // 
             this.cbi_已完成明细.Text = "已完成";
+            this.cbi_已完成明细.Value = "3";
             // 
             // cbi_草稿明细
             // 
             this.cbi_草稿明细.Text = "草稿";
+            this.cbi_草稿明细.Value = "0";
             // 
             // cbi_全部明细
             // 
             this.cbi_全部明细.Text = "全部";
+            this.cbi_全部明细.Value = "1";
             // 
             // label7
             // 
@@ -996,18 +1000,22 @@ namespace Query
             // cbi_已审核
             // 
             this.cbi_已审核.Text = "已审核";
+            this.cbi_已审核.Value = "2";
             // 
             // cbi_已完成
             // 
             this.cbi_已完成.Text = "已完成";
+            this.cbi_已完成.Value = "3";
             // 
             // cbi_草稿
             // 
             this.cbi_草稿.Text = "草稿";
+            this.cbi_草稿.Value = "0";
             // 
             // cbi_全部
             // 
             this.cbi_全部.Text = "全部";
+            this.cbi_全部.Value = "1";
             // 
             // label10
             // 

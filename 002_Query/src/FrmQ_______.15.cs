@@ -189,8 +189,9 @@ namespace Query
             }
             try
             {
-                Parameters.db_Soldalix_Out_Order prmSoldalix = new db_Soldalix_Out_Order();
-                System.Data.DataSet prmDataSet = prmSoldalix.SelectByCond("订单票ID=" + DataType.strToInt(dgv_票.CurrentRow.Cells["ID"].Value));
+                // The order's lines with their goods' names, as the all-lines tab reads them.
+                Parameters.db_Piao_Out_Order prmSoldalix = new db_Piao_Out_Order();
+                System.Data.DataSet prmDataSet = prmSoldalix.selectPiaoSoldalixByCond(" and D_Soldalix_out.订单票ID=" + DataType.strToInt(dgv_票.CurrentRow.Cells["ID"].Value));
                 if ( prmDataSet != null )
                 {
                     dgv_明细.DataSource = prmDataSet.Tables[0];

@@ -184,6 +184,29 @@ CREATE VIEW v_往来记录_预收销售 AS
 -- without time counts as its midnight.
 CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
   付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 <> '草稿';
+-- J47 销售订单查询 (db_Piao_Out_Order): the orders and their lines with the customer, under the names the screen's
+-- conditions use: time1/dtwait the entry day, state 0 草稿 / 2 已审核 / 3 已完成 (the state box's values; 1 is 全部),
+-- customerID, zfPY the customer's and ItemPY the goods' 拼音码, libID the order's warehouse; 已销售 is what approved
+-- sales slips of the order took.
+CREATE VIEW View_Piao_销售订单管理 AS SELECT p.订单票ID, p.订单票ID AS ID, p.录入日期, p.交货日期, p.票号, c.顾客名称, p.顾客ID, c.所属区域 AS 顾客所属区域,
+  t.名称 AS 顾客分类, c.顾客地址, c.联系电话, c.联系方式2 AS 联系电话2, p.品种数, p.订单金额, p.订单金额 AS 金额,
+  (SELECT sum(数量) FROM Soldalix_Out_Order s WHERE s.订单票ID = p.订单票ID) AS 数量, p.经办人 AS 业务员, p.操作员, p.单据号, p.备注,
+  substr(p.录入日期, 1, 10) AS time1, CASE p.状态 WHEN '草稿' THEN 0 WHEN '已审核' THEN 2 WHEN '已完成' THEN 3 END AS state,
+  p.顾客ID AS customerID, c.拼音码 AS zfPY, p.强制仓库ID AS libID
+  FROM Piao_Out_Order p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN CustomerTree t ON t.分类编号 = c.分类编号;
+CREATE VIEW View_Soldalix_Out_Order AS SELECT v.*, v.数量 - v.已销售 AS 未出库 FROM (SELECT s.订单帐ID, s.订单票ID, s.商品ID, p.录入日期, p.交货日期, p.票号,
+  g.品名, g.规格, g.单位, s.数量, ifnull((SELECT sum(a.数量) FROM Soldalix_Out a INNER JOIN 销售票 b ON b.销售票ID = a.销售票ID
+    WHERE b.订单票ID = p.订单票ID AND a.商品ID = s.商品ID AND b.票状态 = '票状态已审核'), 0) AS 已销售, s.售价,
+  p.顾客名称, p.顾客所属区域, p.联系电话, p.联系电话2, p.顾客分类, p.顾客地址, g.品牌, p.业务员, p.操作员, Lib.仓库名称, s.帐备注, g.条码,
+  g.商家编码, p.备注, g.商品备注, p.state, p.time1 AS dtwait, p.customerID, g.拼音码 AS ItemPY, p.libID
+  FROM Soldalix_Out_Order s INNER JOIN View_Piao_销售订单管理 p ON p.订单票ID = s.订单票ID INNER JOIN zyh_商品资料 g ON g.商品ID = s.商品ID
+    LEFT JOIN Lib ON Lib.仓库ID = p.libID) v;
+-- J47 销售曲线图: the lines of approved sales slips (a return's lines are negative) with the slip's day and the goods'
+-- category code (empty when it has none); gifts (赠品标志) count as 赠送金额. No whole-bill discount or payment adjustment per line.
+CREATE VIEW v_销售明细 AS SELECT p.日期 AS 销售日期, a.销售金额, 0 AS 整单折让金额, 0 AS 付款调整金额,
+  CASE WHEN a.赠品标志 = 1 THEN a.销售金额 ELSE 0 END AS 赠送金额, 0 AS 商品类型, a.数量 AS 单据数量, a.利润 AS 销售毛利金额, a.成本金额 AS 销售成本,
+  ifnull(g.分类编号, '') AS 商品类别系统编码
+  FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID WHERE p.票状态 = '票状态已审核';
 -- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).

@@ -52,11 +52,10 @@ where 1=1 " + str_经办人 + " order by 订单票ID";
 		/// <param name="cond">条件</param>
 		public DataSet selectPiaoSoldalixByCond(string cond)
 		{
-			string sql = " SELECT dbo.Piao_Info.票号, dbo.Piao_Info.入库时间, dbo.Piao_Info.供应商ID, dbo.Piao_Info.仓库ID, dbo.Piao_Info.单位成本, dbo.Piao_ZhuangTai.状态 "
-						 + " FROM  dbo.Piao_Info INNER JOIN dbo.Piao_ZhuangTai ON dbo.Piao_Info.票号 = dbo.Piao_ZhuangTai.票号 "
-						 + " WHERE  1=1 ";
+			// The lines of this program's sales orders (View_Soldalix_Out_Order); cond is " and ..." on D_Soldalix_out.
+			string sql = " SELECT * FROM View_Soldalix_Out_Order D_Soldalix_out WHERE 1=1 ";
 
-			sql = sql.Replace("张3", cond);
+			sql = sql + cond;
 
 			return dbFunction.GetDataSet(sql);
 		}

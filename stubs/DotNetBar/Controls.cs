@@ -47,6 +47,13 @@ namespace DevComponents.DotNetBar.Controls
         public string WatermarkText { get; set; } = "";
         public bool FocusHighlightEnabled { get; set; }
 
+        /// <summary>Without a data source, the selected ComboItem's Value.</summary>
+        public new object SelectedValue
+        {
+            get { return DataSource == null && SelectedItem is DevComponents.Editors.ComboItem ? ((DevComponents.Editors.ComboItem)SelectedItem).Value : base.SelectedValue; }
+            set { base.SelectedValue = value; }
+        }
+
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             e.DrawBackground();
