@@ -127,7 +127,8 @@ namespace Query
                     str_条件 = str_条件 + "and 库id = " + global_Set.LimitLibID.ToString();
                 }
             }
-            str_条件 = str_条件 + " " + ("and " + Query_销售单.getWhere());
+            // getWhere starts with its own " And".
+            str_条件 = str_条件 + " " + Query_销售单.getWhere();
             if((this.cb_票状态.SelectedItem != null) && (this.cb_票状态.SelectedItem.ToString() != "全部"))
             {
                 // The selected status text goes into the SQL unquoted, so every item other than
@@ -187,7 +188,7 @@ namespace Query
                     enumerable += "and 赠数量 =0";
                 }
             }
-            enumerable = enumerable + " " + ("and " + Query_销售明细.getWhere());
+            enumerable = enumerable + " " + Query_销售明细.getWhere();
             if(cb_票明细状态.SelectedItem != null && cb_票明细状态.SelectedItem.ToString() != "全部")
             {
                 enumerable = enumerable + "and 红冲 = " + cb_票明细状态.SelectedItem.ToString() + " ";

@@ -236,6 +236,9 @@ namespace Frame
             sql = Regex.Replace(sql.ToString(), @"\bwith\s*\(\s*nolock\s*\)", "", RegexOptions.IgnoreCase);
 
             sql = Regex.Replace(sql.ToString(), @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
+            // Access's one-argument IsNull(x) is the test "x is null".
+            sql = SqlLite_替换函数(sql.ToString(), "ifnull", a => a.Length == 1 ? "(" + a[0] + " is null)" : null);
+            sql = SqlLite_日期文字转换(sql);
             sql = Regex.Replace(sql.ToString(), @"\bgetdate\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql.ToString(), @"\blen\s*\(", "length(", RegexOptions.IgnoreCase);
 
@@ -260,6 +263,8 @@ namespace Frame
                 sql = s.Substring(0, m_别名.Index) + s.Substring(m_别名.Groups[2].Index, int_结束 + 1 - m_别名.Groups[2].Index)
                     + " as " + m_别名.Groups[1].Value + s.Substring(int_结束 + 1);
             }
+
+            sql = SqlLite_选择列别名(sql);
 
             sql = SqlLite_日期函数转换(sql);
 
@@ -414,6 +419,69 @@ namespace Frame
         }
 
 
+
+        /// <summary>
+        /// 日期文字：Access 的 #月/日/年# 和 select 里按本机区域写的 '月/日/年 时:分:秒'（DateTime.ToString()）
+        /// 换成 SQLite 存放日期的 'yyyy-MM-dd'（带时间时 'yyyy-MM-dd HH:mm:ss'）。
+        /// </summary>
+        private static string SqlLite_日期文字转换(object s)
+        {
+            const string 日期 = @"(\d{1,4}/\d{1,2}/\d{1,4}(\s+\d{1,2}:\d{2}(:\d{2})?(\s?[AaPp][Mm])?)?)";
+            string sql = Regex.Replace(s.ToString(), "#" + 日期 + "#", m => 日期文字(m, System.Globalization.CultureInfo.InvariantCulture));
+            if (!Regex.IsMatch(sql, @"^\s*select\b", RegexOptions.IgnoreCase))
+                return sql;
+            return Regex.Replace(sql, "'" + 日期 + "'", m => 日期文字(m, System.Globalization.CultureInfo.CurrentCulture));
+        }
+
+        private static string 日期文字(Match m, IFormatProvider culture)
+        {
+            DateTime dt;
+            if (!DateTime.TryParse(m.Groups[1].Value, culture, System.Globalization.DateTimeStyles.None, out dt))
+                return m.Value;
+            return "'" + dt.ToString(m.Groups[2].Success ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd") + "'";
+        }
+
+        /// <summary>
+        /// T-SQL 的选择列 "别名=表达式"（如 选中=0, [单位名称]=单位）换成 SQLite 的 "表达式 as 别名"。
+        /// 只看 select 与它的 from 之间最外层逗号分开的各列。
+        /// </summary>
+        private static string SqlLite_选择列别名(object s)
+        {
+            string sql = s.ToString();
+            Regex reg_select = new Regex(@"\bselect\b", RegexOptions.IgnoreCase);
+            Regex reg_列 = new Regex(@"^(\s*)(\[[^\]]+\]|[\w\u4e00-\u9fff]+)\s*=(?!=)\s*(.+?)\s*$", RegexOptions.Singleline);
+            for (Match m = reg_select.Match(sql); m.Success; m = reg_select.Match(sql, m.Index + m.Length))
+            {
+                // the select list ends at the first "from" outside parentheses and quotes
+                int depth = 0, begin = m.Index + m.Length, end = -1;
+                bool inQuote = false;
+                List<int> commas = new List<int>();
+                for (int i = begin; i < sql.Length && end < 0; i++)
+                {
+                    char c = sql[i];
+                    if (c == '\'') inQuote = !inQuote;
+                    else if (inQuote) continue;
+                    else if (c == '(') depth++;
+                    else if (c == ')') { if (depth-- == 0) break; }
+                    else if (depth == 0 && c == ',') commas.Add(i);
+                    else if (depth == 0 && Regex.IsMatch(sql.Substring(i), @"^from\b", RegexOptions.IgnoreCase) && (i == 0 || !char.IsLetterOrDigit(sql[i - 1]))) end = i;
+                }
+                if (end < 0)
+                    continue;
+                commas.Add(end);
+                string list = "";
+                int from = begin;
+                foreach (int to in commas)
+                {
+                    string item = sql.Substring(from, to - from);
+                    Match a = reg_列.Match(item);
+                    list += (a.Success ? a.Groups[1].Value + a.Groups[3].Value + " as " + a.Groups[2].Value + " " : item) + (to < end ? "," : "");
+                    from = to + 1;
+                }
+                sql = sql.Substring(0, begin) + list + sql.Substring(end);
+            }
+            return sql;
+        }
 
         /// <summary>
         /// sqllite 需要使用这个函数，来转换top

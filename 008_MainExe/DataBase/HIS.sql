@@ -207,6 +207,19 @@ CREATE VIEW v_销售明细 AS SELECT p.日期 AS 销售日期, a.销售金额, 0
   CASE WHEN a.赠品标志 = 1 THEN a.销售金额 ELSE 0 END AS 赠送金额, 0 AS 商品类型, a.数量 AS 单据数量, a.利润 AS 销售毛利金额, a.成本金额 AS 销售成本,
   ifnull(g.分类编号, '') AS 商品类别系统编码
   FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID WHERE p.票状态 = '票状态已审核';
+-- J47 网店销售查询 (db_Piao_Out.SelectPiao_销售单管理/selectPiaoSoldalixByCond): this program keeps no separate online-shop
+-- channel, so the screen lists the approved sales slips and their lines under its names: 销售日 the slip's day with its time,
+-- 拼音码 the customer's (slips) or the goods' (lines), 库id the warehouse, 红冲 0 (no sales slip is reversed), 赠数量 a gift's quantity.
+CREATE VIEW v_网店销售 AS SELECT p.销售票ID AS ID, p.票号, CASE WHEN length(p.日期) = 10 THEN p.日期 || ' 00:00:00' ELSE p.日期 END AS 销售日,
+  c.顾客名称, c.拼音码, p.仓库ID AS 库id, 0 AS 红冲, p.销售方式, p.品种数, ifnull((SELECT sum(a.数量) FROM Soldalix_Out a WHERE a.销售票ID = p.销售票ID), 0) AS 数量,
+  ifnull((SELECT sum(a.数量) FROM Soldalix_Out a WHERE a.销售票ID = p.销售票ID), 0) AS 实发数量, p.销售金额 AS 金额, 0 AS 附加额, p.优惠额 AS 折扣金额,
+  p.收款额, p.欠款额, p.利润 AS 毛利额, p.成本金额 AS 进价金额, p.成本金额, p.业务员, p.操作员, p.备注
+  FROM 销售票 p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID WHERE p.票状态 = '票状态已审核';
+CREATE VIEW v_网店销售明细 AS SELECT a.销售帐ID, a.销售票ID AS ID, p.票号, p.日期, CASE WHEN length(p.日期) = 10 THEN p.日期 || ' 00:00:00' ELSE p.日期 END AS 销售日,
+  c.顾客名称, g.品名, g.规格, g.单位, g.拼音码, a.数量, a.卖价 AS 单价, a.销售金额 AS 金额, CASE WHEN a.赠品标志 = 1 THEN a.数量 ELSE 0 END AS 赠数量,
+  g.副单位, a.副数量, a.有效期 AS 效期, a.进价, a.进价 AS 成本价, a.成本金额 AS 成本, a.利润, a.利润 AS 毛利, a.序列号, Lib.仓库名称, a.仓库ID AS 库id, 0 AS 红冲
+  FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID
+    LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID WHERE p.票状态 = '票状态已审核';
 -- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).

@@ -58,7 +58,8 @@ namespace Parameters
 
         public DataSet SelectPiao_销售单管理(string cond)
         {
-            string str_sql = "select * from 销售票 where ";
+            // FrmQ_网店销售查询: the sales slips under the screen's column names (v_网店销售)
+            string str_sql = "select * from v_网店销售 where ";
             str_sql += cond;
             return dbFunction.GetDataSet (str_sql);
 
@@ -66,7 +67,8 @@ namespace Parameters
 
         public DataSet selectPiaoSoldalixByCond(string cond)
         {
-            string str_sql = "select *,Case WHEN (日期 is null or isNull(日期)=true) THEN #01/01/1970# ELSE 日期 END as 日期 from 销售票 where {cond}";
+            // FrmQ_网店销售查询: the sales lines under the screen's column names (v_网店销售明细)
+            string str_sql = "select *,Case WHEN (日期 is null or isNull(日期)=true) THEN #01/01/1970# ELSE 日期 END as 日期 from v_网店销售明细 where {cond}";
             str_sql = str_sql.Replace("{cond}", cond);
             return dbFunction.GetDataSet (str_sql);
         }
