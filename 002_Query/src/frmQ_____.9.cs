@@ -106,7 +106,8 @@ namespace Query
             // Clearing the grid first means an empty or failed query leaves an empty list, not the
             // rows of the previous type or date.
             dgv_Main.DataSource = null;
-            string sql = @"select 选中=0,票ID,[单位名称]=单位,[票号]=单据号,[品种数]=品种明细数 from Piao_In where 类型='" + cb_报表类型.Text + "' ";
+            // This program's in-slips under the names this list reads (v_打印报表_入库).
+            string sql = @"select 选中=0,票ID,[单位名称]=单位,[票号]=单据号,[品种数]=品种明细数 from v_打印报表_入库 where 类型='" + cb_报表类型.Text + "' ";
             // datediff(dd, 日期, X) = 0 matches every row on the same calendar day as X, whatever
             // the time: 日期 at 09:30 and X at 17:45 on the same day give 0.
             if (rb_今天.Checked)
@@ -115,11 +116,13 @@ namespace Query
                 sql += @" and datediff(dd,日期,'" + DateTime.Now.AddDays(-1).ToString() + "')=0";
             else if (rb_指定日期.Checked)
                 sql += @" and datediff(dd,日期,'" + dtp_日期.Value.ToString() + "')=0";
-            // The placeholder is added and then replaced, so the extra 采购入库 filter always lands
-            // after the date clause.
+            // The placeholder is added and then replaced, so the extra filter always lands after
+            // the date clause: saved slips only (Biz_Common.get_采购入库过滤条件 is another program's
+            // filter, on its goods table).
             sql += " {过滤条件}";
-            sql = sql.Replace("{过滤条件}", Biz_Common.get_采购入库过滤条件());
-            DataSet ds = new Parameters.db_Piao_In().Select_重复打印(sql);
+            sql = sql.Replace("{过滤条件}", " and 票状态 <> '草稿'");
+            // The statement is whole: it is run as it is.
+            DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet(sql);
             if (ds == null)
                 return;
             if (ds.Tables.Count <= 0)
@@ -130,11 +133,11 @@ namespace Query
         private void refresh_出库()
         {
             dgv_Main.DataSource = null;
-            string sql = @"select 选中=0,票ID,[单位名称]=单位,[票号]=单据号,[品种数]=品种明细数 from Piao_Out where 类型='" + cb_报表类型.Text + "'";
+            string sql = @"select 选中=0,票ID,[单位名称]=单位,[票号]=单据号,[品种数]=品种明细数 from v_打印报表_出库 where 类型='" + cb_报表类型.Text + "'";
             // 日销售报表 drops the 类型 filter and lists every Piao_Out row of the day. The base keeps
             // "where 1=1" because each date clause starts with " and".
             if (cb_报表类型.Text == Biz_Common.日销售报表)
-                sql = @"select 选中=0,票ID,[单位名称]=单位,[票号]=单据号,[品种数]=品种明细数 from Piao_Out where 1=1 ";
+                sql = @"select 选中=0,票ID,[单位名称]=单位,[票号]=单据号,[品种数]=品种明细数 from v_打印报表_出库 where 1=1 ";
 
             if (rb_今天.Checked)
                 sql += @" and datediff(dd,日期,'" + DateTime.Now.ToString() + "')=0";
@@ -143,7 +146,7 @@ namespace Query
             else if (rb_指定日期.Checked)
                 sql += @" and datediff(dd,日期,'" + dtp_日期.Value.ToString() + "')=0";
             sql += " order by 票ID";
-            DataSet ds = new Parameters.db_Piao_Out().Select_重复打印(sql);
+            DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet(sql);
             if (ds == null)
                 return;
             if (ds.Tables.Count <= 0)
@@ -156,16 +159,16 @@ namespace Query
             dgv_Main.DataSource = null;
             string sql = "";
             if (rb_今天.Checked)
-                sql = @"select 选中=0,付款方式,金额,原单据号,日期,录入时间,单位ID 顾客ID,备注,操作员 from Ying_Rec_SF where datediff(dd,录入时间,'" + DateTime.Now.ToString() + "')=0";
+                sql = @"select 选中=0,付款方式,金额,原单据号,日期,录入时间,单位ID 顾客ID,备注,操作员 from v_打印报表_收付款 where datediff(dd,录入时间,'" + DateTime.Now.ToString() + "')=0";
             else if (rb_昨天.Checked)
-                sql = @"select 选中=0,付款方式,金额,原单据号,日期,录入时间,单位ID 顾客ID,备注,操作员 from Ying_Rec_SF where datediff(dd,录入时间,'" + DateTime.Now.AddDays(-1).ToString() + "')=0";
+                sql = @"select 选中=0,付款方式,金额,原单据号,日期,录入时间,单位ID 顾客ID,备注,操作员 from v_打印报表_收付款 where datediff(dd,录入时间,'" + DateTime.Now.AddDays(-1).ToString() + "')=0";
             else if (rb_指定日期.Checked)
-                sql = @"select 选中=0,付款方式,金额,原单据号,日期,录入时间,单位ID 顾客ID,备注,操作员 from Ying_Rec_SF where datediff(dd,录入时间,'" + dtp_日期.Value.ToString() + "')=0";
+                sql = @"select 选中=0,付款方式,金额,原单据号,日期,录入时间,单位ID 顾客ID,备注,操作员 from v_打印报表_收付款 where datediff(dd,录入时间,'" + dtp_日期.Value.ToString() + "')=0";
 
             // Only records with 金额 above zero and a non-zero 应收付额差 are listed.
             sql += " and 金额>0 and 应收付额差<>0";
 
-            DataSet ds = new Parameters.db_YingSF_rec().Select_重复打印(sql);
+            DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet(sql);
             if (ds == null)
                 return;
             if (ds.Tables.Count <= 0)
@@ -177,7 +180,7 @@ namespace Query
         {
             dgv_Main.DataSource = null;
             // For transfers the 单位名称 column shows the record's 类型.
-            string sql = @"select 选中=0,票ID,[单位名称]=类型,[票号]=单据号,[品种数]=品种明细数 from Piao_To where 1=1 ";
+            string sql = @"select 选中=0,票ID,[单位名称]=类型,[票号]=单据号,[品种数]=品种明细数 from v_打印报表_调库 where 1=1 ";
             if (rb_今天.Checked)
                 sql += @" and datediff(dd,日期,'" + DateTime.Now.ToString() + "')=0";
             else if (rb_昨天.Checked)
@@ -185,7 +188,7 @@ namespace Query
             else if (rb_指定日期.Checked)
                 sql += @" and datediff(dd,日期,'" + dtp_日期.Value.ToString() + "')=0";
             sql += " order by 日期";
-            DataSet ds = new Parameters.db_Piao_To().Select_重复打印(sql);
+            DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet(sql);
             if (ds == null)
                 return;
             if (ds.Tables.Count <= 0)

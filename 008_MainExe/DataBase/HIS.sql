@@ -220,6 +220,17 @@ CREATE VIEW v_网店销售明细 AS SELECT a.销售帐ID, a.销售票ID AS ID, p
   g.副单位, a.副数量, a.有效期 AS 效期, a.进价, a.进价 AS 成本价, a.成本金额 AS 成本, a.利润, a.利润 AS 毛利, a.序列号, Lib.仓库名称, a.仓库ID AS 库id, 0 AS 红冲
   FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID
     LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID WHERE p.票状态 = '票状态已审核';
+-- J50 打印报表 (FrmQ_打印报表): the slips it reprints by day under the names its lists read: in-slips (报损/报溢 as 库存调整),
+-- approved sales slips, transfers (类型 the route) and receipts/payments (录入时间 their day, 应收付额差 their amount).
+CREATE VIEW v_打印报表_入库 AS SELECT p.入库票ID AS 票ID, s.名称 AS 单位, p.票号 AS 单据号, p.品种数 AS 品种明细数,
+  CASE WHEN p.入库方式 IN ('报损', '报溢') THEN '库存调整' ELSE p.入库方式 END AS 类型, p.日期, p.票状态
+  FROM t_Piao_In p LEFT JOIN 供应商资料 s ON s.供应商ID = p.供应商ID;
+CREATE VIEW v_打印报表_出库 AS SELECT p.销售票ID AS 票ID, c.顾客名称 AS 单位, p.票号 AS 单据号, p.品种数 AS 品种明细数, p.销售方式 AS 类型, p.日期
+  FROM 销售票 p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID WHERE p.票状态 = '票状态已审核';
+CREATE VIEW v_打印报表_调库 AS SELECT p.调库票ID AS 票ID, ifnull(a.仓库名称, '') || '→' || ifnull(b.仓库名称, '') AS 类型, p.票号 AS 单据号, p.品种数 AS 品种明细数, p.日期
+  FROM piao_To p LEFT JOIN Lib a ON a.仓库ID = p.从仓库ID LEFT JOIN Lib b ON b.仓库ID = p.到仓库ID;
+CREATE VIEW v_打印报表_收付款 AS SELECT 付款记录ID AS 票ID, 收款或付款, 付款方式, 金额, 单据号 AS 原单据号, 日期, 日期 AS 录入时间, 单位ID, 备注, 操作员,
+  金额 AS 应收付额差 FROM 付款记录 WHERE 已红冲 = 0;
 -- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
