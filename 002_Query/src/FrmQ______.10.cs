@@ -37,7 +37,11 @@ namespace Query
 
         private void FrmQ_费用曲线图_Load(object sender, EventArgs e)
         {
+            // The months of the last year up to now.
+            dtp_曲线图._BeginDate = DateTime.Today.AddYears(-1);
+            dtp_曲线图._EndDate = DateTime.Now;
             InitWindowShow();
+            _IsInitOk = true;
         }
         private void btn_查询_Click(object sender, EventArgs e)
         {
@@ -61,6 +65,8 @@ namespace Query
 
         void ShowReport()
         {
+            // The chart's series and values are set by gReport_Initialize; the viewer only redraws them.
+            gReport_Initialize();
             grid_view.Refresh();
         }
 
@@ -172,11 +178,11 @@ namespace Query
 
         string getCond_曲线图()
         {
-            string cond = "select * from (select b.fymc as 类别, substring(convert(char(8),a.qssj,112),1,6) as 月份, sum(a.sfje) as value" +
-                " from ssf_trans a, ssf_jymx b where a.dzbm = b.dzbm";
-            string str_计算表 = " union all select '计算表存放字段', substring(convert(char(8),a.qssj,112),1,6), sum(convert(dec(20,6),a.jsje))" +
-                " from ssf_trans a, gys_dzsd setup where setup.fee_code = a.dzbm" +
-                " group by substring(convert(char(8),a.qssj,112),1,6)";
+            // This program's ledger by 经营分类 and month (v_费用曲线); 月份 is the number yyyyMM.
+            string cond = "select * from (select a.类别, a.月份, sum(a.金额) as value" +
+                " from v_费用曲线 a where 1=1";
+            // The calculated amounts (计算表) are another program's table; no category of this program stands for them.
+            string str_计算表 = "";
             string str_筛选 = " and dctemp.value > 0";
             // Starting the list with '' keeps the IN clause valid when no category is selected.
             // Quotes inside names are doubled.
@@ -190,14 +196,14 @@ namespace Query
             }
             strColName += ")";
 
-            cond += " and b.fymc in " + strColName;
+            cond += " and a.类别 in " + strColName;
 
             // The calculated amounts are added only when their placeholder category is among the
             // selected names.
             if (iscolumnsName("计算表存放字段", _ColumnNames_曲线图))
-                cond += " group by b.fymc, substring(convert(char(8),a.qssj,112),1,6)" + str_计算表;
+                cond += " group by a.类别, a.月份" + str_计算表;
             else
-                cond += " group by b.fymc, substring(convert(char(8),a.qssj,112),1,6)" + "";
+                cond += " group by a.类别, a.月份" + "";
 
             // The extra value > 0 filter applies only when "pd1.EXC_FLAG" is in the selected
             // names.
@@ -208,7 +214,7 @@ namespace Query
 
             cond += " and dctemp.月份 >= " + dtp_曲线图._BeginDate.ToString("yyyyMM");
             cond += " and dctemp.月份 <= " + dtp_曲线图._EndDate.ToString("yyyyMM");
-            return cond;
+            return cond + " order by dctemp.月份";
         }
 
         private DataTable convertColumnRowForDataTable(DataTable sourseDataTable, string columnNames, string str_日期or月份)

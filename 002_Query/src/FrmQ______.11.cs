@@ -198,6 +198,7 @@ namespace Query
             }
             else
             {
+                setDgv_金额格式(dt);
                 // The grid is unbound first so that the columns from the other statistics mode are
                 // dropped before the new table binds.
                 this.dgv_资金统计表.DataSource = null;
@@ -214,7 +215,6 @@ namespace Query
                     this.txt_资金使用统计.Text = this.txt_资金使用统计.Text + "】,合计【" + DataType.strToDecimal(dt.Compute("Sum(合计)", "")).ToString("0.00");
                 }
             }
-            setDgv_金额格式(dt);
 
             if (this.dgv_资金统计表.Columns.Contains("经营分类"))
             {

@@ -109,8 +109,7 @@ namespace Query
             // 
             // tabControl1
             // 
-            this.tabControl1.Location = new System.Drawing.Point(3, 63);
-            this.tabControl1.Size = new System.Drawing.Size(824, 200);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Controls.Add(this.tabControlPanel2);
             this.tabControl1.Controls.Add(this.tabControlPanel3);
@@ -232,8 +231,9 @@ namespace Query
             // 
             // grid_view
             // 
-            this.grid_view.Location = new System.Drawing.Point(3, 266);
-            this.grid_view.Size = new System.Drawing.Size(824, 200);
+            this.grid_view.Location = new System.Drawing.Point(3, 63);
+            this.grid_view.Size = new System.Drawing.Size(824, 407);
+            this.grid_view.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.grid_view.Name = "grid_view";
             // 
             // dtp_资金流动表

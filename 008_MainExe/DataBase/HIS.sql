@@ -231,6 +231,14 @@ CREATE VIEW v_打印报表_调库 AS SELECT p.调库票ID AS 票ID, ifnull(a.仓
   FROM piao_To p LEFT JOIN Lib a ON a.仓库ID = p.从仓库ID LEFT JOIN Lib b ON b.仓库ID = p.到仓库ID;
 CREATE VIEW v_打印报表_收付款 AS SELECT 付款记录ID AS 票ID, 收款或付款, 付款方式, 金额, 单据号 AS 原单据号, 日期, 日期 AS 录入时间, 单位ID, 备注, 操作员,
   金额 AS 应收付额差 FROM 付款记录 WHERE 已红冲 = 0;
+-- J50 费用曲线图: each ledger record under its 经营分类 and under 全部收入/全部支出 by the category's kind, by month
+-- (the number yyyyMM); an expense counts as a positive amount.
+CREATE VIEW v_费用曲线 AS SELECT j.名称 AS 类别, cast(strftime('%Y%m', f.日期) AS integer) AS 月份,
+  CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END AS 金额
+  FROM 费用记录 f INNER JOIN Finance_JingYing j ON j.经营分类ID = f.经营分类ID WHERE f.已作废 = 0
+  UNION ALL SELECT CASE WHEN j.收入或支出 = '支出' THEN '全部支出' ELSE '全部收入' END, cast(strftime('%Y%m', f.日期) AS integer),
+  CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END
+  FROM 费用记录 f INNER JOIN Finance_JingYing j ON j.经营分类ID = f.经营分类ID WHERE f.已作废 = 0 AND j.收入或支出 IN ('收入', '支出');
 -- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
