@@ -30,8 +30,9 @@ namespace Query
                 MessageBox.Show("请选择报表日期");
                 return;
             }
-            //在panel_报表容器里面操作
-            panel_报表容器.Controls.Clear();
+            //在panel_报表容器里面操作: the report shown before is closed, so one report window stays open
+            while (panel_报表容器.Controls.Count > 0)
+                panel_报表容器.Controls[0].Dispose();
             //先创建报表，然后数据加载完成之后显示报表
             Common.Frm_PrintBase report = new Common.Frm_PrintBase("Frm_销售收银报表", "", Common.printType.预览);
             report.FormBorderStyle = FormBorderStyle.None;//无边框

@@ -56,7 +56,8 @@ namespace Frame
             string Value, MoneyUnit;
             int i, j;
             Str_Unit = new string[10] { "零", "壹", "贰", "叁", "肆", "伍", "陆", "柒", "捌", "玖" };
-            Str_PosValues = new string[18] { "", "拾", "佰", "仟", "", "万", "拾", "佰", "仟", "", "亿", "拾", "佰", "仟", "", "万", "拾", "佰" };
+            // The unit of each digit counted from the last: 分, 角, 元, then 拾 佰 仟 万 ... (j picks the last digit's unit).
+            Str_PosValues = new string[18] { "分", "角", "元", "拾", "佰", "仟", "万", "拾", "佰", "仟", "亿", "拾", "佰", "仟", "万", "拾", "佰", "仟" };
             Value = DataInput.ToString("");
             // The fraction is found by '.', so this expects a current culture whose decimal
             // separator is '.'. Otherwise the separator stays in Value and Convert.ToInt16 throws

@@ -236,7 +236,9 @@ namespace Parameters
                 {
                     return resultStr;
                 }
-                if (decAmountCount_票帐 != decAmountCount_票品)
+                // 调库金额 adds the lines' amounts rounded to the cent (moving-average costing reprices
+                // them), while 票品金额 adds 数量 × 批准价 unrounded: they are compared to the cent.
+                if (Math.Round(decAmountCount_票帐, 2) != Math.Round(decAmountCount_票品, 2))
                 {
                     return resultStr;
                 }

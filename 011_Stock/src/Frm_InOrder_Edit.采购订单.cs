@@ -275,7 +275,8 @@ namespace Stock
             if (_oPiaoInOrder == null)
             {
                 _oPiaoInOrder = new o_Piao_In_Order();
-                _oPiaoInOrder.票号 = "DD" + biz_Piao_In.GetNewNo();
+                // The orders' own number series (the in-slips' series would give two orders of a day one number).
+                _oPiaoInOrder.票号 = Biz_Common.SelectMaxNum("采购订单票", DateTime.Now);
                 _oPiaoInOrder.交货日期 = DateTime.Now.AddDays(7);
                 _oPiaoInOrder.经办人 = global_Set.sNowOperatorName;
                 _oPiaoInOrder.状态 = 采购订单.状态_草稿;

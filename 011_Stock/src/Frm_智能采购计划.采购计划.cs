@@ -180,7 +180,7 @@ namespace Stock
                     continue;
                 }
                 o_Piao_In_Order oOrder = new o_Piao_In_Order();
-                oOrder.票号 = "DD" + biz_Piao_In.GetNewNo();
+                oOrder.票号 = Biz_Common.SelectMaxNum("采购订单票", DateTime.Now);
                 oOrder.供应商ID = osSupplier.objs[0].供应商ID;
                 oOrder.仓库ID = osLib == null ? 0 : osLib.objs[0].仓库ID;
                 oOrder.交货日期 = DateTime.Now.AddDays(7);
