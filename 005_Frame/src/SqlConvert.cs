@@ -452,7 +452,8 @@ namespace Frame
             Regex reg_列 = new Regex(@"^(\s*)(\[[^\]]+\]|[\w\u4e00-\u9fff]+)\s*=(?!=)\s*(.+?)\s*$", RegexOptions.Singleline);
             for (Match m = reg_select.Match(sql); m.Success; m = reg_select.Match(sql, m.Index + m.Length))
             {
-                // the select list ends at the first "from" outside parentheses and quotes
+                // the select list ends at the first "from" outside parentheses and quotes, else where its
+                // parenthesis closes or the statement ends
                 int depth = 0, begin = m.Index + m.Length, end = -1;
                 bool inQuote = false;
                 List<int> commas = new List<int>();
@@ -462,12 +463,12 @@ namespace Frame
                     if (c == '\'') inQuote = !inQuote;
                     else if (inQuote) continue;
                     else if (c == '(') depth++;
-                    else if (c == ')') { if (depth-- == 0) break; }
+                    else if (c == ')') { if (depth-- == 0) end = i; }
                     else if (depth == 0 && c == ',') commas.Add(i);
                     else if (depth == 0 && Regex.IsMatch(sql.Substring(i), @"^from\b", RegexOptions.IgnoreCase) && (i == 0 || !char.IsLetterOrDigit(sql[i - 1]))) end = i;
                 }
                 if (end < 0)
-                    continue;
+                    end = sql.Length;
                 commas.Add(end);
                 string list = "";
                 int from = begin;
