@@ -186,6 +186,61 @@ CREATE VIEW v_往来记录_预收销售 AS
 -- without time counts as its midnight.
 CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
   付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 <> '草稿';
+-- J47 销售订单查询 (db_Piao_Out_Order): the orders and their lines with the customer, under the names the screen's
+-- conditions use: time1/dtwait the entry day, state 0 草稿 / 2 已审核 / 3 已完成 (the state box's values; 1 is 全部),
+-- customerID, zfPY the customer's and ItemPY the goods' 拼音码, libID the order's warehouse; 已销售 is what approved
+-- sales slips of the order took.
+CREATE VIEW View_Piao_销售订单管理 AS SELECT p.订单票ID, p.订单票ID AS ID, p.录入日期, p.交货日期, p.票号, c.顾客名称, p.顾客ID, c.所属区域 AS 顾客所属区域,
+  t.名称 AS 顾客分类, c.顾客地址, c.联系电话, c.联系方式2 AS 联系电话2, p.品种数, p.订单金额, p.订单金额 AS 金额,
+  (SELECT sum(数量) FROM Soldalix_Out_Order s WHERE s.订单票ID = p.订单票ID) AS 数量, p.经办人 AS 业务员, p.操作员, p.单据号, p.备注,
+  substr(p.录入日期, 1, 10) AS time1, CASE p.状态 WHEN '草稿' THEN 0 WHEN '已审核' THEN 2 WHEN '已完成' THEN 3 END AS state,
+  p.顾客ID AS customerID, c.拼音码 AS zfPY, p.强制仓库ID AS libID
+  FROM Piao_Out_Order p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN CustomerTree t ON t.分类编号 = c.分类编号;
+CREATE VIEW View_Soldalix_Out_Order AS SELECT v.*, v.数量 - v.已销售 AS 未出库 FROM (SELECT s.订单帐ID, s.订单票ID, s.商品ID, p.录入日期, p.交货日期, p.票号,
+  g.品名, g.规格, g.单位, s.数量, ifnull((SELECT sum(a.数量) FROM Soldalix_Out a INNER JOIN 销售票 b ON b.销售票ID = a.销售票ID
+    WHERE b.订单票ID = p.订单票ID AND a.商品ID = s.商品ID AND b.票状态 = '票状态已审核'), 0) AS 已销售, s.售价,
+  p.顾客名称, p.顾客所属区域, p.联系电话, p.联系电话2, p.顾客分类, p.顾客地址, g.品牌, p.业务员, p.操作员, Lib.仓库名称, s.帐备注, g.条码,
+  g.商家编码, p.备注, g.商品备注, p.state, p.time1 AS dtwait, p.customerID, g.拼音码 AS ItemPY, p.libID
+  FROM Soldalix_Out_Order s INNER JOIN View_Piao_销售订单管理 p ON p.订单票ID = s.订单票ID INNER JOIN zyh_商品资料 g ON g.商品ID = s.商品ID
+    LEFT JOIN Lib ON Lib.仓库ID = p.libID) v;
+-- J47 销售曲线图: the lines of approved sales slips (a return's lines are negative) with the slip's day and the goods'
+-- category code (empty when it has none); gifts (赠品标志) count as 赠送金额. No whole-bill discount or payment adjustment per line.
+CREATE VIEW v_销售明细 AS SELECT p.日期 AS 销售日期, a.销售金额, 0 AS 整单折让金额, 0 AS 付款调整金额,
+  CASE WHEN a.赠品标志 = 1 THEN a.销售金额 ELSE 0 END AS 赠送金额, 0 AS 商品类型, a.数量 AS 单据数量, a.利润 AS 销售毛利金额, a.成本金额 AS 销售成本,
+  ifnull(g.分类编号, '') AS 商品类别系统编码
+  FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID WHERE p.票状态 = '票状态已审核';
+-- J47 网店销售查询 (db_Piao_Out.SelectPiao_销售单管理/selectPiaoSoldalixByCond): this program keeps no separate online-shop
+-- channel, so the screen lists the approved sales slips and their lines under its names: 销售日 the slip's day with its time,
+-- 拼音码 the customer's (slips) or the goods' (lines), 库id the warehouse, 红冲 0 (no sales slip is reversed), 赠数量 a gift's quantity.
+CREATE VIEW v_网店销售 AS SELECT p.销售票ID AS ID, p.票号, CASE WHEN length(p.日期) = 10 THEN p.日期 || ' 00:00:00' ELSE p.日期 END AS 销售日,
+  c.顾客名称, c.拼音码, p.仓库ID AS 库id, 0 AS 红冲, p.销售方式, p.品种数, ifnull((SELECT sum(a.数量) FROM Soldalix_Out a WHERE a.销售票ID = p.销售票ID), 0) AS 数量,
+  ifnull((SELECT sum(a.数量) FROM Soldalix_Out a WHERE a.销售票ID = p.销售票ID), 0) AS 实发数量, p.销售金额 AS 金额, 0 AS 附加额, p.优惠额 AS 折扣金额,
+  p.收款额, p.欠款额, p.利润 AS 毛利额, p.成本金额 AS 进价金额, p.成本金额, p.业务员, p.操作员, p.备注
+  FROM 销售票 p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID WHERE p.票状态 = '票状态已审核';
+CREATE VIEW v_网店销售明细 AS SELECT a.销售帐ID, a.销售票ID AS ID, p.票号, p.日期, CASE WHEN length(p.日期) = 10 THEN p.日期 || ' 00:00:00' ELSE p.日期 END AS 销售日,
+  c.顾客名称, g.品名, g.规格, g.单位, g.拼音码, a.数量, a.卖价 AS 单价, a.销售金额 AS 金额, CASE WHEN a.赠品标志 = 1 THEN a.数量 ELSE 0 END AS 赠数量,
+  g.副单位, a.副数量, a.有效期 AS 效期, a.进价, a.进价 AS 成本价, a.成本金额 AS 成本, a.利润, a.利润 AS 毛利, a.序列号, Lib.仓库名称, a.仓库ID AS 库id, 0 AS 红冲
+  FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID
+    LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID WHERE p.票状态 = '票状态已审核';
+-- J50 打印报表 (FrmQ_打印报表): the slips it reprints by day under the names its lists read: in-slips (报损/报溢 as 库存调整),
+-- approved sales slips, transfers (类型 the route) and receipts/payments (录入时间 their day, 应收付额差 their amount).
+CREATE VIEW v_打印报表_入库 AS SELECT p.入库票ID AS 票ID, s.名称 AS 单位, p.票号 AS 单据号, p.品种数 AS 品种明细数,
+  CASE WHEN p.入库方式 IN ('报损', '报溢') THEN '库存调整' ELSE p.入库方式 END AS 类型, p.日期, p.票状态
+  FROM t_Piao_In p LEFT JOIN 供应商资料 s ON s.供应商ID = p.供应商ID;
+CREATE VIEW v_打印报表_出库 AS SELECT p.销售票ID AS 票ID, c.顾客名称 AS 单位, p.票号 AS 单据号, p.品种数 AS 品种明细数, p.销售方式 AS 类型, p.日期
+  FROM 销售票 p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID WHERE p.票状态 = '票状态已审核';
+CREATE VIEW v_打印报表_调库 AS SELECT p.调库票ID AS 票ID, ifnull(a.仓库名称, '') || '→' || ifnull(b.仓库名称, '') AS 类型, p.票号 AS 单据号, p.品种数 AS 品种明细数, p.日期
+  FROM piao_To p LEFT JOIN Lib a ON a.仓库ID = p.从仓库ID LEFT JOIN Lib b ON b.仓库ID = p.到仓库ID;
+CREATE VIEW v_打印报表_收付款 AS SELECT 付款记录ID AS 票ID, 收款或付款, 付款方式, 金额, 单据号 AS 原单据号, 日期, 日期 AS 录入时间, 单位ID, 备注, 操作员,
+  金额 AS 应收付额差 FROM 付款记录 WHERE 已红冲 = 0;
+-- J50 费用曲线图: each ledger record under its 经营分类 and under 全部收入/全部支出 by the category's kind, by month
+-- (the number yyyyMM); an expense counts as a positive amount.
+CREATE VIEW v_费用曲线 AS SELECT j.名称 AS 类别, cast(strftime('%Y%m', f.日期) AS integer) AS 月份,
+  CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END AS 金额
+  FROM 费用记录 f INNER JOIN Finance_JingYing j ON j.经营分类ID = f.经营分类ID WHERE f.已作废 = 0
+  UNION ALL SELECT CASE WHEN j.收入或支出 = '支出' THEN '全部支出' ELSE '全部收入' END, cast(strftime('%Y%m', f.日期) AS integer),
+  CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END
+  FROM 费用记录 f INNER JOIN Finance_JingYing j ON j.经营分类ID = f.经营分类ID WHERE f.已作废 = 0 AND j.收入或支出 IN ('收入', '支出');
 -- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
