@@ -17,7 +17,7 @@ namespace Tests
     /// boxes are answered by a timer as a user would.
     /// </summary>
     [Collection("global_Set")]
-    public class FinanceTests : IClassFixture<HisDbFolder>
+    public partial class FinanceTests : IClassFixture<HisDbFolder>
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private readonly DBConnect _db;
@@ -143,12 +143,89 @@ namespace Tests
             cb.SelectedIndex = cb.Items.Cast<object>().Select(i => cb.GetItemText(i)).ToList().IndexOf(text);
         }
 
+        /// <summary>Goods selling at 10 and bought at 2, with a lot of 100 in stock, for the slips below to take.</summary>
+        private string Goods(string 拼音码)
+        {
+            int 仓库ID = Convert.ToInt32(Value("select ifnull(min(仓库ID), 0) from Lib"));
+            if (仓库ID == 0) 仓库ID = Insert("Lib", "仓库ID", "(仓库名称) values ('主仓')");
+            int 商品ID = Insert("zyh_商品资料", "商品ID", "(拼音码, 品名, 单位, 零售价, 默认进价) values ('" + 拼音码 + "', '品" + 拼音码 + "', '个', 10, 2)");
+            Insert("NowLib", "库存ID", "(商品ID, 仓库ID, 批号, 进价, 数量, 入库日期) values (" + 商品ID + ", " + 仓库ID + ", '', 2, 100, '2020-01-01')");
+            return 拼音码;
+        }
+
+        /// <summary>Enters a line in a slip editor: the goods (with its stock lot on a sales slip) as the goods picker
+        /// (Common FrmD_SelectGoodsX) hands it on, then the quantity typed as the user does.</summary>
+        private void Line(Form edit, string 拼音码, decimal 数量)
+        {
+            o_Goods goods = biz_Goods.Query_oByID(Value("select 商品ID from zyh_商品资料 where 拼音码='" + 拼音码 + "'").ToString());
+            object picked = edit is Stock.Frm_OutLib_Edit ? (object)biz_NowLib.Query_oByCond("商品ID=" + goods.商品ID) : goods.商品ID;
+            Call(edit, "Add_一行商品", goods, picked);
+            DataGridView dgv = Field<DataGridView>(edit, "dgv_Main");
+            int row = dgv.Rows.Count - 1;
+            dgv.CurrentCell = dgv.Rows[row].Cells["数量"];
+            dgv.Rows[row].Cells["数量"].Value = 数量;
+            dgv.RefreshEdit();
+            dgv.EndEdit();
+            Call(edit, "dgv_Main_CellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns["数量"].Index, row));
+        }
+
+        /// <summary>A purchase slip approved from the in-stock editor (its payment dialog pays 付款); returns its ID.</summary>
+        private int 采购(int 供应商ID, string 拼音码, decimal 数量, decimal 付款)
+        {
+            using (Stock.Frm_InLib_Edit edit = new Stock.Frm_InLib_Edit { _PiaoType = "采购入库", _WindowState = "新增票" })
+            {
+                Open(edit);
+                // As the supplier picker (Common FrmD_ChooseSupplier) hands it on.
+                o_Supplier supplier = biz_Supplier.Query_oByID(供应商ID.ToString());
+                typeof(Stock.Frm_InLib_Edit).GetField("_oSupplier", All).SetValue(edit, supplier);
+                Field<Control>(edit, "txt_供应商").Text = supplier.名称;
+                Line(edit, 拼音码, 数量);
+                using (new Answer(f =>
+                {
+                    Field<Control>(f, "txt_实际收付金额").Text = 付款.ToString();
+                    Call(f, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(edit, "btn_审核入库_Click");
+                }
+                return ((o_Piao_In)edit.GetValue()).入库票ID;
+            }
+        }
+
+        /// <summary>A sales slip approved from the out-stock editor (its payment dialog takes 收款 in cash, or by 收款方式); returns its ID.
+        /// Each sale takes goods of its own: a customer's second sale of a goods fails on its price history (README).</summary>
+        private int 销售(int 顾客ID, string 拼音码, decimal 数量, decimal 收款, string 收款方式 = null, DateTime? 日期 = null)
+        {
+            using (Stock.Frm_OutLib_Edit edit = new Stock.Frm_OutLib_Edit { _PiaoType = "销售出库", _WindowState = "新增票" })
+            {
+                Open(edit);
+                if (日期 != null) Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(edit, "dtp_日期").Value = 日期.Value;
+                Call(edit, "Set_顾客", biz_Customer.Query_oByID(顾客ID.ToString()));
+                Line(edit, 拼音码, 数量);
+                using (new Answer(f =>
+                {
+                    if (收款方式 != null) Pick(Field<ComboBox>(f, "cb_收款方式1"), 收款方式);
+                    Field<Control>(f, "txt_收款1").Text = 收款.ToString();
+                    Field<Control>(f, "txt_优惠").Text = "0";
+                    Call(f, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(edit, "btn_销售收款_Click");
+                }
+                return Convert.ToInt32(edit._PiaoOutID);
+            }
+        }
+
         [Fact]
         public void J39_a_customer_payment_spread_over_two_bills_lowers_their_debt_and_writes_the_payment_record()
         {
-            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 拼音码, 应收额) values ('客J39', 'KJ39', 300)");
-            int a = Insert("销售票", "销售票ID", "(顾客ID, 日期, 票号, 销售方式, 销售金额, 欠款额, 票状态) values (" + 顾客ID + ", date('now'), 'X39A', '销售出库', 200, 200, '已审核')");
-            int b = Insert("销售票", "销售票ID", "(顾客ID, 日期, 票号, 销售方式, 销售金额, 欠款额, 票状态) values (" + 顾客ID + ", date('now'), 'X39B', '销售出库', 100, 100, '已审核')");
+            // Two sales of 200 and 100 on credit, approved from the sales editor.
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 拼音码, 是否允许欠款) values ('客J39', 'KJ39', 1)");
+            int a = 销售(顾客ID, Goods("G39A"), 20m, 0m);
+            int b = 销售(顾客ID, Goods("G39B"), 10m, 0m);
+            Assert.Equal(300m, Money("select 应收额 from 顾客表 where 顾客ID=" + 顾客ID));
 
             using (new Answer())
             {
@@ -163,8 +240,8 @@ namespace Tests
                     Open(frm);
                     DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
                     Assert.Equal(2, dgv.Rows.Count);
-                    // The per-bill dialog (FrmD_CustomerPay) cannot fill its grid here: its column
-                    // names are hidden strings. The screen's save takes the payment the dialog
+                    // The per-bill dialog (FrmD_CustomerPay) adds up its grid under hidden column
+                    // names, so its OK refuses here. The screen's save takes the payment the dialog
                     // hands back: 250 in cash, 200 on bill A and 50 on bill B.
                     stru_付款参数集 pay = new stru_付款参数集
                     {
@@ -192,10 +269,11 @@ namespace Tests
         [Fact]
         public void J42_the_ledger_lists_a_customers_bills_and_payments_and_the_check_finds_a_planted_disagreement()
         {
-            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 应收额) values ('客J42', 80)");
-            int 票ID = Insert("销售票", "销售票ID", "(顾客ID, 日期, 票号, 销售金额, 收款额, 欠款额, 票状态) values (" + 顾客ID + ", date('now'), 'X42', 100, 20, 80, '已审核')");
-            int 记录ID = Insert("付款记录", "付款记录ID", "(单位ID, 来源, 单据号, 日期, 金额, 收款或付款, 已红冲) values (" + 顾客ID + ", '销售单', 'D42', date('now'), 20, '收款', 0)");
-            Insert("YingSF_rec_detail", "明细ID", "(付款记录ID, 修改金额, 关联票ID) values (" + 记录ID + ", 20, " + 票ID + ")");
+            // A sale of 100 taking 20 in cash: the approval writes the collection and its bill.
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客J42', 1)");
+            int 票ID = 销售(顾客ID, Goods("G42"), 10m, 20m);
+            int 记录ID = Convert.ToInt32(Value("select 付款记录ID from YingSF_rec_detail where 关联票ID=" + 票ID));
+            string 票号 = (string)Value("select 票号 from 销售票 where 销售票ID=" + 票ID);
             using (new Answer())
             using (FrmQ_YingShouFu frm = Open(new FrmQ_YingShouFu()))
             {
@@ -204,7 +282,7 @@ namespace Tests
                 DataGridViewRow record = main.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["付款记录ID"].Value) == 记录ID);
                 Assert.Contains(main.Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["票"].Value) == 票ID);
                 main.CurrentCell = record.Cells["单据号"];
-                Assert.Equal("X42", Field<DataGridView>(frm, "dgv_detail_All").Rows[0].Cells["票号"].Value);
+                Assert.Equal(票号, Field<DataGridView>(frm, "dgv_detail_All").Rows[0].Cells["票号"].Value);
             }
 
             // The stored receivable agrees with the bills until it is changed behind their back.
@@ -216,9 +294,10 @@ namespace Tests
                 DataGridViewRow row = Field<DataGridView>(check, "dgv_应收差异").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["顾客ID"].Value.ToString() == 顾客ID.ToString());
                 Assert.Equal(80m, Convert.ToDecimal(row.Cells["统计应收额"].Value));
             }
-            // The same for a supplier whose stored payable (95) disagrees with his bills (80).
-            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 应付额) values ('供J42', 95)");
-            Insert("t_Piao_In", "入库票ID", "(供应商ID, 日期, 票号, 入库金额, 欠款额, 票状态) values (" + 供应商ID + ", date('now'), 'R42', 80, 80, '未付款')");
+            // The same for a supplier whose stored payable (95) disagrees with his bill (80).
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供J42')");
+            采购(供应商ID, Goods("P42"), 40m, 0m);
+            Assert.True(_db.ExecuteSQL("update 供应商资料 set 应付额 = 95 where 供应商ID = " + 供应商ID));
             using (new Answer())
             using (FrmQ_查询异常应付 check = Open(new FrmQ_查询异常应付()))
             {
@@ -231,9 +310,12 @@ namespace Tests
         [Fact]
         public void J40_a_supplier_payment_spread_over_two_purchase_bills_lowers_their_debt_and_the_cash()
         {
-            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 拼音码, 应付额) values ('供J40', 'GJ40', 300)");
-            int a = Insert("t_Piao_In", "入库票ID", "(供应商ID, 日期, 票号, 入库方式, 入库金额, 欠款额, 票状态) values (" + 供应商ID + ", date('now'), 'R40A', '采购入库', 200, 200, '未付款')");
-            int b = Insert("t_Piao_In", "入库票ID", "(供应商ID, 日期, 票号, 入库方式, 入库金额, 欠款额, 票状态) values (" + 供应商ID + ", date('now'), 'R40B', '采购入库', 100, 100, '未付款')");
+            // Two purchases of 200 and 100 on credit, approved from the in-stock editor.
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 拼音码) values ('供J40', 'GJ40')");
+            string goods = Goods("G40");
+            int a = 采购(供应商ID, goods, 100m, 0m);
+            int b = 采购(供应商ID, goods, 50m, 0m);
+            Assert.Equal(300m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
             decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
             using (new Answer())
             {
@@ -337,23 +419,24 @@ namespace Tests
             // Earlier shifts are handed over; this shift sold two bills in cash and one by card.
             Assert.True(_db.ExecuteSQL("update 销售票 set 班组ID = -1 where 班组ID = 0"));
             Insert("Operator", "操作员ID", "(姓名, 是否停用) values ('接班J43', '否')");
-            foreach (string bill in new[] { "'现金', 100", "'现金', 20", "'刷卡', 50" })
-            {
-                Insert("销售票", "销售票ID", "(日期, 票号, 票状态, 付款方式, 收款额, 销售金额) values (date('now'), 'X43', '已审核', " + bill + ", 0)");
-            }
+            Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称) values ('短期资产', '刷卡')");
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称) values ('客J43')");
+            销售(顾客ID, Goods("G43A"), 8m, 80m);
+            销售(顾客ID, Goods("G43B"), 4m, 40m);
+            销售(顾客ID, Goods("G43C"), 6m, 60m, "刷卡");
             using (new Answer())
             using (Frm_EndWord frm = Open(new Frm_EndWord()))
             {
                 DataGridView stat = Field<DataGridView>(frm, "dgv_Stat");
                 Assert.Equal(120m, stat.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["付款方式_交接班"].Value == "现金").Cells["金额"].Value);
-                Assert.Equal("170.00", Field<Control>(frm, "txt_收款金额").Text);
+                Assert.Equal("180.00", Field<Control>(frm, "txt_收款金额").Text);
                 Field<ComboBox>(frm, "cb_接班操作员").Text = "接班J43";
                 Field<Control>(frm, "txt_交班金额").Text = "120";
                 Call(frm, "btn_Ok_Click");
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
             int 班组ID = Convert.ToInt32(Value("select max(班组ID) from ChangeGroup"));
-            Assert.Equal(170m, Money("select 收款金额 from ChangeGroup where 班组ID=" + 班组ID));
+            Assert.Equal(180m, Money("select 收款金额 from ChangeGroup where 班组ID=" + 班组ID));
             Assert.Equal("接班J43", Value("select 接班操作员 from ChangeGroup where 班组ID=" + 班组ID));
             Assert.Equal(3, Convert.ToInt32(Value("select count(*) from 销售票 where 班组ID=" + 班组ID)));
         }
@@ -398,8 +481,8 @@ namespace Tests
         public void A_payment_naming_another_customers_bill_is_refused_and_leaves_nothing_behind()
         {
             int 甲 = Insert("顾客表", "顾客ID", "(顾客名称, 应收额) values ('客甲', 100)");
-            int 乙 = Insert("顾客表", "顾客ID", "(顾客名称, 应收额) values ('客乙', 100)");
-            int 票 = Insert("销售票", "销售票ID", "(顾客ID, 日期, 票号, 销售金额, 欠款额, 票状态) values (" + 乙 + ", date('now'), 'XR', 100, 100, '已审核')");
+            int 乙 = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客乙', 1)");
+            int 票 = 销售(乙, Goods("GR"), 10m, 0m);
             int 记录数 = Convert.ToInt32(Value("select count(*) from 付款记录"));
             stru_付款参数集 pay = new stru_付款参数集
             {

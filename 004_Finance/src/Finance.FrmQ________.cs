@@ -126,7 +126,7 @@ namespace Finance
             if (票据类型.Trim() == "收款" || 票据类型.Trim() == "预收款")
             {
                 FrmD_YingSF_PiaoDetail frmD_YingSF_PiaoDetail = new FrmD_YingSF_PiaoDetail();
-                frmD_YingSF_PiaoDetail._收款或付款 = "收";
+                frmD_YingSF_PiaoDetail._收款或付款 = "收款单";
                 frmD_YingSF_PiaoDetail._付款记录ID = ID;
                 frmD_YingSF_PiaoDetail.ShowDialog();
                 return;

@@ -48,54 +48,54 @@ namespace Finance
             if (this.dgv_票 == null && this.dgv_票.Rows.Count > 0)
                 return;
             DataTable dataSource = (DataTable)this.dgv_票.DataSource;
+            // The grid lists the chosen sales bills (销售票); FrmD_自动填金额's type 0 pays the older bills first.
             string sort = "";
             if (this._payType == 0)
-                sort = "额度_申请";
+                sort = "日期 ASC";
             else
-                sort = "该月预估完工额";
+                sort = "日期 DESC";
             dataSource.DefaultView.Sort = sort;
             // ToTable copies the rows in sorted order, so the writes below do not touch the grid's
             // table until copied back by ID.
             DataTable sorted = (DataTable)dataSource.DefaultView.ToTable();
+            sorted.Columns.Add("收付款", typeof(decimal));
             if (sorted != null && sorted.Rows.Count > 0)
             {
                 decimal used = new decimal(0);
                 for (int index = 0; index < sorted.Rows.Count; index++)
                 {
                     decimal rest = new decimal(0);
-                    decimal received = new decimal(0);
                     DataRow row = sorted.Rows[index];
-                    if (row["额度_申请"] == null && row["额度_申请"].ToString() == "")
+                    if (row["欠款额"] == DBNull.Value)
                         continue;
-                    if (row["额度_已收"] != null && row["额度_已收"].ToString() != "")
-                        received = Convert.ToDecimal(row["额度_已收"].ToString());
-                    rest = Convert.ToDecimal(row["额度_申请"].ToString()) - received;
+                    // What the bill still owes (its 收款额 and 优惠额 are already off it).
+                    rest = Convert.ToDecimal(row["欠款额"].ToString());
                     // Fully received or overpaid bills get 0 and use none of the money.
                     if (rest <= new decimal(0))
                     {
-                        row["额度_已申请"] = (object)0;
+                        row["收付款"] = (object)0;
                         continue;
                     }
                     // With 150 to pay and open balances 100 and 80, the first bill gets 100, the
                     // second 50, and any later ones 0.
                     if (this._payMoney - used >= rest)
-                        row["额度_已申请"] = (object)rest;
+                        row["收付款"] = (object)rest;
                     else if (this._payMoney > used)
-                        row["额度_已申请"] = (object)(this._payMoney - used);
+                        row["收付款"] = (object)(this._payMoney - used);
                     else
-                        row["额度_已申请"] = (object)0;
+                        row["收付款"] = (object)0;
                     used = used + rest;
                 }
             }
             dataSource.DefaultView.Sort = "";
             dataSource.DefaultView.ToTable();
-            // Results are matched back to grid rows by the string form of ID.
+            // Results are matched back to grid rows by the string form of 销售票ID.
             for (int i = 0; i < sorted.Rows.Count; i++)
             {
                 for (int j = 0; j < this.dgv_票.Rows.Count; j++)
                 {
-                    if (sorted.Rows[i]["ID"].ToString() == this.dgv_票.Rows[j].Cells["ID"].Value.ToString())
-                        this.dgv_票.Rows[j].Cells["额度_已申请"].Value = sorted.Rows[i]["额度_已申请"];
+                    if (sorted.Rows[i]["销售票ID"].ToString() == this.dgv_票.Rows[j].Cells["销售票ID"].Value.ToString())
+                        this.dgv_票.Rows[j].Cells["收付款"].Value = sorted.Rows[i]["收付款"];
                 }
             }
         }

@@ -44,6 +44,7 @@ namespace Finance
             this.品种数 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.销售金额 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.欠款额 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.收付款 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.收款额 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.优惠额 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.成本金额 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -317,6 +318,9 @@ namespace Finance
             this.欠款额.DataPropertyName = "欠款额";
             this.欠款额.HeaderText = "欠款额";
             this.欠款额.Name = "欠款额";
+            // 收付款: what this payment puts on the bill (typed, or by 自动填金额); the OK button adds it up
+            this.收付款.HeaderText = "本次收款";
+            this.收付款.Name = "收付款";
             // 收款额
             this.收款额.DataPropertyName = "收款额";
             this.收款额.HeaderText = "收款额";
@@ -357,7 +361,7 @@ namespace Finance
             this.备注1.DataPropertyName = "备注1";
             this.备注1.HeaderText = "备注1";
             this.备注1.Name = "备注1";
-            this.dgv_票.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.销售票ID, this.顾客ID, this.日期, this.票号, this.品种数, this.销售金额, this.欠款额, this.收款额, this.优惠额, this.成本金额, this.利润, this.销售方式, this.付款方式, this.业务员, this.操作员, this.收款员, this.备注1 });
+            this.dgv_票.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.销售票ID, this.顾客ID, this.日期, this.票号, this.品种数, this.销售金额, this.欠款额, this.收付款, this.收款额, this.优惠额, this.成本金额, this.利润, this.销售方式, this.付款方式, this.业务员, this.操作员, this.收款员, this.备注1 });
             this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_自动填金额.Click += new System.EventHandler(this.btn_自动填金额_Click);
             this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_备注_KeyDown);

@@ -66,6 +66,7 @@ namespace Finance
         private System.Windows.Forms.DataGridViewTextBoxColumn 品种数;
         private System.Windows.Forms.DataGridViewTextBoxColumn 销售金额;
         private System.Windows.Forms.DataGridViewTextBoxColumn 欠款额;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 收付款;
         private System.Windows.Forms.DataGridViewTextBoxColumn 收款额;
         private System.Windows.Forms.DataGridViewTextBoxColumn 优惠额;
         private System.Windows.Forms.DataGridViewTextBoxColumn 成本金额;
@@ -106,7 +107,7 @@ namespace Finance
             txt_欠款额.Text = _JinE_总应收额.ToString("#0.00");
             txt_金额.Text = _JinE_总应收额.ToString("#0.00");
 
-            txt_名称.Text = _oCustomer.ToString();
+            txt_名称.Text = _oCustomer.顾客名称;
             // The default payment method is the customer's default asset account.
             cb_付款方式.SelectedValue=_oCustomer.默认资产分类ID;
 

@@ -38,7 +38,7 @@ namespace Finance
             }
             DataSet ds = _票类型 == PiaoType.销售票
                 ? new db_Soldalix_Out().SelectBy_OutPiaoID(int_票ID.ToString())
-                : new db_Soldalix_InNew().SelectByCond("入库票ID = " + int_票ID + " order by 序号");
+                : new db_Soldalix_In().SelectBy_InPiaoID(int_票ID.ToString());
             dgv_明细.DataSource = ds == null || ds.Tables.Count == 0 ? null : ds.Tables[0];
         }
     }

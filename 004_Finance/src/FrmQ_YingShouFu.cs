@@ -189,8 +189,8 @@ namespace Finance
             if (dgv_detail_All.RowCount < 1) { return; }
             if (dgv_detail_All.SelectedRows.Count < 1) { return; }
             string str_票号;
-            // Only the first selected row is opened.
-            str_票号 = dgv_detail_All.SelectedRows[0].Cells["票ID"].Value.ToString();
+            // Only the first selected row is opened; ShowPiaoDetail finds its bill by the 票号.
+            str_票号 = dgv_detail_All.SelectedRows[0].Cells["票号"].Value.ToString();
 
             this.ShowPiaoDetail(str_票号);
         }
@@ -213,11 +213,10 @@ namespace Finance
             if (e.ColumnIndex < 0) { return; }
             string str_票号;
 
-            // The 票号 column only triggers the dialog; the ID itself is read from the first
-            // selected row's 票ID cell.
+            // Only the 票号 column opens the dialog, with the first selected row's 票号.
             if (dgv_detail_All.Columns[e.ColumnIndex].Name == "票号")
             {
-                str_票号 = dgv_detail_All.SelectedRows[0].Cells["票ID"].Value.ToString();
+                str_票号 = dgv_detail_All.SelectedRows[0].Cells["票号"].Value.ToString();
 
                 this.ShowPiaoDetail(str_票号);
             }

@@ -321,7 +321,7 @@ namespace Finance
             // 
             // 记录ID
             // 
-            this.记录ID.DataPropertyName = "记录ID";
+            this.记录ID.DataPropertyName = "预收ID"; // the columns of db_YingSF_rec's prepayment ledger
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.记录ID.DefaultCellStyle = dataGridViewCellStyle5;
             this.记录ID.HeaderText = "记录ID";
@@ -349,7 +349,7 @@ namespace Finance
             // 
             // 票号
             // 
-            this.票号.DataPropertyName = "票号";
+            this.票号.DataPropertyName = "单据号";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.票号.DefaultCellStyle = dataGridViewCellStyle7;
             this.票号.HeaderText = "票号";
@@ -367,7 +367,7 @@ namespace Finance
             // 
             // 记录类型
             // 
-            this.记录类型.DataPropertyName = "记录类型";
+            this.记录类型.DataPropertyName = "类型";
             this.记录类型.HeaderText = "记录类型";
             this.记录类型.Name = "记录类型";
             this.记录类型.ReadOnly = true;
@@ -375,7 +375,7 @@ namespace Finance
             // 
             // 付款额
             // 
-            this.付款额.DataPropertyName = "付款额";
+            this.付款额.DataPropertyName = "收付款";
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle8.Format = "0.00";
             this.付款额.DefaultCellStyle = dataGridViewCellStyle8;
@@ -385,7 +385,7 @@ namespace Finance
             // 
             // 收款额
             // 
-            this.收款额.DataPropertyName = "收款额";
+            this.收款额.DataPropertyName = "应结额";
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle9.Format = "0.00";
             this.收款额.DefaultCellStyle = dataGridViewCellStyle9;
@@ -694,7 +694,8 @@ namespace Finance
                 // ds null and clear the detail grid.
                 if (int.TryParse(str_顾客ID, out int_顾客ID))
                 {
-                    ds = new Parameters.db_YingSF_rec().Select_预收往来记录("select * from 往来账户明细账 where 来往单位ID=" + int_顾客ID);
+                    // The method takes a suffix to its WHERE on v_预收款明细.
+                    ds = new Parameters.db_YingSF_rec().Select_预收往来记录(" and 顾客ID = " + int_顾客ID);
                 }
                 if (ds!=null)
                 {

@@ -116,7 +116,7 @@ namespace Finance
             }
 
             btn_控制进度条.Text = "检索完成";
-            lb_检索位置.Text = "检索结果：数据相符无可疑数据";
+            lb_检索位置.Text = _dt_应收差异.Rows.Count > 0 ? "检索结果：可疑数据 " + _dt_应收差异.Rows.Count + " 条" : "检索结果：数据相符无可疑数据";
         }
 
 
@@ -211,7 +211,7 @@ namespace Finance
                 return;
             }
 
-            DataSet ds = new db_YingSF_rec().Select_顾客应收明细(str_顾客ID);
+            DataSet ds = new db_YingSF_rec().FindBy_顾客ID(str_顾客ID);
 
             if (ds != null)
             {

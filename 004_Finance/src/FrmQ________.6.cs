@@ -152,8 +152,8 @@ namespace Finance
               strSql += "  And ( 已红冲=0 Or 已红冲 Is Null ) ";//只要把未红冲的查询出来就可以了.
 
 
-          Parameters.db_YingSF_rec obj = new db_YingSF_rec();
-          DataSet dst = obj.Select_预付往来记录(strSql );
+          // The query above is whole (Select_预付往来记录 takes only a WHERE suffix on v_预付款明细), so it runs as it is.
+          DataSet dst = db_YingSF_rec.dbFunction.GetDataSet(strSql);
 
           txt_往来.Text = "";
           {
@@ -161,9 +161,10 @@ namespace Finance
               {
                   dgv_往来.DataSource = dst.Tables[0];
 
-                  // Totals are read back from the grid, so the DataSource must be bound first.
-                  decimal 采购金额合计 = Frame.CommFun.GetSumFrom_Dgv(dgv_往来,"采购金额_借","已红冲","1");
-                  decimal 付款金额合计 = Frame.CommFun.GetSumFrom_Dgv(dgv_往来,"付款金额_贷","已红冲","1");
+                  // Totals are read back from the grid, so the DataSource must be bound first; they add
+                  // the rows that are not voided (已红冲 0), as FrmQ_YingShouFu's do.
+                  decimal 采购金额合计 = Frame.CommFun.GetSumFrom_Dgv(dgv_往来,"采购金额_借","已红冲","0");
+                  decimal 付款金额合计 = Frame.CommFun.GetSumFrom_Dgv(dgv_往来,"付款金额_贷","已红冲","0");
 
                   // Debt is purchases minus payments: 1,000.00 bought and 400.00 paid shows
                   // 欠款合计:600.00.

@@ -127,10 +127,8 @@ namespace Finance
             { MessageBox.Show("系统正忙【实收实付】" + i.ToString() + " 该业务正在录入中.."); return; }
             if (!Parameters.My_System.忙状态控制.Set_Busy_收付款(Parameters.My_System.BusyState_收付款.实收实付, o.顾客ID))
             { MessageBox.Show("设置忙状态失败,请重试!"); return; }
-            // The container stays 1x1 and undocked until the payment form has been added. It is
-            // docked to fill only at the end.
-            panel_编辑窗口容器.Width = 1;
-            panel_编辑窗口容器.Height = 1;
+            // The container stays undocked until the payment form has been added. It is docked to
+            // fill only at the end.
             panel_编辑窗口容器.Dock = System.Windows.Forms.DockStyle.None;
             this.panel_编辑窗口容器.Controls.Clear();
             panel_编辑窗口容器.Visible = true;

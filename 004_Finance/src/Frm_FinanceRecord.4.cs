@@ -2,6 +2,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Common;
 using Parameters;
@@ -34,17 +35,19 @@ namespace Finance
             // the else branch.
             if (tree_资产.SelectedNode == null || tree_资产.SelectedNode.Text != sType)
             {
-                IEnumerator ie = tree_资产.Nodes[0].Nodes.GetEnumerator();
-                while (ie.MoveNext())
+                // The accounts hang one level below 总金额. A node is found again by its Tag; the picture
+                // buttons' kinds (现金, 银行, 固定资产) find the account by its name or kind, as their figures
+                // add the accounts up.
+                foreach (System.Windows.Forms.TreeNode tn1 in tree_资产.Nodes[0].Nodes)
                 {
-                    System.Windows.Forms.TreeNode tn = (System.Windows.Forms.TreeNode)ie.Current;
-                    // Nodes are matched on Tag, while the already-selected check above compares
-                    // Text.
-                    if (tn.Tag.ToString() != sType) 
+                    foreach (System.Windows.Forms.TreeNode tn in new[] { tn1 }.Concat(tn1.Nodes.Cast<System.Windows.Forms.TreeNode>()))
                     {
-                        continue;
+                        if (tn.Tag.ToString() == sType || tn.Text.Split('：')[0].Contains(sType) || tn.ImageKey == sType)
+                        {
+                            tree_资产.SelectedNode = tn;
+                            return;
+                        }
                     }
-                    tree_资产.SelectedNode = tn;
                 }
             }
             else 

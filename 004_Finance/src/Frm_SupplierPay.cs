@@ -142,10 +142,8 @@ namespace Finance
                 MessageBox.Show("【金额变化为负】已经正在执行，你稍等一下");
                 return ;
             }
-            // The container stays undocked at 1x1 while the payment form is created and added. It
-            // fills the screen only after that, and panel_Top is hidden until the container hides.
-            this.panel_编辑窗口容器.Width = 1;
-            this.panel_编辑窗口容器.Height = 1;
+            // The container stays undocked while the payment form is created and added. It fills
+            // the screen only after that, and panel_Top is hidden until the container hides.
             this.panel_编辑窗口容器.Dock = DockStyle.None;
             this.panel_编辑窗口容器.Controls.Clear();
             this.panel_编辑窗口容器.Visible = true;

@@ -182,7 +182,7 @@ namespace Finance
             // 
             // 记录ID
             // 
-            this.记录ID.DataPropertyName = "记录ID";
+            this.记录ID.DataPropertyName = "预收ID"; // the columns of db_YingSF_rec's prepayment ledger
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.记录ID.DefaultCellStyle = dataGridViewCellStyle3;
             this.记录ID.HeaderText = "记录ID";
@@ -210,7 +210,7 @@ namespace Finance
             // 
             // 票号
             // 
-            this.票号.DataPropertyName = "票号";
+            this.票号.DataPropertyName = "单据号";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.票号.DefaultCellStyle = dataGridViewCellStyle5;
             this.票号.HeaderText = "票号";
@@ -228,7 +228,7 @@ namespace Finance
             // 
             // 记录类型
             // 
-            this.记录类型.DataPropertyName = "记录类型";
+            this.记录类型.DataPropertyName = "类型";
             this.记录类型.HeaderText = "记录类型";
             this.记录类型.Name = "记录类型";
             this.记录类型.ReadOnly = true;
@@ -236,7 +236,7 @@ namespace Finance
             // 
             // 付款额
             // 
-            this.付款额.DataPropertyName = "付款额";
+            this.付款额.DataPropertyName = "应结额";
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle6.Format = "0.00";
             this.付款额.DefaultCellStyle = dataGridViewCellStyle6;
@@ -246,7 +246,7 @@ namespace Finance
             // 
             // 收款额
             // 
-            this.收款额.DataPropertyName = "收款额";
+            this.收款额.DataPropertyName = "收付款";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle7.Format = "0.00";
             this.收款额.DefaultCellStyle = dataGridViewCellStyle7;
@@ -546,7 +546,7 @@ namespace Finance
             DataRow drw;
             drw = this._dt_预付差异.NewRow();
             drw["供应商ID"] = _dt_供应商预付.Rows[i]["供应商ID"];
-            drw["供应商名称"] = _dt_供应商预付.Rows[i]["供应商名称"];
+            drw["供应商名称"] = _dt_供应商预付.Rows[i]["名称"];
             drw["预付款"] = _dt_供应商预付.Rows[i]["预付款"];
             drw["统计预付款"] = deci_统计应付额;
 
@@ -625,8 +625,9 @@ namespace Finance
             }
 
             db_YingSF_rec rec = new db_YingSF_rec();
-            // The ID passes through strToInt, so the filter holds only a number.
-            DataSet ds = (DataSet)rec.Select_预付往来记录("where 来往单位ID =" + Frame.DataType.strToInt(str_供应商ID).ToString());
+            // The method takes a suffix to its WHERE on v_预付款明细; the ID passes through strToInt, so the
+            // filter holds only a number.
+            DataSet ds = (DataSet)rec.Select_预付往来记录(" and 供应商ID = " + Frame.DataType.strToInt(str_供应商ID).ToString());
 
             if (ds == null) 
             {

@@ -28,7 +28,7 @@ namespace Finance
             if(类型.Trim()=="付款" || 类型.Trim()=="预付款")
             {
                 FrmD_YingSF_PiaoDetail detail=new FrmD_YingSF_PiaoDetail();
-                detail._收款或付款="付款";
+                detail._收款或付款="付款单";
                 detail._付款记录ID=id;
                 detail.ShowDialog();
             }

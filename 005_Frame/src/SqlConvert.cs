@@ -236,6 +236,11 @@ namespace Frame
             sql = Regex.Replace(sql.ToString(), @"\bwith\s*\(\s*nolock\s*\)", "", RegexOptions.IgnoreCase);
 
             sql = Regex.Replace(sql.ToString(), @"\bisnull\s*\(", "ifnull(", RegexOptions.IgnoreCase);
+            // Money(n, x), the server database's money rounding (db_YingSF_rec's prepayment ledgers), is round(x, n).
+            sql = SqlLite_替换函数(sql.ToString(), "Money", a => a.Length == 2 ? "round(" + a[1] + ", " + a[0] + ")" : null);
+            // T-SQL compares text with a number as a number (FrmQ_YingShouFu finds a bill by its digits,
+            // REPLACE(票号,'-','')=123); SQLite never finds text equal to a number, so the text is cast.
+            sql = Regex.Replace(sql.ToString(), @"\b(replace\s*\([^()]*\))(?=\s*=\s*-?\d+(?![\d.]))", "cast($1 as integer)", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql.ToString(), @"\bgetdate\s*\(\s*\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql.ToString(), @"\blen\s*\(", "length(", RegexOptions.IgnoreCase);
 

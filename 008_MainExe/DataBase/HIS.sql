@@ -161,7 +161,7 @@ CREATE TABLE GongYi_Detail (工艺明细ID INTEGER PRIMARY KEY AUTOINCREMENT, �
 CREATE VIEW 应收应付明细 AS SELECT 明细ID, 付款记录ID, 关联票ID AS 销售票ID, 关联票ID AS 采购票ID, 关联票ID AS 完税凭证ID, 修改金额, 修改优惠额 FROM YingSF_rec_detail;
 CREATE VIEW v_应收应付记录 AS
   SELECT '记录' AS 类型, '1' AS 应收应付标志, 0 AS 付款记录ID, 销售票ID AS 票, 顾客ID, 0 AS 供应商ID, 日期, 票号 AS 单据号, 销售方式 AS 来源,
-    付款方式, 销售金额 AS 金额, 欠款额 AS 未付款, 收款额 AS 已付款, 优惠额, 0 AS 已红冲, 操作员, 备注 FROM 销售票 WHERE 票状态 <> '草稿'
+    付款方式, 销售金额 AS 金额, 欠款额 AS 未付款, 收款额 AS 已付款, 优惠额, 0 AS 已红冲, 操作员, 备注 FROM 销售票 WHERE 票状态 = '票状态已审核'
   UNION ALL SELECT '记录', '-1', 0, 入库票ID, 0, 供应商ID, 日期, 票号, 入库方式, 付款方式, 入库金额, 欠款额, 付款额, 优惠额, 0, 操作员, 备注
     FROM t_Piao_In WHERE 票状态 <> '草稿'
   UNION ALL SELECT '记录', CASE WHEN 收款或付款 = '付款' THEN '-1' ELSE '1' END, 付款记录ID, 0, CASE WHEN 收款或付款 = '付款' THEN 0 ELSE 单位ID END,
@@ -171,13 +171,43 @@ CREATE VIEW v_应收应付明细 AS
     CASE WHEN r.收款或付款 = '付款' THEN i.票号 ELSE s.票号 END AS 票号, d.修改金额 AS 付款额, d.修改优惠额 AS 优惠额
   FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID
     LEFT JOIN 销售票 s ON s.销售票ID = d.关联票ID LEFT JOIN t_Piao_In i ON i.入库票ID = d.关联票ID;
+-- J42 Finance: the bills one collection (收款) or payment (付款) covers, under the detail dialog's columns
+-- (db_YingSF_rec_detail.SelectYingSF_detailByCond, FrmD_YingSF_PiaoDetail): 本次收款/本次付款 and 本次优惠 are this record's share.
+CREATE VIEW v_YingSF_rec_detail AS
+  SELECT d.付款记录ID, d.关联票ID AS 票ID, s.票号, s.日期, s.品种数, NULL AS 入库金额, s.销售金额, NULL AS 付款额, s.收款额, s.欠款额, s.优惠额,
+    NULL AS 本次付款, d.修改金额 AS 本次收款, d.修改优惠额 AS 本次优惠, s.付款方式, s.销售方式, NULL AS 入库方式, NULL AS 采购员, s.业务员, s.收款员, s.操作员
+    FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID JOIN 销售票 s ON s.销售票ID = d.关联票ID WHERE r.收款或付款 = '收款'
+  UNION ALL SELECT d.付款记录ID, d.关联票ID, i.票号, i.日期, i.品种数, i.入库金额, NULL, i.付款额, NULL, i.欠款额, i.优惠额,
+    d.修改金额, NULL, d.修改优惠额, i.付款方式, NULL, i.入库方式, i.采购员, NULL, NULL, i.操作员
+    FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID JOIN t_Piao_In i ON i.入库票ID = d.关联票ID WHERE r.收款或付款 = '付款';
+-- J40/J42 Finance prepayments (db_YingSF_rec.Select_预付款/Select_预付往来记录, 异常预付; Select_预收款/Select_预收往来记录, 异常预收):
+-- a prepayment (来源 供应商汇款/顾客汇款) puts 预收款 in, a payment made from it (the 预付款 methods that set 使用预付款, or the
+-- sales slip's 预收款) takes 收款 = 分摊 out; 状态 is what the row leaves. Their sum is the stored 预付款/预收款 less the opening one.
+CREATE VIEW v_预付款明细 AS
+  SELECT '预付款' AS 类型, 付款记录ID AS 预收ID, CASE WHEN 来源 = '供应商汇款' THEN 1 ELSE 2 END AS 单据类型, substr(日期, 1, 10) AS 日期, 单据号,
+    单位ID AS 供应商ID, CASE WHEN 来源 = '供应商汇款' THEN 金额 ELSE 0 END AS 预收款, CASE WHEN 来源 = '供应商汇款' THEN 0 ELSE 金额 END AS 收款,
+    CASE WHEN 来源 = '供应商汇款' THEN 0 ELSE 金额 END AS 分摊, CASE WHEN 来源 = '供应商汇款' THEN 金额 ELSE -金额 END AS 状态
+    FROM 付款记录 WHERE 收款或付款 = '付款' AND 已红冲 = 0 AND (来源 = '供应商汇款' OR 付款方式 LIKE '%预付款%');
+CREATE VIEW v_预收款明细 AS
+  SELECT '预收款' AS 类型, 付款记录ID AS 预收ID, CASE WHEN 来源 = '顾客汇款' THEN 1 ELSE 2 END AS 单据类型, substr(日期, 1, 10) AS 日期, 单据号,
+    单位ID AS 顾客ID, CASE WHEN 来源 = '顾客汇款' THEN 金额 ELSE 0 END AS 预收款, CASE WHEN 来源 = '顾客汇款' THEN 0 ELSE 金额 END AS 收款,
+    CASE WHEN 来源 = '顾客汇款' THEN 0 ELSE 金额 END AS 分摊, CASE WHEN 来源 = '顾客汇款' THEN 金额 ELSE -金额 END AS 状态
+    FROM 付款记录 WHERE 收款或付款 = '收款' AND 已红冲 = 0 AND (来源 = '顾客汇款' OR 付款方式 LIKE '%预付款%' OR 付款方式 = '预收款');
+-- J40 Finance 往来记录_预付 (FrmQ_往来记录_预付): a supplier's purchase bills and payment records, prepayments among them;
+-- 记录ID is the payment record a row voids (0 on a bill).
+CREATE VIEW v_YingFu_rec AS
+  SELECT 0 AS 记录ID, 供应商ID AS 来往单位ID, substr(日期, 1, 10) AS 日期, 票号, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 来往单位名称,
+    '采购' AS 收付款标志, 入库方式 AS 来源, '采购票' AS 记录类型, 付款方式, 入库金额 AS 采购金额, 0 AS 付款金额, 欠款额, 优惠额 AS 优惠, 操作员, 0 AS 已红冲
+    FROM t_Piao_In p WHERE 票状态 <> '草稿'
+  UNION ALL SELECT 付款记录ID, 单位ID, substr(日期, 1, 10), 单据号, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), 收款或付款, 来源,
+    CASE WHEN 来源 = '供应商汇款' THEN '预付款' ELSE '付款' END, 付款方式, 0, 金额, 0, 优惠额, 操作员, 已红冲 FROM 付款记录 r WHERE 收款或付款 = '付款';
 CREATE VIEW v_往来记录_预收销售 AS
   SELECT 销售票ID AS 记录ID, 日期 AS 操作时间, 顾客ID, 销售票ID AS 销售票ID_票, 顾客ID AS 顾客ID_票, 日期 AS 销售日期, 票号 AS 票号_票,
     (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = p.顾客ID) AS 顾客名称, 销售金额 AS 销售金额_票, 收款额 AS 首次付款_票, 欠款额 AS 欠款额_票,
     操作员 AS 操作员_票, '' AS 明细查询, NULL AS 付款对象_单, NULL AS 付款单号_单, NULL AS 付款方式_单, NULL AS 付款额_单, NULL AS 优惠额_单,
-    NULL AS 付款人_单, NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, 0 AS 付款记录ID, '销售单' AS 来源, '销售票' AS 记录类型
-    FROM 销售票 p WHERE 票状态 <> '草稿'
-  UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
+    NULL AS 付款人_单, NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, NULL AS 付款记录ID, '销售单' AS 来源, '销售票' AS 记录类型
+    FROM 销售票 p WHERE 票状态 = '票状态已审核'
+  UNION ALL SELECT 付款记录ID, 日期, 单位ID, NULL, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
     NULL, '明细', (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '收款' END FROM 付款记录 r WHERE 收款或付款 = '收款';
 -- J48: the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
@@ -195,9 +225,9 @@ CREATE VIEW v_往来记录_预收采购 AS
   SELECT 入库票ID AS 记录ID, 日期 AS 操作时间, 供应商ID, 入库票ID AS 入库票ID_票, 供应商ID AS 供应商ID_票, 日期 AS 日期_排列, 票号 AS 票号_票,
     (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 供应商, 入库金额 AS 采购总额_票, 欠款额 AS 欠款额_票, 操作员 AS 操作员_票,
     '' AS 明细查询, NULL AS 付款对象_单, NULL AS 付款单号_单, NULL AS 付款方式_单, NULL AS 付款额_单, NULL AS 优惠额_单, NULL AS 付款人_单,
-    NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, 0 AS 付款记录ID, '采购单' AS 来源, '采购票' AS 记录类型
+    NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, NULL AS 付款记录ID, '采购单' AS 来源, '采购票' AS 记录类型
     FROM t_Piao_In p WHERE 票状态 <> '草稿'
-  UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, 日期, NULL, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), NULL, NULL, NULL,
+  UNION ALL SELECT 付款记录ID, 日期, 单位ID, NULL, 单位ID, 日期, NULL, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), NULL, NULL, NULL,
     '明细', (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '付款' END FROM 付款记录 r WHERE 收款或付款 = '付款';
 -- J50 序列号管理: a serial's movements (db_Soldalix_In.Select_流通情况_By序列号): purchase, sale and transfer lines.

@@ -95,12 +95,13 @@ namespace Parameters
             #endregion
 
 
-            else if (IniPayType == enumFinanceRec.顾客_期初) {
+            // The opening-balance buttons of the per-bill screens pay as 预收款收取 (customer) and _期初付款 (supplier).
+            else if (IniPayType == enumFinanceRec.顾客_期初 || IniPayType == enumFinanceRec.预收款收取) {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.销售.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "期初顾客欠款", false, "正数", Parameters.Constant_Enum.enumFinance_Source.期初顾客欠款.ToString());
             }
-            else if (IniPayType == enumFinanceRec.供应商_期初) {
+            else if (IniPayType == enumFinanceRec.供应商_期初 || IniPayType == enumFinanceRec._期初付款) {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.采购.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "期初供应商欠款", true, "正数", Parameters.Constant_Enum.enumFinance_Source.期初供应商欠款.ToString());

@@ -254,6 +254,18 @@ namespace Parameters
 			return (DataSet)dbFunction.GetDataSet(text);
 		}
 
+		/// <summary>
+		/// 顾客往来明细 (FrmQ_查询异常应收): the customer's bills and payment records of v_应收应付记录 by date, with the
+		/// columns the screen adds up row by row (金额 + 增加 - 减少 - 已冲运费, into 序号). A bill's amount less what it
+		/// has been paid (减少) and discounted (已冲运费) is what it still owes; a payment row takes its own amount back
+		/// off, as it is counted on its bills. The last 序号 is the debt on the bills.
+		/// </summary>
+		public DataSet FindBy_顾客ID(string str_顾客ID)
+		{
+			return ParamSql.GetDataSet("SELECT *, 0 AS 增加, 已付款 AS 减少, CASE WHEN 付款记录ID = 0 THEN 优惠额 ELSE 0 END AS 已冲运费, 0.0 AS 序号"
+				+ " FROM v_应收应付记录 WHERE 类型 = '记录' AND 顾客ID = @p0 ORDER BY 日期", Frame.DataType.strToInt(str_顾客ID));
+		}
+
 		public DataSet Select_顾客应收明细2(string str_顾客ID)
 		{
 			string text = "SELECT *,(CASE 应收应付标志 WHEN 1 THEN 未付款  ELSE (-已付款) END)  AS 未收款 FROM v_应收应付记录";

@@ -117,9 +117,10 @@ namespace Parameters
         public DataSet SelectYingSF_detailByCond(int YingSF_ID, string SF)
         {
             String strSQL = "";
-            if (SF == "Y") //应收
+            // 收款单/付款单, the record kinds FrmD_YingSF_PiaoDetail shows: the bills the record (付款记录ID) covers.
+            if (SF == "收款单" || SF == "付款单") //应收
             {
-                strSQL = "select * from YingSF_rec_detail where YingSF_ID ='{0}'";
+                strSQL = "select * from v_YingSF_rec_detail where 付款记录ID = {0}";
             }
             else if (SF == "S") //售后
             {

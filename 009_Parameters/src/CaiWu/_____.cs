@@ -28,21 +28,11 @@ namespace Parameters.CaiWu {
                 // A false result throws with an empty message. strMsg is then "", and the caller
                 // can only tell failure by Int_付款记录ID being 0.
                 if (biz_YingSF_rec.Add(rec, ref ret付款记录ID)) {
-                    string[] strX = new string[12];
-                    strX[0] = "期初顾客欠款,顾客：";
-                    strX[1] = rec.金额.ToString();
-                    strX[2] = ",金额：";
-                    strX[3] = rec.优惠额.ToString();
-                    strX[4] = "优惠额：";
-                    strX[5] = rec.金额.ToString();
-                    strX[6] = ",备注：";
-                    strX[7] = rec.优惠额.ToString();
-                    strX[8] = ",经手人：";
-                    strX[9] = rec.金额.ToString();
-                    strX[10] = ",备注：";
-                    strX[11] = rec.优惠额.ToString();
-
-                    string Check = string.Concat(strX);
+                    // Update_顾客 takes the SET clause: what is collected and its discount come off
+                    // the opening debt and the receivable, and count as collected of the opening.
+                    string Check = "期初已收额=期初已收额+" + rec.金额.ToString() + ",期初优惠额=期初优惠额+" + rec.优惠额.ToString()
+                        + ",期初欠款额=期初欠款额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString()
+                        + ",应收额=应收额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString();
 
                     // This check runs after the payment row is inserted. A failed check throws,
                     // and the rollback removes that row.
@@ -52,8 +42,8 @@ namespace Parameters.CaiWu {
                             throw new System.Exception(strCheck);
                         }
                         // The whole amount is drawn from the prepaid balance. For example, 500
-                        // appends ",使用预收款：500".
-                        Check = Check + ",使用预收款：" + rec.金额.ToString();
+                        // appends ",预收款=预收款-500".
+                        Check = Check + ",预收款=预收款-" + rec.金额.ToString();
                     }
 
                     if (biz_Customer.Update_顾客(Check, stru_期初信息.顾客或供应商ID.ToString())) {
@@ -92,21 +82,10 @@ namespace Parameters.CaiWu {
 
                 int ret付款记录ID = 0;
                 if (biz_YingSF_rec.Add(rec, ref ret付款记录ID)) {
-                    string[] strX = new string[12];
-                    strX[0] = "期初供应商欠款,供应商：";
-                    strX[1] = rec.金额.ToString();
-                    strX[2] = ",金额：";
-                    strX[3] = rec.优惠额.ToString();
-                    strX[4] = "优惠额：";
-                    strX[5] = rec.金额.ToString();
-                    strX[6] = ",备注：";
-                    strX[7] = rec.优惠额.ToString();
-                    strX[8] = ",经手人：";
-                    strX[9] = rec.金额.ToString();
-                    strX[10] = ",备注：";
-                    strX[11] = rec.优惠额.ToString();
-
-                    string Check = string.Concat(strX);
+                    // Update_供应商 takes the SET clause, as for the customer above.
+                    string Check = "期初已付额=期初已付额+" + rec.金额.ToString() + ",期初优惠额=期初优惠额+" + rec.优惠额.ToString()
+                        + ",期初欠款额=期初欠款额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString()
+                        + ",应付额=应付额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString();
 
                     if (stru_期初信息.使用预付款) {
                         string strCheck = Parameters.ZiLiao.供应商.Check_供应商预付款满足使用(stru_期初信息.顾客或供应商ID.ToString(), rec.金额);
@@ -115,7 +94,7 @@ namespace Parameters.CaiWu {
                             // reaches strMsg.
                             throw new NoSendMessageException(strCheck);
                         }
-                        Check = Check + ",使用预付款：" + rec.金额.ToString();
+                        Check = Check + ",预付款=预付款-" + rec.金额.ToString();
                     }
 
                     if (biz_Supplier.Update_供应商(Check, stru_期初信息.顾客或供应商ID.ToString())) {

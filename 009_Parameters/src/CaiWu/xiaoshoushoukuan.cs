@@ -66,7 +66,7 @@ namespace Parameters.CaiWu
                 //锁定票
                 opiaoin = biz_Piao_Out.Query_oByID(strusingle.票ID.ToString());
                 //状态
-                if (opiaoin.票状态 != "已审核")
+                if (opiaoin.票状态 != "票状态已审核")
                     throw new Exception(opiaoin.票号 + "票已经被改变，付款失败！");
                 //顾客
                 if (opiaoin.顾客ID != stru_付款信息.顾客或供应商ID)

@@ -1,0 +1,206 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Finance;
+using Parameters;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Money as a user handles it (004_Finance): opening balances, prepayment records and checks, the
+    /// detail dialogs and the anomaly screens, on bills the program's own purchase and sales editors
+    /// approved (the helpers of FinanceTests).
+    /// </summary>
+    public partial class FinanceTests
+    {
+        private static Func<Form, bool> PayInDialog(string amount)
+        {
+            return dialog =>
+            {
+                Field<Control>(dialog, "txt_实际收付金额").Text = amount;
+                Call(dialog, "btn_Ok_Click");
+                return true;
+            };
+        }
+
+        private static DataGridViewRow RowWhere(DataGridView dgv, string column, object value)
+        {
+            return dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == Convert.ToString(value));
+        }
+
+        [Fact]
+        public void An_opening_debt_is_collected_and_paid_from_the_per_bill_screens_and_falls_by_what_is_paid()
+        {
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 期初应收额, 期初欠款额, 应收额) values ('客期初', 80, 80, 80)");
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 期初应付额, 期初欠款额, 应付额) values ('供期初', 100, 100, 100)");
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            using (new Answer(PayInDialog("45")))
+            using (Frm_CustomerPay list = Open(new Frm_CustomerPay()))
+            {
+                Field<TextBox>(list, "txt_名称").Text = "客期初";
+                Call(list, "btn_查询_Click");
+                Call(list, "btn_收款_Click");
+                Call(Field<Frm_CustomerPiaoPay>(list, "_FrmPay"), "btn_对期初收款_Click");
+            }
+            Assert.Equal(35m, Money("select 期初欠款额 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal(45m, Money("select 期初已收额 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal(35m, Money("select 应收额 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal("收款", Value("select 收款或付款 from 付款记录 where 来源='期初顾客欠款' and 单位ID=" + 顾客ID));
+
+            using (new Answer(PayInDialog("40")))
+            using (Frm_SupplierPay list = Open(new Frm_SupplierPay()))
+            {
+                Field<TextBox>(list, "txt_名称").Text = "供期初";
+                Call(list, "btn_查询_Click");
+                Call(list, "btn_付款_Click");
+                Call(Field<Frm_SuppliePiaoPay>(list, "_FrmPay"), "btn_对期初付款_Click");
+            }
+            Assert.Equal(60m, Money("select 期初欠款额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(60m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal("付款", Value("select 收款或付款 from 付款记录 where 来源='期初供应商欠款' and 单位ID=" + 供应商ID));
+            Assert.Equal(现金 + 45m - 40m, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+        }
+
+        [Fact]
+        public void A_prepayment_is_listed_in_the_prepayment_records_and_the_check_finds_only_a_planted_difference()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供预付')");
+            using (new Answer(PayInDialog("60")))
+            using (Frm_供应商预付管理 frm = Open(new Frm_供应商预付管理()))
+            {
+                Field<TextBox>(frm, "txt_名称").Text = "供预付";
+                Call(frm, "btn_查询_Click");
+                Call(frm, "btn_预付款_Click");
+                Field<Control>(frm, "txt_预付额").Text = "";
+                Call(frm, "btn_查询_Click");
+                Field<CheckBox>(frm, "chk_往来记录").Checked = true;
+                Form records = Field<Form>(frm, "FrmQ往来记录预付");
+                DataGridViewRow row = RowWhere(Field<DataGridView>(records, "dgv_往来"), "记录类型", "预付款");
+                Assert.Equal(60m, Convert.ToDecimal(row.Cells["付款金额_贷"].Value));
+                Assert.Contains("付款合计:60.00", Field<Control>(records, "txt_往来").Text);
+            }
+
+            using (new Answer())
+            using (FrmQ_查询异常预付 check = Open(new FrmQ_查询异常预付()))
+            {
+                Call(check, "btn_控制进度条_Click");
+                DataGridView found = Field<DataGridView>(check, "dgv_预付差异");
+                Assert.DoesNotContain(found.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["供应商ID"].Value) == 供应商ID.ToString());
+                Call(check, "btn_控制进度条_Click");
+                Assert.True(_db.ExecuteSQL("update 供应商资料 set 预付款 = 65 where 供应商ID = " + 供应商ID));
+                Call(check, "btn_控制进度条_Click");
+                DataGridViewRow row = RowWhere(found, "供应商ID", 供应商ID);
+                Assert.Equal("供预付", row.Cells["供应商名称"].Value);
+                Assert.Equal(60m, Convert.ToDecimal(row.Cells["统计预付款"].Value));
+                found.CurrentCell = row.Cells["供应商名称"];
+                Assert.Equal(60m, Convert.ToDecimal(RowWhere(Field<DataGridView>(check, "dgv_往来"), "记录类型", "预付款").Cells["付款额"].Value));
+            }
+        }
+
+        [Fact]
+        public void A_payments_detail_lists_the_bills_it_paid_and_a_bill_opens_with_its_lines()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供明细')");
+            int 票ID = 采购(供应商ID, Goods("D1"), 50m, 20m);
+            int 记录ID = Convert.ToInt32(Value("select 付款记录ID from YingSF_rec_detail where 关联票ID=" + 票ID + " order by 付款记录ID desc"));
+            object 本次付款 = null, 票 = null, 票ID_明细 = null;
+            int 帐数 = -1;
+            using (new Answer(detail =>
+            {
+                DataGridViewRow row = Field<DataGridView>(detail, "dgv_detail_One").Rows[0];
+                票 = row.Cells["票ID"].Value;
+                本次付款 = row.Cells["本次付款"].Value;
+                return false;
+            }))
+            using (FrmQ_往来记录_应付 history = Open(new FrmQ_往来记录_应付()))
+            {
+                history.RefreshAll(供应商ID);
+                DataGridView dgv = Field<DataGridView>(history, "dgv_往来");
+                Call(history, "dgv_往来_CellClick", dgv, new DataGridViewCellEventArgs(dgv.Columns["btn_明细查询"].Index, RowWhere(dgv, "记录类型", "付款").Index));
+            }
+            Assert.Equal(票ID, Convert.ToInt32(票));
+            Assert.Equal(20m, Convert.ToDecimal(本次付款));
+
+            // 应收应付: the payment's bills, and the bill opened from its 票号.
+            using (new Answer(bill =>
+            {
+                票ID_明细 = ((FrmD_PiaoDetail)bill)._票ID;
+                帐数 = Field<DataGridView>(bill, "dgv_明细").Rows.Count;
+                return false;
+            }))
+            using (FrmQ_YingShouFu frm = Open(new FrmQ_YingShouFu()))
+            {
+                Field<ComboBox>(frm, "cb_应收应付").SelectedIndex = 1;
+                DataGridView main = Field<DataGridView>(frm, "dgv_Main_All");
+                main.CurrentCell = RowWhere(main, "付款记录ID", 记录ID).Cells["单据号"];
+                DataGridView detail = Field<DataGridView>(frm, "dgv_detail_All");
+                detail.Rows[0].Selected = true;
+                Call(frm, "dgv_detail_All_DoubleClick");
+            }
+            Assert.Equal(票ID.ToString(), 票ID_明细);
+            Assert.Equal(1, 帐数);
+        }
+
+        [Fact]
+        public void The_receivable_check_lists_a_planted_difference_and_opens_the_customers_ledger()
+        {
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客异常', 1)");
+            销售(顾客ID, Goods("E1"), 10m, 20m);
+            Assert.True(_db.ExecuteSQL("update 顾客表 set 应收额 = 应收额 + 7 where 顾客ID = " + 顾客ID));
+            using (new Answer())
+            using (FrmQ_查询异常应收 check = Open(new FrmQ_查询异常应收()))
+            {
+                Call(check, "btn_控制进度条_Click");
+                DataGridView found = Field<DataGridView>(check, "dgv_应收差异");
+                DataGridViewRow row = RowWhere(found, "顾客ID", 顾客ID);
+                Assert.Equal(80m, Convert.ToDecimal(row.Cells["统计应收额"].Value));
+                Assert.Contains("可疑数据", Field<Control>(check, "lb_检索位置").Text);
+                found.CurrentCell = row.Cells["顾客ID"];
+                DataGridView ledger = Field<DataGridView>(check, "dgv_往来");
+                Assert.Equal(2, ledger.Rows.Count);
+                Assert.Equal(80m, Convert.ToDecimal(ledger.Rows[1].Cells["序号"].Value));
+            }
+        }
+
+        [Fact]
+        public void The_cash_and_bank_buttons_of_the_ledger_show_their_accounts()
+        {
+            Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称, 金额) values ('短期资产', '工商银行', 500)");
+            using (Frm_FinanceRecord frm = Open(new Frm_FinanceRecord()))
+            {
+                TreeView tree = Field<TreeView>(frm, "tree_资产");
+                Call(frm, "img_银行_Click");
+                Assert.Contains("银行", tree.SelectedNode.Text);
+                Call(frm, "img_现金_Click");
+                Assert.Equal(现金ID(), Convert.ToInt32(tree.SelectedNode.Tag));
+            }
+        }
+
+        [Fact]
+        public void The_collection_dialog_names_the_customer_and_auto_fill_pays_the_older_bill_first()
+        {
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客自动', 1)");
+            int 新 = 销售(顾客ID, Goods("F1"), 20m, 0m);
+            int 旧 = 销售(顾客ID, Goods("F2"), 10m, 0m, null, DateTime.Today.AddDays(-3));
+            using (FrmD_CustomerPay frm = new FrmD_CustomerPay { _oCustomer = biz_Customer.Query_oByID(顾客ID.ToString()), _strPiaoIDs = 新 + "," + 旧, _JinE_总应收额 = 300m })
+            {
+                // The load lists the bills (its hidden column names then stop it, see the README).
+                Open(frm);
+                Assert.Equal("客自动", Field<Control>(frm, "txt_名称").Text);
+                using (new Answer(dialog =>
+                {
+                    Field<Control>(dialog, "txt_付款金额").Text = "150";
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(frm, "btn_自动填金额_Click");
+                }
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_票");
+                Assert.Equal(100m, Convert.ToDecimal(RowWhere(dgv, "销售票ID", 旧).Cells["收付款"].Value));
+                Assert.Equal(50m, Convert.ToDecimal(RowWhere(dgv, "销售票ID", 新).Cells["收付款"].Value));
+            }
+        }
+    }
+}
