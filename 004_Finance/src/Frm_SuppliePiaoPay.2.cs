@@ -22,7 +22,7 @@ namespace Finance
                 return;
             }
             dgvToolButton2.Text = Frame.ADO.LocalAL.GetLan(5222);
-            this.lb_Caption.Text = Frame.ADO.LocalAL.GetLan(5242) + _oSupplier + Frame.ADO.LocalAL.GetLan(5256);
+            this.lb_Caption.Text = Frame.ADO.LocalAL.GetLan(5242) + _oSupplier.名称 + Frame.ADO.LocalAL.GetLan(5256);
             // The default range runs from one month ago to now.
             dtp_日期._BeginDate = DateTime.Now.AddMonths(-1);
             dtp_日期._EndDate = DateTime.Now;
