@@ -322,7 +322,7 @@ namespace Stock
             this.品名.HeaderText = "品名";
             this.品名.MinimumWidth = 120;
             this.品名.Name = "品名";
-            this.品名.ReadOnly = true;
+            this.品名.ReadOnly = false;
             this.品名.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             this.品名.Width = 180;
             // 

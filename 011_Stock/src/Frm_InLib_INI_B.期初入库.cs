@@ -189,7 +189,26 @@ namespace Stock
             }
             DataGridViewRow row = dgv_Main.Rows[e.RowIndex];
             string str_列名 = dgv_Main.Columns[e.ColumnIndex].Name;
-            if (str_列名 == "品名" && Convert.ToInt32(row.Cells["商品ID"].Value ?? 0) == 0 && !row.IsNewRow)
+            if (str_列名 == "品名" && row.IsNewRow)
+            {
+                // Under Mono the text typed in the new row reaches its row only after this event, and leaving the new row
+                // adds it even when nothing was typed: look again once it is a row, and drop it when it stayed empty.
+                dgv_Main.BeginInvoke(new MethodInvoker(() =>
+                {
+                    if (e.RowIndex >= dgv_Main.Rows.Count || dgv_Main.Rows[e.RowIndex].IsNewRow)
+                    {
+                        return;
+                    }
+                    if (getCellText(dgv_Main.Rows[e.RowIndex].Cells["品名"]).Trim() == "" && Convert.ToInt32(dgv_Main.Rows[e.RowIndex].Cells["商品ID"].Value ?? 0) == 0)
+                    {
+                        dgv_Main.Rows.RemoveAt(e.RowIndex);
+                        return;
+                    }
+                    dgv_Main_CellEndEdit(sender, e);
+                }));
+                return;
+            }
+            if (str_列名 == "品名" && Convert.ToInt32(row.Cells["商品ID"].Value ?? 0) == 0 && getCellText(row.Cells["品名"]).Trim() != "")
             {
                 FrmD_SelectGoodsX f = new FrmD_SelectGoodsX();
                 f.set_窗口功能类型(enum_选择商品类型.商品入库);
