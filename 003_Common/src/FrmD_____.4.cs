@@ -30,7 +30,8 @@ namespace Common
             {
                 strSql += " and 仓库ID=" +int_仓库ID;
             }
-            DataSet ds = new db_NowLib().Get_当前库存列表(strSql, "FrmD_选择批次", false, global_Set.type_显示虚拟库存方式);
+            // strSql is a whole query of the batch view, not a condition of db_NowLib.Get_当前库存列表.
+            DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet(strSql);
             if (ds != null)
             {
                 this.dgv_NowLib.DataSource = ds.Tables[0];

@@ -274,10 +274,24 @@ namespace Common
                 return;
             }
 
+            int int_库存ID = 0;
+            if (chk_指定批次.Checked)
+            {
+                // The user picks the batch; only that batch changes.
+                FrmD_选择批次 frm选择批次 = new FrmD_选择批次();
+                frm选择批次.nowLib = nowLib;
+                frm选择批次.goods = _oGoods_当前商品;
+                frm选择批次.int_仓库ID = int_仓库ID;
+                frm选择批次.deci_拆分数量 = dec合并数量;
+                if (frm选择批次.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                int_库存ID = frm选择批次.int_库存ID;
+            }
             string str_错误 = save_合并比例();
             if (str_错误 == "")
             {
-                int int_库存ID = chk_指定批次.Checked && nowLib != null ? nowLib.库存ID : 0;
                 str_错误 = Parameters.KuCun.拆分合并加工.Do_商品合并(int_仓库ID, _oGoods_当前商品.商品ID, dec合并数量, int_库存ID);
             }
             if (str_错误 != "")

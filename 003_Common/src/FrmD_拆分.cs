@@ -305,10 +305,24 @@ namespace Common
                 return;
             }
 
+            int int_库存ID = 0;
+            if (chk_指定批次.Checked)
+            {
+                // The user picks the batch; only that batch changes.
+                FrmD_选择批次 frm选择批次 = new FrmD_选择批次();
+                frm选择批次.nowLib = nowLib;
+                frm选择批次.goods = _oGoods_当前商品;
+                frm选择批次.int_仓库ID = int_仓库ID;
+                frm选择批次.deci_拆分数量 = dec拆分数量;
+                if (frm选择批次.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+                int_库存ID = frm选择批次.int_库存ID;
+            }
             string str_错误 = save_拆分比例();
             if (str_错误 == "")
             {
-                int int_库存ID = chk_指定批次.Checked && nowLib != null ? nowLib.库存ID : 0;
                 str_错误 = Parameters.KuCun.拆分合并加工.Do_商品拆分(int_仓库ID, _oGoods_当前商品.商品ID, dec拆分数量, int_库存ID);
             }
             if (str_错误 != "")

@@ -300,7 +300,8 @@ namespace Finance
             // and the check is skipped.
             if (this.lb_找零.Text == _str_找零文本)
             {
-                deci_找零 = Convert.ToDecimal(this.txt_找零.Text);
+                // The box opens empty (Load blanks it) when the prefilled amount is taken as it is: no change.
+                deci_找零 = DataType.strToDecimal(this.txt_找零.Text);
                 // With this setting on, the amount moved to prepaid is added back, so the check
                 // covers the whole change before any split.
                 if (global_Set.is_找零自动变成预收款)

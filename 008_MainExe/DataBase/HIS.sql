@@ -209,5 +209,11 @@ CREATE VIEW v_YS_流通情况 AS
     FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID
   UNION ALL SELECT a.序列号, p.日期, a.时间, '调库', p.票号, NULL, a.进价, NULL, p.操作员, NULL, 从库.仓库名称, 到库.仓库名称
     FROM Soldalix_To a INNER JOIN piao_To p ON p.调库票ID = a.调库票ID LEFT JOIN Lib 从库 ON 从库.仓库ID = p.从仓库ID LEFT JOIN Lib 到库 ON 到库.仓库ID = p.到仓库ID;
+-- Stock batches (NowLib) with their warehouse and supplier names: the sales serial picker's batches (序列号库存, FrmD_用序列号选商品)
+-- and the split/merge batch picker (View_库存金额表, FrmD_选择批次).
+CREATE VIEW 序列号库存 AS SELECT n.库存ID, n.商品ID, n.仓库ID, n.批号, n.进价, n.数量, Lib.仓库名称, s.名称 AS 供应商
+    FROM NowLib n LEFT JOIN Lib ON Lib.仓库ID = n.仓库ID LEFT JOIN 供应商资料 s ON s.供应商ID = n.供应商ID;
+CREATE VIEW View_库存金额表 AS SELECT n.库存ID, n.商品ID, n.仓库ID, n.供应商ID, Lib.仓库名称, n.数量, g.单位, n.批号, s.名称 AS 供应商, n.有效期, n.入库日期
+    FROM NowLib n INNER JOIN zyh_商品资料 g ON g.商品ID = n.商品ID LEFT JOIN Lib ON Lib.仓库ID = n.仓库ID LEFT JOIN 供应商资料 s ON s.供应商ID = n.供应商ID;
 -- J40 Finance: the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
 CREATE VIEW 完税凭证 AS SELECT 入库票ID AS 完税凭证ID, 票号 FROM t_Piao_In;

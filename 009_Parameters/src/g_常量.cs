@@ -7,15 +7,17 @@ namespace Parameters
     {
         /// <summary>商品序列号表.状态 of a serial that is in stock</summary>
         public const string int_In = "在库";
-        public const string str_增减_直接增加 = "直接增加";
-        public const string str_增减_直接扣除 = "直接扣除";
+        /// <summary>the add/deduct modes as XiaoShou's sale approval passes them to Save_SoldalixOut_序列号</summary>
+        public const string str_增减_直接增加 = "退入";
+        public const string str_增减_直接扣除 = "销售";
         public const string str_入库方式_采购 = "采购";
         public const string str_入库方式_调出 = "调出";
         public const string str_入库方式_调类_调出 = "调出";
         public const string str_入库方式_调类_退货 = "退货";
         public const string str_调库方式_调库 = "调库";
         public const string str_调库方式_调整序列号 = "调整序列号";
-        public const string str_调库方式_调类_调价_调功能 = "调价";
+        /// <summary>the mode of 调库管理.AuditingPiaoTo that brings the goods into the target warehouse</summary>
+        public const string str_调库方式_调类_调价_调功能 = "调拨";
     }
 
     /// <summary>Column names of 调价记录 (o_PriceChange.Mapping).</summary>

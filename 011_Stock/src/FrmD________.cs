@@ -105,7 +105,7 @@ namespace Stock
 
             // The LIKE pattern matches the input anywhere in the serial, and single quotes are
             // doubled so they stay inside the SQL literal.
-            string str = "select * from tab_NowLib_serial where 序列号 like '%" + txt_序列号.Text.Replace("'", "''") + "%'";//库存查询条件
+            string str = "序列号 like '%" + txt_序列号.Text.Replace("'", "''") + "%'";//库存查询条件
 
             if (global_Set.is_连锁模式 && global_Set.LimitLibID > 0)
             {
@@ -151,7 +151,7 @@ namespace Stock
         private void reFresh()
         {
             dgv_库存信息.DataSource = null;
-            string str = "select * from tab_NowLib_serial where 序列号 like '%" + txt_序列号.Text.Replace("'", "''") + "%'";
+            string str = "序列号 like '%" + txt_序列号.Text.Replace("'", "''") + "%'";
 
             if (global_Set.is_连锁模式 && global_Set.LimitLibID > 0)
             {
@@ -165,15 +165,16 @@ namespace Stock
                 return;
             }
 
-            string str1 = "  and T.商品ID=" + oNowLib_serial.商品ID.ToString();
-            str1 += "  and Zl.仓库ID=" + oNowLib_serial.仓库ID.ToString();
+            // The condition of db_NowLib.get_序列号管理 (view 序列号库存, one row per stock batch).
+            string str1 = "商品ID=" + oNowLib_serial.商品ID.ToString();
+            str1 += "  and 仓库ID=" + oNowLib_serial.仓库ID.ToString();
             // Under 个别计价 costing, stock rows must also match the serial's 进价.
             if (global_Set.str_成本核算 == Type_成本核算.个别计价法.ToString())
             {
-                str1 += "  and T.进价=" + oNowLib_serial.进价.ToString();
+                str1 += "  and 进价=" + oNowLib_serial.进价.ToString();
             }
             // Only rows that still have quantity are listed.
-            str1 += "  and Zl.数量>0";
+            str1 += "  and 数量>0";
 
             DataSet ds = new db_NowLib().get_序列号管理(str1);
             if (ds != null && ds.Tables.Count != 0)

@@ -407,6 +407,8 @@ namespace Stock
             {
                 return;
             }
+            // A quantity still being typed would be written back over the one the serials give.
+            dgv_Main.EndEdit();
             FrmD_InputSerial f = new FrmD_InputSerial();
             f._str_序列号s = Convert.ToString(row.Cells["序列号"].Value);
             if (f.ShowDialog() != DialogResult.OK)
@@ -635,7 +637,8 @@ namespace Stock
         {
             if (e.KeyCode == Keys.Enter && !is_只读)
             {
-                btn_供应商.PerformClick();
+                // The button shows only under the mouse, and a hidden button ignores PerformClick.
+                btn_供应商_Click(btn_供应商, EventArgs.Empty);
             }
         }
 

@@ -650,7 +650,8 @@ namespace Stock
         {
             if (e.KeyCode == Keys.Enter && !is_只读)
             {
-                btn_供应商.PerformClick();
+                // The button shows only under the mouse, and a hidden button ignores PerformClick.
+                btn_供应商_Click(btn_供应商, EventArgs.Empty);
             }
         }
 

@@ -637,7 +637,7 @@ namespace Stock
             this.txt_票号.BackgroundStyle.BorderBottomColor = System.Drawing.Color.Transparent;
             this.txt_票号.BackgroundStyle.BorderBottomWidth = 1;
             this.txt_票号.BackgroundStyle.Class = "";
-            this.txt_票号.ForeColor = System.Drawing.Color.Transparent;
+            this.txt_票号.ForeColor = System.Drawing.Color.Black;
             this.txt_票号.Location = new System.Drawing.Point(65, 10);
             this.txt_票号.Name = "txt_票号";
             this.txt_票号.Size = new System.Drawing.Size(105, 16);
@@ -650,7 +650,7 @@ namespace Stock
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(35, 14);
             this.label10.TabIndex = 27;
-            this.label10.Text = "电话";
+            this.label10.Text = "票号";
             // 
             // label11
             // 
@@ -659,7 +659,7 @@ namespace Stock
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(35, 14);
             this.label11.TabIndex = 28;
-            this.label11.Text = "地址";
+            this.label11.Text = "日期";
             // 
             // lableLine5
             // 
@@ -684,7 +684,7 @@ namespace Stock
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(63, 14);
             this.label6.TabIndex = 0;
-            this.label6.Text = "电话(移动)";
+            this.label6.Text = "品种";
             // 
             // cb_备注
             // 

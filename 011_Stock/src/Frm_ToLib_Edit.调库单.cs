@@ -379,6 +379,8 @@ namespace Stock
             {
                 return;
             }
+            // A quantity still being typed would be written back over the one the serials give.
+            dgv_Main.EndEdit();
             FrmD_SelectSerial f = new FrmD_SelectSerial();
             f._int_商品ID = Convert.ToInt32(row.Cells["商品ID"].Value);
             f._int_仓库ID = _oPiaoTo.从仓库ID;

@@ -92,7 +92,7 @@ namespace Stock
         }
 
         /// <summary>
-        /// 审核: 帐进(退货时出)库存, 移动加权平均法时重算成本, 记付款和供应商应付, 票状态改为已审核.
+        /// 审核: 帐进(退货时出)库存和商品序列号表, 移动加权平均法时重算成本, 记付款和供应商应付, 票状态改为已审核.
         /// stru_付款 为 null 时不付款, 全部记为欠款.
         /// </summary>
         public static string Auditing(int int_入库票ID, stru_付款参数集 stru_付款)
@@ -146,6 +146,11 @@ namespace Stock
                     string str = 库存管理.SaveNowLib(oNowLib,
                         bl_退货 ? 库存管理.Enum是否允许新增库存.禁止新增库存 : 库存管理.Enum是否允许新增库存.允许新增库存,
                         global_Set.Allow产生负库存);
+                    if (str == "")
+                    {
+                        // The line's serials enter (a return: leave) the serial table in the slip's warehouse.
+                        str = Parameters.ShangPin.序列号.SoldalixIn_增减序列号(oSoldalixIn, oPiaoIn.仓库ID, bl_退货 ? g_常量.str_增减_直接扣除 : g_常量.str_增减_直接增加);
+                    }
                     if (str != "")
                     {
                         throw new Exception(str);
@@ -249,7 +254,7 @@ namespace Stock
         }
 
         /// <summary>
-        /// 反审核: 审核时进(出)的库存退回, 供应商应付减回, 票回到草稿. 审核时付过款的票不能反审核.
+        /// 反审核: 审核时进(出)的库存和序列号退回, 供应商应付减回, 票回到草稿. 审核时付过款的票不能反审核.
         /// </summary>
         public static string UnAuditing(int int_入库票ID)
         {
@@ -285,6 +290,10 @@ namespace Stock
                     string str = 库存管理.SaveNowLib(oNowLib,
                         int_符号 > 0 ? 库存管理.Enum是否允许新增库存.允许新增库存 : 库存管理.Enum是否允许新增库存.禁止新增库存,
                         global_Set.Allow产生负库存);
+                    if (str == "")
+                    {
+                        str = Parameters.ShangPin.序列号.SoldalixIn_增减序列号(oSoldalixIn, oPiaoIn.仓库ID, int_符号 > 0 ? g_常量.str_增减_直接增加 : g_常量.str_增减_直接扣除);
+                    }
                     if (str != "")
                     {
                         throw new Exception(str);

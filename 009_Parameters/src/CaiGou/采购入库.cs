@@ -10,7 +10,7 @@ namespace Parameters.CaiGou
     {
         /// <summary>
         /// 报损报溢单审核 (盘点.PanDian_SaveAndAuditing 在它的事务里调用): 票的每一张入库帐按数量增减库存
-        /// (报溢为正、可新增库存; 报损为负), 移动加权平均法时按帐金额重算成本, 最后票状态改为已审核.
+        /// (报溢为正、可新增库存; 报损为负), 移动加权平均法时按帐金额重算成本, 最后写票的品种数、入库金额, 票状态改为已审核.
         /// 返回 "" 为成功, 否则为错误信息 (调用方回滚).
         /// </summary>
         public static string Auditing_报损报溢(o_Piao_In oPiaoIn, Frm_进度条 _frm_进度条)
@@ -20,8 +20,10 @@ namespace Parameters.CaiGou
             {
                 return oPiaoIn.入库方式 + "票没有商品，不能审核!";
             }
+            decimal deci_金额 = 0;
             foreach (o_Soldalix_In oSoldalixIn in osSoldalixIn.objs)
             {
+                deci_金额 += oSoldalixIn.金额;
                 o_NowLib oNowLib = new o_NowLib();
                 oNowLib.商品ID = oSoldalixIn.商品ID;
                 oNowLib.仓库ID = oPiaoIn.仓库ID;
@@ -49,8 +51,10 @@ namespace Parameters.CaiGou
                     }
                 }
             }
+            oPiaoIn.品种数 = osSoldalixIn.objs.Length;
+            oPiaoIn.入库金额 = deci_金额;
             oPiaoIn.票状态 = "已审核";
-            if (!biz_Piao_In.Modify(oPiaoIn, "票状态"))
+            if (!biz_Piao_In.Modify(oPiaoIn, "品种数,入库金额,票状态"))
             {
                 return "修改" + oPiaoIn.入库方式 + "票状态失败!";
             }

@@ -215,6 +215,7 @@ namespace Parameters.ShangPin
                     var库存信息.序列号 = str_序列号;
                     var库存信息.仓库ID = Int_仓库ID;
                     var库存信息.进价 = oSoldalixIn.进价;
+                    var库存信息.状态 = g_常量.int_In;
                     // The method returns at the first failed add. Serials added before it stay
                     // stored by this method.
                     if (biz_NowLib_serial.Add(var库存信息))
@@ -303,6 +304,7 @@ namespace Parameters.ShangPin
                     var库存信息.序列号 = str_序列号;
                     var库存信息.仓库ID = oSoldalixOut.仓库ID;
                     var库存信息.进价 = oSoldalixOut.进价;
+                    var库存信息.状态 = g_常量.int_In;
                     if (!biz_NowLib_serial.Add(var库存信息))
                         return "库存序列号保存发生错误";
                 }
@@ -423,7 +425,7 @@ namespace Parameters.ShangPin
                     //生成调入时的 序列号修改设置
                     o_NowLib_serial var库存信息_调入 = new o_NowLib_serial();
                     var库存信息_调入.序列号 = str_序列号;
-                    var库存信息_调入.状态 = "";
+                    var库存信息_调入.状态 = g_常量.int_In;
                     var库存信息_调入.仓库ID = Int_到仓库ID;
 
                     //保存到数据库中
