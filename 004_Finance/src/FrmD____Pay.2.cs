@@ -251,7 +251,8 @@ namespace Finance
 
             #region// 检查优惠
 
-            decimal deci_优惠 = Convert.ToDecimal(txt_优惠.Text);
+            // The discount box opens empty (no discount), as the other readers of it take it.
+            decimal deci_优惠 = DataType.strToDecimal(txt_优惠.Text);
             // The discount typed here must equal the operator's discount exactly.
             if (deci_优惠 != this._YouHuiJinE_Operator)
             {

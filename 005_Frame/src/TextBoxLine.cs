@@ -45,6 +45,15 @@ namespace Frame
         /// Set to black (0,0,0) in InitializeComponent, matching the designer default "#000000".
         /// </summary>
         private Color _LineColor;
+
+        // Set by Frm_LoadExcel_新商品入库's designer (an older version of this box); plain values that nothing reads.
+        public Color BorderColor { get; set; }
+        public int BorderRectangleZoom { get; set; }
+        public int DecimalPlace { get; set; }
+        public bool DecimalPlaceVisible { get; set; }
+        public bool Flag_Limit { get; set; }
+        public bool IsNumeric { get; set; }
+        public int TextLimitLength { get; set; }
         /// <summary>
         /// 初始化TextBoxLine的新实例
         /// </summary>

@@ -150,6 +150,8 @@ namespace Stock
 
             // The flag is true only when 商品ID is positive.
             Draw_单元格(dgv_Main.CurrentRow, oSoldalix.商品ID > 0 ? true : false);
+            // The grid edits on enter: its open editor still holds the 品名 cell's text from before the values came.
+            dgv_Main.RefreshEdit();
         }
 
         protected override void Dispose(bool disposing)

@@ -931,7 +931,7 @@ namespace Stock
                     {
                         o_Goods oGoods = new o_Goods();
                         oGoods.品名 = getCellText(row.Cells["品名"]).Trim();
-                        oGoods.拼音码 = My_数据转换.GetChineseSMSpell(oGoods.品名, false);
+                        oGoods.拼音码 = My_数据转换.ShuRuMa(oGoods.品名).ToUpper();
                         oGoods.规格 = getCellText(row.Cells["规格"]);
                         oGoods.单位 = getCellText(row.Cells["单位"]);
                         oGoods.副单位 = getCellText(row.Cells["副单位"]);

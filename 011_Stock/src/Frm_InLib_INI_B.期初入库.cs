@@ -205,6 +205,10 @@ namespace Stock
                         return;
                     }
                     dgv_Main_CellEndEdit(sender, e);
+                    if (e.RowIndex < dgv_Main.Rows.Count && Convert.ToInt32(dgv_Main.Rows[e.RowIndex].Cells["商品ID"].Value ?? 0) > 0)
+                    {
+                        dgv_Main.CurrentCell = dgv_Main.Rows[e.RowIndex].Cells["数量"];
+                    }
                 }));
                 return;
             }

@@ -109,9 +109,9 @@ namespace Stock
 
             for (int i = 0; i < dgv_Main.Rows.Count; i++)
             {
-                dgv_Main.Rows[i].Cells["columnHeader_商品分类ID"].Value = oGoodsType.商品分类ID;
-                dgv_Main.Rows[i].Cells["columnHeader_商品分类"].Value = oGoodsType.商品分类Mean;
-                dgv_Main.Rows[i].Cells["columnHeader_商品分类Code"].Value = oGoodsType.商品分类Code;
+                dgv_Main.Rows[i].Cells["分类ID"].Value = oGoodsType.分类ID;
+                dgv_Main.Rows[i].Cells["分类"].Value = oGoodsType.名称;
+                dgv_Main.Rows[i].Cells["分类编号"].Value = oGoodsType.分类编号;
             }
         }
 

@@ -29,6 +29,7 @@ namespace Stock
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_LoadExcel_新商品入库));
+            this.components = new System.ComponentModel.Container();
             this.panel_Main = new System.Windows.Forms.Panel();
             this.tabControl1 = new DevComponents.DotNetBar.TabControl();
             this.tabControlPanel2 = new DevComponents.DotNetBar.TabControlPanel();
@@ -188,7 +189,7 @@ namespace Stock
             this.panelEx1.Location = new System.Drawing.Point(42, 237);
             this.panelEx1.Name = "panelEx1";
             this.panelEx1.Size = new System.Drawing.Size(884, 80);
-            this.panelEx1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelEx1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.panelEx1.TabIndex = 74;
             this.panelEx1.Text = "请点击\r\n左侧的\r\n“系\r\n统\r\n商\r\n品\r\n资\r\n料\r\n格\r\n式”标签\r\n页查看\r\n商\r\n品\r\n资\r\n料文\r\n件\r\n按照\r\n本系" +
     "统要求\r\n设置的格式。";

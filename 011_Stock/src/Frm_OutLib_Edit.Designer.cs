@@ -48,6 +48,7 @@ namespace Stock
             this.btn_选择商品 = new DevComponents.DotNetBar.ButtonX();
             this.btn_用序列号选商品 = new DevComponents.DotNetBar.ButtonX();
             this.btn_调单 = new DevComponents.DotNetBar.ButtonX();
+            this.btn_从Excel导入 = new DevComponents.DotNetBar.ButtonX();
             this.btn_保存 = new DevComponents.DotNetBar.ButtonX();
             this.btn_销售收款 = new DevComponents.DotNetBar.ButtonX();
             this.btn_删除单据 = new DevComponents.DotNetBar.ButtonX();
@@ -252,7 +253,8 @@ namespace Stock
             this.btn_删除单据,
             this.btn_新单,
             this.btn_打印销售单,
-            this.dgvToolButton_表格设置});
+            this.dgvToolButton_表格设置,
+            this.btn_从Excel导入});
             this.panel_Bottom.Name = "panel_Bottom";
             // 
             // lb_合计
@@ -366,6 +368,11 @@ namespace Stock
             // 
             // dgvToolButton_表格设置
             // 
+            this.btn_从Excel导入.Location = new System.Drawing.Point(840, 36);
+            this.btn_从Excel导入.Size = new System.Drawing.Size(100, 26);
+            this.btn_从Excel导入.Text = "从Excel导入";
+            this.btn_从Excel导入.Click += new System.EventHandler(this.btn_从Excel导入_Click);
+            this.btn_从Excel导入.Name = "btn_从Excel导入";
             this.dgvToolButton_表格设置.Location = new System.Drawing.Point(736, 36);
             this.dgvToolButton_表格设置.Size = new System.Drawing.Size(100, 26);
             this.dgvToolButton_表格设置.Text = "表格设置";
@@ -568,6 +575,7 @@ namespace Stock
         private DevComponents.DotNetBar.ButtonX btn_选择商品;
         private DevComponents.DotNetBar.ButtonX btn_用序列号选商品;
         private DevComponents.DotNetBar.ButtonX btn_调单;
+        private DevComponents.DotNetBar.ButtonX btn_从Excel导入;
         private DevComponents.DotNetBar.ButtonX btn_保存;
         private DevComponents.DotNetBar.ButtonX btn_销售收款;
         private DevComponents.DotNetBar.ButtonX btn_删除单据;

@@ -128,7 +128,7 @@ namespace Stock
         {
             bool bl_可编辑 = !is_只读;
             dgv_Main.ReadOnly = !bl_可编辑;
-            btn_选择商品.Enabled = btn_用序列号选商品.Enabled = btn_调单.Enabled = btn_保存.Enabled = bl_可编辑;
+            btn_选择商品.Enabled = btn_用序列号选商品.Enabled = btn_调单.Enabled = btn_保存.Enabled = btn_从Excel导入.Enabled = bl_可编辑;
             btn_销售收款.Enabled = btn_删除单据.Enabled = bl_可编辑;
             txt_顾客IME.ReadOnly = !bl_可编辑;
             btn_顾客.Enabled = cb_仓库.Enabled = dtp_日期.Enabled = bl_可编辑;
@@ -324,6 +324,32 @@ namespace Stock
                 DataGridViewRow row = Add_一行商品(biz_Goods.Query_oByID(o.商品ID.ToString()), null);
                 row.Cells["数量"].Value = o.数量;
                 row.Cells["销售价"].Value = o.卖价;
+                ReCompute(row);
+            }
+            _is_修改过 = true;
+            set_刷新合计();
+        }
+
+        /// <summary>导入销售出库商品: 工作表里匹配上的行加进本票(数量、售价、序列号、备注)</summary>
+        private void btn_从Excel导入_Click(object sender, EventArgs e)
+        {
+            if (is_只读)
+            {
+                return;
+            }
+            Frm_LoadExcel_销售出库商品导入 f = new Frm_LoadExcel_销售出库商品导入();
+            f.ShowDialog();
+            if (f._oSoldalixOuts == null || f._oSoldalixOuts.Length <= 0)
+            {
+                return;
+            }
+            foreach (o_Soldalix_Out o in f._oSoldalixOuts)
+            {
+                DataGridViewRow row = Add_一行商品(biz_Goods.Query_oByID(o.商品ID.ToString()), null);
+                row.Cells["数量"].Value = o.数量;
+                row.Cells["销售价"].Value = o.卖价;
+                row.Cells["序列号"].Value = o.序列号;
+                row.Cells["备注"].Value = o.帐备注;
                 ReCompute(row);
             }
             _is_修改过 = true;

@@ -399,6 +399,7 @@ namespace DevComponents.DotNetBar
         public ItemStyle StyleMouseOver { get; } = new ItemStyle();
         public Color CanvasColor { get; set; }
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
+        public bool AntiAlias { get; set; }
         public bool ShowFocusRectangle { get; set; }
         public Color DisabledBackColor { get; set; }
         [Browsable(true)] public override string Text { get => base.Text; set { base.Text = value; Invalidate(); } }
@@ -450,6 +451,8 @@ namespace DevComponents.DotNetBar
         }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public eButtonColor ColorTable { get; set; }
+        public string Description { get; set; }
+        public float SymbolSize { get; set; }
         public eDotNetBarStyle Style { get; set; }
         public ePopupSide PopupSide { get; set; }
         public eImagePosition ImagePosition { get; set; }
@@ -596,6 +599,7 @@ namespace DevComponents.DotNetBar
     public class LabelX : Label
     {
         public LabelX() { }
+        public eDotNetBarStyle Style { get; set; }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public eImagePosition ImagePosition { get; set; }
         public int ImageTextSpacing { get; set; }
