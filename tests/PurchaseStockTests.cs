@@ -32,6 +32,8 @@ namespace Tests
             _db = folder.Connect();
             global_Set.Allow产生负库存 = false;
             global_Set.str_成本核算 = Type_成本核算.移动加权平均法.ToString();
+            // the program's default (with expiry dates on, the goods picker of a transfer lists nothing under Mono)
+            global_Set.Is_启用有效期 = false;
             _仓库ID = Id("Lib", "仓库ID", "仓库名称", "一仓", "insert into Lib (仓库名称) values ('一仓')");
             _仓库2ID = Id("Lib", "仓库ID", "仓库名称", "二仓", "insert into Lib (仓库名称) values ('二仓')");
             Id("供应商资料", "供应商ID", "拼音码", "YGYS", "insert into 供应商资料 (名称, 拼音码) values ('乙供应商', 'YGYS')");
@@ -108,13 +110,19 @@ namespace Tests
         private static List<string> Answering(Action act, Func<Form, bool> answer = null)
         {
             List<string> msgs = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
+            Dictionary<Form, int> seen = new Dictionary<Form, int>();
             using (Timer timer = new Timer { Interval = 30 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToArray())
+                    // a window is answered on the tick after it is first seen, once it has shown itself
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
                     {
+                        int ticks;
+                        seen.TryGetValue(form, out ticks);
+                        seen[form] = ++ticks;
+                        if (ticks != 2)
+                            continue;
                         FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         if (text != null)
                         {
@@ -125,6 +133,8 @@ namespace Tests
                         }
                         form.BeginInvoke((Action)(() =>
                         {
+                            if (form.IsDisposed)
+                                return;
                             bool answered = false;
                             try { answered = answer != null && answer(form); }
                             catch (Exception ex) { msgs.Add(ex.ToString()); }
@@ -146,6 +156,8 @@ namespace Tests
             if (!(f is FrmD_SelectGoodsX))
                 return false;
             Field<RadioButton>(f, "rb_按编码").Checked = true;
+            // the box may open with the last code typed: it is cleared first, as the user does
+            Field<Control>(f, "txt_编码").Text = "";
             Field<Control>(f, "txt_编码").Text = 拼音码;
             DataGridView dgv = Field<DataGridView>(f, "dgv_Goods");
             dgv.CurrentCell = dgv.Rows[0].Cells["品名"];
@@ -250,16 +262,16 @@ namespace Tests
                 edit._oLibFrom = biz_Lib.Query_oByID(_仓库ID.ToString());
                 edit._oLibTo = biz_Lib.Query_oByID(_仓库2ID.ToString());
                 edit.Show();
-                Answering(() => Call(edit, "btn_选择商品_Click"), f => PickGoods(f, "SN18"));
+                List<string> picked = Answering(() => Call(edit, "btn_选择商品_Click"), f => PickGoods(f, "SN18"));
                 string listed = "";
-                Answering(() => Call(edit, "ToolStripMenuItem_序列号_Click"), f =>
+                picked.AddRange(Answering(() => Call(edit, "ToolStripMenuItem_序列号_Click"), f =>
                 {
                     DataGridView dgv = Field<DataGridView>(f, "dgv_Main");
                     listed = string.Join(",", dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["序列号"].Value).OrderBy(v => v));
                     dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["序列号"].Value == "S18-1").Cells["选中"].Value = 1;
                     return Press(f, "btn_Ok");
-                });
-                Assert.Equal("S18-1,S18-2", listed);
+                }));
+                Assert.True(listed == "S18-1,S18-2", string.Join("|", picked) + " rows " + Field<DataGridView>(edit, "dgv_Main").Rows.Count);
                 List<string> msgs = Answering(() => Call(edit, "btn_审核_Click"));
                 Assert.True(edit.IsDisposed, string.Join("|", msgs));
             }
