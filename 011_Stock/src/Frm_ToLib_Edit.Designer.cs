@@ -640,7 +640,7 @@ namespace Stock
             this.txt_票号.ForeColor = System.Drawing.Color.Black;
             this.txt_票号.Location = new System.Drawing.Point(65, 10);
             this.txt_票号.Name = "txt_票号";
-            this.txt_票号.Size = new System.Drawing.Size(105, 16);
+            this.txt_票号.Size = new System.Drawing.Size(105, 18);
             this.txt_票号.TabIndex = 37;
             // 
             // label10
