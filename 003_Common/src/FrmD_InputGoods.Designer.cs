@@ -1182,6 +1182,7 @@ namespace Common
             this.Name = "FrmD_InputGoods";
             this.Text = "商品资料";
             this.Load += new System.EventHandler(this.FrmD_InputGoods_Load);
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             this.tabControlPanel1.ResumeLayout(false);
             this.tabControlPanel3.ResumeLayout(false);

@@ -98,6 +98,7 @@ namespace Common
             // 
             this.btn_Ok.Location = new System.Drawing.Point(6, 3);
             this.btn_Ok.TabIndex = 0;
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom
@@ -767,6 +768,7 @@ namespace Common
                 MessageBox.Show("序列号长超出范围，请分批注入!");
                 return;
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         private void list_序列号_TextChanged(object sender, EventArgs e)

@@ -76,6 +76,7 @@ namespace Common
             // btn_Ok
             // 
             this.btn_Ok.Location = new System.Drawing.Point(12, 3);
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom
@@ -579,6 +580,7 @@ namespace Common
             // The result is wrapped in commas, e.g. "A,B" becomes ",A,B,". A caller can then match
             // a serial by searching for ",A,". If nothing is ticked, the result is ",,".
             _str_序列号s = "," + _str_序列号s + ",";
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
         private bool Check_批量选择序列号_存在库存(string str_序列号)

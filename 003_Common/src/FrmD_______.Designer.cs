@@ -44,6 +44,7 @@ namespace Common
             // btn_Ok
             // 
             this.btn_Ok.Location = new System.Drawing.Point(32, 8);
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom

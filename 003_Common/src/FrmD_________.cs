@@ -222,6 +222,7 @@ namespace Common
 				return;
 			}
 			this.do_下载报表到本地(this._now_Selected);
+			base.DialogResult = DialogResult.OK;
 		}
 		public void do_下载报表到本地(o_Reports oReports)
 		{
@@ -382,6 +383,7 @@ namespace Common
 			this.SuspendLayout();
 			this.btn_Cancel.Location = new Point(118, 3);
 			this.btn_Ok.Location = new Point(12, 3);
+			this.btn_Ok.DialogResult = DialogResult.None;
 			this.btn_Ok.Click += new EventHandler(this.btn_Ok_Click);
 			this.panel_Bottom.Location = new Point(0, 484);
 			this.panel_Bottom.Size = new Size(884, 38);

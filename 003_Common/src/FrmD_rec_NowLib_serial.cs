@@ -91,6 +91,7 @@ namespace Common
             // 
             // btn_Ok
             // 
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // label2

@@ -92,14 +92,17 @@ namespace Common
             // 
             this.AcceptButton = this.btn_是;
             this.CancelButton = this.btn_否;
-            this.ClientSize = new Size(584, 354);
-            this.Controls.Add(this.lb_提示);
-            this.Controls.Add(this.dgv_明细);
-            this.Controls.Add(this.btn_是);
-            this.Controls.Add(this.btn_否);
+            this.ClientSize = new Size(584, 394);
+            this.panel_Main.Size = new Size(584, 354);
+            this.panel_Bottom.Visible = false;
+            this.panel_Main.Controls.Add(this.lb_提示);
+            this.panel_Main.Controls.Add(this.dgv_明细);
+            this.panel_Main.Controls.Add(this.btn_是);
+            this.panel_Main.Controls.Add(this.btn_否);
             this.Name = "FrmD_整单提示";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "提示";
+            this.lb_Caption.Text = "提示";
             this.Load += new EventHandler(this.FrmD_整单提示_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_明细)).EndInit();
             this.ResumeLayout(false);
@@ -168,13 +171,16 @@ namespace Common
             // FrmD_QuerySerial
             // 
             this.CancelButton = this.btn_关闭;
-            this.ClientSize = new Size(284, 316);
-            this.Controls.Add(this.lst_序列号);
-            this.Controls.Add(this.lb_数量);
-            this.Controls.Add(this.btn_关闭);
+            this.ClientSize = new Size(284, 356);
+            this.panel_Main.Size = new Size(284, 316);
+            this.panel_Bottom.Visible = false;
+            this.panel_Main.Controls.Add(this.lst_序列号);
+            this.panel_Main.Controls.Add(this.lb_数量);
+            this.panel_Main.Controls.Add(this.btn_关闭);
             this.Name = "FrmD_QuerySerial";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "序列号";
+            this.lb_Caption.Text = "序列号";
             this.Load += new EventHandler(this.FrmD_QuerySerial_Load);
             this.ResumeLayout(false);
         }
@@ -305,11 +311,14 @@ namespace Common
             this.btn_Cancel.Text = "取消";
             this.AcceptButton = this.btn_Ok;
             this.CancelButton = this.btn_Cancel;
-            this.ClientSize = new Size(304, 146);
-            this.Controls.AddRange(new Control[] { lb_类型名称, txt_类型名称, lb_折扣, txt_折扣, lb_备注, txt_备注, btn_Ok, btn_Cancel });
+            this.ClientSize = new Size(304, 186);
+            this.panel_Main.Size = new Size(304, 146);
+            this.panel_Bottom.Visible = false;
+            this.panel_Main.Controls.AddRange(new Control[] { lb_类型名称, txt_类型名称, lb_折扣, txt_折扣, lb_备注, txt_备注, btn_Ok, btn_Cancel });
             this.Name = "FrmD_InputCustomerType";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "顾客类型";
+            this.lb_Caption.Text = "顾客类型";
             this.Load += new EventHandler(this.FrmD_InputCustomerType_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -435,11 +444,14 @@ namespace Common
             this.btn_Cancel.Text = "取消";
             this.AcceptButton = this.btn_Ok;
             this.CancelButton = this.btn_Cancel;
-            this.ClientSize = new Size(284, 116);
-            this.Controls.AddRange(new Control[] { lb_名称, txt_名称, lb_序号, txt_序号, btn_Ok, btn_Cancel });
+            this.ClientSize = new Size(284, 156);
+            this.panel_Main.Size = new Size(284, 116);
+            this.panel_Bottom.Visible = false;
+            this.panel_Main.Controls.AddRange(new Control[] { lb_名称, txt_名称, lb_序号, txt_序号, btn_Ok, btn_Cancel });
             this.Name = "FrmD_添加小资料";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "小资料";
+            this.lb_Caption.Text = "小资料";
             this.Load += new EventHandler(this.FrmD_添加小资料_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -513,11 +525,14 @@ namespace Common
             this.btn_取消.Size = new Size(75, 26);
             this.btn_取消.Text = "取消";
             this.CancelButton = this.btn_取消;
-            this.ClientSize = new Size(284, 276);
-            this.Controls.AddRange(new Control[] { txt_Hide, lb_说明, txt_条码, btn_确定, btn_取消 });
+            this.ClientSize = new Size(284, 316);
+            this.panel_Main.Size = new Size(284, 276);
+            this.panel_Bottom.Visible = false;
+            this.panel_Main.Controls.AddRange(new Control[] { txt_Hide, lb_说明, txt_条码, btn_确定, btn_取消 });
             this.Name = "FrmD_EditTiaoMa";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "多条码";
+            this.lb_Caption.Text = "多条码";
             this.Load += new EventHandler(this.FrmD_EditTiaoMa_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -75,6 +75,7 @@ namespace Finance
             if (str.Length == 18)
             {
                 _str_支付授权码 = str;
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             else
@@ -120,6 +121,7 @@ namespace Finance
             // 
             // btn_Ok
             // 
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom

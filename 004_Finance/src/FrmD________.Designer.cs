@@ -48,6 +48,7 @@ namespace Finance
             // 
             // btn_Ok
             // 
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom

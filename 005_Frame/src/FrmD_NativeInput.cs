@@ -141,11 +141,12 @@ namespace Frame
             txt_事件 = new TextBox { Name = "txt_事件", Text = "Click", Location = new Point(108, 280), Size = new Size(260, 21) };
 
             this.SuspendLayout();
-            this.Controls.AddRange(labels);
-            this.Controls.AddRange(new Control[] { txt_控件名称, txt_控件类型, txt_列名, cb_步骤类型, num_显示时间, txt_提示内容, txt_属性, txt_值, txt_事件 });
+            this.panel_Main.Size = new Size(390, 360);
+            this.panel_Main.Controls.AddRange(labels);
+            this.panel_Main.Controls.AddRange(new Control[] { txt_控件名称, txt_控件类型, txt_列名, cb_步骤类型, num_显示时间, txt_提示内容, txt_属性, txt_值, txt_事件 });
             this.btn_Ok.Click += new EventHandler(this.btn_Ok_Click);
             this.btn_Cancel.Click += new EventHandler(this.btn_Cancel_Click);
-            this.ClientSize = new Size(390, 360);
+            this.ClientSize = new Size(390, 400);
             this.Name = "FrmD_NativeInput";
             this.Text = "导航步骤";
             this.Load += new EventHandler(this.FrmD_NativeInput_Load);

@@ -176,7 +176,9 @@ namespace ItemsSetting
             {
                 MessageBox.Show("请选择会员顾客", "提示");
                 this.DialogResult = DialogResult.None;
+                return;
             }
+            this.DialogResult = DialogResult.OK;
         }
 
         private void chk_全选_CheckedChanged(object sender, EventArgs e)
@@ -291,6 +293,7 @@ namespace ItemsSetting
             // 
             // btn_Ok
             // 
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom

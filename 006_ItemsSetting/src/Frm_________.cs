@@ -50,6 +50,7 @@ namespace ItemsSetting
             this.txt_默认进价.Size = new System.Drawing.Size(120, 21);
             this.panel_Main.Controls.Add(this.lb_默认进价);
             this.panel_Main.Controls.Add(this.txt_默认进价);
+            this.btn_Ok.DialogResult = DialogResult.None;
             this.btn_Ok.Click += new EventHandler(this.btn_Ok_Click);
             this.Name = "Frm_批量设置默认进价";
             this.Text = "批量设置默认进价";

@@ -121,6 +121,7 @@ namespace MainSpace
             // btn_Ok
             // 
             this.btn_Ok.Text = "登录";
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // lb_Caption

@@ -54,6 +54,7 @@ namespace Stock
             #endregion
 
             _is_密码正确 = true;
+            this.DialogResult = DialogResult.OK;
         }
         #endregion
 
@@ -88,6 +89,7 @@ namespace Stock
             // 
             // btn_Ok
             // 
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom

@@ -64,14 +64,14 @@ namespace Stock
             // 
             // labelX2
             // 
-            this.labelX2.Location = new System.Drawing.Point(12, 50);
+            this.labelX2.Location = new System.Drawing.Point(12, 10);
             this.labelX2.Size = new System.Drawing.Size(70, 23);
             this.labelX2.Text = "加工数量";
             this.labelX2.Name = "labelX2";
             // 
             // txt_加工数量
             // 
-            this.txt_加工数量.Location = new System.Drawing.Point(85, 50);
+            this.txt_加工数量.Location = new System.Drawing.Point(85, 10);
             this.txt_加工数量.Size = new System.Drawing.Size(80, 23);
             this.txt_加工数量.InputType = Frame.TextNumBox.enumInputType.小数;
             this.txt_加工数量.Text = "1";
@@ -79,7 +79,7 @@ namespace Stock
             // 
             // btn_计算
             // 
-            this.btn_计算.Location = new System.Drawing.Point(170, 50);
+            this.btn_计算.Location = new System.Drawing.Point(170, 10);
             this.btn_计算.Size = new System.Drawing.Size(70, 23);
             this.btn_计算.Text = "计算";
             this.btn_计算.Click += new System.EventHandler(this.btn_计算_Click);
@@ -87,21 +87,21 @@ namespace Stock
             // 
             // lb_按钮提示
             // 
-            this.lb_按钮提示.Location = new System.Drawing.Point(245, 50);
+            this.lb_按钮提示.Location = new System.Drawing.Point(245, 10);
             this.lb_按钮提示.Size = new System.Drawing.Size(200, 23);
             this.lb_按钮提示.Text = "输入加工数量后按【计算】";
             this.lb_按钮提示.Name = "lb_按钮提示";
             // 
             // labelX3
             // 
-            this.labelX3.Location = new System.Drawing.Point(450, 50);
+            this.labelX3.Location = new System.Drawing.Point(450, 10);
             this.labelX3.Size = new System.Drawing.Size(80, 23);
             this.labelX3.Text = "加工后仓库";
             this.labelX3.Name = "labelX3";
             // 
             // cb_加工后仓库
             // 
-            this.cb_加工后仓库.Location = new System.Drawing.Point(530, 50);
+            this.cb_加工后仓库.Location = new System.Drawing.Point(530, 10);
             this.cb_加工后仓库.Size = new System.Drawing.Size(130, 23);
             this.cb_加工后仓库.ContentType = Common.EnumContentType.Libs;
             this.cb_加工后仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -109,7 +109,7 @@ namespace Stock
             // 
             // tableLayoutPanel2
             // 
-            this.tableLayoutPanel2.Location = new System.Drawing.Point(12, 80);
+            this.tableLayoutPanel2.Location = new System.Drawing.Point(12, 40);
             this.tableLayoutPanel2.Size = new System.Drawing.Size(880, 330);
             this.tableLayoutPanel2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.tableLayoutPanel2.ColumnCount = 2;
@@ -367,7 +367,7 @@ namespace Stock
             // 
             // labelX1
             // 
-            this.labelX1.Location = new System.Drawing.Point(470, 418);
+            this.labelX1.Location = new System.Drawing.Point(470, 378);
             this.labelX1.Size = new System.Drawing.Size(70, 22);
             this.labelX1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.labelX1.Text = "产品金额";
@@ -375,14 +375,14 @@ namespace Stock
             // 
             // txt_产品金额
             // 
-            this.txt_产品金额.Location = new System.Drawing.Point(540, 418);
+            this.txt_产品金额.Location = new System.Drawing.Point(540, 378);
             this.txt_产品金额.Size = new System.Drawing.Size(150, 22);
             this.txt_产品金额.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.txt_产品金额.Name = "txt_产品金额";
             // 
             // btn_计算成本进价
             // 
-            this.btn_计算成本进价.Location = new System.Drawing.Point(700, 418);
+            this.btn_计算成本进价.Location = new System.Drawing.Point(700, 378);
             this.btn_计算成本进价.Size = new System.Drawing.Size(110, 23);
             this.btn_计算成本进价.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btn_计算成本进价.Text = "计算产品进价";
@@ -391,7 +391,7 @@ namespace Stock
             // 
             // labelX4
             // 
-            this.labelX4.Location = new System.Drawing.Point(12, 448);
+            this.labelX4.Location = new System.Drawing.Point(12, 408);
             this.labelX4.Size = new System.Drawing.Size(50, 22);
             this.labelX4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.labelX4.Text = "备注";
@@ -399,7 +399,7 @@ namespace Stock
             // 
             // cb_备注
             // 
-            this.cb_备注.Location = new System.Drawing.Point(65, 448);
+            this.cb_备注.Location = new System.Drawing.Point(65, 408);
             this.cb_备注.Size = new System.Drawing.Size(200, 22);
             this.cb_备注.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cb_备注.ContentType = Common.EnumContentType.SmallDoc;
@@ -407,14 +407,14 @@ namespace Stock
             // 
             // btn_小资料
             // 
-            this.btn_小资料.Location = new System.Drawing.Point(270, 448);
+            this.btn_小资料.Location = new System.Drawing.Point(270, 408);
             this.btn_小资料.Size = new System.Drawing.Size(30, 22);
             this.btn_小资料.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btn_小资料.Name = "btn_小资料";
             // 
             // lb_备注
             // 
-            this.lb_备注.Location = new System.Drawing.Point(310, 450);
+            this.lb_备注.Location = new System.Drawing.Point(310, 410);
             this.lb_备注.Size = new System.Drawing.Size(40, 20);
             this.lb_备注.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lb_备注.Text = "说明";
@@ -422,14 +422,14 @@ namespace Stock
             // 
             // txt_备注
             // 
-            this.txt_备注.Location = new System.Drawing.Point(350, 448);
+            this.txt_备注.Location = new System.Drawing.Point(350, 408);
             this.txt_备注.Size = new System.Drawing.Size(300, 22);
             this.txt_备注.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.txt_备注.Name = "txt_备注";
             // 
             // lb_提示
             // 
-            this.lb_提示.Location = new System.Drawing.Point(660, 450);
+            this.lb_提示.Location = new System.Drawing.Point(660, 410);
             this.lb_提示.Size = new System.Drawing.Size(230, 20);
             this.lb_提示.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.lb_提示.ForeColor = System.Drawing.Color.Red;
@@ -438,24 +438,27 @@ namespace Stock
             // FrmD_加工
             // 
             this.ClientSize = new System.Drawing.Size(904, 530);
-            this.Controls.Add(this.labelX2);
-            this.Controls.Add(this.txt_加工数量);
-            this.Controls.Add(this.btn_计算);
-            this.Controls.Add(this.lb_按钮提示);
-            this.Controls.Add(this.labelX3);
-            this.Controls.Add(this.cb_加工后仓库);
-            this.Controls.Add(this.tableLayoutPanel2);
-            this.Controls.Add(this.labelX1);
-            this.Controls.Add(this.txt_产品金额);
-            this.Controls.Add(this.btn_计算成本进价);
-            this.Controls.Add(this.labelX4);
-            this.Controls.Add(this.cb_备注);
-            this.Controls.Add(this.btn_小资料);
-            this.Controls.Add(this.lb_备注);
-            this.Controls.Add(this.txt_备注);
-            this.Controls.Add(this.lb_提示);
+            this.panel_Main.Size = new System.Drawing.Size(904, 490);
+            this.panel_Main.Controls.Add(this.labelX2);
+            this.panel_Main.Controls.Add(this.txt_加工数量);
+            this.panel_Main.Controls.Add(this.btn_计算);
+            this.panel_Main.Controls.Add(this.lb_按钮提示);
+            this.panel_Main.Controls.Add(this.labelX3);
+            this.panel_Main.Controls.Add(this.cb_加工后仓库);
+            this.panel_Main.Controls.Add(this.tableLayoutPanel2);
+            this.panel_Main.Controls.Add(this.labelX1);
+            this.panel_Main.Controls.Add(this.txt_产品金额);
+            this.panel_Main.Controls.Add(this.btn_计算成本进价);
+            this.panel_Main.Controls.Add(this.labelX4);
+            this.panel_Main.Controls.Add(this.cb_备注);
+            this.panel_Main.Controls.Add(this.btn_小资料);
+            this.panel_Main.Controls.Add(this.lb_备注);
+            this.panel_Main.Controls.Add(this.txt_备注);
+            this.panel_Main.Controls.Add(this.lb_提示);
             this.Text = "加工";
+            this.lb_Caption.Text = "加工";
             this.Load += new System.EventHandler(this.FrmD_加工_Load);
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             this.Name = "FrmD_加工";
             ((System.ComponentModel.ISupportInitialize)(this.dgv_原料)).EndInit();

@@ -41,56 +41,56 @@ namespace Stock
             // 
             // lb_名称
             // 
-            this.lb_名称.Location = new System.Drawing.Point(12, 52);
+            this.lb_名称.Location = new System.Drawing.Point(12, 12);
             this.lb_名称.Size = new System.Drawing.Size(60, 20);
             this.lb_名称.Text = "工艺名称";
             this.lb_名称.Name = "lb_名称";
             // 
             // txt_名称
             // 
-            this.txt_名称.Location = new System.Drawing.Point(75, 50);
+            this.txt_名称.Location = new System.Drawing.Point(75, 10);
             this.txt_名称.Size = new System.Drawing.Size(200, 21);
             this.txt_名称.TabIndex = 0;
             this.txt_名称.Name = "txt_名称";
             // 
             // lb_说明
             // 
-            this.lb_说明.Location = new System.Drawing.Point(290, 52);
+            this.lb_说明.Location = new System.Drawing.Point(290, 12);
             this.lb_说明.Size = new System.Drawing.Size(40, 20);
             this.lb_说明.Text = "说明";
             this.lb_说明.Name = "lb_说明";
             // 
             // txt_说明
             // 
-            this.txt_说明.Location = new System.Drawing.Point(330, 50);
+            this.txt_说明.Location = new System.Drawing.Point(330, 10);
             this.txt_说明.Size = new System.Drawing.Size(250, 21);
             this.txt_说明.TabIndex = 1;
             this.txt_说明.Name = "txt_说明";
             // 
             // chk_停用
             // 
-            this.chk_停用.Location = new System.Drawing.Point(600, 50);
+            this.chk_停用.Location = new System.Drawing.Point(600, 10);
             this.chk_停用.Size = new System.Drawing.Size(80, 20);
             this.chk_停用.Text = "停用";
             this.chk_停用.Name = "chk_停用";
             // 
             // lb_原料
             // 
-            this.lb_原料.Location = new System.Drawing.Point(12, 85);
+            this.lb_原料.Location = new System.Drawing.Point(12, 45);
             this.lb_原料.Size = new System.Drawing.Size(90, 20);
             this.lb_原料.Text = "原料(加工前)";
             this.lb_原料.Name = "lb_原料";
             // 
             // lb_仓库
             // 
-            this.lb_仓库.Location = new System.Drawing.Point(110, 85);
+            this.lb_仓库.Location = new System.Drawing.Point(110, 45);
             this.lb_仓库.Size = new System.Drawing.Size(60, 20);
             this.lb_仓库.Text = "出库仓库";
             this.lb_仓库.Name = "lb_仓库";
             // 
             // cb_仓库
             // 
-            this.cb_仓库.Location = new System.Drawing.Point(170, 82);
+            this.cb_仓库.Location = new System.Drawing.Point(170, 42);
             this.cb_仓库.Size = new System.Drawing.Size(150, 21);
             this.cb_仓库.ContentType = Common.EnumContentType.Libs;
             this.cb_仓库.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -98,7 +98,7 @@ namespace Stock
             // 
             // btn_增加原料
             // 
-            this.btn_增加原料.Location = new System.Drawing.Point(420, 81);
+            this.btn_增加原料.Location = new System.Drawing.Point(420, 41);
             this.btn_增加原料.Size = new System.Drawing.Size(80, 23);
             this.btn_增加原料.Text = "增加原料";
             this.btn_增加原料.Click += new System.EventHandler(this.btn_增加原料_Click);
@@ -106,7 +106,7 @@ namespace Stock
             // 
             // btn_删除原料
             // 
-            this.btn_删除原料.Location = new System.Drawing.Point(505, 81);
+            this.btn_删除原料.Location = new System.Drawing.Point(505, 41);
             this.btn_删除原料.Size = new System.Drawing.Size(80, 23);
             this.btn_删除原料.Text = "删除原料";
             this.btn_删除原料.Click += new System.EventHandler(this.btn_删除原料_Click);
@@ -114,7 +114,7 @@ namespace Stock
             // 
             // dgv_原料
             // 
-            this.dgv_原料.Location = new System.Drawing.Point(12, 110);
+            this.dgv_原料.Location = new System.Drawing.Point(12, 70);
             this.dgv_原料.Size = new System.Drawing.Size(680, 150);
             this.dgv_原料.AllowUserToAddRows = false;
             this.dgv_原料.AllowUserToDeleteRows = false;
@@ -164,14 +164,14 @@ namespace Stock
             // 
             // lb_产品
             // 
-            this.lb_产品.Location = new System.Drawing.Point(12, 272);
+            this.lb_产品.Location = new System.Drawing.Point(12, 232);
             this.lb_产品.Size = new System.Drawing.Size(90, 20);
             this.lb_产品.Text = "产品(加工后)";
             this.lb_产品.Name = "lb_产品";
             // 
             // btn_增加产品
             // 
-            this.btn_增加产品.Location = new System.Drawing.Point(420, 268);
+            this.btn_增加产品.Location = new System.Drawing.Point(420, 228);
             this.btn_增加产品.Size = new System.Drawing.Size(80, 23);
             this.btn_增加产品.Text = "增加产品";
             this.btn_增加产品.Click += new System.EventHandler(this.btn_增加产品_Click);
@@ -179,7 +179,7 @@ namespace Stock
             // 
             // btn_删除产品
             // 
-            this.btn_删除产品.Location = new System.Drawing.Point(505, 268);
+            this.btn_删除产品.Location = new System.Drawing.Point(505, 228);
             this.btn_删除产品.Size = new System.Drawing.Size(80, 23);
             this.btn_删除产品.Text = "删除产品";
             this.btn_删除产品.Click += new System.EventHandler(this.btn_删除产品_Click);
@@ -187,7 +187,7 @@ namespace Stock
             // 
             // dgv_产品
             // 
-            this.dgv_产品.Location = new System.Drawing.Point(12, 297);
+            this.dgv_产品.Location = new System.Drawing.Point(12, 257);
             this.dgv_产品.Size = new System.Drawing.Size(680, 150);
             this.dgv_产品.AllowUserToAddRows = false;
             this.dgv_产品.AllowUserToDeleteRows = false;
@@ -238,23 +238,26 @@ namespace Stock
             // FrmD_工艺模板编辑
             // 
             this.ClientSize = new System.Drawing.Size(704, 510);
-            this.Controls.Add(this.lb_名称);
-            this.Controls.Add(this.txt_名称);
-            this.Controls.Add(this.lb_说明);
-            this.Controls.Add(this.txt_说明);
-            this.Controls.Add(this.chk_停用);
-            this.Controls.Add(this.lb_仓库);
-            this.Controls.Add(this.cb_仓库);
-            this.Controls.Add(this.lb_原料);
-            this.Controls.Add(this.btn_增加原料);
-            this.Controls.Add(this.btn_删除原料);
-            this.Controls.Add(this.dgv_原料);
-            this.Controls.Add(this.lb_产品);
-            this.Controls.Add(this.btn_增加产品);
-            this.Controls.Add(this.btn_删除产品);
-            this.Controls.Add(this.dgv_产品);
+            this.panel_Main.Size = new System.Drawing.Size(704, 470);
+            this.panel_Main.Controls.Add(this.lb_名称);
+            this.panel_Main.Controls.Add(this.txt_名称);
+            this.panel_Main.Controls.Add(this.lb_说明);
+            this.panel_Main.Controls.Add(this.txt_说明);
+            this.panel_Main.Controls.Add(this.chk_停用);
+            this.panel_Main.Controls.Add(this.lb_仓库);
+            this.panel_Main.Controls.Add(this.cb_仓库);
+            this.panel_Main.Controls.Add(this.lb_原料);
+            this.panel_Main.Controls.Add(this.btn_增加原料);
+            this.panel_Main.Controls.Add(this.btn_删除原料);
+            this.panel_Main.Controls.Add(this.dgv_原料);
+            this.panel_Main.Controls.Add(this.lb_产品);
+            this.panel_Main.Controls.Add(this.btn_增加产品);
+            this.panel_Main.Controls.Add(this.btn_删除产品);
+            this.panel_Main.Controls.Add(this.dgv_产品);
             this.Text = "工艺模板编辑";
+            this.lb_Caption.Text = "工艺模板编辑";
             this.Load += new System.EventHandler(this.FrmD_工艺模板编辑_Load);
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             this.Name = "FrmD_工艺模板编辑";
             ((System.ComponentModel.ISupportInitialize)(this.dgv_原料)).EndInit();

@@ -379,9 +379,10 @@ namespace Stock
             // Frm_LoadExcel_采购入库商品导入
             // 
             this.ClientSize = new System.Drawing.Size(800, 500);
-            this.Controls.Add(this.tabControl1);
-            this.Controls.Add(this.panelEx1);
+            this.panel_Main.Controls.Add(this.tabControl1);
+            this.panel_Main.Controls.Add(this.panelEx1);
             this.Text = "采购入库商品导入";
+            this.lb_Caption.Text = "采购入库商品导入";
             this.Load += new System.EventHandler(this.Frm_LoadExcel_商品资料_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_ImportByExcel_采购入库商品_FormClosing);
             this.Name = "Frm_LoadExcel_采购入库商品导入";

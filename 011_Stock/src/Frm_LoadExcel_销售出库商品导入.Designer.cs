@@ -390,9 +390,10 @@ namespace Stock
             // Frm_LoadExcel_销售出库商品导入
             // 
             this.ClientSize = new System.Drawing.Size(900, 500);
-            this.Controls.Add(this.tabControl1);
-            this.Controls.Add(this.panelEx1);
+            this.panel_Main.Controls.Add(this.tabControl1);
+            this.panel_Main.Controls.Add(this.panelEx1);
             this.Text = "销售出库商品导入";
+            this.lb_Caption.Text = "销售出库商品导入";
             this.Load += new System.EventHandler(this.Frm_LoadExcel_销售出库商品导入_Load);
             this.Name = "Frm_LoadExcel_销售出库商品导入";
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).EndInit();

@@ -1033,10 +1033,11 @@ namespace Stock
             // Frm_分批盘点
             // 
             this.ClientSize = new System.Drawing.Size(1000, 600);
-            this.Controls.Add(this.tabC_Main);
-            this.Controls.Add(this.panel_Libs);
+            this.panel_Main.Controls.Add(this.tabC_Main);
+            this.panel_Main.Controls.Add(this.panel_Libs);
             this.Name = "Frm_分批盘点";
             this.Text = "分批盘点";
+            this.lb_Caption.Text = "分批盘点";
             this.Load += new System.EventHandler(this.Frm_CheckLib_Edit_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_CheckLib_Edit_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_CheckLib_Edit_FormClosed);

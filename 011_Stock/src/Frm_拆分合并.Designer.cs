@@ -580,9 +580,10 @@ namespace Stock
             // Frm_拆分合并
             // 
             this.ClientSize = new System.Drawing.Size(1000, 600);
-            this.Controls.Add(this.tabControl_Main);
+            this.panel_Main.Controls.Add(this.tabControl_Main);
             this.Name = "Frm_拆分合并";
             this.Text = "拆分合并";
+            this.lb_Caption.Text = "拆分合并";
             this.Load += new System.EventHandler(this.Frm_拆分合并_Load);
             ((System.ComponentModel.ISupportInitialize)(this.tabControl_Main)).EndInit();
             this.tabControl_Main.ResumeLayout(false);

@@ -459,11 +459,12 @@ namespace Stock
             // Frm_简易盘点
             // 
             this.ClientSize = new System.Drawing.Size(1000, 600);
-            this.Controls.Add(this.splitContainer1);
-            this.Controls.Add(this.tab_Libs);
+            this.panel_Main.Controls.Add(this.splitContainer1);
+            this.panel_Main.Controls.Add(this.tab_Libs);
             this.KeyPreview = true;
             this.Name = "Frm_简易盘点";
             this.Text = "简易盘点";
+            this.lb_Caption.Text = "简易盘点";
             this.Load += new System.EventHandler(this.Frm_简易盘点_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_简易盘点_FormClosed);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Frm_简易盘点_KeyDown);

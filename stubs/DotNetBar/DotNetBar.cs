@@ -284,6 +284,14 @@ namespace DevComponents.DotNetBar
             Invalidate();
         }
 
+        /// <summary>End of the designer's setup: an index set past the tabs it added selects none of them, so the first tab shows, as when no index is set.</summary>
+        internal void EndInit()
+        {
+            if (pendingIndex < 0) return;
+            pendingIndex = -1;
+            if (selected == null && Tabs.Count > 0) Select(Tabs[0]);
+        }
+
         internal void TabRemoved(TabItem tab)
         {
             tab.Owner = null;
@@ -354,7 +362,7 @@ namespace DevComponents.DotNetBar
 
         /// <summary>The designer's setup runs between BeginInit and EndInit: layout waits until it is done.</summary>
         public void BeginInit() { SuspendLayout(); }
-        public void EndInit() { ResumeLayout(true); }
+        public void EndInit() { strip.EndInit(); ResumeLayout(true); }
 
         public TabControl()
         {
@@ -486,9 +494,23 @@ namespace DevComponents.DotNetBar
             menu.Show(this, new Point(0, Height));
         }
 
+        private bool paintingFace;
+        /// <summary>Reads empty while Mono paints the face: Mono drops a caption taller than its text area (10.5 pt in a 23 px button), so OnPaint draws it, clipped to the button.</summary>
+        public override string Text { get => paintingFace ? "" : base.Text; set => base.Text = value; }
+
         protected override void OnPaint(PaintEventArgs e)
         {
-            base.OnPaint(e);
+            paintingFace = Image == null;
+            try { base.OnPaint(e); }
+            finally { paintingFace = false; }
+            if (Image == null && Text != "")
+            {
+                TextFormatFlags f = TextFormatFlags.WordBreak;
+                int a = (int)TextAlign;   // ContentAlignment: Top* 1,2,4; Middle* 16,32,64; Bottom* 256,512,1024
+                f |= (a & 0x111) != 0 ? TextFormatFlags.Left : (a & 0x444) != 0 ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter;
+                f |= a < 16 ? TextFormatFlags.Top : a >= 256 ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter;
+                TextRenderer.DrawText(e.Graphics, Text, Font, Rectangle.Inflate(ClientRectangle, -4, 0), Enabled ? ForeColor : SystemColors.GrayText, f);
+            }
             if (isChecked) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.Highlight, 2, ButtonBorderStyle.Solid, SystemColors.Highlight, 2, ButtonBorderStyle.Solid, SystemColors.Highlight, 2, ButtonBorderStyle.Solid, SystemColors.Highlight, 2, ButtonBorderStyle.Solid);
         }
     }

@@ -45,6 +45,7 @@ namespace Frame.Database
             // btn_Ok
             // 
             this.btn_Ok.TabIndex = 0;
+            this.btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             // 
             // panel_Bottom

@@ -39,6 +39,7 @@ namespace Frame.Database
             }
             _str_数据文件路径 = txt_数据文件路径.Text.Trim();
             _str_日志文件路径 = txt_日志文件路径.Text.Trim();
+            this.DialogResult = DialogResult.OK;
         }
 
         private void InitializeComponent()
@@ -48,24 +49,26 @@ namespace Frame.Database
             this.txt_数据文件路径 = new TextBox();
             this.txt_日志文件路径 = new TextBox();
             this.SuspendLayout();
-            this.lb_数据文件路径.Location = new Point(12, 45);
+            this.lb_数据文件路径.Location = new Point(12, 15);
             this.lb_数据文件路径.Size = new Size(100, 21);
             this.lb_数据文件路径.Name = "lb_数据文件路径";
             this.lb_数据文件路径.Text = "数据文件路径";
-            this.txt_数据文件路径.Location = new Point(118, 45);
+            this.txt_数据文件路径.Location = new Point(118, 15);
             this.txt_数据文件路径.Size = new Size(380, 21);
             this.txt_数据文件路径.Name = "txt_数据文件路径";
-            this.lb_日志文件路径.Location = new Point(12, 80);
+            this.lb_日志文件路径.Location = new Point(12, 50);
             this.lb_日志文件路径.Size = new Size(100, 21);
             this.lb_日志文件路径.Name = "lb_日志文件路径";
             this.lb_日志文件路径.Text = "日志文件路径";
-            this.txt_日志文件路径.Location = new Point(118, 80);
+            this.txt_日志文件路径.Location = new Point(118, 50);
             this.txt_日志文件路径.Size = new Size(380, 21);
             this.txt_日志文件路径.Name = "txt_日志文件路径";
-            this.Controls.Add(this.lb_数据文件路径);
-            this.Controls.Add(this.txt_数据文件路径);
-            this.Controls.Add(this.lb_日志文件路径);
-            this.Controls.Add(this.txt_日志文件路径);
+            this.panel_Main.Size = new Size(520, 130);
+            this.panel_Main.Controls.Add(this.lb_数据文件路径);
+            this.panel_Main.Controls.Add(this.txt_数据文件路径);
+            this.panel_Main.Controls.Add(this.lb_日志文件路径);
+            this.panel_Main.Controls.Add(this.txt_日志文件路径);
+            this.btn_Ok.DialogResult = DialogResult.None;
             this.btn_Ok.Click += new EventHandler(this.btn_Ok_Click);
             this.ClientSize = new Size(520, 170);
             this.Name = "FrmD_数据库文件路径";

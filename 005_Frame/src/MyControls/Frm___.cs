@@ -150,6 +150,7 @@ namespace Frame.MyControls
             this.panel_Top.SuspendLayout();
             this.panel_Main.SuspendLayout();
             base.SuspendLayout();
+            this.btn_Ok.DialogResult = DialogResult.None;
             this.btn_Ok.Click += new EventHandler(this.btn_Ok_Click);
             this.panel_Bottom.Location = new System.Drawing.Point(0, 0x191);
             this.panel_Bottom.Size = new System.Drawing.Size(0x2a7, 0x2c);

@@ -149,6 +149,7 @@ namespace RightManage
                 this.panel_Main.Controls.Add(boxes[i]);
             }
             this.cb_权限类别.Items.AddRange(new object[] { "菜单权限", "功能", "业务权限" });
+            this.btn_Ok.DialogResult = DialogResult.None;
             this.btn_Ok.Click += new EventHandler(this.btn_Ok_Click);
             this.ClientSize = new System.Drawing.Size(400, 330);
             this.Name = "Frm_RightManage";
