@@ -563,12 +563,12 @@ namespace Stock
             // 
             // panel_A3
             // 
+            this.panel_A3.Size = new System.Drawing.Size(1000, 30);
             this.panel_A3.Controls.Add(this.lb_合计);
             this.panel_A3.Controls.Add(this.txt_合计);
             this.panel_A3.Controls.Add(this.btn_工具);
             this.panel_A3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel_A3.Name = "panel_A3";
-            this.panel_A3.Size = new System.Drawing.Size(1000, 30);
             // 
             // dgv_Main
             // 
@@ -640,13 +640,13 @@ namespace Stock
             // 
             // panel_A2
             // 
+            this.panel_A2.Size = new System.Drawing.Size(1000, 30);
             this.panel_A2.Controls.Add(this.label1);
             this.panel_A2.Controls.Add(this.txt_明细合计);
             this.panel_A2.Controls.Add(this.dgvToolButton1);
             this.panel_A2.Controls.Add(this.btn_刷新全部库存明细);
             this.panel_A2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel_A2.Name = "panel_A2";
-            this.panel_A2.Size = new System.Drawing.Size(1000, 30);
             // 
             // dgv_Detail
             // 

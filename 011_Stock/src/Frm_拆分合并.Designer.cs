@@ -111,6 +111,7 @@ namespace Stock
             this.tabControlPanel2.Controls.Add(this.txt_合计);
             this.tabControlPanel2.Controls.Add(this.dgvToolButton1);
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(1000, 574);
             this.tabControlPanel2.Name = "tabControlPanel2";
             this.tabControlPanel2.TabItem = this.tabItem_拆分合并;
             // 
@@ -132,6 +133,7 @@ namespace Stock
             this.tabControlPanel3.Controls.Add(this.txt_拆分票合计);
             this.tabControlPanel3.Controls.Add(this.dgvToolButton2);
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(1000, 574);
             this.tabControlPanel3.Name = "tabControlPanel3";
             this.tabControlPanel3.TabItem = this.tabItem_拆分合并查询;
             // 
@@ -346,6 +348,7 @@ namespace Stock
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(40, 20);
             this.label1.Text = "合计";
+            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             // 
             // txt_合计
             // 
@@ -559,6 +562,7 @@ namespace Stock
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(40, 20);
             this.label3.Text = "合计";
+            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             // 
             // txt_拆分票合计
             // 

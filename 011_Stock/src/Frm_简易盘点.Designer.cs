@@ -229,7 +229,7 @@ namespace Stock
             this.panelEx1.Controls.Add(this.lb_alt_s);
             this.panelEx1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Size = new System.Drawing.Size(796, 64);
+            this.panelEx1.Size = new System.Drawing.Size(796, 88);
             // 
             // panelEx2
             // 
