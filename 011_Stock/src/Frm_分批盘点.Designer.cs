@@ -563,12 +563,12 @@ namespace Stock
             // 
             // panel_A3
             // 
+            this.panel_A3.Size = new System.Drawing.Size(1000, 30);
             this.panel_A3.Controls.Add(this.lb_合计);
             this.panel_A3.Controls.Add(this.txt_合计);
             this.panel_A3.Controls.Add(this.btn_工具);
             this.panel_A3.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel_A3.Name = "panel_A3";
-            this.panel_A3.Size = new System.Drawing.Size(1000, 30);
             // 
             // dgv_Main
             // 
@@ -640,13 +640,13 @@ namespace Stock
             // 
             // panel_A2
             // 
+            this.panel_A2.Size = new System.Drawing.Size(1000, 30);
             this.panel_A2.Controls.Add(this.label1);
             this.panel_A2.Controls.Add(this.txt_明细合计);
             this.panel_A2.Controls.Add(this.dgvToolButton1);
             this.panel_A2.Controls.Add(this.btn_刷新全部库存明细);
             this.panel_A2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel_A2.Name = "panel_A2";
-            this.panel_A2.Size = new System.Drawing.Size(1000, 30);
             // 
             // dgv_Detail
             // 
@@ -1033,10 +1033,11 @@ namespace Stock
             // Frm_分批盘点
             // 
             this.ClientSize = new System.Drawing.Size(1000, 600);
-            this.Controls.Add(this.tabC_Main);
-            this.Controls.Add(this.panel_Libs);
+            this.panel_Main.Controls.Add(this.tabC_Main);
+            this.panel_Main.Controls.Add(this.panel_Libs);
             this.Name = "Frm_分批盘点";
             this.Text = "分批盘点";
+            this.lb_Caption.Text = "分批盘点";
             this.Load += new System.EventHandler(this.Frm_CheckLib_Edit_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_CheckLib_Edit_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_CheckLib_Edit_FormClosed);
