@@ -318,5 +318,13 @@ namespace Tests
                 Assert.Contains("名称='调试'", Field<TextBox>(frm, "txt_Sql").Text);
             }
         }
+
+        /// <summary>The input code's GB2312 letter table covers its whole S and X rows (所, 雪 ... 迅 lay in gaps).</summary>
+        [Fact]
+        public void Input_code_gives_the_first_letters_of_every_row()
+        {
+            Assert.Equal("XBQS", My_数据转换.ShuRuMa("雪碧汽水"));
+            Assert.Equal("SXXX", My_数据转换.ShuRuMa("所学训迅"));
+        }
     }
 }

@@ -411,8 +411,7 @@ namespace Frame
                     temp = duo[0] << 8;
                     temp = temp + duo[1];
 
-                    // Codes outside these ranges, including the gaps between them such as
-                    // 52209–52217, give "". That lets GetPinYin fall back to GetPinYin_A.
+                    // Codes outside these ranges give "". That lets GetPinYin fall back to GetPinYin_A.
                     if (isIn(45217, 45252, temp)) myStr = "A";
                     else if (isIn(45253, 45760, temp)) myStr = "B";
                     else if (isIn(45761, 46317, temp)) myStr = "C";
@@ -430,10 +429,10 @@ namespace Frame
                     else if (isIn(50622, 50905, temp)) myStr = "P";
                     else if (isIn(50906, 51386, temp)) myStr = "Q";
                     else if (isIn(51387, 51445, temp)) myStr = "R";
-                    else if (isIn(51446, 52208, temp)) myStr = "S";
+                    else if (isIn(51446, 52217, temp)) myStr = "S";
                     else if (isIn(52218, 52697, temp)) myStr = "T";
                     else if (isIn(52698, 52979, temp)) myStr = "W";
-                    else if (isIn(52980, 53640, temp)) myStr = "X";
+                    else if (isIn(52980, 53688, temp)) myStr = "X";
                     else if (isIn(53689, 54480, temp)) myStr = "Y";
                     else if (isIn(54481, 55289, temp)) myStr = "Z";
                     else myStr = "";
