@@ -119,6 +119,7 @@ namespace Tests
             bill.日期 = DateTime.Today;
             bill.销售金额 = 销售金额;
             bill.利润 = 利润;
+            bill.票状态 = "票状态已审核";
             int id = 0;
             Assert.True(biz_Piao_Out.Add(bill, ref id));
         }

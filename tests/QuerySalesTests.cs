@@ -236,6 +236,7 @@ namespace Tests
             bill.顾客ID = customer.顾客ID;
             bill.日期 = 日期;
             bill.销售金额 = 销售金额;
+            bill.票状态 = "票状态已审核";
             int id = 0;
             Assert.True(biz_Piao_Out.Add(bill, ref id));
         }

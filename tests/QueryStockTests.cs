@@ -221,7 +221,7 @@ namespace Tests
                     Application.DoEvents();
                     Call(frm, "btn_查询_Click");
                     DataGridViewRow row = Rows(frm, "dgv_Main", "商品ID", goods).Single();
-                    Assert.Equal(4m, Convert.ToDecimal(row.Cells["采购数量"].Value));
+                    Assert.Equal(0m, Convert.ToDecimal(row.Cells["采购数量"].Value));
                     Assert.Equal(4m, Convert.ToDecimal(row.Cells["结余数量"].Value));
                 }
                 using (FrmQ_调库查询 frm = new FrmQ_调库查询())
@@ -251,14 +251,14 @@ namespace Tests
             o_Piao_Out sale = new o_Piao_Out();
             sale.票号 = "XS" + Guid.NewGuid().ToString("N").Substring(0, 6);
             sale.日期 = DateTime.Today;
-            sale.销售方式 = "销售出库";
+            sale.销售方式 = "销售零售";
             sale.仓库ID = lib.仓库ID;
             sale.付款方式 = "现金日报";
             sale.销售金额 = 30m;
             sale.收款额 = 30m;
             sale.成本金额 = 20m;
             sale.利润 = 10m;
-            sale.票状态 = "已审核";
+            sale.票状态 = "票状态已审核";
             int saleId = 0;
             Assert.True(biz_Piao_Out.Add(sale, ref saleId));
 

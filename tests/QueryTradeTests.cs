@@ -187,9 +187,13 @@ namespace Tests
             int s2 = PiaoOut(李, "票状态可编辑", 0, 茶, 1m, 15m);
             int old = PiaoOut(张, "票状态已审核", 10, 茶, 5m, 15m);
 
+            // as an operator without the profit right sees it (the screen reads the rights as it opens)
+            os_Right rights = biz_Right.os_NowOperatorRights;
+            biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
             using (FrmQ_销售查询 frm = new FrmQ_销售查询())
             {
                 frm.Show();
+                biz_Right.os_NowOperatorRights = rights;
                 Application.DoEvents();
                 // today's slips with their totals
                 Assert.Equal(new[] { s1.ToString(), s2.ToString() }, Col(frm, "dgv_票", "编号"));

@@ -326,7 +326,7 @@ namespace Tests
             int g = Goods("PLAN", 3m);
             采购("采购入库", 0m, new object[] { "PLAN", 2m });
             int piao = 0;
-            Assert.True(_db.ExecuteSQL("insert into 销售票 (日期, 票状态) values ('" + DateTime.Now.ToString("yyyy-MM-dd") + "', '已审核')", ref piao));
+            Assert.True(_db.ExecuteSQL("insert into 销售票 (日期, 票状态) values ('" + DateTime.Now.ToString("yyyy-MM-dd") + "', '票状态已审核')", ref piao));
             Assert.True(_db.ExecuteSQL("insert into Soldalix_Out (销售票ID, 商品ID, 数量) values (" + piao + ", " + g + ", 30)"));
             using (Frm_智能采购计划 frm = new Frm_智能采购计划())
             {

@@ -220,9 +220,9 @@ namespace Query
             int year, month;
             string[] str1, str2;
 
-            // Any type other than 日报表 gets a single-day range from dtp_报表日期. 日报表 gets the whole
-            // month from the year and month combos.
-            if (CurrentReportType != "日报表")
+            // 日报表 gets a single-day range from dtp_报表日期; any other type gets the whole month
+            // from the year and month combos.
+            if (CurrentReportType == "日报表")
             {
                 currentReportDate = dtp_报表日期.Value;
 

@@ -79,11 +79,11 @@ namespace Query
             // stay unset.
             if (t统计 != null && t统计.Rows.Count > 0)
             {
-                f.set_控件赋值("实收总额", t统计.Rows[0]["出租收入+预售收入-押金退款"].ToString());
-                f.set_控件赋值("退房总额", t统计.Rows[0]["退租总额"].ToString());
-                f.set_控件赋值("押金总额", t统计.Rows[0]["押金收入-押金退款"].ToString());
-                f.set_控件赋值("租金总额", t统计.Rows[0]["租金小计"].ToString());
-                f.set_控件赋值("物业总额", t统计.Rows[0]["物业小计"].ToString());
+                f.set_控件赋值("销售金额", t统计.Rows[0]["销售金额"].ToString());
+                f.set_控件赋值("销售退货", t统计.Rows[0]["销售退货"].ToString());
+                f.set_控件赋值("利润", t统计.Rows[0]["利润"].ToString());
+                f.set_控件赋值("其他费用", t统计.Rows[0]["其他费用"].ToString());
+                f.set_控件赋值("净利润", t统计.Rows[0]["净利润"].ToString());
                 f.set_控件赋值("报表种类", "日报表");
             }
             f.fill_From_DataTable(getDataTable_分库详细统计());
@@ -173,12 +173,12 @@ namespace Query
             dgv_净利润.DataSource = ds.Tables[0];
             // Totals are summed from the grid's columns after binding, so they match what is
             // displayed.
-            txt_净利润合计.Text = "申报列表记录合计" + dgv_净利润.RowCount.ToString() +
-                       "： 租金总额" + CommFun.GetSumFrom_Dgv(dgv_净利润, "租金小计").ToString("0.00") +
-                       "  物业总额" + CommFun.GetSumFrom_Dgv(dgv_净利润, "物业小计").ToString("0.00") +
-                       "  退租金总额" + CommFun.GetSumFrom_Dgv(dgv_净利润, "退租总额").ToString("0.00") +
-                       "  实收租净收" + CommFun.GetSumFrom_Dgv(dgv_净利润, "实收总额").ToString("0.00") +
-                       "  客户数量" + CommFun.GetSumFrom_Dgv(dgv_净利润, "客户数量").ToString("0.00") + " ";
+            txt_净利润合计.Text = "记录合计" + dgv_净利润.RowCount.ToString() +
+                       "： 销售金额" + CommFun.GetSumFrom_Dgv(dgv_净利润, "销售金额").ToString("0.00") +
+                       "  销售退货" + CommFun.GetSumFrom_Dgv(dgv_净利润, "销售退货").ToString("0.00") +
+                       "  利润" + CommFun.GetSumFrom_Dgv(dgv_净利润, "利润").ToString("0.00") +
+                       "  其他费用" + CommFun.GetSumFrom_Dgv(dgv_净利润, "其他费用").ToString("0.00") +
+                       "  净利润" + CommFun.GetSumFrom_Dgv(dgv_净利润, "净利润").ToString("0.00") + " ";
         }
         DataSet get_净利润()
         {

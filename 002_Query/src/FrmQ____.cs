@@ -221,8 +221,8 @@ namespace Query
 
         /// <summary>
         /// Builds the WHERE clause for the stock-flow queries. Dates are wrapped in # as date
-        /// literals and formatted with the shared date format, and the upper bound is exclusive
-        /// (&lt; rather than &lt;=).
+        /// literals and formatted with the shared date format; the upper bound (&lt;) is the day after
+        /// the end day, or the first day after the end month, so both ends are included.
         /// </summary>
         string getSQLcond_汇总统计()
         {
@@ -231,7 +231,7 @@ namespace Query
             if (rb_按日进销存.Checked)
             {
                 s = "WHERE 日期 >= #" + dtp_进销存统计._BeginDate.ToString("yyyy-MM-dd")
-                  + "# AND 日期 < #" + dtp_进销存统计._EndDate.ToString("yyyy-MM-dd") + "# ";
+                  + "# AND 日期 < #" + dtp_进销存统计._EndDate.AddDays(1).ToString("yyyy-MM-dd") + "# ";
             }
             else
             {
@@ -240,7 +240,7 @@ namespace Query
                 // the text is empty or typed by hand. Substring also throws on empty text.
                 int i = int.Parse(cb_进销存起始年.Text.Substring(0, cb_进销存起始年.Text.Length - 1));
                 int o = int.Parse(cb_进销存起始月.Text.Substring(0, cb_进销存起始月.Text.Length - 1));
-                // In month mode both bounds fall on the 1st of the chosen month. DateTime throws
+                // In month mode both bounds fall on the 1st of a month. DateTime throws
                 // if the month is outside 1 to 12.
                 DateTime startTime = new DateTime(i, o, 1);
 
@@ -249,7 +249,7 @@ namespace Query
                 int v = int.Parse(cb_进销存结束月.Text.Substring(0, cb_进销存结束月.Text.Length - 1));
                 DateTime endTime = new DateTime(u, v, 1);
                 s = "WHERE 日期 >= #" + startTime.ToString("yyyy-MM-dd") + "#"
-                    + " AND 日期 < #" + endTime.ToString("yyyy-MM-dd") + "#";
+                    + " AND 日期 < #" + endTime.AddMonths(1).ToString("yyyy-MM-dd") + "#";
             }
 
             return s;

@@ -377,7 +377,7 @@ namespace Query
             // 
             this.tab_报表.AttachedControl = this.tabControlPanel5;
             this.tab_报表.Name = "tab_报表";
-            this.tab_报表.Text = "报表";
+            this.tab_报表.Text = "日报表";
             // 
             // btn_打印预览日
             // 
@@ -581,7 +581,6 @@ namespace Query
             // 
             // panel_收付款月
             // 
-            this.panel_收付款月.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.panel_收付款月.Name = "panel_收付款月";
             // 
             // cb_收付款起始月
@@ -670,7 +669,6 @@ namespace Query
             // 
             // panel_进销存统计日或月
             // 
-            this.panel_进销存统计日或月.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.panel_进销存统计日或月.Name = "panel_进销存统计日或月";
             // 
             // rb_按月进销存
@@ -686,7 +684,6 @@ namespace Query
             // 
             // panel2
             // 
-            this.panel2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.panel2.Name = "panel2";
             // 
             // rb_进销存汇总

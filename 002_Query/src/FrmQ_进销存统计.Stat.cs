@@ -9,7 +9,8 @@ namespace Query
 {
     /// <summary>
     /// 进销存统计 on this program's slips (db_Goods.Select_进销存统计*): per goods or per category the
-    /// opening, received (采购入库), issued (销售) and closing quantity and amount of a date range,
+    /// opening, received (purchases, opening stock, overflow, transfers in), issued (sales, purchase returns,
+    /// losses, transfers out) and closing quantity and amount of a date range,
     /// and a monthly sales chart through Grid++Report.
     /// </summary>
     public partial class FrmQ_进销存统计 : FrmBaseFrame

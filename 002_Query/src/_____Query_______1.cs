@@ -66,12 +66,12 @@ namespace Query
             string cond = "";
 
             string[] conds = new string[5];
-            // Only the date part of each picker goes into the condition, and both comparisons are
-            // strict.
-            conds[0] = " and a.Date_Time>'";
+            // Only the date part of each picker goes into the condition; both days are included
+            // (the end bound is the day after the end day).
+            conds[0] = " and a.Date_Time>='";
             conds[1] = this.dtp_单._BeginDate.ToString("yyyy-MM-dd");
             conds[2] = "' and a.Date_Time<'";
-            conds[3] = this.dtp_单._EndDate.ToString("yyyy-MM-dd");
+            conds[3] = this.dtp_单._EndDate.AddDays(1).ToString("yyyy-MM-dd");
             conds[4] = "' ";
 
             cond = string.Concat(conds);
@@ -101,10 +101,10 @@ namespace Query
             string cond = "";
       
             string[] conds = new string[5];
-            conds[0] = " and a.Date_Time>'";
+            conds[0] = " and a.Date_Time>='";
             conds[1] = this.dtp_明细._BeginDate.ToString("yyyy-MM-dd");
             conds[2] = "' and a.Date_Time<'";
-            conds[3] = this.dtp_明细._EndDate.ToString("yyyy-MM-dd");
+            conds[3] = this.dtp_明细._EndDate.AddDays(1).ToString("yyyy-MM-dd");
             conds[4] = "' ";
             cond = string.Concat(conds);
 

@@ -103,15 +103,15 @@ namespace Query
         {
             try
             {
-                // Other tabs leave the report mode unchanged and do not refresh.
-                if (tab_Main.SelectedTab.ToString() == "tpBG_报表预览")
+                // The 日报表 and 月报表 tabs build their report; other tabs leave the report mode unchanged.
+                if (tab_Main.SelectedTab.ToString() == "日报表")
                 {
-                    CurrentReportType = "tpBG_报表预览";
+                    CurrentReportType = "日报表";
                     Refresh_报表分页();
                 }
-                else if (tab_Main.SelectedTab.ToString() == "tabBD_表格模式")
+                else if (tab_Main.SelectedTab.ToString() == "月报表")
                 {
-                    CurrentReportType = "tabBD_表格模式";
+                    CurrentReportType = "月报表";
                     Refresh_报表分页();
                 }
             }

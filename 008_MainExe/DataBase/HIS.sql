@@ -110,6 +110,12 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1540), ('1', 1541), ('1', 1542), ('1', 1550), ('1', 1551), ('1', 1552), ('1', 1553), ('1', 1554), ('1', 1555), ('1', 1556),
   ('1', 1557), ('1', 1560), ('1', 1600), ('1', 1610), ('1', 1611), ('1', 1612), ('1', 1613), ('1', 1614), ('1', 1620), ('1', 1621),
   ('1', 1622), ('1', 1623), ('1', 1624), ('1', 1625), ('1', 1626), ('1', 1627), ('1', 1628), ('1', 1629), ('1', 1630), ('1', 1631);
+-- The windows' own rights (purchase prices and profit, all warehouses, sale prices: the HaveRight calls of the
+-- query, sales and stock windows); the administrator holds them too.
+INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
+  ('1', 1167), ('1', 1168), ('1', 1169), ('1', 1170), ('1', 1171), ('1', 1172), ('1', 1217), ('1', 1218), ('1', 1219), ('1', 1335),
+  ('1', 1336), ('1', 1337), ('1', 1338), ('1', 1339), ('1', 1340), ('1', 1341), ('1', 1342), ('1', 1343), ('1', 1344), ('1', 1345),
+  ('1', 1346), ('1', 1347), ('1', 1348), ('1', 1349), ('1', 1350), ('1', 1351), ('1', 1352), ('1', 1532);
 -- J45/J48/J49 Query: the goods and supplier names db_NowLib's stock query reads; the day
 -- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
 ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;
@@ -127,14 +133,16 @@ CREATE VIEW v_日进销存 AS
     FROM (SELECT t_Piao_In.*, ifnull((SELECT sum(金额) FROM YS_入库帐 WHERE YS_入库帐.入库票ID = t_Piao_In.入库票ID), 0) AS 帐金额 FROM t_Piao_In)
     WHERE 票状态 <> '草稿'
   UNION ALL SELECT substr(日期, 1, 10), 仓库ID, 0, 0, 0, 0, CASE WHEN 销售方式 = '销售退货' THEN 0 ELSE 销售金额 END,
-    CASE WHEN 销售方式 = '销售退货' THEN 销售金额 ELSE 0 END, 成本金额, 利润, 0, 0 FROM 销售票 WHERE 票状态 <> '草稿'
-  UNION ALL SELECT substr(日期, 1, 10), 从仓库ID, 0, 0, 0, 0, 0, 0, 0, 0, 调库金额, 0 FROM piao_To
+    CASE WHEN 销售方式 = '销售退货' THEN 销售金额 ELSE 0 END, 成本金额, 利润, 0, 0 FROM 销售票 WHERE 票状态 = '票状态已审核'
+  UNION ALL SELECT substr(日期, 1, 10), 从仓库ID, 0, 0, 0, 0, 0, 0, 0, 0, 调库金额, 0 FROM piao_To WHERE 票状态 IN ('审核', '待查帐')
   UNION ALL SELECT substr(日期, 1, 10), 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 金额 FROM 费用记录 WHERE 已作废 = 0 AND 收入或支出 = '支出';
+-- 前台 is what the POS (销售零售) took; its approval also books a payment record, which 后台 leaves out.
 CREATE VIEW v_收付款 AS
   SELECT substr(日期, 1, 10) AS 会计日期, '后台' AS 前后台, 付款方式, CASE WHEN 收款或付款 = '收款' THEN 金额 ELSE 0 END AS 收入,
     CASE WHEN 收款或付款 = '收款' THEN 0 ELSE 金额 END AS 支出, 0 AS 手续费, 优惠额 AS 优惠金额, '' AS 优惠类型, 金额
     FROM 付款记录 WHERE 已红冲 = 0
-  UNION ALL SELECT substr(日期, 1, 10), '前台', 付款方式, 收款额, 0, 0, 优惠额, '', 收款额 FROM 销售票 WHERE 票状态 <> '草稿';
+      AND NOT (收款或付款 = '收款' AND 付款记录ID IN (SELECT d.付款记录ID FROM YingSF_rec_detail d JOIN 销售票 s ON s.销售票ID = d.关联票ID WHERE s.销售方式 = '销售零售'))
+  UNION ALL SELECT substr(日期, 1, 10), '前台', 付款方式, 收款额, 0, 0, 优惠额, '', 收款额 FROM 销售票 WHERE 票状态 = '票状态已审核' AND 销售方式 = '销售零售';
 -- J39-J43 Finance: the customer-type name the customer query joins (客户类型).
 CREATE VIEW 客户类型 AS SELECT 顾客类型ID AS 客户类型ID, 类型名称 FROM CustomerType;
 -- J22 售价管理 (db_Goods.Select_商品售价ByCond): the goods' prices under the price grid's column names
@@ -183,7 +191,7 @@ CREATE VIEW v_往来记录_预收销售 AS
 -- J48: the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
 -- without time counts as its midnight.
 CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
-  付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 <> '草稿';
+  付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 = '票状态已审核';
 -- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).

@@ -553,9 +553,9 @@ namespace Parameters
             string sql = @"select v.*, v.期初余额 + v.应收金额 - v.实收金额 - v.优惠金额 as 期末余额 from (
 select 顾客表.顾客ID, 顾客表.顾客名称, CustomerType.类型名称 as 顾客类型, 顾客表.积分, 顾客表.联系电话, 顾客表.顾客地址, 顾客表.顾客备注, 顾客表.拼音码, 顾客表.条码,
     顾客表.期初欠款额
-    + coalesce((select sum(销售金额) from 销售票 where 销售票.顾客ID = 顾客表.顾客ID and 销售票.日期 < @p0), 0)
+    + coalesce((select sum(销售金额) from 销售票 where 销售票.顾客ID = 顾客表.顾客ID and 销售票.日期 < @p0 and 销售票.票状态 = '票状态已审核'), 0)
     - coalesce((select sum(金额 + 优惠额) from 付款记录 where 付款记录.单位ID = 顾客表.顾客ID and 收款或付款 = '收款' and 已红冲 = 0 and 付款记录.日期 < @p0), 0) as 期初余额,
-    coalesce((select sum(销售金额) from 销售票 where 销售票.顾客ID = 顾客表.顾客ID and 销售票.日期 >= @p0 and 销售票.日期 <= @p1), 0) as 应收金额,
+    coalesce((select sum(销售金额) from 销售票 where 销售票.顾客ID = 顾客表.顾客ID and 销售票.日期 >= @p0 and 销售票.日期 <= @p1 and 销售票.票状态 = '票状态已审核'), 0) as 应收金额,
     coalesce((select sum(金额) from 付款记录 where 付款记录.单位ID = 顾客表.顾客ID and 收款或付款 = '收款' and 已红冲 = 0 and 付款记录.日期 >= @p0 and 付款记录.日期 <= @p1), 0) as 实收金额,
     coalesce((select sum(优惠额) from 付款记录 where 付款记录.单位ID = 顾客表.顾客ID and 收款或付款 = '收款' and 已红冲 = 0 and 付款记录.日期 >= @p0 and 付款记录.日期 <= @p1), 0) as 优惠金额
 from 顾客表 left join CustomerType on CustomerType.顾客类型ID = 顾客表.顾客类型ID) v

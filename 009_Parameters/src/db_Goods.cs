@@ -1085,14 +1085,19 @@ namespace Parameters
         /// <summary>Db查询_商品分类进销存统计 的商品分类条件 (Db设置分类条件 设置; 可用 T.商品分类名称 = '!!' + 分类编号).</summary>
         private static string _str_分类条件 = "1=1";
 
-        /// <summary>商品进销情况报表的一行一商品: 期间的采购 (入库帐)、销售 (销售帐) 和结余; 日期 为 yyyy-MM-dd.</summary>
-        private const string str_商品进销 = @"(select 商品ID, substr(日期, 1, 10) as 日期, sum(采购数量) as 采购数量, sum(采购副数量) as 采购副数量,
-        sum(成本金额) as 成本金额, sum(销售数量) as 销售数量, sum(销售副数量) as 销售副数量, sum(销售金额) as 销售金额, sum(销售成本) as 销售成本
-    from (select d.商品ID, p.日期, d.数量 as 采购数量, d.副数量 as 采购副数量, d.金额 as 成本金额, 0 as 销售数量, 0 as 销售副数量, 0 as 销售金额, 0 as 销售成本
+        /// <summary>
+        /// 商品进销情况报表的进销帐, 一行一张帐: 采购 (采购入库, 采购退货为负)、销售 (已审核的销售帐) 和收货 (全部入库帐:
+        /// 采购、期初入库、报损报溢, 采购退货为负; 结余 = 期初 + 收货 - 发货, 发货 = 销售); 日期 为 yyyy-MM-dd.
+        /// </summary>
+        private const string str_商品进销 = @"(select d.商品ID, substr(p.日期, 1, 10) as 日期, p.票号, p.入库方式 as 摘要,
+        case p.入库方式 when '采购入库' then d.数量 when '采购退货' then -d.数量 else 0 end as 采购数量,
+        case p.入库方式 when '采购入库' then d.副数量 when '采购退货' then -d.副数量 else 0 end as 采购副数量,
+        case p.入库方式 when '采购入库' then d.金额 when '采购退货' then -d.金额 else 0 end as 成本金额, 0 as 销售数量, 0 as 销售副数量, 0 as 销售金额, 0 as 销售成本,
+        case p.入库方式 when '采购退货' then -d.数量 else d.数量 end as 收货数量, case p.入库方式 when '采购退货' then -d.副数量 else d.副数量 end as 收货副数量,
+        case p.入库方式 when '采购退货' then -d.金额 else d.金额 end as 收货金额
             from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where p.票状态 <> '草稿'
-        union all select d.商品ID, p.日期, 0, 0, 0, d.数量, d.副数量, d.销售金额, d.成本金额
-            from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where p.票状态 <> '草稿')
-    group by 商品ID, substr(日期, 1, 10))";
+        union all select d.商品ID, substr(p.日期, 1, 10), p.票号, p.销售方式, 0, 0, 0, d.数量, d.副数量, d.销售金额, d.成本金额, 0, 0, 0
+            from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where p.票状态 = '票状态已审核')";
 
         /// <summary>设置商品进销情况报表的商品分类条件 (所有 db_Goods 共用, 直到下次设置).</summary>
         public void Db设置分类条件(string cond)
@@ -1114,8 +1119,8 @@ namespace Parameters
     ifnull((select sum(数量) from NowLib where NowLib.商品ID = T.商品ID), 0) * 1.0 as 结余数量,
     ifnull((select sum(数量 * 进价) from NowLib where NowLib.商品ID = T.商品ID), 0) * 1.0 as 结余金额,
     ifnull((select sum(副数量) from NowLib where NowLib.商品ID = T.商品ID), 0) * 1.0 as 结余副数量,
-    sum(v.采购数量) as 收货数量, sum(v.销售数量) as 发货数量, sum(v.成本金额) as 收货金额, sum(v.销售成本) as 发货金额,
-    sum(v.采购副数量) as 收货数量2, sum(v.销售副数量) as 发货数量2, 0.0 as 结余数量2
+    sum(v.收货数量) as 收货数量, sum(v.销售数量) as 发货数量, sum(v.收货金额) as 收货金额, sum(v.销售成本) as 发货金额,
+    sum(v.收货副数量) as 收货数量2, sum(v.销售副数量) as 发货数量2, 0.0 as 结余数量2
 from " + str_商品进销 + @" as v
     inner join (select zyh_商品资料.*, '!!' || ifnull(分类编号, '') as 商品分类名称 from zyh_商品资料) as T on T.商品ID = v.商品ID
 where " + cond + " and " + _str_分类条件 + @"
@@ -1131,20 +1136,55 @@ where g.商品ID in (select 商品ID from " + str_商品进销 + " where " + con
             return dbFunction.GetDataSet(str_cmd);
         }
 
-        /// <summary>执行报表给出的查询语句, 返回它的数据集.</summary>
+        /// <summary>
+        /// 执行报表给出的查询语句, 返回它的数据集. 本地 SQLite 库没有存储过程: 报表的 exec p_q_商品期初结余 '起始日'[,'分类编号'][,@商品ID=n]
+        /// (起始日前的进销帐按商品合计) 和 exec p_q_商品进销情况报表 '起始日','截止日',@商品ID=n (一个商品期间的每张帐) 在这里按同一份进销帐查询.
+        /// </summary>
         public DataSet get_HengDataSet(string sql)
         {
-            return dbFunction.GetDataSet(sql);
+            System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(sql,
+                @"^\s*exec\s+(p_q_商品期初结余|p_q_商品进销情况报表)\s+'([^']*)'(?:\s*,\s*'((?:[^']|'')*)')?(?:\s*,\s*@商品ID=(\d+))?\s*$");
+            if (!(Frame.global_Set.isAccessDatabase && Frame.global_Set.str_单机数据库类型 == "SQLite") || !m.Success)
+            {
+                return dbFunction.GetDataSet(sql);
+            }
+            int int_商品ID = m.Groups[4].Success ? Convert.ToInt32(m.Groups[4].Value) : 0;
+            if (m.Groups[1].Value == "p_q_商品期初结余")
+            {
+                return ParamSql.GetDataSet(@"select v.商品ID, sum(v.收货数量) as 收货数量, sum(v.销售数量) as 发货数量, sum(v.收货副数量) as 收货数量2,
+    sum(v.销售副数量) as 发货数量2, sum(v.收货金额) as 收货金额, sum(v.销售成本) as 发货金额
+from " + str_商品进销 + @" as v inner join zyh_商品资料 g on g.商品ID = v.商品ID
+where v.日期 < @p0 and coalesce(g.分类编号, '') like @p1 and (@p2 = 0 or v.商品ID = @p2) group by v.商品ID order by v.商品ID",
+                    m.Groups[2].Value, (m.Groups[3].Success ? m.Groups[3].Value.Replace("''", "'") : "") + "%", int_商品ID);
+            }
+            return ParamSql.GetDataSet(@"select v.日期, v.票号, v.摘要, T.商品ID, T.品名, T.规格, T.单位, T.副单位, T.条码, T.零售价, T.品牌,
+    v.采购数量, v.采购副数量, case when v.采购数量 = 0 then 0 else v.成本金额 / v.采购数量 end as 成本价, v.成本金额, v.销售数量, v.销售副数量,
+    case when v.销售数量 = 0 then 0 else v.销售金额 / v.销售数量 end as 销售价, v.销售金额, v.销售成本, v.销售金额 - v.销售成本 as 利润,
+    0.0 as 结余数量, 0.0 as 结余金额, 0.0 as 结余副数量, v.收货数量, v.销售数量 as 发货数量, v.收货金额, v.销售成本 as 发货金额,
+    v.收货副数量 as 收货数量2, v.销售副数量 as 发货数量2, 0.0 as 结余数量2
+from " + str_商品进销 + @" as v inner join zyh_商品资料 T on T.商品ID = v.商品ID
+where v.日期 >= @p0 and v.日期 <= @p1 and v.商品ID = @p2 order by v.日期, v.票号",
+                m.Groups[2].Value, m.Groups[3].Success ? m.Groups[3].Value : "", int_商品ID);
         }
 
         #endregion
 
             #region 进销存统计 (J49 FrmQ_进销存统计)
-        /// <summary>收 = 采购入库的入库帐 (入库金额), 发 = 销售帐 (成本金额); 草稿不计. 日期 为 yyyy-MM-dd.</summary>
-        private const string str_进销存流水 = @"(select d.商品ID, p.仓库ID, substr(p.日期, 1, 10) as 日期, d.数量 as 收数量, d.金额 as 收金额, 0 as 发数量, 0 as 发金额, 0 as 销售金额
-            from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where p.入库方式 = '采购入库' and coalesce(p.票状态, '') <> '草稿'
-        union all select d.商品ID, d.仓库ID, substr(p.日期, 1, 10), 0, 0, d.数量, d.成本金额, d.销售金额
-            from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where coalesce(p.票状态, '') <> '草稿')";
+        /// <summary>
+        /// 收 = 入库帐 (采购入库、期初入库、报溢) 和调入, 发 = 已审核的销售帐 (成本金额)、采购退货、报损和调出; 草稿不计.
+        /// 调库 1 的调入调出只在选了一个仓库时计. 日期 为 yyyy-MM-dd.
+        /// </summary>
+        private const string str_进销存流水 = @"(select d.商品ID, p.仓库ID, substr(p.日期, 1, 10) as 日期,
+        case when p.入库方式 = '采购退货' or d.数量 < 0 then 0 else d.数量 end as 收数量, case when p.入库方式 = '采购退货' or d.数量 < 0 then 0 else d.金额 end as 收金额,
+        case when p.入库方式 = '采购退货' then d.数量 when d.数量 < 0 then -d.数量 else 0 end as 发数量,
+        case when p.入库方式 = '采购退货' then d.金额 when d.数量 < 0 then -d.金额 else 0 end as 发金额, 0 as 销售金额, 0 as 调库
+            from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where coalesce(p.票状态, '') <> '草稿'
+        union all select d.商品ID, d.仓库ID, substr(p.日期, 1, 10), 0, 0, d.数量, d.成本金额, d.销售金额, 0
+            from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where p.票状态 = '票状态已审核'
+        union all select d.商品ID, p.从仓库ID, substr(p.日期, 1, 10), 0, 0, d.数量, d.金额, 0, 1
+            from Soldalix_To d inner join piao_To p on p.调库票ID = d.调库票ID where p.票状态 in ('审核', '待查帐')
+        union all select d.商品ID, p.到仓库ID, substr(p.日期, 1, 10), d.数量, d.金额, 0, 0, 0, 1
+            from Soldalix_To d inner join piao_To p on p.调库票ID = d.调库票ID where p.票状态 = '审核')";
 
         /// <summary>
         /// 进销存统计 per goods (or per category with is按分类) from 起始日 to 截止日: 初 = before the range, 收/发 in it,
@@ -1159,7 +1199,7 @@ where g.商品ID in (select 商品ID from " + str_商品进销 + " where " + con
     sum(case when m.日期 >= @p0 then m.发数量 else 0 end) as 发数量, sum(case when m.日期 >= @p0 then m.发金额 else 0 end) as 发金额,
     sum(m.收数量 - m.发数量) as 存数量, sum(m.收金额 - m.发金额) as 存金额
 from " + str_进销存流水 + @" as m inner join zyh_商品资料 g on g.商品ID = m.商品ID left join GoodsType t on t.分类编号 = g.分类编号
-where m.日期 <= @p1 and (@p2 = 0 or m.仓库ID = @p2) and coalesce(g.分类编号, '') like @p3
+where m.日期 <= @p1 and (@p2 = 0 or m.仓库ID = @p2) and (m.调库 = 0 or @p2 <> 0) and coalesce(g.分类编号, '') like @p3
     and (coalesce(g.条码, '') like @p4 or g.品名 like @p4 or coalesce(g.拼音码, '') like @p4) and (@p5 = 0 or g.商品ID = @p5)
 group by " + str_组 + " order by " + (is按分类 ? "g.分类编号" : "g.商品ID");
             return ParamSql.GetDataSet(sql, dt_起始.ToString("yyyy-MM-dd"), dt_截止.ToString("yyyy-MM-dd"), int_仓库ID,

@@ -1330,9 +1330,9 @@ where 已作废 = 0 " + cond.Replace("报账日期", "substr(费用记录.日期
         coalesce((select sum(数量) from NowLib n where n.商品ID = g.商品ID), 0) as 库存数量,
         coalesce((select sum(数量 * 进价) from NowLib n where n.商品ID = g.商品ID), 0) as 库存金额,
         coalesce((select sum(d.数量) from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0)
-          - coalesce((select sum(d.数量) from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0) as 统计数量,
+          - coalesce((select sum(d.数量) from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where d.商品ID = g.商品ID and p.票状态 = '票状态已审核'), 0) as 统计数量,
         coalesce((select sum(d.金额) from YS_入库帐 d inner join t_Piao_In p on p.入库票ID = d.入库票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0)
-          - coalesce((select sum(d.成本金额) from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where d.商品ID = g.商品ID and coalesce(p.票状态, '') <> '草稿'), 0) as 统计库存金额,
+          - coalesce((select sum(d.成本金额) from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID where d.商品ID = g.商品ID and p.票状态 = '票状态已审核'), 0) as 统计库存金额,
         (select count(*) from 商品序列号表 s where s.商品ID = g.商品ID and s.状态 = '在库') as 序列号数量
     from zyh_商品资料 g where g.已删除 = 0 and g.不计算库存 = 0 and g.商品ID >= @p0) as t
 where 库存数量 <> 统计数量 or round(库存金额, 2) <> round(统计库存金额, 2) or (启用序列号 = 1 and 序列号数量 <> 库存数量) order by 商品Id";

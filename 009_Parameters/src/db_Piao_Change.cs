@@ -270,7 +270,7 @@ namespace Parameters
     where coalesce(p.票状态, '') <> '草稿' and d.商品ID = @p0
   union all select p.日期, p.销售方式, c.顾客名称, -d.数量, d.进价, -d.成本金额, d.卖价, d.销售金额, -d.副数量, p.操作员, d.批号, l.仓库名称, d.时间, d.仓库ID
     from Soldalix_Out d inner join 销售票 p on p.销售票ID = d.销售票ID left join 顾客表 c on c.顾客ID = p.顾客ID left join Lib l on l.仓库ID = d.仓库ID
-    where coalesce(p.票状态, '') <> '草稿' and d.商品ID = @p0
+    where p.票状态 = '票状态已审核' and d.商品ID = @p0
   union all select p.日期, '调出', t.仓库名称, -d.数量, d.进价, -d.金额, 0, 0, -d.副数量, p.操作员, d.批号, l.仓库名称, d.时间, p.从仓库ID
     from Soldalix_To d inner join piao_To p on p.调库票ID = d.调库票ID left join Lib l on l.仓库ID = p.从仓库ID left join Lib t on t.仓库ID = p.到仓库ID
     where d.商品ID = @p0

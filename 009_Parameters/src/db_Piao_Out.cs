@@ -710,11 +710,11 @@ where 1=1 " + cond + " order by 销售票ID, 序号";
 
         #endregion
             #region 销售排行榜 (J47)
-        // 销售帐 join 销售票: 草稿不计, 日期 from 起始日 to 截止日 (both included); values go in as parameters.
+        // 销售帐 join 销售票: 只计已审核的票, 日期 from 起始日 to 截止日 (both included); values go in as parameters.
         private const string str_销售排行_帐 = @" from Soldalix_Out s inner join 销售票 p on p.销售票ID = s.销售票ID
     inner join zyh_商品资料 g on g.商品ID = s.商品ID left join GoodsType t on t.分类编号 = g.分类编号
     left join 顾客表 c on c.顾客ID = p.顾客ID left join 供应商资料 v on v.供应商ID = s.帐供应商ID left join Lib l on l.仓库ID = s.仓库ID
-where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 ";
+where p.票状态 = '票状态已审核' and p.日期 >= @p0 and p.日期 < @p1 ";
 
         private static object[] 排行参数(DateTime dt_起始, DateTime dt_截止, params object[] more)
         {
@@ -754,7 +754,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
             string sql = "select p.顾客ID, coalesce(c.顾客名称, '') as 顾客名称, c.所属区域, c.联系电话, c.顾客地址, c.顾客备注 as 备注, "
                 + "sum(s.数量) as 销售量, sum(s.销售金额) as 销售额, sum(s.利润) as 利润, "
                 + "case when sum(s.销售金额) = 0 then 0 else round(sum(s.利润) * 100 / sum(s.销售金额), 2) end as 利润率, "
-                + "(select coalesce(sum(x.优惠额), 0) from 销售票 x where x.顾客ID = p.顾客ID and coalesce(x.票状态, '') <> '草稿' and x.日期 >= @p0 and x.日期 < @p1) as 优惠额"
+                + "(select coalesce(sum(x.优惠额), 0) from 销售票 x where x.顾客ID = p.顾客ID and x.票状态 = '票状态已审核' and x.日期 >= @p0 and x.日期 < @p1) as 优惠额"
                 + str_销售排行_帐 + "and (coalesce(c.顾客名称, '') like @p2 or coalesce(c.拼音码, '') like @p2)"
                 + " group by p.顾客ID, c.顾客名称, c.所属区域, c.联系电话, c.顾客地址, c.顾客备注 order by " + (is按优惠额 ? "优惠额" : "销售额") + " desc";
             return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, "%" + (str_顾客 ?? "") + "%"));
@@ -766,7 +766,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
             string sql = @"select p.销售票ID, p.日期, p.票号, c.顾客名称, c.所属区域 as 顾客所属区域, p.品种数, p.销售金额, p.收款额, p.优惠额 as 抹零, p.欠款额, p.利润,
     p.收银, p.业务员, p.收款员, p.付款说明, p.销售方式, p.单据号, p.备注
 from 销售票 p left join 顾客表 c on c.顾客ID = p.顾客ID
-where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 and p.顾客ID = @p2 order by p.日期 desc, p.销售票ID desc";
+where p.票状态 = '票状态已审核' and p.日期 >= @p0 and p.日期 < @p1 and p.顾客ID = @p2 order by p.日期 desc, p.销售票ID desc";
             return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, int_顾客ID));
         }
 
@@ -782,7 +782,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
         #endregion
         #region J47 业务员报表
         /// <summary>
-        /// 销售票（草稿除外，日期含两端）按业务员汇总；b_已收款 时只计有收款的票。业务员编码、yywid 都是票上的业务员名。
+        /// 已审核的销售票（日期含两端）按业务员汇总；b_已收款 时只计有收款的票。业务员编码、yywid 都是票上的业务员名。
         /// 毛利 = 利润，优惠后利润 = 利润 - 优惠额，限价利润 = (卖价 - 商品普通限价) × 数量。
         /// </summary>
         public DataSet Select_业务员销售汇总(string str_起始日期, string str_截止日期, bool b_已收款)
@@ -790,7 +790,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
             string sql = "select coalesce(p.业务员, '') as 业务员编码, coalesce(p.业务员, '') as yywid, count(*) as 单据数, sum(p.销售金额) as 销售金额, sum(p.成本金额) as 成本金额,"
                 + " sum(p.利润) as 毛利, sum(p.利润 - p.优惠额) as 优惠后利润, sum(p.收款额) as 收款金额, 0.0 as 利润率,"
                 + " sum(coalesce((select sum((s.卖价 - g.普通限价) * s.数量) from Soldalix_Out s join zyh_商品资料 g on g.商品ID = s.商品ID where s.销售票ID = p.销售票ID), 0)) as 限价利润"
-                + " from 销售票 p where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1" + (b_已收款 ? " and p.收款额 > 0" : "")
+                + " from 销售票 p where p.票状态 = '票状态已审核' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1" + (b_已收款 ? " and p.收款额 > 0" : "")
                 + " group by coalesce(p.业务员, '') order by sum(p.销售金额) desc";
             return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期);
         }
@@ -800,7 +800,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
         {
             string sql = "select p.销售票ID as 票ID, p.销售票ID as 详细ID, '销售' as 详细类型, p.票号, p.日期, p.付款方式 as 收款方式, p.销售金额 as 金额合计, p.成本金额 as 成本合计,"
                 + " p.利润 as 毛利润合计, p.利润 - p.优惠额 as 毛利, p.收款额 as 详细金额, p.欠款额, p.优惠额"
-                + " from 销售票 p where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1 and coalesce(p.业务员, '') = @p2"
+                + " from 销售票 p where p.票状态 = '票状态已审核' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1 and coalesce(p.业务员, '') = @p2"
                 + (b_已收款 ? " and p.收款额 > 0" : "") + " order by p.日期, p.销售票ID";
             return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期, str_业务员);
         }
@@ -810,7 +810,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
         {
             string sql = "select s.销售帐ID, p.票号, p.日期, coalesce(p.业务员, '') as 业务员, s.商品ID, g.品名, g.规格, s.数量, s.卖价, s.销售金额 as 金额, s.销售金额, s.利润"
                 + " from Soldalix_Out s join 销售票 p on p.销售票ID = s.销售票ID left join zyh_商品资料 g on g.商品ID = s.商品ID"
-                + " where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1"
+                + " where p.票状态 = '票状态已审核' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1"
                 + " and (@p2 is null or coalesce(p.业务员, '') = @p2) and (@p3 is null or s.商品ID = @p3) order by p.日期, s.销售帐ID";
             return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期, str_业务员, str_商品ID);
         }
@@ -820,7 +820,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
         {
             string sql = "select s.商品ID as 编号, g.品名, g.规格, sum(s.数量) as 数量, sum(s.销售金额) as 销售金额, sum(s.利润) as 利润"
                 + " from Soldalix_Out s join 销售票 p on p.销售票ID = s.销售票ID left join zyh_商品资料 g on g.商品ID = s.商品ID"
-                + " where coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1"
+                + " where p.票状态 = '票状态已审核' and substr(p.日期, 1, 10) >= @p0 and substr(p.日期, 1, 10) <= @p1"
                 + " group by s.商品ID, g.品名, g.规格 order by sum(s.销售金额) desc";
             return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期);
         }
@@ -831,7 +831,7 @@ where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @
         {
             string sql = "select c.顾客ID, c.顾客名称, sum(p.欠款额) as 欠款金额, c.联系电话, c.顾客地址, c.顾客备注, ct.类型名称 as 顾客类型, c.所属区域, c.积分, c.拼音码, c.条码"
                 + " from 销售票 p join 顾客表 c on c.顾客ID = p.顾客ID left join CustomerType ct on ct.顾客类型ID = c.顾客类型ID"
-                + " where p.欠款额 > 0 and coalesce(p.票状态, '') <> '草稿' and substr(p.日期, 1, 10) < @p0"
+                + " where p.欠款额 > 0 and p.票状态 = '票状态已审核' and substr(p.日期, 1, 10) < @p0"
                 + " group by c.顾客ID, c.顾客名称, c.联系电话, c.顾客地址, c.顾客备注, ct.类型名称, c.所属区域, c.积分, c.拼音码, c.条码 having sum(p.欠款额) > @p1 order by sum(p.欠款额) desc";
             return ParamSql.GetDataSet(sql, str_日期, (double)dec_金额);
         }

@@ -444,7 +444,7 @@ namespace Parameters
                 : "sum(s.销售金额)";
             string sql = "select " + str_值 + " as 金额, substr(p.日期, 1, 10) as 日期"
                 + " from Soldalix_Out s inner join 销售票 p on p.销售票ID = s.销售票ID"
-                + " where coalesce(p.票状态, '') <> '草稿' and p.日期 >= @p0 and p.日期 < @p1 and (@p2 = '' or p.销售方式 = @p2)"
+                + " where p.票状态 = '票状态已审核' and p.日期 >= @p0 and p.日期 < @p1 and (@p2 = '' or p.销售方式 = @p2)"
                 + " group by substr(p.日期, 1, 10) order by 日期";
             return ParamSql.GetDataSet(sql, str_起始日.Trim(), Convert.ToDateTime(str_截止日.Trim()).AddDays(1).ToString("yyyy-MM-dd"), str_项目 ?? "");
         }

@@ -40,7 +40,7 @@ namespace Stock
             string sql = "select g.商品ID, g.品名, g.规格, g.单位, g.默认进价,"
                 + " (select coalesce(sum(n.数量),0) from NowLib n where n.商品ID=g.商品ID) as 库存数量,"
                 + " (select coalesce(sum(a.数量),0) from Soldalix_Out a inner join 销售票 p on p.销售票ID=a.销售票ID"
-                + " where a.商品ID=g.商品ID and p.日期>=@p0 and p.票状态<>'草稿') as 销售数量"
+                + " where a.商品ID=g.商品ID and p.日期>=@p0 and p.票状态='票状态已审核') as 销售数量"
                 + " from zyh_商品资料 g where g.不计算库存=0";
             if (_oGoodsType != null)
             {

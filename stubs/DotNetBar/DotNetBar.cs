@@ -132,6 +132,8 @@ namespace DevComponents.DotNetBar
         public bool BeginGroup { get; set; }
         public event EventHandler Click;
         internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
+        /// <summary>An item's text (FrmQ_日报表 tells its tabs apart by it).</summary>
+        public override string ToString() { return Text; }
 
         /// <summary>The ToolStrip item that shows this item on a Bar or in a drop-down menu.</summary>
         internal virtual ToolStripItem CreateStripItem(bool menu)

@@ -102,8 +102,8 @@ namespace Parameters
                 _right = objs[i];
                 if (_right.权限类别 != strType)
                     continue;
-                // Page elements match on menu title, the other two kinds on business right name.
-                // Any other type never matches.
+                // Page elements match on menu title, every other kind (平台管理, 交易窗口 and the
+                // windows' own kinds such as 销售 or 库存查询) on business right name.
                 if (strType == "页面元素")
                     if (_right.菜单标题 == strName)
                         return true;
@@ -113,6 +113,8 @@ namespace Parameters
                 if (strType == "交易窗口")
                     if (_right.业务权限名称 == strName)
                         return true;
+                if (strType != "页面元素" && _right.业务权限名称 == strName)
+                    return true;
             }
             return false;
         }
@@ -136,6 +138,8 @@ namespace Parameters
                 if (strType == "交易窗口")
                     if (_right.业务权限名称 == strName)
                         return _right;
+                if (strType != "页面元素" && _right.业务权限名称 == strName)
+                    return _right;
             }
 
             return null;
