@@ -110,6 +110,8 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1540), ('1', 1541), ('1', 1542), ('1', 1550), ('1', 1551), ('1', 1552), ('1', 1553), ('1', 1554), ('1', 1555), ('1', 1556),
   ('1', 1557), ('1', 1560), ('1', 1600), ('1', 1610), ('1', 1611), ('1', 1612), ('1', 1613), ('1', 1614), ('1', 1620), ('1', 1621),
   ('1', 1622), ('1', 1623), ('1', 1624), ('1', 1625), ('1', 1626), ('1', 1627), ('1', 1628), ('1', 1629), ('1', 1630), ('1', 1631);
+-- 使用表格 (1640): the grid tools of the lists (biz_file.IsHaveFun reads it at login).
+INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES ('1', 1640);
 -- The windows' own rights (purchase prices and profit, all warehouses, sale prices: the HaveRight calls of the
 -- query, sales and stock windows); the administrator holds them too.
 INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
@@ -169,7 +171,7 @@ CREATE TABLE GongYi_Detail (工艺明细ID INTEGER PRIMARY KEY AUTOINCREMENT, �
 CREATE VIEW 应收应付明细 AS SELECT 明细ID, 付款记录ID, 关联票ID AS 销售票ID, 关联票ID AS 采购票ID, 关联票ID AS 完税凭证ID, 修改金额, 修改优惠额 FROM YingSF_rec_detail;
 CREATE VIEW v_应收应付记录 AS
   SELECT '记录' AS 类型, '1' AS 应收应付标志, 0 AS 付款记录ID, 销售票ID AS 票, 顾客ID, 0 AS 供应商ID, 日期, 票号 AS 单据号, 销售方式 AS 来源,
-    付款方式, 销售金额 AS 金额, 欠款额 AS 未付款, 收款额 AS 已付款, 优惠额, 0 AS 已红冲, 操作员, 备注 FROM 销售票 WHERE 票状态 <> '草稿'
+    付款方式, 销售金额 AS 金额, 欠款额 AS 未付款, 收款额 AS 已付款, 优惠额, 0 AS 已红冲, 操作员, 备注 FROM 销售票 WHERE 票状态 = '票状态已审核'
   UNION ALL SELECT '记录', '-1', 0, 入库票ID, 0, 供应商ID, 日期, 票号, 入库方式, 付款方式, 入库金额, 欠款额, 付款额, 优惠额, 0, 操作员, 备注
     FROM t_Piao_In WHERE 票状态 <> '草稿'
   UNION ALL SELECT '记录', CASE WHEN 收款或付款 = '付款' THEN '-1' ELSE '1' END, 付款记录ID, 0, CASE WHEN 收款或付款 = '付款' THEN 0 ELSE 单位ID END,
@@ -179,19 +181,104 @@ CREATE VIEW v_应收应付明细 AS
     CASE WHEN r.收款或付款 = '付款' THEN i.票号 ELSE s.票号 END AS 票号, d.修改金额 AS 付款额, d.修改优惠额 AS 优惠额
   FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID
     LEFT JOIN 销售票 s ON s.销售票ID = d.关联票ID LEFT JOIN t_Piao_In i ON i.入库票ID = d.关联票ID;
+-- J42 Finance: the bills one collection (收款) or payment (付款) covers, under the detail dialog's columns
+-- (db_YingSF_rec_detail.SelectYingSF_detailByCond, FrmD_YingSF_PiaoDetail): 本次收款/本次付款 and 本次优惠 are this record's share.
+CREATE VIEW v_YingSF_rec_detail AS
+  SELECT d.付款记录ID, d.关联票ID AS 票ID, s.票号, s.日期, s.品种数, NULL AS 入库金额, s.销售金额, NULL AS 付款额, s.收款额, s.欠款额, s.优惠额,
+    NULL AS 本次付款, d.修改金额 AS 本次收款, d.修改优惠额 AS 本次优惠, s.付款方式, s.销售方式, NULL AS 入库方式, NULL AS 采购员, s.业务员, s.收款员, s.操作员
+    FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID JOIN 销售票 s ON s.销售票ID = d.关联票ID WHERE r.收款或付款 = '收款'
+  UNION ALL SELECT d.付款记录ID, d.关联票ID, i.票号, i.日期, i.品种数, i.入库金额, NULL, i.付款额, NULL, i.欠款额, i.优惠额,
+    d.修改金额, NULL, d.修改优惠额, i.付款方式, NULL, i.入库方式, i.采购员, NULL, NULL, i.操作员
+    FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID JOIN t_Piao_In i ON i.入库票ID = d.关联票ID WHERE r.收款或付款 = '付款';
+-- J40/J42 Finance prepayments (db_YingSF_rec.Select_预付款/Select_预付往来记录, 异常预付; Select_预收款/Select_预收往来记录, 异常预收):
+-- a prepayment (来源 供应商汇款/顾客汇款) puts 预收款 in, a payment made from it (the 预付款 methods that set 使用预付款, or the
+-- sales slip's 预收款) takes 收款 = 分摊 out; 状态 is what the row leaves. Their sum is the stored 预付款/预收款 less the opening one.
+CREATE VIEW v_预付款明细 AS
+  SELECT '预付款' AS 类型, 付款记录ID AS 预收ID, CASE WHEN 来源 = '供应商汇款' THEN 1 ELSE 2 END AS 单据类型, substr(日期, 1, 10) AS 日期, 单据号,
+    单位ID AS 供应商ID, CASE WHEN 来源 = '供应商汇款' THEN 金额 ELSE 0 END AS 预收款, CASE WHEN 来源 = '供应商汇款' THEN 0 ELSE 金额 END AS 收款,
+    CASE WHEN 来源 = '供应商汇款' THEN 0 ELSE 金额 END AS 分摊, CASE WHEN 来源 = '供应商汇款' THEN 金额 ELSE -金额 END AS 状态
+    FROM 付款记录 WHERE 收款或付款 = '付款' AND 已红冲 = 0 AND (来源 = '供应商汇款' OR 付款方式 LIKE '%预付款%');
+CREATE VIEW v_预收款明细 AS
+  SELECT '预收款' AS 类型, 付款记录ID AS 预收ID, CASE WHEN 来源 = '顾客汇款' THEN 1 ELSE 2 END AS 单据类型, substr(日期, 1, 10) AS 日期, 单据号,
+    单位ID AS 顾客ID, CASE WHEN 来源 = '顾客汇款' THEN 金额 ELSE 0 END AS 预收款, CASE WHEN 来源 = '顾客汇款' THEN 0 ELSE 金额 END AS 收款,
+    CASE WHEN 来源 = '顾客汇款' THEN 0 ELSE 金额 END AS 分摊, CASE WHEN 来源 = '顾客汇款' THEN 金额 ELSE -金额 END AS 状态
+    FROM 付款记录 WHERE 收款或付款 = '收款' AND 已红冲 = 0 AND (来源 = '顾客汇款' OR 付款方式 LIKE '%预付款%' OR 付款方式 = '预收款');
+-- J40 Finance 往来记录_预付 (FrmQ_往来记录_预付): a supplier's purchase bills and payment records, prepayments among them;
+-- 记录ID is the payment record a row voids (0 on a bill).
+CREATE VIEW v_YingFu_rec AS
+  SELECT 0 AS 记录ID, 供应商ID AS 来往单位ID, substr(日期, 1, 10) AS 日期, 票号, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 来往单位名称,
+    '采购' AS 收付款标志, 入库方式 AS 来源, '采购票' AS 记录类型, 付款方式, 入库金额 AS 采购金额, 0 AS 付款金额, 欠款额, 优惠额 AS 优惠, 操作员, 0 AS 已红冲
+    FROM t_Piao_In p WHERE 票状态 <> '草稿'
+  UNION ALL SELECT 付款记录ID, 单位ID, substr(日期, 1, 10), 单据号, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), 收款或付款, 来源,
+    CASE WHEN 来源 = '供应商汇款' THEN '预付款' ELSE '付款' END, 付款方式, 0, 金额, 0, 优惠额, 操作员, 已红冲 FROM 付款记录 r WHERE 收款或付款 = '付款';
 CREATE VIEW v_往来记录_预收销售 AS
   SELECT 销售票ID AS 记录ID, 日期 AS 操作时间, 顾客ID, 销售票ID AS 销售票ID_票, 顾客ID AS 顾客ID_票, 日期 AS 销售日期, 票号 AS 票号_票,
     (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = p.顾客ID) AS 顾客名称, 销售金额 AS 销售金额_票, 收款额 AS 首次付款_票, 欠款额 AS 欠款额_票,
     操作员 AS 操作员_票, '' AS 明细查询, NULL AS 付款对象_单, NULL AS 付款单号_单, NULL AS 付款方式_单, NULL AS 付款额_单, NULL AS 优惠额_单,
-    NULL AS 付款人_单, NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, 0 AS 付款记录ID, '销售单' AS 来源, '销售票' AS 记录类型
-    FROM 销售票 p WHERE 票状态 <> '草稿'
-  UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
+    NULL AS 付款人_单, NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, NULL AS 付款记录ID, '销售单' AS 来源, '销售票' AS 记录类型
+    FROM 销售票 p WHERE 票状态 = '票状态已审核'
+  UNION ALL SELECT 付款记录ID, 日期, 单位ID, NULL, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
     NULL, '明细', (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '收款' END FROM 付款记录 r WHERE 收款或付款 = '收款';
 -- J48: the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
 -- without time counts as its midnight.
 CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
   付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 = '票状态已审核';
+-- J47 销售订单查询 (db_Piao_Out_Order): the orders and their lines with the customer, under the names the screen's
+-- conditions use: time1/dtwait the entry day, state 0 草稿 / 2 已审核 / 3 已完成 (the state box's values; 1 is 全部),
+-- customerID, zfPY the customer's and ItemPY the goods' 拼音码, libID the order's warehouse; 已销售 is what approved
+-- sales slips of the order took.
+CREATE VIEW View_Piao_销售订单管理 AS SELECT p.订单票ID, p.订单票ID AS ID, p.录入日期, p.交货日期, p.票号, c.顾客名称, p.顾客ID, c.所属区域 AS 顾客所属区域,
+  t.名称 AS 顾客分类, c.顾客地址, c.联系电话, c.联系方式2 AS 联系电话2, p.品种数, p.订单金额, p.订单金额 AS 金额,
+  (SELECT sum(数量) FROM Soldalix_Out_Order s WHERE s.订单票ID = p.订单票ID) AS 数量, p.经办人 AS 业务员, p.操作员, p.单据号, p.备注,
+  substr(p.录入日期, 1, 10) AS time1, CASE p.状态 WHEN '草稿' THEN 0 WHEN '已审核' THEN 2 WHEN '已完成' THEN 3 END AS state,
+  p.顾客ID AS customerID, c.拼音码 AS zfPY, p.强制仓库ID AS libID
+  FROM Piao_Out_Order p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN CustomerTree t ON t.分类编号 = c.分类编号;
+CREATE VIEW View_Soldalix_Out_Order AS SELECT v.*, v.数量 - v.已销售 AS 未出库 FROM (SELECT s.订单帐ID, s.订单票ID, s.商品ID, p.录入日期, p.交货日期, p.票号,
+  g.品名, g.规格, g.单位, s.数量, ifnull((SELECT sum(a.数量) FROM Soldalix_Out a INNER JOIN 销售票 b ON b.销售票ID = a.销售票ID
+    WHERE b.订单票ID = p.订单票ID AND a.商品ID = s.商品ID AND b.票状态 = '票状态已审核'), 0) AS 已销售, s.售价,
+  p.顾客名称, p.顾客所属区域, p.联系电话, p.联系电话2, p.顾客分类, p.顾客地址, g.品牌, p.业务员, p.操作员, Lib.仓库名称, s.帐备注, g.条码,
+  g.商家编码, p.备注, g.商品备注, p.state, p.time1 AS dtwait, p.customerID, g.拼音码 AS ItemPY, p.libID
+  FROM Soldalix_Out_Order s INNER JOIN View_Piao_销售订单管理 p ON p.订单票ID = s.订单票ID INNER JOIN zyh_商品资料 g ON g.商品ID = s.商品ID
+    LEFT JOIN Lib ON Lib.仓库ID = p.libID) v;
+-- J47 销售曲线图: the lines of approved sales slips (a return's lines are negative) with the slip's day and the goods'
+-- category code (empty when it has none); gifts (赠品标志) count as 赠送金额. No whole-bill discount or payment adjustment per line.
+CREATE VIEW v_销售明细 AS SELECT p.日期 AS 销售日期, a.销售金额, 0 AS 整单折让金额, 0 AS 付款调整金额,
+  CASE WHEN a.赠品标志 = 1 THEN a.销售金额 ELSE 0 END AS 赠送金额, 0 AS 商品类型, a.数量 AS 单据数量, a.利润 AS 销售毛利金额, a.成本金额 AS 销售成本,
+  ifnull(g.分类编号, '') AS 商品类别系统编码
+  FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID WHERE p.票状态 = '票状态已审核';
+-- J47 网店销售查询 (db_Piao_Out.SelectPiao_销售单管理/selectPiaoSoldalixByCond): this program keeps no separate online-shop
+-- channel, so the screen lists the approved sales slips and their lines under its names: 销售日 the slip's day with its time,
+-- 拼音码 the customer's (slips) or the goods' (lines), 库id the warehouse, 红冲 0 (no sales slip is reversed), 赠数量 a gift's quantity.
+CREATE VIEW v_网店销售 AS SELECT p.销售票ID AS ID, p.票号, CASE WHEN length(p.日期) = 10 THEN p.日期 || ' 00:00:00' ELSE p.日期 END AS 销售日,
+  c.顾客名称, c.拼音码, p.仓库ID AS 库id, 0 AS 红冲, p.销售方式, p.品种数, ifnull((SELECT sum(a.数量) FROM Soldalix_Out a WHERE a.销售票ID = p.销售票ID), 0) AS 数量,
+  ifnull((SELECT sum(a.数量) FROM Soldalix_Out a WHERE a.销售票ID = p.销售票ID), 0) AS 实发数量, p.销售金额 AS 金额, 0 AS 附加额, p.优惠额 AS 折扣金额,
+  p.收款额, p.欠款额, p.利润 AS 毛利额, p.成本金额 AS 进价金额, p.成本金额, p.业务员, p.操作员, p.备注
+  FROM 销售票 p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID WHERE p.票状态 = '票状态已审核';
+CREATE VIEW v_网店销售明细 AS SELECT a.销售帐ID, a.销售票ID AS ID, p.票号, p.日期, CASE WHEN length(p.日期) = 10 THEN p.日期 || ' 00:00:00' ELSE p.日期 END AS 销售日,
+  c.顾客名称, g.品名, g.规格, g.单位, g.拼音码, a.数量, a.卖价 AS 单价, a.销售金额 AS 金额, CASE WHEN a.赠品标志 = 1 THEN a.数量 ELSE 0 END AS 赠数量,
+  g.副单位, a.副数量, a.有效期 AS 效期, a.进价, a.进价 AS 成本价, a.成本金额 AS 成本, a.利润, a.利润 AS 毛利, a.序列号, Lib.仓库名称, a.仓库ID AS 库id, 0 AS 红冲
+  FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID
+    LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID WHERE p.票状态 = '票状态已审核';
+-- J50 打印报表 (FrmQ_打印报表): the slips it reprints by day under the names its lists read: in-slips (报损/报溢 as 库存调整),
+-- approved sales slips, transfers (类型 the route) and receipts/payments (录入时间 their day, 应收付额差 their amount).
+CREATE VIEW v_打印报表_入库 AS SELECT p.入库票ID AS 票ID, s.名称 AS 单位, p.票号 AS 单据号, p.品种数 AS 品种明细数,
+  CASE WHEN p.入库方式 IN ('报损', '报溢') THEN '库存调整' ELSE p.入库方式 END AS 类型, p.日期, p.票状态
+  FROM t_Piao_In p LEFT JOIN 供应商资料 s ON s.供应商ID = p.供应商ID;
+CREATE VIEW v_打印报表_出库 AS SELECT p.销售票ID AS 票ID, c.顾客名称 AS 单位, p.票号 AS 单据号, p.品种数 AS 品种明细数, p.销售方式 AS 类型, p.日期
+  FROM 销售票 p LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID WHERE p.票状态 = '票状态已审核';
+CREATE VIEW v_打印报表_调库 AS SELECT p.调库票ID AS 票ID, ifnull(a.仓库名称, '') || '→' || ifnull(b.仓库名称, '') AS 类型, p.票号 AS 单据号, p.品种数 AS 品种明细数, p.日期
+  FROM piao_To p LEFT JOIN Lib a ON a.仓库ID = p.从仓库ID LEFT JOIN Lib b ON b.仓库ID = p.到仓库ID;
+CREATE VIEW v_打印报表_收付款 AS SELECT 付款记录ID AS 票ID, 收款或付款, 付款方式, 金额, 单据号 AS 原单据号, 日期, 日期 AS 录入时间, 单位ID, 备注, 操作员,
+  金额 AS 应收付额差 FROM 付款记录 WHERE 已红冲 = 0;
+-- J50 费用曲线图: each ledger record under its 经营分类 and under 全部收入/全部支出 by the category's kind, by month
+-- (the number yyyyMM); an expense counts as a positive amount.
+CREATE VIEW v_费用曲线 AS SELECT j.名称 AS 类别, cast(strftime('%Y%m', f.日期) AS integer) AS 月份,
+  CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END AS 金额
+  FROM 费用记录 f INNER JOIN Finance_JingYing j ON j.经营分类ID = f.经营分类ID WHERE f.已作废 = 0
+  UNION ALL SELECT CASE WHEN j.收入或支出 = '支出' THEN '全部支出' ELSE '全部收入' END, cast(strftime('%Y%m', f.日期) AS integer),
+  CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END
+  FROM 费用记录 f INNER JOIN Finance_JingYing j ON j.经营分类ID = f.经营分类ID WHERE f.已作废 = 0 AND j.收入或支出 IN ('收入', '支出');
 -- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
 -- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
@@ -203,9 +290,9 @@ CREATE VIEW v_往来记录_预收采购 AS
   SELECT 入库票ID AS 记录ID, 日期 AS 操作时间, 供应商ID, 入库票ID AS 入库票ID_票, 供应商ID AS 供应商ID_票, 日期 AS 日期_排列, 票号 AS 票号_票,
     (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 供应商, 入库金额 AS 采购总额_票, 欠款额 AS 欠款额_票, 操作员 AS 操作员_票,
     '' AS 明细查询, NULL AS 付款对象_单, NULL AS 付款单号_单, NULL AS 付款方式_单, NULL AS 付款额_单, NULL AS 优惠额_单, NULL AS 付款人_单,
-    NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, 0 AS 付款记录ID, '采购单' AS 来源, '采购票' AS 记录类型
+    NULL AS 收款人_单, NULL AS 操作员_单, NULL AS 备注_单, NULL AS 付款记录ID, '采购单' AS 来源, '采购票' AS 记录类型
     FROM t_Piao_In p WHERE 票状态 <> '草稿'
-  UNION ALL SELECT 付款记录ID, 日期, 单位ID, 0, 单位ID, 日期, NULL, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), NULL, NULL, NULL,
+  UNION ALL SELECT 付款记录ID, 日期, 单位ID, NULL, 单位ID, 日期, NULL, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), NULL, NULL, NULL,
     '明细', (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '付款' END FROM 付款记录 r WHERE 收款或付款 = '付款';
 -- J50 序列号管理: a serial's movements (db_Soldalix_In.Select_流通情况_By序列号): purchase, sale and transfer lines.
@@ -217,5 +304,25 @@ CREATE VIEW v_YS_流通情况 AS
     FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID
   UNION ALL SELECT a.序列号, p.日期, a.时间, '调库', p.票号, NULL, a.进价, NULL, p.操作员, NULL, 从库.仓库名称, 到库.仓库名称
     FROM Soldalix_To a INNER JOIN piao_To p ON p.调库票ID = a.调库票ID LEFT JOIN Lib 从库 ON 从库.仓库ID = p.从仓库ID LEFT JOIN Lib 到库 ON 到库.仓库ID = p.到仓库ID;
+-- J06 数据检查 (Common.CheckData.Check_票据, under the names its SQL reads): a stock slip beside its lines
+-- (品种数 - singlePin > 0: lines are missing; new-goods lines count too); this program has no package (套餐)
+-- goods, so 不含套餐singlePin is every line. 单票详细: the sales lines (票类型 1). Piao_ChaiFen / Piao_HeBing: the
+-- lines of the split slips and of the others (合并, 加工). fun_piao_OutOrderCount: the sales orders without lines
+-- (SqlConvert reads a call of a database function without arguments from the view of its name).
+CREATE VIEW [views_采购入库统计(在库完整性)] AS
+  SELECT p.入库票ID, p.品种数, p.入库金额, p.新商品标志,
+    (SELECT count(DISTINCT a.商品ID) FROM YS_入库帐 a WHERE a.入库票ID = p.入库票ID)
+      + (SELECT count(*) FROM Soldalix_InNew n WHERE n.入库票ID = p.入库票ID) AS singlePin,
+    (SELECT count(DISTINCT a.商品ID) FROM YS_入库帐 a WHERE a.入库票ID = p.入库票ID)
+      + (SELECT count(*) FROM Soldalix_InNew n WHERE n.入库票ID = p.入库票ID) AS 不含套餐singlePin,
+    (SELECT ifnull(sum(a.金额), 0) FROM YS_入库帐 a WHERE a.入库票ID = p.入库票ID) AS 价金合计
+  FROM t_Piao_In p;
+CREATE VIEW 单票详细 AS SELECT 销售票ID AS 票ID, 1 AS 票类型, 商品ID, 数量, 销售金额 AS 金额 FROM Soldalix_Out;
+CREATE VIEW Piao_ChaiFen AS SELECT s.转换票ID AS 票ID, s.商品ID, s.数量
+  FROM Soldalix_Change s INNER JOIN Piao_Change p ON p.转换票ID = s.转换票ID WHERE p.拆分或合并 = '拆分';
+CREATE VIEW Piao_HeBing AS SELECT s.转换票ID AS 票ID, s.商品ID, s.数量
+  FROM Soldalix_Change s INNER JOIN Piao_Change p ON p.转换票ID = s.转换票ID WHERE p.拆分或合并 <> '拆分';
+CREATE VIEW fun_piao_OutOrderCount AS SELECT count(*) AS 订单数 FROM Piao_Out_Order p
+  WHERE NOT EXISTS (SELECT 1 FROM Soldalix_Out_Order s WHERE s.订单票ID = p.订单票ID);
 -- J40 Finance: the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
 CREATE VIEW 完税凭证 AS SELECT 入库票ID AS 完税凭证ID, 票号 FROM t_Piao_In;
