@@ -163,8 +163,12 @@ namespace Tests
             Sale("2020-03-03", "票状态可编辑", 1, goods, 9m, 5m);
             WithReports(() =>
             {
+                // as an operator without the profit right sees it (the screen reads the rights as it opens)
+                os_Right rights = biz_Right.os_NowOperatorRights;
+                biz_Right.os_NowOperatorRights = new os_Right { objs = new o_Right[0] };
                 FrmQ_销售曲线图 frm = new FrmQ_销售曲线图();
                 frm.Show();
+                biz_Right.os_NowOperatorRights = rights;
                 Application.DoEvents();
                 Assert.True(Field<Common.DateInterval>(frm, "dtp_日期1")._BeginDate > DateTime.Today.AddMonths(-2));
                 Common.DateInterval dates = Field<Common.DateInterval>(frm, "dtp_日期1");
