@@ -324,5 +324,11 @@ CREATE VIEW Piao_HeBing AS SELECT s.转换票ID AS 票ID, s.商品ID, s.数量
   FROM Soldalix_Change s INNER JOIN Piao_Change p ON p.转换票ID = s.转换票ID WHERE p.拆分或合并 <> '拆分';
 CREATE VIEW fun_piao_OutOrderCount AS SELECT count(*) AS 订单数 FROM Piao_Out_Order p
   WHERE NOT EXISTS (SELECT 1 FROM Soldalix_Out_Order s WHERE s.订单票ID = p.订单票ID);
+-- Stock batches (NowLib) with their warehouse and supplier names: the sales serial picker's batches (序列号库存, FrmD_用序列号选商品)
+-- and the split/merge batch picker (View_库存金额表, FrmD_选择批次).
+CREATE VIEW 序列号库存 AS SELECT n.库存ID, n.商品ID, n.仓库ID, n.批号, n.进价, n.数量, Lib.仓库名称, s.名称 AS 供应商
+    FROM NowLib n LEFT JOIN Lib ON Lib.仓库ID = n.仓库ID LEFT JOIN 供应商资料 s ON s.供应商ID = n.供应商ID;
+CREATE VIEW View_库存金额表 AS SELECT n.库存ID, n.商品ID, n.仓库ID, n.供应商ID, Lib.仓库名称, n.数量, g.单位, n.批号, s.名称 AS 供应商, n.有效期, n.入库日期
+    FROM NowLib n INNER JOIN zyh_商品资料 g ON g.商品ID = n.商品ID LEFT JOIN Lib ON Lib.仓库ID = n.仓库ID LEFT JOIN 供应商资料 s ON s.供应商ID = n.供应商ID;
 -- J40 Finance: the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
 CREATE VIEW 完税凭证 AS SELECT 入库票ID AS 完税凭证ID, 票号 FROM t_Piao_In;
