@@ -202,5 +202,186 @@ namespace Tests
                 Assert.Equal(50m, Convert.ToDecimal(RowWhere(dgv, "销售票ID", 新).Cells["收付款"].Value));
             }
         }
+
+        /// <summary>The operator holds these rights of the window elements (页面元素) and no other.</summary>
+        private static void Rights(params string[] 菜单标题)
+        {
+            biz_Right.os_NowOperatorRights = new os_Right { objs = 菜单标题.Select(t => new o_Right { 权限类别 = "页面元素", 菜单标题 = t }).ToArray() };
+        }
+
+        /// <summary>Selects a payment record's row in a party's records and presses 作废 there.</summary>
+        private static void VoidRow(Form records, string column, int 记录ID)
+        {
+            DataGridView dgv = Field<DataGridView>(records, "dgv_往来");
+            dgv.ClearSelection();
+            RowWhere(dgv, column, 记录ID).Selected = true;
+            Call(records, "btn_作废_Click");
+        }
+
+        [Fact]
+        public void A_supplier_payment_voided_from_his_records_owes_the_bill_and_the_payable_again_and_gives_the_cash_back()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供红冲')");
+            int 票ID = 采购(供应商ID, Goods("V1"), 50m, 0m);
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            stru_付款参数集 pay = new stru_付款参数集
+            {
+                财务记录类型 = enumFinanceRec.购货付款, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 40m, 优惠额 = 5m, 日期 = DateTime.Now.Date,
+                顾客或供应商ID = 供应商ID, 顾客或供应商 = "供红冲", 票付款明细 = new[] { new stru_单票付款信息 { 票ID = 票ID, 付款额 = 40m, 优惠额 = 5m } },
+            };
+            int 记录ID = Parameters.CaiWu.采购付款.Save_Transact_供应商_对采购票收款(pay).Int_付款记录ID;
+            Assert.Equal(55m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            using (Answer answer = new Answer())
+            using (FrmQ_往来记录_应付 records = Open(new FrmQ_往来记录_应付()))
+            {
+                records.RefreshAll(供应商ID);
+                // Without the right of the records' void button the payment stays.
+                VoidRow(records, "付款记录ID", 记录ID);
+                Assert.Contains("您没有作废往来记录的权限！", answer.Messages);
+                Assert.Equal(0, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 付款记录ID=" + 记录ID)));
+                Rights("往来记录_应付作废");
+                VoidRow(records, "付款记录ID", 记录ID);
+                Assert.Contains("作废成功！", answer.Messages);
+            }
+            Assert.Equal(1, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 付款记录ID=" + 记录ID)));
+            Assert.Equal(100m, Money("select 欠款额 from t_Piao_In where 入库票ID=" + 票ID));
+            Assert.Equal(0m, Money("select 付款额 + 优惠额 from t_Piao_In where 入库票ID=" + 票ID));
+            Assert.Equal(100m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+            Assert.Equal(1, Convert.ToInt32(Value("select 已作废 from 费用记录 where 付款记录ID=" + 记录ID)));
+        }
+
+        [Fact]
+        public void A_customer_collection_voided_from_his_records_owes_the_bill_and_the_receivable_again()
+        {
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客红冲', 1)");
+            int 票ID = 销售(顾客ID, Goods("V2"), 10m, 0m);
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            stru_付款参数集 pay = new stru_付款参数集
+            {
+                财务记录类型 = enumFinanceRec.销售收款, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 30m, 日期 = DateTime.Now.Date,
+                顾客或供应商ID = 顾客ID, 顾客或供应商 = "客红冲", 票付款明细 = new[] { new stru_单票付款信息 { 票ID = 票ID, 付款额 = 30m } },
+            };
+            int 记录ID = Parameters.CaiWu.销售收款.Save_Transact_顾客_对销售票付款(pay).Int_付款记录ID;
+            Rights("付款记录作废");
+            using (new Answer())
+            using (FrmQ_往来记录_应收 records = Open(new FrmQ_往来记录_应收()))
+            {
+                records.RefreshAll(顾客ID);
+                VoidRow(records, "付款记录ID", 记录ID);
+            }
+            Assert.Equal(1, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 付款记录ID=" + 记录ID)));
+            Assert.Equal(100m, Money("select 欠款额 from 销售票 where 销售票ID=" + 票ID));
+            Assert.Equal(100m, Money("select 应收额 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+        }
+
+        [Fact]
+        public void An_opening_payment_and_collection_voided_from_the_records_owe_the_opening_debt_again()
+        {
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 期初应收额, 期初欠款额, 应收额) values ('客冲期', 80, 80, 80)");
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 期初应付额, 期初欠款额, 应付额) values ('供冲期', 100, 100, 100)");
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            using (new Answer(PayInDialog("45")))
+            using (Frm_CustomerPiaoPay frm = Open(new Frm_CustomerPiaoPay { _oCustomer = biz_Customer.Query_oByID(顾客ID.ToString()) }))
+            {
+                Call(frm, "btn_对期初收款_Click");
+            }
+            using (new Answer(PayInDialog("40")))
+            using (Frm_SuppliePiaoPay frm = Open(new Frm_SuppliePiaoPay { _oSupplier = biz_Supplier.Query_oByID(供应商ID.ToString()) }))
+            {
+                Call(frm, "btn_对期初付款_Click");
+            }
+            Rights("付款记录作废", "往来记录_应付作废");
+            using (new Answer())
+            {
+                using (FrmQ_往来记录_应收 records = Open(new FrmQ_往来记录_应收()))
+                {
+                    records.RefreshAll(顾客ID);
+                    VoidRow(records, "付款记录ID", Convert.ToInt32(Value("select 付款记录ID from 付款记录 where 单位ID=" + 顾客ID + " and 来源='期初顾客欠款'")));
+                }
+                using (FrmQ_往来记录_应付 records = Open(new FrmQ_往来记录_应付()))
+                {
+                    records.RefreshAll(供应商ID);
+                    VoidRow(records, "付款记录ID", Convert.ToInt32(Value("select 付款记录ID from 付款记录 where 单位ID=" + 供应商ID + " and 来源='期初供应商欠款'")));
+                }
+            }
+            Assert.Equal(0m, Money("select 期初已收额 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal(80m, Money("select 期初欠款额 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal(80m, Money("select 应收额 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal(0m, Money("select 期初已付额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(100m, Money("select 期初欠款额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(100m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+        }
+
+        [Fact]
+        public void A_prepayment_voided_from_the_records_is_taken_back_from_the_supplier_or_the_customer()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供冲预付')");
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            Rights("付款记录作废");
+            using (new Answer(PayInDialog("60")))
+            using (Frm_供应商预付管理 frm = Open(new Frm_供应商预付管理()))
+            {
+                Field<TextBox>(frm, "txt_名称").Text = "供冲预付";
+                Call(frm, "btn_查询_Click");
+                Call(frm, "btn_预付款_Click");
+                Field<Control>(frm, "txt_预付额").Text = "";
+                Call(frm, "btn_查询_Click");
+                Field<CheckBox>(frm, "chk_往来记录").Checked = true;
+                VoidRow(Field<Form>(frm, "FrmQ往来记录预付"), "记录ID", Convert.ToInt32(Value("select 付款记录ID from 付款记录 where 来源='供应商汇款' and 单位ID=" + 供应商ID)));
+            }
+            Assert.Equal(0m, Money("select 预付款 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(1, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 来源='供应商汇款' and 单位ID=" + 供应商ID)));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+
+            // A customer's prepayment (顾客汇款), voided from his records.
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称) values ('客冲预收')");
+            stru_付款参数集 pre = new stru_付款参数集
+            {
+                财务记录类型 = enumFinanceRec.顾客_预收, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 35m, 日期 = DateTime.Now.Date, 顾客或供应商ID = 顾客ID, 顾客或供应商 = "客冲预收",
+            };
+            int 记录ID = Parameters.CaiWu.预收预付.Save_Transact_顾客_预收款(pre).Int_付款记录ID;
+            using (new Answer())
+            using (FrmQ_往来记录_应收 records = Open(new FrmQ_往来记录_应收()))
+            {
+                records.RefreshAll(顾客ID);
+                VoidRow(records, "付款记录ID", 记录ID);
+            }
+            Assert.Equal(0m, Money("select 预收款 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+        }
+
+        [Fact]
+        public void An_entry_voided_in_the_cash_ledger_gives_its_amount_back_to_the_account()
+        {
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            Rights("记帐_资产记帐_删除");
+            using (Frm_FinanceRecord frm = Open(new Frm_FinanceRecord()))
+            {
+                using (new Answer(dialog =>
+                {
+                    Pick(Field<ComboBox>(dialog, "cb_资产分类"), "现金");
+                    Field<Control>(dialog, "txt_金额").Text = "100";
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(frm, "Add_收入支出", biz_Finance_JingYing.Query_oByCond("收入或支出='收入'"));
+                }
+                int 费用记录ID = Convert.ToInt32(Value("select max(费用记录ID) from 费用记录"));
+                Assert.Equal(现金 + 100m, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+                Call(frm, "img_现金_Click");
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_资产");
+                dgv.CurrentCell = RowWhere(dgv, "资产费用记录ID", 费用记录ID).Cells["资产费用记录ID"];
+                using (new Answer())
+                {
+                    Call(frm, "btn_作废选项资产_Click");
+                }
+                Assert.Equal(1, Convert.ToInt32(Value("select 已作废 from 费用记录 where 费用记录ID=" + 费用记录ID)));
+            }
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+        }
     }
 }

@@ -42,14 +42,15 @@ namespace Finance
                 return false;
             }
 
-            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight("Right_付款记录", "Right_ 作废"))
+            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight("页面元素", "付款记录作废"))
             {
                 MessageBox.Show("没有使用此功能的权限");
                 return false;
             }
 
-            // Records that came from another document are voided from that document, not here.
-            if (YingSF_rec.来源 != "")
+            // Records that came from another document are voided from that document, not here;
+            // 付款记录 voids the sales bills' collections, the opening ones and the prepayments.
+            if (YingSF_rec.来源 != "" && YingSF_rec.来源 != "销售单" && YingSF_rec.来源 != "期初顾客欠款" && YingSF_rec.来源 != "顾客汇款")
             {
                 MessageBox.Show("请双击旁边图标 -- > 转到 -- > 点击红字本单 -- > 会跳到相应界面 -- > 点击作废");
                 return false;
@@ -71,7 +72,8 @@ namespace Finance
             }
 
             // An empty or blank string means success; anything else is the error text.
-            string strRe = Parameters.CaiWu.付款记录.KillRecord_收款_应收应付(YingSF_rec);
+            string strRe = YingSF_rec.来源 == "期初顾客欠款" ? Parameters.CaiWu.付款记录.KillRecord_收款_期初(YingSF_rec)
+                : YingSF_rec.来源 == "顾客汇款" ? Parameters.CaiWu.付款记录.KillRecord_收款_预收预付(YingSF_rec) : Parameters.CaiWu.付款记录.KillRecord_收款_应收应付(YingSF_rec);
             if (strRe.Trim() != "")
             {
                 MessageBox.Show("作废失败:" + strRe);

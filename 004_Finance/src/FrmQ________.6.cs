@@ -68,12 +68,13 @@ namespace Finance
                 return;
             }
 
-            if (Parameters.biz_Right.os_NowOperatorRights.HaveRight("Right_付款记录", "Right_ 作废"))
+            if (Parameters.biz_Right.os_NowOperatorRights.HaveRight("页面元素", "付款记录作废"))
             {
 
                
-                // Records that came from another document are voided from that document, not here.
-                if (obj.来源 != "")
+                // Records that came from another document are voided from that document, not here
+                // (the sources 付款记录 voids as FrmQ_往来记录_应付 does).
+                if (obj.来源 != "" && obj.来源 != "采购单" && obj.来源 != "期初供应商欠款" && obj.来源 != "供应商汇款")
                 {
                     MessageBox.Show("请双击旁边图标 -- > 转到 -- > 点击红字本单 -- > 会跳到相应界面 -- > 点击作废");
                     return;
@@ -90,7 +91,8 @@ namespace Finance
                 { return; }
 
               // An empty or blank string means success; anything else is the error text.
-              string strRe=   Parameters.CaiWu.付款记录.KillRecord_付款_预收预付(obj);
+              string strRe = obj.来源 == "供应商汇款" ? Parameters.CaiWu.付款记录.KillRecord_付款_预收预付(obj)
+                  : obj.来源 == "期初供应商欠款" ? Parameters.CaiWu.付款记录.KillRecord_付款_期初(obj) : Parameters.CaiWu.付款记录.KillRecord_付款_应收应付(obj);
 
               if (strRe.Trim() != "")
               {

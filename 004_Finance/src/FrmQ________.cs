@@ -190,14 +190,15 @@ namespace Finance
 
             // The right is checked only after a record is found, so an empty selection or number
             // exits without a message.
-            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight("23200_往来记录_应付", "_作废状态"))
+            if (!Parameters.biz_Right.os_NowOperatorRights.HaveRight("页面元素", "往来记录_应付作废"))
             {
                 MessageBox.Show("您没有作废往来记录的权限！");
                 return false;
             }
 
-            // Records that came from another document are voided from that document, not here.
-            if (yi.来源 != "")
+            // Records that came from another document are voided from that document, not here;
+            // 付款记录 voids the purchase bills' payments, the opening ones and the prepayments.
+            if (yi.来源 != "" && yi.来源 != "采购单" && yi.来源 != "期初供应商欠款" && yi.来源 != "供应商汇款")
             {
                 MessageBox.Show("请到" + yi.来源 + "中作废该记录！");
                 return false;
@@ -216,7 +217,8 @@ namespace Finance
             }
 
             // An empty or blank string means success; anything else is the error text.
-            string s_P = Parameters.CaiWu.付款记录.KillRecord_付款_应收应付(yi);
+            string s_P = yi.来源 == "期初供应商欠款" ? Parameters.CaiWu.付款记录.KillRecord_付款_期初(yi)
+                : yi.来源 == "供应商汇款" ? Parameters.CaiWu.付款记录.KillRecord_付款_预收预付(yi) : Parameters.CaiWu.付款记录.KillRecord_付款_应收应付(yi);
             if (s_P.Trim() != "")
             {
                 MessageBox.Show("该记录不允许作废：" + s_P);

@@ -260,7 +260,7 @@ namespace Finance
         /// <param name="e"></param>
         private void btn_作废选项资产_Click(object sender, EventArgs e)
         {
-            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "财务管理", "记帐_资产记帐_删除"))
+            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "页面元素", "记帐_资产记帐_删除"))
             {
                 // Take the selected node before the void, because InitTree资产 rebuilds the tree and
                 // the selection does not survive it.
@@ -291,7 +291,7 @@ namespace Finance
         /// <param name="e"></param>
         private void btn_作废选项经营_Click(object sender, EventArgs e)
         {
-            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "财务管理", "记帐_资产记帐_删除"))
+            if (Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "页面元素", "记帐_资产记帐_删除"))
             {
                 // No tree rebuild here, because KillRecord already calls RefreshData after a
                 // successful void.

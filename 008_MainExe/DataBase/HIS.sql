@@ -112,6 +112,8 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1622), ('1', 1623), ('1', 1624), ('1', 1625), ('1', 1626), ('1', 1627), ('1', 1628), ('1', 1629), ('1', 1630), ('1', 1631);
 -- 使用表格 (1640): the grid tools of the lists (biz_file.IsHaveFun reads it at login).
 INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES ('1', 1640);
+-- The void buttons of 资金收支 (1521) and of the payment records (1558 往来记录_应收/_预付, 1559 往来记录_应付).
+INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES ('1', 1521), ('1', 1558), ('1', 1559);
 -- J45/J48/J49 Query: the goods and supplier names db_NowLib's stock query reads; the day
 -- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
 ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;

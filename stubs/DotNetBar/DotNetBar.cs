@@ -354,7 +354,7 @@ namespace DevComponents.DotNetBar
 
         /// <summary>The designer's setup runs between BeginInit and EndInit: layout waits until it is done.</summary>
         public void BeginInit() { SuspendLayout(); }
-        public void EndInit() { ResumeLayout(true); }
+        public void EndInit() { ResumeLayout(true); if (strip.SelectedTab == null && Tabs.Count > 0) strip.SelectedTab = Tabs[0]; }   // an index beyond the tabs shows the first
 
         public TabControl()
         {

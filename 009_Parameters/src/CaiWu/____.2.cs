@@ -29,7 +29,7 @@ namespace Parameters.CaiWu
             {
                 // A record with no detail rows cannot be voided, because the details are what say
                 // how much to take back from each invoice.
-                os_YingSF_rec_detail os = biz_YingSF_rec_detail.Query_osByCond("付款记录ID=" + oRecord.付款记录ID);
+                os_YingSF_rec_detail os = biz_YingSF_rec_detail.Query_osByCond(" where 付款记录ID=" + oRecord.付款记录ID);
                 if (os == null || os.objs == null || os.objs.Length < 1)
                     throw new Exception("付款记录明细不存在");
 
@@ -50,12 +50,11 @@ namespace Parameters.CaiWu
                         return "修改关联票据失败";
                 }
 
-                // Builds the tagged update command. Example: amount 100 and discount 5 give
-                // "[供应商红冲更新A]100[优惠额更新]5". If the method is "[预付款方式]", "[预付款更新]100" is added on
-                // the end.
-                string str供应商 = "[供应商红冲更新A]" + oRecord.金额.ToString() + "[优惠额更新]" + oRecord.优惠额.ToString();
-                if (oRecord.付款方式 == "[预付款方式]")
-                    str供应商 = str供应商 + "[预付款更新]" + oRecord.金额.ToString();
+                // Update_供应商 takes the SET clause: the amount and its discount go back onto the
+                // payable, and a payment made from the prepayment (its method names 预付款) gives it back.
+                string str供应商 = "应付额=应付额+" + oRecord.金额.ToString() + "+" + oRecord.优惠额.ToString();
+                if (oRecord.付款方式.Contains("预付款"))
+                    str供应商 = str供应商 + ",预付款=预付款+" + oRecord.金额.ToString();
                 if (!biz_Supplier.Update_供应商(str供应商, oRecord.单位ID.ToString()))
                     throw new Exception("修改供应商失败");
 
@@ -95,31 +94,17 @@ namespace Parameters.CaiWu
         public static string KillRecord_付款_期初(o_YingSF_rec oRecord)
         {
             string ret = "";
-            // All twelve slots are joined in index order. Slots 0 to 3 hold check text with the
-            // amount and discount, and slots 4 to 11 hold two tagged amount and discount pairs.
-            // Example: amount 100 and discount 5 give two "100[优惠额更新]5" pairs after the check
-            // text.
-            string[] objs = new string[12];
-            objs[0] = "检测是否满足调整的条件(原发票还有预付款才能调整，如不能，则不能修改 [";
-            objs[2] = "] 已经被使用 [";
-
             string retInfo = "";
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
-                objs[1] = oRecord.金额.ToString();
-                objs[3] = oRecord.优惠额.ToString();
-                objs[4] = "[供应商期初更新C]";
-                objs[5] = oRecord.金额.ToString();
-                objs[6] = "[优惠额更新]";
-                objs[7] = oRecord.优惠额.ToString();
-                objs[8] = "[供应商期初更新D]";
-                objs[9] = oRecord.金额.ToString();
-                objs[10] = "[优惠额更新]";
-                objs[11] = oRecord.优惠额.ToString();
-                string str供应商 = string.Concat(objs);
-                if (oRecord.付款方式 == "[预付款方式]")
-                    str供应商 = str供应商 + "[预付款更新]" + oRecord.金额.ToString();
+                // Update_供应商 takes the SET clause: what 期初收付款 paid of the opening debt goes back
+                // onto it and onto the payable, and a payment from the prepayment gives it back.
+                string str供应商 = "期初已付额=期初已付额-(" + oRecord.金额.ToString() + "),期初优惠额=期初优惠额-(" + oRecord.优惠额.ToString()
+                    + "),期初欠款额=期初欠款额+" + oRecord.金额.ToString() + "+" + oRecord.优惠额.ToString()
+                    + ",应付额=应付额+" + oRecord.金额.ToString() + "+" + oRecord.优惠额.ToString();
+                if (oRecord.付款方式.Contains("预付款"))
+                    str供应商 = str供应商 + ",预付款=预付款+" + oRecord.金额.ToString();
                 if (!biz_Supplier.Update_供应商(str供应商, oRecord.单位ID.ToString()))
                     throw new Exception("修改供应商失败");
 
@@ -167,8 +152,9 @@ namespace Parameters.CaiWu
                     ret = Parameters.ZiLiao.供应商.Check_供应商预付款满足使用(oRecord.单位ID.ToString(), 原来金额); if (ret != "") throw new Frame.NoSendMessageException(ret);
                 }
 
-                // The raw amount is applied to the supplier's prepayment with no other tags.
-                if (!biz_Supplier.Update_供应商("[供应商预付款更新]" + 原来金额.ToString(), oRecord.单位ID.ToString()))
+                // Update_供应商 takes the SET clause: the prepayment (or, for a negative amount, the
+                // refund) is taken back from the supplier's 预付款.
+                if (!biz_Supplier.Update_供应商("预付款=预付款-(" + 原来金额.ToString() + ")", oRecord.单位ID.ToString()))
                     throw new Exception("修改供应商预付款失败");
 
                 // Only the reversed flag is written here; the operator and time fields are not
@@ -207,7 +193,7 @@ namespace Parameters.CaiWu
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
-                os_YingSF_rec_detail os = biz_YingSF_rec_detail.Query_osByCond("付款记录ID=" + oRecord.付款记录ID);
+                os_YingSF_rec_detail os = biz_YingSF_rec_detail.Query_osByCond(" where 付款记录ID=" + oRecord.付款记录ID);
                 if (os == null || os.objs == null || os.objs.Length < 1)
                     throw new Exception("付款记录明细不存在");
 
@@ -226,11 +212,11 @@ namespace Parameters.CaiWu
                         throw new Exception("修改关联票据失败");
                 }
 
-                // Example: amount 100 and discount 5 give "[顾客红冲更新A]100[优惠额更新]5", and "[预收款更新]100"
-                // is added when the method is "[预收款方式]".
-                string str顾客 = "[顾客红冲更新A]" + string.Concat(oRecord.金额, "[优惠额更新]", oRecord.优惠额);
-                if (oRecord.付款方式 == "[预收款方式]")
-                    str顾客 = str顾客 + "[预收款更新]" + oRecord.金额.ToString();
+                // Update_顾客 takes the SET clause: the amount and its discount go back onto the
+                // receivable, and a collection from the prepayment (预收款) gives it back.
+                string str顾客 = "应收额=应收额+" + string.Concat(oRecord.金额, "+", oRecord.优惠额);
+                if (oRecord.付款方式 == "预收款" || oRecord.付款方式.Contains("预付款"))
+                    str顾客 = str顾客 + ",预收款=预收款+" + oRecord.金额.ToString();
                 if (!biz_Customer.Update_顾客(str顾客, oRecord.单位ID.ToString()))
                     throw new Exception("修改顾客失败");
 
@@ -264,26 +250,15 @@ namespace Parameters.CaiWu
         public static string KillRecord_收款_期初(o_YingSF_rec oRecord)
         {
             string ret = "";
-            // Same twelve-slot layout as the payment opening balance, but with customer tags.
-            string[] objs = new string[12];
-            objs[0] = "检测是否满足调整的条件(原发票还有预收款才能调整，如不能，则不能修改 [";
-            objs[2] = "] 已经被使用 [";
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
-                objs[1] = oRecord.金额.ToString();
-                objs[3] = oRecord.优惠额.ToString();
-                objs[4] = "[顾客期初更新C]";
-                objs[5] = oRecord.金额.ToString();
-                objs[6] = "[优惠额更新]";
-                objs[7] = oRecord.优惠额.ToString();
-                objs[8] = "[顾客期初更新D]";
-                objs[9] = oRecord.金额.ToString();
-                objs[10] = "[优惠额更新]";
-                objs[11] = oRecord.优惠额.ToString();
-                string str顾客 = string.Concat(objs);
-                if (oRecord.付款方式 == "[预收款方式]")
-                    str顾客 = str顾客 + "[预收款更新]" + oRecord.金额.ToString();
+                // The same SET clause as for the supplier's opening balance, on the customer's columns.
+                string str顾客 = "期初已收额=期初已收额-(" + oRecord.金额.ToString() + "),期初优惠额=期初优惠额-(" + oRecord.优惠额.ToString()
+                    + "),期初欠款额=期初欠款额+" + oRecord.金额.ToString() + "+" + oRecord.优惠额.ToString()
+                    + ",应收额=应收额+" + oRecord.金额.ToString() + "+" + oRecord.优惠额.ToString();
+                if (oRecord.付款方式 == "预收款" || oRecord.付款方式.Contains("预付款"))
+                    str顾客 = str顾客 + ",预收款=预收款+" + oRecord.金额.ToString();
                 if (!biz_Customer.Update_顾客(str顾客, oRecord.单位ID.ToString()))
                     return "更新顾客失败";
 
@@ -327,7 +302,7 @@ namespace Parameters.CaiWu
                     ret = Parameters.ZiLiao.顾客.Check_顾客预收款满足使用(oRecord.单位ID.ToString(), 原来金额); if (ret != "") throw new Exception(ret);
                 }
 
-                if (!biz_Customer.Update_顾客("[顾客预收款更新]" + 原来金额.ToString(), oRecord.单位ID.ToString()))
+                if (!biz_Customer.Update_顾客("预收款=预收款-(" + 原来金额.ToString() + ")", oRecord.单位ID.ToString()))
                     throw new Exception("更新顾客失败");
 
                 oRecord.已红冲 = 1;
