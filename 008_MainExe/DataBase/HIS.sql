@@ -118,6 +118,8 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1167), ('1', 1168), ('1', 1169), ('1', 1170), ('1', 1171), ('1', 1172), ('1', 1217), ('1', 1218), ('1', 1219), ('1', 1335),
   ('1', 1336), ('1', 1337), ('1', 1338), ('1', 1339), ('1', 1340), ('1', 1341), ('1', 1342), ('1', 1343), ('1', 1344), ('1', 1345),
   ('1', 1346), ('1', 1347), ('1', 1348), ('1', 1349), ('1', 1350), ('1', 1351), ('1', 1352), ('1', 1532);
+-- The void buttons of 资金收支 (1521) and of the payment records (1558 往来记录_应收/_预付, 1559 往来记录_应付).
+INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES ('1', 1521), ('1', 1558), ('1', 1559);
 -- J45/J48/J49 Query: the goods and supplier names db_NowLib's stock query reads; the day
 -- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
 ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;
