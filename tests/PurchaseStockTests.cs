@@ -34,6 +34,8 @@ namespace Tests
             global_Set.str_成本核算 = Type_成本核算.移动加权平均法.ToString();
             // the program's default (with expiry dates on, the goods picker of a transfer lists nothing under Mono)
             global_Set.Is_启用有效期 = false;
+            // Mono's open-file dialog starts in the desktop folder and stops with a box where a new machine has none
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             _仓库ID = Id("Lib", "仓库ID", "仓库名称", "一仓", "insert into Lib (仓库名称) values ('一仓')");
             _仓库2ID = Id("Lib", "仓库ID", "仓库名称", "二仓", "insert into Lib (仓库名称) values ('二仓')");
             Id("供应商资料", "供应商ID", "拼音码", "YGYS", "insert into 供应商资料 (名称, 拼音码) values ('乙供应商', 'YGYS')");
@@ -363,8 +365,8 @@ namespace Tests
             Frm_LoadExcel_新商品入库 frm = new Frm_LoadExcel_新商品入库();
             frm.Show();
             Answering(() => Call(frm, "btn_选择Excel文件位置_Click"), d => OpenFile(d, file));
-            Call(frm, "btn_下一步_Click");
-            Call(frm, "btn_导入数据_Click");
+            Answering(() => Call(frm, "btn_下一步_Click"));
+            Answering(() => Call(frm, "btn_导入数据_Click"));
             Assert.True(frm.IsDisposed);
             Frm_InLib_EditNew edit = Application.OpenForms.OfType<Frm_InLib_EditNew>().Single();
             using (edit)
