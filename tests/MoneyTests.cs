@@ -383,5 +383,75 @@ namespace Tests
             }
             Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
         }
+
+        [Fact]
+        public void An_unapproved_sale_voids_its_collection_and_gives_the_cash_back_once()
+        {
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客反审', 1)");
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            int 票ID = 销售(顾客ID, Goods("U1"), 10m, 20m);
+            // A later collection of 30 on the bill, voided from the customer's records.
+            stru_付款参数集 pay = new stru_付款参数集
+            {
+                财务记录类型 = enumFinanceRec.销售收款, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 30m, 日期 = DateTime.Now.Date,
+                顾客或供应商ID = 顾客ID, 顾客或供应商 = "客反审", 票付款明细 = new[] { new stru_单票付款信息 { 票ID = 票ID, 付款额 = 30m } },
+            };
+            int 记录ID = Parameters.CaiWu.销售收款.Save_Transact_顾客_对销售票付款(pay).Int_付款记录ID;
+            Rights("付款记录作废");
+            using (new Answer())
+            using (FrmQ_往来记录_应收 records = Open(new FrmQ_往来记录_应收()))
+            {
+                records.RefreshAll(顾客ID);
+                VoidRow(records, "付款记录ID", 记录ID);
+            }
+            Assert.Equal("", Parameters.XiaoShou.销售出库.Auditing_Trans_销售反审核(票ID.ToString()));
+            Assert.Equal(1, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 来源='销售单' and 金额=20 and 单位ID=" + 顾客ID)));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+            Assert.Equal(0m, Money("select 应收额 from 顾客表 where 顾客ID=" + 顾客ID));
+        }
+
+        [Fact]
+        public void An_unapproved_sale_paid_partly_by_points_gives_the_points_back()
+        {
+            Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称) values ('短期资产', '积分折现')");
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款, 是否正式会员, 积分) values ('客积分', 1, 1, 500)");
+            int 票ID = 销售(顾客ID, Goods("U2"), 4m, 20m, "积分折现");
+            Assert.True(Money("select 积分 from 顾客表 where 顾客ID=" + 顾客ID) < 500m);
+            Assert.Equal("", Parameters.XiaoShou.销售出库.Auditing_Trans_销售反审核(票ID.ToString()));
+            Assert.Equal(500m, Money("select 积分 from 顾客表 where 顾客ID=" + 顾客ID));
+        }
+
+        [Fact]
+        public void An_unapproved_sale_paid_from_the_prepayment_gives_the_prepayment_back()
+        {
+            Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称) values ('短期资产', '使用预付款')");
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 预收款) values ('客预收反审', 100)");
+            int 票ID = 销售(顾客ID, Goods("U3"), 3m, 30m, "使用预付款");
+            Assert.Equal(70m, Money("select 预收款 from 顾客表 where 顾客ID=" + 顾客ID));
+            Assert.Equal("", Parameters.XiaoShou.销售出库.Auditing_Trans_销售反审核(票ID.ToString()));
+            Assert.Equal(100m, Money("select 预收款 from 顾客表 where 顾客ID=" + 顾客ID));
+        }
+
+        [Fact]
+        public void Closing_a_per_bill_screen_shows_the_list_it_was_opened_from_again()
+        {
+            Insert("顾客表", "顾客ID", "(顾客名称, 应收额) values ('客按单', 10)");
+            Insert("供应商资料", "供应商ID", "(名称, 应付额) values ('供按单', 10)");
+            using (new Answer())
+            using (Frm_CustomerPay customers = Open(new Frm_CustomerPay()))
+            using (Frm_SupplierPay suppliers = Open(new Frm_SupplierPay()))
+            {
+                foreach (Form list in new Form[] { customers, suppliers })
+                {
+                    Field<TextBox>(list, "txt_名称").Text = list == customers ? "客按单" : "供按单";
+                    Call(list, "btn_查询_Click");
+                    Call(list, list == customers ? "btn_收款_Click" : "btn_付款_Click");
+                    Assert.True(Field<Panel>(list, "panel_编辑窗口容器").Visible);
+                    Field<Button>(Field<Form>(list, "_FrmPay"), "btn_Close").PerformClick();
+                    Assert.False(Field<Panel>(list, "panel_编辑窗口容器").Visible);
+                    Assert.True(Field<Control>(list, "panel_Top").Visible);
+                }
+            }
+        }
     }
 }

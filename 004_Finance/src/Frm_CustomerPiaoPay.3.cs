@@ -62,8 +62,10 @@ namespace Finance
 
         private void Frm_CustomerPiaoPay_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The owner window is shown again when this one closes.
+            // The owner window is shown again when this one closes; embedded in 顾客收款/供应商付款, its
+            // container hides, which hands the window back to the host's list (panel_编辑窗口容器_VisibleChanged).
             if(this.Owner!=null)this.Owner.Show();
+            if (this.Parent != null) this.Parent.Visible = false;
         }
 
         private void btn_销售明细_Click(object sender, EventArgs e)

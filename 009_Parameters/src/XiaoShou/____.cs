@@ -530,7 +530,7 @@ namespace Parameters.XiaoShou
 						{
 							throw new Exception("1003211731 删除积分兑现记录错误。");
 						}
-						if (!new db_Customer().Update_顾客("积分=积分-" + (o_JiFen_DuiXian.消耗积分 * -1m).ToString(), o_Piao_Out.顾客ID.ToString()))
+						if (!new db_Customer().Update_顾客("积分=积分+" + (o_JiFen_DuiXian.消耗积分 * -1m).ToString(), o_Piao_Out.顾客ID.ToString()))
 						{
 							throw new Exception("1003211732 恢复顾客积分错误。");
 						}
@@ -567,11 +567,13 @@ namespace Parameters.XiaoShou
 				for (int i = 0; i < objs.Length; i++)
 				{
 					o_YingSF_rec o_YingSF_rec = objs[i];
-					// Sales receipts are marked as red-reversed, and any 预收款 part goes back to the
+					// The slip's own receipts (来源 销售单, a return's 销售退货单, as FinanceRecordRule writes
+					// them) not yet voided are marked as red-reversed, and any 预收款 part goes back to the
 					// customer's prepayment. A 欠款冲销 record blocks the whole reversal.
-					if (o_YingSF_rec.来源 == "销售收款")
+					if ((o_YingSF_rec.来源 == "销售单" || o_YingSF_rec.来源 == "销售退货单") && o_YingSF_rec.已红冲 == 0)
 					{
-						if (o_YingSF_rec.付款方式 == "预收款" && !biz_Customer.Update_顾客("预收款=预收款+" + o_YingSF_rec.金额.ToString(), o_YingSF_rec.单位ID.ToString()))
+						// The checkout pays from the prepayment by the method 使用预付款 (FrmD_销售_Pay).
+						if ((o_YingSF_rec.付款方式 == "预收款" || o_YingSF_rec.付款方式.Contains("预付款")) && !biz_Customer.Update_顾客("预收款=预收款+" + o_YingSF_rec.金额.ToString(), o_YingSF_rec.单位ID.ToString()))
 						{
 							return "0902041831修改顾客欠款额错误。";
 						}
