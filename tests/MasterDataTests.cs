@@ -319,12 +319,13 @@ namespace Tests
         }
 
         [Fact]
-        public void The_small_list_editor_asks_for_the_small_list_settings_right()
+        public void The_small_list_editor_asks_for_the_small_list_right()
         {
+            biz_Right.os_NowOperatorRights = new os_Right { objs = new[] { new o_Right { 权限类别 = "治疗处理", 业务权限名称 = "常用小资料" } } };
             using (Frm_小资料 frm = new Frm_小资料())
             {
                 Assert.True(frm.CheckOperatorRight());
-                biz_Right.os_NowOperatorRights = Rights("供应商资料");
+                biz_Right.os_NowOperatorRights = Rights("小资料设置", "供应商资料");
                 Assert.False(frm.CheckOperatorRight());
             }
         }

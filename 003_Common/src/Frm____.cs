@@ -290,9 +290,7 @@ namespace Common
         /// <returns></returns>
         public bool CheckOperatorRight()
         {
-            // This program's right for small lists is its 小资料设置 menu right
-            return Parameters.biz_Right.os_NowOperatorRights.GetIndex("小资料设置") >= 0;
-
+            return Parameters.biz_Right.os_NowOperatorRights.HaveRight("治疗处理", "常用小资料");
         }
 
         /// <summary>

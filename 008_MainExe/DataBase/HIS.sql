@@ -120,6 +120,11 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1346), ('1', 1347), ('1', 1348), ('1', 1349), ('1', 1350), ('1', 1351), ('1', 1352), ('1', 1532);
 -- The void buttons of 资金收支 (1521) and of the payment records (1558 往来记录_应收/_预付, 1559 往来记录_应付).
 INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES ('1', 1521), ('1', 1558), ('1', 1559);
+-- The other rights the windows ask for (adding customers and goods, editing goods, split/merge, small lists, the
+-- goods lookup, stock-count approval, finance dates, accounts and categories); the administrator holds them too.
+INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
+  ('1', 1027), ('1', 1028), ('1', 1029), ('1', 1030), ('1', 1031), ('1', 1032), ('1', 1173), ('1', 1220), ('1', 1353), ('1', 1354),
+  ('1', 1522), ('1', 1523), ('1', 1524), ('1', 1525), ('1', 1533), ('1', 1543);
 -- J45/J48/J49 Query: the goods and supplier names db_NowLib's stock query reads; the day
 -- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
 ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;
