@@ -153,13 +153,24 @@ namespace Tests
             return 拼音码;
         }
 
-        /// <summary>Enters a line in a slip editor: the goods (with its stock lot on a sales slip) as the goods picker
-        /// (Common FrmD_SelectGoodsX) hands it on, then the quantity typed as the user does.</summary>
+        /// <summary>Enters a line in a slip editor: the goods picker (Common FrmD_SelectGoodsX) opened from the editor, its code
+        /// typed and the goods taken, then the quantity typed as the user does.</summary>
         private void Line(Form edit, string 拼音码, decimal 数量)
         {
-            o_Goods goods = biz_Goods.Query_oByID(Value("select 商品ID from zyh_商品资料 where 拼音码='" + 拼音码 + "'").ToString());
-            object picked = edit is Stock.Frm_OutLib_Edit ? (object)biz_NowLib.Query_oByCond("商品ID=" + goods.商品ID) : goods.商品ID;
-            Call(edit, "Add_一行商品", goods, picked);
+            using (Answer a = new Answer(f =>
+            {
+                if (!(f is Common.FrmD_SelectGoodsX)) return false;
+                Field<RadioButton>(f, "rb_按编码").Checked = true;
+                Field<Control>(f, "txt_编码").Text = 拼音码;
+                DataGridView goods = Field<DataGridView>(f, "dgv_Goods");
+                goods.CurrentCell = goods.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["拼音码"].Value) == 拼音码).Cells["品名"];
+                Call(f, "btn_Ok_Click");
+                return true;
+            }))
+            {
+                Call(edit, "btn_选择商品_Click");
+                Assert.True(Field<DataGridView>(edit, "dgv_Main").Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells["品名"].Value) == "品" + 拼音码), string.Join("|", a.Messages));
+            }
             DataGridView dgv = Field<DataGridView>(edit, "dgv_Main");
             int row = dgv.Rows.Count - 1;
             dgv.CurrentCell = dgv.Rows[row].Cells["数量"];

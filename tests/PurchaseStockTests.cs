@@ -32,7 +32,7 @@ namespace Tests
             _db = folder.Connect();
             global_Set.Allow产生负库存 = false;
             global_Set.str_成本核算 = Type_成本核算.移动加权平均法.ToString();
-            // the program's default (with expiry dates on, the goods picker of a transfer lists nothing under Mono)
+            // the program's default
             global_Set.Is_启用有效期 = false;
             _仓库ID = Id("Lib", "仓库ID", "仓库名称", "一仓", "insert into Lib (仓库名称) values ('一仓')");
             _仓库2ID = Id("Lib", "仓库ID", "仓库名称", "二仓", "insert into Lib (仓库名称) values ('二仓')");

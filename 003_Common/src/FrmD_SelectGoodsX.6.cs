@@ -91,9 +91,9 @@ namespace Common
             if (e.RowIndex < 0) return;
             DataGridViewRow row = dgv_NowLib.Rows[e.RowIndex];
             if (row == null) return;
-            if (row.Cells[有效期.Name].Value == null) return;
-            DateTime dt_有效期限 = DateTime.Parse(row.Cells[有效期.Name].Value.ToString());
-            // DateTime.MinValue means no expiry date, so the row stays uncoloured.
+            // A lot without an expiry date (empty or DateTime.MinValue) stays uncoloured.
+            DateTime dt_有效期限;
+            if (!DateTime.TryParse(Convert.ToString(row.Cells[有效期.Name].Value), out dt_有效期限)) return;
             if (dt_有效期限 == DateTime.MinValue) return;
             // A past expiry date marks the row red. A date from today through today plus the
             // near-expiry day count, inclusive, marks it orange.
