@@ -32,7 +32,7 @@ namespace Tests
             _db = folder.Connect();
             global_Set.Allow产生负库存 = false;
             global_Set.str_成本核算 = Type_成本核算.移动加权平均法.ToString();
-            // the program's default (with expiry dates on, the goods picker of a transfer lists nothing under Mono)
+            // the program's default
             global_Set.Is_启用有效期 = false;
             // Mono's open-file dialog starts in the desktop folder and stops with a box where a new machine has none
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
