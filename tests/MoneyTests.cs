@@ -453,5 +453,66 @@ namespace Tests
                 }
             }
         }
+
+        /// <summary>The in-stock list's 整单退货 of an approved purchase, approved with 退款 typed in its payment dialog; returns the return's ID.</summary>
+        private int 整单退货(int 入库票ID, string 退款)
+        {
+            using (new Answer(PayInDialog(退款)))
+            using (Stock.Frm_InLib list = Open(new Stock.Frm_InLib()))
+            {
+                RowOf(list, 入库票ID).Selected = true;
+                Call(list, "btn_整单退货_Click");
+                Stock.Frm_InLib_Edit edit = Field<Stock.Frm_InLib_Edit>(list, "_FrmInLibEdit");
+                Call(edit, "btn_审核入库_Click");
+                return ((o_Piao_In)edit.GetValue()).入库票ID;
+            }
+        }
+
+        private static ListViewItem RowOf(Stock.Frm_InLib list, int 入库票ID)
+        {
+            return Field<ListView>(list, "lstv_已入库").Items.Cast<ListViewItem>().Single(i => ((o_Piao_In)i.Tag).入库票ID == 入库票ID);
+        }
+
+        [Fact]
+        public void A_purchase_return_refunded_at_approval_brings_the_cash_in_under_a_negative_return_record()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供退款')");
+            int 进货 = 采购(供应商ID, Goods("R1"), 10m, 0m);
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            // 10 at the purchase price 2: 8 of the 20 come back in cash.
+            int 退货 = 整单退货(进货, "8");
+            Assert.Equal(-8m, Money("select 金额 from 付款记录 where 来源='采购退货单' and 单位ID=" + 供应商ID));
+            Assert.Equal(现金 + 8m, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+            Assert.Equal(-12m, Money("select 欠款额 from t_Piao_In where 入库票ID=" + 退货));
+        }
+
+        [Fact]
+        public void An_unpaid_purchase_return_lowers_the_payable_by_a_debt_the_payable_check_agrees_with()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供退欠')");
+            整单退货(采购(供应商ID, Goods("R2"), 10m, 0m), "0");
+            decimal 统计 = 0m;
+            Assert.Equal(0m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.True(Common.CheckData.Check_应付_By票(供应商ID.ToString(), 0m, 0m, ref 统计), 统计.ToString());
+        }
+
+        [Fact]
+        public void An_unapproved_purchase_return_voids_its_refund_and_gives_the_cash_and_the_payable_back()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供退反审')");
+            int 进货 = 采购(供应商ID, Goods("R3"), 10m, 0m);
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            int 退货 = 整单退货(进货, "8");
+            using (new Answer())
+            using (Stock.Frm_InLib list = Open(new Stock.Frm_InLib()))
+            {
+                RowOf(list, 退货).Selected = true;
+                Call(list, "btn_反审核_Click");
+                Assert.Equal("草稿", Value("select 票状态 from t_Piao_In where 入库票ID=" + 退货));
+            }
+            Assert.Equal(1, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 来源='采购退货单' and 单位ID=" + 供应商ID)));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+            Assert.Equal(20m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
+        }
     }
 }

@@ -118,6 +118,13 @@ namespace Stock
             {
                 stru_付款 = null;
             }
+            else if (bl_退货 && stru_付款 != null)
+            {
+                // The dialog hands a return's refund on as an amount received; its 采购退货单 record, the ledger
+                // (FinanceRecordRule: 负数) and the bill's debt take it negative, as a sales return's are.
+                stru_付款.金额 = -stru_付款.金额;
+                stru_付款.优惠额 = -stru_付款.优惠额;
+            }
 
             Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
             db.BeginTransaction();
@@ -169,7 +176,7 @@ namespace Stock
                 oPiaoIn.入库金额 = deci_金额;
                 oPiaoIn.付款额 = stru_付款 == null ? 0 : stru_付款.金额;
                 oPiaoIn.优惠额 = stru_付款 == null ? 0 : stru_付款.优惠额;
-                oPiaoIn.欠款额 = bl_期初 ? 0 : deci_金额 - oPiaoIn.付款额 - oPiaoIn.优惠额;
+                oPiaoIn.欠款额 = bl_期初 ? 0 : int_符号 * deci_金额 - oPiaoIn.付款额 - oPiaoIn.优惠额;
                 oPiaoIn.付款方式 = stru_付款 == null ? "" : stru_付款.付款方式;
                 oPiaoIn.票状态 = bl_期初 ? 票状态_期初已审核 : 票状态_已审核;
                 if (!biz_Piao_In.Modify(oPiaoIn, "品种数,入库金额,付款额,优惠额,欠款额,付款方式,票状态"))
@@ -184,7 +191,7 @@ namespace Stock
                     {
                         throw new Exception("供应商不存在!");
                     }
-                    oSupplier.应付额 += int_符号 * oPiaoIn.欠款额;
+                    oSupplier.应付额 += oPiaoIn.欠款额;
                     if (!biz_Supplier.Modify(oSupplier, "应付额"))
                     {
                         throw new Exception("更新供应商应付额失败!");
@@ -254,7 +261,7 @@ namespace Stock
         }
 
         /// <summary>
-        /// 反审核: 审核时进(出)的库存和序列号退回, 供应商应付减回, 票回到草稿. 审核时付过款的票不能反审核.
+        /// 反审核: 审核时进(出)的库存和序列号退回, 供应商应付减回, 票回到草稿. 审核时付过款的采购票不能反审核, 退货票的退款在这里作废.
         /// </summary>
         public static string UnAuditing(int int_入库票ID)
         {
@@ -262,6 +269,18 @@ namespace Stock
             if (oPiaoIn == null || !is_已审核(oPiaoIn))
             {
                 return "该票没有审核!";
+            }
+            // A return's refund (来源 采购退货单) is voided here, where 往来记录_应付 sends it: the bill owes it again.
+            os_YingSF_rec_detail os_明细 = oPiaoIn.入库方式 == 采购退货 ? biz_YingSF_rec_detail.Query_osByCond(" where 关联票ID=" + int_入库票ID.ToString()) : null;
+            foreach (o_YingSF_rec_detail o in os_明细 == null || os_明细.objs == null ? new o_YingSF_rec_detail[0] : os_明细.objs)
+            {
+                o_YingSF_rec oRecord = biz_YingSF_rec.Query_oByID(o.付款记录ID.ToString());
+                string str = oRecord == null || oRecord.来源 != "采购退货单" || oRecord.已红冲 != 0 ? "" : Parameters.CaiWu.付款记录.KillRecord_付款_应收应付(oRecord);
+                if (str != "")
+                {
+                    return str;
+                }
+                oPiaoIn = biz_Piao_In.Query_oByID(int_入库票ID.ToString());
             }
             if (oPiaoIn.付款额 != 0 || oPiaoIn.优惠额 != 0)
             {
@@ -304,7 +323,7 @@ namespace Stock
                     o_Supplier oSupplier = biz_Supplier.Query_oByID(oPiaoIn.供应商ID.ToString());
                     if (oSupplier != null)
                     {
-                        oSupplier.应付额 += int_符号 * oPiaoIn.欠款额;
+                        oSupplier.应付额 -= oPiaoIn.欠款额;
                         if (!biz_Supplier.Modify(oSupplier, "应付额"))
                         {
                             throw new Exception("更新供应商应付额失败!");
