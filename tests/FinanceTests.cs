@@ -180,8 +180,8 @@ namespace Tests
             Call(edit, "dgv_Main_CellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns["数量"].Index, row));
         }
 
-        /// <summary>A purchase slip approved from the in-stock editor (its payment dialog pays 付款); returns its ID.</summary>
-        private int 采购(int 供应商ID, string 拼音码, decimal 数量, decimal 付款)
+        /// <summary>A purchase slip approved from the in-stock editor (its payment dialog pays 付款, in cash or by 付款方式); returns its ID.</summary>
+        private int 采购(int 供应商ID, string 拼音码, decimal 数量, decimal 付款, string 付款方式 = null)
         {
             using (Stock.Frm_InLib_Edit edit = new Stock.Frm_InLib_Edit { _PiaoType = "采购入库", _WindowState = "新增票" })
             {
@@ -193,6 +193,7 @@ namespace Tests
                 Line(edit, 拼音码, 数量);
                 using (new Answer(f =>
                 {
+                    if (付款方式 != null) Pick(Field<ComboBox>(f, "cb_付款方式"), 付款方式);
                     Field<Control>(f, "txt_实际收付金额").Text = 付款.ToString();
                     Call(f, "btn_Ok_Click");
                     return true;

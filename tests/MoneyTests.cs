@@ -514,5 +514,34 @@ namespace Tests
             Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
             Assert.Equal(20m, Money("select 应付额 from 供应商资料 where 供应商ID=" + 供应商ID));
         }
+
+        [Fact]
+        public void A_purchase_paid_from_the_prepayment_lowers_it_at_approval_moves_no_cash_and_its_void_gives_it_back_once()
+        {
+            Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称) values ('短期资产', '预付款')");
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 预付款) values ('供预付进货', 60)");
+            decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
+            // 20 at the purchase price 2: 30 of the 40 paid from the prepayment.
+            int 票ID = 采购(供应商ID, Goods("Y1"), 20m, 30m, "预付款");
+            Assert.Equal(30m, Money("select 预付款 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+            Rights("往来记录_应付作废");
+            using (new Answer())
+            {
+                using (FrmQ_往来记录_应付 records = Open(new FrmQ_往来记录_应付()))
+                {
+                    records.RefreshAll(供应商ID);
+                    VoidRow(records, "付款记录ID", Convert.ToInt32(Value("select 付款记录ID from 付款记录 where 来源='采购单' and 单位ID=" + 供应商ID)));
+                }
+                using (Stock.Frm_InLib list = Open(new Stock.Frm_InLib()))
+                {
+                    RowOf(list, 票ID).Selected = true;
+                    Call(list, "btn_反审核_Click");
+                }
+            }
+            Assert.Equal("草稿", Value("select 票状态 from t_Piao_In where 入库票ID=" + 票ID));
+            Assert.Equal(60m, Money("select 预付款 from 供应商资料 where 供应商ID=" + 供应商ID));
+            Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
+        }
     }
 }

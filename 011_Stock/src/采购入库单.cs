@@ -215,6 +215,16 @@ namespace Stock
                     {
                         throw new Exception("插入付款记录明细失败！");
                     }
+                    // Paid from the prepayment (the dialog's 预付款 methods), it comes off the supplier's 预付款, as the sales
+                    // approval takes the customer's 预收款; the records' 作废 gives it back.
+                    if (stru_付款.使用预付款)
+                    {
+                        string str = Parameters.ZiLiao.供应商.Check_供应商预付款满足使用(oPiaoIn.供应商ID.ToString(), stru_付款.金额);
+                        if (str != "" || !biz_Supplier.Update_供应商("预付款=预付款-(" + stru_付款.金额.ToString() + ")", oPiaoIn.供应商ID.ToString()))
+                        {
+                            throw new Frame.NoSendMessageException(str != "" ? str : "更新供应商预付款失败!");
+                        }
+                    }
                     Biz_Finance.Save_FinanceRecord(stru_付款, int_付款记录ID);
                 }
                 db.Commit();
