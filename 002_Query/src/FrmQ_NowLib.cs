@@ -106,6 +106,10 @@ namespace Query
             //初始化仓库
             this.InitLibItems();
 
+            // Both queries join NowLib and 商品, which both have 商品ID: the bars write a column's
+            // ToolTipText (their other name) into the condition in place of its DataPropertyName.
+            this.dgv_汇总.Columns["主表id"].ToolTipText = this.dgv_明细.Columns["商品ID"].ToolTipText = "NowLib.商品ID";
+
             this.RefreshData();
             this.Query_汇总.refresh_Dgv所有列();
             this.Query_明细.refresh_Dgv所有列();

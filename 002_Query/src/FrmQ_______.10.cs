@@ -93,6 +93,8 @@ namespace Query
             RefreshData_Piao();
             RefreshData_AllMingXi();
 
+            Query_销售单.dgv_Using = dgv_票;
+            Query_销售明细.dgv_Using = dgv_全部明细;
             Query_销售单.refresh_Dgv所有列();
             Query_销售明细.refresh_Dgv所有列();
         }

@@ -183,6 +183,10 @@ namespace  Query
             // Both tabs load once on open, with the default filters.
             RefreshData_Piao();
             RefreshData_AllMingXi();
+            this.Query_采购单.dgv_Using = this.dgv_票;
+            this.Query_采购明细.dgv_Using = this.dgv_全部明细;
+            this.Query_采购单.refresh_Dgv所有列();
+            this.Query_采购明细.refresh_Dgv所有列();
             this.Query_采购单.Panel_Conds.Controls.Clear();
             this.Query_采购明细.Panel_Conds.Controls.Clear();
 

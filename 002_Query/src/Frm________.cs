@@ -203,6 +203,10 @@ namespace Query
             // This must be false before the grid is bound. Otherwise binding would add columns for
             // every selected field, including the cost columns removed above.
             this.dgv_近效期商品.AutoGenerateColumns = false;
+            Query_近效期商品.dgv_Using = dgv_近效期商品;
+            Query_订单.dgv_Using = dgv_订单;
+            Query_近效期商品.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(Query_近效期商品_MagicQuery查询事件);
+            Query_订单.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(Query_订单_MagicQuery查询事件);
             Query_近效期商品.refresh_Dgv所有列();
             Query_订单.refresh_Dgv所有列();
 

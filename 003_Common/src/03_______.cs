@@ -41,7 +41,7 @@ namespace Common
             // The designer fills all nine operators; clearing them first leaves only those valid
             // for the current type.
             cb_符号.Items.Clear();
-            if (_DataType == typeof(decimal) || _DataType == typeof(int) || _DataType == typeof(double))
+            if (_DataType == typeof(decimal) || _DataType == typeof(int) || _DataType == typeof(long) || _DataType == typeof(double))
             {
                 cb_符号.Items.AddRange(new object[]
                 {
@@ -92,7 +92,7 @@ namespace Common
             {
                 MessageBox.Show("请选择符号"); return;
             }
-            if (_DataType == typeof(decimal) || _DataType == typeof(int))
+            if (_DataType == typeof(decimal) || _DataType == typeof(int) || _DataType == typeof(long))
             {
                 try
                 {

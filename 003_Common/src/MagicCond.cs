@@ -51,7 +51,7 @@ namespace Common
         void set控件数据类型()
         {
             cb_符号.Items.Clear();
-            if (_columnMsg.data_Type == typeof(int) || _columnMsg.data_Type == typeof(double) || _columnMsg.data_Type == typeof(decimal))
+            if (_columnMsg.data_Type == typeof(int) || _columnMsg.data_Type == typeof(long) || _columnMsg.data_Type == typeof(double) || _columnMsg.data_Type == typeof(decimal))
             {
                 cb_符号.Items.AddRange(new object[] { 等于, 大于, 大于等于, 小于, 小于等于, 不等于 });
                 txt_条件值.InputType = Frame.TextNumBox.enumInputType.小数;

@@ -239,7 +239,7 @@ namespace Common
         private bool get验证数据结果(Type dataType, string value, string format)
         {
             bool flag = true; //假设正确...
-            if (dataType == typeof(System.Decimal) || dataType == typeof(System.Int32))
+            if (dataType == typeof(System.Decimal) || dataType == typeof(System.Int32) || dataType == typeof(System.Int64))
             {
 
                 try
@@ -291,12 +291,11 @@ namespace Common
         public void refresh_Dgv所有列()
         {
             columnMsg myCol;
-            DataGridViewCellStyle myStyle;
             DataGridViewColumn dgvCol;
             ToolStripMenuItem menuItem;
 
             if (this._dgv_Using == null) { return; }
-            btn_查询.SubItems.Clear();
+            menu_增加条件.Items.Clear();
 
             for (int i = 0; i < this._dgv_Using.ColumnCount; i++)
             {
@@ -305,27 +304,6 @@ namespace Common
                 if (!dgvCol.Visible) { continue; }
                 myCol = getColumnMsg(dgvCol);
                 if (dgvCol.ToolTipText.Contains("NOQUERY")) { continue; }
-
-                if (myCol.data_Type == null)
-                {
-                    myStyle = dgvCol.DefaultCellStyle;
-                    if (myStyle != null)
-                    {
-                        if (myStyle.Format.Contains("yyyy") || myStyle.Format.Contains("MM") ||
-                            myStyle.Format.Contains("dd") || myStyle.Format.Contains("yyyy年MM月dd日"))
-                        {
-                            myCol.data_Type = typeof(System.DateTime);
-                        }
-                        else if (myStyle.Format.Length > 0)
-                        {
-                            myCol.data_Type = typeof(System.Decimal);
-                        }
-                        else
-                        {
-                            myCol.data_Type = typeof(System.String);
-                        }
-                    }
-                }
 
                 menuItem = new ToolStripMenuItem();
                 menuItem.Name = "menu_列" + i.ToString();
@@ -415,7 +393,7 @@ namespace Common
             _Frm_新条件.DataType = ((columnMsg)menuItem.Tag).data_Type;
 
             _Frm_新条件.lb_列名.Text = menuItem.Text.Substring(menuItem.Text.IndexOf("[") + 1);
-            _Frm_新条件.cb_符号.Text = "=";
+            select符号("等于");
             _Frm_新条件.txt_条件值.Text = "";
             _Frm_新条件.txt_条件值.Select();
             _Frm_新条件.format = ((columnMsg)menuItem.Tag).format;
@@ -474,10 +452,11 @@ namespace Common
             新条件.Dock = this._is横向 ? DockStyle.Left : DockStyle.Top;
             新条件.txt_条件值.KeyPress += new KeyPressEventHandler(magicCond_KeyPress);
             新条件.txt_条件值.Text = _Frm_新条件.txt_条件值.Text;
-            新条件.cb_符号.Text = _Frm_新条件.cb_符号.Text;
             新条件.lb_列名.Text = _Frm_新条件.lb_列名.Text;
 
             新条件.columnMsg = myCol;
+            // 条件的符号表与对话框的按同一数据类型、同一次序建立（"=（等于）" 对 "="），按位置取
+            新条件.cb_符号.SelectedIndex = _Frm_新条件.cb_符号.SelectedIndex;
 
             Panel_Conds.Controls.Add(新条件);
             新条件.BringToFront();
@@ -549,7 +528,7 @@ namespace Common
             _Frm_新条件._iDgv当前行 = e.RowIndex;
             _Frm_新条件._iDgv当前列 = e.ColumnIndex;
 
-            bool flag = _dgv_Using.Columns[e.ColumnIndex].ValueType == typeof(System.String);
+            bool flag = getColumnMsg(_dgv_Using.Columns[e.ColumnIndex]).data_Type == typeof(System.String);
 
             本列查询大于.Visible = !flag;
             本列查询大于等于.Visible = !flag;
@@ -584,8 +563,9 @@ namespace Common
             object cellVal = _dgv_Using.Rows[intR].Cells[intC].Value;
             if (cellVal == null) { return; }
 
-            _Frm_新条件.DataType = dgvCol.ValueType;
-            _Frm_新条件.cb_符号.Text = str.Substring(str.IndexOf("[") + 1);
+            myCol = getColumnMsg(dgvCol);
+            _Frm_新条件.DataType = myCol.data_Type;
+            select符号(((ToolStripMenuItem)sender).Name.Substring("本列查询".Length));
             _Frm_新条件.lb_列名.Text = dgvCol.HeaderText;
             _Frm_新条件.txt_dgv列名.Text = dgvCol.Name;
             _Frm_新条件.format = dgvCol.DefaultCellStyle.Format;
@@ -619,8 +599,22 @@ namespace Common
 
             if (_Frm_新条件.ShowDialog() != DialogResult.OK) { return; }
 
-            myCol = getColumnMsg(dgvCol);
             Add_新条件(myCol);
+        }
+
+        /// <summary>
+        /// 选中对话框中与 op 对应的符号项。op 是右键菜单项名去掉“本列查询”（等于、不等于、大于、Like、开头、包含 …），
+        /// 对话框的项为 "=（等于）"、"Like（匹配）"、"开头" 这样的写法
+        /// </summary>
+        private void select符号(string op)
+        {
+            foreach (object item in _Frm_新条件.cb_符号.Items)
+            {
+                if (item.ToString().StartsWith(op) || item.ToString().Contains("（" + op + "）"))
+                {
+                    _Frm_新条件.cb_符号.SelectedItem = item;
+                }
+            }
         }
 
         #endregion
@@ -646,6 +640,27 @@ namespace Common
             myCol.db_name = dgvCol.DataPropertyName;
             myCol.other_name = dgvCol.ToolTipText;
             myCol.data_Type = dgvCol.ValueType;
+            // 列没有数据类型时（绑定时未给出），按显示格式判断：日期格式为日期，其他格式为数值，无格式为文本
+            if (myCol.data_Type == null)
+            {
+                DataGridViewCellStyle myStyle = dgvCol.DefaultCellStyle;
+                if (myStyle != null)
+                {
+                    if (myStyle.Format.Contains("yyyy") || myStyle.Format.Contains("MM") ||
+                        myStyle.Format.Contains("dd") || myStyle.Format.Contains("yyyy年MM月dd日"))
+                    {
+                        myCol.data_Type = typeof(System.DateTime);
+                    }
+                    else if (myStyle.Format.Length > 0)
+                    {
+                        myCol.data_Type = typeof(System.Decimal);
+                    }
+                    else
+                    {
+                        myCol.data_Type = typeof(System.String);
+                    }
+                }
+            }
             myCol.is_HavingSql = dgvCol.ToolTipText.StartsWith("HAVING_SQL");
             myCol.show_name = dgvCol.HeaderText;
             myCol.format = (string)(dgvCol.DefaultCellStyle.Format);

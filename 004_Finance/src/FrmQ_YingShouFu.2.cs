@@ -16,6 +16,8 @@ namespace Finance
             _yingSF = cb_应收应付.SelectedIndex == 1 ? YingSF.应付 : YingSF.应收;
             txt_单位.Text = "";
             Refresh_Dgv_Main_All();
+            // The list takes its columns from the query, so the bar's column menu follows the fill.
+            this.MagicQuery.refresh_Dgv所有列();
         }
     }
 }

@@ -91,6 +91,7 @@ namespace Finance
             Query_资产查询.Name = "Query_资产查询";
             Query_资产查询.Dock = DockStyle.Top;
             Query_资产查询.dgv_Using = dgv_资产;
+            Query_资产查询.refresh_Dgv所有列();
             Query_资产查询.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(Query_资产查询_MagicQuery查询事件);
             splitContainer1.Panel2.Controls.Add(Query_资产查询);
             Query_资产查询.BringToFront();
@@ -100,6 +101,7 @@ namespace Finance
             Query_经营查询.Name = "Query_经营查询";
             Query_经营查询.Dock = DockStyle.Top;
             Query_经营查询.dgv_Using = dgv_经营;
+            Query_经营查询.refresh_Dgv所有列();
             Query_经营查询.MagicQuery查询事件 += new Common.MagicQuery.NewCondQueryHanlder(Query_经营查询_MagicQuery查询事件);
             splitContainer2.Panel2.Controls.Add(Query_经营查询);
             Query_经营查询.BringToFront();

@@ -42,6 +42,7 @@ namespace ItemsSetting
             // The form opens on the table view; the icon view is one tab away.
             tabControl1.SelectedTab = this.tabItem_表格;
             Query_销售单.dgv_Using = dgv_Main;
+            Query_销售单.refresh_Dgv所有列();
 
             this.InitImageList();
             this._IsInitOk = true;

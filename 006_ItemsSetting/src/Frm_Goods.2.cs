@@ -62,6 +62,7 @@ namespace ItemsSetting
             }
 
             setControl(); //按钮权限
+            this.Query_商品.refresh_Dgv所有列();
 
             if (!global_Set.is_商品条码生成)
             {
