@@ -857,7 +857,7 @@ namespace Common
             //  MagicQuery 查询窗体
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.Panel_Conds);
             this.Controls.Add(this.panel_Right);

@@ -22,8 +22,8 @@ namespace Finance
         {
             InitializeComponent();
             this.SetAll_双缓存();
-            this.Width = 200;
-            this.Height = 50;
+            // No shrinking to 200x50 before the window is maximized: Mono then lays the anchored list out again
+            // from its shrunk size, and the list grows over the buttons on its right.
             this.Left = 1;
             this.Top = 100;
         }
@@ -798,7 +798,7 @@ namespace Finance
             // Frm_供应商预付管理
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(944, 495);
             this.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.Name = "Frm_供应商预付管理";

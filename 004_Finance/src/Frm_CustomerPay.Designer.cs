@@ -620,7 +620,7 @@ namespace Finance
             // Frm_CustomerPay
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(944, 495);
             this.Controls.Add(this.panel_编辑窗口容器);
             this.Font = new System.Drawing.Font("宋体", 10.5F);

@@ -17,8 +17,8 @@ namespace Finance
         {
             InitializeComponent();
             this.SetAll_双缓存();
-            this.Width = 200;
-            base.Height = 50;
+            // No shrinking to 200x50 before the window is maximized: Mono then lays the anchored list out again
+            // from its shrunk size, and the list grows over the buttons on its right.
             this.Left = 1;
             this.Top = 100;
         }

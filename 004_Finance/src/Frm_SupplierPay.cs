@@ -19,8 +19,8 @@ namespace Finance
         {
             this.InitializeComponent();
             this.SetAll_双缓存();
-            this.Width = 200;
-            this.Height = 50;
+            // No shrinking to 200x50 before the window is maximized: Mono then lays the anchored list out again
+            // from its shrunk size, and the list grows over the buttons on its right.
             this.Left = 1;
             this.Top = 100;
         }
@@ -857,7 +857,7 @@ namespace Finance
             // Frm_SupplierPay
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(944, 495);
             this.Controls.Add(this.panel_编辑窗口容器);
             this.Font = new System.Drawing.Font("宋体", 10.5F);

@@ -298,6 +298,7 @@ namespace ItemsSetting
             // 
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Size = new System.Drawing.Size(1000, 560);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedTabIndex = 0;
             this.tabControl1.Tabs.Add(this.tab_价格设定);
@@ -324,6 +325,8 @@ namespace ItemsSetting
             this.tabControlPanel1.Controls.Add(this.btn_保存售价);
             this.tabControlPanel1.Controls.Add(this.dgvToolButton3);
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Location = new System.Drawing.Point(0, 26);
+            this.tabControlPanel1.Size = new System.Drawing.Size(1000, 534);
             this.tabControlPanel1.Name = "tabControlPanel1";
             this.tabControlPanel1.TabItem = this.tab_价格设定;
             // 

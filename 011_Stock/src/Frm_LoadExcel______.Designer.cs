@@ -625,7 +625,7 @@ namespace Stock
             // Frm_LoadExcel_新商品入库
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(980, 452);
             this.Controls.Add(this.panel_Main);
             this.Controls.Add(this.panel_Top);
