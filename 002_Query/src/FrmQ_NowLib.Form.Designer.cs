@@ -137,6 +137,10 @@ namespace Query
             // dgv_积压商品
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "库存查询";
+            // 
             // panel_Main
             // 
             // 
@@ -155,11 +159,13 @@ namespace Query
             this.tabControl1.Tabs.Add(this.tabItem3);
             this.tabControl1.SelectedTabIndex = 0;
             this.tabControl1.Name = "tabControl1";
+            this.tabControl1.Size = new System.Drawing.Size(830, 499);
             this.tabControl1.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.tabControl1_SelectedTabChanged);
             // 
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel1.TabItem = this.tabItem1;
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
@@ -172,6 +178,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel2.TabItem = this.tabItem2;
             this.tabControlPanel2.Controls.Add(this.label_库存数);
             this.tabControlPanel2.Controls.Add(this.txt_库存数);
@@ -192,6 +199,7 @@ namespace Query
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel3.TabItem = this.tabItem3;
             this.tabControlPanel3.Name = "tabControlPanel3";
             // 
@@ -347,6 +355,7 @@ namespace Query
             // 
             this.btn_工具积压.Location = new System.Drawing.Point(407, 3);
             this.btn_工具积压.Size = new System.Drawing.Size(100, 24);
+            this.btn_工具积压.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.btn_工具积压.Name = "btn_工具积压";
             // 
             // txt_合计积压
@@ -452,6 +461,7 @@ namespace Query
             this.tabControlPanel3.Controls.Add(this.btn_工具);
             this.btn_工具.Location = new System.Drawing.Point(119, 3);
             this.btn_工具.Size = new System.Drawing.Size(100, 24);
+            this.btn_工具.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel3.Controls.Add(this.txt_合计分组);
             this.txt_合计分组.Location = new System.Drawing.Point(225, 3);
             this.txt_合计分组.Size = new System.Drawing.Size(300, 24);

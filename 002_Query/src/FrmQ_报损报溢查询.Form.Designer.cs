@@ -277,11 +277,13 @@ namespace Query
             this.tab_Main.Tabs.Add(this.tp_明细);
             this.tab_Main.SelectedTabIndex = 0;
             this.tab_Main.Name = "tab_Main";
+            this.tab_Main.Size = new System.Drawing.Size(826, 638);
             this.tab_Main.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.tab_Main_SelectedTabChanged);
             // 
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(826, 612);
             this.tabControlPanel1.TabItem = this.tp_票;
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
@@ -294,6 +296,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(826, 612);
             this.tabControlPanel2.TabItem = this.tp_明细;
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
@@ -718,6 +721,7 @@ namespace Query
             this.tabControlPanel1.Controls.Add(this.dgvToolButton2);
             this.dgvToolButton2.Location = new System.Drawing.Point(195, 33);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel1.Controls.Add(this.label3);
             this.label3.Location = new System.Drawing.Point(301, 33);
             this.label3.Size = new System.Drawing.Size(70, 24);
@@ -781,6 +785,7 @@ namespace Query
             this.tabControlPanel2.Controls.Add(this.dgvToolButton1);
             this.dgvToolButton1.Location = new System.Drawing.Point(89, 63);
             this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel2.Controls.Add(this.label1);
             this.label1.Location = new System.Drawing.Point(195, 63);
             this.label1.Size = new System.Drawing.Size(70, 24);

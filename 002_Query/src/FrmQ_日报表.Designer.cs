@@ -341,11 +341,13 @@ namespace Query
             this.tab_Main.Tabs.Add(this.tab_净利润);
             this.tab_Main.SelectedTabIndex = 0;
             this.tab_Main.Name = "tab_Main";
+            this.tab_Main.Size = new System.Drawing.Size(826, 575);
             this.tab_Main.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.tab_Main_SelectedTabChanged);
             // 
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(826, 549);
             this.tabControlPanel3.TabItem = this.tab_前台收款统计;
             this.tabControlPanel3.Name = "tabControlPanel3";
             // 
@@ -358,6 +360,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(826, 549);
             this.tabControlPanel1.TabItem = this.tab_详细统计;
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
@@ -370,6 +373,7 @@ namespace Query
             // tabControlPanel5
             // 
             this.tabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel5.Size = new System.Drawing.Size(826, 549);
             this.tabControlPanel5.TabItem = this.tab_报表;
             this.tabControlPanel5.Name = "tabControlPanel5";
             // 
@@ -405,6 +409,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(826, 549);
             this.tabControlPanel2.TabItem = this.tab_月报表;
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
@@ -606,6 +611,7 @@ namespace Query
             // tabControlPanel4
             // 
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel4.Size = new System.Drawing.Size(826, 549);
             this.tabControlPanel4.TabItem = this.tab_净利润;
             this.tabControlPanel4.Name = "tabControlPanel4";
             // 
@@ -909,6 +915,7 @@ namespace Query
             this.tabControlPanel1.Controls.Add(this.dgvToolButton_进销存统计);
             this.dgvToolButton_进销存统计.Location = new System.Drawing.Point(309, 63);
             this.dgvToolButton_进销存统计.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_进销存统计.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel1.Controls.Add(this.dgv_汇总统计);
             this.dgv_汇总统计.Location = new System.Drawing.Point(3, 93);
             this.dgv_汇总统计.Size = new System.Drawing.Size(820, 240);
@@ -972,6 +979,7 @@ namespace Query
             this.tabControlPanel3.Controls.Add(this.dgvToolButton2);
             this.dgvToolButton2.Location = new System.Drawing.Point(309, 93);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel3.Controls.Add(this.dgv_收付款统计);
             this.dgv_收付款统计.Location = new System.Drawing.Point(3, 123);
             this.dgv_收付款统计.Size = new System.Drawing.Size(820, 240);
@@ -1044,6 +1052,7 @@ namespace Query
             this.tabControlPanel4.Controls.Add(this.dgvToolButton1);
             this.dgvToolButton1.Location = new System.Drawing.Point(385, 33);
             this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel4.Controls.Add(this.panel_表格);
             this.panel_表格.Location = new System.Drawing.Point(3, 63);
             this.panel_表格.Size = new System.Drawing.Size(820, 240);

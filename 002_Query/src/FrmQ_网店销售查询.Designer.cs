@@ -139,6 +139,7 @@ namespace Query
             // tab_Main
             // 
             this.tab_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab_Main.Size = new System.Drawing.Size(832, 509);
             this.tab_Main.Controls.Add(this.tabControlPanel1);
             this.tab_Main.Controls.Add(this.tabControlPanel2);
             this.tab_Main.Tabs.Add(this.tp_票);
@@ -149,6 +150,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(832, 483);
             this.tabControlPanel1.TabItem = this.tp_票;
             this.tabControlPanel1.Controls.Add(this.dtp_日期1);
             this.tabControlPanel1.Controls.Add(this.label_票状态);
@@ -174,6 +176,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(832, 483);
             this.tabControlPanel2.TabItem = this.tp_明细;
             this.tabControlPanel2.Controls.Add(this.dtp_日期_采购明细);
             this.tabControlPanel2.Controls.Add(this.label_票明细状态);
@@ -267,6 +270,7 @@ namespace Query
             // 
             this.dgvToolButton_销售单.Location = new System.Drawing.Point(175, 35);
             this.dgvToolButton_销售单.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_销售单.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_销售单.Name = "dgvToolButton_销售单";
             // 
             // txt_票合计
@@ -386,6 +390,7 @@ namespace Query
             // 
             this.dgvToolButton_销售明细.Location = new System.Drawing.Point(261, 35);
             this.dgvToolButton_销售明细.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_销售明细.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_销售明细.Name = "dgvToolButton_销售明细";
             // 
             // txt_明细合计

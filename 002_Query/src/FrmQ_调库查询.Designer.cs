@@ -145,10 +145,12 @@ namespace Query
             this.tab_Main.Tabs.Add(this.tp_明细);
             this.tab_Main.SelectedTabIndex = 0;
             this.tab_Main.Name = "tab_Main";
+            this.tab_Main.Size = new System.Drawing.Size(826, 638);
             // 
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(826, 612);
             this.tabControlPanel1.TabItem = this.tp_票;
             this.tabControlPanel1.Name = "tabControlPanel1";
             // 
@@ -161,6 +163,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(826, 612);
             this.tabControlPanel2.TabItem = this.tp_明细;
             this.tabControlPanel2.Name = "tabControlPanel2";
             // 
@@ -358,6 +361,7 @@ namespace Query
             this.tabControlPanel1.Controls.Add(this.dgvToolButton_调库单);
             this.dgvToolButton_调库单.Location = new System.Drawing.Point(195, 33);
             this.dgvToolButton_调库单.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_调库单.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel1.Controls.Add(this.txt_票合计);
             this.txt_票合计.Location = new System.Drawing.Point(301, 33);
             this.txt_票合计.Size = new System.Drawing.Size(300, 24);
@@ -403,6 +407,7 @@ namespace Query
             this.tabControlPanel2.Controls.Add(this.dgvToolButton_调库明细);
             this.dgvToolButton_调库明细.Location = new System.Drawing.Point(473, 33);
             this.dgvToolButton_调库明细.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_调库明细.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.tabControlPanel2.Controls.Add(this.txt_明细合计);
             this.txt_明细合计.Location = new System.Drawing.Point(3, 63);
             this.txt_明细合计.Size = new System.Drawing.Size(300, 24);

@@ -110,6 +110,7 @@ namespace Query
             // tabControl1
             // 
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Size = new System.Drawing.Size(830, 499);
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Controls.Add(this.tabControlPanel2);
             this.tabControl1.Controls.Add(this.tabControlPanel3);
@@ -122,6 +123,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel1.TabItem = this.tabItem_曲线图;
             this.tabControlPanel1.Controls.Add(this.dtp_曲线图);
             this.tabControlPanel1.Controls.Add(this.btn_查询);
@@ -142,6 +144,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel2.TabItem = this.tabItem_资金流动表;
             this.tabControlPanel2.Controls.Add(this.dtp_资金流动表);
             this.tabControlPanel2.Controls.Add(this.btn_查询_资金流动表);
@@ -158,6 +161,7 @@ namespace Query
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel3.TabItem = this.tabItem_资金使用统计;
             this.tabControlPanel3.Controls.Add(this.dtp_资金使用统计);
             this.tabControlPanel3.Controls.Add(this.label_分类统计);

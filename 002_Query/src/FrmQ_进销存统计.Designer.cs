@@ -114,6 +114,7 @@ namespace Query
             // tabControl1
             // 
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Size = new System.Drawing.Size(830, 492);
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Controls.Add(this.tabControlPanel2);
             this.tabControl1.Tabs.Add(this.tabItem1);
@@ -126,6 +127,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(830, 466);
             this.tabControlPanel1.TabItem = this.tabItem1;
             this.tabControlPanel1.Controls.Add(this.Tree_Goods);
             this.tabControlPanel1.Controls.Add(this.dt_起始日期);
@@ -147,6 +149,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(830, 466);
             this.tabControlPanel2.TabItem = this.tabItem2;
             this.tabControlPanel2.Controls.Add(this.dtp_日期1);
             this.tabControlPanel2.Controls.Add(this.label_仓库);

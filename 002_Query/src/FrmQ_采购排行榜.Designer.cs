@@ -243,6 +243,10 @@ namespace Query
             // dgvToolButton_明细
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "采购排行榜";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl1);
@@ -255,8 +259,8 @@ namespace Query
             // 
             // tabControl1
             // 
-            this.tabControl1.Location = new System.Drawing.Point(3, 63);
-            this.tabControl1.Size = new System.Drawing.Size(824, 132);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Size = new System.Drawing.Size(830, 495);
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Controls.Add(this.tabControlPanel2);
             this.tabControl1.Controls.Add(this.tabControlPanel3);
@@ -270,6 +274,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(830, 469);
             this.tabControlPanel1.TabItem = this.tabItem1;
             this.tabControlPanel1.Controls.Add(this.label2);
             this.tabControlPanel1.Controls.Add(this.Tree_Goods_商品排行);
@@ -291,6 +296,7 @@ namespace Query
             // 
             this.dgvToolButton2.Location = new System.Drawing.Point(99, 3);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton2.Name = "dgvToolButton2";
             // 
             // dgv_商品排行
@@ -315,6 +321,7 @@ namespace Query
             // 
             this.tabItem1.AttachedControl = this.tabControlPanel1;
             this.tabItem1.Name = "tabItem1";
+            this.tabItem1.Text = "商品排行";
             // 
             // dtp_商品排行
             // 
@@ -332,6 +339,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(830, 469);
             this.tabControlPanel2.TabItem = this.tabItem2;
             this.tabControlPanel2.Controls.Add(this.dtp_分类排行);
             this.tabControlPanel2.Controls.Add(this.btn_查询_分类排行);
@@ -347,6 +355,7 @@ namespace Query
             // 
             this.tabItem2.AttachedControl = this.tabControlPanel2;
             this.tabItem2.Name = "tabItem2";
+            this.tabItem2.Text = "分类排行";
             // 
             // dtp_分类排行
             // 
@@ -372,6 +381,7 @@ namespace Query
             // 
             this.dgvToolButton1.Location = new System.Drawing.Point(541, 3);
             this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton1.Name = "dgvToolButton1";
             // 
             // label4
@@ -408,6 +418,7 @@ namespace Query
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(830, 469);
             this.tabControlPanel3.TabItem = this.tabItem3;
             this.tabControlPanel3.Controls.Add(this.dtp_供应商排行);
             this.tabControlPanel3.Controls.Add(this.btn_查询_供应商排行);
@@ -436,6 +447,7 @@ namespace Query
             // 
             this.tabItem3.AttachedControl = this.tabControlPanel3;
             this.tabItem3.Name = "tabItem3";
+            this.tabItem3.Text = "供应商排行";
             // 
             // dtp_供应商排行
             // 
@@ -489,6 +501,7 @@ namespace Query
             // 
             this.dgvToolButton3.Location = new System.Drawing.Point(541, 3);
             this.dgvToolButton3.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton3.Name = "dgvToolButton3";
             // 
             // label5
@@ -606,6 +619,7 @@ namespace Query
             // 
             this.dgvToolButton_票.Location = new System.Drawing.Point(109, 35);
             this.dgvToolButton_票.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_票.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_票.Name = "dgvToolButton_票";
             // 
             // label7
@@ -756,6 +770,7 @@ namespace Query
             // 
             this.dgvToolButton5.Location = new System.Drawing.Point(339, 67);
             this.dgvToolButton5.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton5.Name = "dgvToolButton5";
             // 
             // txt_合计分类排行帐
@@ -835,6 +850,7 @@ namespace Query
             // 
             this.dgvToolButton_明细.Location = new System.Drawing.Point(99, 99);
             this.dgvToolButton_明细.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_明细.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_明细.Name = "dgvToolButton_明细";
             // 
             // 商品ID_供应商排行

@@ -167,6 +167,7 @@ namespace Query
             // tab_Main
             // 
             this.tab_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab_Main.Size = new System.Drawing.Size(826, 534);
             this.tab_Main.Controls.Add(this.tabControlPanel1);
             this.tab_Main.Controls.Add(this.tabControlPanel2);
             this.tab_Main.Tabs.Add(this.tp_票);
@@ -177,6 +178,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(826, 508);
             this.tabControlPanel1.TabItem = this.tp_票;
             this.tabControlPanel1.Controls.Add(this.dtp_日期_采购单);
             this.tabControlPanel1.Controls.Add(this.label_仓库);
@@ -207,6 +209,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(826, 508);
             this.tabControlPanel2.TabItem = this.tp_明细;
             this.tabControlPanel2.Controls.Add(this.dtp_日期_采购明细);
             this.tabControlPanel2.Controls.Add(this.label_仓库_明细);
@@ -345,6 +348,7 @@ namespace Query
             // 
             this.dgvToolButton_采购查询.Location = new System.Drawing.Point(231, 67);
             this.dgvToolButton_采购查询.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_采购查询.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_采购查询.Name = "dgvToolButton_采购查询";
             // 
             // txt_票合计
@@ -505,6 +509,7 @@ namespace Query
             // 
             this.dgvToolButton_采购明细.Location = new System.Drawing.Point(231, 67);
             this.dgvToolButton_采购明细.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_采购明细.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_采购明细.Name = "dgvToolButton_采购明细";
             // 
             // txt_明细合计

@@ -387,6 +387,7 @@ namespace Query
             // 
             this.dgv_近效期.Location = new System.Drawing.Point(3, 3);
             this.dgv_近效期.Size = new System.Drawing.Size(100, 24);
+            this.dgv_近效期.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgv_近效期.Name = "dgv_近效期";
             // 
             // label3
@@ -617,6 +618,7 @@ namespace Query
             // tabControl_Main
             // 
             this.tabControl_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl_Main.Size = new System.Drawing.Size(830, 499);
             this.tabControl_Main.Controls.Add(this.tabControlPanel1);
             this.tabControl_Main.Controls.Add(this.tabControlPanel2);
             this.tabControl_Main.Controls.Add(this.tabControlPanel3);
@@ -635,6 +637,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel1.TabItem = this.tabItem1;
             this.tabControlPanel1.Controls.Add(this.dgv_近效期);
             this.tabControlPanel1.Controls.Add(this.label3);
@@ -660,6 +663,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel2.TabItem = this.tabItem2;
             this.tabControlPanel2.Controls.Add(this.groupBox1);
             this.tabControlPanel2.Name = "tabControlPanel2";
@@ -672,6 +676,7 @@ namespace Query
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel3.TabItem = this.tabItem3;
             this.tabControlPanel3.Controls.Add(this.label9);
             this.tabControlPanel3.Controls.Add(this.Query_订单);
@@ -691,6 +696,7 @@ namespace Query
             // tabControlPanel4
             // 
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel4.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel4.TabItem = this.tabItem4;
             this.tabControlPanel4.Controls.Add(this.dgv_生日提醒);
             this.tabControlPanel4.Controls.Add(this.dgvToolButton2);
@@ -792,6 +798,7 @@ namespace Query
             // 
             this.dgvToolButton1.Location = new System.Drawing.Point(109, 3);
             this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton1.Name = "dgvToolButton1";
             // 
             // label6
@@ -834,6 +841,7 @@ namespace Query
             // 
             this.dgvToolButton2.Location = new System.Drawing.Point(311, 3);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton2.Name = "dgvToolButton2";
             // 
             // label7
@@ -886,6 +894,7 @@ namespace Query
             // 
             this.dgvToolButton3.Location = new System.Drawing.Point(99, 31);
             this.dgvToolButton3.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton3.Name = "dgvToolButton3";
             // 
             // dgv_订单
@@ -1019,6 +1028,7 @@ namespace Query
             // tabControlPanel5
             // 
             this.tabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel5.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel5.TabItem = this.tabItem_顾客欠款预警;
             this.tabControlPanel5.Controls.Add(this.chk_提醒顾客欠款);
             this.tabControlPanel5.Controls.Add(this.label11);
@@ -1087,6 +1097,7 @@ namespace Query
             // 
             this.dgvToolButton4.Location = new System.Drawing.Point(301, 3);
             this.dgvToolButton4.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton4.Name = "dgvToolButton4";
             // 
             // label12
@@ -1104,6 +1115,7 @@ namespace Query
             // tabControlPanel6
             // 
             this.tabControlPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel6.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel6.TabItem = this.tabItem_顾客交易查询;
             this.tabControlPanel6.Controls.Add(this.dgv_顾客上次进货时间查询);
             this.tabControlPanel6.Controls.Add(this.label13);
@@ -1166,6 +1178,7 @@ namespace Query
             // 
             this.dgvToolButton5.Location = new System.Drawing.Point(205, 3);
             this.dgvToolButton5.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton5.Name = "dgvToolButton5";
             // 
             // label14

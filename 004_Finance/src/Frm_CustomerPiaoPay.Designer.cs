@@ -78,6 +78,7 @@ namespace Finance
             // tc_Pay
             // 
             this.tc_Pay.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tc_Pay.Size = new System.Drawing.Size(891, 573);
             this.tc_Pay.Name = "tc_Pay";
             this.tc_Pay.TabIndex = 0;
             this.panel_Main.Controls.Add(this.tc_Pay);
@@ -339,6 +340,7 @@ namespace Finance
             this.tabControlPanel2.Controls.Add(this.btn_对期初收款);
             // tp_Piao
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(891, 547);
             this.tabControlPanel1.Name = "tabControlPanel1";
             this.tabControlPanel1.TabItem = this.tp_Piao;
             this.tp_Piao.AttachedControl = this.tabControlPanel1;
@@ -348,6 +350,7 @@ namespace Finance
             this.tc_Pay.Tabs.Add(this.tp_Piao);
             // tp_Init
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(891, 547);
             this.tabControlPanel2.Name = "tabControlPanel2";
             this.tabControlPanel2.TabItem = this.tp_Init;
             this.tp_Init.AttachedControl = this.tabControlPanel2;

@@ -79,6 +79,7 @@ namespace Finance
             // tabControl1
             // 
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Size = new System.Drawing.Size(851, 401);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.TabIndex = 0;
             this.panel_Main.Controls.Add(this.tabControl1);
@@ -288,6 +289,7 @@ namespace Finance
             this.tabControlPanel2.Controls.Add(this.dgv_His);
             // tp_交接班
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(851, 375);
             this.tabControlPanel1.Name = "tabControlPanel1";
             this.tabControlPanel1.TabItem = this.tp_交接班;
             this.tp_交接班.AttachedControl = this.tabControlPanel1;
@@ -297,6 +299,7 @@ namespace Finance
             this.tabControl1.Tabs.Add(this.tp_交接班);
             // tp_收款明细
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(851, 375);
             this.tabControlPanel3.Name = "tabControlPanel3";
             this.tabControlPanel3.TabItem = this.tp_收款明细;
             this.tp_收款明细.AttachedControl = this.tabControlPanel3;
@@ -306,6 +309,7 @@ namespace Finance
             this.tabControl1.Tabs.Add(this.tp_收款明细);
             // tp_历史交接班记录
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(851, 375);
             this.tabControlPanel2.Name = "tabControlPanel2";
             this.tabControlPanel2.TabItem = this.tp_历史交接班记录;
             this.tp_历史交接班记录.AttachedControl = this.tabControlPanel2;

@@ -134,6 +134,7 @@ namespace Frame.Database
             // tabControlPanel1
             //
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(713, 373);
             this.tabControlPanel1.Name = "tabControlPanel1";
             this.tabControlPanel1.TabItem = this.tabItem_数据库备份还原;
             this.label1.Location = new System.Drawing.Point(10, 13);
@@ -210,6 +211,7 @@ namespace Frame.Database
             // tabControlPanel2
             //
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(713, 373);
             this.tabControlPanel2.Name = "tabControlPanel2";
             this.tabControlPanel2.TabItem = this.tabItem_数据库管理;
             this.label3.Location = new System.Drawing.Point(10, 13);
@@ -274,6 +276,7 @@ namespace Frame.Database
             // Panel_备份到U盘
             //
             this.Panel_备份到U盘.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Panel_备份到U盘.Size = new System.Drawing.Size(713, 373);
             this.Panel_备份到U盘.Name = "Panel_备份到U盘";
             this.Panel_备份到U盘.TabItem = this.tabItem_U盘一键备份还原;
             this.label4.Location = new System.Drawing.Point(10, 13);
@@ -345,6 +348,7 @@ namespace Frame.Database
             // tabControlPanel3
             //
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(713, 373);
             this.tabControlPanel3.Name = "tabControlPanel3";
             this.tabControlPanel3.TabItem = this.tabItem_备份到云;
             this.label9.Location = new System.Drawing.Point(10, 13);
@@ -419,6 +423,7 @@ namespace Frame.Database
             // tab_数据库管理
             //
             this.tab_数据库管理.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab_数据库管理.Size = new System.Drawing.Size(713, 399);
             this.tab_数据库管理.Name = "tab_数据库管理";
             this.tab_数据库管理.Controls.Add(this.tabControlPanel1);
             this.tab_数据库管理.Controls.Add(this.tabControlPanel2);
