@@ -276,7 +276,7 @@ namespace MainSpace
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(2, 180);
+            this.label5.Location = new System.Drawing.Point(2, 145);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(175, 14);
             this.label5.TabIndex = 12;

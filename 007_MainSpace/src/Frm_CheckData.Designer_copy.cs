@@ -112,6 +112,7 @@ namespace MainSpace
             // 
             // btn_控制
             // 
+            this.btn_控制.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btn_控制.Location = new System.Drawing.Point(449, 10);
             this.btn_控制.Name = "btn_控制";
             this.btn_控制.Size = new System.Drawing.Size(80, 41);
@@ -211,6 +212,7 @@ namespace MainSpace
             // lb_库存
             // 
             this.lb_库存.AutoSize = true;
+            this.lb_库存.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lb_库存.Location = new System.Drawing.Point(376, 193);
             this.lb_库存.Name = "lb_库存";
             this.lb_库存.Size = new System.Drawing.Size(35, 14);
@@ -221,6 +223,7 @@ namespace MainSpace
             // lb_供应商
             // 
             this.lb_供应商.AutoSize = true;
+            this.lb_供应商.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lb_供应商.Location = new System.Drawing.Point(376, 75);
             this.lb_供应商.Name = "lb_供应商";
             this.lb_供应商.Size = new System.Drawing.Size(35, 14);
@@ -231,6 +234,7 @@ namespace MainSpace
             // lb_顾客
             // 
             this.lb_顾客.AutoSize = true;
+            this.lb_顾客.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lb_顾客.Location = new System.Drawing.Point(376, 134);
             this.lb_顾客.Name = "lb_顾客";
             this.lb_顾客.Size = new System.Drawing.Size(35, 14);
@@ -241,6 +245,7 @@ namespace MainSpace
             // lb_票据
             // 
             this.lb_票据.AutoSize = true;
+            this.lb_票据.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lb_票据.Location = new System.Drawing.Point(377, 16);
             this.lb_票据.Name = "lb_票据";
             this.lb_票据.Size = new System.Drawing.Size(35, 14);
@@ -312,6 +317,7 @@ namespace MainSpace
             // lb_序列号
             // 
             this.lb_序列号.AutoSize = true;
+            this.lb_序列号.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lb_序列号.Location = new System.Drawing.Point(376, 245);
             this.lb_序列号.Name = "lb_序列号";
             this.lb_序列号.Size = new System.Drawing.Size(35, 14);

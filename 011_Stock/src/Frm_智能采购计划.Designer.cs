@@ -84,6 +84,7 @@ namespace Stock
             this.panel_条件.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_条件.Name = "panel_条件";
             this.panel_条件.Size = new System.Drawing.Size(1000, 34);
+            this.panel_条件.AutoSize = true;
             this.lb_够卖多少天.AutoSize = true;
             this.lb_够卖多少天.Text = "统计销售天数";
             this.txt_够卖多少天.Size = new System.Drawing.Size(40, 23);
@@ -105,7 +106,7 @@ namespace Stock
             this.btn_最近价格.Click += new System.EventHandler(this.btn_最近价格_Click);
             this.dtp_日期.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_日期.Size = new System.Drawing.Size(110, 23);
-            this.btn_最低价格.Size = new System.Drawing.Size(90, 25);
+            this.btn_最低价格.Size = new System.Drawing.Size(100, 25);
             this.btn_最低价格.Text = "此后最低进价";
             this.btn_最低价格.Click += new System.EventHandler(this.btn_最低价格_Click);
             this.btn_勾选同供应商商品.Size = new System.Drawing.Size(100, 25);
