@@ -147,6 +147,10 @@ namespace Query
             // dgv_单品提成明细
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "业务员报表";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.dtp_日期1);
@@ -157,6 +161,7 @@ namespace Query
             this.panel_Main.Controls.Add(this.panel_公式说明);
             this.panel_Main.Controls.Add(this.tabControl_业务员);
             this.panel_Main.Controls.Add(this.tabControl_明细);
+            this.panel_Main.Size = new System.Drawing.Size(830, 539);
             // 
             // dtp_日期1
             // 
@@ -231,6 +236,7 @@ namespace Query
             this.panel_公式说明.Size = new System.Drawing.Size(824, 142);
             this.panel_公式说明.Controls.Add(this.bnt_关闭帮助);
             this.panel_公式说明.Name = "panel_公式说明";
+            this.panel_公式说明.Visible = false;
             this.panel_公式说明.Leave += new System.EventHandler(this.panel_公式说明_Leave);
             // 
             // bnt_关闭帮助
@@ -243,8 +249,9 @@ namespace Query
             // 
             // tabControl_业务员
             // 
-            this.tabControl_业务员.Location = new System.Drawing.Point(3, 180);
-            this.tabControl_业务员.Size = new System.Drawing.Size(824, 142);
+            this.tabControl_业务员.Location = new System.Drawing.Point(3, 35);
+            this.tabControl_业务员.Size = new System.Drawing.Size(824, 250);
+            this.tabControl_业务员.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl_业务员.Controls.Add(this.tabControlPanel1);
             this.tabControl_业务员.Controls.Add(this.tabControlPanel2);
             this.tabControl_业务员.Controls.Add(this.tabControlPanel3);
@@ -257,6 +264,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(824, 224);
             this.tabControlPanel1.TabItem = this.tab_销售提成;
             this.tabControlPanel1.Controls.Add(this.dgvToolButton2);
             this.tabControlPanel1.Controls.Add(this.txt_合计_销售提成);
@@ -272,6 +280,7 @@ namespace Query
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(824, 224);
             this.tabControlPanel2.TabItem = this.tab_收款提成;
             this.tabControlPanel2.Controls.Add(this.txt_合计_收款提成);
             this.tabControlPanel2.Controls.Add(this.dgv_收款提成);
@@ -286,6 +295,7 @@ namespace Query
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(824, 224);
             this.tabControlPanel3.TabItem = this.tab_单品提成;
             this.tabControlPanel3.Controls.Add(this.txt_合计_单品提成);
             this.tabControlPanel3.Controls.Add(this.dgv_单品提成);
@@ -301,6 +311,7 @@ namespace Query
             // 
             this.dgvToolButton2.Location = new System.Drawing.Point(3, 3);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton2.Name = "dgvToolButton2";
             // 
             // txt_合计_销售提成
@@ -312,7 +323,7 @@ namespace Query
             // dgv_销售提成
             // 
             this.dgv_销售提成.Location = new System.Drawing.Point(3, 31);
-            this.dgv_销售提成.Size = new System.Drawing.Size(824, 439);
+            this.dgv_销售提成.Size = new System.Drawing.Size(818, 190);
             this.dgv_销售提成.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "毛利", DataPropertyName = "毛利", HeaderText = "毛利" });
             this.dgv_销售提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "优惠后利润", DataPropertyName = "优惠后利润", HeaderText = "优惠后利润" });
@@ -349,7 +360,7 @@ namespace Query
             // dgv_收款提成
             // 
             this.dgv_收款提成.Location = new System.Drawing.Point(3, 31);
-            this.dgv_收款提成.Size = new System.Drawing.Size(824, 439);
+            this.dgv_收款提成.Size = new System.Drawing.Size(818, 190);
             this.dgv_收款提成.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_收款提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "yywid", DataPropertyName = "yywid", HeaderText = "yywid" });
             this.dgv_收款提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "业务员编码", DataPropertyName = "业务员编码", HeaderText = "业务员编码" });
@@ -370,7 +381,7 @@ namespace Query
             // dgv_单品提成
             // 
             this.dgv_单品提成.Location = new System.Drawing.Point(3, 31);
-            this.dgv_单品提成.Size = new System.Drawing.Size(824, 439);
+            this.dgv_单品提成.Size = new System.Drawing.Size(818, 190);
             this.dgv_单品提成.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_单品提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "编号", DataPropertyName = "编号", HeaderText = "编号" });
             this.dgv_单品提成.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "品名", DataPropertyName = "品名", HeaderText = "品名" });
@@ -384,8 +395,9 @@ namespace Query
             // 
             // tabControl_明细
             // 
-            this.tabControl_明细.Location = new System.Drawing.Point(3, 325);
-            this.tabControl_明细.Size = new System.Drawing.Size(824, 142);
+            this.tabControl_明细.Location = new System.Drawing.Point(3, 288);
+            this.tabControl_明细.Size = new System.Drawing.Size(824, 248);
+            this.tabControl_明细.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.tabControl_明细.Controls.Add(this.tabControlPanel4);
             this.tabControl_明细.Controls.Add(this.tabControlPanel5);
             this.tabControl_明细.Controls.Add(this.tabControlPanel6);
@@ -400,6 +412,7 @@ namespace Query
             // tabControlPanel4
             // 
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel4.Size = new System.Drawing.Size(824, 222);
             this.tabControlPanel4.TabItem = this.tabItem_销售票;
             this.tabControlPanel4.Controls.Add(this.btn_销售票明细);
             this.tabControlPanel4.Controls.Add(this.txt_销售票);
@@ -415,6 +428,7 @@ namespace Query
             // tabControlPanel5
             // 
             this.tabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel5.Size = new System.Drawing.Size(824, 222);
             this.tabControlPanel5.TabItem = this.tabItem_销售明细;
             this.tabControlPanel5.Controls.Add(this.txt_销售明细);
             this.tabControlPanel5.Controls.Add(this.dgv_销售明细);
@@ -429,6 +443,7 @@ namespace Query
             // tabControlPanel6
             // 
             this.tabControlPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel6.Size = new System.Drawing.Size(824, 222);
             this.tabControlPanel6.TabItem = this.tabItem_收款明细;
             this.tabControlPanel6.Controls.Add(this.btn_收款明细的明细);
             this.tabControlPanel6.Controls.Add(this.txt_收款明细);
@@ -444,6 +459,7 @@ namespace Query
             // tabControlPanel7
             // 
             this.tabControlPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel7.Size = new System.Drawing.Size(824, 222);
             this.tabControlPanel7.TabItem = this.tabItem_单品;
             this.tabControlPanel7.Controls.Add(this.txt_单品合计);
             this.tabControlPanel7.Controls.Add(this.dgv_单品提成明细);
@@ -472,7 +488,7 @@ namespace Query
             // dgv_销售票
             // 
             this.dgv_销售票.Location = new System.Drawing.Point(3, 31);
-            this.dgv_销售票.Size = new System.Drawing.Size(824, 439);
+            this.dgv_销售票.Size = new System.Drawing.Size(818, 188);
             this.dgv_销售票.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票ID", DataPropertyName = "票ID", HeaderText = "票ID" });
             this.dgv_销售票.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "VS正负提成", HeaderText = "VS正负提成" });
@@ -498,7 +514,7 @@ namespace Query
             // dgv_销售明细
             // 
             this.dgv_销售明细.Location = new System.Drawing.Point(3, 31);
-            this.dgv_销售明细.Size = new System.Drawing.Size(824, 439);
+            this.dgv_销售明细.Size = new System.Drawing.Size(818, 188);
             this.dgv_销售明细.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
             this.dgv_销售明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "日期", DataPropertyName = "日期", HeaderText = "日期" });
@@ -528,7 +544,7 @@ namespace Query
             // dgv_收款明细
             // 
             this.dgv_收款明细.Location = new System.Drawing.Point(3, 31);
-            this.dgv_收款明细.Size = new System.Drawing.Size(824, 439);
+            this.dgv_收款明细.Size = new System.Drawing.Size(818, 188);
             this.dgv_收款明细.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "详细ID", DataPropertyName = "详细ID", HeaderText = "详细ID" });
             this.dgv_收款明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "详细类型", DataPropertyName = "详细类型", HeaderText = "详细类型" });
@@ -552,7 +568,7 @@ namespace Query
             // dgv_单品提成明细
             // 
             this.dgv_单品提成明细.Location = new System.Drawing.Point(3, 31);
-            this.dgv_单品提成明细.Size = new System.Drawing.Size(824, 439);
+            this.dgv_单品提成明细.Size = new System.Drawing.Size(818, 188);
             this.dgv_单品提成明细.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "单品提成", HeaderText = "单品提成" });
             this.dgv_单品提成明细.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn() { Name = "票号", DataPropertyName = "票号", HeaderText = "票号" });
@@ -566,6 +582,7 @@ namespace Query
             // 
             // FrmQ_业务员报表
             // 
+            this.ClientSize = new System.Drawing.Size(830, 579);
             this.Name = "FrmQ_业务员报表";
             this.Load += new System.EventHandler(this.业务员报表_Load);
             this.Shown += new System.EventHandler(this.FrmQ_业务员报表_Shown);

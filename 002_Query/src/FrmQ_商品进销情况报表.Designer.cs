@@ -135,6 +135,10 @@ namespace Query
             // panel5
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "商品进销情况报表";
+            // 
             // panel_Main
             // 
             // 

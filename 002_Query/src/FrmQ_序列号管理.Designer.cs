@@ -74,6 +74,10 @@ namespace Query
             this.panel_Main.SuspendLayout();
             this.SuspendLayout();
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "序列号管理";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl_Main);

@@ -207,6 +207,10 @@ namespace Query
             // Query_全部明细
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "报损报溢查询";
+            // 
             // panel_Main
             // 
             // 

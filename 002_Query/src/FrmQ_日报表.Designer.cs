@@ -324,6 +324,10 @@ namespace Query
             // grid_view
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "日报表";
+            // 
             // panel_Main
             // 
             // 

@@ -132,6 +132,10 @@ namespace Query
             // dgv_全部明细
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "网店销售查询";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tab_Main);

@@ -134,6 +134,10 @@ namespace Query
             // dgv_全部明细
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "调库查询";
+            // 
             // panel_Main
             // 
             // 

@@ -103,6 +103,10 @@ namespace Query
             // dgv_资金统计表
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "费用曲线图";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl1);

@@ -152,6 +152,10 @@ namespace Query
             // query_经营分类
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "费用登记查询";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl_Main);

@@ -108,6 +108,10 @@ namespace Query
             // grid_view
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "进销存统计";
+            // 
             // panel_Main
             // 
             // 

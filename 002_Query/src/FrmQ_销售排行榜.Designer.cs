@@ -379,6 +379,10 @@ namespace Query
             // chk_计算前期
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "销售排行榜";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl1);
@@ -387,6 +391,7 @@ namespace Query
             // 
             this.dgvToolButton2.Location = new System.Drawing.Point(3, 3);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton2.Name = "dgvToolButton2";
             // 
             // label3
@@ -428,8 +433,8 @@ namespace Query
             // 
             // tabControl1
             // 
-            this.tabControl1.Location = new System.Drawing.Point(3, 266);
-            this.tabControl1.Size = new System.Drawing.Size(824, 200);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Size = new System.Drawing.Size(830, 495);
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Controls.Add(this.tabControlPanel2);
             this.tabControl1.Controls.Add(this.tabControlPanel3);
@@ -445,6 +450,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(830, 469);
             this.tabControlPanel1.TabItem = this.tabItem1;
             this.tabControlPanel1.Controls.Add(this.dgvToolButton2);
             this.tabControlPanel1.Controls.Add(this.label3);
@@ -459,10 +465,12 @@ namespace Query
             // 
             this.tabItem1.AttachedControl = this.tabControlPanel1;
             this.tabItem1.Name = "tabItem1";
+            this.tabItem1.Text = "商品排行";
             // 
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(830, 469);
             this.tabControlPanel2.TabItem = this.tabItem2;
             this.tabControlPanel2.Controls.Add(this.dgvToolButton1);
             this.tabControlPanel2.Controls.Add(this.dgv_分类排行);
@@ -480,11 +488,13 @@ namespace Query
             // 
             this.tabItem2.AttachedControl = this.tabControlPanel2;
             this.tabItem2.Name = "tabItem2";
+            this.tabItem2.Text = "分类排行";
             // 
             // dgvToolButton1
             // 
             this.dgvToolButton1.Location = new System.Drawing.Point(3, 3);
             this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton1.Name = "dgvToolButton1";
             // 
             // dgv_分类排行
@@ -547,6 +557,7 @@ namespace Query
             // 
             this.dgvToolButton3.Location = new System.Drawing.Point(3, 35);
             this.dgvToolButton3.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton3.Name = "dgvToolButton3";
             // 
             // label5
@@ -570,6 +581,7 @@ namespace Query
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(830, 469);
             this.tabControlPanel3.TabItem = this.tabItem_顾客排行;
             this.tabControlPanel3.Controls.Add(this.dgv_顾客排行);
             this.tabControlPanel3.Controls.Add(this.dtp_顾客排行);
@@ -665,6 +677,7 @@ namespace Query
             // 
             this.dgvToolButton4.Location = new System.Drawing.Point(541, 3);
             this.dgvToolButton4.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton4.Name = "dgvToolButton4";
             // 
             // label7
@@ -683,6 +696,7 @@ namespace Query
             // 
             this.dgvToolButton_票.Location = new System.Drawing.Point(109, 35);
             this.dgvToolButton_票.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_票.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_票.Name = "dgvToolButton_票";
             // 
             // label8
@@ -727,6 +741,7 @@ namespace Query
             // 
             this.dgvToolButton6.Location = new System.Drawing.Point(339, 67);
             this.dgvToolButton6.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton6.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton6.Name = "dgvToolButton6";
             // 
             // txt_合计分类排行帐
@@ -759,6 +774,7 @@ namespace Query
             // tabControlPanel4
             // 
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel4.Size = new System.Drawing.Size(830, 469);
             this.tabControlPanel4.TabItem = this.tabItem_经营利润分析;
             this.tabControlPanel4.Controls.Add(this.cb_项目);
             this.tabControlPanel4.Controls.Add(this.labelX3);
@@ -974,6 +990,7 @@ namespace Query
             // 
             this.dgvToolButton_明细.Location = new System.Drawing.Point(599, 31);
             this.dgvToolButton_明细.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton_明细.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton_明细.Name = "dgvToolButton_明细";
             // 
             // cb_是否考虑优惠额

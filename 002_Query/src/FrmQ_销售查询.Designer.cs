@@ -181,6 +181,10 @@ namespace Query
             // txt_票合计
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "销售查询";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tab_Main);

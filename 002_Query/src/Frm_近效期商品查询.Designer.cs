@@ -379,6 +379,10 @@ namespace Query
             // dtp_交货日期
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "近效期商品查询";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl_Main);

@@ -169,6 +169,7 @@ namespace Finance
             // FrmQ_YingShouFu
             // 
             this.ClientSize = new System.Drawing.Size(960, 620);
+            this.lb_Caption.Text = "应收应付";
             this.Name = "FrmQ_YingShouFu";
             this.Text = "应收应付";
             this.splitContainer1.Panel2.ResumeLayout(false);

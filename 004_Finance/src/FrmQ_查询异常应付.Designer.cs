@@ -148,6 +148,7 @@ namespace Finance
             // FrmQ_查询异常应付
             // 
             this.ClientSize = new System.Drawing.Size(900, 600);
+            this.lb_Caption.Text = "查询异常应付";
             this.Name = "FrmQ_查询异常应付";
             this.Text = "查询异常应付";
             this.splitContainer1.Panel2.ResumeLayout(false);

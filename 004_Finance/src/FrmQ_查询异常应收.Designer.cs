@@ -263,6 +263,7 @@ namespace Finance
             // FrmQ_查询异常应收
             // 
             this.ClientSize = new System.Drawing.Size(900, 600);
+            this.lb_Caption.Text = "查询异常应收";
             this.Name = "FrmQ_查询异常应收";
             this.Text = "查询异常应收";
             this.splitContainer2.Panel2.ResumeLayout(false);

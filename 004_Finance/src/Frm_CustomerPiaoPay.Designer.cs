@@ -464,6 +464,7 @@ namespace Finance
             // Frm_CustomerPiaoPay
             // 
             this.ClientSize = new System.Drawing.Size(900, 600);
+            this.lb_Caption.Text = "客户票据及收款";
             this.Name = "Frm_CustomerPiaoPay";
             this.Text = "客户票据及收款";
             this.tabControlPanel2.ResumeLayout(false);

@@ -426,6 +426,7 @@ namespace Finance
             // Frm_EndWord
             // 
             this.ClientSize = new System.Drawing.Size(860, 600);
+            this.lb_Caption.Text = "交班";
             this.Name = "Frm_EndWord";
             this.Text = "交班";
             this.tabControlPanel2.ResumeLayout(false);

@@ -470,7 +470,7 @@ namespace Finance
             // 
             // btn_刷新
             // 
-            this.btn_刷新.Location = new System.Drawing.Point(632, 8);
+            this.btn_刷新.Location = new System.Drawing.Point(466, 42);
             this.btn_刷新.Size = new System.Drawing.Size(90, 28);
             this.btn_刷新.Name = "btn_刷新";
             this.btn_刷新.Text = "刷新";
@@ -479,7 +479,7 @@ namespace Finance
             // 
             // buttonX1
             // 
-            this.buttonX1.Location = new System.Drawing.Point(728, 8);
+            this.buttonX1.Location = new System.Drawing.Point(562, 42);
             this.buttonX1.Size = new System.Drawing.Size(90, 28);
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Text = "打印";
@@ -498,15 +498,16 @@ namespace Finance
             // txt_资产合计
             // 
             this.txt_资产合计.Location = new System.Drawing.Point(64, 42);
-            this.txt_资产合计.Size = new System.Drawing.Size(500, 24);
+            this.txt_资产合计.Size = new System.Drawing.Size(300, 24);
             this.txt_资产合计.Name = "txt_资产合计";
             this.txt_资产合计.TabIndex = 42;
             this.panelEx6.Controls.Add(this.txt_资产合计);
             // 
             // dgvToolButton2
             // 
-            this.dgvToolButton2.Location = new System.Drawing.Point(570, 42);
+            this.dgvToolButton2.Location = new System.Drawing.Point(370, 42);
             this.dgvToolButton2.Size = new System.Drawing.Size(90, 28);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton2.Name = "dgvToolButton2";
             this.dgvToolButton2.TabIndex = 43;
             this.panelEx6.Controls.Add(this.dgvToolButton2);
@@ -605,7 +606,7 @@ namespace Finance
             // 
             // btn_经营打印
             // 
-            this.btn_经营打印.Location = new System.Drawing.Point(632, 8);
+            this.btn_经营打印.Location = new System.Drawing.Point(466, 42);
             this.btn_经营打印.Size = new System.Drawing.Size(90, 28);
             this.btn_经营打印.Name = "btn_经营打印";
             this.btn_经营打印.Text = "打印";
@@ -624,15 +625,16 @@ namespace Finance
             // txt_经营合计
             // 
             this.txt_经营合计.Location = new System.Drawing.Point(64, 42);
-            this.txt_经营合计.Size = new System.Drawing.Size(500, 24);
+            this.txt_经营合计.Size = new System.Drawing.Size(300, 24);
             this.txt_经营合计.Name = "txt_经营合计";
             this.txt_经营合计.TabIndex = 57;
             this.panelEx5.Controls.Add(this.txt_经营合计);
             // 
             // dgvToolButton1
             // 
-            this.dgvToolButton1.Location = new System.Drawing.Point(570, 42);
+            this.dgvToolButton1.Location = new System.Drawing.Point(370, 42);
             this.dgvToolButton1.Size = new System.Drawing.Size(90, 28);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton1.Name = "dgvToolButton1";
             this.dgvToolButton1.TabIndex = 58;
             this.panelEx5.Controls.Add(this.dgvToolButton1);
@@ -853,6 +855,7 @@ namespace Finance
             // Frm_FinanceRecord
             // 
             this.ClientSize = new System.Drawing.Size(1000, 640);
+            this.lb_Caption.Text = "财务记账";
             this.Name = "Frm_FinanceRecord";
             this.Text = "财务记账";
             this.tabControlPanel5.ResumeLayout(false);

@@ -439,6 +439,7 @@ namespace Finance
             // Frm_SuppliePiaoPay
             // 
             this.ClientSize = new System.Drawing.Size(900, 600);
+            this.lb_Caption.Text = "供应商票据及付款";
             this.Name = "Frm_SuppliePiaoPay";
             this.Text = "供应商票据及付款";
             this.tabControlPanel2.ResumeLayout(false);

@@ -52,6 +52,10 @@ namespace ItemsSetting
             this.panel_Main.SuspendLayout();
             this.SuspendLayout();
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "导入供应商资料";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl1);

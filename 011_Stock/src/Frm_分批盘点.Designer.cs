@@ -339,7 +339,7 @@ namespace Stock
             // 
             this.chk_显示无差异行.Location = new System.Drawing.Point(198, 32);
             this.chk_显示无差异行.Name = "chk_显示无差异行";
-            this.chk_显示无差异行.Size = new System.Drawing.Size(70, 23);
+            this.chk_显示无差异行.Size = new System.Drawing.Size(130, 23);
             this.chk_显示无差异行.Text = "显示无差异行";
             this.chk_显示无差异行.CheckedChanged += new System.EventHandler(this.chk_显示无差异行_CheckedChanged);
             // 
@@ -354,7 +354,7 @@ namespace Stock
             // 
             this.lb_alt_s.Location = new System.Drawing.Point(350, 32);
             this.lb_alt_s.Name = "lb_alt_s";
-            this.lb_alt_s.Size = new System.Drawing.Size(70, 23);
+            this.lb_alt_s.Size = new System.Drawing.Size(90, 23);
             this.lb_alt_s.Text = "Alt+S 保存";
             // 
             // lb_ColorFirst

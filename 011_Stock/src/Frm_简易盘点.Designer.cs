@@ -162,7 +162,7 @@ namespace Stock
             // 
             this.lb_alt_s.Location = new System.Drawing.Point(152, 62);
             this.lb_alt_s.Name = "lb_alt_s";
-            this.lb_alt_s.Size = new System.Drawing.Size(70, 23);
+            this.lb_alt_s.Size = new System.Drawing.Size(90, 23);
             this.lb_alt_s.Text = "Alt+S 保存";
             // 
             // lb_合计
@@ -180,7 +180,8 @@ namespace Stock
             // 
             // btn_工具
             // 
-            this.btn_工具.Location = new System.Drawing.Point(6, 34);
+            this.btn_工具.Location = new System.Drawing.Point(688, 6);
+            this.btn_工具.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.btn_工具.Name = "btn_工具";
             this.btn_工具.Size = new System.Drawing.Size(90, 23);
             this.btn_工具.Text = "工具";

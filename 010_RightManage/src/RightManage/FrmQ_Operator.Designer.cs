@@ -58,6 +58,10 @@ namespace RightManage
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).BeginInit();
             this.SuspendLayout();
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "操作员管理";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl1);
@@ -96,24 +100,24 @@ namespace RightManage
             // 
             this.txt_姓名.Location = new System.Drawing.Point(50, 10);
             this.txt_姓名.Name = "txt_姓名";
-            this.txt_姓名.Size = new System.Drawing.Size(120, 25);
+            this.txt_姓名.Size = new System.Drawing.Size(100, 25);
             // 
             // lb_拼音码
             // 
             this.lb_拼音码.AutoSize = true;
-            this.lb_拼音码.Location = new System.Drawing.Point(185, 14);
+            this.lb_拼音码.Location = new System.Drawing.Point(160, 14);
             this.lb_拼音码.Name = "lb_拼音码";
             this.lb_拼音码.Text = "输入码";
             // 
             // txt_输入码
             // 
-            this.txt_输入码.Location = new System.Drawing.Point(240, 10);
+            this.txt_输入码.Location = new System.Drawing.Point(215, 10);
             this.txt_输入码.Name = "txt_输入码";
-            this.txt_输入码.Size = new System.Drawing.Size(120, 25);
+            this.txt_输入码.Size = new System.Drawing.Size(100, 25);
             // 
             // btn_查询
             // 
-            this.btn_查询.Location = new System.Drawing.Point(420, 8);
+            this.btn_查询.Location = new System.Drawing.Point(325, 8);
             this.btn_查询.Name = "btn_查询";
             this.btn_查询.Size = new System.Drawing.Size(65, 28);
             this.btn_查询.Text = "查询";
@@ -121,7 +125,7 @@ namespace RightManage
             // 
             // btn_新增
             // 
-            this.btn_新增.Location = new System.Drawing.Point(490, 8);
+            this.btn_新增.Location = new System.Drawing.Point(395, 8);
             this.btn_新增.Name = "btn_新增";
             this.btn_新增.Size = new System.Drawing.Size(65, 28);
             this.btn_新增.Text = "新增";
@@ -129,7 +133,7 @@ namespace RightManage
             // 
             // btn_复制新增
             // 
-            this.btn_复制新增.Location = new System.Drawing.Point(560, 8);
+            this.btn_复制新增.Location = new System.Drawing.Point(465, 8);
             this.btn_复制新增.Name = "btn_复制新增";
             this.btn_复制新增.Size = new System.Drawing.Size(80, 28);
             this.btn_复制新增.Text = "复制新增";
@@ -137,7 +141,7 @@ namespace RightManage
             // 
             // btn_修改
             // 
-            this.btn_修改.Location = new System.Drawing.Point(645, 8);
+            this.btn_修改.Location = new System.Drawing.Point(550, 8);
             this.btn_修改.Name = "btn_修改";
             this.btn_修改.Size = new System.Drawing.Size(65, 28);
             this.btn_修改.Text = "修改";
@@ -145,7 +149,7 @@ namespace RightManage
             // 
             // btn_删除
             // 
-            this.btn_删除.Location = new System.Drawing.Point(715, 8);
+            this.btn_删除.Location = new System.Drawing.Point(620, 8);
             this.btn_删除.Name = "btn_删除";
             this.btn_删除.Size = new System.Drawing.Size(65, 28);
             this.btn_删除.Text = "删除";
@@ -153,7 +157,7 @@ namespace RightManage
             // 
             // btn_密码置空
             // 
-            this.btn_密码置空.Location = new System.Drawing.Point(785, 8);
+            this.btn_密码置空.Location = new System.Drawing.Point(690, 8);
             this.btn_密码置空.Name = "btn_密码置空";
             this.btn_密码置空.Size = new System.Drawing.Size(80, 28);
             this.btn_密码置空.Text = "密码置空";
@@ -161,16 +165,17 @@ namespace RightManage
             // 
             // dgvToolButton1
             // 
-            this.dgvToolButton1.Location = new System.Drawing.Point(870, 8);
+            this.dgvToolButton1.Location = new System.Drawing.Point(775, 8);
             this.dgvToolButton1.Name = "dgvToolButton1";
             this.dgvToolButton1.Size = new System.Drawing.Size(80, 28);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton1.Text = "表格工具";
             this.dgvToolButton1.dgv_Using = this.dgv_Main;
             this.dgvToolButton1.ExcelCaption = "操作员";
             // 
             // btn_图形
             // 
-            this.btn_图形.Location = new System.Drawing.Point(960, 8);
+            this.btn_图形.Location = new System.Drawing.Point(860, 8);
             this.btn_图形.Name = "btn_图形";
             this.btn_图形.Size = new System.Drawing.Size(60, 28);
             this.btn_图形.Text = "图形";
@@ -178,7 +183,7 @@ namespace RightManage
             // 
             // btn_表格
             // 
-            this.btn_表格.Location = new System.Drawing.Point(1025, 8);
+            this.btn_表格.Location = new System.Drawing.Point(925, 8);
             this.btn_表格.Name = "btn_表格";
             this.btn_表格.Size = new System.Drawing.Size(60, 28);
             this.btn_表格.Text = "表格";

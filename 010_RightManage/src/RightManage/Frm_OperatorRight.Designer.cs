@@ -92,6 +92,10 @@ namespace RightManage
             this.panel_保存.SuspendLayout();
             this.SuspendLayout();
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "操作员权限设置";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tab_Right);
