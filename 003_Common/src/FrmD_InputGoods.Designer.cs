@@ -1178,7 +1178,7 @@ namespace Common
             // FrmD_InputGoods
             // 
             this.lb_Caption.Text = "商品资料";
-            this.ClientSize = new System.Drawing.Size(520, 560);
+            this.ClientSize = new System.Drawing.Size(520, 750);
             this.Name = "FrmD_InputGoods";
             this.Text = "商品资料";
             this.Load += new System.EventHandler(this.FrmD_InputGoods_Load);

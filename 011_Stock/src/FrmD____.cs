@@ -116,7 +116,7 @@ namespace Stock
 			this.label3.Name = "label3";
 			this.label3.Size = new System.Drawing.Size(49, 14);
 			this.label3.TabIndex = 12;
-			this.label3.Text = "确认新密码：";
+			this.label3.Text = "原密码：";
 			// 
 			// label6
 			// 
@@ -126,7 +126,7 @@ namespace Stock
 			this.label6.Name = "label6";
 			this.label6.Size = new System.Drawing.Size(77, 14);
 			this.label6.TabIndex = 13;
-			this.label6.Text = "原密码：";
+			this.label6.Text = "确认新密码：";
 			// 
 			// txt_新密码1
 			// 

@@ -539,6 +539,7 @@ namespace Stock
             this.panel_Main.Controls.Add(this.panel_Bottom);
             this.ClientSize = new System.Drawing.Size(990, 560);
             this.Text = "销售单";
+            this.lb_Caption.Text = "销售单";
             this.Name = "Frm_OutLib_Edit";
             this.Load += new System.EventHandler(this.Frm_OutLib_Edit_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_OutLib_Edit_FormClosing);
