@@ -688,6 +688,7 @@ namespace Query
             this.dtp_日期_采购明细.MinimumSize = new System.Drawing.Size(170, 46);
             this.dtp_日期_采购明细.Name = "dtp_日期_采购明细";
             this.dtp_日期_采购明细.Size = new System.Drawing.Size(170, 46);
+            this.dtp_日期_采购明细._IsHorizontal = false;
             this.dtp_日期_采购明细.TabIndex = 48;
             // 
             // tabItem2
@@ -840,6 +841,7 @@ namespace Query
             this.dtp_日期_采购单.MinimumSize = new System.Drawing.Size(170, 46);
             this.dtp_日期_采购单.Name = "dtp_日期_采购单";
             this.dtp_日期_采购单.Size = new System.Drawing.Size(170, 46);
+            this.dtp_日期_采购单._IsHorizontal = false;
             this.dtp_日期_采购单.TabIndex = 1;
             // 
             // tp_票

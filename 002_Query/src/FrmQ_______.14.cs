@@ -914,6 +914,7 @@ namespace Query
             this.dtp_日期_采购明细.MinimumSize = new System.Drawing.Size(170, 46);
             this.dtp_日期_采购明细.Name = "dtp_日期_采购明细";
             this.dtp_日期_采购明细.Size = new System.Drawing.Size(170, 46);
+            this.dtp_日期_采购明细._IsHorizontal = false;
             this.dtp_日期_采购明细.TabIndex = 57;
             // 
             // tp_明细
@@ -1092,6 +1093,7 @@ namespace Query
             this.dtp_日期1.MinimumSize = new System.Drawing.Size(170, 46);
             this.dtp_日期1.Name = "dtp_日期1";
             this.dtp_日期1.Size = new System.Drawing.Size(170, 46);
+            this.dtp_日期1._IsHorizontal = false;
             this.dtp_日期1.TabIndex = 48;
             // 
             // tp_票

@@ -334,6 +334,7 @@ namespace Query
             // 
             this.dgvToolButton2.Location = new System.Drawing.Point(3, 3);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton2.Name = "dgvToolButton2";
             this.dgvToolButton2.dgv_Using = this.dgv_Main;
             // 

@@ -788,6 +788,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             this.btn_复制新增.Name = "btn_复制新增";
             this.btn_复制新增.Size = new System.Drawing.Size(100, 23);
             this.btn_复制新增.TabIndex = 29;
+            this.btn_复制新增.Text = "复制新增";
             this.btn_复制新增.Click += new System.EventHandler(this.btn_复制新增_Click);
             // 
             // btn_修改期初应付额
