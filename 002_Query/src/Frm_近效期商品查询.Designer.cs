@@ -409,7 +409,7 @@ namespace Query
             // rb_选择有效期范围
             // 
             this.rb_选择有效期范围.Location = new System.Drawing.Point(3, 3);
-            this.rb_选择有效期范围.Size = new System.Drawing.Size(90, 24);
+            this.rb_选择有效期范围.Size = new System.Drawing.Size(140, 24);
             this.rb_选择有效期范围.Name = "rb_选择有效期范围";
             this.rb_选择有效期范围.Text = "选择有效期范围";
             // 
@@ -440,7 +440,7 @@ namespace Query
             // rb_选择今天之后
             // 
             this.rb_选择今天之后.Location = new System.Drawing.Point(3, 3);
-            this.rb_选择今天之后.Size = new System.Drawing.Size(90, 24);
+            this.rb_选择今天之后.Size = new System.Drawing.Size(140, 24);
             this.rb_选择今天之后.Name = "rb_选择今天之后";
             this.rb_选择今天之后.Text = "选择今天之后";
             this.rb_选择今天之后.CheckedChanged += new System.EventHandler(this.rb_选择今天之后_CheckedChanged);
@@ -492,15 +492,15 @@ namespace Query
             // 
             // gb_选择有效期范围
             // 
-            this.gb_选择有效期范围.Location = new System.Drawing.Point(3, 333);
-            this.gb_选择有效期范围.Size = new System.Drawing.Size(824, 132);
+            this.gb_选择有效期范围.Location = new System.Drawing.Point(659, 28);
+            this.gb_选择有效期范围.Size = new System.Drawing.Size(150, 34);
             this.gb_选择有效期范围.Controls.Add(this.rb_选择有效期范围);
             this.gb_选择有效期范围.Name = "gb_选择有效期范围";
             // 
             // gb_选择今天之后
             // 
-            this.gb_选择今天之后.Location = new System.Drawing.Point(3, 31);
-            this.gb_选择今天之后.Size = new System.Drawing.Size(824, 439);
+            this.gb_选择今天之后.Location = new System.Drawing.Point(503, 28);
+            this.gb_选择今天之后.Size = new System.Drawing.Size(150, 34);
             this.gb_选择今天之后.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.gb_选择今天之后.Controls.Add(this.rb_选择今天之后);
             this.gb_选择今天之后.Name = "gb_选择今天之后";
@@ -663,6 +663,7 @@ namespace Query
             // 
             this.tabItem1.AttachedControl = this.tabControlPanel1;
             this.tabItem1.Name = "tabItem1";
+            this.tabItem1.Text = "近效期提醒";
             // 
             // tabControlPanel2
             // 
@@ -676,6 +677,7 @@ namespace Query
             // 
             this.tabItem2.AttachedControl = this.tabControlPanel2;
             this.tabItem2.Name = "tabItem2";
+            this.tabItem2.Text = "库存预警";
             // 
             // tabControlPanel3
             // 
@@ -696,6 +698,7 @@ namespace Query
             // 
             this.tabItem3.AttachedControl = this.tabControlPanel3;
             this.tabItem3.Name = "tabItem3";
+            this.tabItem3.Text = "到期订单";
             // 
             // tabControlPanel4
             // 
@@ -715,6 +718,7 @@ namespace Query
             // 
             this.tabItem4.AttachedControl = this.tabControlPanel4;
             this.tabItem4.Name = "tabItem4";
+            this.tabItem4.Text = "顾客生日";
             // 
             // groupBox1
             // 
@@ -1112,7 +1116,7 @@ namespace Query
             // 
             // txt_顾客欠款_合计
             // 
-            this.txt_顾客欠款_合计.Location = new System.Drawing.Point(503, 3);
+            this.txt_顾客欠款_合计.Location = new System.Drawing.Point(609, 3);
             this.txt_顾客欠款_合计.Size = new System.Drawing.Size(100, 24);
             this.txt_顾客欠款_合计.Name = "txt_顾客欠款_合计";
             // 
@@ -1193,14 +1197,14 @@ namespace Query
             // 
             // txt_欠款金额大于
             // 
-            this.txt_欠款金额大于.Location = new System.Drawing.Point(407, 3);
+            this.txt_欠款金额大于.Location = new System.Drawing.Point(503, 3);
             this.txt_欠款金额大于.Size = new System.Drawing.Size(100, 24);
             this.txt_欠款金额大于.Name = "txt_欠款金额大于";
             this.txt_欠款金额大于.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_欠款金额大于_KeyDown);
             // 
             // btn_查询_顾客欠款
             // 
-            this.btn_查询_顾客欠款.Location = new System.Drawing.Point(513, 3);
+            this.btn_查询_顾客欠款.Location = new System.Drawing.Point(715, 3);
             this.btn_查询_顾客欠款.Size = new System.Drawing.Size(100, 24);
             this.btn_查询_顾客欠款.Name = "btn_查询_顾客欠款";
             this.btn_查询_顾客欠款.Text = "查询_顾客欠款";
