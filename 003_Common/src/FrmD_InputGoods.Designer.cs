@@ -1174,6 +1174,7 @@ namespace Common
             this.panel_Main.Controls.Add(this.tabControl1);
             this.panel_Main.Controls.Add(this.bar1);
             this.panel_Main.Controls.Add(this.lb_Msg);
+            this.panel_Main.Controls.SetChildIndex(this.tabControl1, 0);
             // 
             // FrmD_InputGoods
             // 

@@ -91,6 +91,7 @@ namespace Finance
             this.panel_input.Name = "panel_input";
             this.panel_input.TabIndex = 1;
             this.panel_Main.Controls.Add(this.panel_input);
+            this.panel_Main.Controls.SetChildIndex(this.tabControl1, 0);
             // 
             // label1
             // 
