@@ -413,7 +413,7 @@ namespace Stock
             this.btn_清空.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btn_清空.BackColor = System.Drawing.Color.Transparent;
             this.btn_清空.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btn_清空.Location = new System.Drawing.Point(171, 6);
+            this.btn_清空.Location = new System.Drawing.Point(199, 6);
             this.btn_清空.Name = "btn_清空";
             this.btn_清空.Size = new System.Drawing.Size(72, 28);
             this.btn_清空.TabIndex = 50;
@@ -437,9 +437,9 @@ namespace Stock
             // 
             this.btn_删除.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btn_删除.BackColor = System.Drawing.SystemColors.Control;
-            this.btn_删除.Location = new System.Drawing.Point(87, 6);
+            this.btn_删除.Location = new System.Drawing.Point(99, 6);
             this.btn_删除.Name = "btn_删除";
-            this.btn_删除.Size = new System.Drawing.Size(72, 28);
+            this.btn_删除.Size = new System.Drawing.Size(96, 28);
             this.btn_删除.TabIndex = 0;
             this.btn_删除.Text = "(Delete)删除";
             this.btn_删除.Click += new System.EventHandler(this.btn_删除_Click);
@@ -450,7 +450,7 @@ namespace Stock
             this.btn_打开.BackColor = System.Drawing.SystemColors.Control;
             this.btn_打开.Location = new System.Drawing.Point(9, 6);
             this.btn_打开.Name = "btn_打开";
-            this.btn_打开.Size = new System.Drawing.Size(72, 28);
+            this.btn_打开.Size = new System.Drawing.Size(86, 28);
             this.btn_打开.TabIndex = 0;
             this.btn_打开.Text = "(Enter)打开";
             this.btn_打开.Click += new System.EventHandler(this.btn_打开_Click);
@@ -797,9 +797,9 @@ namespace Stock
             this.btn_销售查询.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btn_销售查询.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btn_销售查询.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btn_销售查询.Location = new System.Drawing.Point(323, 32);
+            this.btn_销售查询.Location = new System.Drawing.Point(291, 32);
             this.btn_销售查询.Name = "btn_销售查询";
-            this.btn_销售查询.Size = new System.Drawing.Size(88, 22);
+            this.btn_销售查询.Size = new System.Drawing.Size(120, 22);
             this.btn_销售查询.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.btn_销售查询.TabIndex = 17;
             this.btn_销售查询.Text = "销售查询(Alt+Q)";
