@@ -125,6 +125,8 @@ namespace DevComponents.Editors.DateTimeAdv
             CloseUp += (s, e) => IsPopupCalendarOpen = false;
             // the designers give the date box a transparent background, as the real control allows
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            // the real control shows the short date unless the designer gives another format
+            base.Format = DateTimePickerFormat.Short;
         }
         private bool initializing;
         /// <summary>Between BeginInit and EndInit (the designer's setup) ValueChanged is not raised.</summary>
