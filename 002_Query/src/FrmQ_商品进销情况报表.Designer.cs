@@ -221,6 +221,8 @@ namespace Query
             // 
             this.splitContainer1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Size = new System.Drawing.Size(1030, 480);
+            this.splitContainer1.SplitterDistance = 184;
             // 
             // Tree_Goods_明细
             // 
@@ -469,6 +471,7 @@ namespace Query
             this.panel2.Controls.Add(this.dgvToolButton1);
             this.dgvToolButton1.Location = new System.Drawing.Point(309, 33);
             this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.panel2.Controls.Add(this.progressBar);
             this.progressBar.Location = new System.Drawing.Point(415, 33);
             this.progressBar.Size = new System.Drawing.Size(110, 24);
