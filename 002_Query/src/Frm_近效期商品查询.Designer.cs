@@ -379,6 +379,10 @@ namespace Query
             // dtp_交货日期
             // 
             // 
+            // lb_Caption
+            // 
+            this.lb_Caption.Text = "近效期商品查询";
+            // 
             // panel_Main
             // 
             this.panel_Main.Controls.Add(this.tabControl_Main);
@@ -387,6 +391,7 @@ namespace Query
             // 
             this.dgv_近效期.Location = new System.Drawing.Point(3, 3);
             this.dgv_近效期.Size = new System.Drawing.Size(100, 24);
+            this.dgv_近效期.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgv_近效期.Name = "dgv_近效期";
             // 
             // label3
@@ -404,7 +409,7 @@ namespace Query
             // rb_选择有效期范围
             // 
             this.rb_选择有效期范围.Location = new System.Drawing.Point(3, 3);
-            this.rb_选择有效期范围.Size = new System.Drawing.Size(90, 24);
+            this.rb_选择有效期范围.Size = new System.Drawing.Size(140, 24);
             this.rb_选择有效期范围.Name = "rb_选择有效期范围";
             this.rb_选择有效期范围.Text = "选择有效期范围";
             // 
@@ -435,7 +440,7 @@ namespace Query
             // rb_选择今天之后
             // 
             this.rb_选择今天之后.Location = new System.Drawing.Point(3, 3);
-            this.rb_选择今天之后.Size = new System.Drawing.Size(90, 24);
+            this.rb_选择今天之后.Size = new System.Drawing.Size(140, 24);
             this.rb_选择今天之后.Name = "rb_选择今天之后";
             this.rb_选择今天之后.Text = "选择今天之后";
             this.rb_选择今天之后.CheckedChanged += new System.EventHandler(this.rb_选择今天之后_CheckedChanged);
@@ -487,15 +492,15 @@ namespace Query
             // 
             // gb_选择有效期范围
             // 
-            this.gb_选择有效期范围.Location = new System.Drawing.Point(3, 333);
-            this.gb_选择有效期范围.Size = new System.Drawing.Size(824, 132);
+            this.gb_选择有效期范围.Location = new System.Drawing.Point(659, 28);
+            this.gb_选择有效期范围.Size = new System.Drawing.Size(150, 34);
             this.gb_选择有效期范围.Controls.Add(this.rb_选择有效期范围);
             this.gb_选择有效期范围.Name = "gb_选择有效期范围";
             // 
             // gb_选择今天之后
             // 
-            this.gb_选择今天之后.Location = new System.Drawing.Point(3, 31);
-            this.gb_选择今天之后.Size = new System.Drawing.Size(824, 439);
+            this.gb_选择今天之后.Location = new System.Drawing.Point(503, 28);
+            this.gb_选择今天之后.Size = new System.Drawing.Size(150, 34);
             this.gb_选择今天之后.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.gb_选择今天之后.Controls.Add(this.rb_选择今天之后);
             this.gb_选择今天之后.Name = "gb_选择今天之后";
@@ -617,6 +622,7 @@ namespace Query
             // tabControl_Main
             // 
             this.tabControl_Main.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl_Main.Size = new System.Drawing.Size(830, 499);
             this.tabControl_Main.Controls.Add(this.tabControlPanel1);
             this.tabControl_Main.Controls.Add(this.tabControlPanel2);
             this.tabControl_Main.Controls.Add(this.tabControlPanel3);
@@ -635,6 +641,7 @@ namespace Query
             // tabControlPanel1
             // 
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel1.TabItem = this.tabItem1;
             this.tabControlPanel1.Controls.Add(this.dgv_近效期);
             this.tabControlPanel1.Controls.Add(this.label3);
@@ -656,10 +663,12 @@ namespace Query
             // 
             this.tabItem1.AttachedControl = this.tabControlPanel1;
             this.tabItem1.Name = "tabItem1";
+            this.tabItem1.Text = "近效期提醒";
             // 
             // tabControlPanel2
             // 
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel2.TabItem = this.tabItem2;
             this.tabControlPanel2.Controls.Add(this.groupBox1);
             this.tabControlPanel2.Name = "tabControlPanel2";
@@ -668,10 +677,12 @@ namespace Query
             // 
             this.tabItem2.AttachedControl = this.tabControlPanel2;
             this.tabItem2.Name = "tabItem2";
+            this.tabItem2.Text = "库存预警";
             // 
             // tabControlPanel3
             // 
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel3.TabItem = this.tabItem3;
             this.tabControlPanel3.Controls.Add(this.label9);
             this.tabControlPanel3.Controls.Add(this.Query_订单);
@@ -687,10 +698,12 @@ namespace Query
             // 
             this.tabItem3.AttachedControl = this.tabControlPanel3;
             this.tabItem3.Name = "tabItem3";
+            this.tabItem3.Text = "到期订单";
             // 
             // tabControlPanel4
             // 
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel4.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel4.TabItem = this.tabItem4;
             this.tabControlPanel4.Controls.Add(this.dgv_生日提醒);
             this.tabControlPanel4.Controls.Add(this.dgvToolButton2);
@@ -705,6 +718,7 @@ namespace Query
             // 
             this.tabItem4.AttachedControl = this.tabControlPanel4;
             this.tabItem4.Name = "tabItem4";
+            this.tabItem4.Text = "顾客生日";
             // 
             // groupBox1
             // 
@@ -792,6 +806,7 @@ namespace Query
             // 
             this.dgvToolButton1.Location = new System.Drawing.Point(109, 3);
             this.dgvToolButton1.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton1.Name = "dgvToolButton1";
             // 
             // label6
@@ -834,6 +849,7 @@ namespace Query
             // 
             this.dgvToolButton2.Location = new System.Drawing.Point(311, 3);
             this.dgvToolButton2.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton2.Name = "dgvToolButton2";
             // 
             // label7
@@ -886,6 +902,7 @@ namespace Query
             // 
             this.dgvToolButton3.Location = new System.Drawing.Point(99, 31);
             this.dgvToolButton3.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton3.Name = "dgvToolButton3";
             // 
             // dgv_订单
@@ -1019,6 +1036,7 @@ namespace Query
             // tabControlPanel5
             // 
             this.tabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel5.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel5.TabItem = this.tabItem_顾客欠款预警;
             this.tabControlPanel5.Controls.Add(this.chk_提醒顾客欠款);
             this.tabControlPanel5.Controls.Add(this.label11);
@@ -1087,6 +1105,7 @@ namespace Query
             // 
             this.dgvToolButton4.Location = new System.Drawing.Point(301, 3);
             this.dgvToolButton4.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton4.Name = "dgvToolButton4";
             // 
             // label12
@@ -1097,13 +1116,14 @@ namespace Query
             // 
             // txt_顾客欠款_合计
             // 
-            this.txt_顾客欠款_合计.Location = new System.Drawing.Point(503, 3);
+            this.txt_顾客欠款_合计.Location = new System.Drawing.Point(609, 3);
             this.txt_顾客欠款_合计.Size = new System.Drawing.Size(100, 24);
             this.txt_顾客欠款_合计.Name = "txt_顾客欠款_合计";
             // 
             // tabControlPanel6
             // 
             this.tabControlPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel6.Size = new System.Drawing.Size(830, 473);
             this.tabControlPanel6.TabItem = this.tabItem_顾客交易查询;
             this.tabControlPanel6.Controls.Add(this.dgv_顾客上次进货时间查询);
             this.tabControlPanel6.Controls.Add(this.label13);
@@ -1166,6 +1186,7 @@ namespace Query
             // 
             this.dgvToolButton5.Location = new System.Drawing.Point(205, 3);
             this.dgvToolButton5.Size = new System.Drawing.Size(100, 24);
+            this.dgvToolButton5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton5.Name = "dgvToolButton5";
             // 
             // label14
@@ -1176,14 +1197,14 @@ namespace Query
             // 
             // txt_欠款金额大于
             // 
-            this.txt_欠款金额大于.Location = new System.Drawing.Point(407, 3);
+            this.txt_欠款金额大于.Location = new System.Drawing.Point(503, 3);
             this.txt_欠款金额大于.Size = new System.Drawing.Size(100, 24);
             this.txt_欠款金额大于.Name = "txt_欠款金额大于";
             this.txt_欠款金额大于.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_欠款金额大于_KeyDown);
             // 
             // btn_查询_顾客欠款
             // 
-            this.btn_查询_顾客欠款.Location = new System.Drawing.Point(513, 3);
+            this.btn_查询_顾客欠款.Location = new System.Drawing.Point(715, 3);
             this.btn_查询_顾客欠款.Size = new System.Drawing.Size(100, 24);
             this.btn_查询_顾客欠款.Name = "btn_查询_顾客欠款";
             this.btn_查询_顾客欠款.Text = "查询_顾客欠款";

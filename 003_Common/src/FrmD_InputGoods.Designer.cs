@@ -1174,11 +1174,12 @@ namespace Common
             this.panel_Main.Controls.Add(this.tabControl1);
             this.panel_Main.Controls.Add(this.bar1);
             this.panel_Main.Controls.Add(this.lb_Msg);
+            this.panel_Main.Controls.SetChildIndex(this.tabControl1, 0);
             // 
             // FrmD_InputGoods
             // 
             this.lb_Caption.Text = "商品资料";
-            this.ClientSize = new System.Drawing.Size(520, 560);
+            this.ClientSize = new System.Drawing.Size(520, 750);
             this.Name = "FrmD_InputGoods";
             this.Text = "商品资料";
             this.Load += new System.EventHandler(this.FrmD_InputGoods_Load);

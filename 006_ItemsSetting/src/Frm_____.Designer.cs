@@ -298,6 +298,7 @@ namespace ItemsSetting
             // 
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Size = new System.Drawing.Size(1000, 560);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedTabIndex = 0;
             this.tabControl1.Tabs.Add(this.tab_价格设定);
@@ -324,6 +325,8 @@ namespace ItemsSetting
             this.tabControlPanel1.Controls.Add(this.btn_保存售价);
             this.tabControlPanel1.Controls.Add(this.dgvToolButton3);
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Location = new System.Drawing.Point(0, 26);
+            this.tabControlPanel1.Size = new System.Drawing.Size(1000, 534);
             this.tabControlPanel1.Name = "tabControlPanel1";
             this.tabControlPanel1.TabItem = this.tab_价格设定;
             // 
@@ -391,33 +394,34 @@ namespace ItemsSetting
             this.txt_合计售价.ReadOnly = true;
             this.txt_合计售价.Size = new System.Drawing.Size(120, 21);
             this.btn_批量调整价格.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btn_批量调整价格.Location = new System.Drawing.Point(440, 36);
+            this.btn_批量调整价格.Location = new System.Drawing.Point(430, 36);
             this.btn_批量调整价格.Name = "btn_批量调整价格";
-            this.btn_批量调整价格.Size = new System.Drawing.Size(90, 26);
+            this.btn_批量调整价格.Size = new System.Drawing.Size(100, 26);
             this.btn_批量调整价格.Text = "批量调整价格";
             this.btn_批量调整价格.Click += new System.EventHandler(this.btn_批量调整价格_Click);
             this.btn_批量调整折扣.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btn_批量调整折扣.Location = new System.Drawing.Point(536, 36);
             this.btn_批量调整折扣.Name = "btn_批量调整折扣";
-            this.btn_批量调整折扣.Size = new System.Drawing.Size(90, 26);
+            this.btn_批量调整折扣.Size = new System.Drawing.Size(100, 26);
             this.btn_批量调整折扣.Text = "批量调整折扣";
             this.btn_批量调整折扣.Click += new System.EventHandler(this.btn_批量调整折扣_Click);
             this.btn_特价方式设置.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btn_特价方式设置.Location = new System.Drawing.Point(632, 36);
+            this.btn_特价方式设置.Location = new System.Drawing.Point(642, 36);
             this.btn_特价方式设置.Name = "btn_特价方式设置";
-            this.btn_特价方式设置.Size = new System.Drawing.Size(90, 26);
+            this.btn_特价方式设置.Size = new System.Drawing.Size(100, 26);
             this.btn_特价方式设置.Text = "特价设置(F3)";
             this.btn_特价方式设置.Click += new System.EventHandler(this.btn_特价方式设置_Click);
             this.btn_保存售价.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btn_保存售价.Location = new System.Drawing.Point(728, 36);
+            this.btn_保存售价.Location = new System.Drawing.Point(748, 36);
             this.btn_保存售价.Name = "btn_保存售价";
             this.btn_保存售价.Size = new System.Drawing.Size(90, 26);
             this.btn_保存售价.Text = "保存";
             this.btn_保存售价.Click += new System.EventHandler(this.btn_保存售价_Click);
             this.dgvToolButton3.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.dgvToolButton3.Location = new System.Drawing.Point(824, 36);
+            this.dgvToolButton3.Location = new System.Drawing.Point(844, 36);
             this.dgvToolButton3.Name = "dgvToolButton3";
             this.dgvToolButton3.Size = new System.Drawing.Size(90, 26);
+            this.dgvToolButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.dgvToolButton3.Text = "表格";
             this.dgvToolButton3.dgv_Using = this.dgv_售价;
             this.dgvToolButton3.ExcelCaption = "售价管理";
