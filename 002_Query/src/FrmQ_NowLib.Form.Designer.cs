@@ -353,14 +353,14 @@ namespace Query
             // 
             // btn_工具积压
             // 
-            this.btn_工具积压.Location = new System.Drawing.Point(407, 3);
+            this.btn_工具积压.Location = new System.Drawing.Point(523, 3);
             this.btn_工具积压.Size = new System.Drawing.Size(100, 24);
             this.btn_工具积压.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.btn_工具积压.Name = "btn_工具积压";
             // 
             // txt_合计积压
             // 
-            this.txt_合计积压.Location = new System.Drawing.Point(513, 3);
+            this.txt_合计积压.Location = new System.Drawing.Point(629, 3);
             this.txt_合计积压.Size = new System.Drawing.Size(100, 24);
             this.txt_合计积压.Name = "txt_合计积压";
             // 
