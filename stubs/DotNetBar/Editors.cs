@@ -132,12 +132,28 @@ namespace DevComponents.Editors.DateTimeAdv
         /// <summary>Between BeginInit and EndInit (the designer's setup) ValueChanged is not raised.</summary>
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; }
-        protected override void OnValueChanged(EventArgs e) { if (!initializing) base.OnValueChanged(e); }
-        /// <summary>Text takes a date in any form DateTime parses (the code sets DateTime.ToString()); empty text leaves the value.</summary>
+        protected override void OnValueChanged(EventArgs e) { Empty = false; if (!initializing) base.OnValueChanged(e); }
+        private bool empty;
+        private DateTimePickerFormat shownFormat;
+        private string shownCustomFormat;
+        /// <summary>The empty state (no date): the box shows nothing and its Text is empty, until a date is set or picked.</summary>
+        private bool Empty
+        {
+            get => empty;
+            set
+            {
+                if (empty == value) return;
+                empty = value;
+                if (value) { shownFormat = base.Format; shownCustomFormat = CustomFormat; base.Format = DateTimePickerFormat.Custom; CustomFormat = " "; }
+                else { base.Format = shownFormat; CustomFormat = shownCustomFormat; }
+            }
+        }
+        /// <summary>Text takes a date in any form DateTime parses (the code sets DateTime.ToString()); empty text, or a date
+        /// before the first the box holds (DateTime.MinValue: no date), puts the box in its empty state.</summary>
         public override string Text
         {
-            get => base.Text;
-            set { DateTime d; if (DateTime.TryParse(value, out d)) Value = d; }
+            get => empty ? "" : base.Text;
+            set { DateTime d; if (DateTime.TryParse(value, out d) && d >= MinDate) { Value = d; Empty = false; } else if (AllowEmptyState) Empty = true; }
         }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public MonthCalendarItem MonthCalendar { get; } = new MonthCalendarItem();
@@ -154,8 +170,8 @@ namespace DevComponents.Editors.DateTimeAdv
 
         public new eDateTimePickerFormat Format
         {
-            get => base.Format == DateTimePickerFormat.Long ? eDateTimePickerFormat.Long : base.Format == DateTimePickerFormat.Short ? eDateTimePickerFormat.Short : base.Format == DateTimePickerFormat.Time ? eDateTimePickerFormat.Time : eDateTimePickerFormat.Custom;
-            set => base.Format = value == eDateTimePickerFormat.Long ? DateTimePickerFormat.Long : value == eDateTimePickerFormat.Short ? DateTimePickerFormat.Short : value == eDateTimePickerFormat.Time ? DateTimePickerFormat.Time : DateTimePickerFormat.Custom;
+            get { DateTimePickerFormat f = empty ? shownFormat : base.Format; return f == DateTimePickerFormat.Long ? eDateTimePickerFormat.Long : f == DateTimePickerFormat.Short ? eDateTimePickerFormat.Short : f == DateTimePickerFormat.Time ? eDateTimePickerFormat.Time : eDateTimePickerFormat.Custom; }
+            set { DateTimePickerFormat f = value == eDateTimePickerFormat.Long ? DateTimePickerFormat.Long : value == eDateTimePickerFormat.Short ? DateTimePickerFormat.Short : value == eDateTimePickerFormat.Time ? DateTimePickerFormat.Time : DateTimePickerFormat.Custom; if (empty) shownFormat = f; else base.Format = f; }
         }
 
         /// <summary>Moves the caret to the next date field.</summary>
