@@ -89,8 +89,9 @@ namespace Tests
             Id("insert into GoodsType (上级ID, 分类编号, 名称, 序号) values (0, 'Q45', '库存查询类', 1)");
             int a = Id("insert into zyh_商品资料 (品名, 单位, 零售价, 分类编号) values ('J45甲', '个', 5, 'Q45')");
             int b = Id("insert into zyh_商品资料 (品名, 单位, 零售价) values ('J45乙', '个', 5)");
+            int home = Id("insert into Lib (仓库名称) values ('J45主仓')");
             int lib = Id("insert into Lib (仓库名称) values ('J45仓')");
-            Id("insert into NowLib (商品ID, 仓库ID, 批号, 进价, 数量, 入库日期) values (" + a + ", 1, '', 2, 3, '2020-01-01')");
+            Id("insert into NowLib (商品ID, 仓库ID, 批号, 进价, 数量, 入库日期) values (" + a + ", " + home + ", '', 2, 3, '2020-01-01')");
             Id("insert into NowLib (商品ID, 仓库ID, 批号, 进价, 数量, 入库日期) values (" + b + ", " + lib + ", '', 2, 20, '2020-01-01')");
             using (FrmQ_NowLib frm = new FrmQ_NowLib())
             {

@@ -36,7 +36,7 @@ namespace Stock
                 FrmD_盘点方式 frm = new FrmD_盘点方式();
                 if (frm.ShowDialog() != DialogResult.OK)
                 {
-                    this.BeginInvoke((Action)Close);
+                    this.Shown += (s, a) => BeginInvoke((Action)Close);
                     return;
                 }
                 _区分批号 = frm._区分批号;
