@@ -21,6 +21,19 @@ namespace Common
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// The user picks the batch of a split or merge, so only that batch changes: its 库存ID, or -1 when cancelled.
+        /// </summary>
+        public static int Select_库存ID(o_NowLib nowLib, o_Goods goods, int int_仓库ID, decimal deci_数量)
+        {
+            FrmD_选择批次 frm选择批次 = new FrmD_选择批次();
+            frm选择批次.nowLib = nowLib;
+            frm选择批次.goods = goods;
+            frm选择批次.int_仓库ID = int_仓库ID;
+            frm选择批次.deci_拆分数量 = deci_数量;
+            return frm选择批次.ShowDialog() == DialogResult.OK ? frm选择批次.int_库存ID : -1;
+        }
         private void FrmD_选择批次_Load(object sender, EventArgs e)
         {
             this.dgv_NowLib.AutoGenerateColumns = false;

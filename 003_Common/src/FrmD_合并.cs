@@ -274,20 +274,10 @@ namespace Common
                 return;
             }
 
-            int int_库存ID = 0;
-            if (chk_指定批次.Checked)
+            int int_库存ID = chk_指定批次.Checked ? FrmD_选择批次.Select_库存ID(nowLib, _oGoods_当前商品, int_仓库ID, dec合并数量) : 0;
+            if (int_库存ID < 0)
             {
-                // The user picks the batch; only that batch changes.
-                FrmD_选择批次 frm选择批次 = new FrmD_选择批次();
-                frm选择批次.nowLib = nowLib;
-                frm选择批次.goods = _oGoods_当前商品;
-                frm选择批次.int_仓库ID = int_仓库ID;
-                frm选择批次.deci_拆分数量 = dec合并数量;
-                if (frm选择批次.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-                int_库存ID = frm选择批次.int_库存ID;
+                return;
             }
             string str_错误 = save_合并比例();
             if (str_错误 == "")
