@@ -218,6 +218,25 @@ namespace Tests
             Call(records, "btn_作废_Click");
         }
 
+        /// <summary>Collects 30 in cash on the customer's bill and voids the collection from his records; the record's ID.</summary>
+        private int 收款后作废(int 顾客ID, string 顾客, int 票ID)
+        {
+            stru_付款参数集 pay = new stru_付款参数集
+            {
+                财务记录类型 = enumFinanceRec.销售收款, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 30m, 日期 = DateTime.Now.Date,
+                顾客或供应商ID = 顾客ID, 顾客或供应商 = 顾客, 票付款明细 = new[] { new stru_单票付款信息 { 票ID = 票ID, 付款额 = 30m } },
+            };
+            int 记录ID = Parameters.CaiWu.销售收款.Save_Transact_顾客_对销售票付款(pay).Int_付款记录ID;
+            Rights("付款记录作废");
+            using (new Answer())
+            using (FrmQ_往来记录_应收 records = Open(new FrmQ_往来记录_应收()))
+            {
+                records.RefreshAll(顾客ID);
+                VoidRow(records, "付款记录ID", 记录ID);
+            }
+            return 记录ID;
+        }
+
         [Fact]
         public void A_supplier_payment_voided_from_his_records_owes_the_bill_and_the_payable_again_and_gives_the_cash_back()
         {
@@ -257,19 +276,7 @@ namespace Tests
             int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客红冲', 1)");
             int 票ID = 销售(顾客ID, Goods("V2"), 10m, 0m);
             decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
-            stru_付款参数集 pay = new stru_付款参数集
-            {
-                财务记录类型 = enumFinanceRec.销售收款, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 30m, 日期 = DateTime.Now.Date,
-                顾客或供应商ID = 顾客ID, 顾客或供应商 = "客红冲", 票付款明细 = new[] { new stru_单票付款信息 { 票ID = 票ID, 付款额 = 30m } },
-            };
-            int 记录ID = Parameters.CaiWu.销售收款.Save_Transact_顾客_对销售票付款(pay).Int_付款记录ID;
-            Rights("付款记录作废");
-            using (new Answer())
-            using (FrmQ_往来记录_应收 records = Open(new FrmQ_往来记录_应收()))
-            {
-                records.RefreshAll(顾客ID);
-                VoidRow(records, "付款记录ID", 记录ID);
-            }
+            int 记录ID = 收款后作废(顾客ID, "客红冲", 票ID);
             Assert.Equal(1, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 付款记录ID=" + 记录ID)));
             Assert.Equal(100m, Money("select 欠款额 from 销售票 where 销售票ID=" + 票ID));
             Assert.Equal(100m, Money("select 应收额 from 顾客表 where 顾客ID=" + 顾客ID));
@@ -391,19 +398,7 @@ namespace Tests
             decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
             int 票ID = 销售(顾客ID, Goods("U1"), 10m, 20m);
             // A later collection of 30 on the bill, voided from the customer's records.
-            stru_付款参数集 pay = new stru_付款参数集
-            {
-                财务记录类型 = enumFinanceRec.销售收款, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 30m, 日期 = DateTime.Now.Date,
-                顾客或供应商ID = 顾客ID, 顾客或供应商 = "客反审", 票付款明细 = new[] { new stru_单票付款信息 { 票ID = 票ID, 付款额 = 30m } },
-            };
-            int 记录ID = Parameters.CaiWu.销售收款.Save_Transact_顾客_对销售票付款(pay).Int_付款记录ID;
-            Rights("付款记录作废");
-            using (new Answer())
-            using (FrmQ_往来记录_应收 records = Open(new FrmQ_往来记录_应收()))
-            {
-                records.RefreshAll(顾客ID);
-                VoidRow(records, "付款记录ID", 记录ID);
-            }
+            收款后作废(顾客ID, "客反审", 票ID);
             Assert.Equal("", Parameters.XiaoShou.销售出库.Auditing_Trans_销售反审核(票ID.ToString()));
             Assert.Equal(1, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 来源='销售单' and 金额=20 and 单位ID=" + 顾客ID)));
             Assert.Equal(现金, Money("select 金额 from Finance_ZiChan where 名称='现金'"));
