@@ -35,48 +35,6 @@ namespace Tests
             }
         }
 
-        /// <summary>Answers modal windows while it lives: message boxes with OK/Yes (texts kept), others by the callback.</summary>
-        private sealed class Answer : IDisposable
-        {
-            private readonly Timer _timer = new Timer { Interval = 30 };
-            private readonly HashSet<Form> _seen = new HashSet<Form>();
-            public readonly List<string> Messages = new List<string>();
-
-            public Answer(Func<Form, bool> answer)
-            {
-                _timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                    {
-                        if (!form.Modal || !form.Visible || !_seen.Add(form))
-                            continue;
-                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        if (text != null)
-                        {
-                            Messages.Add((string)text.GetValue(form));
-                            form.DialogResult = DialogResult.OK;
-                            continue;
-                        }
-                        form.BeginInvoke((Action)(() =>
-                        {
-                            bool answered = false;
-                            try { answered = answer != null && answer(form); }
-                            catch (Exception ex) { Messages.Add(ex.ToString()); }
-                            if (!answered || form.DialogResult == DialogResult.None)
-                                form.Close();
-                        }));
-                    }
-                };
-                _timer.Start();
-            }
-
-            public void Dispose()
-            {
-                _timer.Stop();
-                _timer.Dispose();
-            }
-        }
-
         private static void Call(object form, string method, params object[] args)
         {
             MethodInfo m = form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
