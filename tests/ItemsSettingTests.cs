@@ -209,6 +209,7 @@ namespace Tests
                 }
 
                 DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Assert.True(dgv.Enabled);
                 DataRow row = ((DataTable)dgv.DataSource).Select("品名='酱油J15'").Single();
                 Assert.Equal(调料.分类编号, row["分类编号"].ToString());
                 Assert.Equal("6900000000015", row["条码"].ToString());

@@ -105,8 +105,8 @@ namespace ItemsSetting
 
         private void Frm_Goods_Shown(object sender, EventArgs e)
         {
-            // The grid stays disabled from the start of Shown. The quantity mode, loaded flag and
-            // default filter are all set before the first refresh.
+            // The grid stays disabled until the first refresh has filled it. The quantity mode, loaded
+            // flag and default filter are all set before that refresh.
             this.dgv_Main.Enabled = false;
             if (!_IsAllowShow)
             {
@@ -122,6 +122,7 @@ namespace ItemsSetting
             _enum_特定商品类型 = enum_特定商品.非停用; 
             this.btn_特定商品.Text  = "非停用";
             this.RefreshData();
+            this.dgv_Main.Enabled = true;
         }
 
         private void GoodsTypeTree_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
