@@ -165,19 +165,23 @@ namespace Tests
         }
 
         [Fact]
-        public void Barcodes_for_all_goods_go_to_the_goods_without_one()
+        public void Barcodes_for_all_goods_go_to_the_goods_without_one_when_the_box_says_so()
         {
-            int with = 0, without = 0;
+            int with = 0, without = 0, deleted = 0;
             Assert.True(biz_Goods.Add(new o_Goods { 品名 = "有码GEN", 条码 = "555" }, ref with));
             Assert.True(biz_Goods.Add(new o_Goods { 品名 = "无码GEN", 条码 = "" }, ref without));
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = "删除GEN", 条码 = "" }, ref deleted));
+            Assert.True(new db_Goods().Delete(deleted.ToString()));
             using (FrmD_Goods条码批量生成 dlg = new FrmD_Goods条码批量生成())
             {
                 dlg.Show();
                 Field<ComboBox>(dlg, "cb_商品范围").SelectedItem = Field<object>(dlg, "cbi_所有商品");
+                Field<CheckBox>(dlg, "chk_条码").Checked = true;
                 Answering(() => Call(dlg, "btn_Ok_Click"));
             }
             Assert.Equal("555", biz_Goods.Query_oByID(with.ToString()).条码);
             Assert.NotEqual("", biz_Goods.Query_oByID(without.ToString()).条码);
+            Assert.Equal("", Convert.ToString(biz_Goods.Query_oByID(deleted.ToString()).条码));
         }
 
         [Fact]

@@ -82,7 +82,7 @@ namespace Common
             string where;
             // The caption text set in the designer drives this branch, so renaming the items
             // changes behaviour.
-            if (cb_商品范围.SelectedItem.ToString() == "所有商品" && chk_条码.Checked)
+            if (cb_商品范围.SelectedItem.ToString() == "所有商品" && !chk_条码.Checked)
             {
                 startNumber = 1;
             }
@@ -113,7 +113,7 @@ namespace Common
             string 条码条件 = "";
             if (cb_商品范围.SelectedItem.ToString() == "当前显示")
             {
-                if (chk_条码.Checked)
+                if (!chk_条码.Checked)
                 {
                     goodss = list_goods.ToArray();
                 }
@@ -133,10 +133,11 @@ namespace Common
             }
             if (cb_商品范围.SelectedItem.ToString() == "所有商品")
             {
-                if (!chk_条码.Checked)
+                // Deleted goods get none; ticked, as for 当前显示: only goods whose barcode is blank or "0"
+                条码条件 = "where 已删除=0";
+                if (chk_条码.Checked)
                 {
-                    // As for 当前显示: only goods whose barcode is blank or "0"
-                    条码条件 = "where 条码 is null or ltrim(rtrim(条码)) in ('', '0')";
+                    条码条件 += " and (条码 is null or ltrim(rtrim(条码)) in ('', '0'))";
                 }
                 Parameters.os_Goods headsGoods = biz_Goods.QueryBy条码(条码条件);
                 if (headsGoods != null)
