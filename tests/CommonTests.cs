@@ -183,7 +183,10 @@ namespace Tests
                 Field(frm, "txt_顾客名称").Text = "对话框顾客";
                 Field(frm, "txt_联系电话").Text = "12345";
                 ((DateTimePicker)Field(frm, "dtp_生日")).Value = new DateTime(1990, 5, 1);
-                Call(frm, "btn_Ok_Click");
+                // F9 = 保存, as the label says, pressed in the phone box
+                frm.Show();
+                Message f9 = Message.Create(Field(frm, "txt_联系电话").Handle, 0x100, (IntPtr)Keys.F9, IntPtr.Zero);
+                Assert.True(Field(frm, "txt_联系电话").PreProcessMessage(ref f9));
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
             o_Customer saved = biz_Customer.Query_osByCond("顾客名称='对话框顾客'").objs[0];

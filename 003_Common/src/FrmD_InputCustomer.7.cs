@@ -31,6 +31,13 @@ namespace Common
             this.Close();
         }
 
+        // F9 = 保存, as the label says: from any field it presses 确定.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.F9) { btn_Ok.PerformClick(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void btn_生成拼音码_Click(object sender, EventArgs e)
         {
             txt_拼音码.Text = My_数据转换.ShuRuMa(txt_顾客名称.Text).ToUpper();

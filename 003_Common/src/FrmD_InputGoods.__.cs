@@ -19,6 +19,12 @@ namespace Common
       if (e.KeyData == Keys.Enter)
         this.btn_Ok.PerformClick();
     }
+    // F9 = 保存, as the label says: from any field it presses 确定.
+    protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+    {
+      if (keyData == Keys.F9) { this.btn_Ok.PerformClick(); return true; }
+      return base.ProcessCmdKey(ref msg, keyData);
+    }
     private void txt_名称_Leave(object sender, EventArgs e)
     {
       string spy = "";
