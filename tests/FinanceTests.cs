@@ -394,7 +394,8 @@ namespace Tests
             Func<string, string, Func<Form, bool>> fill = (account, amount) => dialog =>
             {
                 Pick(Field<ComboBox>(dialog, "cb_资产分类"), account);
-                Field<Control>(dialog, "txt_金额").Text = amount;
+                // Typed key by key: an expense gets its sign at the first digit and keeps the next ones.
+                foreach (char c in amount) Field<TextBox>(dialog, "txt_金额").SelectedText = c.ToString();
                 Call(dialog, "btn_Ok_Click");
                 return true;
             };
@@ -404,7 +405,7 @@ namespace Tests
                 {
                     Call(frm, "Add_收入支出", biz_Finance_JingYing.Query_oByCond("收入或支出='收入'"));
                 }
-                using (new Answer(fill("现金", "-30")))
+                using (new Answer(fill("现金", "30")))
                 {
                     Call(frm, "Add_收入支出", biz_Finance_JingYing.Query_oByCond("收入或支出='支出'"));
                 }

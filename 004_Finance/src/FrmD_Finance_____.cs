@@ -254,9 +254,9 @@ namespace Finance
 
         /// <summary>
         /// Keeps income positive and expense negative by flipping the sign as the user types. For
-        /// example, an income amount of -5 becomes "5.00" and an expense amount of 12 becomes
-        /// "-12.00". Writing Text raises this event again, but the sign is then right, so the
-        /// second pass returns at once.
+        /// example, an income amount of -5 becomes "5" and an expense amount of 12 becomes "-12":
+        /// only the sign is added, so the next digits typed after it stay. Writing Text raises
+        /// this event again, but the sign is then right, so the second pass returns at once.
         /// </summary>
         private void txt_金额_TextChanged(object sender, EventArgs e)
         {
@@ -276,7 +276,7 @@ namespace Finance
                 return;
 
             i = -i;
-            this.txt_金额.Text = i.ToString("0.00");
+            this.txt_金额.Text = i.ToString();
             this.txt_金额.Select(this.txt_金额.Text.Length, 0);
         }
 
