@@ -387,6 +387,47 @@ namespace Tests
         }
 
         [Fact]
+        public void Bills_ticked_by_hand_are_the_ones_the_per_bill_collection_and_payment_take()
+        {
+            string 今天 = DateTime.Now.ToString("yyyy-MM-dd");
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款, 应收额) values ('客勾选', 1, 350)");
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 应付额) values ('供勾选', 350)");
+            foreach (int 欠款 in new[] { 200, 100, 50 })
+            {
+                Insert("销售票", "销售票ID", "(顾客ID, 日期, 销售方式, 欠款额, 票状态) values (" + 顾客ID + ", '" + 今天 + "', '销售出库', " + 欠款 + ", '票状态已审核')");
+                Insert("t_Piao_In", "入库票ID", "(供应商ID, 日期, 入库方式, 欠款额, 票状态) values (" + 供应商ID + ", '" + 今天 + "', '采购入库', " + 欠款 + ", '票状态已审核')");
+            }
+            decimal 收 = 0, 付 = 0;
+            // FrmD_CustomerPay's load stops at its hidden column names (README); its error is passed over.
+            System.Threading.ThreadExceptionEventHandler passOver = (s, e) => { };
+            Application.ThreadException += passOver;
+            using (new Answer(f =>
+            {
+                if (f is FrmD_CustomerPay) 收 = ((FrmD_CustomerPay)f)._JinE_总应收额;
+                if (f is FrmD_SupplierPay) 付 = ((FrmD_SupplierPay)f)._JinE_总应付金额;
+                return false;
+            }))
+            {
+                // A click on a 选中 box: Mono's check-box cell commits true, not the column's TrueValue 1.
+                using (Frm_CustomerPiaoPay frm = Open(new Frm_CustomerPiaoPay { _oCustomer = biz_Customer.Query_oByID(顾客ID.ToString()) }))
+                {
+                    DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                    dgv.Rows[0].Cells["选中"].Value = dgv.Rows[1].Cells["选中"].Value = true;
+                    Call(frm, "btn_对所有票付款_Click");
+                }
+                using (Frm_SuppliePiaoPay frm = Open(new Frm_SuppliePiaoPay { _oSupplier = biz_Supplier.Query_oByID(供应商ID.ToString()) }))
+                {
+                    DataGridView dgv = Field<DataGridView>(frm, "dgv_PayFor");
+                    dgv.Rows[0].Cells["chk"].Value = dgv.Rows[1].Cells["chk"].Value = true;
+                    Call(frm, "btn_对所有票付款_Click");
+                }
+            }
+            Application.ThreadException -= passOver;
+            Assert.Equal(300m, 收);
+            Assert.Equal(300m, 付);
+        }
+
+        [Fact]
         public void J41_an_income_an_expense_and_a_transfer_change_the_account_balances()
         {
             Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称, 金额) values ('短期资产', '银行J41', 0)");

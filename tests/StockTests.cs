@@ -304,6 +304,13 @@ namespace Tests
                     Call(frm, "btn_生成采购订单_Click");
                     Assert.StartsWith("已生成 1 张采购订单", a.Messages.Single());
                 }
+                // Ticked by hand: Mono's check-box cell commits a click as true, not the column's TrueValue 1.
+                row.Cells["选择"].Value = true;
+                using (Answer a = new Answer(null))
+                {
+                    Call(frm, "btn_生成采购订单_Click");
+                    Assert.StartsWith("已生成 1 张采购订单", a.Messages.Single());
+                }
             }
             o_Piao_In_Order order = biz_Piao_In_Order.Query_osByCond("备注='智能采购计划'").objs[0];
             Assert.Equal("草稿", order.状态);

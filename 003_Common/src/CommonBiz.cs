@@ -22,6 +22,14 @@ namespace Common
             return TextStr;
         }
 
+        /// <summary>
+        /// 表格勾选框是否勾选: 列的 TrueValue 是 1, Mono 的勾选框单元格点击后存 true, 两种都算勾选
+        /// </summary>
+        public static bool is勾选(object value)
+        {
+            return Convert.ToString(value) == "1" || true.Equals(value);
+        }
+
         public static Image GetImageResource(string sName)
         {
             return (Image)(Common.Properties.Resources.ResourceManager.GetObject(sName));

@@ -105,7 +105,8 @@ namespace Finance {
         #endregion
 
         /// <summary>
-        /// Returns the 销售票ID values of the rows whose 选中 cell is 1, joined by commas. For
+        /// Returns the 销售票ID values of the rows whose 选中 cell is ticked (1, or true as Mono's
+        /// check-box cell commits a click; CommonBiz.is勾选), joined by commas. For
         /// example, rows with ids 5 and 9 checked give "5,9". Returns "" when nothing is checked.
         /// </summary>
         private string GetSelectPiaoID() {
@@ -114,12 +115,11 @@ namespace Finance {
             }
             string sr_Id = "";
             for (int li = 0; li < dgv_Main.Rows.Count; li++) {
-                // An untouched check cell is null. Setting it to 0 lets ToString below run on
-                // every row.
+                // An untouched check cell is null; it is set to 0, unticked.
                 if (dgv_Main.Rows[li].Cells["选中"].Value == null) {
                     dgv_Main.Rows[li].Cells["选中"].Value = 0;
                 }
-                if (DataType.strToInt(dgv_Main.Rows[li].Cells["选中"].Value) == 1)
+                if (CommonBiz.is勾选(dgv_Main.Rows[li].Cells["选中"].Value))
                 {
                     sr_Id += dgv_Main.Rows[li].Cells["销售票ID"].Value.ToString() + ",";
                 }

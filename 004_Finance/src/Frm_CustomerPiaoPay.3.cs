@@ -21,9 +21,8 @@ namespace Finance
                 return;
             }
 
-            // The total is the debt (欠款额) still owed on the checked bills; GetSelectPiaoID above
-            // has set every unchecked cell to 0.
-            decimal d_总计 = CommFun.GetSumFrom_Dgv(dgv_Main, "_欠款额", "选中", "1");
+            // The total is the debt (欠款额) still owed on the ticked bills.
+            decimal d_总计 = dgv_Main.Rows.Cast<DataGridViewRow>().Where(r => CommonBiz.is勾选(r.Cells["选中"].Value)).Sum(r => DataType.decimal_from_obj(r.Cells["_欠款额"].Value));
 
             FrmD_CustomerPay i_fp = new FrmD_CustomerPay();
             i_fp._JinE_总应收额 = d_总计;

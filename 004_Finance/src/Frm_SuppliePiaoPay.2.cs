@@ -87,9 +87,8 @@ namespace Finance
                 {
                     dgv_PayFor.Rows[i].Cells["chk"].Value = 0;
                 }
-                // Empty check cells are set to 0 first so that int.Parse gets a value. Only a
-                // value of exactly 1 counts as selected.
-                if (int.Parse(dgv_PayFor.Rows[i].Cells["chk"].Value.ToString()) != 1) continue;
+                // Only a ticked cell counts: 1, or true as Mono's check-box cell commits a click.
+                if (!CommonBiz.is勾选(dgv_PayFor.Rows[i].Cells["chk"].Value)) continue;
                 IDs = IDs + dgv_PayFor.Rows[i].Cells["票ID"].Value.ToString() + ",";
             }
             if (IDs.Trim() == "") return "";

@@ -144,7 +144,7 @@ namespace Stock
             int int_无供应商 = 0;
             foreach (DataGridViewRow row in dgv_Main.Rows)
             {
-                if (Convert.ToString(row.Cells[选择.Name].Value) != "1")
+                if (!Common.CommonBiz.is勾选(row.Cells[选择.Name].Value))
                 {
                     continue;
                 }
