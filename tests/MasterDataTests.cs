@@ -235,6 +235,22 @@ namespace Tests
         }
 
         [Fact]
+        public void A_new_supplier_is_owed_his_opening_payable_as_his_opening_debt()
+        {
+            using (FrmD_InputSupplier dlg = new FrmD_InputSupplier())
+            {
+                dlg._strOperatorType = "新增";
+                dlg.Show();
+                Field<Control>(dlg, "txt_名称").Text = "期初供应商T";
+                Field<Control>(dlg, "txt_期初应付额").Text = "500";
+                Answering(() => Call(dlg, "btn_Ok_Click"));
+            }
+            o_Supplier saved = biz_Supplier.Query_osByCond("where 名称='期初供应商T'").objs[0];
+            Assert.Equal(500m, saved.应付额);
+            Assert.Equal(500m, saved.期初欠款额);
+        }
+
+        [Fact]
         public void The_birthday_list_holds_the_customers_whose_birthday_comes_within_7_days()
         {
             NewCustomer("近生日T", c => c.生日 = new DateTime(1990, 1, 1).AddDays(DateTime.Now.AddDays(3).DayOfYear - 1));

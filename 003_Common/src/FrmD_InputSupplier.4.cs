@@ -135,8 +135,10 @@ namespace Common
 
             if (is_新增供应商)
             {
+                // A new supplier is owed his opening payable, as a new customer owes his (FrmD_InputCustomer)
                 _oSupplier.期初应付额 = dec期初应付额;
                 _oSupplier.应付额 = dec期初应付额;
+                _oSupplier.期初欠款额 = dec期初应付额;
                 _oSupplier.期初预付额 = dec期初预付额;
                 _oSupplier.预付款 = dec期初预付额;
                 int newID = 0;
