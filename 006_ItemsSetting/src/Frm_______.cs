@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Web;
@@ -58,20 +58,12 @@ namespace ItemsSetting
         {
             foreach (DataGridViewRow dr in dgv_售价.Rows)
             {
-                if (is勾选(dr.Cells["ck_dgvSelect"].Value))
+                if (Common.CommonBiz.is勾选(dr.Cells["ck_dgvSelect"].Value))
                 {
                     return true;
                 }
             }
             return false;
-        }
-
-        /// <summary>
-        /// The column's TrueValue is "1"; Mono's check-box cell stores true when clicked
-        /// </summary>
-        private static bool is勾选(object value)
-        {
-            return Convert.ToString(value) == "1" || true.Equals(value);
         }
 
         private void Tree_售价_AfterSelect(object sender, TreeViewEventArgs e)
@@ -177,7 +169,7 @@ namespace ItemsSetting
                 foreach (DataGridViewRow dr in dgv_售价.Rows)
                 {
                     // Only a ticked cell ("1", or true under Mono) counts; any other value skips the row.
-                    if (!is勾选(dr.Cells["ck_dgvSelect"].Value))
+                    if (!Common.CommonBiz.is勾选(dr.Cells["ck_dgvSelect"].Value))
                     {
                         continue;
                     }
