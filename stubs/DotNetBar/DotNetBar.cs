@@ -535,12 +535,14 @@ namespace DevComponents.DotNetBar
         protected override bool ShowWithoutActivation => true;
     }
 
-    /// <summary>Balloon tips: per-control text and caption, shown in a Balloon below the control on focus (or hover) and closed after AutoCloseTimeOut seconds.</summary>
+    /// <summary>Balloon tips: per-control text and caption, shown in a Balloon below the control on focus (or hover) and closed after
+    /// AutoCloseTimeOut seconds or with the control's screen.</summary>
     public class BalloonTip : Component
     {
         private readonly Dictionary<Control, string> texts = new Dictionary<Control, string>();
         private readonly Dictionary<Control, string> captions = new Dictionary<Control, string>();
         private Timer closeTimer;
+        private Action unwatch;
         public BalloonTip() { }
         public BalloonTip(IContainer container) { container?.Add(this); }
         public eAlertAnimation AlertAnimation { get; set; }
@@ -584,10 +586,40 @@ namespace DevComponents.DotNetBar
             {
                 if (ShowBalloonOnFocus) return;
                 Timer delay = new Timer { Interval = Math.Max(1, InitialDelay) };
-                delay.Tick += (s2, e2) => { delay.Dispose(); if (control.ClientRectangle.Contains(control.PointToClient(Control.MousePosition))) ShowBalloon(control); };
+                delay.Tick += (s2, e2) => { delay.Dispose(); if (Hovered(control)) ShowBalloon(control); };
                 delay.Start();
             };
             control.MouseLeave += (s, e) => { if (!ShowBalloonOnFocus) CloseBalloon(); };
+        }
+
+        /// <summary>True while the pointer is on the visible control and its form is the one in use: within the active MDI child
+        /// of the active window (Mono with no window manager knows no active window: then the MDI child alone decides).</summary>
+        private static bool Hovered(Control control)
+        {
+            if (control.IsDisposed || !control.Visible || !control.ClientRectangle.Contains(control.PointToClient(Control.MousePosition))) return false;
+            Form child = MdiChild(control), top = control.TopLevelControl as Form;
+            return (child == null || child.MdiParent.ActiveMdiChild == child) && top != null && (Form.ActiveForm ?? top) == top;
+        }
+
+        /// <summary>The MDI child the control is on, through forms placed inside other forms; null when it is on none.</summary>
+        private static Form MdiChild(Control control)
+        {
+            Form form = control.FindForm();
+            while (form != null && !form.IsMdiChild) form = form.TopLevel ? null : form.Parent?.FindForm();
+            return form;
+        }
+
+        /// <summary>Closes the balloon once its control is hidden or disposed, its form closes or its MDI child stops being the
+        /// active one; the returned action drops these handlers.</summary>
+        private Action Watch(Control control)
+        {
+            Form form = control.FindForm(), child = MdiChild(control), mdi = child?.MdiParent;
+            EventHandler gone = (s, e) => { if (control.IsDisposed || !control.Visible || mdi != null && mdi.ActiveMdiChild != child) CloseBalloon(); };
+            FormClosedEventHandler closed = (s, e) => CloseBalloon();
+            control.VisibleChanged += gone; control.Disposed += gone;
+            if (mdi != null) mdi.MdiChildActivate += gone;
+            if (form != null) form.FormClosed += closed;
+            return () => { control.VisibleChanged -= gone; control.Disposed -= gone; if (mdi != null) mdi.MdiChildActivate -= gone; if (form != null) form.FormClosed -= closed; };
         }
 
         public void ShowBalloon(Control control)
@@ -601,7 +633,12 @@ namespace DevComponents.DotNetBar
             b.Size = new Size(DefaultBalloonWidth, 60);
             b.Location = control.PointToScreen(new Point(0, control.Height));
             BalloonControl = b;
+            // Mono's Form.Show focuses the shown form whatever ShowWithoutActivation says; disabled while it shows, the
+            // balloon leaves the focus where it was
+            b.Enabled = false;
             b.Show();
+            b.Enabled = true;
+            unwatch = Watch(control);
             if (AutoClose && AutoCloseTimeOut > 0)
             {
                 closeTimer = new Timer { Interval = AutoCloseTimeOut * 1000 };
@@ -613,6 +650,7 @@ namespace DevComponents.DotNetBar
         public void CloseBalloon()
         {
             closeTimer?.Dispose(); closeTimer = null;
+            unwatch?.Invoke(); unwatch = null;
             if (BalloonControl != null) { BalloonControl.Close(); BalloonControl.Dispose(); BalloonControl = null; }
         }
 
