@@ -100,11 +100,34 @@ namespace Tests
             Pump(1000);
             object buttons = Field(main, "FrmButtons");
             Assert.NotEmpty(((Control)Field(buttons, "panel_Nav")).Controls);
-            Control button = ((Control)Field(buttons, "panel_Main")).Controls["系统管理|1610"];
+            Control panel = (Control)Field(buttons, "panel_Main");
+            Control button = panel.Controls["系统管理|1610"];
             Assert.NotNull(button);
-            typeof(Control).GetMethod("OnClick", All).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            // A user's click: the window messages of the mouse-down and mouse-up, left (0x201, MK_LBUTTON 1) or right (0x204, MK_RBUTTON 2).
+            Action<Control, int> press = (c, down) =>
+            {
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", All);
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, down, (IntPtr)(down == 0x201 ? 1 : 2), (IntPtr)(5 << 16 | 5)) });
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, down + 1, IntPtr.Zero, (IntPtr)(5 << 16 | 5)) });
+            };
+            press(button, 0x201);
             Pump(1000);
             Assert.Contains(main.MdiChildren, f => f.GetType().FullName == "RightManage.FrmQ_Operator");
+            // 按钮布局: the first right-click on a button marks it, the second unmarks it.
+            press(panel.Controls["系统管理|1629"], 0x201);
+            Pump(500);
+            press(button, 0x204);
+            Assert.Equal(System.Drawing.Color.FromArgb(194, 217, 247), button.BackColor);
+            press(button, 0x204);
+            Assert.Equal(System.Drawing.Color.Transparent, button.BackColor);
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) if (f is MainSpace.Frm_ButtonsTool) f.Close();
+            // 注册 opens the registration window again once it was closed.
+            for (int i = 0; i < 2; i++)
+            {
+                press((Control)Field(buttons, "btn_注册"), 0x201);
+                Assert.True(main.FrmReg.Visible);
+                main.FrmReg.Close();
+            }
             main.GetType().GetField("_is_提示退出", All).SetValue(main, false);
             main.Close();
             boxes.Stop();

@@ -239,6 +239,11 @@ namespace MainSpace
         /// </summary>
         private void btn_注册_Click(object sender, EventArgs e)
         {
+            // 关闭后的注册窗口已释放, 再次注册时新建一个
+            if (this.FrmMain.FrmReg.IsDisposed)
+            {
+                this.FrmMain.FrmReg = new Frm_UseReg();
+            }
             this.FrmMain.FrmReg.Show();
         }
 

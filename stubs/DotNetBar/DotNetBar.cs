@@ -486,10 +486,19 @@ namespace DevComponents.DotNetBar
         /// <summary>Items of the button's drop-down menu, shown when the button is clicked.</summary>
         public SubItemsCollection SubItems { get; } = new SubItemsCollection();
         private ContextMenuStrip menu;
+        private MouseEventArgs mouseUp;
+
+        /// <summary>Mono's Button raises Click from its mouse-up with plain EventArgs; a mouse click raises it with that mouse-up's MouseEventArgs, as .NET does.</summary>
+        protected override void OnMouseUp(MouseEventArgs mevent)
+        {
+            mouseUp = mevent;
+            try { base.OnMouseUp(mevent); }
+            finally { mouseUp = null; }
+        }
 
         protected override void OnClick(EventArgs e)
         {
-            base.OnClick(e);
+            base.OnClick(mouseUp ?? e);
             if (SubItems.Count == 0) return;
             if (menu == null)
             {
@@ -499,15 +508,18 @@ namespace DevComponents.DotNetBar
             menu.Show(this, new Point(0, Height));
         }
 
-        private bool paintingFace;
+        private bool paintingFace, painting;
         /// <summary>Reads empty while Mono paints the face: Mono drops a caption taller than its text area (10.5 pt in a 23 px button), so OnPaint draws it, clipped to the button.</summary>
         public override string Text { get => paintingFace ? "" : base.Text; set => base.Text = value; }
+        /// <summary>Transparent reads as the parent's colour while Mono paints the face, whose edges it shades from the back colour (black for Transparent).</summary>
+        public override Color BackColor { get => painting && base.BackColor == Color.Transparent && Parent != null ? Parent.BackColor : base.BackColor; set => base.BackColor = value; }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             paintingFace = Image == null;
+            painting = true;
             try { base.OnPaint(e); }
-            finally { paintingFace = false; }
+            finally { paintingFace = painting = false; }
             if (Image == null && Text != "")
             {
                 TextFormatFlags f = TextFormatFlags.WordBreak;

@@ -34,6 +34,8 @@ namespace Frame
 
         public MyButton()
         {
+            // 按钮布局以透明底色为未选中
+            this.BackColor = Color.Transparent;
             lb_roule = new Label();
             lb_roule.Text = "…";
             lb_roule.AutoSize = false;
