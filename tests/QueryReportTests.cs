@@ -129,7 +129,7 @@ namespace Tests
         {
             NewSale("张J47", 100m, 25m);
             NewSale("张J47", 50m, 5m);
-            NewSale("李J47", 30m, 3m);
+            NewSale("李J47", 30m, 3.33m);
             System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
             using (Timer boxes = CloseBoxes(messages))
             using (FrmQ_业务员报表 frm = new FrmQ_业务员报表())
@@ -139,6 +139,8 @@ namespace Tests
                 DataGridView 提成 = Field<DataGridView>(frm, "dgv_销售提成");
                 DataGridViewRow 张 = 提成.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["业务员编码"].Value) == "张J47");
                 Assert.Equal(new[] { 150m, 30m, 20m }, new[] { "销售金额", "毛利", "利润率" }.Select(c => Convert.ToDecimal(张.Cells[c].Value)));
+                // the first row's whole 毛利 does not round the next one (SQLite's sum() answered Int64 there)
+                Assert.Equal(3.33m, Convert.ToDecimal(提成.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["业务员编码"].Value) == "李J47").Cells["毛利"].Value));
                 提成.CurrentCell = 张.Cells["业务员编码"];
                 Assert.Equal(2, Field<DataGridView>(frm, "dgv_销售票").Rows.Count);
                 Assert.Empty(messages);

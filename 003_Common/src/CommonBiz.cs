@@ -174,7 +174,7 @@ namespace Common
                 if (!db.IniConnect(db.conMsg)) return null;
                 IDbCommand cmd = db.iMakeCommand();
                 cmd.Connection = db.DbConnect1;
-                cmd.CommandText = sql;
+                cmd.CommandText = SqlConvert.SqlLite_合计转换(sql);
                 for (int i = 0; i < values.Length; i++)
                 {
                     IDbDataParameter p = cmd.CreateParameter();

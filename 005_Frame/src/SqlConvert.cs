@@ -281,8 +281,21 @@ namespace Frame
             sql = Left_to_substr(sql);
 
             sql = Regex.Replace(sql.ToString(), @"substring[\s]*\(", "substr(", RegexOptions.IgnoreCase);
+            sql = SqlLite_合计转换(sql.ToString());
 
             return sql.ToString();
+        }
+
+        /// <summary>
+        /// 本地 SQLite: sum( 换成 total(. Mono.Data.Sqlite types a result column by its first row, so a sum() of whole
+        /// numbers there made the column Int64 and rounded the later rows; total() always answers a real (0.0 where sum()
+        /// has no rows, which the callers read as 0 as well). The parameter helpers (ParamSql, CommonBiz) call it too.
+        /// </summary>
+        public static string SqlLite_合计转换(string sql)
+        {
+            if (!global_Set.isAccessDatabase || global_Set.str_单机数据库类型 != "SQLite")
+                return sql;
+            return Regex.Replace(sql, @"\bsum\s*\(", "total(", RegexOptions.IgnoreCase);
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace Parameters
             IDbCommand cmd = db.iMakeCommand();
             cmd.Connection = db.DbConnect1;
             cmd.Transaction = db.DbTransaction1;
-            cmd.CommandText = sql;
+            cmd.CommandText = SqlConvert.SqlLite_合计转换(sql);
             for (int i = 0; i < values.Length; i++)
             {
                 IDbDataParameter p = cmd.CreateParameter();
