@@ -312,6 +312,9 @@ namespace Tests
         public void An_amount_in_words_has_its_units()
         {
             Assert.Equal("肆佰元", My_数据转换.ToChineseMoney(400m));
+            // a zero inside the number is one 零, a zero group drops its units, and no 零 ends the text
+            Assert.Equal(new[] { "贰仟零叁拾元", "壹仟零伍元", "壹拾万元", "壹佰伍拾捌元", "壹拾贰元伍角", "壹佰万元零伍分" },
+                new[] { 2030m, 1005m, 100000m, 158.00m, 12.50m, 1000000.05m }.Select(d => My_数据转换.ToChineseMoney(d)));
         }
 
         [Fact]

@@ -100,24 +100,19 @@ namespace Frame
             if (DisplayZero)
                 return MoneyUnit;
 
-            //替换大写金额的特殊性
-            MoneyUnit = MoneyUnit.Replace("零拾零", "零");
-            MoneyUnit = MoneyUnit.Replace("零佰零", "零");
-            MoneyUnit = MoneyUnit.Replace("零仟零", "零");
-            MoneyUnit = MoneyUnit.Replace("零元", "元");
-            MoneyUnit = MoneyUnit.Replace("零零", "");
-            MoneyUnit = MoneyUnit.Replace("点零零", "");
-            MoneyUnit = MoneyUnit.Replace("点零", "");
-            MoneyUnit = MoneyUnit.Replace("零万", "零");
-            MoneyUnit = MoneyUnit.Replace("零亿", "零");
-            MoneyUnit = MoneyUnit.Replace("点", "元");
-            MoneyUnit = MoneyUnit.Replace("万零", "万");
-            MoneyUnit = MoneyUnit.Replace("亿零", "亿");
-            MoneyUnit = MoneyUnit.Replace("亿万", "亿");
+            //替换大写金额的特殊性: a 零 digit drops its unit, 零s in a row stand as one, a 零 before 万 or 亿 moves after it
+            // (亿 drops a 万 with no digits), and no 零 stands before 元 or at the end.
+            foreach (string s in new string[] { "拾", "佰", "仟", "角", "分" })
+                MoneyUnit = MoneyUnit.Replace("零" + s, "零");
+            while (MoneyUnit.Contains("零零"))
+                MoneyUnit = MoneyUnit.Replace("零零", "零");
+            MoneyUnit = MoneyUnit.Replace("零万", "万零").Replace("亿万", "亿").Replace("零亿", "亿零");
+            while (MoneyUnit.Contains("零零"))
+                MoneyUnit = MoneyUnit.Replace("零零", "零");
+            MoneyUnit = MoneyUnit.Replace("零元", "元").TrimEnd('零');
 
-            // A value with no integer part leaves a leading 元, which is removed.
-            if (MoneyUnit.StartsWith("元"))
-                MoneyUnit = MoneyUnit.Remove(0, 1);
+            // A value with no integer part leaves a leading 元 (and 零 before 角 or 分), which are removed.
+            MoneyUnit = MoneyUnit.TrimStart('元', '零');
             return MoneyUnit;
         }
 
