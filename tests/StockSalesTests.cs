@@ -204,6 +204,9 @@ namespace Tests
                 Scan(pos, "S33E");
                 Scan(pos, "S33F");
                 Assert.Equal("30.00", Field<Control>(pos, "lb_应收额").Text);
+                // the scanned lines are drawn: their text and selection colours are set
+                DataGridViewCellStyle style = Field<DataGridView>(pos, "dgv_Main").Rows[0].Cells["品名"].InheritedStyle;
+                Assert.False(style.ForeColor.IsEmpty || style.SelectionForeColor.IsEmpty || style.SelectionBackColor.IsEmpty);
                 List<string> msgs = Pay(pos, "btn_收款_Click", 30m);
                 Assert.True(Field<DataGridView>(pos, "dgv_Main").Rows.Count == 0, string.Join("|", msgs));
 

@@ -48,6 +48,13 @@ namespace Stock
         {
             dgv_Main.AllowUserToAddRows = false;
             dgv_Goods.AutoGenerateColumns = false;
+            // The designer's cell styles leave the text and selection colours unset; .NET fills them in, Mono draws them empty (invisible).
+            foreach (DataGridView dgv in new DataGridView[] { dgv_Main, dgv_Goods })
+            {
+                DataGridViewCellStyle style = new DataGridViewCellStyle { BackColor = SystemColors.Window, ForeColor = SystemColors.WindowText, SelectionBackColor = SystemColors.Highlight, SelectionForeColor = SystemColors.HighlightText };
+                style.ApplyStyle(dgv.DefaultCellStyle);
+                dgv.DefaultCellStyle = style;
+            }
             cb_仓库.Load_下拉内容();
             cb_业务员.Load_下拉内容();
             cb_业务员.Text = global_Set.sNowOperatorName;
