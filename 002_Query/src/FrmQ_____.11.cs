@@ -54,6 +54,7 @@ namespace Query
         {
             // Upper-casing on every change keeps pinyin search codes in one case while typing.
             txt_拼音码_明细.Text = txt_拼音码_明细.Text.ToUpper();
+            txt_拼音码_明细.SelectionStart = txt_拼音码_明细.Text.Length;
         }
 
         private void Query_调库明细_MagicQuery查询事件()

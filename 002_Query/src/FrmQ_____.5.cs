@@ -249,12 +249,14 @@ namespace Query
             // Setting Text here fires TextChanged again. On that pass the text is already upper
             // case, so nothing changes and it stops.
             txt_拼音码.Text = txt_拼音码.Text.ToUpper();
+            txt_拼音码.SelectionStart = txt_拼音码.Text.Length;
         }
 
         private void txt_拼音码_销售明细_TextChanged(object sender, EventArgs e)
         {
 
             txt_拼音码_销售明细.Text = txt_拼音码_销售明细.Text.ToUpper();
+            txt_拼音码_销售明细.SelectionStart = txt_拼音码_销售明细.Text.Length;
         }
 
         private void Query_销售单_MagicQuery查询事件()

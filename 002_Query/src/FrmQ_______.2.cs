@@ -83,10 +83,12 @@ namespace Query
             // Assigning Text raises TextChanged again, but the second pass finds the text already
             // upper case, so it stops there.
             txt_拼音码.Text = txt_拼音码.Text.ToUpper();
+            txt_拼音码.SelectionStart = txt_拼音码.Text.Length;
         }
         private void txt_拼音码_明细_TextChanged(object sender, EventArgs e)
         {
             txt_拼音码明细.Text = txt_拼音码明细.Text.ToUpper();
+            txt_拼音码明细.SelectionStart = txt_拼音码明细.Text.Length;
         }
         #endregion
 

@@ -162,11 +162,13 @@ namespace Query
         private void txt_拼音码_TextChanged(object sender, EventArgs e)
         {
             txt_拼音码.Text = txt_拼音码.Text.ToUpper();
+            txt_拼音码.SelectionStart = txt_拼音码.Text.Length;
         }
 
         private void txt_拼音码_明细_TextChanged(object sender, EventArgs e)
         {
             txt_拼音码明细.Text = txt_拼音码明细.Text.ToUpper();
+            txt_拼音码明细.SelectionStart = txt_拼音码明细.Text.Length;
         }
 
         private void Query_采购明细_MagicQuery查询事件()
