@@ -135,10 +135,6 @@ namespace Finance {
         }
 
         private void btn_查询票_Click(object sender, EventArgs e) {
-            if (_oCustomer == null) {
-                MessageBox.Show("请先选择客户！");
-                return;
-            }
             this.RefreshDgv();
          
 
