@@ -178,7 +178,9 @@ namespace Tests
                 Fill(edit, new object[] { "S30C", 5m });
                 Assert.Contains("大于该批次的库存量", (string)Call(edit, "SavePiaoSoldalixData"));
 
-                Type(edit, 0, "数量", 4m);
+                // 4 Enter: the quantity is taken and the price is next.
+                StockTests.TypeEnter(edit, "4");
+                Assert.Equal("销售价", Field<DataGridView>(edit, "dgv_Main").CurrentCell.OwningColumn.Name);
                 Pay(edit, "btn_销售收款_Click", null);
                 Assert.False(edit.IsDisposed);
                 Assert.Equal(4m, Stock(c));

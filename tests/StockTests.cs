@@ -105,6 +105,16 @@ namespace Tests
             Call(frm, "dgv_Main_CellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns[column].Index, row));
         }
 
+        /// <summary>Types text into the current cell (null: nothing) and presses Enter through the form's key processing.</summary>
+        internal static void TypeEnter(Form frm, string text)
+        {
+            DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+            dgv.BeginEdit(true);
+            if (text != null)
+                dgv.EditingControl.Text = text;
+            frm.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { new Message(), Keys.Return });
+        }
+
         /// <summary>Enters lines (code, quantity, lot) in an editor with a supplier picker and goods button.</summary>
         private void Fill(Form edit, params object[][] lines)
         {
@@ -190,6 +200,26 @@ namespace Tests
         }
 
         [Fact]
+        public void Enter_in_the_purchase_editor_moves_along_the_line_then_to_the_goods_button()
+        {
+            Goods("ENTR", 2m);
+            using (Frm_InLib_Edit edit = new Frm_InLib_Edit())
+            {
+                edit.Show();
+                Fill(edit, new object[] { "ENTR", 1m });
+                TypeEnter(edit, "10");
+                TypeEnter(edit, "2.5");
+                DataGridView dgv = Field<DataGridView>(edit, "dgv_Main");
+                Assert.Equal(new[] { 10m, 2.5m, 25m }, new[] { "数量", "进价", "金额" }.Select(c => Convert.ToDecimal(dgv.Rows[0].Cells[c].Value)));
+                // 副数量, 有效期, 备注, then the goods button under the last line
+                for (int i = 0; i < 3; i++)
+                    TypeEnter(edit, null);
+                Assert.Single(dgv.Rows.Cast<DataGridViewRow>());
+                Assert.True(Field<Control>(edit, "btn_选择商品").Focused);
+            }
+        }
+
+        [Fact]
         public void Lots_are_kept_apart_a_return_over_the_stock_is_refused_and_unapproval_takes_the_stock_back()
         {
             int c = Goods("LOTC", 1m);
@@ -229,11 +259,15 @@ namespace Tests
                 dgv.Rows.Add();
                 using (new Answer(f => f is FrmD_SelectGoodsX && PickGoods(f, "J28D")))
                     Type(frm, 0, "品名", "J28D");
-                Type(frm, 0, "数量", 7m);
+                // 7 Enter 2.5 Enter: the quantity, then the cost on the same line; Enter on past 副数量 and 备注 to the new line's goods.
+                foreach (string key in new[] { "7", "2.5", null, null })
+                    TypeEnter(frm, key);
+                Assert.True(dgv.CurrentRow.IsNewRow && dgv.CurrentCell.OwningColumn.Name == "品名");
                 using (Answer a = new Answer(null))
                 {
                     Call(frm, "btn_审核入库_Click");
                     Assert.Equal(7m, Stock(d));
+                    Assert.Equal(2.5m, _db.GetDecimalValue("select 进价 from NowLib where 商品ID=" + d));
                 }
             }
             Assert.Equal(应付, 应付额());

@@ -379,6 +379,12 @@ namespace Stock
             }
         }
 
+        /// <summary>回车沿本行的可编辑格往后走, 行尾到表格下面的选择商品按钮</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            return (keyData == Keys.Return && ImportDataGridView.Forward(dgv_Main, btn_选择商品)) || base.ProcessCmdKey(ref msg, keyData);
+        }
+
         /// <summary>数字列只收数字、小数点和退格</summary>
         private void tb_数字_KeyPress(object sender, KeyPressEventArgs e)
         {

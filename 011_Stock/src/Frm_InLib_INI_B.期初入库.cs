@@ -316,6 +316,12 @@ namespace Stock
             }
         }
 
+        /// <summary>回车沿本行的可编辑格往后走, 行尾到新行的品名</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            return (keyData == Keys.Return && ImportDataGridView.Forward(dgv_Main, null)) || base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void tb_数字_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != (char)Keys.Back)
@@ -515,6 +521,11 @@ namespace Stock
             if (is_只读)
             {
                 return "当前为查看状态,不能保存！";
+            }
+            // The new row where Enter left the cursor is no line: ending its edit would add it (Mono).
+            if (dgv_Main.CurrentRow != null && dgv_Main.CurrentRow.IsNewRow)
+            {
+                dgv_Main.CancelEdit();
             }
             dgv_Main.EndEdit();
             string str = check_PiaoInfo();

@@ -227,6 +227,12 @@ namespace Stock
             }
         }
 
+        /// <summary>回车沿本行的可编辑格往后走, 行尾到选择商品按钮</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            return (keyData == Keys.Return && ImportDataGridView.Forward(dgv_Main, btn_选择商品)) || base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void Set_赠品(string str_标志)
         {
             if (dgv_Main.CurrentRow == null || is_只读)
@@ -280,6 +286,8 @@ namespace Stock
             _is_修改过 = true;
             set_刷新合计();
             dgv_Main.CurrentCell = row.Cells["数量"];
+            // The quantity is typed next: the grid takes the keys, not the button.
+            dgv_Main.Focus();
         }
 
         /// <summary>扫序列号加行: 每个序列号一行, 数量 1</summary>

@@ -1,0 +1,56 @@
+using System.Windows.Forms;
+
+namespace Stock
+{
+    /// <summary>
+    /// 单据表格的回车(采购入库、销售出库、期初库存): 移到本行下一个可编辑的单元格, 本行没有了就到新行的商品格
+    /// (表格的新行; 没有新行的表格到它的选择商品按钮), 如同第一版各编辑窗口的 ProcessCmdKey.
+    /// </summary>
+    internal static class ImportDataGridView
+    {
+        /// <summary>回车由表格处理了返回 true (表格或它的编辑框有焦点时)</summary>
+        public static bool Forward(DataGridView dgv, Control btn_选择商品)
+        {
+            // The new row's Enter stays with the grid: Mono adds the row as it is left, and the editor's CellEndEdit then looks up its goods.
+            if (dgv.CurrentCell == null || dgv.CurrentRow.IsNewRow || (!dgv.Focused && !dgv.IsCurrentCellInEditMode))
+            {
+                return false;
+            }
+            // A value its CellValidating refuses keeps the cell.
+            if (!dgv.EndEdit())
+            {
+                return true;
+            }
+            DataGridViewCell cell = Next_可编辑(dgv.CurrentRow, dgv.CurrentCell.OwningColumn.DisplayIndex);
+            if (cell == null && dgv.AllowUserToAddRows)
+            {
+                cell = Next_可编辑(dgv.Rows[dgv.NewRowIndex], -1);
+            }
+            if (cell != null)
+            {
+                dgv.CurrentCell = cell;
+            }
+            else if (btn_选择商品 != null)
+            {
+                btn_选择商品.Focus();
+            }
+            return true;
+        }
+
+        /// <summary>行里显示顺序在 int_显示位置 之后的第一个可编辑的文字格</summary>
+        private static DataGridViewCell Next_可编辑(DataGridViewRow row, int int_显示位置)
+        {
+            DataGridViewCell cell_下一个 = null;
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                int i = cell.OwningColumn.DisplayIndex;
+                if (i > int_显示位置 && cell.Visible && !cell.ReadOnly && cell is DataGridViewTextBoxCell
+                    && (cell_下一个 == null || i < cell_下一个.OwningColumn.DisplayIndex))
+                {
+                    cell_下一个 = cell;
+                }
+            }
+            return cell_下一个;
+        }
+    }
+}
