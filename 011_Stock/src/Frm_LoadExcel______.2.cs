@@ -32,7 +32,7 @@ namespace Stock
         {          
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Title = "请选择需要导入的Excel文件";
-            openFileDialog.Filter = "(Excel文件)|*.xls";
+            openFileDialog.Filter = "(Excel文件)|*.xls;*.xlsx";
             openFileDialog.FilterIndex = 1;
             openFileDialog.Multiselect = false;
             if (openFileDialog.ShowDialog() == DialogResult.OK)

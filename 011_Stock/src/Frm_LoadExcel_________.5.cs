@@ -74,7 +74,7 @@ namespace Stock
         {
             OpenFileDialog fiale = new OpenFileDialog();
 
-            fiale.Filter = "Excel(*.Xls)|*.xls";
+            fiale.Filter = "Excel(*.Xls;*.Xlsx)|*.xls;*.xlsx";
             fiale.FilterIndex = 1;
             // With RestoreDirectory false, picking a file can change the process's current
             // directory, which affects any relative path resolved later.

@@ -23,7 +23,7 @@ namespace Stock
         private void btn_选择Excel文件位置_Click(object sender, EventArgs e)
         {
             OpenFileDialog dlg = new OpenFileDialog();
-            dlg.Filter = "Excel files (*.xls)|*.xls|All files (*.*)|*.*";
+            dlg.Filter = "Excel files (*.xls;*.xlsx)|*.xls;*.xlsx|All files (*.*)|*.*";
             dlg.FilterIndex = 1;
             dlg.RestoreDirectory = false;
             if (dlg.ShowDialog() == DialogResult.OK)
