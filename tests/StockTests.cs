@@ -194,6 +194,12 @@ namespace Tests
                 Assert.Equal(应付 + 26m, 应付额());
                 Select(Field<ListView>(list, "lstv_已入库"), piao.入库票ID);
 
+                // The list shows 整单退货: the whole slip comes back as a return, whose approval takes the stock and the payable back.
+                Assert.True(Field<Control>(list, "btn_整单退货").Visible && Field<Control>(list, "btn_复制采购票").Visible && Field<Control>(list, "btn_新商品入库").Visible);
+                Call(list, "btn_整单退货_Click");
+                Approve(Field<Frm_InLib_Edit>(list, "_FrmInLibEdit"), 0m);
+                Assert.Equal(new[] { 0m, 0m, 应付 }, new[] { Stock(a, "L1"), Stock(b), 应付额() });
+
                 Call(list, "btn_新商品入库_Click");
                 Assert.IsType<Frm_InLib_EditNew>(Field<Form>(list, "_FrmInLibEdit"));
             }

@@ -310,7 +310,7 @@ namespace Stock
             this.balloonTipBase.SetBalloonCaption(this.btn_整单退货, "提示");
             this.balloonTipBase.SetBalloonText(this.btn_整单退货, "整单退货");
             this.btn_整单退货.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btn_整单退货.Location = new System.Drawing.Point(161, 20);
+            this.btn_整单退货.Location = new System.Drawing.Point(161, 12);
             this.btn_整单退货.Name = "btn_整单退货";
             this.btn_整单退货.Size = new System.Drawing.Size(86, 22);
             this.btn_整单退货.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;

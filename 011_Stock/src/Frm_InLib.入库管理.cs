@@ -23,6 +23,8 @@ namespace Stock
 
         private void Frm_InLib_Load(object sender, EventArgs e)
         {
+            // The designer hides them; a purchase return starts at 整单退货 (as the sales list shows its pair).
+            btn_新商品入库.Visible = btn_复制采购票.Visible = btn_整单退货.Visible = true;
             refresh_List草稿();
             refresh_List已入库();
         }
