@@ -170,41 +170,5 @@ namespace Common
 
             return CommFun.To_四舍五入(deci_价格, int_取整位置, global_Set.str_售价进位规则);
         }
-
-        /// <summary>
-        /// 执行带参数的查询：sql 里依次用 @p0、@p1 ... 代表 values 中的值
-        /// </summary>
-        public static DataSet GetDataSet_参数(string sql, params object[] values)
-        {
-            Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
-            try
-            {
-                if (!db.IniConnect(db.conMsg)) return null;
-                IDbCommand cmd = db.iMakeCommand();
-                cmd.Connection = db.DbConnect1;
-                cmd.CommandText = SqlConvert.SqlLite_合计转换(sql);
-                for (int i = 0; i < values.Length; i++)
-                {
-                    IDbDataParameter p = cmd.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i] ?? DBNull.Value;
-                    cmd.Parameters.Add(p);
-                }
-                IDbDataAdapter da = db.iMakeAdapter();
-                da.SelectCommand = cmd;
-                DataSet ds = new DataSet();
-                da.Fill(ds);
-                return ds;
-            }
-            catch (Exception ex)
-            {
-                db.sErrMsg = ex.Message;
-                return null;
-            }
-            finally
-            {
-                db.CloseConnect();
-            }
-        }
     }
 }

@@ -30,7 +30,7 @@ namespace Common
                 sql += " and 仓库ID=@p1";
                 values = new object[] { int_商品ID, _oLib.仓库ID };
             }
-            System.Data.DataSet ds = CommonBiz.GetDataSet_参数(sql, values);
+            System.Data.DataSet ds = Parameters.ParamSql.GetDataSet(sql, values);
             decimal qty = 0;
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0] != DBNull.Value)
             {

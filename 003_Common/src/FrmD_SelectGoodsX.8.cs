@@ -178,7 +178,7 @@ namespace Common
                 + " g.特价, g.普通限价, g.最低限价, g.拼音码, g.条码, g.分类编号 as 分类, g.商品备注 as 备注, g.不计算库存,"
                 + " (select sum(n.数量) from NowLib n where " + str_库存条件 + ") as 总数量"
                 + " from zyh_商品资料 g where " + str_商品条件 + " order by g.品名";
-            DataSet ds = CommonBiz.GetDataSet_参数(sql, values.ToArray());
+            DataSet ds = Parameters.ParamSql.GetDataSet(sql, values.ToArray());
             if (ds == null || ds.Tables.Count == 0)
             {
                 dgv_Goods.DataSource = null;
@@ -250,7 +250,7 @@ namespace Common
                 + " left join 供应商资料 s on s.供应商ID=n.供应商ID"
                 + " left join zyh_商品资料 g on g.商品ID=n.商品ID"
                 + " where " + cond + " order by n.入库日期";
-            DataSet ds = CommonBiz.GetDataSet_参数(sql, values.ToArray());
+            DataSet ds = Parameters.ParamSql.GetDataSet(sql, values.ToArray());
             if (ds == null || ds.Tables.Count == 0)
             {
                 dgv_NowLib.DataSource = null;

@@ -33,7 +33,7 @@ namespace Common
         /// </summary>
         private static decimal get_库存数量(int int_商品ID)
         {
-            DataSet ds = CommonBiz.GetDataSet_参数("select sum(数量) from NowLib where 商品ID=@p0", int_商品ID);
+            DataSet ds = Parameters.ParamSql.GetDataSet("select sum(数量) from NowLib where 商品ID=@p0", int_商品ID);
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0][0] == DBNull.Value)
             {
                 return 0;

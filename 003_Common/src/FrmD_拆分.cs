@@ -145,7 +145,7 @@ namespace Common
                 sql += " and 库存ID=@p2";
                 values.Add(nowLib.库存ID);
             }
-            DataSet ds = CommonBiz.GetDataSet_参数(sql, values.ToArray());
+            DataSet ds = Parameters.ParamSql.GetDataSet(sql, values.ToArray());
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 || ds.Tables[0].Rows[0][0] == DBNull.Value)
                 return 0;
             return Convert.ToDecimal(ds.Tables[0].Rows[0][0]);

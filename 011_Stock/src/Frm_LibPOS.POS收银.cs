@@ -148,7 +148,7 @@ namespace Stock
                 + " from zyh_商品资料 g left join NowLib n on n.商品ID=g.商品ID" + (Get_仓库ID() > 0 ? " and n.仓库ID=" + Get_仓库ID() : "")
                 + " where g.已停用=0 and (upper(g.拼音码)=@p0 or g.条码=@p0 or g.商家编码=@p0 or g.拼音码 like @p1)"
                 + " order by (case when upper(g.拼音码)=@p0 or g.条码=@p0 then 0 else 1 end), g.商品ID, n.入库日期";
-            DataSet ds = CommonBiz.GetDataSet_参数(sql, values.ToArray());
+            DataSet ds = Parameters.ParamSql.GetDataSet(sql, values.ToArray());
             return ds == null || ds.Tables.Count == 0 ? null : ds.Tables[0];
         }
 

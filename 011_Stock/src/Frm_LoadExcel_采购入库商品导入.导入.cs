@@ -66,7 +66,7 @@ namespace Stock
                 sql += " and g." + get_商品列(str) + " = @p" + values.Count;
                 values.Add(get_文字(dr, str));
             }
-            DataSet ds = CommonBiz.GetDataSet_参数(sql, values.ToArray());
+            DataSet ds = Parameters.ParamSql.GetDataSet(sql, values.ToArray());
             int int_个数 = ds == null || ds.Tables.Count == 0 ? 0 : ds.Tables[0].Rows.Count;
 
             DataGridViewRow row = dgv.Rows[dgv.Rows.Add()];

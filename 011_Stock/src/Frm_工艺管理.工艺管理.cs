@@ -47,7 +47,7 @@ namespace Stock
         {
             ds明细 = null;
             string str_关键字 = "%" + this.txt_品名.Text.Trim() + "%";
-            DataSet ds = CommonBiz.GetDataSet_参数("select 工艺ID, 名称, 说明, 是否停用 from GongYi where (@p0 = 1 or 是否停用 = 0)"
+            DataSet ds = Parameters.ParamSql.GetDataSet("select 工艺ID, 名称, 说明, 是否停用 from GongYi where (@p0 = 1 or 是否停用 = 0)"
                 + " and (名称 like @p1 or exists (select 1 from GongYi_Detail d inner join zyh_商品资料 g on g.商品ID = d.商品ID"
                 + " where d.工艺ID = GongYi.工艺ID and (g.品名 like @p1 or g.拼音码 like @p1))) order by 工艺ID",
                 this.chk_显示停用工艺.Checked ? 1 : 0, str_关键字);
@@ -192,12 +192,12 @@ namespace Stock
             string str_开始 = this.dtp_日期._BeginDate.ToString("yyyy-MM-dd");
             string str_结束 = this.dtp_日期._EndDate.ToString("yyyy-MM-dd") + " 23:59:59";
             string str_关键字 = "%" + this.txt_品名或拼音码.Text.Trim() + "%";
-            DataSet ds票 = CommonBiz.GetDataSet_参数("select p.转换票ID, p.日期, p.票号, p.操作员, p.备注 from Piao_Change p"
+            DataSet ds票 = Parameters.ParamSql.GetDataSet("select p.转换票ID, p.日期, p.票号, p.操作员, p.备注 from Piao_Change p"
                 + " where p.拆分或合并 = @p0 and p.日期 >= @p1 and p.日期 <= @p2"
                 + " and exists (select 1 from Soldalix_Change s inner join zyh_商品资料 g on g.商品ID = s.商品ID"
                 + " where s.转换票ID = p.转换票ID and (g.品名 like @p3 or g.拼音码 like @p3))"
                 + " order by p.日期, p.转换票ID", 加工, str_开始, str_结束, str_关键字);
-            DataSet ds帐 = CommonBiz.GetDataSet_参数("select s.转换票ID, s.数量, s.单价, s.批号, g.品名, g.规格, g.单位, l.仓库名称 as 仓库, sp.名称 as 供应商"
+            DataSet ds帐 = Parameters.ParamSql.GetDataSet("select s.转换票ID, s.数量, s.单价, s.批号, g.品名, g.规格, g.单位, l.仓库名称 as 仓库, sp.名称 as 供应商"
                 + " from Soldalix_Change s inner join Piao_Change p on p.转换票ID = s.转换票ID"
                 + " left join zyh_商品资料 g on g.商品ID = s.商品ID left join Lib l on l.仓库ID = s.仓库ID"
                 + " left join 供应商资料 sp on sp.供应商ID = s.帐供应商ID"

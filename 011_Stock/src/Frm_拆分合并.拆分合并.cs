@@ -30,7 +30,7 @@ namespace Stock
                 sql += " and b.拆分比例 <> 0";
             }
             sql += " order by g.商品ID";
-            DataSet ds = CommonBiz.GetDataSet_参数(sql, str_分类编号 + "%", "%" + str_关键字 + "%");
+            DataSet ds = Parameters.ParamSql.GetDataSet(sql, str_分类编号 + "%", "%" + str_关键字 + "%");
             if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
             {
                 return null;
@@ -102,13 +102,13 @@ namespace Stock
             string str_开始 = dtp_日期._BeginDate.ToString("yyyy-MM-dd");
             string str_结束 = dtp_日期._EndDate.ToString("yyyy-MM-dd") + " 23:59:59";
             string str_关键字 = "%" + txt_品名或拼音码.Text.Trim() + "%";
-            DataSet ds票 = CommonBiz.GetDataSet_参数("select p.转换票ID, p.仓库ID, p.日期, p.拆分或合并 as 类型, p.票号, l.仓库名称 as 仓库, p.操作员"
+            DataSet ds票 = Parameters.ParamSql.GetDataSet("select p.转换票ID, p.仓库ID, p.日期, p.拆分或合并 as 类型, p.票号, l.仓库名称 as 仓库, p.操作员"
                 + " from Piao_Change p left join Lib l on l.仓库ID = p.仓库ID"
                 + " where p.拆分或合并 in ('拆分', '合并') and p.日期 >= @p0 and p.日期 <= @p1"
                 + " and exists (select 1 from Soldalix_Change s inner join zyh_商品资料 g on g.商品ID = s.商品ID"
                 + " where s.转换票ID = p.转换票ID and (g.品名 like @p2 or g.拼音码 like @p2))"
                 + " order by p.转换票ID desc", str_开始, str_结束, str_关键字);
-            DataSet ds帐 = CommonBiz.GetDataSet_参数("select s.转换票ID, s.数量, s.单价, s.批号, g.品名, g.规格, g.单位, sp.名称 as 供应商"
+            DataSet ds帐 = Parameters.ParamSql.GetDataSet("select s.转换票ID, s.数量, s.单价, s.批号, g.品名, g.规格, g.单位, sp.名称 as 供应商"
                 + " from Soldalix_Change s inner join Piao_Change p on p.转换票ID = s.转换票ID"
                 + " left join zyh_商品资料 g on g.商品ID = s.商品ID left join 供应商资料 sp on sp.供应商ID = s.帐供应商ID"
                 + " where p.拆分或合并 in ('拆分', '合并') and p.日期 >= @p0 and p.日期 <= @p1 order by s.转换帐ID", str_开始, str_结束);
