@@ -577,6 +577,7 @@ namespace Stock
             this.dgv_Main.AllowUserToAddRows = false;
             this.dgv_Main.AllowUserToDeleteRows = false;
             this.dgv_Main.AutoGenerateColumns = false;
+            this.dgv_Main.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgv_Main.RowHeadersWidth = 25;
             this.dgv_Main.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.盘点明细ID,

@@ -246,6 +246,7 @@ namespace Stock
             this.dgv_Main.AllowUserToAddRows = false;
             this.dgv_Main.AllowUserToDeleteRows = false;
             this.dgv_Main.AutoGenerateColumns = false;
+            this.dgv_Main.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgv_Main.RowHeadersWidth = 25;
             this.dgv_Main.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.盘点明细ID,
@@ -256,6 +257,9 @@ namespace Stock
             this.品名,
             this.规格,
             this.单位,
+            this.库存数量,
+            this.盘点数量,
+            this.差异数量,
             this.品牌,
             this.零售价,
             this.参考售价1,
@@ -265,9 +269,6 @@ namespace Stock
             this.批号,
             this.条码,
             this.供应商,
-            this.库存数量,
-            this.盘点数量,
-            this.差异数量,
             this.操作员,
             this.商品备注,
             this.修改标志,
