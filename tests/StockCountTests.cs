@@ -121,13 +121,14 @@ namespace Tests
                 o_PanDianPi pi = Field<o_PanDianPi>(form, "_oPanDianPi");
                 Assert.Equal("全部商品", pi.商品条件);
 
-                // Count: 甲 7 (surplus 2), 乙 6 (loss 4)
+                // Count: 甲 7 (surplus 2), 乙 6 (loss 4), typed into the editor a count cell opens as it is entered
                 Call(form, "btn_录入盘点数_Click");
                 Assert.False(dgv.Columns["盘点数量"].ReadOnly);
                 foreach (DataGridViewRow row in dgv.Rows)
                 {
-                    row.Cells["盘点数量"].Value = Convert.ToInt32(row.Cells["商品ID"].Value) == a ? 7m : 6m;
-                    Call(form, "dgv_Main_CellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns["盘点数量"].Index, row.Index));
+                    dgv.CurrentCell = row.Cells["盘点数量"];
+                    dgv.EditingControl.Text = Convert.ToInt32(row.Cells["商品ID"].Value) == a ? "7" : "6";
+                    dgv.EndEdit();
                 }
                 msgs = Answering(() => Call(form, "btn_修正库存_Click"));
                 Assert.True(msgs.Any(m => m.Contains("库存修正完成")), string.Join("|", msgs));
@@ -144,15 +145,44 @@ namespace Tests
         }
 
         [Fact]
-        public void J34_points_are_adjusted_and_cashed_out_from_the_points_screen()
+        public void J34_a_sales_points_are_spendable_adjusted_and_cashed_out_from_the_points_screen()
         {
             o_Customer customer = new o_Customer();
             customer.顾客名称 = "积分会员";
             customer.拼音码 = "JF34";
-            customer.积分 = 100m;
+            customer.是否正式会员 = 1;
             int id = 0;
             Assert.True(biz_Customer.Add(customer, ref id));
-            Insert("insert into SetJiFen (兑现商品, 消耗积分) values ('毛巾', 30)");
+            Insert("insert into SetJiFen (兑现商品, 消耗积分) values ('毛巾', 5)");
+            Insert("insert into Lib (仓库名称) values ('积分仓')");
+            int goods = Insert("insert into zyh_商品资料 (拼音码, 品名, 单位, 零售价) values ('JF34G', '积分品', '个', 100)");
+            Insert("insert into NowLib (商品ID, 仓库ID, 批号, 进价, 数量, 入库日期) select " + goods + ", 仓库ID, '', 40, 5, '2020-01-01' from Lib");
+
+            // A sale of 100 approved from the sales editor earns 10 points (1 a 10 yuan), spendable at once
+            int 票ID;
+            using (Frm_OutLib_Edit edit = new Frm_OutLib_Edit { _PiaoType = "销售出库", _WindowState = "新增票" })
+            {
+                edit.Show();
+                Call(edit, "Set_顾客", biz_Customer.Query_oByID(id.ToString()));
+                using (Answer sale = new Answer(dialog =>
+                {
+                    if (dialog is Common.FrmD_SelectGoodsX)
+                    {
+                        Field<RadioButton>(dialog, "rb_按编码").Checked = true;
+                        Field<Control>(dialog, "txt_编码").Text = "JF34G";
+                        DataGridView list = Field<DataGridView>(dialog, "dgv_Goods");
+                        list.CurrentCell = list.Rows[0].Cells["品名"];
+                    }
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(edit, "btn_选择商品_Click");
+                    Call(edit, "btn_销售收款_Click");
+                    票ID = Convert.ToInt32(edit._PiaoOutID);
+                    Assert.True(biz_Customer.Query_oByID(id.ToString()).积分 == 10m, string.Join("|", sale.Messages));
+                }
+            }
             // The adjust button needs the page right 积分调整
             biz_Right.os_NowOperatorRights = new os_Right { objs = new[] { new o_Right { 权限类别 = "页面元素", 菜单标题 = "积分调整" } } };
 
@@ -169,9 +199,9 @@ namespace Tests
                     row.Selected = true;
                     Call(chooser, "btn_Ok_Click");
                 });
-                Assert.True(Field<Control>(form, "txt_积分").Text == "100", string.Join("|", msgs));
+                Assert.True(Field<Control>(form, "txt_积分").Text == "10", string.Join("|", msgs));
 
-                // Add 20 points, then cash 30 out for the towel of the points settings
+                // Add 20 points, then cash 5 out for the towel of the points settings
                 msgs = Answering(() => Call(form, "btn_积分调整设置_Click"), dialog =>
                 {
                     Field<Control>(dialog, "txt_积分").Text = "20";
@@ -184,15 +214,18 @@ namespace Tests
                     Call(dialog, "btn_Ok_Click");
                 }));
 
-                Assert.True(biz_Customer.Query_oByID(id.ToString()).积分 == 90m, string.Join("|", msgs));
-                Assert.Equal("90", Field<Control>(form, "txt_积分").Text);
+                Assert.True(biz_Customer.Query_oByID(id.ToString()).积分 == 25m, string.Join("|", msgs));
+                Assert.Equal("25", Field<Control>(form, "txt_积分").Text);
                 DataGridView records = Field<DataGridView>(form, "dgv_DuiXian");
                 Assert.Equal(2, records.Rows.Count);
                 Assert.Equal(20m, CommFun.GetSumFrom_Dgv(records, "积分调整", ""));
-                Assert.Equal(30m, CommFun.GetSumFrom_Dgv(records, "积分兑现", ""));
-                Assert.Equal(90m, _db.GetDecimalValue("select 积分余额 from JiFen_DuiXian where 顾客ID=" + id + " and 兑现商品='毛巾'"));
+                Assert.Equal(5m, CommFun.GetSumFrom_Dgv(records, "积分兑现", ""));
+                Assert.Equal(25m, _db.GetDecimalValue("select 积分余额 from JiFen_DuiXian where 顾客ID=" + id + " and 兑现商品='毛巾'"));
                 form.Close();
             }
+            // The sale's 反审核 takes its 10 points back
+            Assert.Equal("", Parameters.XiaoShou.销售出库.Auditing_Trans_销售反审核(票ID.ToString()));
+            Assert.Equal(15m, biz_Customer.Query_oByID(id.ToString()).积分);
         }
 
         [Fact]
@@ -214,8 +247,11 @@ namespace Tests
                 DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal(7m, Convert.ToDecimal(row.Cells["库存数量"].Value));
 
-                row.Cells["盘点数量"].Value = 2m;
-                Call(form, "dgv_Main_CellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns["盘点数量"].Index, row.Index));
+                // The count column is in view and its cell opens its editor as it is entered
+                Assert.True(dgv.GetCellDisplayRectangle(dgv.Columns["盘点数量"].Index, 0, false).Right <= dgv.ClientSize.Width);
+                dgv.CurrentCell = row.Cells["盘点数量"];
+                dgv.EditingControl.Text = "2";
+                dgv.EndEdit();
                 msgs = Answering(() => Call(form, "btn_修正库存_Click"));
                 Assert.True(msgs.Any(m => m.Contains("库存修正完成")), string.Join("|", msgs));
 

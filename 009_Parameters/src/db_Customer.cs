@@ -495,7 +495,8 @@ namespace Parameters
             sql = sql.Replace("{顾客ID}", str_顾客ID);
             sql = sql.Replace("{金额}", str_金额);
 
-            return dbFunction.ExecuteSQL(sql);
+            //可用的积分同样加上(反审核时为负)
+            return dbFunction.ExecuteSQL(sql) && ParamSql.ExecuteSQL("update 顾客表 set 积分=积分+@p0 where 顾客ID=@p1", DataType.decimal_from_obj(str_积分), str_顾客ID);
         }
 
         public bool Update_顾客(string cond_修改赋值, string str_顾客ID)
