@@ -289,7 +289,7 @@ namespace Frame
         /// <summary>
         /// 本地 SQLite: sum( 换成 total(. Mono.Data.Sqlite types a result column by its first row, so a sum() of whole
         /// numbers there made the column Int64 and rounded the later rows; total() always answers a real (0.0 where sum()
-        /// has no rows, which the callers read as 0 as well). The parameter helpers (ParamSql, CommonBiz) call it too.
+        /// has no rows, which the callers read as 0 as well). The parameter helper ParamSql calls it too.
         /// </summary>
         public static string SqlLite_合计转换(string sql)
         {
