@@ -213,9 +213,16 @@ namespace Tests
             {
                 edit.Show();
                 Fill(edit, new object[] { "ENTR", 1m });
+                // A click into the quantity's opened editor selects its text (not the caret at the click), so what is typed replaces it.
+                DataGridView dgv = Field<DataGridView>(edit, "dgv_Main");
+                dgv.CurrentCell = dgv.Rows[0].Cells["数量"];
+                dgv.BeginEdit(true);
+                TextBox tb = (TextBox)dgv.EditingControl;
+                tb.Select(tb.TextLength, 0);
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                Assert.Equal("1", tb.SelectedText);
                 TypeEnter(edit, "10");
                 TypeEnter(edit, "2.5");
-                DataGridView dgv = Field<DataGridView>(edit, "dgv_Main");
                 Assert.Equal(new[] { 10m, 2.5m, 25m }, new[] { "数量", "进价", "金额" }.Select(c => Convert.ToDecimal(dgv.Rows[0].Cells[c].Value)));
                 // 副数量, 有效期, 备注, then the goods button under the last line
                 for (int i = 0; i < 3; i++)

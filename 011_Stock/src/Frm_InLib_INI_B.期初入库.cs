@@ -309,6 +309,8 @@ namespace Stock
                 return;
             }
             tb.KeyPress -= tb_数字_KeyPress;
+            // The first click into the opened editor selects its text (Mono leaves the caret where the click was), so typing replaces the value.
+            ImportDataGridView.全选_首次点击(tb);
             string str_列名 = dgv_Main.CurrentCell.OwningColumn.Name;
             if (str_列名 == "数量" || str_列名 == "进价" || str_列名 == "金额" || str_列名 == "副数量")
             {

@@ -510,20 +510,12 @@ namespace Stock
             }
             tb.KeyPress -= tb_数字_KeyPress;
             // The first click into the opened editor selects its text (Mono leaves the caret where the click was), so typing replaces the value.
-            tb.MouseUp -= tb_全选_MouseUp;
-            tb.MouseUp += tb_全选_MouseUp;
+            ImportDataGridView.全选_首次点击(tb);
             string str_列名 = dgv_Main.CurrentCell.OwningColumn.Name;
             if (str_列名 == "数量" || str_列名 == "进价")
             {
                 tb.KeyPress += tb_数字_KeyPress;
             }
-        }
-
-        private void tb_全选_MouseUp(object sender, MouseEventArgs e)
-        {
-            TextBox tb = (TextBox)sender;
-            tb.MouseUp -= tb_全选_MouseUp;
-            tb.SelectAll();
         }
 
         private void tb_数字_KeyPress(object sender, KeyPressEventArgs e)

@@ -5,6 +5,7 @@ namespace Stock
     /// <summary>
     /// 单据表格的回车(采购入库、销售出库、期初库存): 移到本行下一个可编辑的单元格, 本行没有了就到新行的商品格
     /// (表格的新行; 没有新行的表格到它的选择商品按钮), 如同第一版各编辑窗口的 ProcessCmdKey.
+    /// 又: 打开的编辑框第一次点击全选 (采购入库、期初库存、采购/销售订单).
     /// </summary>
     internal static class ImportDataGridView
     {
@@ -51,6 +52,20 @@ namespace Stock
                 }
             }
             return cell_下一个;
+        }
+
+        /// <summary>打开的编辑框第一次被点击时选中全部文字 (Mono 把光标留在点击处), 键入的值替换原值而不接在后面</summary>
+        public static void 全选_首次点击(TextBox tb)
+        {
+            tb.MouseUp -= tb_全选_MouseUp;
+            tb.MouseUp += tb_全选_MouseUp;
+        }
+
+        private static void tb_全选_MouseUp(object sender, MouseEventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            tb.MouseUp -= tb_全选_MouseUp;
+            tb.SelectAll();
         }
     }
 }
