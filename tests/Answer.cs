@@ -13,6 +13,17 @@ namespace Tests
         private readonly HashSet<Form> _seen = new HashSet<Form>();
         public readonly List<string> Messages = new List<string>();
 
+        /// <summary>A user's click into a grid cell whose editor is already open: the caret at the text's end, then the mouse-up.</summary>
+        public static TextBox ClickIntoOpenEditor(DataGridView dgv, string column)
+        {
+            dgv.CurrentCell = dgv.Rows[0].Cells[column];
+            dgv.BeginEdit(true);
+            TextBox tb = (TextBox)dgv.EditingControl;
+            tb.Select(tb.TextLength, 0);
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+            return tb;
+        }
+
         public Answer(Func<Form, bool> answer)
         {
             _timer.Tick += (s, e) =>

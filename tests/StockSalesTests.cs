@@ -250,11 +250,7 @@ namespace Tests
                 Fill(edit, new object[] { "S31H", 3m });
                 // A click into the price's opened editor selects its text (not the caret at the click), so what is typed replaces it.
                 DataGridView dgv = Field<DataGridView>(edit, "dgv_Main");
-                dgv.CurrentCell = dgv.Rows[0].Cells["售价"];
-                dgv.BeginEdit(true);
-                TextBox tb = (TextBox)dgv.EditingControl;
-                tb.Select(tb.TextLength, 0);
-                typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                TextBox tb = Answer.ClickIntoOpenEditor(dgv, "售价");
                 Assert.Equal("10", tb.SelectedText);
                 using (Answer a = new Answer(null))
                 {

@@ -215,11 +215,7 @@ namespace Tests
                 Fill(edit, new object[] { "ENTR", 1m });
                 // A click into the quantity's opened editor selects its text (not the caret at the click), so what is typed replaces it.
                 DataGridView dgv = Field<DataGridView>(edit, "dgv_Main");
-                dgv.CurrentCell = dgv.Rows[0].Cells["数量"];
-                dgv.BeginEdit(true);
-                TextBox tb = (TextBox)dgv.EditingControl;
-                tb.Select(tb.TextLength, 0);
-                typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tb, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
+                TextBox tb = Answer.ClickIntoOpenEditor(dgv, "数量");
                 Assert.Equal("1", tb.SelectedText);
                 TypeEnter(edit, "10");
                 TypeEnter(edit, "2.5");
