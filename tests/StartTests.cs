@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Frame;
@@ -32,7 +33,10 @@ namespace Tests
             }
             // Frame.dll's DogFunction (MainForm_Load) loads the dongle driver stand-in from beside Frame.dll, as in the program folder
             // CommandGenerator loads a button's module from global_Set.AppStartPath
-            File.Copy(Path.Combine(bin, "RightManage.dll"), Path.Combine(folder.Dir, "RightManage.dll"), true);
+            foreach (string f in new[] { "RightManage.dll", "ItemsSetting.dll" })
+            {
+                File.Copy(Path.Combine(bin, f), Path.Combine(folder.Dir, f), true);
+            }
             File.Copy(Path.Combine(bin, "libProject9.so"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libProject9.so"), true);
         }
 
@@ -121,6 +125,16 @@ namespace Tests
             press(button, 0x204);
             Assert.Equal(System.Drawing.Color.Transparent, button.BackColor);
             foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) if (f is MainSpace.Frm_ButtonsTool) f.Close();
+            // 商品资料 with no goods category shows its box and closes at once, leaving no tab; once a category is added it opens.
+            Func<bool> goods = () => Array.Exists(main.MdiChildren, f => f is ItemsSetting.Frm_Goods);
+            press(panel.Controls["基础资料|1010"], 0x201);
+            Pump(500);
+            Assert.False(goods());
+            Assert.DoesNotContain(((DevComponents.DotNetBar.TabStrip)Field(main, "tabStrip_Nav")).Tabs.Cast<DevComponents.DotNetBar.TabItem>(), t => t.Text == "商品资料");
+            Assert.True(_folder.Connect().ExecuteSQL("insert into GoodsType (上级ID, 分类编号, 名称) values (0, '01', '食品')"));
+            press(panel.Controls["基础资料|1010"], 0x201);
+            Pump(500);
+            Assert.True(goods());
             // 注册 opens the registration window again once it was closed.
             for (int i = 0; i < 2; i++)
             {

@@ -124,6 +124,8 @@ namespace Tests
                 // Count: 甲 7 (surplus 2), 乙 6 (loss 4), typed into the editor a count cell opens as it is entered
                 Call(form, "btn_录入盘点数_Click");
                 Assert.False(dgv.Columns["盘点数量"].ReadOnly);
+                // A click into the opened count editor selects the count it shows, so what is typed replaces it
+                Assert.NotEqual("", Answer.ClickIntoOpenEditor(dgv, "盘点数量").SelectedText);
                 foreach (DataGridViewRow row in dgv.Rows)
                 {
                     dgv.CurrentCell = row.Cells["盘点数量"];
@@ -249,8 +251,9 @@ namespace Tests
 
                 // The count column is in view and its cell opens its editor as it is entered
                 Assert.True(dgv.GetCellDisplayRectangle(dgv.Columns["盘点数量"].Index, 0, false).Right <= dgv.ClientSize.Width);
-                dgv.CurrentCell = row.Cells["盘点数量"];
-                dgv.EditingControl.Text = "2";
+                TextBox tb = Answer.ClickIntoOpenEditor(dgv, "盘点数量");
+                Assert.Equal("7", tb.SelectedText);
+                tb.Text = "2";
                 dgv.EndEdit();
                 msgs = Answering(() => Call(form, "btn_修正库存_Click"));
                 Assert.True(msgs.Any(m => m.Contains("库存修正完成")), string.Join("|", msgs));

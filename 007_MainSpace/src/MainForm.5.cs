@@ -129,8 +129,9 @@ namespace MainSpace
             co.isMdiWindow = ci.是否MDI窗口 == 1;
             co.isModalWindow = ci.是否模式窗口 == 1;
             cn.Execute(this, co);
-            // Only MDI windows get a tab; the tab strip tracks MDI children alone.
-            if (!co.isMdiWindow)
+            // Only MDI windows get a tab; the tab strip tracks MDI children alone, so a window that
+            // already closed itself while opening gets none.
+            if (!co.isMdiWindow || ((Form)cn).IsDisposed)
             {
                 return;
             }

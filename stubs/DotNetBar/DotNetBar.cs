@@ -621,17 +621,19 @@ namespace DevComponents.DotNetBar
             return form;
         }
 
-        /// <summary>Closes the balloon once its control is hidden or disposed, its form closes or its MDI child stops being the
-        /// active one; the returned action drops these handlers.</summary>
+        /// <summary>Closes the balloon once its control is hidden (itself or through a parent) or disposed, its form closes or
+        /// its MDI child stops being the active one; the returned action drops these handlers.</summary>
         private Action Watch(Control control)
         {
             Form form = control.FindForm(), child = MdiChild(control), mdi = child?.MdiParent;
             EventHandler gone = (s, e) => { if (control.IsDisposed || !control.Visible || mdi != null && mdi.ActiveMdiChild != child) CloseBalloon(); };
             FormClosedEventHandler closed = (s, e) => CloseBalloon();
-            control.VisibleChanged += gone; control.Disposed += gone;
+            List<Control> chain = new List<Control>();
+            for (Control c = control; c != null; c = c.Parent) { chain.Add(c); c.VisibleChanged += gone; }
+            control.Disposed += gone;
             if (mdi != null) mdi.MdiChildActivate += gone;
             if (form != null) form.FormClosed += closed;
-            return () => { control.VisibleChanged -= gone; control.Disposed -= gone; if (mdi != null) mdi.MdiChildActivate -= gone; if (form != null) form.FormClosed -= closed; };
+            return () => { chain.ForEach(c => c.VisibleChanged -= gone); control.Disposed -= gone; if (mdi != null) mdi.MdiChildActivate -= gone; if (form != null) form.FormClosed -= closed; };
         }
 
         public void ShowBalloon(Control control)
@@ -661,9 +663,13 @@ namespace DevComponents.DotNetBar
 
         public void CloseBalloon()
         {
-            closeTimer?.Dispose(); closeTimer = null;
-            unwatch?.Invoke(); unwatch = null;
-            if (BalloonControl != null) { BalloonControl.Close(); BalloonControl.Dispose(); BalloonControl = null; }
+            // Closing the balloon can raise focus and visibility events that call back in here: each part is taken before
+            // it is closed
+            Timer timer = closeTimer; Action watched = unwatch; Balloon b = BalloonControl;
+            closeTimer = null; unwatch = null; BalloonControl = null;
+            timer?.Dispose();
+            watched?.Invoke();
+            if (b != null) { b.Close(); b.Dispose(); }
         }
 
         protected override void Dispose(bool disposing) { if (disposing) CloseBalloon(); base.Dispose(disposing); }
