@@ -277,7 +277,7 @@ namespace Stock
             this.dgv_Main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_Main.Name = "dgv_Main";
             this.dgv_Main.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Main_CellEndEdit);
-            this.dgv_Main.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgv_Main_EditingControlShowing);
+            this.dgv_Main.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(ImportDataGridView.全选_首次点击);
             // 
             // 盘点明细ID
             // 

@@ -269,16 +269,6 @@ namespace Stock
         #endregion
 
         #region 录入 / 保存
-        private void dgv_Main_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
-        {
-            // The first click into the opened count editor selects its text (Mono leaves the caret where the click was), so typing replaces the value.
-            TextBox tb = e.Control as TextBox;
-            if (tb != null)
-            {
-                ImportDataGridView.全选_首次点击(tb);
-            }
-        }
-
         private void dgv_Main_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || dgv_Main.Columns[e.ColumnIndex].Name != "盘点数量")

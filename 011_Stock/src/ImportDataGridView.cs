@@ -5,7 +5,7 @@ namespace Stock
     /// <summary>
     /// 单据表格的回车(采购入库、销售出库、期初库存): 移到本行下一个可编辑的单元格, 本行没有了就到新行的商品格
     /// (表格的新行; 没有新行的表格到它的选择商品按钮), 如同第一版各编辑窗口的 ProcessCmdKey.
-    /// 又: 打开的编辑框第一次点击全选 (采购入库、期初库存、采购/销售订单).
+    /// 又: 打开的编辑框第一次点击全选 (采购入库、期初库存、采购/销售订单、简易/分批盘点).
     /// </summary>
     internal static class ImportDataGridView
     {
@@ -59,6 +59,16 @@ namespace Stock
         {
             tb.MouseUp -= tb_全选_MouseUp;
             tb.MouseUp += tb_全选_MouseUp;
+        }
+
+        /// <summary>表格打开文字编辑框时挂上 全选_首次点击 (盘点表格的 EditingControlShowing)</summary>
+        public static void 全选_首次点击(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            TextBox tb = e.Control as TextBox;
+            if (tb != null)
+            {
+                全选_首次点击(tb);
+            }
         }
 
         private static void tb_全选_MouseUp(object sender, MouseEventArgs e)
