@@ -558,7 +558,7 @@ namespace alipay
         {
             // Builds the client at start-up so the other buttons never find _apd_Client null; any
             // handler that runs before this would fail.
-            this.btn_实例化对象.PerformClick();
+            btn_实例化对象_Click(this.btn_实例化对象, EventArgs.Empty);
         }
 
         private void btn_实例化对象_Click(object sender, EventArgs e)
