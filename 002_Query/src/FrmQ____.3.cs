@@ -194,9 +194,9 @@ namespace Query
             string[] condStrings = new string[5];
             condStrings[0] = "(";
             // "MM" gives two digits, e.g. March becomes "03".
-            condStrings[1] = " (年 >= " + dstart.ToString("yyyy") + "  and 月>=" + dstart.ToString("MM") + " )  ";
+            condStrings[1] = " ((年 > " + dstart.ToString("yyyy") + ") or (年 = " + dstart.ToString("yyyy") + "  and 月>=" + dstart.ToString("MM") + " ))  ";
             condStrings[2] = " and ";
-            condStrings[3] = "(年 <= " + dend.ToString("yyyy") + "  and 月<=" + dend.ToString("MM") + " )";
+            condStrings[3] = "((年 < " + dend.ToString("yyyy") + ") or (年 = " + dend.ToString("yyyy") + "  and 月<=" + dend.ToString("MM") + " ))";
             condStrings[4] = ")";
             // The range condition is always queried in monthly mode, whatever report type is
             // current.
