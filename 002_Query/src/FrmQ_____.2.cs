@@ -73,6 +73,10 @@ namespace Query
                     str += " and t.类型=2 ";
                     lb_Caption.Text = "采购退货单查询";
                     break;
+                case 3:
+                    str += " and t.类型=3 ";
+                    lb_Caption.Text = "代销单查询";
+                    break;
                 case 4:
                     str += " and t.类型=4 ";
                     lb_Caption.Text = "代销退货单查询";
@@ -222,6 +226,11 @@ namespace Query
                 if (menuName == Frame.EncodingHelp.采购退货单)
                 {
                     this._flowType = 2;
+                    return;
+                }
+                if (menuName == Frame.EncodingHelp.代销单)
+                {
+                    this._flowType = 3;
                     return;
                 }
                 if (menuName == Frame.EncodingHelp.代销退货单)
