@@ -30,9 +30,9 @@ namespace Query
             cb_票状态.SelectedIndex = 0;//票状态初始化
             cb_票明细状态.SelectedIndex = 0;//票明细状态初始化
 
-            // The setting is a string, and any value other than "0" drops the secondary-unit
+            // The setting is a string, and the value "0" drops the secondary-unit
             // columns from both detail grids.
-            if (Frame.global_Set.Is_启用副单位 != "0")
+            if (Frame.global_Set.Is_启用副单位 == "0")
             {
                 dgv_明细.Columns.Remove("副单位");
                 dgv_明细.Columns.Remove("副单位数量");
