@@ -11,7 +11,7 @@ namespace Query
     {
         private void btn_打印_Click(object sender, EventArgs e)
         {
-            if (dgv_票.CurrentRow.Index >= 0)
+            if (dgv_票.CurrentRow != null && dgv_票.CurrentRow.Index >= 0)
             {
                 if (dgv_票.CurrentRow == null)
                 {
@@ -39,7 +39,7 @@ namespace Query
 
         private void btn_评价_Click(object sender, EventArgs e)
         {
-            if (dgv_票.CurrentRow.Index >= 0)
+            if (dgv_票.CurrentRow != null && dgv_票.CurrentRow.Index >= 0)
             {
                 if (dgv_票.CurrentRow == null)
                 {
