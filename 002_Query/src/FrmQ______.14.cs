@@ -263,10 +263,10 @@ namespace Query
 
         private void btn_打印_Click(object sender, EventArgs e)
         {
-            // Only OK goes on to print; Cancel does nothing.
+            // Only OK goes on to preview, where printing is offered; Cancel does nothing.
             if (MessageBox.Show("是否预览报表[先预览再打印]！", "", MessageBoxButtons.OKCancel) == DialogResult.OK)
             {
-                gReport.Print(false);
+                gReport.PrintPreview(true);
                 
             }
         }
