@@ -87,7 +87,7 @@ namespace Query
                 while (jishu < ds1.Tables[0].Rows.Count)
                 {
                     orow = ds1.Tables[0].Rows[jishu];
-                    筛选条件 = "dgv_顾客排行_往来单位编号=" + orow["dgv_顾客排行_往来单位编号"].ToString();
+                    筛选条件 = "dgv_顾客排行_往来单位编号='" + orow["dgv_顾客排行_往来单位编号"].ToString().Replace("'", "''") + "'";
                     qianqiJinE = 0;
                     if (ds2 != null)
                     {
