@@ -119,7 +119,7 @@ namespace Query
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DisposeForm(object e, bool i) {
-            ((FrmBaseFrame)e).Dispose(i);
+            ((FrmQ_销售排行榜)e).Dispose(i);
         }
 
         /// <summary>
