@@ -51,7 +51,7 @@ namespace Query
             }
 
 
-            string str_收款或付款 = dgv_收款明细.SelectedRows[0].Cells["详细类型"].Value.ToString();
+            string str_收款或付款 = dgv_收款明细.CurrentRow.Cells["详细类型"].Value.ToString();
 
             // Only types other than 收款 and 返款 have a detail window.
             if (str_收款或付款.Trim() == "收款" || str_收款或付款.Trim() == "返款")
