@@ -189,12 +189,13 @@ namespace Query
                     for (short ac = 0; ac < iCol; ac++)
                     {
                         string sValue = Table.Tables[0].Rows[ab][ac].ToString();
+                        int iColUnit = Table.Tables[0].Columns[ac].ColumnName == "数量" ? 1 : iUnit;
                         // Values in yuan are rounded to whole numbers. With ten-thousand yuan the
                         // next line overwrites the same cell with two decimals, e.g. 123456 /
                         // 10000 = 12.3456, shown as 12.35.
-                        gReport.ControlByName("Chart").AsChart.set_Value(ac, ab, Math.Round(Convert.ToDouble(sValue == "" ? "0" : sValue) / iUnit, 0));
-                        if (_Show_万元)
-                            gReport.ControlByName("Chart").AsChart.set_Value(ac, ab, Math.Round(Convert.ToDouble(sValue == "" ? "0" : sValue) / iUnit, 2));
+                        gReport.ControlByName("Chart").AsChart.set_Value(ac, ab, Math.Round(Convert.ToDouble(sValue == "" ? "0" : sValue) / iColUnit, 0));
+                        if (iColUnit > 1)
+                            gReport.ControlByName("Chart").AsChart.set_Value(ac, ab, Math.Round(Convert.ToDouble(sValue == "" ? "0" : sValue) / iColUnit, 2));
                     }
                 }
             }
