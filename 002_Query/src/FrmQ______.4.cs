@@ -42,6 +42,7 @@ namespace Query
                 tabItem_销售票.Visible = true;
                 tabItem_销售明细.Visible = true;
 
+                dgv_销售提成.Columns["按总金额"].Visible = true;
                 dgv_销售提成.Columns["按商品普通限价计算毛利"].Visible = false;
                 dgv_销售提成.Columns["按看后毛利"].Visible = false;
                 dgv_销售提成.Columns["按优惠后毛利"].Visible = false;
@@ -76,6 +77,7 @@ namespace Query
                 tabItem_销售票.Visible = false;
                 tabItem_单品.Visible = false;
 
+                dgv_销售提成.Columns["按总收款"].Visible = true;
                 dgv_销售提成.Columns["按优惠后毛利"].Visible = false;
                 dgv_销售提成.Columns["按友利润"].Visible = false;
             }
