@@ -144,9 +144,11 @@ namespace Query
         }
         private void skinLinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            DgvWangDianSell.Sort(DgvWangDianSell.Columns[DgvWangDianSell.Columns.GetColumnCount(DataGridViewElementStates.Selected) - 1], ListSortDirection.Ascending);
+            if (DgvWangDianSell.CurrentCell == null) return;
+            DataGridViewColumn dgvc_sort = DgvWangDianSell.CurrentCell.OwningColumn;
+            DgvWangDianSell.Sort(dgvc_sort, ListSortDirection.Ascending);
             DgvWangDianSell.Rows[0].Selected = true;
-            DgvWangDianSell.Sort(DgvWangDianSell.Columns[DgvWangDianSell.Columns.GetColumnCount(DataGridViewElementStates.Selected) - 1], ListSortDirection.Descending);
+            DgvWangDianSell.Sort(dgvc_sort, ListSortDirection.Descending);
             DgvWangDianSell.Rows[0].Selected = true;
         }
         private void btn统计_Click(object sender, EventArgs e)
@@ -187,8 +189,8 @@ namespace Query
             s实发数 = Frame.CommFun.GetSumFrom_Dgv(DgvWangDianSell, DIC.来往账.订单实发, Dgv配置管理.f_个数).ToString();
             decimal.TryParse(s毛数, out d毛数);
             decimal.TryParse(s实发数, out d实发数);
-            d个数 = DgvWangDianSell.getCellValueForInt(DgvWangDianSell.SelectedRows[0].Index, DIC.来往账.个数);
-            d金额 = DgvWangDianSell.getCellValueForDecimal(DgvWangDianSell.SelectedRows[0].Index, DIC.来往账.金额);
+            d个数 = DgvWangDianSell.getCellValueForInt(DgvWangDianSell.CurrentCell.RowIndex, DIC.来往账.个数);
+            d金额 = DgvWangDianSell.getCellValueForDecimal(DgvWangDianSell.CurrentCell.RowIndex, DIC.来往账.金额);
             bottom_Status.Text = ("个数共" + d个数 + "/货款共" + d金额.ToString("0")) + " --" + CommFun.GetSumFrom_Dgv(DgvWangDianSell, DIC.来往账.订单实发, Dgv配置管理.f_个数) + " ".PadRight(50);
 
         }
@@ -270,13 +272,18 @@ namespace Query
             whereinfo.Add("ID", "in(" + sthw_id.Trim(',') + ")");
 
             //5,获取原来的Ext字段
-            string str_ext = CommDAL.GetString("Select ext from " + DIC.表_账_网店销售单 + whereinfo.ToString());
-            //6,更改状态
-            Parameters.BasMultiUserBindingBiz BMUBB = new Parameters.BasMultiUserBindingBiz();
-            BMUBB.OperTable = DIC.表_账_网店销售单;
-            BMUBB.WhereInfo = whereinfo;
-            BMUBB.TableInfo.Add("Ext", str_ext + str_StatusChange, DataTypes.String);
-            BMUBB.Update(database.AppDbConnString, database.Db2ConnString);
+            foreach (DataGridViewRow dgr_x in DgvWangDianSell.SelectedRows)
+            {
+                Db_DataObject.WhereInfo rowWhere = new Db_DataObject.WhereInfo();
+                rowWhere.Add("ID", "in(" + dgr_x.Cells["ID"].Value + ")");
+                string str_ext = CommDAL.GetString("Select ext from " + DIC.表_账_网店销售单 + rowWhere.ToString());
+                //6,更改状态
+                Parameters.BasMultiUserBindingBiz BMUBB = new Parameters.BasMultiUserBindingBiz();
+                BMUBB.OperTable = DIC.表_账_网店销售单;
+                BMUBB.WhereInfo = rowWhere;
+                BMUBB.TableInfo.Add("Ext", str_ext + str_StatusChange, DataTypes.String);
+                BMUBB.Update(database.AppDbConnString, database.Db2ConnString);
+            }
 
         }
 
@@ -340,7 +347,10 @@ namespace Query
             DataSet ds = biz_Soldalix_Wanglaizhang.GetListByWhereInfo(whereinfo);
             DgvTotalLaizhangPiao.DataSource = ds;
             DgvTotalLaizhangMingXi.DataSource = ds;
-            DgvTotalLaizhangAccount.DataSource = biz_Soldalix_MingxiAccount.Get_来往账账户DataSet(DgvTotalLaizhangMingXi.SelectedRows[0].Cells[DIC.列_来往账明细ID].Value.ToString());
+            if (DgvTotalLaizhangMingXi.SelectedRows.Count > 0)
+            {
+                DgvTotalLaizhangAccount.DataSource = biz_Soldalix_MingxiAccount.Get_来往账账户DataSet(DgvTotalLaizhangMingXi.SelectedRows[0].Cells[DIC.列_来往账明细ID].Value.ToString());
+            }
 
             DgvTotalLaizhangPiao.AutoFilter();
             StatsTotalLaizhang.statsPanel(DgvTotalLaizhangPiao, DgvTotalLaizhangMingXi);
