@@ -174,6 +174,7 @@ namespace Query
             ds = new db_Goods().get_HengDataSet(sql);
             // The grid is cleared first, so an empty result shows no rows.
             dgv_Main.DataSource = null;
+            _dt = null;
             if (ds == null) return;
             if (ds.Tables[0].Rows.Count <= 0) return;
             dgv_Main.DataSource = ds.Tables[0];
