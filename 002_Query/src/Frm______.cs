@@ -159,7 +159,7 @@ namespace Query
 			string piaoId = this.dgv_票.SelectedRows[0].Cells["票ID"].Value.ToString();
 			FrmD_PiaoDetail frmD_PiaoDetail = new FrmD_PiaoDetail();
 			frmD_PiaoDetail._票类型 = FrmD_PiaoDetail.PiaoType.采购票;
-			frmD_PiaoDetail._票ID = int.Parse("票ID=".AddSpcSgn(piaoId, "'")).ToString();
+			frmD_PiaoDetail._票ID = int.Parse(piaoId).ToString();
 			frmD_PiaoDetail.Show();
 		}
 
@@ -174,7 +174,7 @@ namespace Query
 				this.dgvToolButton_明细.isToExcelAndPrint = false;
 				// Re-query only when this pane last loaded a different supplier; otherwise just
 				// rebuild the totals, because txt_合计票 is shared with the detail pane.
-				if (this._str_供应商ID_票 != this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString())
+				if (this.dgv_供应商排行.CurrentRow != null && this._str_供应商ID_票 != this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString())
 				{
 					this.Refresh_DGV票();
 					this._str_供应商ID_票 = this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString();
@@ -206,7 +206,7 @@ namespace Query
 				this.dgvToolButton_票.isToExcelAndPrint = false;
 				this.dgv_明细.set(true);
 				this.dgvToolButton_明细.isToExcelAndPrint = true;
-				if (this._str_供应商ID_明细 != this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString())
+				if (this.dgv_供应商排行.CurrentRow != null && this._str_供应商ID_明细 != this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString())
 				{
 					this.Refresh_DGV明细();
 					this._str_供应商ID_明细 = this.dgv_供应商排行.CurrentRow.Cells["供应商ID"].Value.ToString();
