@@ -65,7 +65,7 @@ namespace Query
 
             this._IsHave_进价利润查看权 = Parameters.biz_Right.HasRight(Parameters.biz_Right.os_NowOperatorRights, "CJBB002", "进价利润查看权");
             //
-            if (global_Set.Is_启用副单位.Equals("1"))
+            if (!global_Set.Is_启用副单位.Equals("1"))
             {
                 this.dgv_Main.Columns.Remove("副单位");
                 this.dgv_Main.Columns.Remove("采购副数量");
@@ -205,7 +205,10 @@ namespace Query
                 // "0.00" and "f2" both give two decimals, e.g. 12.5 becomes "12.50".
                 this.txt_合计.Text = "采购数量合计: " + dec采购数量.ToString("0.00");
                 this.txt_合计.Text += "    采购副数量合计: " + dec采购副数量.ToString("f2");
-                this.txt_合计.Text += "  成本金额合计: " + 采购金额.ToString("f2");
+                if (this._IsHave_进价利润查看权)
+                {
+                    this.txt_合计.Text += "  成本金额合计: " + 采购金额.ToString("f2");
+                }
                 this.txt_合计.Text += "    销售数量合计: " + 销售数量.ToString("f2");
                 this.txt_合计.Text += "    销售副数量合计: " + 销售副数量.ToString("f2");
                 this.txt_合计.Text += "    销售金额合计: " + 销售金额.ToString("f2");
