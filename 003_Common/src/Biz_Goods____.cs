@@ -157,11 +157,11 @@ namespace Common
             {
                 if (bool_日期文字选中)
                 {
-                    // Each yyyy, MM and dd token becomes one LIKE single-character wildcard.
+                    // Each digit of the yyyy, MM and dd tokens becomes one LIKE single-character wildcard.
                     string str_替换 = dictonary["日期"];
-                    str_替换 = str_替换.Replace(@"yyyy", "_");
-                    str_替换 = str_替换.Replace(@"MM", "_");
-                    str_替换 = str_替换.Replace(@"dd", "_");
+                    str_替换 = str_替换.Replace(@"yyyy", "____");
+                    str_替换 = str_替换.Replace(@"MM", "__");
+                    str_替换 = str_替换.Replace(@"dd", "__");
                     str_返回值 += str_替换;
                 }
             }
