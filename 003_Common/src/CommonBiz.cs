@@ -86,9 +86,9 @@ namespace Common
             // makes this a prefix match on 品名.
             string str_查询品名 = str_商品品名 == null ? null : str_商品品名.Replace("'", "''");
             DataSet = new db_Goods().Query("品名 like '" + str_查询品名 + "%'", "");
-            // One row or fewer means no other goods shares the name, so only the add-new entry is
+            // No rows means no goods shares the name, so only the add-new entry is
             // returned.
-            if (DataSet == null || DataSet.Tables[0].Rows.Count <= 1)
+            if (DataSet == null || DataSet.Tables[0].Rows.Count == 0)
             {
                 arrOGoods = new o_Goods[1];
                 arrOGoods[0] = new o_Goods();
@@ -100,9 +100,9 @@ namespace Common
             DataTable DataTable = null;
             DataTable = DataSet.Tables[0];
 
-            // Sized to the row count so that, once the current goods is skipped, the last slot is
-            // left for the add-new entry.
-            arrOGoods = new o_Goods[DataTable.Rows.Count];
+            // Sized one past the row count so the add-new entry always has a slot; unused slots are
+            // trimmed after the current goods is skipped.
+            arrOGoods = new o_Goods[DataTable.Rows.Count + 1];
             int int_同名的商品数 = 0;
             int int_序号 = 0;
             for (int i = 0; i < DataTable.Rows.Count; i++)
@@ -131,9 +131,10 @@ namespace Common
 
             // The last slot always holds the 商品ID 0 entry that offers adding a new goods with this
             // name.
-            arrOGoods[DataTable.Rows.Count - 1] = new o_Goods();
-            arrOGoods[DataTable.Rows.Count - 1].商品ID = 0;
-            arrOGoods[DataTable.Rows.Count - 1].品名 = "★!新增同名商品!★";
+            Array.Resize(ref arrOGoods, int_同名的商品数 + 1);
+            arrOGoods[int_同名的商品数] = new o_Goods();
+            arrOGoods[int_同名的商品数].商品ID = 0;
+            arrOGoods[int_同名的商品数].品名 = "★!新增同名商品!★";
 
             return arrOGoods;
         }
