@@ -210,6 +210,10 @@ namespace Common
 
             foreach (DataGridViewRow queryT in dgv.Rows)
             {
+                if (queryT.IsNewRow)
+                {
+                    continue;
+                }
                 if (Frame.DataType.strToInt(queryT.Cells["商品ID"].Value.ToString()) != int_商品ID)
                 {
                     continue;
