@@ -196,15 +196,19 @@ namespace Common
                 return false;
             }
 
-            Save_本机使用的业务员();
+            if (_strOperatorType != "新增")
+                Save_本机使用的业务员();
 
             if (_strOperatorType == "新增")
             {
-                if (!biz_Employee.Add(oNew_Employee))
+                int int_新员工ID = 0;
+                if (!biz_Employee.Add(oNew_Employee, ref int_新员工ID))
                 {
                     MessageBox.Show("保存失败");
                     return false;
                 }
+                oNew_Employee.员工ID = int_新员工ID;
+                Save_本机使用的业务员();
                 return true;
             }
 
