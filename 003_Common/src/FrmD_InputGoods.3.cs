@@ -123,8 +123,7 @@ namespace Common
             // accepted.
             if (Frame.global_Set.is_售价方案 == "条码补0" && txt_商品折扣.Text.Length != 0)
             {
-                d = Convert.ToDecimal(txt_商品折扣.Text);
-                if (d < 0 || d > 1)
+                if (!decimal.TryParse(txt_商品折扣.Text, out d) || d < 0 || d > 1)
                 {
                     MessageBox.Show("商品折扣输入错误!");
                     return false;
