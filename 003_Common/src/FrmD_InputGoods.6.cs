@@ -109,8 +109,14 @@ namespace Common
                 _oGoods_上级.YeHao = this._oGoods.YeHao;
                 _oGoods_上级.TypeID = this._oGoods.TypeID;
                 _oGoods_上级.ShiFuXuLing = this._oGoods.ShiFuXuLing;
-                // double.Parse throws if the price box does not hold a number.
-                _oGoods_上级.DanJia = double.Parse(this.txt_售价_上级商品.Text);
+                // The save stops with a message if the price box does not hold a number.
+                double d_售价_上级;
+                if (!double.TryParse(this.txt_售价_上级商品.Text, out d_售价_上级))
+                {
+                    MessageBox.Show("上级商品售价格式不正确！");
+                    return false;
+                }
+                _oGoods_上级.DanJia = d_售价_上级;
                 _oGoods_上级.DanWei = this.cb_单位_上级商品.Text;
 
                 v_上级商品ID = 0;
@@ -183,7 +189,13 @@ namespace Common
                 _oGoods_下级.YeHao = this._oGoods.YeHao;
                 _oGoods_下级.TypeID = this._oGoods.TypeID;
                 _oGoods_下级.ShiFuXuLing = this._oGoods.ShiFuXuLing;
-                _oGoods_下级.DanJia = double.Parse(this.txt_售价_下级商品.Text);
+                double d_售价_下级;
+                if (!double.TryParse(this.txt_售价_下级商品.Text, out d_售价_下级))
+                {
+                    MessageBox.Show("下级商品售价格式不正确！");
+                    return false;
+                }
+                _oGoods_下级.DanJia = d_售价_下级;
                 _oGoods_下级.DanWei = this.cb_单位_下级商品.Text;
 
                 v_下级商品ID = 0;
