@@ -78,9 +78,8 @@ namespace Common
                 return;
             }
 
-            // These checks run only when int_ParentId's digits do not begin with parentId's
-            // digits. For example, int_ParentId 123 with parentId 12 skips them.
-            if (!int_ParentId.ToString().StartsWith(parentId + ""))
+            // These checks run only when parentId differs from int_ParentId.
+            if (int_ParentId != parentId)
             {
                 if (radioToBom.Checked)
                 {
@@ -159,10 +158,11 @@ namespace Common
             if (result == DialogResult.Cancel)
                 return;
 
-            // Every listed row is passed to Delete, with one message per row. PID is the key when
+            // Only the current row is passed to Delete, with one message. PID is the key when
             // no row is positioned, ID otherwise.
             foreach (DataRowView drv in this.bindingSourceGoodsBiliList.List)
             {
+                if (!object.ReferenceEquals(drv, this.bindingSourceGoodsBiliList.Current)) continue;
 
                 if (biz_GoodsBili.Delete(bindingSourceGoodsBiliList.Position == -1 ? drv["PID"] + "" : drv["ID"] + "", string.Format("上级ID={0} AND 下级ID={1}", this.int_ParentId, this.int_id)))
                     MessageBox.Show("删除成功");
@@ -206,30 +206,26 @@ namespace Common
                 {
                     if (o1 == null || o2 == null) return 0;
 
-                    if (o1.商品名称.StartsWith(s) || (!o2.商品名称.StartsWith(s)))
-                        return 1;
-                    if ((!o1.商品名称.StartsWith(s)) || o2.商品名称.StartsWith(s))
-                        return -1;
+                    bool b1 = o1.商品名称.StartsWith(s), b2 = o2.商品名称.StartsWith(s);
+                    if (b1 != b2)
+                        return b1 ? -1 : 1;
 
-                    if (o1.备用1.StartsWith(s) || (!o2.备用1.StartsWith(s)))
-                        return 1;
-                    if ((!o1.备用1.StartsWith(s)) || o2.备用1.StartsWith(s))
-                        return -1;
+                    b1 = o1.备用1.StartsWith(s); b2 = o2.备用1.StartsWith(s);
+                    if (b1 != b2)
+                        return b1 ? -1 : 1;
 
                     // Pinyin fields are compared only when both sides have one.
                     if (o1.Pinyin2 != null && o2.Pinyin2 != null)
                     {
-                        if (o1.Pinyin2.StartsWith(s) || (!o2.Pinyin2.StartsWith(s)))
-                            return 1;
-                        if ((!o1.Pinyin2.StartsWith(s)) || o2.Pinyin2.StartsWith(s))
-                            return -1;
+                        b1 = o1.Pinyin2.StartsWith(s); b2 = o2.Pinyin2.StartsWith(s);
+                        if (b1 != b2)
+                            return b1 ? -1 : 1;
                     }
                     if (o1.Pinyin != null && o2.Pinyin != null)
                     {
-                        if (o1.Pinyin.StartsWith(s) || (!o2.Pinyin.StartsWith(s)))
-                            return 1;
-                        if ((!o1.Pinyin.StartsWith(s)) || o2.Pinyin.StartsWith(s))
-                            return -1;
+                        b1 = o1.Pinyin.StartsWith(s); b2 = o2.Pinyin.StartsWith(s);
+                        if (b1 != b2)
+                            return b1 ? -1 : 1;
                     }
                     return 0;
 
