@@ -641,12 +641,12 @@ namespace Common
             for ( ; curStart <= curEnd; curStart++)
             {
                 string str_起始于结尾 = str_唯一头部数据;
-                // Shorter numbers are left-padded with "@" up to the width of the end value, not
-                // with zeros. For 98..102 this gives "AB0@98", "AB0@99", "AB0100", "AB0101",
+                // Shorter numbers are left-padded with zeros up to the width of the end value.
+                // For 98..102 this gives "AB0098", "AB0099", "AB0100", "AB0101",
                 // "AB0102".
                 for (int n = 0; n < curEnd.ToString().Length - curStart.ToString().Length; n++)
                 {
-                    str_起始于结尾 = str_起始于结尾 + "@";
+                    str_起始于结尾 = str_起始于结尾 + "0";
                 }
                 str_起始于结尾 = str_起始于结尾 + curStart;
                 // Values already in the list are skipped without a message, so a partly
