@@ -274,10 +274,10 @@ namespace Common
             //
             // 显示 采购折扣 未设置时按 1 处理
             decimal dec采购折扣 = this._oSupplier.采购折扣;
-            // A stored 85 shows as "0.85". Zero is replaced by 1 before the division.
+            // A stored 85 shows as "0.85". Zero is replaced by 100 before the division.
             if (dec采购折扣 == 0)
             {
-                dec采购折扣 = 1;
+                dec采购折扣 = 100;
             }
             this.txt_采购折扣.Text = (dec采购折扣 / 100).ToString("0.00");
         }
