@@ -151,7 +151,7 @@ namespace Common
             if (txt_拆分比例.Text.Trim() !="")
             {
             decimal 拆分后数量=0,
-                拆分比例=Convert.ToDecimal(txt_拆分比例.Text) ,
+                拆分比例=vvLib.toDecimal(txt_拆分比例.Text.Trim()) ,
                 合并数量=vvLib.toDecimal(txt_合并数量.Text.Trim());
             // A zero ratio leaves the result empty instead of dividing by zero.
             if(拆分比例==0)
@@ -206,7 +206,7 @@ namespace Common
             {
                 foreach (o_GoodsBili item in os_拆分比例.objs)
                 {
-                    if (item.拆分后商品.ToString() == item.GoodsID.ToString())
+                    if (item.拆分后商品.ToString() == oGoods.GoodsID.ToString())
                     {
                         return "该商品的拆分比例已存在!";
                     }
