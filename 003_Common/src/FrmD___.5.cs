@@ -144,17 +144,20 @@ namespace Common
                 return "";
             }
             objs = bilis.objs;
-            // Fails as soon as any ratio record of the parent points to a different product than
-            // the current one.
+            // Passes when any ratio record of the parent points to the current product.
             for (index = 0; index < objs.Length; index++)
             {
                 bili = objs[index];
-                if (bili.int_转换物品ID != _oGoods_当前商品.int_id)
+                if (bili.int_转换物品ID == _oGoods_当前商品.int_id)
                 {
-                    cb_选择上级商品.Focus();
-                    r = "未发现转换条件（如换算比例等），请在“物品信息-进销存商品-商品换算比例”菜单设置。";
-                    return r;
+                    return "";
                 }
+            }
+            if (objs.Length > 0)
+            {
+                cb_选择上级商品.Focus();
+                r = "未发现转换条件（如换算比例等），请在“物品信息-进销存商品-商品换算比例”菜单设置。";
+                return r;
             }
 
             return "";
