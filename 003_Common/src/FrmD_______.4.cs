@@ -214,7 +214,7 @@ namespace Common
 			dr.Cells[My_Const_DataGridView.col_批标].Value = oGoods.int_批标;
 			dr.Cells[My_Const_DataGridView.col_方数].Value = oGoods.deci_方数;
 			// A zero 换算率 stores 1 here, because decimal division by zero throws.
-			dr.Cells[My_Const_DataGridView.col_件数].Value = oGoods.deci_换算率 == 0 ? 1m : deci_卖价 / oGoods.deci_换算率;
+			dr.Cells[My_Const_DataGridView.col_件数].Value = oGoods.deci_换算率 == 0 ? 1m : deci_数量 / oGoods.deci_换算率;
 			dr.Cells[My_Const_DataGridView.col_卖价].Value = deci_卖价;
 			dr.Cells[My_Const_DataGridView.col_数量].Value = deci_数量;
 			dr.Cells[My_Const_DataGridView.col_金额].Value = deci_卖价 * deci_数量;
