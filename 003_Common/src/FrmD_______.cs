@@ -52,15 +52,17 @@ namespace Common
                 MessageBox.Show("存储注册表失败");
                 return;
             }
+            bool old_启用条码包含功能 = Frame.global_Set.is_启用条码包含功能;
+            Frame.global_Set.is_启用条码包含功能 = chk_启用条码包含功能.Checked;
             if (!Frame.global_Set.SaveAll_ServerSetting())
             {
+                Frame.global_Set.is_启用条码包含功能 = old_启用条码包含功能;
                 MessageBox.Show("保存系统配置文件失败");
                 return;
             }
             this._queryStyle = queryStyle;
             _str_查询模式 = cb_查询方式.Text;
 
-            Frame.global_Set.is_启用条码包含功能 = chk_启用条码包含功能.Checked;
             DialogResult = DialogResult.OK;
             this.Close();
         }
