@@ -155,8 +155,11 @@ namespace Common
 					myImage.Tag = current;
 					myImage.ClickEvent += new MyImage.ClickEventHander(this.tmpPicture_ClickEvent);
 					this.panel_图片容器.Controls.Add(myImage);
-					myImage.Width = myImage.image.Width + 3;
-					myImage.Height = myImage.image.Height + 3;
+					if (myImage.image != null)
+					{
+						myImage.Width = myImage.image.Width + 3;
+						myImage.Height = myImage.image.Height + 3;
+					}
 				}
 			}
 			// Clear above removes the previous 1x1 button, so it is recreated on every refresh.
