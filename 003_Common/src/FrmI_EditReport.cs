@@ -120,24 +120,27 @@ namespace Common
             SaveFileDialog sfd = new SaveFileDialog();
 
             sfd.Filter = "Report file(*.grf)|*.grf";
-            sfd.OverwritePrompt = false;
+            sfd.OverwritePrompt = true;
             sfd.Title = "Rename Report File";
 
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                // The new path is stored before the delete and the save. If either of them throws,
+                // The new path is stored before the save and the delete. If either of them throws,
                 // later saves still go to the new path.
                 currentReportFullPath = sfd.FileName;
-                // The save dialog does not ask before overwriting. Any existing file at the chosen
-                // path is deleted here and replaced without confirmation.
+                // Post comes before SaveToFile so that edits still held in the designer reach the
+                // report object before it is written. SaveReport uses the same order.
+                axGRDesigner.Post();
+                string tempReportPath = currentReportFullPath + ".tmp";
+                if (!_currentReport.SaveToFile(tempReportPath))
+                    return;
+                // The save dialog asks before overwriting. Any existing file at the chosen path is
+                // replaced only after the new content has been written.
                 if (File.Exists(currentReportFullPath))
                 {
                     File.Delete(currentReportFullPath);
                 }
-                // Post comes before SaveToFile so that edits still held in the designer reach the
-                // report object before it is written. SaveReport uses the same order.
-                axGRDesigner.Post();
-                _currentReport.SaveToFile(currentReportFullPath);
+                File.Move(tempReportPath, currentReportFullPath);
                 //If you have loaded, please open it again
                 ReOpenReport();
             }
