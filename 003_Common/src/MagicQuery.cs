@@ -260,10 +260,12 @@ namespace Common
                         case "yyyy年MM月dd日":
                         case "yyyyMMdd":
                         case "yyyy/MM/dd":
-                            if (!System.Text.RegularExpressions.Regex.IsMatch(value, @"^20[0-1][0-9][0-1][0-9][0-3][0-9]$"))
+                            if (!System.Text.RegularExpressions.Regex.IsMatch(value, @"^20[0-9][0-9][0-1][0-9][0-3][0-9]$"))
                             {
                                 flag = false;
                             }
+                            // DateTime.Parse below does not read 20200315; it reads 2020-03-15.
+                            value = value.Insert(6, "-").Insert(4, "-");
                             break;
                         default:
                             if (!System.Text.RegularExpressions.Regex.IsMatch(value, @"^((19|20)[0-9][0-9])[-/]{0,1}([0-1][0-9])[-/]{0,1}([0-3][0-9])$"))
