@@ -296,7 +296,7 @@ namespace Common
             this.panel_Main.ColumnStyles.RemoveAt(index);
             this.panel_Main.ColumnCount = this.panel_Main.ColumnCount - 1;
             //保留项占用剩余的宽度
-            this.panel_Main.ColumnStyles[this.panel_Main.ColumnCount - 1].Width = 1f - GetSumWidth();
+            this.panel_Main.ColumnStyles[this.panel_Main.ColumnCount - 1].Width = Math.Max(0f, 1f - GetSumWidth());
             //重新排列后面的项
             i = index;
             // Re-place each later item in its new column, which is now one lower than before.
@@ -305,8 +305,11 @@ namespace Common
                 this.panel_Main.Controls.Add(_lst_Items[i], i, 0);
                 i++;
             }
+            this.panel_Main.Controls.Add(lb_Remain, this.panel_Main.ColumnCount - 1, 0);
+            this.lb_Remain.Refresh();
             // Selection moves to the item on the left. If the first item was removed, it moves to
-            // the remainder when that is enabled; otherwise no event is raised.
+            // the remainder when that is enabled; otherwise to the new first item, or to nothing
+            // when no item is left, in which case no event is raised.
             if (index - 1 >= 0)
             {
                 //当前项框前一个控件不为空，将其置为当前项
@@ -326,6 +329,19 @@ namespace Common
                 lb_Remain.Refresh();
                 _lb_Cur = lb_Remain;
                 SelectedItemChangedImp(_lb_Cur);
+            }
+            else if (_lst_Items.Count > 0)
+            {
+                _lst_Items[0].BorderStyle = BorderStyle.FixedSingle;
+                _lst_Items[0].ForeColor = Color.Red;
+                _lst_Items[0].Font = new Font("微软雅黑", 9, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
+                _lst_Items[0].Refresh();
+                _lb_Cur = _lst_Items[0];
+                SelectedItemChangedImp(_lb_Cur);
+            }
+            else
+            {
+                _lb_Cur = null;
             }
             //调用按钮改变方法
             SetBtnsEnable();
