@@ -171,8 +171,9 @@ namespace Common
             }
 
             // The warehouse is not checked here, because InitRule replaces it with LimitLibID in
-            // this mode.
-            if (Frame.global_Set.LimitLibID != 0 && Frame.global_Set.is_连锁模式)
+            // this mode, except for 商品出库, which keeps the warehouse argument.
+            if (Frame.global_Set.LimitLibID != 0 && Frame.global_Set.is_连锁模式
+                && _thisType != enum_选择商品类型.商品出库)
             {
                 return "";
             }
