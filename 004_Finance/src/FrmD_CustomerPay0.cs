@@ -221,9 +221,9 @@ namespace Finance
 
             foreach (DataGridViewRow ro in this.dgv_票.Rows)
             {
-                decimal 欠 = Convert.ToDecimal(ro.Cells["欠款额"].Value.ToString());
-                decimal aFu = Convert.ToDecimal(ro.Cells["收付款"].Value.ToString());//本次付款
-                decimal youhui = Convert.ToDecimal(ro.Cells["优惠额"].Value.ToString());//优惠
+                decimal 欠 = Convert.ToDecimal(ro.Cells["欠款额"].Value);
+                decimal aFu = Convert.ToDecimal(ro.Cells["收付款"].Value);//本次付款
+                decimal youhui = Convert.ToDecimal(ro.Cells["优惠额"].Value);//优惠
 
                 // The message uses a 1-based row number so it matches what the user sees in the
                 // grid.
