@@ -21,8 +21,8 @@ namespace Finance
                 decimal yhje = Convert.ToDecimal(this.txt_优惠额.Text);
 
                 decimal YingSF = Convert.ToDecimal(this.txt_欠款额.Text);
-                // A negative deduction may not go past _JinE_最大优惠 in size.
-                if (yhje < 0 && Math.Abs(yhje) > _JinE_最大优惠)
+                // A deduction of either sign may not go past _JinE_最大优惠 in size.
+                if (Math.Abs(yhje) > _JinE_最大优惠)
                     throw new Exception("核销的总金额已经超将本次付款!");
                 if (this.txt_优惠额.Text.Trim() == "" && this.txt_实际付款.Text.Trim() == "")
                     throw new Exception("实际付款的金额不能为零!");
