@@ -102,9 +102,9 @@ namespace Finance
             _YouHuiJinE_Operator = Parameters.biz_Operator.GetMaxYouHuiJinE(global_Set.sNowOperatorID);
             _ID_经营分类 = Common.CommonBiz.get_经营分类ID(Common.Type_JingYing.收入_销售收入);
             //允许欠款时，由客户设置决定
-            if (_Is_允许欠款 == true)
+            if (_Is_允许欠款 == true && _oCustomer != null)
             {
-                // A false passed in by the caller always stays false. A true is replaced by the
+                // A false passed in by the caller always stays false. With a customer, a true is replaced by the
                 // customer's own setting, where 1 means debt is allowed.
                 _Is_允许欠款 = _oCustomer.是否允许欠款 == 1;
             }
