@@ -560,6 +560,7 @@ namespace Finance
                 {
                     if (Frame.DataType.int_from_obj(this._dt_顾客预收.Rows[i]["顾客ID"]) < fans)
                     {
+                        this.progressBar.Value = i + 1;
                         continue;
                     }
                     // Jumps the bar past the skipped rows. Starting at ID 500 with 499 rows
