@@ -266,9 +266,9 @@ namespace Finance
         /// <param name="dt"></param>
         private void refreshStatistics(DataTable dt)
         {
-            // This runs after every search and resets the category text to 资金 whatever the result
-            // holds.
-            this.cbxReceipt类别.Text = "资金";
+            // This runs after every search and sets the category text to 资金 only when it is empty.
+            if (this.cbxReceipt类别.Text.Trim() == "")
+                this.cbxReceipt类别.Text = "资金";
 
     }
 
