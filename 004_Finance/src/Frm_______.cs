@@ -467,7 +467,10 @@ namespace Finance
             _dt_供应商预付 = CheckData.Get_所有供应商();
 
             if (_dt_供应商预付 == null)
+            {
+                txt_顾客ID.Enabled = true;
                 return;
+            }
             progressBar.Minimum = 0;
             progressBar.Maximum = _dt_供应商预付.Rows.Count;
             progressBar.Step = 1;
@@ -527,7 +530,7 @@ namespace Finance
                 // Maximum.
                 progressBar.Value = i + 1;
                 // Continue restarts the loop from this index.
-                _当前数组下标 = i;
+                _当前数组下标 = i + 1;
             }
 
             // The button turns to "重新计算" only when every row has been reached, not after a stop.
@@ -565,7 +568,7 @@ namespace Finance
                 Star_搜素异常应付();
                 // With no suppliers, Maximum and Value are both 0, so there is nothing to scan and
                 // the button stays "开始检测".
-                if (progressBar.Value == progressBar.Maximum)
+                if (_dt_供应商预付 == null || progressBar.Value == progressBar.Maximum)
                     return;
                 _bl_执行 = true;
                 this.btn_控制进度条.Text = "停止检测";
