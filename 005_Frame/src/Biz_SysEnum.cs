@@ -97,7 +97,7 @@ namespace Frame
 
         public static void DataBindings(object obj, Type myType)
         {
-            string strControlType = obj.GetType().Name;
+            string strControlType = obj.GetType().FullName;
 
             // Any other object is left unbound.
             if (strControlType == "Frame.bizSysComboString_DGVComboBoxColumn" || strControlType == "Frame.bizSysComboInt_DVGComboBoxColumn")
