@@ -66,10 +66,19 @@ namespace Frame
         {
             if (_dgv_Using.Columns[_ColumnName] != null)
             {
-                // This centres the box over the column width, shifted by the scroll offset. With
-                // Left 10, RowHeadersWidth 40, column width 60, box width 20 and offset 0, Left
+                int precedingWidth = 0;
+                foreach (DataGridViewColumn col in _dgv_Using.Columns)
+                {
+                    if (col.Visible && col.DisplayIndex < _dgv_Using.Columns[_ColumnName].DisplayIndex)
+                    {
+                        precedingWidth += col.Width;
+                    }
+                }
+                // This centres the box over the column width, after the visible columns displayed
+                // before it, shifted by the scroll offset. With Left 10, RowHeadersWidth 40, no
+                // preceding columns, column width 60, box width 20 and offset 0, Left
                 // becomes 10 + 40 + 20 = 70.
-                this.Left = _dgv_Using.Left + _dgv_Using.RowHeadersWidth + (_dgv_Using.Columns[_ColumnName].Width - this.Width)/2 - _dgv_Using.HorizontalScrollingOffset;
+                this.Left = _dgv_Using.Left + _dgv_Using.RowHeadersWidth + precedingWidth + (_dgv_Using.Columns[_ColumnName].Width - this.Width)/2 - _dgv_Using.HorizontalScrollingOffset;
             }
 
             // This hides the box once its left edge would fall over the row headers. It runs even
