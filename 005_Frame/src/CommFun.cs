@@ -162,6 +162,8 @@ namespace Frame
             {
                 for (int i = 0; i < dgv_Main.Rows.Count; i++)
                 {
+                    if (dgv_Main.Rows[i].IsNewRow)
+                        continue;
                     // A null cell in FindColumn throws here, which ends the whole sum with -1.
                     if (dgv_Main.Rows[i].Cells[FindColumn].Value.ToString() == FindValue)
                     {
