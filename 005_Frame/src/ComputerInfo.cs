@@ -78,7 +78,7 @@ namespace Frame
                     ManagementObjectSearcher("SELECT * FROM " + ClassName);
                 foreach (ManagementObject share in searcher.Get())
                 {
-                    strKey = share.GetPropertyValue(ItemName).ToString().Trim();
+                    strKey = Convert.ToString(share.GetPropertyValue(ItemName)).Trim();
                     return strKey;
                 }
                 // No instances at all gives the same empty string as a failed query, so callers
