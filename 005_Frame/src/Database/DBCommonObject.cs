@@ -81,11 +81,14 @@ namespace Frame.Database
 	            }
                 else
                 {
-                    return "" + base_db.dbFunction.sErrMsg;
+                    string str_err = "" + base_db.dbFunction.sErrMsg;
+                    SetOnline_SQL_DB(DBName);
+                    return str_err;
                 }
 	        }
 	        catch (System.Exception ex)
 	        {
+                SetOnline_SQL_DB(DBName);
                 return "" + ex.Message;
 	        }
         }
@@ -102,7 +105,7 @@ namespace Frame.Database
             { 
                 string backupPath=global_Set.DB_备份路径;
   
-                if (Directory.GetFiles(backupPath, global_Set.sIniDataBase + "[" + DateTime.Now.ToString("yyyy_MM_dd") + "].bak").Length > 0)
+                if (Directory.Exists(backupPath) && Directory.GetFiles(backupPath, global_Set.sIniDataBase + "[" + DateTime.Now.ToString("yyyy_MM_dd") + "].bak").Length > 0)
                 {
                     str_backFileFullName = "";
                 }
@@ -353,11 +356,11 @@ namespace Frame.Database
             {
                 string querystr = "exec sp_attach_db , , ";
 
-                querystr = querystr.Replace("" , str_NewDbName);
+                querystr = querystr.Replace("" , "N'" + QuoteLiteralPart(str_NewDbName) + "'");
 
-                querystr = querystr.Replace("" , str_DatabaseFileName);
+                querystr = querystr.Replace("" , "N'" + QuoteLiteralPart(str_DatabaseFileName) + "'");
 
-                querystr = querystr.Replace("" , str_LogFileName);
+                querystr = querystr.Replace("" , "N'" + QuoteLiteralPart(str_LogFileName) + "'");
 
                 return base_db.dbFunction.ExecuteSQL(querystr);
             }
@@ -378,7 +381,7 @@ namespace Frame.Database
         {
             try
             {
-                string querystr = "exec sp_detach_db" + str_DatabaseName;
+                string querystr = "exec sp_detach_db N'" + QuoteLiteralPart(str_DatabaseName) + "'";
 
                 return base_db.dbFunction.ExecuteSQL(querystr);
             }
@@ -454,7 +457,7 @@ namespace Frame.Database
  
                 if (connectMsg.type_IP获取方式 == Type_IP获取方式.通过新海账号 || connectMsg.type_IP获取方式 == Type_IP获取方式.租用服务器)
                 {
-                    querystr = string.Concat("SELECT ip.品种名称，ip.品种Id，ip.品种IP  from 登录用户表名 ip  where ip.用户名 = '" + (connectMsg.str_新海账号 ?? "").Replace("'", "''") + "'");
+                    querystr = string.Concat("SELECT ip.品种名称, ip.品种Id, ip.品种IP  from 登录用户表名 ip  where ip.用户名 = '" + (connectMsg.str_新海账号 ?? "").Replace("'", "''") + "'");
 
                     dataSet = base_db.dbFunction.GetDataSet(querystr);
 
@@ -506,7 +509,7 @@ namespace Frame.Database
             DbTemp = DbTemp + DateTime.Now.Hour;
             DbTemp = DbTemp + DateTime.Now.Minute;
             DbTemp = DbTemp + DateTime.Now.Second + ".mdba";
-            DbTemp = DBPath.Substring(0, DBPath.LastIndexOf(".") + 1) + global_Set.AppStartPath + DbTemp;
+            DbTemp = Path.Combine(Path.GetDirectoryName(DBPath), DbTemp);
             string connectOption = "" + '@' + "";
             connectOption = connectOption + "";
             string DbTempConnect = "" + DbTemp + "" + connectOption;
@@ -600,6 +603,17 @@ namespace Frame.Database
         private static string QuoteLiteralPart(string value)
         {
             return value == null ? value : value.Replace("'", "''");
+        }
+
+        private static void SetOnline_SQL_DB(string DBName)
+        {
+            try
+            {
+                base_db.dbFunction.ExecuteSQL("alter database [" + QuoteIdentifierPart(DBName) + "] set online");
+            }
+            catch (System.Exception)
+            {
+            }
         }
 
 
