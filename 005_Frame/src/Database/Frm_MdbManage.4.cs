@@ -244,9 +244,8 @@ namespace Frame.Database
                 return;
             }
 
-            // Convert.ToInt32 returns 0 for a null cell, which shows the selection prompt. A
-            // non-numeric value throws.
-            count = Convert.ToInt32(dgv_备份到云.CurrentRow.Cells["数据库文件名"].Value);
+            // An empty or null cell gives a length of 0, which shows the selection prompt.
+            count = Convert.ToString(dgv_备份到云.CurrentRow.Cells["数据库文件名"].Value).Trim().Length;
             if (count < 1)
             {
                 MessageBox.Show("请先选择数据库备份");
@@ -314,6 +313,10 @@ namespace Frame.Database
             frm1 = null;
 
             //解压下载的文件
+            if (File.Exists(mdbFileName))
+            {
+                File.Delete(mdbFileName);
+            }
             cmd = "winrar x -o+ -ibck \"" + zipFileName + "\"";
             RunCmd(cmd);
 
@@ -432,7 +435,7 @@ namespace Frame.Database
                 return;
             }
 
-            int i = Convert.ToInt32(dgv_备份到云.CurrentRow.Cells["数据库文件名"].Value);
+            int i = Convert.ToString(dgv_备份到云.CurrentRow.Cells["数据库文件名"].Value).Trim().Length;
             if (i < 1)
             {
                 MessageBox.Show("请先选择数据库备份");
