@@ -108,8 +108,8 @@ namespace Frame.Database
             global_Set.Cloud_Smtp服务器地址 = str_Smtp;
             global_Set.Cloud_Smtp端口 = Convert.ToInt32((string.IsNullOrEmpty(str_smtpPort) ? "110" : str_smtpPort));
             global_Set.Cloud_SmtpPopPasswork = str_SmtpPwd;
-            // A null size becomes 0; an empty or non-numeric one throws.
-            global_Set.Cloud_MaxBoxSiz = System.Convert.ToInt32(str_boxSiz);
+            // A null or empty size becomes 0; a non-numeric one throws.
+            global_Set.Cloud_MaxBoxSiz = System.Convert.ToInt32((string.IsNullOrEmpty(str_boxSiz) ? "0" : str_boxSiz));
             return;
         }
         /// <summary>
