@@ -130,8 +130,10 @@ namespace Frame
 
 		public static int getAge(DateTime birthday)
 		{
-			// Whole elapsed days divided by 365 and truncated, so 3652 days gives 10.
-			return (GetNow() - birthday).Days / 365;
+			// Whole calendar years elapsed, less one until this year's birthday is reached.
+			DateTime today = GetNow().Date;
+			int age = today.Year - birthday.Year;
+			return today < birthday.Date.AddYears(age) ? age - 1 : age;
 		}
 
 		public static bool continue_DateError(DateTime newDate)
