@@ -328,6 +328,7 @@ namespace Frame
                 string dllName = NativeConfig.getKey(c);
                 if (NativeConfig.getInstance().isHaveMenu(dllName))
                 {
+                    panel_基类布局1.Visible = true;
                     btn_导航.Visible = true;
                     // Clearing first keeps repeated Shown events from duplicating items.
                     MenuMain_导航.Items.Clear();
