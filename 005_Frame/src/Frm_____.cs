@@ -507,7 +507,9 @@ namespace Frame
                 dgv_Time.Rows[rIndex].DefaultCellStyle.ForeColor = Color.Red;
                 dgv_Time.Rows[rIndex].DefaultCellStyle.SelectionForeColor = Color.Red;
                 start = sql.IndexOf(" ", sql.IndexOf("insert")) + 1;
-                end = sql.IndexOf("(", 0);
+                if (sql.Substring(start).StartsWith("into ")) start += "into ".Length;
+                end = sql.IndexOfAny(new char[] { '(', ' ' }, start);
+                if (end < 0) end = sql.Length;
                 dgv_Time.Rows[rIndex].Cells["表名称"].Value = sql.Substring(start, end - start);
             }
 
@@ -528,6 +530,7 @@ namespace Frame
                 // with "delete from " and no leading blanks.
                 start = "delete from ".Length;
                 end = sql.IndexOf(" ", start);
+                if (end < 0) end = sql.Length;
                 dgv_Time.Rows[rIndex].Cells["表名称"].Value = sql.Substring(start, end - start);
             }
 
@@ -566,6 +569,7 @@ namespace Frame
         /// </summary>
         private void btn_刷重复_Click(object sender, EventArgs e)
         {
+            if (dgv_Time.CurrentRow == null) return;
             int stop_index = dgv_Time.CurrentRow.Index + 1;
 
             for(int j=0; j < dgv_Time.Rows.Count;j++){
