@@ -31,9 +31,11 @@ namespace Frame
                 return ValidateImageResult.InvalidFileSize;
 
             // 判断图片文件像素宽度、高度
-            Image img = Image.FromFile(file);
-            if (img.Width > MAX_WIDTH || img.Height > MAX_HEIGHT)
-                return ValidateImageResult.InvalidImageSize;
+            using (Image img = Image.FromFile(file))
+            {
+                if (img.Width > MAX_WIDTH || img.Height > MAX_HEIGHT)
+                    return ValidateImageResult.InvalidImageSize;
+            }
             return ValidateImageResult.OK;
         }
 
@@ -219,8 +221,8 @@ namespace Frame
         /// <returns>图像 byte 数组</returns>
         public static byte[] GetImageBytes(string imageFileName)
         {
-            Image img=Image.FromFile(imageFileName);
-            return GetImageBytes(img);
+            using (Image img=Image.FromFile(imageFileName))
+                return GetImageBytes(img);
         }
 
         /// <summary>
@@ -267,8 +269,8 @@ namespace Frame
                 MemoryStream stream = new MemoryStream(bs);
                 Image img;
 
+                // The stream stays open: the image reads from it for as long as it lives.
                 img = Image.FromStream(stream);
-                stream.Close();
                 return img;
             }
             catch
@@ -287,6 +289,7 @@ namespace Frame
             Bitmap img = new Bitmap(source);
             MemoryStream stream = new MemoryStream();
             img.Save(stream, ImageFormat.Jpeg);
+            stream.Seek(0, SeekOrigin.Begin);
             return Image.FromStream(stream);
         }
 
