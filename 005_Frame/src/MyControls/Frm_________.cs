@@ -225,7 +225,7 @@ namespace Frame.MyControls
                     int int_行段长度 = list_条件值[i].Length;
                     // Only the shown text is cut. For example, a 19-character value keeps its
                     // first 10 characters, while shorter text is kept whole. Grouping has already
-                    // compared the full text.
+                    // compared the same cut text.
                     if (int_行段长度 > 10)
                     {
                         row1[str_生成条件[i]] = list_条件值[i].Substring(0, 10);
@@ -250,12 +250,17 @@ namespace Frame.MyControls
         {
             for (int i = 0; i < str_生成条件.Length; i++)
             {
-                if (dt.Rows[int_记录行][str_生成条件[i]].ToString() != list_条件[i])
+                if (str_截取日期(str_生成条件[i], dt.Rows[int_记录行][str_生成条件[i]].ToString()) != str_截取日期(str_生成条件[i], list_条件[i]))
                 {
                     return false;
                 }
             }
             return true;
+        }
+        //日期条件只按年月日比较
+        private static string str_截取日期(string str_条件名, string str_值)
+        {
+            return (str_条件名.Contains("日期") && str_值.Length > 10) ? str_值.Substring(0, 10) : str_值;
         }
         #endregion
         #endregion
