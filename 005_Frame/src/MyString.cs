@@ -11,7 +11,7 @@ namespace Frame
         public static bool IsNumber(string strNumber)
         {
             Regex objNotIntPattern = new Regex("[^0-9-]");
-            Regex objNotIntPattern2 = new Regex("^-");
+            Regex objNotIntPattern2 = new Regex("(?<!^)-");
             Regex objIntPattern = new Regex("^-[0-9]+$|^[0-9]+$");
             Regex objNotDoublePattern = new Regex("[^0-9.-]");
             
@@ -24,10 +24,10 @@ namespace Frame
             strTemp[3] = strValidChar;
             strTemp[4] = "]$";
 
-            Regex objNumberPattern = new Regex(String.Concat(strTemp));
-            if (objNotIntPattern.IsMatch(strNumber))
+            Regex objNumberPattern = new Regex("^-?[0-9]+(\\.[0-9]+)?$");
+            if (!objNotIntPattern.IsMatch(strNumber) && objIntPattern.IsMatch(strNumber))
             {
-                return false;
+                return true;
             }
             if (objNotDoublePattern.IsMatch(strNumber))
             {
