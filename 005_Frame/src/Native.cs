@@ -75,7 +75,7 @@ namespace Frame
 
         public void startNewForm(string newFormKey, string title, Control control)
         {
-            if (control_dictionary.Count == 0)
+            if (control_dictionary.Count == 0 || stepIndex >= stepCount)
             {
                 return;
             }
@@ -107,6 +107,7 @@ namespace Frame
             timer = getTimer();
             stepCount = nativeVoList.Count;
             stepIndex = 0;
+            isStop = false;
             timer.Start();
         }
 
@@ -174,6 +175,7 @@ namespace Frame
             }
             catch (Exception ex)
             {
+                isStop = true;
                 MessageBox.Show(ex.Message.ToString());
             }
         }
@@ -189,9 +191,12 @@ namespace Frame
                 return;
             }
 
-            // A bool.Parse or grid lookup failure inside is caught there and shown, and the step
-            // is not advanced.
-            showtoFrame(nativeVoList[stepIndex]);
+            // A bool.Parse or grid lookup failure inside is caught there and shown, and the guide
+            // stops at the next tick.
+            if (stepIndex < stepCount)
+            {
+                showtoFrame(nativeVoList[stepIndex]);
+            }
             if (stepIndex < stepCount)
             {
                 timer.Start();
