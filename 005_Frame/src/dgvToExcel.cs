@@ -152,7 +152,7 @@ namespace Frame
             if (caption != null && caption.Trim() != "")
             {
                 strExcelXml += "<Row>";
-                strExcelXml += "<Cell ss:StyleID=\"TitleRow\"><Data ss:Type=\"String\">" + caption + "</Data></Cell>";
+                strExcelXml += "<Cell ss:StyleID=\"TitleRow\"><Data ss:Type=\"String\">" + System.Security.SecurityElement.Escape(caption) + "</Data></Cell>";
                 strExcelXml += "</Row>";
             }
 
@@ -168,7 +168,7 @@ namespace Frame
                 if (Col.Visible)
                 {
                     strExcelXml += "<Cell ss:StyleID=\"HeaderRow\"><Data ss:Type=\"String\">";
-                    strExcelXml += Col.HeaderText;
+                    strExcelXml += System.Security.SecurityElement.Escape(Col.HeaderText);
                     strExcelXml += "</Data></Cell>";
                 }
             }
@@ -226,6 +226,7 @@ namespace Frame
 
                         // Angle brackets are dropped so cell text cannot open a tag, for example
                         // "a<b" is written as "ab".
+                        strDrTemp = strDrTemp.Replace("&", "&amp;");
                         strDrTemp = strDrTemp.Replace("<", "");
                         strDrTemp = strDrTemp.Replace(">", "");
                         strCell += strDrTemp;
