@@ -568,6 +568,13 @@ namespace Frame
             // 万 is fixed to "M" before any comparison runs.
             if (str == "万") return "M";
 
+            // A non-ASCII first character is looked up by its GB2312 code when that gives a letter.
+            if (str.Length > 0 && str[0] > 127)
+            {
+                string code = GetPinYin_B(str[0]);
+                if (code.Length == 1 && code[0] >= 'A' && code[0] <= 'Z') return code;
+            }
+
             // Same culture-sensitive bounds as GetPinYin_A; a character outside them is returned
             // as is.
             if (str.CompareTo("阿") < 0) return str;
