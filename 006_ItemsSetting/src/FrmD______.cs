@@ -41,7 +41,7 @@ namespace ItemsSetting
         {
             // Eleven digits: a three-digit prefix plus eight more, e.g. "13812345678". After 15,
             // any third digit but 4.
-            string regex = @"^((13[0-9])|(15[^4,\D])|(18[0,5-9]))\d{8}$";
+            string regex = @"^((13[0-9])|(14[0-9])|(15[^4\D])|(17[0-9])|(18[0-9])|(19[0-9]))\d{8}$";
 
             if (System.Text.RegularExpressions.Regex.IsMatch(number, regex))
             {
