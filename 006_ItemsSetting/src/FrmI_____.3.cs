@@ -70,10 +70,10 @@ namespace ItemsSetting
             dataGridView1.ColumnHeadersDefaultCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridView1.ColumnHeadersDefaultCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            // Only Column4, Column1 and Column2 are added to the grid here. The double-click
-            // handler still needs a column named "Column3" in the grid when a row is
+            // Column3, Column4, Column1 and Column2 are added to the grid here. The double-click
+            // handler needs a column named "Column3" in the grid when a row is
             // double-clicked.
-            dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.Column4, this.Column1, this.Column2 });
+            dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.Column3, this.Column4, this.Column1, this.Column2 });
             dataGridView1.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Window;
             dataGridView1.DefaultCellStyle.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridView1.DefaultCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
