@@ -94,7 +94,7 @@ namespace ItemsSetting
                                 + " )";
                     string sUpdate = "";
                     sUpdate += "insert into POS销售单 (Id) values(0);" +
-                               "delete from POS销售单;" +
+                               "delete from POS销售单 where Id=0;" +
                                "Alter Table POS销售单 add Cd_经营模式 VARCHAR (10);" +
                                "update POS销售单 set Cd_经营模式='购销';";
                     // The table creation is appended last, after the POS销售单 statements.
