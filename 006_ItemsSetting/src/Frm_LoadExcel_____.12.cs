@@ -200,7 +200,7 @@ namespace ItemsSetting
                     {
                         string str_值 = "";
 
-                        if (!dic_顾客类型编码及名称.TryGetValue(int__ID.ToString(), out str_值))
+                        if (!dic_顾客类型编码及名称.TryGetValue(str_类型名称, out str_值))
                         {
                             Parameters.o_CustomerType obj_type = new Parameters.o_CustomerType();
 
@@ -225,7 +225,11 @@ namespace ItemsSetting
 
                             obj.Set_类型ID(obj_type.Get_ID());
 
-                            dic_顾客类型编码及名称.Add(int__ID.ToString(), "");
+                            dic_顾客类型编码及名称.Add(str_类型名称, obj_type.Get_ID().ToString());
+                        }
+                        else
+                        {
+                            obj.Set_类型ID(Convert.ToInt32(str_值));
                         }
                     }
                 }
