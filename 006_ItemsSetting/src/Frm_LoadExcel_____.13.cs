@@ -207,7 +207,7 @@ namespace ItemsSetting
                 // Consecutive entries with the same RowIndex are gathered into one line. The group
                 // with index 0 becomes the column names, and later groups become data rows.
                 // Convert.ToInt32 throws if RowIndex is not a number.
-                if (int_RowIndex == Convert.ToInt32(str_RowIndex) && j != dt_Cells.Rows.Count - 1)
+                if (int_RowIndex == Convert.ToInt32(str_RowIndex))
                 {
                     list_Line.Add(line);
                     continue;
@@ -227,6 +227,18 @@ namespace ItemsSetting
                 list_Line.Clear();
                 int_RowIndex++;
                 list_Line.Add(line);
+            }
+
+            if (int_RowIndex == 0)
+            {
+                for (int k = 0; k < list_Line.Count; k++)
+                {
+                    dt_excel.Columns.Add(list_Line[k].ToString());
+                }
+            }
+            else
+            {
+                dt_excel.Rows.Add(list_Line.ToArray());
             }
 
             return dt_excel;
