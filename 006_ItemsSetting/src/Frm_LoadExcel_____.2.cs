@@ -163,6 +163,11 @@ namespace ItemsSetting
                 }
             }
 
+            if (SetDT == null)
+            {
+                return true;
+            }
+
             //检测商品名称及单位是否为空
             string strFilter = "Isnull([" + DvRowFilter(DB的常量.ProdName) + "],'')='' or Isnull([" + DvRowFilter(DB的常量.一级单位) + "],'')='' or Isnull([" + DvRowFilter(DB的常量.二级单位) + "],'')=''";
             // The filter is applied to a copy so that the DefaultView of the table bound to
