@@ -73,15 +73,16 @@ namespace ItemsSetting
             System.Collections.ArrayList alList = new System.Collections.ArrayList();
             System.Data.DataTable 导入表 = new System.Data.DataTable();
             int 当前行_ = 0;
-            for (int i = 0; i < 商品资料表_.Rows.Count; i++)
+            for (int i = 0; i <= 商品资料表_.Rows.Count; i++)
             {
-                string 行号 = 商品资料表_.Rows[i][1].ToString();
-                string 值 = 商品资料表_.Rows[i][3].ToString();
+                bool 结束_ = i == 商品资料表_.Rows.Count;
+                string 行号 = 结束_ ? "" : 商品资料表_.Rows[i][1].ToString();
+                string 值 = 结束_ ? "" : 商品资料表_.Rows[i][3].ToString();
                 // Cells must arrive grouped by ascending row number starting at 0. A change of row
-                // number, or reaching the last cell, flushes the collected values. For example,
-                // row numbers 0,0,1,1,2 give two columns and one data row. A non-numeric row
+                // number, or passing the last cell, flushes the collected values. For example,
+                // row numbers 0,0,1,1,2 give two columns and two data rows. A non-numeric row
                 // number throws FormatException.
-                if (当前行_ == Convert.ToInt32(行号) && i != 商品资料表_.Rows.Count - 1)
+                if (!结束_ && 当前行_ == Convert.ToInt32(行号))
                 {
                     alList.Add(值);
                     continue;
