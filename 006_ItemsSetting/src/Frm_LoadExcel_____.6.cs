@@ -99,7 +99,7 @@ namespace ItemsSetting
             ms.Position = 0;
 
             DataSet ds = new DataSet();
-            ds.ReadXml(ms);
+            ds.ReadXml(new StringReader(xmlOutXml));
 
             DataTable 库区表 = new DataTable(); ;
 
@@ -116,6 +116,7 @@ namespace ItemsSetting
 
                 dataGridViewX1.DataSource = dt;
 
+                if (dataGridViewX1.Columns.Contains("商品备注"))
                 foreach (DataGridViewRow row in dataGridViewX1.Rows)
                 {
                     row.Cells["商品备注"].Value = "";
