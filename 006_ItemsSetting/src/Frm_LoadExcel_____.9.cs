@@ -32,6 +32,7 @@ namespace ItemsSetting
                 try
                 {
                     this.cb_ExcelWorkSheet.DataSource = this.LoadExcelTableName();
+                    this._dt_XmlDataTable = null;
                 }
                 catch (Exception)
                 {
