@@ -84,7 +84,7 @@ namespace ItemsSetting
                 m_str_Start = dt.Rows[i][1].ToString();
                 m_str_End = dt.Rows[i][3].ToString();
 
-                if (m_int_row != int.Parse(m_str_Start) || i == dt.Rows.Count - 1)
+                if (m_int_row != int.Parse(m_str_Start))
                 {
                     if (m_int_row == 0)
                     {
@@ -103,6 +103,21 @@ namespace ItemsSetting
                     m_int_row = m_int_row + 1;
                 }
                 m_CustID.Add(m_str_End);
+            }
+
+            if (m_CustID.Count > 0)
+            {
+                if (m_int_row == 0)
+                {
+                    for (j = 0; j < m_CustID.Count; j++)
+                    {
+                        dt_Result.Columns.Add(m_CustID[j].ToString());
+                    }
+                }
+                else
+                {
+                    dt_Result.Rows.Add(m_CustID.ToArray());
+                }
             }
 
             return dt_Result;
