@@ -74,6 +74,7 @@ namespace ItemsSetting
             try
             {
                 cb_ExcelWorkSheet.DataSource = LoadExcelTableName();
+                _dt_XmlDataTable = null;
             }
             catch (Exception)
             {
@@ -194,7 +195,7 @@ namespace ItemsSetting
             if (dt == null)
                 return null;
             var columnCount = dt.Columns.Count;       //列数
-            for (var r = 0; r < dt.Rows.Count; r++)    //循环判断每一行
+            for (var r = dt.Rows.Count - 1; r >= 0; r--)    //循环判断每一行
             {
                 var _null_record = true;
                 for (var c = 0; c < columnCount; c++)
