@@ -192,10 +192,10 @@ namespace ItemsSetting
             if (keyData == Keys.Return)
             {
                 btn_修改.PerformClick();
+                return true;
             }
-            // Returning false leaves Enter unhandled, so it still reaches the focused control
-            // after the modify click.
-            return false;
+            // Enter is consumed after the modify click; other keys go to the base handler.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void btn_删除_Click(object sender, EventArgs e)
