@@ -454,6 +454,10 @@ namespace ItemsSetting
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void dgv_Main_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (!btn_Edit.Visible)
+			{
+				return;
+			}
 			Modification();
 		}
 
