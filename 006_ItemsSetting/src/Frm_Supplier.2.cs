@@ -161,7 +161,15 @@ namespace ItemsSetting
                 for (int i = 0; i < dtBuffer_供应商.DefaultView.Count; i++)
                 {
                     Globals.Instance.SetBusyInfo(50 + (50 * i / dtBuffer_供应商.DefaultView.Count));
-                    System.Drawing.Image image = System.Drawing.Image.FromStream(Frame.InterFace.ClassServiceInvoker.GetInstance().WebService.E_下载附件文件("供应商", dtBuffer_供应商.DefaultView[i]["供应商ID"].ToString()));
+                    System.Drawing.Image image = null;
+                    try
+                    {
+                        image = System.Drawing.Image.FromStream(Frame.InterFace.ClassServiceInvoker.GetInstance().WebService.E_下载附件文件("供应商", dtBuffer_供应商.DefaultView[i]["供应商ID"].ToString()));
+                    }
+                    catch (Exception)
+                    {
+                        image = null;
+                    }
 
                     #region  加载样板
                     Bitmap Bitmap_证书 = new Bitmap(180, 240);
