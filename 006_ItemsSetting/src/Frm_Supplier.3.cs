@@ -137,10 +137,14 @@ namespace ItemsSetting
                 // The supplier table must hold a row for the ID. The append table is optional and
                 // is copied only when the query returns it.
                 sdrw1.NewRow(ds.Tables[0].Rows[0]);
-                if (ds.Tables.Count > 1)
+                if (ds.Tables.Count > 1 && ds.Tables[1].Rows.Count > 0)
                 {
                     //t_SupplierAppend的信息
                     sdrw2.NewRow(ds.Tables[1].Rows[0]);
+                }
+                else
+                {
+                    sdrw2 = new DataDefineConfigRowWrap(Parameters.biz_Supplier.CreateDataDefine().供应商定义.Tables[1].NewRow());
                 }
                 Frm_SuppplierEdit frm = new Frm_SuppplierEdit();
                 frm.供应商 = sdrw1;
