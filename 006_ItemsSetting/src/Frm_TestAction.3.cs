@@ -10,7 +10,7 @@ namespace ItemsSetting
         {
             int 读到索引 = 0;
             string 日志名称, file, 解密行;
-            Frame.SymmetryCrypt sc = new Frame.SymmetryCrypt(Frame.SymmetryCrypt.SymmetryProvEnum.DES);
+            Frame.SymmetryCrypt sc = new Frame.SymmetryCrypt(Frame.SymmetryCrypt.SymmetryProvEnum.RC2);
             if (lst_显示日志列表.SelectedIndex < 0)
             {
                 txt_显示日志.Clear();
@@ -95,7 +95,8 @@ namespace ItemsSetting
         }
 
         private string Get_窗口名称(string log){
-            string str = log.Substring(log.IndexOf("=") + 1, log.IndexOf(" ") - log.IndexOf("=") - 1);
+            int 起始 = log.IndexOf("=") + 1;
+            string str = log.Substring(起始, log.IndexOf(" ", 起始) - 起始);
             return str;
         }
 
