@@ -67,11 +67,14 @@ namespace ItemsSetting
         {
             if (this.isDgv_数据修改了())
             {
-                // OK saves first. Cancel does not stop the close, because e.Cancel is never set,
-                // so the edits are dropped.
+                // OK saves first. Cancel keeps the form open with the edits.
                 if (MessageBox.Show("数据已修改未保存，确定退出吗？", "", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     this.btn_保存售价.PerformClick();
+                }
+                else
+                {
+                    e.Cancel = true;
                 }
             }
         }
@@ -142,11 +145,14 @@ namespace ItemsSetting
         {
             if (this.isDgv_数据修改了())
             {
-                // OK saves before reloading. Cancel reloads anyway and the grid edits are
-                // replaced.
+                // OK saves before reloading. Cancel keeps the grid edits and does not reload.
                 if (MessageBox.Show("数据已修改未保存，确定退出吗？", "", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     this.btn_保存售价.PerformClick();
+                }
+                else
+                {
+                    return;
                 }
             }
 
@@ -252,7 +258,8 @@ namespace ItemsSetting
                 i_Value = new Parameters.o_Goods(i.ToString());
                 if (i_Value != null)
                 {
-                    i_Value.m_M_PreferPrice = Convert.ToDecimal(dr.Cells["m_M_PreferPrice"].Value);
+                    object v_Price = dr.Cells["m_M_PreferPrice"].Value;
+                    i_Value.m_M_PreferPrice = (v_Price == null || v_Price == DBNull.Value || v_Price.ToString().Trim() == "") ? 0 : Convert.ToDecimal(v_Price);
 
                     // Only the m_M_PreferPrice field is written. A failed row shows its id and the
                     // loop continues.
