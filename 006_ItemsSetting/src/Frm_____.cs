@@ -151,6 +151,14 @@ namespace ItemsSetting
                 return;
             }
             columnIndex++;
+            while (columnIndex < dgv_售价.Columns.Count - 2 && !dgv_售价.Columns[columnIndex].Visible)
+            {
+                columnIndex++;
+            }
+            if (!dgv_售价.Columns[columnIndex].Visible)
+            {
+                return;
+            }
             dgv_售价.CurrentCell = dgv_售价.CurrentRow.Cells[columnIndex];
             e.Handled = true;
         }
@@ -243,6 +251,7 @@ namespace ItemsSetting
         {
             int goodsID;
             o_Goods goods;
+            bool failed = false;
             if (dgv_售价.Rows.Count < 1)
             {
                 return;
@@ -282,7 +291,12 @@ namespace ItemsSetting
                 if (!biz_Goods.Modify(goods, "零售价,参考售价,参考价2,参考价3,默认进价,最低限价,普通限价,特价,商品折扣"))
                 {
                     MessageBox.Show("保存失败，商品ID：" + goodsID.ToString());
+                    failed = true;
                 }
+            }
+            if (failed)
+            {
+                return;
             }
             MessageBox.Show("保存成功！");
             // Clearing the table first makes the change check report false, so the requery below
