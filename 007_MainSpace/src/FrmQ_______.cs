@@ -691,7 +691,7 @@ namespace MainSpace
             // The right is read once per instance. Since the form is hidden rather than closed, a
             // change in rights shows only in a new instance.
             this._IsHave_进价利润查看权 = Parameters.biz_Right.os_NowOperatorRights.HaveRight(RightConst.const_Right_进销价管理, RightConst.const_Right_进销价管理_进价利润查看权);
-            lb_提示.Visible = this._IsHave_进价利润查看权;
+            lb_提示.Visible = !this._IsHave_进价利润查看权;
 
             this.dgv_Goods.AutoGenerateColumns = false;
             this.dgv_NowLib.AutoGenerateColumns = false;
