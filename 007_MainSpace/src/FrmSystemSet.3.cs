@@ -30,6 +30,7 @@ namespace MainSpace
             }
 
             string strError = isConvertCode(global_Set.UseMultiCode == 1, chk_启用多条码功能.Checked);
+            string strConvert = strError;
             if (strError != null && strError != CONVERT_UNCHANGED)
             {
                 if (strError == CONVERT_CANCEL)
@@ -38,16 +39,6 @@ namespace MainSpace
                     // dialog.
                     chk_启用多条码功能.Checked = !chk_启用多条码功能.Checked;
                     return;
-                }
-                if (strError == CONVERT_TO_ONE)
-                {
-                    // This conversion runs before the transaction begins, so a later confirmation
-                    // cancel, failed check or rollback does not undo it.
-                    toConvertOneCode();
-                }
-                else if (strError == CONVERT_TO_MULTI)
-                {
-                    toConvertMultiCode();
                 }
             }
 
@@ -236,6 +227,17 @@ namespace MainSpace
                     Environment.Exit(0);
                 }
                 return;
+            }
+            if (strConvert == CONVERT_TO_ONE)
+            {
+                // This conversion runs after the settings are committed (it opens its own
+                // transaction), so a cancelled confirmation, failed check or rollback leaves the
+                // barcodes as they are.
+                toConvertOneCode();
+            }
+            else if (strConvert == CONVERT_TO_MULTI)
+            {
+                toConvertMultiCode();
             }
             // A changed warehouse only takes effect after a restart, so the program ends instead
             // of closing the dialog.
