@@ -636,7 +636,7 @@ namespace MainSpace
 
             #region --启用快速录入，数量默认值
             user.post(PUserBehavior.点击快速录入默认值的保存按钮);
-            cbIsHangUp.Checked = global_Set.SaveLocalSetting(PDefineString.启用快速录入逻辑, cb启用快速录入.Checked.ToString()) == "true";
+            cbIsHangUp.Checked = String.Equals(global_Set.SaveLocalSetting(PDefineString.启用快速录入, cb启用快速录入.Checked.ToString()), "true", StringComparison.OrdinalIgnoreCase);
 
             user.post(PUserBehavior.保存默认值, cb启用快速录入数量默认值.Checked.ToString());
             {
