@@ -78,7 +78,7 @@ namespace MainSpace
 
         /// <summary>
         /// "左" moves each selected button's Left to the smallest Left among them. Any other value
-        /// moves it to the largest Left, so only left edges line up. With no selected buttons,
+        /// moves it so its Right equals the largest Right, so right edges line up. With no selected buttons,
         /// nothing moves.
         /// </summary>
         private void SameLeftRight(string LeftOrRight)
@@ -125,11 +125,11 @@ namespace MainSpace
                 }
                 else
                 {
-                    if (Temp.Left <= FormerX)
+                    if (Temp.Right <= FormerX)
                     {
                         continue;
                     }
-                    FormerX = Temp.Left;
+                    FormerX = Temp.Right;
                 }
 
                 #endregion
@@ -150,7 +150,7 @@ namespace MainSpace
                 {
                     continue;
                 }
-                Temp.Left = FormerX;
+                Temp.Left = LeftOrRight == "左" ? FormerX : FormerX - Temp.Width;
             }
         }
 
