@@ -43,6 +43,7 @@ namespace MainSpace
                 return;
             }
             this._IsClose = true;
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
