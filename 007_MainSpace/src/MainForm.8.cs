@@ -387,8 +387,9 @@ namespace MainSpace
         private void tim_Action_Tick(object sender, EventArgs e)
         {
             // The backup worker's DoWork and RunWorkerCompleted handlers are attached only here,
-            // so no cloud backup runs until this tick has fired. Each further tick attaches them
-            // again.
+            // so no cloud backup runs until this tick has fired. The action timer is stopped on
+            // this first tick, so they are attached once.
+            ((System.Windows.Forms.Timer)sender).Enabled = false;
             timer_定时执行云备份.Enabled = false;
             backgroundWorker_备份到云.DoWork += new DoWorkEventHandler(backgroundWorker_备份到云_DoWork);
             backgroundWorker_备份到云.RunWorkerCompleted += new RunWorkerCompletedEventHandler(backgroundWorker_备份到云_RunWorkerCompleted);
