@@ -95,9 +95,9 @@ namespace Parameters
                 return PiaoDate.ToString("yyMMdd") + (type == "采购入库_进" ? "0001" : "001");
             }
 
-            // The counter is read from character 9 onward of the current maximum and then
-            // incremented.
-            int num =int.Parse( maxNum.Substring(9)) + 1;
+            // The counter is read from character 6 onward (after yyMMdd) of the current maximum
+            // and then incremented.
+            int num =int.Parse( maxNum.Substring(6)) + 1;
             if (type == "采购入库_进")
             {
                 return PiaoDate.ToString("yyMMdd") + num.ToString("0000");
