@@ -202,6 +202,7 @@ namespace Parameters.KuCun
                 int int_仓库ID = 0;
                 int int_供应商ID = 0;
                 string str_批号 = "";
+                decimal deci_进价 = 0;
                 decimal deci_总金额 = 0;
                 decimal deci_总数量 = 0;
                 o_NowLib oItem = null;
@@ -213,17 +214,19 @@ namespace Parameters.KuCun
                         int_仓库ID = item.仓库ID;
                         int_供应商ID = item.供应商ID;
                         str_批号 = item.批号;
+                        deci_进价 = item.进价;
                         deci_总金额 = item.进价 * item.数量;
                         deci_总数量 = item.数量;
                     }
                     else
                     {
-                        // The grouping key leaves out 进价, so rows at different prices in one group
-                        // are merged into one weighted price.
+                        // The grouping key includes 进价, so only rows at the same price in one group
+                        // are merged.
                         if (int_商品ID == item.商品ID
                             && int_仓库ID == item.仓库ID
                             && str_批号 == item.批号
-                            && int_供应商ID == item.供应商ID)
+                            && int_供应商ID == item.供应商ID
+                            && deci_进价 == item.进价)
                         {
                             deci_总数量 = deci_总数量 + item.数量;
                             deci_总金额 = deci_总金额 + item.进价 * item.数量;
@@ -237,22 +240,24 @@ namespace Parameters.KuCun
                             oItem.批号 = str_批号;
                             oItem.数量 = deci_总数量;
                             // The merged price is the quantity-weighted average, rounded to 4
-                            // places. For example, 3 at 10 and 1 at 14 give 44 / 4 = 11.0000.
+                            // places. When the quantities sum to zero, the group's own price is kept.
                             // Merged items carry only product, warehouse, supplier, batch,
                             // quantity and price. Other fields keep their defaults.
-                            oItem.进价 = Frame.CommFun.To_四舍五入(deci_总金额 / deci_总数量, 4);
+                            oItem.进价 = deci_总数量 != 0 ? Frame.CommFun.To_四舍五入(deci_总金额 / deci_总数量, 4) : Frame.CommFun.To_四舍五入(deci_进价, 4);
                             lsit_done.Add(oItem);
 
                             int_商品ID = item.商品ID;
                             int_仓库ID = item.仓库ID;
                             int_供应商ID = item.供应商ID;
                             str_批号 = item.批号;
+                            deci_进价 = item.进价;
                             deci_总金额 = item.进价 * item.数量;
                             deci_总数量 = item.数量;
 
                         }
                     }
                 }
+                if (list_变更库存.Count == 0) return lsit_done;
                 // The last group is never closed inside the loop, so it is added here.
                 oItem = new o_NowLib();
                 oItem.商品ID = int_商品ID;
@@ -260,7 +265,7 @@ namespace Parameters.KuCun
                 oItem.供应商ID = int_供应商ID;
                 oItem.批号 = str_批号;
                 oItem.数量 = deci_总数量;
-                oItem.进价 = Frame.CommFun.To_四舍五入(deci_总金额 / deci_总数量, 4);
+                oItem.进价 = deci_总数量 != 0 ? Frame.CommFun.To_四舍五入(deci_总金额 / deci_总数量, 4) : Frame.CommFun.To_四舍五入(deci_进价, 4);
                 lsit_done.Add(oItem);
 
                 return lsit_done;
