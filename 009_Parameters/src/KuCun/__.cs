@@ -28,7 +28,7 @@ namespace Parameters.KuCun
                 {
                     throw new Exception("删除盘点明细失败");
                 }
-                if (!biz_PanDianPi.DeleteByCond(("盘点批ID=" + oReceDet.盘点ID)))
+                if (!biz_PanDianPi.DeleteByCond(("盘点ID=" + oReceDet.盘点ID)))
                 {
                     throw new Exception("删除盘点批失败");
                 }
@@ -227,14 +227,14 @@ namespace Parameters.KuCun
 						[仓库ID],[生产日期],[失效日期],
 		 [分类ID],[品牌ID],[商品编码],[商品名称],
 		 [备注],[SPEC核心code],[配送备注])
-		   SELECT  top 15 {盘点批ID},s_c.商品ID,g_p.商品ID,s_c.批号,
+		   SELECT  {盘点批ID},s_c.商品ID,g_p.商品ID,s_c.批号,
 convert(numeric(22,6),s_c.库存数),g_p.<1>,convert(numeric(22,4),g_p.<1>*s_c.库存数),
 g_p.批发价,convert(numeric(22,4),s_c.库存数*g_p.批发价),convert(numeric(22,4),s_c.库存数*(g_p.分店批发调价-g_p.<1>)),
 g_p.零售价,convert(numeric(22,4),s_c.库存数*g_p.零售价),convert(numeric(22,4),s_c.库存数*(g_p.分店零售调价-g_p.<1>)),
 g_p.会员价,convert(numeric(22,4),s_c.库存数*g_p.会员价),convert(numeric(22,4),s_c.库存数*((g_p.分店会员调价)-g_p.<1>)),
 g_p.特价,convert(numeric(22,4),s_c.库存数*g_p.特价),convert(numeric(22,4),s_c.库存数*((g_p.分店特价调价)-g_p.<1>)),
 g_p.实制成本价,g_p.实制成本价,g_p.标签价,g_p.VIP价,convert(numeric(22,4),s_c.库存数*g_p.VIP价),convert(numeric(22,4),s_c.库存数*(g_p.分店VIP调价-g_p.<1>)),
-convert(numeric(22,4),g_p.实制成本价*s_c.库存数),convert(numeric(22,4),(s_c.库存数*(g_p.实制成本价-g_p.<1>))),s_c.库存数*(g_p.标签价-g_p.<1>),s_c.库存数*g_p.标签价,
+convert(numeric(22,4),g_p.实制成本价*s_c.库存数),convert(numeric(22,4),(s_c.库存数*(g_p.实制成本价-g_p.<1>))),s_c.库存数*g_p.标签价,s_c.库存数*(g_p.标签价-g_p.<1>),
 0,s_c.供应商ID,
 						s_c.仓库ID,s_c.生产日期,s_c.失效日期,
 		g_p.分类ID,g_p.品牌ID,g_p.商品编码,g_p.商品名称,
@@ -281,8 +281,7 @@ convert(numeric(22,4),g_p.实制成本价*s_c.库存数),convert(numeric(22,4),(
                             oPanDianDetail.盘点批ID = oPanDianPi.盘点批ID;
                             if (!biz_PanDianDetail.Add(oPanDianDetail))
                             {
-                                System.Windows.Forms.MessageBox.Show("保存盘点明细失败", "操作提示"
-               , System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                                throw new Exception("保存盘点明细失败");
                             }
 
                         }
@@ -291,8 +290,7 @@ convert(numeric(22,4),g_p.实制成本价*s_c.库存数),convert(numeric(22,4),(
 
                             if (!biz_PanDianDetail.Modify(oPanDianDetail))
                             {
-                                System.Windows.Forms.MessageBox.Show("修改盘点明细失败", "操作提示"
-               , System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                                throw new Exception("修改盘点明细失败");
                             }
                         }
 
