@@ -457,7 +457,7 @@ namespace Parameters.KuCun
                 os库存 = (os_NowLib)biz_NowLib.Query_osByCond("库存ID=" + 库存ID);
                 if (os库存 == null || os库存.objs.Length == 0)
                 {
-                    throw new Exception("库存ID为" + 库存ID + "的库存记录不存在！");
+                    return "库存ID为" + 库存ID + "的库存记录不存在！";
                 }
                 decimal deci_合并前库存数量 = os库存.objs[0].数量;
                 if (deci_合并前库存数量 < deci_合并前数量)
