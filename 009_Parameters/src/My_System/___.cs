@@ -38,7 +38,7 @@ namespace Parameters.My_System
                     throw new Exception("数据清理出错(1002)");
 
                 // A table's own preparation step runs just before that table is emptied, so the
-                // step can still see the existing rows.
+                // step can still see the existing rows. d07_商品属性 is seeded after it is emptied.
                 for (counts = 0; counts < TableName.Count; counts++)
                 {
                     Keywords = (TableName[counts].ToString());
@@ -46,7 +46,7 @@ namespace Parameters.My_System
                     if (Keywords == "d19_供应商")
                         dealWith供应商附加信息();
 
-                    if (Keywords == "d07_商品属性" || Keywords == "d06_商品属性值")
+                    if (Keywords == "d06_商品属性值")
                         dealWith商品属性值();
 
                     if (Keywords == "d51_资产负债")
@@ -114,6 +114,9 @@ namespace Parameters.My_System
 
                             throw new Exception("数据清理出错(1006)");
                     }
+
+                    if (Keywords == "d07_商品属性")
+                        dealWith商品属性值();
                 }
 
                 base_db.dbFunction.Commit();
@@ -167,7 +170,7 @@ namespace Parameters.My_System
             sql = "select * from d99_顾客资料 order by 顾客名称";
 
             int count_customer3 = base_db.dbFunction.GetRecordCount(sql);
-            if (count_customer3 >= 1)
+            if (count_customer3 < 1)
             {
                 sql = "insert into d99_顾客资料(顾客ID,顾客名称,默认) values(1,'默认顾客',1)";
 
@@ -181,7 +184,7 @@ namespace Parameters.My_System
         {
             string sql = "";
             int count_067 = base_db.dbFunction.GetRecordCount("select * from d07_商品属性");
-            if (count_067 >= 1)
+            if (count_067 < 1)
             {
                 sql = "insert into d07_商品属性(属性值分类) values('食品,蔬菜,海鲜,家电,电器,服装,时装')";
                 if (!base_db.dbFunction.ExecuteSQL(sql))
@@ -217,7 +220,7 @@ namespace Parameters.My_System
         {
             string sql = "";
             int count_026 = base_db.dbFunction.GetRecordCount("select * from d26_付款方式 where 标示符='预收账款'");
-            if (count_026 >= 1)
+            if (count_026 < 1)
             {
                 sql = "insert d26_付款方式(标示符,付款方式,日期,账户ID,序号) values('预收账款','预收账款',getdate(),1,4) ";
                 if (!base_db.dbFunction.ExecuteSQL(sql))
