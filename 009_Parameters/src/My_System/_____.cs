@@ -29,7 +29,7 @@ namespace Parameters.My_System
 
             o_BusyState o忙状态 = null;
             try {
-                string s_sql = "select * from f_bs_busystate where 功能='" + busyState_功能.ToString() + "' and 本机号<>" + Frame.global_Set.ComputerNum;
+                string s_sql = "select * from f_bs_busystate where 功能='" + busyState_功能.ToString() + "' and 本机号=" + Frame.global_Set.ComputerNum;
                 o忙状态 = (o_BusyState)return_准确的忙状态_直接抛出异常(s_sql);
             } catch (Exception ex) {
                 // If the lookup fails, nothing is written and the caller gets false.
