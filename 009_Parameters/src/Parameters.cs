@@ -248,7 +248,7 @@ namespace Parameters
                 {
                     throw new Exception("删除客户信息失败!");
                 }
-                if (!db.Delete("str_分类编号 ='" + safeId + "'"))
+                if (!ParamSql.ExecuteSQL("delete from CustomerTree where 分类编号=@p0", str_分类编号))
                 {
                     throw new Exception("删除分类失败1!");
                 }
