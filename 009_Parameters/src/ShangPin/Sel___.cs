@@ -36,10 +36,12 @@ namespace Parameters.ShangPin
                 case "商品折扣优先" :
                     //判断商品是否有设置折扣
                     if (商品折扣 != 0) { return 商品折扣; }
+                    if (折扣 != 0) { return 折扣; }
                     break;
                 case "顾客类型优先" :
                     //判断该顾客的类别是否有设置折扣
                     if (折扣 != 0) { return 折扣; }
+                    if (商品折扣 != 0) { return 商品折扣; }
                     break;
                 case "联合折扣" :
                     //两者都有设置时取较低的折扣
