@@ -79,7 +79,7 @@ namespace Parameters.ZiLiao
 
             // Payment plus discount comes off both 欠款 and 期初欠款. Paying 100 with a 20 discount
             // lowers each by 120.
-            string str_供应商信息 = "付款=付款+" + dec_付款额.ToString() + ", " + "优惠=优惠+" +dec_优惠额.ToString()+"," +"欠款=欠款-" + dec_付款额.ToString() + "-" + dec_优惠额.ToString() + "," + "期初欠款=期初欠款-" + dec_付款额.ToString() + "-" + dec_优惠额.ToString();
+            string str_供应商信息 = "付款=付款+" + dec_付款额.ToString() + ", " + "优惠=优惠+" +dec_优惠额.ToString()+"," +"欠款=欠款-(" + dec_付款额.ToString() + ")-(" + dec_优惠额.ToString() + ")," + "期初欠款=期初欠款-(" + dec_付款额.ToString() + ")-(" + dec_优惠额.ToString() + ")";
             if (!biz_Supplier.Update_供应商(str_供应商信息, str_供应商ID))
             {
                 throw new Exception("供应商业务, 更新供应商欠款,失败");
