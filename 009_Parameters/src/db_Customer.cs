@@ -319,7 +319,7 @@ namespace Parameters
         }
         public bool DeleteByCond(string cond)
         {
-            string sql = "delete * from 顾客表 where " + cond;
+            string sql = "delete from 顾客表 where " + cond;
 
             return dbFunction.ExecuteSQL(sql);
         }
@@ -412,7 +412,7 @@ namespace Parameters
                 sql = sql + " select *  ";
                 sql = sql + " from 顾客表 inner join 销售主表 on 顾客表.顾客ID =销售主表.顾客ID LEFT JOIN #temp ON 销售主表.流水号 = #temp.流水号";
                 sql = sql + " where {cond_票}{cond_顾客}";
-                sql = sql + " ORDER BY x1.单据号 DESC";
+                sql = sql + " ORDER BY 销售主表.单据号 DESC";
             }
             else
             {
