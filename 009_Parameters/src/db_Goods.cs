@@ -354,6 +354,8 @@ namespace Parameters
             strSql += " ,默认进价";
             strSql += " ,副单位比率";
             strSql += " from [zyh_商品资料] as p";
+            strSql += " left join zyh_商品分类1info as c1 on p.分类1ID = c1.商品分类1ID";
+            strSql += " left join zyh_商品分类2info as c2 on p.分类2ID = c2.商品分类2ID";
             strSql += " where 已停用=0 and 已删除=0";
             strSql += " order by 品名";
 
