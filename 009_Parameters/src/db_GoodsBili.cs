@@ -102,7 +102,7 @@ namespace Parameters
             strList[1] = @"上级ID='";
             strList[2] = SqlValue(str_上级ID);
             strList[3] = @"' and 下级ID='";
-            strList[4] = SqlValue(str_下级ID);
+            strList[4] = SqlValue(str_下级ID) + "'";
             sqlStr = String.Concat(strList);
 
             return base_db.dbFunction.ExecuteSQL(sqlStr);
@@ -134,7 +134,7 @@ namespace Parameters
             strList[1] = @"上级ID='";
             strList[2] = SqlValue(str_上级ID);
             strList[3] = @"' and 下级ID='";
-            strList[4] = SqlValue(str_下级ID);
+            strList[4] = SqlValue(str_下级ID) + "'";
 
             sqlStr = String.Concat(strList);
 
@@ -161,8 +161,8 @@ namespace Parameters
             strList[0] = sqlStr;
             strList[1] = @"上级ID='";
             strList[2] = SqlValue(str_ID);
-            strList[3] = @"' and ID";
-            strList[4] = SqlValue(str_ID);
+            strList[3] = @"' or 下级ID='";
+            strList[4] = SqlValue(str_ID) + "'";
             sqlStr = String.Concat(strList);
 
             return base_db.dbFunction.ExecuteSQL(sqlStr);
