@@ -299,7 +299,7 @@ where {库存属性条件}{库存条件}";
                 }
                 else if (type_虚拟库存显示方式 == "实际加虚拟库存")
                 {
-                    str_cmd = str_cmd.Replace("{数量}", "商品.虚拟库存");
+                    str_cmd = str_cmd.Replace("{数量}", "NowLib.数量 + isnull(商品.虚拟库存, 0)");
                     str_cmd = str_cmd.Replace("{虚拟库存列}", str_虚拟库存列);
                     str_cmd = str_cmd.Replace("{实际库存列}", str_实际库存列);
                 }
@@ -435,7 +435,7 @@ FROM        商品 INNER JOIN
         public DataSet Query_前台收款统计_日(string strCond, string cond2)
         {
             string str_cmd = @"	select  tran_Val ,
-		                    [Date] * 1000000  + Row_Number() over (order by [Date]  desc) as [Date] ,
+		                    cast([Date] as bigint) * 1000000  + Row_Number() over (order by [Date]  desc) as [Date] ,
 		                    支付类型 from (select sum(支付金额 * 汇率) as tran_Val,
 			                                CONVERT( nvarchar(100), 支付时间,112) as [Date]  ,支付类型 
 		                                from  销售支出表
@@ -454,7 +454,7 @@ FROM        商品 INNER JOIN
         public DataSet Query_前台收款统计_月(string strCond, string cond2)
         {
             string str_cmd = @"	select  tran_Val ,
-		                    [Date] * 1000000  + Row_Number() over (order by [Date]  desc) as [Date] ,
+		                    cast([Date] as bigint) * 1000000  + Row_Number() over (order by [Date]  desc) as [Date] ,
 		                    支付类型 from (select sum(支付金额 * 汇率) as tran_Val,
 			                                convert( nvarchar(6), 支付时间,112) as [Date]  ,支付类型 
 		                                from  销售支出表
@@ -473,15 +473,13 @@ FROM        商品 INNER JOIN
         {
             string str_cmd = @"select sum(tran_Val) as tran_Val ,[Date] from 
 (select round(支付金额 * 汇率, 2,1) as tran_Val , 
-    [Date] = cast(Convert(varchar(10),支付时间,112) as int) * 1000000 
-    + Row_Number() over (order by 支付时间 desc) , 支付类型 
+    [Date] = cast(Convert(varchar(10),支付时间,112) as int), 支付类型 
     from 销售支出表 
     inner join 记录表 on 销售支出表.记录ID = 记录表.记录ID 
     inner join 人员 on 记录表.人员ID = 人员.业务员ID 
     where {后台条件} and 记录表.防删除标记 = 0 and 支出类型 = 0 
  union all select round([value] * [tran_Val], 2,1) as tran_Val , 
-    [Date] = cast(Convert(varchar(10),updatetime,112) as int) * 1000000 
-    + Row_Number() over (order by updatetime desc) , payname  from View_expendlist_前台简单统计 
+    [Date] = cast(Convert(varchar(10),updatetime,112) as int), payname  from View_expendlist_前台简单统计 
     inner join t_user on t_user.number = View_expendlist_前台简单统计.username
     where {前台条件} and flag = 0 and SZhichuleixing = '库存支出' {前台其他}
 ) as a where {cond2} group by [Date] ";
@@ -491,8 +489,7 @@ FROM        商品 INNER JOIN
                  when '欠款' then round([value] * [tran_Val], 2,1) 
                  when '优惠金额' then round([value] * [tran_Val], 2,1) 
                  else 0 end ) as tran_Val, 
-    [Date] = cast(Convert(varchar(10),updatetime,112) as int) * 1000000
-    + Row_Number() over (order by updatetime desc) , payname  
+    [Date] = cast(Convert(varchar(10),updatetime,112) as int), payname  
     from View_expendlist_前台简单统计 
     inner join t_user on t_user.number = View_expendlist_前台简单统计.username
     where {前台条件} and flag = 0 and SZhichuleixing <> '库存支出' ";
@@ -555,8 +552,8 @@ FROM        商品 INNER JOIN
         public DataSet Query_后台收付款统计_日(string strCond, string cond2)
         {
             string str_cmd = @"	select  tran_Val * [汇率] as [Money],Date  from (select sum([支付金额] * 汇率) as tran_Val ,
-										        CONVERT( nvarchar(100), [支付时间],112) * 1000000 
-										        + Row_Number() over (order by [支付时间]  desc)  as [Date] 
+										        cast(CONVERT( nvarchar(100), [支付时间],112) as bigint) * 1000000 
+										        + Row_Number() over (order by CONVERT( nvarchar(100), [支付时间],112)  desc)  as [Date] 
 												,[支付类型] 
 											from  [销售支出表]
 											inner join   [人员] on [销售支出表].[业务员] = [人员].[业务员ID]
@@ -759,10 +756,7 @@ left join 商品 on 销售出库视图.商品ID=商品.商品ID";
             strcmd += @" where 销售出库视图.开单日期  >  '" + str_销售天数 + "'";
             strcmd += @" and " + cond + "";
             strcmd += @" and " + (str_库存条件 == "" ? "1=1" : str_库存条件) + "";
-            strcmd += @" and (销售出库视图.类型 = '前台销货' or exists (select 单据ID,类型,操作人ID,业务员ID,往来单位ID,单据号,
-                开单日期,总金额,会计确认,制单人ID,作废标记,审核标记,入账标记,备注,编辑日期,本次欠款,已转计会费,审核日期,入账日期,已收编辑日期,
-                欠款确认人ID,欠款确认日期,简单支出标记,单位折扣,出库标记,折扣,系统日期,客户类型,已退款,本次应收,批发支持配货,原单据号,开单时间 
-                from all购销存视图 where all购销存视图.类型 in ('批发发货','物流配货') and all购销存视图.数量 > 0))
+            strcmd += @" and (销售出库视图.类型 = '前台销货' or (销售出库视图.类型 in ('批发发货','物流配货') and 销售出库视图.数量 > 0))
                 group by 商品.商品ID,NowLib.库存数量,商品.商品名称,商品.类别名称 ";
             strcmd += @" having NowLib.库存数量 <= " + str_可销天数 + " ";
             DataSet ds = dbFunction.GetDataSet(strcmd);
@@ -782,8 +776,7 @@ left join 商品 on 销售出库视图.商品ID=商品.商品ID";
 left join 商品 on 销售出库视图.商品ID=商品.商品ID where 销售出库视图.开单日期 <= '{结束日期}'";
             ss = ss + @" and 销售出库视图.开单日期 > '{开始日期}'";
             ss = ss + @" and (销售出库视图.类型 = '前台销货'
-or exists ( select * from (select 销售出库视图.商品ID,销售出库视图.类型 ,销售出库视图.数量  from  销售出库视图 left join  NowLib 
-on 销售出库视图.商品ID = NowLib.商品ID) as xsck where xsck.类型 in ('批发发货','物流配货') and xsck.数量 <= 0 ))
+or (销售出库视图.类型 in ('批发发货','物流配货') and 销售出库视图.数量 <= 0))
 group by 商品.商品ID  order by 数量 desc";
             ss = ss.Replace("{开始日期}", e1);
             ss = ss.Replace("{结束日期}", d1);
