@@ -45,7 +45,7 @@ namespace Parameters
                 left join Parameters.db_库房 on Piao_Change.仓库ID = Parameters.db_库房.库房ID
                 left join Parameters.db_商品 on Piao_Change.商品ID = Parameters.db_商品.商品ID
                 where soldalix.拆分或合并=0 {0} 
-					 GROUP BY Piao_Change.票供应商ID, Piao_Change.数量, Piao_Change.日期,Piao_Change.批号 , Parameters.db_库房.名称 , Piao_Change.转换票ID , soldalix.票ID , Piao_Change.商品ID ,Piao_Change.操作员 ,Piao_Change.备注;
+					 GROUP BY Piao_Change.票供应商ID, Parameters.db_供应商.名称, Piao_Change.票号, Parameters.db_商品.散剂小包装, Piao_Change.数量, Piao_Change.日期,Piao_Change.批号 , Parameters.db_库房.名称 , Piao_Change.转换票ID , soldalix.票ID , Piao_Change.商品ID ,Piao_Change.操作员 ,Piao_Change.备注;
            ";
             strCmd = strCmd.Replace("{0}", cond);
             strCmd = strCmd + @" SELECT Piao_Change.票号 ,Parameters.db_供应商.名称 AS 供应商, round((Piao_Change.数量/(Parameters.db_商品.散剂小包装/10)),2) AS 票数量,Piao_Change.日期,Piao_Change.批号 ,
@@ -59,7 +59,7 @@ namespace Parameters
                 left join Parameters.db_库房 on Piao_Change.仓库ID = Parameters.db_库房.库房ID
                 left join Parameters.db_商品 on Piao_Change.商品ID = Parameters.db_商品.商品ID
                 where soldalix.拆分或合并!=0 " + cond;
-            strCmd = strCmd + @" GROUP BY Piao_Change.票供应商ID, Piao_Change.数量, Piao_Change.日期,Piao_Change.批号 , Parameters.db_库房.名称 , Piao_Change.转换票ID ,soldalix.票ID , Piao_Change.商品ID ,Piao_Change.操作员 ,Piao_Change.备注;
+            strCmd = strCmd + @" GROUP BY Piao_Change.票供应商ID, Parameters.db_供应商.名称, Piao_Change.票号, Parameters.db_商品.散剂小包装, Piao_Change.数量, Piao_Change.日期,Piao_Change.批号 , Parameters.db_库房.名称 , Piao_Change.转换票ID ,soldalix.票ID , Piao_Change.商品ID ,Piao_Change.操作员 ,Piao_Change.备注;
            ";
             return dbFunction.GetDataSet(strCmd);
         }
