@@ -611,7 +611,7 @@ namespace Parameters
             }
 
             string sql = "";
-            sql = ("select * from t_Piao_In where 入库票ID=" + int_入库票ID.ToString() + ""); //查询票的信息，根据入库票ID查询指定数据
+            sql = ("select isnull(count(i.商品ID),0) as 品种数, isnull(sum(i.价金),0.0) as 入库金额 from [view_CaiGouMingXi] as i where i.入库票ID=" + int_入库票ID.ToString() + ""); //根据入库票ID统计入库商品明细
 
             System.Data.DataSet d1 = base_db.dbFunction.GetDataSet(sql);
 
