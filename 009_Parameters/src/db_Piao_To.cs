@@ -222,7 +222,7 @@ namespace Parameters
             int intBookCount_票帐, intBookCount_票品;
             decimal decAmountCount_票帐, decAmountCount_票品;
 
-            if (myData != null)
+            if (myData != null && myData.Tables[0].Rows.Count > 0)
             {
                 intBookCount_票帐 = DataType.strToInt(myData.Tables[0].Rows[0]["品种数"].ToString());
 
