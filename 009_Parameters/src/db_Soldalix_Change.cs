@@ -176,7 +176,7 @@ namespace Parameters
 
 				sql = sql + " Select ";
 				sql = sql + " V_PzcfVsBybh.转拆合ID 转拆合ID,";
-				sql = sql + " (V_PzcfVsBybh.拆分票ID-A.转换票ID) 转换票ID,";
+				sql = sql + " V_PzcfVsBybh.拆分票ID 转换票ID,";
 				sql = sql + " V_PzcfVsBybh.转拆合型(+) 转拆合型,";
 				sql = sql + " V_PzcfVsBybh.生产时间(+) 生产时间,";
 				sql = sql + " V_PzcfVsBybh.转拆合备注(+) 转拆合备注,";
