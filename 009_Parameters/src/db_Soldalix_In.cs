@@ -82,7 +82,8 @@ namespace Parameters
             string strSql =
                 "select top 1 进价/出厂价 from YS_入库帐"
                  + " where " + Biz_Common.get_采购入库过滤条件()
-                 + " and 商品ID=" + int_商品ID.ToString();
+                 + " and 商品ID=" + int_商品ID.ToString()
+                 + " order by 时间 desc, 入库帐ID desc";
 
             return dbFunction.GetDecimalValue(strSql);
         }
