@@ -290,7 +290,7 @@ namespace Parameters
 			if (!int.TryParse(str_入库帐ID, out 入库票ID)) return false;
 			string sql = "delete from Soldalix_InNew";
 			
-			sql += " where 入库票ID = " + 入库票ID;
+			sql += " where 入库帐ID = " + 入库票ID;
 				
 			return dbFunction.ExecuteSQL(sql);
 		}
@@ -302,7 +302,7 @@ namespace Parameters
 		{
 			//类型Int32不可以为NUll或空字符串，无法在SQl语句中正确运行
 			string sql = "delete from Soldalix_InNew";
-			sql += " where 入库票ID = " + int.Parse(str_入库帐ID);
+			sql += " where 入库帐ID = " + int.Parse(str_入库帐ID);
 
 			return sql;
 		}
@@ -326,7 +326,7 @@ namespace Parameters
 		public DataSet SelectByID(string str_入库帐ID)
 		{
 			string sql = "select * from Soldalix_InNew";
-			sql += " where 入库票ID = " + int.Parse(str_入库帐ID);
+			sql += " where 入库帐ID = " + int.Parse(str_入库帐ID);
 						
 			return dbFunction.GetDataSet(sql);
 		}
