@@ -94,7 +94,7 @@ namespace Parameters
             {
                 str_数据 = "dbo.SoldalixConvert";
             }
-            if (str_数据 == "不含附属")
+            else
             {
                 str_数据 = "dbo.Soldalix_Out";
             }
