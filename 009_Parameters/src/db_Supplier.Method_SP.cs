@@ -134,7 +134,7 @@ where {0}";
  采购入库额3=(select sum([4]) from  V_采购入库单  where  (单据日期 >= '2000-01-01' and 单据日期 <= '2013-06-28') and(顾客供应商ID = f.供应商ID)),
  异常退货数额3=(select sum([3]) from   V_采购入库单 where  (单据日期 >= '2000-01-01' and 单据日期 <= '2013-06-28') and(顾客供应商ID = f.供应商ID)),
 现金付款=(select sum([5]) from  V_进货单_Control  where  (单据日期 >= '2000-01-01' and 单据日期 <= '2013-06-28') and(顾客供应商ID = f.供应商ID)),
- 退多付款=(select cvs优惠额 from  V_进货单_Control  where  (单据日期 >= '2000-01-01' and 单据日期 <= '2013-06-28') and(顾客供应商ID = f.供应商ID)),
+ 退多付款=(select sum(cvs优惠额) from  V_进货单_Control  where  (单据日期 >= '2000-01-01' and 单据日期 <= '2013-06-28') and(顾客供应商ID = f.供应商ID)),
 0 日2,0 月2,0 年2,0 周2,
 采购入库数量2=(select sum(数量) from  V_采购入库单  where [0] = 1 and (单据日期 >= cast(cast(year(getdate()) as varchar(30)) + '-' + cast(month(getdate()) as varchar(30)) + '-' + cast(day(getdate()) as varchar(30)) as datetime)) and(顾客供应商ID = f.供应商ID)),
 采购入库额2=(select sum(小计) from  V_采购入库单 where [0] = 1 and (单据日期 >= cast(cast(year(getdate()) as varchar(30)) + '-' + cast(month(getdate()) as varchar(30)) + '-' + cast(day(getdate()) as varchar(30)) as datetime)) and(顾客供应商ID = f.供应商ID)),
