@@ -161,13 +161,18 @@ namespace Parameters
 		public bool Delete(string str_付款记录ID)
 		{
 			string text = "DELETE FROM 付款记录";
-			return dbFunction.ExecuteSQL(text += " WHERE 付款记录ID=" + str_付款记录ID);
+			long id;
+			if (!long.TryParse(str_付款记录ID, out id))
+			{
+				return false;
+			}
+			return dbFunction.ExecuteSQL(text += " WHERE 付款记录ID=" + id.ToString());
 		}
 
 		public string GetSQL_Delete(string str_付款记录ID)
 		{
 			string text = "DELETE FROM 付款记录";
-			return text + " WHERE 付款记录ID=" + str_付款记录ID;
+			return text + " WHERE 付款记录ID=" + long.Parse(str_付款记录ID).ToString();
 		}
 
 		public DataSet SelectAll()
@@ -180,7 +185,7 @@ namespace Parameters
 		public DataSet SelectByID(string str_付款记录ID)
 		{
 			string text = "SELECT * FROM 付款记录";
-			text = text + " WHERE 付款记录ID=" + str_付款记录ID;
+			text = text + " WHERE 付款记录ID=" + long.Parse(str_付款记录ID).ToString();
 			return (DataSet)dbFunction.GetDataSet(text);
 		}
 
