@@ -104,7 +104,7 @@ namespace Parameters
         /// <returns>含对应记录的DataSet对象</returns>
         public DataSet SelectByCond(String cond)
         {
-            String strSQL = "select * from YingSF_rec_detail" + cond;
+            String strSQL = "select * from YingSF_rec_detail " + cond;
             return (DataSet)dbFunction.GetDataSet(strSQL);
         }
 
