@@ -395,9 +395,10 @@ namespace Parameters
         {
             // Looks up a non-public instance property named ncEx on the runtime type of e, not on
             // the declared Exception type. If that type has no such property, GetProperty returns
-            // null and the next line throws NullReferenceException, so only pass exceptions whose
-            // type carries ncEx.
+            // null and e itself is thrown again, so its original error reaches the caller.
             System.Reflection.PropertyInfo info = (System.Reflection.PropertyInfo)(e.GetType().GetProperty("ncEx", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
+            if (info == null)
+                throw e;
             // The empty index array fits a plain, non-indexed property.
             object ret = info.GetValue(e, new object[0]);
 
