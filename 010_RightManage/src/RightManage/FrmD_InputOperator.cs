@@ -290,7 +290,7 @@ namespace RightManage
         /// </summary>
         private void chk_是否停用_CheckedChanged(object sender, EventArgs e)
         {
-            if (!this.chk_是否停用.Checked)
+            if (!this.chk_是否停用.Checked || (this._oOperator == null))
             {
                 return;
             }
