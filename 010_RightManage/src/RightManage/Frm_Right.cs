@@ -467,6 +467,7 @@ namespace RightManage
         private void MenuItem_菜单新增_Click(object sender, EventArgs e)
         {
             Parameters.o_Right oRight = this.os1.objs[this.iNowPoint_base];
+            int iOldID = oRight != null ? oRight.权限ID : 0;
             string operate = "创建菜单权限";
             ToolStripMenuItem tmi = null;
             Frm_RightManage frm = null;
@@ -496,6 +497,9 @@ namespace RightManage
             frm.oRight = oRight;
             frm.str_Operate = operate;
             frm.ShowDialog();
+
+            if (frm.DialogResult != DialogResult.OK && oRight != null)
+                oRight.权限ID = iOldID;
 
             if (frm.DialogResult == DialogResult.OK)
             {
