@@ -289,7 +289,7 @@ from nowLib inner join lib on nowLib.仓库ID = lib.ID where 商品ID = " + mGoo
         {
             if (_sPiaoType == "销售退货" && Frame.DataType.decimal_from_obj(this.txt_数量.Text) > 0)
             {
-                txt_数量.Text = "[" + txt_数量.Text;
+                txt_数量.Text = "-" + txt_数量.Text;
             }
 
             // Keeps the caret at the end after the text is rewritten.
