@@ -100,14 +100,14 @@ namespace Stock
             if (posLook != "")
             {
                 // Each channel is read from the saved string by its own flag.
-                color_背景色.SelectedColor = Color.FromArgb(getColorInt(posLook, Frame.FileHelper.POSBACK_RED),getColorInt(posLook, Frame.FileHelper.POSBACK_GREEN),getColorInt(posLook, Frame.FileHelper.POSBACK_BLUE),getColorInt(posLook, Frame.FileHelper.POSBACK_ALPHA));
+                color_背景色.SelectedColor = Color.FromArgb(getColorInt(posLook, Frame.FileHelper.POSBACK_ALPHA),getColorInt(posLook, Frame.FileHelper.POSBACK_RED),getColorInt(posLook, Frame.FileHelper.POSBACK_GREEN),getColorInt(posLook, Frame.FileHelper.POSBACK_BLUE));
             }
 
             posLook = (string)Frame.FileHelper.getData(Frame.FileHelper.LOOK_POS_SET, Frame.FileHelper.FLAG_POS, Frame.FileHelper.POS_FORECOLOR, "");
 
             if (posLook != "")
             {
-                color_字体颜色.SelectedColor = Color.FromArgb(getColorInt(posLook, Frame.FileHelper.POSBACK_RED), getColorInt(posLook, Frame.FileHelper.POSBACK_GREEN), getColorInt(posLook, Frame.FileHelper.POSBACK_BLUE), getColorInt(posLook, Frame.FileHelper.POSBACK_ALPHA));
+                color_字体颜色.SelectedColor = Color.FromArgb(getColorInt(posLook, Frame.FileHelper.POSBACK_ALPHA), getColorInt(posLook, Frame.FileHelper.POSBACK_RED), getColorInt(posLook, Frame.FileHelper.POSBACK_GREEN), getColorInt(posLook, Frame.FileHelper.POSBACK_BLUE));
             }
 
             // Rows whose name is in the saved comma list get cln_显示 set to 1. Names matching no
