@@ -285,7 +285,9 @@ namespace Stock
 
                 // Running material total: each row adds its cost times quantity, rounded to 4
                 // places, and the total is shown as currency. For example, 12.5 times 4 adds 50.
-                txt_原料金额.Text = (DataType.strToDecimal(txt_原料金额.Text) + CommFun.To_四舍五入(o_NowLib.进价 * o_NowLib.数量, 4)).ToString("C");
+                decimal dec_原料金额;
+                decimal.TryParse(txt_原料金额.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out dec_原料金额);
+                txt_原料金额.Text = (dec_原料金额 + CommFun.To_四舍五入(o_NowLib.进价 * o_NowLib.数量, 4)).ToString("C");
             }
         }
     }
