@@ -118,7 +118,7 @@ namespace Stock
                 dgv_原料.Rows.RemoveAt(dgv_原料.CurrentRow.Index);
                 return;
             }
-            if (string.IsNullOrEmpty(dgv_原料.CurrentRow.Cells["ttb_名称产品"].Value.ToString()))
+            if (!string.IsNullOrEmpty(dgv_原料.CurrentRow.Cells["ttb_名称产品"].Value.ToString()))
             {
                 dgv_原料.Rows.RemoveAt(dgv_原料.CurrentRow.Index);
                 return;
