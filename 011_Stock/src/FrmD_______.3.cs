@@ -156,10 +156,11 @@ namespace Stock
             // exactly. btn保存 has no Tag, so Convert.ToString gives an empty string, no branch
             // matches, and the current text is only re-encoded.
             string _编码= GetInt(Convert.ToString(((Control)sender).Tag));
+            txt工艺模板.Text = _编码;
             GetTemplet(ID材料反应工艺模板_1);
-            // The text box takes the new code only when the template from GetTemplet starts with
-            // it. GetTemplet then runs again so every combo shows the decoded values.
-            if (_工艺模板.StartsWith(_编码))
+            // When the template from GetTemplet starts with the new code, GetTemplet runs again
+            // so every combo shows the decoded values.
+            if (null != _工艺模板 && _工艺模板.StartsWith(_编码))
             {
                 txt工艺模板.Text = _编码;
                 GetTemplet(ID材料反应工艺模板_1);
