@@ -196,7 +196,7 @@ namespace Stock
             // For example, an amount of 100 over a quantity of 8 gives a unit price of 12.5.
             decimal price = amt / qty;
             dgv_Main.CurrentRow.Cells["col_decimal_单价"].Value = price;
-            dgv_Main.CurrentRow.Cells["col_含税单价"].Value = amt;
+            dgv_Main.CurrentRow.Cells["col_含税单价"].Value = price;
 
             set_刷新合计();
         }
