@@ -244,11 +244,11 @@ namespace Stock
                     for (int i = 0; i < deleted_帐.Count; i++)
                     {
                         string ID = (string)(deleted_帐[i]);
-                        // A failed delete only shows a message. Saving goes on and the transaction
-                        // can still commit.
+                        // A failed delete stops the save and the error is returned, so the
+                        // transaction is rolled back.
                         if (!biz_Soldalix_In.Del(ID))
                         {
-                            MessageBox.Show("删除还出货帐出错!");
+                            throw new Exception("删除还出货帐出错!");
                         }
                     }
                     // Cleared so a later save does not delete the same lines again.
