@@ -95,10 +95,12 @@ namespace Stock
                     break;
                 case C修改:
 
+                    oSoldalix._SoldalixInID = YYTool.Tools.Str2Int(row.Cells[C帐主键].Value);
                     run_State = oSoldalix.exeSQL(1);
                     break;
 
                 case C删除:
+                    oSoldalix._SoldalixInID = YYTool.Tools.Str2Int(row.Cells[C帐主键].Value);
                     run_State = oSoldalix.exeSQL(2);
                     break;
             }
