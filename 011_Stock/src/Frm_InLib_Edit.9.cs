@@ -26,12 +26,13 @@ namespace Stock
             o_Piao_In oPiaoIn = null;
 
             // Detached so that reloading the recalled receipt does not run the warehouse change
-            // handler; it is attached again only once the recall has completed.
+            // handler; it is attached again on every way out of this method.
             cb_仓库.SelectedIndexChanged -= new EventHandler(cb_仓库_SelectedIndexChanged);
 
             // If this call fails, the dialog is never opened and nothing changes.
             if (!Do_挂单())
             {
+                cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                 return;
             }
 
@@ -45,6 +46,7 @@ namespace Stock
 
             if (fpi.ShowDialog() == DialogResult.Cancel)
             {
+                cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                 return;
             }
 
@@ -67,6 +69,7 @@ namespace Stock
                     {
                         TIP(str_ErrorInfo);
 
+                        cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                         return;
                     }
                 }
@@ -88,6 +91,7 @@ namespace Stock
                         TIP("没有【已保存未提交】和【新建未保存】的采购入单或已退货采购入单，无法进" +
                             "行【调单】！");
 
+                        cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                         return;
                     }
                 }
@@ -104,6 +108,7 @@ namespace Stock
             {
                 MessageBox.Show("<未选择单据>", "<标题>", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
+                cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                 return;
             }
 
@@ -115,8 +120,18 @@ namespace Stock
             {
                 if (iTag != Frame.global_Set.ComputerNum)
                 {
+                    cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                     return;
                 }
+            }
+
+            // The receipt is marked busy before ReLoad so that other workstations see it as taken.
+            if (!Parameters.My_System.忙状态控制.SetBusy_票(_myBusyState, oPiaoIn._ID))
+            {
+                TIP("<置忙失败>");
+
+                cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
+                return;
             }
 
             setControlsEdit();
@@ -130,14 +145,6 @@ namespace Stock
             _oPiaoIn = oPiaoIn;
 
             _oSupplier = bl_Unit_Supplier.GetUnit_Supplier(_oPiaoIn._Supplier.ToString());
-
-            // The receipt is marked busy before ReLoad so that other workstations see it as taken.
-            if (!Parameters.My_System.忙状态控制.SetBusy_票(_myBusyState, _oPiaoIn._ID))
-            {
-                TIP("<置忙失败>");
-
-                return;
-            }
 
             ReLoad();
 
