@@ -41,7 +41,7 @@ namespace Stock
             list[6] = "' and [规格] = '";
             list[7] = Escape_过滤值(this.getCellText(row.Cells["规格"]).Trim());
             list[8] = "' and [验收项] = '";
-            list[9] = Escape_过滤值(this.getCellText(row.Cells["验收项"]));
+            list[9] = Escape_过滤值(this.getCellText(row.Cells["验收项"]).Trim());
             list[10] = "'";
             str_条件 = string.Concat(list);
             // These settings replace the five-field match with a single-field match; only one of
