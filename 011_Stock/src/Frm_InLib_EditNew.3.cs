@@ -84,6 +84,10 @@ namespace Stock
             if (editType == "noLock")
             {
                 isNew = Parameters.biz_Soldalix_InNew.Update(oSoldalixNew);
+                if (!isNew)
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -104,11 +108,10 @@ namespace Stock
 
         public void Add_新增一行商品(o_Soldalix_InNew oSoldalix, Dictionary<string, string> dict_分类)
         {
-            dgv_Main.Rows.Add();
-            // This assumes the grid keeps its blank new-row placeholder last, so the row just
-            // added is second from the end. Setting CurrentCell makes CurrentRow point at it, and
-            // every line below relies on that.
-            dgv_Main.CurrentCell = dgv_Main.Rows[dgv_Main.RowCount - 2].Cells["品名"];
+            int newRowIndex = dgv_Main.Rows.Add();
+            // Rows.Add returns the index of the row just added. Setting CurrentCell makes
+            // CurrentRow point at it, and every line below relies on that.
+            dgv_Main.CurrentCell = dgv_Main.Rows[newRowIndex].Cells["品名"];
             dgv_Main.CurrentRow.Cells["商品ID"].Value = oSoldalix.商品ID;
             dgv_Main.CurrentRow.Cells["品名"].Value   = oSoldalix.品名;
             dgv_Main.CurrentRow.Cells["条码"].Value   = oSoldalix.条码;
