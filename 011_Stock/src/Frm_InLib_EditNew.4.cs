@@ -156,12 +156,12 @@ namespace Stock
 
         private void Frm_InLib_EditNew_Shown(object sender, EventArgs e)
         {
-            // Focus ends on the supplier input. Edit mode then moves it to the grid.
+            // Focus ends on the supplier input. Edit mode with rows then moves it to the grid.
             this.dgv_Main.Select();
             this.txt_供应商IME.Select();
             this.txt_供应商IME.Focus();
 
-            if (this._WindowState == "修改货批")
+            if (this._WindowState == "修改货批" && this.dgv_Main.Rows.Count > 0)
             {
                 this.dgv_Main.Focus();
                 // Needs at least one row. The last row is a real line because the blank new-row
