@@ -106,11 +106,11 @@ namespace Stock
                 if (oGood.IsSequence == 1)
                 {
                     string[] item = new string[6];
-                    item[0] = dr.Cells[nameof(enumInLib.商品名称)].Value.ToString();
+                    item[0] = Convert.ToString(dr.Cells[nameof(enumInLib.商品名称)].Value);
                     item[1] = "旧商品";//类型：新商品/旧商品
                     item[2] = oGood._ID.ToString();//每条信息的备注
-                    item[3] = dr.Cells[nameof(enumInLib.品牌)].Value.ToString();
-                    item[4] = dr.Cells[nameof(enumInLib.规格)].Value.ToString();
+                    item[3] = Convert.ToString(dr.Cells[nameof(enumInLib.品牌)].Value);
+                    item[4] = Convert.ToString(dr.Cells[nameof(enumInLib.规格)].Value);
                     item[5] = "是";
 
                     // The first entry has no leading line break; later ones start on a new line.
