@@ -134,7 +134,7 @@ namespace Stock
             int index条码 = dgv_Main.Columns[Frame.STR.Str_条码].Index;
             foreach (DataGridViewRow dgvr in lst_回收项)
             {
-                ToolStripMenuItem itm = new ToolStripMenuItem(dgvr.Cells[index商名].Value.ToString() + "\r" + dgvr.Cells[index条码].Value.ToString());
+                ToolStripMenuItem itm = new ToolStripMenuItem(dgvr.Cells[index商名].Value.ToString() + "\r" + Convert.ToString(dgvr.Cells[index条码].Value));
                 itm.Click += new EventHandler(toolStripMenuItem_Click);
                 itm.Tag = dgvr;
                 contextMenuStrip_回收站.Items.Add(itm);
