@@ -108,7 +108,7 @@ namespace Stock
                 return;
             }
 
-            DataTable code = CF.YS_入库单.checkCode_审核(_oPiaoInOrder.票ID.ToString());
+            DataTable code = CF.YS_入库单.checkCode_审核(订单.票ID.ToString());
 
             // A non-empty table blocks the audit. Its rows are shown in a non-modal dialog that
             // asks nothing, and nothing is saved.
