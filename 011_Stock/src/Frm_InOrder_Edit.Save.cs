@@ -5,6 +5,7 @@ namespace Stock
     using Frame.Database;
     using Parameters;
     using System;
+    using System.Collections.Generic;
     using System.Data;
     using System.Windows.Forms;
 
@@ -114,6 +115,9 @@ namespace Stock
         private string save_all_soldalix()
         {
             string str2;
+            List<DataGridViewRow> savedRows = new List<DataGridViewRow>();
+            List<object> savedIds = new List<object>();
+            List<string> savedTypes = new List<string>();
             try
             {
                 string editType = null;
@@ -130,6 +134,9 @@ namespace Stock
                     {
                         continue;
                     }
+                    savedRows.Add(row);
+                    savedIds.Add(row.Cells["帐ID"].Value);
+                    savedTypes.Add(editType);
                     if (editType.Equals("修改") && !this.saveRow(row, "修改"))
                     {
                         throw new Exception("保存帐失败2！");
@@ -146,7 +153,7 @@ namespace Stock
                         string id = (string) this.deleted_帐[j];
                         if (!biz_Soldalix_In_Order.Delete(id))
                         {
-                            MessageBox.Show("保存帐失败3！");
+                            throw new Exception("保存帐失败3！");
                         }
                     }
                     this.deleted_帐.Clear();
@@ -161,6 +168,11 @@ namespace Stock
             }
             catch (Exception exception)
             {
+                for (int k = 0; k < savedRows.Count; k++)
+                {
+                    savedRows[k].Cells["帐ID"].Value = savedIds[k];
+                    savedRows[k].Cells["attribute"].Value = savedTypes[k];
+                }
                 str2 = exception.Message;
             }
             return str2;
@@ -197,6 +209,10 @@ namespace Stock
             if (editType.Equals("修改"))
             {
                 flag = biz_Soldalix_In_Order.Update(o_soldalix_in_order);
+                if (!flag)
+                {
+                    return false;
+                }
             }
             row.Cells["attribute"].Value = "saved";
             return true;
