@@ -77,6 +77,10 @@ namespace Stock
 
                 case "modf":
                     result = biz_Soldalix_Out.Update(oSoldalix);
+                    if (result == false)
+                    {
+                        return false;
+                    }
                     break;
             }
 
