@@ -94,7 +94,7 @@ namespace Stock
         {
             // When the flag is not found the match is empty and Convert.ToInt32 throws
             // FormatException.
-            return Convert.ToInt32(Regex.Match(str_color, flag + ",").Value.Replace(flag, "").Replace(",", "").Replace(",", ""));
+            return Convert.ToInt32(Regex.Match(str_color, flag + @"[=,]?\d+").Value.Replace(flag, "").Replace(",", "").Replace("=", ""));
         }
 
         /// <summary>
@@ -125,13 +125,13 @@ namespace Stock
             string str_Main_边背 = Common.IniHelper.ReadString("POS", "Set", "Main_Border", "");
             if (str_Main_边背 != "")
             {
-                color_Main_边背 = Color.FromArgb(getColorInt(str_Main_边背, "R"), getColorInt(str_Main_边背, "G"), getColorInt(str_Main_边背, "B"), getColorInt(str_Main_边背, "A"));
+                color_Main_边背 = Color.FromArgb(getColorInt(str_Main_边背, "A"), getColorInt(str_Main_边背, "R"), getColorInt(str_Main_边背, "G"), getColorInt(str_Main_边背, "B"));
             }
 
             string str_Main_color = Common.IniHelper.ReadString("POS", "Set", "Main_ForeColor", "");
             if (str_Main_color != "")
             {
-                color_Main_color = Color.FromArgb(getColorInt(str_Main_color, "R"), getColorInt(str_Main_color, "G"), getColorInt(str_Main_color, "B"), getColorInt(str_Main_color, "A"));
+                color_Main_color = Color.FromArgb(getColorInt(str_Main_color, "A"), getColorInt(str_Main_color, "R"), getColorInt(str_Main_color, "G"), getColorInt(str_Main_color, "B"));
             }
 
             // When only one colour is configured, the other is still assigned as Color.Empty,
