@@ -207,10 +207,11 @@ namespace Stock
                 return "";
             }
 
-            // Each setting must be exactly "start,end"; any other shape returns the rule error.
+            // Each setting must be exactly "start,end", except that the unit price setting may be
+            // empty; any other shape returns the rule error.
             if (Frame.global_Set.str_电子秤_商品条码.Split(',').Length != 2
                 || Frame.global_Set.str_电子秤_金额.Split(',').Length != 2
-                || Frame.global_Set.str_电子秤_单价.Split(',').Length != 2)
+                || (Frame.global_Set.str_电子秤_单价 != "" && Frame.global_Set.str_电子秤_单价.Split(',').Length != 2))
             {
                 err = _str_错误;
                 return "";
