@@ -146,9 +146,9 @@ namespace Stock
             if (dgv_Main.RowCount < 1 || dgv_Main.Columns.Count < 1 || Frame.global_Set.addGoodsType == "规格")
             {
                 // With an empty grid or 规格 mode, each scan always adds its own row and never
-                // merges or checks stock. In return mode the quantity is always -1, even for a
-                // scale item.
-                AddNewRow(oNowLib, oGoods, (lb_状态.Text == "退货") ? new decimal(-1) : deci_数量, deci_电子称单价_当前行使用);
+                // merges or checks stock. In return mode the quantity is negated, so a scale item
+                // keeps its label quantity.
+                AddNewRow(oNowLib, oGoods, (lb_状态.Text == "退货") ? -deci_数量 : deci_数量, deci_电子称单价_当前行使用);
                 return;
             }
 
@@ -157,7 +157,7 @@ namespace Stock
 
             if (index < 0)
             {
-                AddNewRow(oNowLib, oGoods, (lb_状态.Text == "退货") ? new decimal(-1) : deci_数量, deci_电子称单价_当前行使用);
+                AddNewRow(oNowLib, oGoods, (lb_状态.Text == "退货") ? -deci_数量 : deci_数量, deci_电子称单价_当前行使用);
 
                 // When negative stock is allowed, the stock check is skipped entirely.
                 if (Frame.global_Set.Allow产生负库存) return;
