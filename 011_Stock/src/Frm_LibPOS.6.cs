@@ -68,7 +68,7 @@ namespace Stock
             decimal JinE_基数 = Common.Convert.GetDecimalFromObj(dgv_Main.Rows[iRowIndex].Cells["COLUMN_BASE_AMOUNT"].Value);
             // The discount rate is sales amount over base amount, e.g. 45 / 50 = 0.9, and 0 for a
             // gift.
-            decimal Price_率 = JinE_销售金额 / JinE_基数;
+            decimal Price_率 = JinE_基数 == 0 ? 0 : JinE_销售金额 / JinE_基数;
 
             dgv_Main.Rows[iRowIndex].Cells["折扣率"].Value = Price_率;
             dgv_Main.Rows[iRowIndex].Cells["Is_赠品"].Value = Is_赠品 ? 1 : 0;
