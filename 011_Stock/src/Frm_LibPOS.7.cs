@@ -79,11 +79,14 @@ namespace Stock
         private void btn_挂单_Click(object sender, EventArgs e)
         {
             // Detached so that resetting the screen does not run the warehouse change handler; it
-            // is attached again at the end.
+            // is attached again on every way out.
             cb_仓库.SelectedIndexChanged -= new EventHandler(cb_仓库_SelectedIndexChanged);
 
             if (check_商品列表零售价检查() == false)
+            {
+                cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                 return;
+            }
 
 
             SavePiaoSoldalix();
@@ -94,6 +97,7 @@ namespace Stock
             if (Frame.global_Set.IS_服务器繁忙_返回(Parameters.My_System.BusyState_功能.iLib_销售系列_库存查询类_结帐_打印) == false)
             {
                 FrmMsgHint.ShowInfo((string)xom5SRuRY92y8tj5Bwc9(4834));
+                cb_仓库.SelectedIndexChanged += new EventHandler(cb_仓库_SelectedIndexChanged);
                 return;
             }
 
