@@ -191,9 +191,8 @@ namespace Stock
                 sumInJinE += Convert.ToDecimal(var.Cells["col商品状态"].Value);
             }
 
-            // This check comes before the incomplete-row message, so a grid whose rows are all
-            // incomplete is cleared with no message shown.
-            if (count == 0)
+            // An empty grid is cleared with no message shown; incomplete rows are reported below.
+            if (count == 0 && result == "")
             {
                 ClearAllRow();
                 return "没有商品明细";
