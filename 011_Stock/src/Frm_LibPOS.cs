@@ -216,7 +216,7 @@ namespace Stock
                     // Only POS sales update the busy state. A failure here throws, so the new sale
                     // is rolled back as well.
                     if (oPiaoOut.State == Sys_String.State_POS机单据)
-                        if (!My_System.BeAbout_BusyState(My_System.BusyState_功能.POS销售, _oPiaoOut.ID))
+                        if (!My_System.BeAbout_BusyState(My_System.BusyState_功能.POS销售, oPiaoOut.ID))
                             throw new Exception("更新繁忙状态失败！");
                 }
                 //修改
