@@ -33,11 +33,12 @@ namespace Stock
             {
                 int GUID = _oPiaoOut.GUID;
                 string fhck = getClearAllError(GUID.ToString());
-                // A non-empty string from getClearAllError is shown as an error, but the window is
-                // still reset below.
+                // A non-empty string from getClearAllError is shown as an error, and the window is
+                // left as it is.
                 if (fhck != "")
                 {
                     MessageBox.Show(fhck, "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
             }
             set_刷新合计();
