@@ -62,7 +62,7 @@ namespace Stock
 
                     dgv_Main.Rows.Add();
                     DataGridViewRow row = dgv_Main.Rows[dgv_Main.RowCount - 1];
-                    if (goods == null || goods.objs == null || goods.objs.Length < 0)//未匹配商品
+                    if (goods == null || goods.objs == null || goods.objs.Length <= 0)//未匹配商品
                     {
                         row.Cells[dgvc_Num.Name].Value = "无匹配";
                         _int_无匹配数++;
@@ -109,7 +109,7 @@ namespace Stock
                         row.Cells[Stock.tb_PM_InRefundBarDetail.生产批号].Value = _dt.Rows[i][Stock.tb_PM_InRefundBarDetail.生产批号];
                     }
 
-                    if (_dt.Columns.Contains(Stock.tb_PM_InRefundBarDetail.生产日期) && Convert.ToDateTime(_dt.Rows[i][Stock.tb_PM_InRefundBarDetail.生产日期].ToString()) != DateTime.MinValue)
+                    if (_dt.Columns.Contains(Stock.tb_PM_InRefundBarDetail.生产日期) && _dt.Rows[i][Stock.tb_PM_InRefundBarDetail.生产日期].ToString().Trim() != "" && Convert.ToDateTime(_dt.Rows[i][Stock.tb_PM_InRefundBarDetail.生产日期].ToString()) != DateTime.MinValue)
                     {
                         row.Cells[Stock.tb_PM_InRefundBarDetail.生产日期].Value = Convert.ToDateTime(_dt.Rows[i][Stock.tb_PM_InRefundBarDetail.生产日期].ToString());
                     }
