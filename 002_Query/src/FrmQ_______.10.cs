@@ -37,7 +37,7 @@ namespace Query
             this.cb_票状态.SelectedIndex = 0;
             this.cb_票明细状态.SelectedIndex = 0;
 
-            if(global_Set.Is_启用副单位 != "是")
+            if(global_Set.Is_启用副单位 != "1")
             {
                 // Removing by name throws if the column is absent, so these names must match the
                 // designer columns.
