@@ -48,7 +48,7 @@ namespace Query
                 this.dgv_全部明细.Columns.Remove("金额");
             }
 
-            if (Frame.global_Set.Is_启用副单位 != "true")
+            if (Frame.global_Set.Is_启用副单位 != "1")
             {
                 this.dgv_明细.Columns.Remove("副单位名");
                 this.dgv_明细.Columns.Remove("副数量");
@@ -294,7 +294,7 @@ namespace Query
                       + "条记录 数量：" + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "数量").ToString("###0") + " ";
                 // 副单位数量 exists only when second units are enabled. "##0.##" drops trailing zeros,
                 // so 3 shows as 3 and 2.5 as 2.5.
-                if (Frame.global_Set.Is_启用副单位 == "true")
+                if (Frame.global_Set.Is_启用副单位 == "1")
                 {
                     this.txt_明细合计.Text = this.txt_明细合计.Text + " 副单位数量："
                         + CommFun.GetSumFrom_Dgv(this.dgv_全部明细, "副单位数量").ToString("##0.##");
