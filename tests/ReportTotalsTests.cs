@@ -247,6 +247,16 @@ namespace Tests
                     Call(frm, "bnt_净利润_Click");
                     Assert.Contains("销售金额20.00", Field<Control>(frm, "txt_净利润合计").Text);
                     Assert.Contains("净利润12.00", Field<Control>(frm, "txt_净利润合计").Text);
+
+                    // a range over a year end (December to January) takes the months of both years
+                    DateTime dec = new DateTime(DateTime.Today.Year - 3, 12, 15);
+                    Sale(dec, "销售出库", "票状态已审核", 1, Goods("年末饼"), 2m, 5m);   // 10, cost 4, profit 6
+                    Field<ComboBox>(frm, "cb_净利润起始年").SelectedItem = dec.Year + "年";
+                    Field<ComboBox>(frm, "cb_净利润起始月").SelectedItem = "12月";
+                    Field<ComboBox>(frm, "cb_净利润截止年").SelectedItem = dec.Year + 1 + "年";
+                    Field<ComboBox>(frm, "cb_净利润结束月").SelectedItem = "1月";
+                    Call(frm, "bnt_净利润_Click");
+                    Assert.Contains("销售金额10.00", Field<Control>(frm, "txt_净利润合计").Text);
                 }
             }
             finally
