@@ -180,6 +180,9 @@ namespace Tests
                 Assert.Equal("2020-03-02:销售金额=10,数量=2 2020-03-03:销售金额=5,数量=1", Chart(report, "Chart"));
                 Field<ComboBox>(frm, "cb_统计类型").SelectedIndex = 1;
                 Assert.Equal("2020-03:销售金额=15,数量=3", Chart(report, "Chart"));
+                // in ten thousand yuan the amounts shrink (15 -> 0.0015, shown to 2 places) and the quantities stay counts
+                Field<ComboBox>(frm, "cb_金额显示").SelectedIndex = 1;
+                Assert.Equal("2020-03:销售金额=0,数量=3", Chart(report, "Chart"));
                 frm.Dispose();
             });
         }
