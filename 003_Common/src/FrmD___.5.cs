@@ -99,7 +99,7 @@ namespace Common
                 return "请选择仓库。";
             }
 
-            if (txt_拆分比例.Text.Trim() == "" || Convert.ToDecimal(txt_拆分比例.Text) == 0m)
+            if (txt_拆分比例.Text.Trim() == "" || vvLib.toDecimal(txt_拆分比例.Text.Trim()) == 0m)
             {
                 txt_拆分比例.Focus();
                 return "请指定拆分比例。";
