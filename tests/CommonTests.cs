@@ -254,6 +254,18 @@ namespace Tests
         }
 
         [Fact]
+        public void A_serial_range_keeps_the_leading_zeros_of_its_numbers()
+        {
+            using (FrmD_InputSerial frm = new FrmD_InputSerial())
+            {
+                Field(frm, "txt_序列号始").Text = "SN098";
+                Field(frm, "txt_序列号末").Text = "SN102";
+                Call(frm, "btn_批量添加_Click");
+                Assert.Equal("SN102,SN101,SN100,SN099,SN098", frm._str_序列号s.Trim(','));
+            }
+        }
+
+        [Fact]
         public void The_start_accepts_only_a_database_with_the_program_settings_table()
         {
             Assert.True(CommonFunction.Check_软件标识());
