@@ -513,7 +513,10 @@ namespace Finance
                 if (int_起始供应商ID > 0 && _当前数组下标 < 1)
                 {
                     if (Frame.DataType.int_from_obj(_dt_供应商预付.Rows[i]["供应商ID"]) < int_起始供应商ID)
+                    {
+                        progressBar.Value = i + 1;
                         continue;
+                    }
                     progressBar.Value = i;
                 }
 
