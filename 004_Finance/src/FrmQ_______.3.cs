@@ -618,7 +618,7 @@ namespace Finance
                 Star_搜素异常应付();
                 // With zero customers, Maximum is 0 and Value is 0, so this returns without
                 // scanning and the button stays 查询.
-                if (this.progressBar.Value == this.progressBar.Maximum)
+                if (this._dt_顾客预收 == null || this.progressBar.Value == this.progressBar.Maximum)
                 {
                     return;
                 }
