@@ -84,6 +84,7 @@ namespace Finance
                 {
                     if (Convert.ToInt32(_dt_顾客应收.Rows[i][ConstID._顾客ID]) < int_起始ID)
                     {
+                        progressBar.Value = i + 1;
                         continue;
                     }
 
@@ -105,7 +106,7 @@ namespace Finance
 
                 // Resume restarts the loop at this saved index, so a paused scan continues where
                 // it left off.
-                _当前数组下标 = i;
+                _当前数组下标 = i + 1;
             }
 
             // A paused scan leaves the bar below Maximum, so the completion text is only set after
@@ -143,7 +144,7 @@ namespace Finance
 
                 // With no receivable rows, Maximum is 0 and equals Value, so the scan is not
                 // started.
-                if (progressBar.Value == progressBar.Maximum)
+                if (_dt_顾客应收 == null || progressBar.Value == progressBar.Maximum)
                 {
                     return;
                 }
