@@ -29,6 +29,7 @@ namespace Finance {
                 // rows whose ID is below the entered key. A resumed scan does not filter.
                 if (mKey > 0 && _当前数组下标2 < 1) {
                     if (Convert.ToInt32(_dt_顾客应收2.Rows[i][ConstID._顾客ID]) < mKey) {
+                        progressBar2.Value = i + 1;
                         continue;
                     }
                     progressBar2.Value = i;
@@ -43,7 +44,7 @@ namespace Finance {
                 }
                 progressBar2.Value = i + 1;
                 // Saves the position that the 继续 button resumes from.
-                _当前数组下标2 = i;
+                _当前数组下标2 = i + 1;
             }
             // Only a run that fills the bar resets the button. After a stop it keeps 继续.
             if (progressBar2.Value == progressBar2.Maximum) {
@@ -64,7 +65,7 @@ namespace Finance {
         private void btn_控制进度条2_Click(object sender, System.EventArgs e) {
             if (btn_控制进度条2.Text == "检查应收") {
                 Star_搜素异常应付2();
-                if (progressBar2.Value == progressBar2.Maximum) {
+                if (_dt_顾客应收2 == null || progressBar2.Value == progressBar2.Maximum) {
                     return;
                 }
                 _bl_执行2 = true;
