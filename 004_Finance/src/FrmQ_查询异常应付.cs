@@ -76,6 +76,7 @@ namespace Finance
                 {
                     if (Frame.DataType.int_from_obj(_dt_供应商应付.Rows[i]["供应商ID"]) < int_起始ID)
                     {
+                        progressBar.Value = i + 1;
                         continue;
                     }
                     progressBar.Value = i;
@@ -90,7 +91,7 @@ namespace Finance
                 }
 
                 progressBar.Value = i + 1;
-                _当前数组下标 = i;
+                _当前数组下标 = i + 1;
             }
 
             if (progressBar.Value != progressBar.Maximum)
@@ -118,7 +119,7 @@ namespace Finance
             if (btn_控制进度条.Text == "启动定时检索")
             {
                 Star_搜素异常应付();
-                if (progressBar.Value == progressBar.Maximum)
+                if (_dt_供应商应付 == null || progressBar.Value == progressBar.Maximum)
                 {
                     return;
                 }
