@@ -210,11 +210,24 @@ namespace MainSpace
                 return;
             }
 
+            decimal amount;
+
+            if (!decimal.TryParse(this.txt_付款金额.Text, out amount))
+            {
+                System.Windows.Forms.MessageBox.Show("请输入正确的付款金额。");
+
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
+
+                this.txt_付款金额.Focus();
+
+                return;
+            }
+
             string err = "";
 
             string result = Frame.biz_移动支付.do_微信支付(
                      this.txt_订单唯一编号.Text, 
-                     decimal.Parse(this.txt_付款金额.Text), 
+                     amount, 
                      this.txt_手机支付授权码.Text, 
                      ref err);
 
