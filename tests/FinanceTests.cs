@@ -532,6 +532,18 @@ namespace Tests
         }
 
         [Fact]
+        public void A_sale_without_a_customer_opens_the_payment_dialog_and_shows_the_change()
+        {
+            // Debt allowed (the default) and no customer: the customer's own debt setting is not read.
+            using (FrmD_销售_Pay frm = Open(new FrmD_销售_Pay { _YingShouFuJinE = 30m }))
+            {
+                Assert.Equal("30.00", Field<Control>(frm, "txt_收款1").Text);
+                Field<Control>(frm, "txt_收款1").Text = "50";
+                Assert.Equal("20.00", Field<Control>(frm, "txt_找零").Text);
+            }
+        }
+
+        [Fact]
         public void A_payment_naming_another_customers_bill_is_refused_and_leaves_nothing_behind()
         {
             int 甲 = Insert("顾客表", "顾客ID", "(顾客名称, 应收额) values ('客甲', 100)");
