@@ -279,6 +279,43 @@ namespace Tests
         }
 
         [Fact]
+        public void J10_statistics_by_a_date_put_the_times_of_one_day_in_one_row()
+        {
+            global_Set.IsHave_表格工具使用权 = true;
+            System.Data.DataTable result = null;
+            using (GridHost host = new GridHost("dgv_统计日期"))
+            {
+                host.dgv.Columns.Add("日期", "日期");
+                host.dgv.Rows[0].Cells["日期"].Value = new DateTime(2024, 11, 12, 9, 0, 0);
+                host.dgv.Rows[1].Cells["日期"].Value = new DateTime(2024, 11, 12, 15, 30, 0);
+                host.dgv.Rows[2].Cells["日期"].Value = new DateTime(2024, 11, 13, 10, 0, 0);
+                host.Show();
+                Answering(f =>
+                {
+                    if (f is Frm_统计)
+                    {
+                        CheckedListBox cond = Field<CheckedListBox>(f, "clst_统计条件");
+                        CheckedListBox item = Field<CheckedListBox>(f, "clst_统计项目");
+                        cond.SetItemChecked(cond.Items.IndexOf("日期"), true);
+                        item.SetItemChecked(item.Items.IndexOf("金额"), true);
+                        f.BeginInvoke((Action)(() => { Invoke(f, "btn_Ok_Click"); f.Close(); }));
+                        return true;
+                    }
+                    if (f is Frm_统计结果)
+                    {
+                        result = (System.Data.DataTable)Field<DataGridView>(f, "dgv_统计结果").DataSource;
+                        f.Close();
+                        return true;
+                    }
+                    return false;
+                }, () => host.ClickMenu("MenuItem_统计"));
+            }
+            Assert.Equal(2, result.Rows.Count);
+            Assert.Equal(new object[] { "30.5", "2" }, new[] { result.Rows[0]["金额"], result.Rows[0]["次数"] });
+            Assert.Equal(new object[] { "30", "1" }, new[] { result.Rows[1]["金额"], result.Rows[1]["次数"] });
+        }
+
+        [Fact]
         public void J10_the_excel_export_writes_a_spreadsheet_xml_file_of_the_visible_columns()
         {
             string file = Path.Combine(_folder.Dir, "导出.xls");
