@@ -127,7 +127,7 @@ namespace ItemsSetting
             // Accepts exactly 11 digits: one of the listed three-digit prefixes followed by 8
             // digits. For example, "139" plus "12345678" passes, but a 12-digit value or one with
             // a space fails.
-            if (Regex.IsMatch(number, "^(13[0-9]|15[012356789]|17[013678]|18[0-9]|14[57])[0-9]{8}$"))
+            if (Regex.IsMatch(number, "^(13[0-9]|14[0-9]|15[012356789]|17[0-9]|18[0-9]|19[0-9])[0-9]{8}$"))
                 return true;
             else
                 return false;
