@@ -118,7 +118,7 @@ namespace ItemsSetting
             {
                 return null;
             }
-            for (int i = 0; i < dt.Rows.Count; i++)
+            for (int i = dt.Rows.Count - 1; i >= 0; i--)
             {
                 bool flag = true;
                 for (int j = 0; j < dt.Columns.Count; j++)
@@ -134,8 +134,8 @@ namespace ItemsSetting
                     dt.Rows[i].Delete();
                 }
             }
-            // Delete only marks rows that were already accepted, so indices stay stable during
-            // the loop; AcceptChanges then removes them.
+            // Checked from the end, so a row that Delete removes at once (added, not yet
+            // accepted) shifts no row still to check; AcceptChanges then removes the marked ones.
             dt.AcceptChanges();
             return dt;
         }
