@@ -198,9 +198,9 @@ namespace ItemsSetting
                 return null;
             }
             int intColumnCount = dt.Columns.Count;
-            int i = 0;
+            int i = dt.Rows.Count - 1;
             bool flag = false;
-            for (; i < dt.Rows.Count; i++)
+            for (; i >= 0; i--)
             {
                 flag = true;
                 for (int j = 0; j < intColumnCount; j++)
@@ -218,9 +218,9 @@ namespace ItemsSetting
                     dt.Rows[i].Delete();
                 }
             }
-            // Delete only marks rows that were already accepted, so indices and Rows.Count stay
-            // stable during the loop. AcceptChanges then removes every marked row before the table
-            // is bound.
+            // Checked from the end, so a row that Delete removes at once (added, not yet
+            // accepted) shifts no row still to check. AcceptChanges then removes every marked row
+            // before the table is bound.
             dt.AcceptChanges();
             return dt;
         }
