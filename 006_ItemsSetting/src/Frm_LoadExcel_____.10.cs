@@ -225,7 +225,7 @@ namespace ItemsSetting
             int column_count = dt.Columns.Count;
 
             //逐行判断列数据是否全部为空
-            for (int i = 0; i < dt.Rows.Count; i++)
+            for (int i = dt.Rows.Count - 1; i >= 0; i--)
             {
                 bool isNULL = true;
 
