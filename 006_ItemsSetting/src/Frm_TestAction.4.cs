@@ -127,7 +127,7 @@ namespace ItemsSetting
             MyFile_Read readFile;
             int int_readCount;
             bool bool_TextChanged;
-            providerEnum = SymmetryCrypt.SymmetryProvEnum.Rijndael;
+            providerEnum = SymmetryCrypt.SymmetryProvEnum.RC2;
             SymmetryCrypt SCrypt = new SymmetryCrypt(providerEnum);
             // With no log selected, the display is emptied and nothing is read.
             if (lst_显示日志列表.SelectedIndex < 0)
