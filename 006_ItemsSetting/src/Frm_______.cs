@@ -111,6 +111,7 @@ namespace ItemsSetting
                 MessageBox.Show("没有需要保存的数据！", "提示");
                 return;
             }
+            bool failed = false;
             foreach (DataGridViewRow dr in dgv_售价.Rows)
             {
                 if (Convert.ToString(dr.Cells["是否修改"].Value) != "是")
@@ -126,7 +127,12 @@ namespace ItemsSetting
                 if (!biz_Goods.Modify(goods, "默认进价"))
                 {
                     MessageBox.Show("保存失败，商品ID：" + goods.商品ID.ToString());
+                    failed = true;
                 }
+            }
+            if (failed)
+            {
+                return;
             }
             MessageBox.Show("保存成功！");
             _dt_售价 = null;
