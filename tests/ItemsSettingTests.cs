@@ -604,6 +604,30 @@ namespace Tests
         }
 
         [Fact]
+        public void A_goods_sheet_read_as_xml_keeps_its_last_cell()
+        {
+            o_GoodsType 糖果 = NewType("糖果XML", null, 73);
+            // The text export: one worksheet entry a cell (its row number) and the cell's value.
+            string[][] cells = { new[] { "0", "分类编号" }, new[] { "0", "品名" }, new[] { "0", "单位" }, new[] { "0", "售价" },
+                                 new[] { "1", 糖果.分类编号 }, new[] { "1", "奶糖XML" }, new[] { "1", "袋" }, new[] { "1", "12.5" } };
+            string xml = "<Sheet>";
+            for (int i = 0; i < cells.Length; i++)
+                xml += "<worksheet><ID>" + i + "</ID><RowIndex>" + cells[i][0] + "</RowIndex></worksheet>"
+                    + "<Cell><Index>" + i + "</Index><Data>" + cells[i][1] + "</Data><Note>-</Note><ID>" + i + "</ID></Cell>";
+            string file = System.IO.Path.Combine(_folder.Dir, "商品.xml");
+            System.IO.File.WriteAllText(file, xml + "</Sheet>");
+            DataTable sheet = (DataTable)typeof(Frm_LoadExcel_商品资料).GetMethod("ReadXml_商品资料", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(new Frm_LoadExcel_商品资料(), new object[] { file });
+
+            using (Frm_LoadExcel_商品资料 frm = ImportForm(sheet))
+            using (new Answer(null))
+            {
+                Call(frm, "btn_导入数据_Click");
+            }
+            Assert.Equal(12.5m, biz_Goods.Query_osByCond("where 品名='奶糖XML'").objs.Single().零售价);
+        }
+
+        [Fact]
         public void Import_of_a_barcode_already_used_or_repeated_in_the_sheet_saves_nothing()
         {
             o_GoodsType 粮油 = NewType("粮油DUP", null, 71);
