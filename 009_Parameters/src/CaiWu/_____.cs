@@ -31,8 +31,8 @@ namespace Parameters.CaiWu {
                     // Update_顾客 takes the SET clause: what is collected and its discount come off
                     // the opening debt and the receivable, and count as collected of the opening.
                     string Check = "期初已收额=期初已收额+" + rec.金额.ToString() + ",期初优惠额=期初优惠额+" + rec.优惠额.ToString()
-                        + ",期初欠款额=期初欠款额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString()
-                        + ",应收额=应收额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString();
+                        + ",期初欠款额=期初欠款额-(" + rec.金额.ToString() + ")-(" + rec.优惠额.ToString() + ")"
+                        + ",应收额=应收额-(" + rec.金额.ToString() + ")-(" + rec.优惠额.ToString() + ")";
 
                     // This check runs after the payment row is inserted. A failed check throws,
                     // and the rollback removes that row.
@@ -42,8 +42,8 @@ namespace Parameters.CaiWu {
                             throw new System.Exception(strCheck);
                         }
                         // The whole amount is drawn from the prepaid balance. For example, 500
-                        // appends ",预收款=预收款-500".
-                        Check = Check + ",预收款=预收款-" + rec.金额.ToString();
+                        // appends ",预收款=预收款-(500)".
+                        Check = Check + ",预收款=预收款-(" + rec.金额.ToString() + ")";
                     }
 
                     if (biz_Customer.Update_顾客(Check, stru_期初信息.顾客或供应商ID.ToString())) {
@@ -84,8 +84,8 @@ namespace Parameters.CaiWu {
                 if (biz_YingSF_rec.Add(rec, ref ret付款记录ID)) {
                     // Update_供应商 takes the SET clause, as for the customer above.
                     string Check = "期初已付额=期初已付额+" + rec.金额.ToString() + ",期初优惠额=期初优惠额+" + rec.优惠额.ToString()
-                        + ",期初欠款额=期初欠款额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString()
-                        + ",应付额=应付额-" + rec.金额.ToString() + "-" + rec.优惠额.ToString();
+                        + ",期初欠款额=期初欠款额-(" + rec.金额.ToString() + ")-(" + rec.优惠额.ToString() + ")"
+                        + ",应付额=应付额-(" + rec.金额.ToString() + ")-(" + rec.优惠额.ToString() + ")";
 
                     if (stru_期初信息.使用预付款) {
                         string strCheck = Parameters.ZiLiao.供应商.Check_供应商预付款满足使用(stru_期初信息.顾客或供应商ID.ToString(), rec.金额);
@@ -94,7 +94,7 @@ namespace Parameters.CaiWu {
                             // reaches strMsg.
                             throw new NoSendMessageException(strCheck);
                         }
-                        Check = Check + ",预付款=预付款-" + rec.金额.ToString();
+                        Check = Check + ",预付款=预付款-(" + rec.金额.ToString() + ")";
                     }
 
                     if (biz_Supplier.Update_供应商(Check, stru_期初信息.顾客或供应商ID.ToString())) {
