@@ -96,7 +96,7 @@ namespace Parameters.CaiWu
             #endregion
 
             // The payment and its discount come off the customer's receivable (应收额).
-            strSet = "应收额=应收额-" + oyingsf_rec.金额.ToString() + "-" + oyingsf_rec.优惠额.ToString();
+            strSet = "应收额=应收额-(" + oyingsf_rec.金额.ToString() + ")-(" + oyingsf_rec.优惠额.ToString() + ")";
 
             #region 判断是否使用预付款 资金使用
             //预付款使用
@@ -107,7 +107,7 @@ namespace Parameters.CaiWu
                 {
                     throw new Exception(strMsg);
                 }
-                strSet = strSet + ",预收款=预收款-" + oyingsf_rec.金额.ToString();
+                strSet = strSet + ",预收款=预收款-(" + oyingsf_rec.金额.ToString() + ")";
             }
             #endregion
             if (biz_Customer.Update_顾客(strSet, stru_付款信息.顾客或供应商ID.ToString()) == false)
