@@ -77,7 +77,7 @@ namespace Parameters.CaiWu
 
                 // The payment and its discount come off the supplier's payable (应付额); the
                 // prepayment is lowered only when it is used.
-                strSQL_update = "应付额=应付额-" + stru_收款信息.金额.ToString() + "-" + stru_收款信息.优惠额.ToString();
+                strSQL_update = "应付额=应付额-(" + stru_收款信息.金额.ToString() + ")-(" + stru_收款信息.优惠额.ToString() + ")";
                 if (stru_收款信息.使用预付款)
                 {
                     // This check runs after the invoices are updated; a failure here rolls those
@@ -85,7 +85,7 @@ namespace Parameters.CaiWu
                     strCheckMsg = Parameters.ZiLiao.供应商.Check_供应商预付款满足使用(stru_收款信息.顾客或供应商ID.ToString(), stru_收款信息.金额);
                     if (strCheckMsg != "")
                         throw new Frame.NoSendMessageException(strCheckMsg);
-                    strSQL_update = strSQL_update + ",预付款=预付款-" + stru_收款信息.金额.ToString();
+                    strSQL_update = strSQL_update + ",预付款=预付款-(" + stru_收款信息.金额.ToString() + ")";
                 }
                 if (!biz_Supplier.Update_供应商(strSQL_update, stru_收款信息.顾客或供应商ID.ToString()))
                     throw new Exception("更新供应商余额失败！");
