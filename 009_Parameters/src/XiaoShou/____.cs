@@ -327,7 +327,7 @@ namespace Parameters.XiaoShou
 					{
 						return text;
 					}
-					if (!biz_Customer.Update_顾客("预收款=预收款-" + stru_付款参数集.金额.ToString(), stru_销售收款.顾客ID.ToString()))
+					if (!biz_Customer.Update_顾客("预收款=预收款-(" + stru_付款参数集.金额.ToString() + ")", stru_销售收款.顾客ID.ToString()))
 					{
 						return "0902041830修改顾客预收款额错误。";
 					}
@@ -596,7 +596,7 @@ namespace Parameters.XiaoShou
 					}
 				}
 			}
-			if (deci_欠款额 != 0m && !biz_Customer.Update_顾客("应收额=应收额-" + deci_欠款额.ToString(), str_顾客ID))
+			if (deci_欠款额 != 0m && !biz_Customer.Update_顾客("应收额=应收额-(" + deci_欠款额.ToString() + ")", str_顾客ID))
 			{
 				return "0902041831修改顾客欠款额错误。";
 			}
