@@ -264,6 +264,26 @@ namespace Tests
         }
 
         [Fact]
+        public void J38_a_run_on_a_suppliers_lot_books_its_product_under_that_supplier()
+        {
+            int 豆 = Goods("黄豆", "斤", 4m, 3m), 豆浆 = Goods("豆浆", "杯", 0m, 0m), 工艺ID = 0;
+            Assert.True(_db.ExecuteSQL("update NowLib set 供应商ID=7 where 商品ID=" + 豆), _db.sErrMsg);
+            Assert.True(_db.ExecuteSQL("insert into GongYi (名称) values ('磨豆浆')", ref 工艺ID), _db.sErrMsg);
+            Assert.True(_db.ExecuteSQL("insert into GongYi_Detail (工艺ID, 类型, 商品ID, 数量, 仓库ID) values (" + 工艺ID + ", 1, " + 豆 + ", 2, " + _仓库ID + "), (" + 工艺ID + ", 0, " + 豆浆 + ", 4, 0)"), _db.sErrMsg);
+            using (Answer a = new Answer(null))
+            using (FrmD_加工 frm = new FrmD_加工 { _int_工艺ID = 工艺ID })
+            {
+                frm.Show();
+                Field<Control>(frm, "txt_加工数量").Text = "1";
+                Call(frm, "btn_计算_Click");
+                Field<ComboBox>(frm, "cb_加工后仓库").SelectedValue = _仓库ID;
+                Call(frm, "btn_Ok_Click");
+                Assert.True(Stock(豆) == 2m && Stock(豆浆) == 4m, string.Join("|", a.Messages));
+            }
+            Assert.Equal(7, _db.GetIntValue("select 帐供应商ID from Soldalix_Change where 商品ID=" + 豆浆));
+        }
+
+        [Fact]
         public void J38_a_run_needing_more_than_the_stock_is_not_computed_and_changes_nothing()
         {
             int 糖 = Goods("白糖", "斤", 3m, 5m), 糖块 = Goods("糖块", "个", 0m, 0m), 工艺ID = 0;
