@@ -155,6 +155,12 @@ namespace Stock
         #region 保存入库单
         public string Save_PiaoSoldalix_采购新商品入库(o_Piao_In oPiaoIn, string SaveState)
         {
+            // Rows without a ledger ID take one from the inserts below; a rollback takes it back.
+            List<DataGridViewRow> lst_新帐 = new List<DataGridViewRow>();
+            foreach (DataGridViewRow dgvRow in dgv_Main.Rows)
+            {
+                if (!dgvRow.IsNewRow && ToInt(dgvRow.Cells[入库帐ID.Name].Value) < 1) lst_新帐.Add(dgvRow);
+            }
             // Every failure below throws into the catch, so one rollback undoes the note insert or
             // update and any ledger writes together.
             base_db.dbFunction.BeginTransaction();
@@ -209,6 +215,9 @@ namespace Stock
                 // The exception is not rethrown. Its message becomes the return value, so callers
                 // must test for a non-empty string.
                 base_db.dbFunction.RollBack(ex);
+                // The note and rows inserted here are gone again, so the next save adds them anew.
+                if (SaveState == "add") oPiaoIn.入库票ID = 0;
+                foreach (DataGridViewRow dgvRow in lst_新帐) dgvRow.Cells[入库帐ID.Name].Value = 0;
                 return ex.Message;
             }
         }
