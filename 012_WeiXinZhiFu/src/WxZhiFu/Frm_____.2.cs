@@ -14,7 +14,7 @@ namespace WxZhiFu
 
 		private void Frm_微信支付_Load(object sender, EventArgs e)
 		{
-			btn_生成商户订单号.PerformClick();
+			btn_生成商户订单号_Click(btn_生成商户订单号, EventArgs.Empty);
 		}
 
 		private void btn_支付_Click(object sender, EventArgs e)
