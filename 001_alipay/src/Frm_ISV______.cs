@@ -590,9 +590,13 @@ namespace alipay
             Parameter_Order_支付 OrderInfo;
 
             OrderInfo = new Parameter_Order_支付();
-            // decimal.Parse follows the current culture and throws on an empty or non-numeric
-            // amount.
-            OrderInfo.decimal_订单金额 = decimal.Parse(txt_付款金额.Text);
+            // The amount follows the current culture; an empty or non-numeric one is reported.
+            if (!decimal.TryParse(txt_付款金额.Text, out OrderInfo.decimal_订单金额))
+            {
+                MessageBox.Show("请输入正确的付款金额。");
+                txt_付款金额.Focus();
+                return;
+            }
             OrderInfo.string_手机授权码 = txt_手机支付授权码.Text;
             // Order number is the local time to the second, an underscore, then a number from 1 to
             // 9999, because Next excludes its upper bound.
@@ -621,7 +625,12 @@ namespace alipay
             Parameter_Order_退款 OrderInfo;
             OrderInfo = new Parameter_Order_退款();
 
-            OrderInfo.decimal_退款金额 = decimal.Parse(txt_退款金额.Text);
+            if (!decimal.TryParse(txt_退款金额.Text, out OrderInfo.decimal_退款金额))
+            {
+                MessageBox.Show("请输入正确的退款金额。");
+                txt_退款金额.Focus();
+                return;
+            }
             OrderInfo.string_支付订单编号 = txt_支付宝订单号.Text;
             // A new refund request number is made on every click, so each click is sent as a
             // separate refund request for the trade.
