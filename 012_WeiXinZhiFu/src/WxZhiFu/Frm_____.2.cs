@@ -21,7 +21,13 @@ namespace WxZhiFu
 		{
             API_WxPay apiRefund = new API_WxPay(Frm_Main._AppID, Frm_Main._MCHID, Frm_Main._KEY, Frm_Main._SUBMCHID);
 			string 支付码 = txt_支付码.Text;
-			decimal 付款金额 = decimal.Parse(txt_付款金额.Text);
+			decimal 付款金额;
+			if (!decimal.TryParse(txt_付款金额.Text, out 付款金额))
+			{
+				MessageBox.Show("请输入正确的付款金额。");
+				txt_付款金额.Focus();
+				return;
+			}
 			string 商户订单号 = txt_商户订单号.Text;
             string xml字符串, 发生错误 = "";
 
