@@ -181,8 +181,14 @@ namespace WxZhiFu
             string shanghudingdanhao = txt_商户订单号.Text;              //商户订单号
             string shanghutuikuandanhao = txt_商户退款单号.Text;              //商户退款单号
             // Both amounts parse the same box, so the original total always equals the refund
-            // amount. int.Parse throws on empty or non-numeric text.
-            int yuanjine = int.Parse(txt_退款金额.Text);               //原始金额
+            // amount.
+            int yuanjine;               //原始金额
+            if (!int.TryParse(txt_退款金额.Text, out yuanjine))
+            {
+                MessageBox.Show("请输入正确的退款金额。");
+                txt_退款金额.Focus();
+                return;
+            }
             int Refundjine = int.Parse(txt_退款金额.Text);;
             string errerinfo = "";
 
