@@ -108,7 +108,7 @@ namespace Query
                 if (int_起始商品ID > 0 && _当前数组下标 < 1)
                 {
                     //跳过起始商品ID之前的单品库存
-                    if (Convert.ToInt32(_dt_单品库存.Rows[i]["商品_id"]) < int_起始商品ID) { continue; }
+                    if (Convert.ToInt32(_dt_单品库存.Rows[i]["商品_id"]) < int_起始商品ID) { this.progressBar.Value = i + 1; continue; }
 
                     // The bar jumps straight to the first row that is not skipped.
                     this.progressBar.Value = i;
@@ -146,7 +146,7 @@ namespace Query
                 this.progressBar.Value = i + 1; //执行进度条
 
                 // The saved index is the starting point when the scan is continued.
-                _当前数组下标 = i;
+                _当前数组下标 = i + 1;
             }
 
             // A paused scan leaves Value below Maximum and keeps the button text set by the click
@@ -216,7 +216,7 @@ namespace Query
                 Star_搜素异常库存();
 
                 // An empty result sets Maximum to 0, which equals Value, so no scan starts.
-                if (progressBar.Value == progressBar.Maximum)
+                if (_dt_单品库存 == null || progressBar.Value == progressBar.Maximum)
                 {
                     return;
                 }
