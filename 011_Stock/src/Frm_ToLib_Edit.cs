@@ -71,7 +71,7 @@ namespace Stock
                 dgv_Main.Columns["Column5_进价"].Visible = false;
                 dgv_Main.Columns["Column8_进价金额"].Visible = false;
             }
-            if (global_Set.Is_启用副单位 != "True")
+            if (global_Set.Is_启用副单位 != "1")
             {
                 dgv_Main.Columns["Column9_副数量"].Visible = false;
                 dgv_Main.Columns["Column10_副单位"].Visible = false;
@@ -124,7 +124,7 @@ namespace Stock
                 txt_调库金额.Visible = false;
                 lb_金额.Visible = false;
             }
-            if (global_Set.Is_启用副单位 != "True")
+            if (global_Set.Is_启用副单位 != "1")
             {
                 dgv_Main.Columns["Column9_副数量"].Visible = false;
                 dgv_Main.Columns["Column10_副单位"].Visible = false;
@@ -134,7 +134,7 @@ namespace Stock
 
             // HideColumns is a comma-terminated list, so each appended name must end with a comma.
             dgvToolButton_表格设置.HideColumns = "Column3_订单号,";
-            if (global_Set.Is_启用副单位 == "False")
+            if (global_Set.Is_启用副单位 != "1")
             {
                 dgvToolButton_表格设置.HideColumns = dgvToolButton_表格设置.HideColumns + "Column9_副数量,Column10_副单位,";
             }
