@@ -60,7 +60,7 @@ namespace Stock
             }
 
             //未启用副单位时隐藏件数列
-            if (Frame.global_Set.Is_启用副单位 != "是")
+            if (Frame.global_Set.Is_启用副单位 != "1")
             {
                 dgv_Main.Columns[Parameters.zh_CN.Col_ID_Name.Name副单位].Visible = dgv_Main.Columns[Parameters.zh_CN.Col_ID_Name.Name件数].Visible = false;
             }
@@ -156,11 +156,10 @@ namespace Stock
 
             //表格设置的保存名称
             dgvToolButton_表格设置._SaveKey = "盘盈入库_表格";
-            if (Frame.global_Set.Is_启用副单位 == "否")
+            if (Frame.global_Set.Is_启用副单位 != "1")
             {
-                // Layouts are saved under separate keys, "盘盈入库_表格" and "盘盈入库_表格_无副单位". Only the
-                // exact value "否" picks the second key, while any value other than "是" hides the
-                // unit columns.
+                // Layouts are saved under separate keys, "盘盈入库_表格" and "盘盈入库_表格_无副单位"; the
+                // second is used when the unit columns are hidden.
                 dgvToolButton_表格设置._SaveKey = dgvToolButton_表格设置._SaveKey + "_无副单位";
             }
         }
