@@ -76,7 +76,7 @@ namespace Stock
                     dict_分类[o.分类编号] = o.名称;
                 }
             }
-            if (global_Set.Is_启用副单位 == "否")
+            if (global_Set.Is_启用副单位 != "1")
             {
                 dgv_Main.Columns["副单位"].Visible = dgv_Main.Columns["副数量"].Visible = false;
             }
