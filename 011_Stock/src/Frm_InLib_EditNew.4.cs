@@ -67,7 +67,7 @@ namespace Stock
 
             Init_DanWei_Data(); //装载单位
 
-            if (Frame.global_Set.Is_启用副单位 == "否")
+            if (Frame.global_Set.Is_启用副单位 != "1")
             {
                 this.dgv_Main.Columns["副单位"].Visible = this.dgv_Main.Columns["副数量"].Visible = false;
             }
@@ -258,7 +258,7 @@ namespace Stock
                 this.dgvToolButton_表格设置.Text += ",有效期";
             }
 
-            if (Frame.global_Set.Is_启用副单位 == "是")
+            if (Frame.global_Set.Is_启用副单位 == "1")
             {
                 this.dgvToolButton_表格设置.Text += ",副单位";
             }
