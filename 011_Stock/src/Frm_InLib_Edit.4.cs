@@ -49,7 +49,7 @@ namespace Stock
                 _oPiaoIn.Piao_Kind = "采购入库";
             }
 
-            if (Frame.global_Set.Is_启用副单位 == "否")
+            if (Frame.global_Set.Is_启用副单位 != "1")
             {
                 dgv_Main.Columns["副单位"].Visible = false;
                 dgv_Main.Columns["副单位数量"].Visible = false;
@@ -278,7 +278,7 @@ namespace Stock
                 dgvToolButton_表格设置.TableName = dgvToolButton_表格设置.TableName + "_无有效期";
             }
 
-            if (Frame.global_Set.Is_启用副单位 == "是")
+            if (Frame.global_Set.Is_启用副单位 == "1")
             {
                 dgvToolButton_表格设置.TableName = dgvToolButton_表格设置.TableName + "_副单位";
             }
