@@ -268,7 +268,7 @@ namespace Tests
                 dgv.Rows.Add();
                 using (new Answer(f => f is FrmD_SelectGoodsX && PickGoods(f, "J28D")))
                     Type(frm, 0, "品名", "J28D");
-                // 7 Enter 2.5 Enter: the quantity, then the cost on the same line; Enter on past 副数量 and 备注 to the new line's goods.
+                // 7 Enter 2.5 Enter: the quantity, then the cost on the same line; Enter on past the line's other cells to the new line's goods.
                 foreach (string key in new[] { "7", "2.5", null, null })
                     TypeEnter(frm, key);
                 Assert.True(dgv.CurrentRow.IsNewRow && dgv.CurrentCell.OwningColumn.Name == "品名");

@@ -54,7 +54,7 @@ namespace Stock
         {
             cb_仓库.Load_下拉内容();
             cb_备注.option = Small_Class.摘要_采购.ToString();
-            if (global_Set.Is_启用副单位 == "否")
+            if (global_Set.Is_启用副单位 != "1")
             {
                 dgv_Main.Columns["副单位"].Visible = dgv_Main.Columns["副数量"].Visible = false;
             }
