@@ -94,7 +94,7 @@ namespace Stock
         private DataTable DeleteNullRecord(DataTable dt)
         {
             long colNum = dt.Columns.Count;
-            for (int rowIndex = 0; rowIndex < dt.Rows.Count; rowIndex++)
+            for (int rowIndex = dt.Rows.Count - 1; rowIndex >= 0; rowIndex--)
             {
                 bool falg = true;
                 for (int colIndex = 0; colIndex < colNum; colIndex++)
