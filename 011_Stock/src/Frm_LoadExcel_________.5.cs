@@ -158,10 +158,9 @@ namespace Stock
         /// <returns></returns>
         private DataTable DeleteNullRecord(DataTable dt)
         {
-            // Deleting an accepted row only marks it, so row indexes stay stable during this loop;
-            // the marked rows are removed by AcceptChanges below. A row still in the Added state
-            // would be removed at once and the following row skipped.
-            for (int row = 0; row < dt.Rows.Count; row++)
+            // Checked from the end, so a row that Delete removes at once (added, not yet accepted)
+            // shifts no row still to check; AcceptChanges below removes the marked ones.
+            for (int row = dt.Rows.Count - 1; row >= 0; row--)
             {
                 bool chHaveValue = false;
                 for (int column = 0; column < dt.Columns.Count; column++)
