@@ -137,8 +137,8 @@ namespace Query
                     // "0.00" always shows two decimals, so 3 shows as "3.00".
                     txt_明细合计.Text = txt_明细合计.Text + "  金额合计:" + CommFun.GetSumFrom_Dgv(dgv_全部明细, "金额").ToString("0.00");
                 }
-                // The sub-quantity total appears only when the secondary unit setting is "是".
-                if (Frame.global_Set.Is_启用副单位 == "是")
+                // The sub-quantity total appears only when the secondary unit setting is "1".
+                if (Frame.global_Set.Is_启用副单位 == "1")
                 {
                     if (dgv_全部明细.Columns.Contains("副数量") && dgv_全部明细.Columns["副数量"].Visible)
                     {
