@@ -26,7 +26,7 @@ namespace Query
         {
             // Columns are removed rather than hidden, so later lookups of these names on dgv_全部明细
             // find nothing.
-            if (Frame.global_Set.Is_启用副单位 == "是")
+            if (Frame.global_Set.Is_启用副单位 != "1")
             {
                 this.dgv_全部明细.Columns.Remove("n_Num2");
                 this.dgv_全部明细.Columns.Remove("s_Unit2");
