@@ -13,11 +13,6 @@ namespace Query
         {
             if (dgv_票.CurrentRow != null && dgv_票.CurrentRow.Index >= 0)
             {
-                if (dgv_票.CurrentRow == null)
-                {
-                    return;
-                }
-
                 string piao_id = dgv_票.CurrentRow.Cells["f_piao_id"].Value.ToString();
                 long piaoId;
                 // Parsing first means only a number goes into the lookup filter; a non-numeric id
@@ -41,11 +36,6 @@ namespace Query
         {
             if (dgv_票.CurrentRow != null && dgv_票.CurrentRow.Index >= 0)
             {
-                if (dgv_票.CurrentRow == null)
-                {
-                    return;
-                }
-
                 string piao_id = dgv_票.CurrentRow.Cells["f_piao_id"].Value.ToString();
                 long piaoId;
                 if (!long.TryParse(piao_id, out piaoId))

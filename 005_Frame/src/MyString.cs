@@ -14,16 +14,6 @@ namespace Frame
             Regex objNotIntPattern2 = new Regex("(?<!^)-");
             Regex objIntPattern = new Regex("^-[0-9]+$|^[0-9]+$");
             Regex objNotDoublePattern = new Regex("[^0-9.-]");
-            
-            string strMinus = "-";
-            string strValidChar = "0123456789.";
-            string[] strTemp = new string[5];
-            strTemp[0] = "^";
-            strTemp[1] = strMinus;
-            strTemp[2] = "[";
-            strTemp[3] = strValidChar;
-            strTemp[4] = "]$";
-
             Regex objNumberPattern = new Regex("^-?[0-9]+(\\.[0-9]+)?$");
             if (!objNotIntPattern.IsMatch(strNumber) && objIntPattern.IsMatch(strNumber))
             {
@@ -34,10 +24,6 @@ namespace Frame
                 return false;
             }
             if (objNotIntPattern2.IsMatch(strNumber))
-            {
-                return false;
-            }
-            if (objIntPattern.IsMatch(strNumber))
             {
                 return false;
             }
