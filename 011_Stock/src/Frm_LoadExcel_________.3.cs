@@ -45,7 +45,7 @@ namespace Stock
                                 }
                                 else if (is_字段符合匹配条件(_匹配方式, columnName))
                                 {
-                                    Str_StrObj = Str_StrObj + columnName + "='" + (_dt.Rows[i][j]).ToString().Trim().Replace("'", "''") + "',";
+                                    Str_StrObj = Str_StrObj + (Str_StrObj.EndsWith("'") ? " and " : "") + columnName + "='" + (_dt.Rows[i][j]).ToString().Trim().Replace("'", "''") + "'";
                                 }
                             }
 
@@ -55,7 +55,7 @@ namespace Stock
                             Str_StrObj = Str_StrObj.Replace("PID in('", "PID='");
                             // In code mode only the code is left as the condition, e.g. sheet code
                             // AB'1 gives PID='AB''1'. In field mode the prefix is removed and the
-                            // field pairs stay as built, joined by commas.
+                            // field pairs stay as built, joined by 'and'.
                             Str_StrObj = Str_StrObj.Replace("PID in(", "");
 
                             os_Goods os_goods_个 = (os_Goods)Service_Manager.M_Init.os_init.GetParametersObjectByWhere(Str_StrObj);
@@ -65,7 +65,7 @@ namespace Stock
                             this.dgv_Main.Rows.Add();
                             DataGridViewRow dgvr = this.dgv_Main.Rows[this.dgv_Main.Rows.Count - 1];
 
-                            if (os_goods_个 == null||os_goods_个.objs==null||os_goods_个.objs.Length<0)
+                            if (os_goods_个 == null||os_goods_个.objs==null||os_goods_个.objs.Length<=0)
                             {
                                 dgvr.Cells["结果"].Value = "没有匹配商品";
                                 _int_无匹配数++;
