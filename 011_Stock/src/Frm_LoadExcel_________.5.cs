@@ -192,7 +192,7 @@ namespace Stock
             string checkInfo = "";
             bool isOk = false;
             string[] str = null;
-            string tmp = _匹配方式 + "[应用{精准匹配商品}功能需要的字段：*商家编码，已过字段：？反关字段：*商家编码,*数量;应用{扫条码匹配商品}功能需要的字段：条*码，已过字段：？反关字段：*条码,*数量;应用{精准匹配商品+扫条码匹配商品}功能需要的字段：*商家编码，*条码，已过字段：？反关字段：*数量]";
+            string tmp = _匹配方式;
             // Only ASCII commas split the text, so full-width "，" stays inside a piece. Each piece
             // must equal a column name exactly, case-sensitive, to count as found.
             str = tmp.Split(',');
