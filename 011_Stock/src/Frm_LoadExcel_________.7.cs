@@ -690,7 +690,7 @@ namespace Stock
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DisposeBaseFrame(object e, bool o)
         {
-            ((FrmBaseFrame)e).Dispose(o);
+            ((Frm_LoadExcel_销售订单商品导入)e).Dispose(o);
         }
 
         /// <summary>
