@@ -111,6 +111,8 @@ namespace Stock
                 dgv_Main.CurrentRow.Cells["库房ID"].Value = 0;
                 dgv_Main.CurrentRow.Cells["库房"].Value = "";
                 dgv_Main.CurrentRow.Cells["货位ID"].Value = 0;
+                dgv_Main.CurrentRow.Cells["序列号"].Value = "";
+                dgv_Main.CurrentRow.Cells["生产日期"].Value = null;
                 return;
             }
 
