@@ -224,7 +224,7 @@ namespace Stock
                 }
                 row.Cells["dgvc_单价"].Value = (object)y;
                 row.Cells["dgvc_赠送"].Value = (object)Math.Round(v * u, 2);
-                row.Cells["dgvc_利润"].Value = (object)Math.Round(v * u / w, 2);
+                row.Cells["dgvc_利润"].Value = (object)(w == new decimal(0) ? new decimal(0) : Math.Round(v * u / w, 2));
             }
             return true;
         }
