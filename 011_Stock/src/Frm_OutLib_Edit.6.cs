@@ -127,7 +127,7 @@ namespace Stock
                 return;
             }
             // FormattedValue is the typed text, before it is committed to the cell.
-            decimal price = Convert.ToDecimal(e.FormattedValue);
+            decimal price = (Convert.ToString(e.FormattedValue).Trim() == string.Empty) ? 0M : Convert.ToDecimal(e.FormattedValue);
             decimal costPrice = Convert.ToDecimal(this.dgv_Main.Rows[e.RowIndex].Cells[DataDictionaryStatic.FieldName_PriceCost].Value);
             decimal priceDown = Convert.ToDecimal(this.dgv_Main.Rows[e.RowIndex].Cells[DataDictionaryStatic.FieldName_PriceDown].Value);
             decimal lowerPrice = Convert.ToDecimal(this.dgv_Main.Rows[e.RowIndex].Cells[DataDictionaryStatic.FieldName_LowerPrice].Value);
