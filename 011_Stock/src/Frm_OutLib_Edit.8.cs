@@ -22,7 +22,7 @@ namespace Stock
 
             #region 初始化和预处理
             if (dgv_Main.CurrentRow == null) return;
-            if (Ctrl.FrmBase.ToInt32(dgv_Main[Col_状态.Name, dgv_Main.CurrentRow.Index]) == 1) return;
+            if (Ctrl.FrmBase.ToInt32(dgv_Main[Col_状态.Name, dgv_Main.CurrentRow.Index].Value) == 1) return;
 
             int_商品ID = Ctrl.FrmBase.ToInt32(dgv_Main[Col_商品编码.Name, dgv_Main.CurrentRow.Index].Value);
             int_仓库ID = Ctrl.FrmBase.ToInt32(dgv_Main[Col_仓库.Name, dgv_Main.CurrentRow.Index].Value);
@@ -53,7 +53,7 @@ namespace Stock
             if (_state_PiaoOut.State == Enum_State.已审核)
             {
                 FrmD_QuerySerial frm_querySerial = new FrmD_QuerySerial();
-                frm_querySerial._str_序列号 = dgv_Main[Col_备注.Name, dgv_Main.CurrentRow.Index].Value.ToString();
+                frm_querySerial._str_序列号 = Convert.ToString(dgv_Main[Col_备注.Name, dgv_Main.CurrentRow.Index].Value);
                 frm_querySerial.ShowDialog();
                 return;
             }
