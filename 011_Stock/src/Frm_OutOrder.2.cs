@@ -147,6 +147,7 @@ namespace Stock
                     newLine.会员ID = nowLib.商品来源供应商ID;
                     newLine.订货价 = price采购订货价;
                     newLine.订货金额 = newLine.单数量 * newLine.订货价;
+                    newLine.订单预估交货价 = price采购订货价交货;
                     newLine.交货金额 = newLine.单数量 * newLine.订单预估交货价;
                     newLine.差额 = newLine.订货金额 - newLine.交货金额;
                     newLine.会员或采购方公司ID = nowLib.来源公司ID;
@@ -216,6 +217,7 @@ namespace Stock
                             newLine.会员ID = nowLib.商品来源供应商ID;
                             newLine.订货价 = price采购订货价;
                             newLine.订货金额 = newLine.单数量 * newLine.订货价;
+                            newLine.订单预估交货价 = price采购订货价交货;
                             newLine.交货金额 = newLine.单数量 * newLine.订单预估交货价;
                             newLine.差额 = newLine.订货金额 - newLine.交货金额;
                             newLine.会员或采购方公司ID = nowLib.来源公司ID;
