@@ -266,15 +266,14 @@ namespace Stock
 
             this.lstv_草稿.Items.Clear();
 
-            string strSQL = " 单据状态='Open'";
+            string strSQL = " (单据状态='Open'";
+            // The status conditions are grouped so the operator filter below applies to both.
+            strSQL += " OR 单据状态 = 'Second')";
             //根据登陆类型来判断显示的单据种类。
             if (global_Set.LimitLibID != 0 && global_Set.is_连锁模式)
             {
                 strSQL += " AND 最近操作人ID=" + global_Set.LimitLibID.ToString();
             }
-            // AND binds tighter than OR, so 'Second' rows are listed whatever the operator filter
-            // above.
-            strSQL += " OR 单据状态 = 'Second'";
 
             db_Piao_Out_Order db = new db_Piao_Out_Order();
             DataSet ds = db.GetList(strSQL);
