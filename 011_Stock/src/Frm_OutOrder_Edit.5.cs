@@ -197,7 +197,7 @@ namespace Stock
             foreach (DataGridViewRow row in _lst_回收项)
             {
                 // Menu text is "货号,数量", for example "A01,5".
-                ToolStripMenuItem temp = new ToolStripMenuItem((row.Cells[y].Value.ToString() + "," + row.Cells[x].Value.ToString()));
+                ToolStripMenuItem temp = new ToolStripMenuItem((Convert.ToString(row.Cells[y].Value) + "," + Convert.ToString(row.Cells[x].Value)));
                 temp.Click += new EventHandler(toolStripMenuItem_Click);
                 temp.Tag = row;
                 contextMenuStrip_回收站.Items.Add(temp);
