@@ -252,7 +252,7 @@ namespace Stock
                 {
                     if (dgvRow.IsNewRow) { continue; }
 
-                    dgvRow.Cells["订单帐ID"].Value = oPiaoOutOrder.OutOrderPiaoID;
+                    dgvRow.Cells["订单票ID"].Value = oPiaoOutOrder.OutOrderPiaoID;
                 }
 
                 // A line failure comes back as a message rather than an exception. It is rethrown
