@@ -114,8 +114,8 @@ namespace Stock {
                 m_Soldalix_Out_Order.TaiHu = getCellText(row.Cells["Column24"]);
             }
 
-            // The new ID is written back into Column22 even before the result is checked; only a
-            // failed Add returns false.
+            // The new ID is written back into Column22 even before the result is checked; a
+            // failed Add or Modify returns false.
             if (editType == "Add") {
                 ret = new biz_Soldalix_Out_Order().Add(m_Soldalix_Out_Order, out soldalixAutoID);
                 row.Cells["Column22"].Value = soldalixAutoID; //新商品即增加了新的荧光笔
@@ -126,6 +126,9 @@ namespace Stock {
 
             if (editType == "Modify") {
                 ret = new biz_Soldalix_Out_Order().Modify(m_Soldalix_Out_Order);
+                if (!ret) {
+                    return false;
+                }
             }
 
             return true;
