@@ -71,8 +71,8 @@ namespace Stock
             if (_WindowState == "view")
                 return;
 
-            // Outside chain mode, or with no positive LimitLibID, the validation and save in
-            // CheckPiaoTo are skipped.
+            // Outside chain mode, or with no positive LimitLibID, the slip is approved in the
+            // 调库审核 mode.
             if (!global_Set.is_连锁模式 || global_Set.LimitLibID <= 0)
             {
                 CheckPiaoTo("调库审核");
@@ -110,9 +110,9 @@ namespace Stock
             string strInfo = "";
             string key = "";
 
-            // Only the "审核" mode checks the date, account data, goods rows and stock and saves the
-            // slip; "调库审核" and "打印审核" go straight to the confirmation.
-            if (s调库方式.Equals("审核"))
+            // Only the "审核" and "调库审核" modes check the date, account data, goods rows and stock
+            // and save the slip; "打印审核" goes straight to the confirmation.
+            if (s调库方式.Equals("审核") || s调库方式.Equals("调库审核"))
             {
                 if (!DataQuery.global.is_日期有效(dtp_日期.Value))
                     return;
