@@ -81,6 +81,16 @@ namespace Stock
 
         public String Save_PiaoSoldalix_调库(o_Piao_To oPiaoTo, String SaveState)
         {
+            object[] oldState = new object[dgv_Main.Rows.Count];
+            object[] oldNo = new object[dgv_Main.Rows.Count];
+            foreach (DataGridViewRow r in dgv_Main.Rows)
+            {
+                if (r.IsNewRow)
+                    continue;
+                oldState[r.Index] = r.Cells["状态"].Value;
+                oldNo[r.Index] = r.Cells["编号"].Value;
+            }
+
             base_db.dbFunction.BeginTransaction();
             try
             {
@@ -133,6 +143,13 @@ namespace Stock
             catch (System.Exception ex)
             {
                 base_db.dbFunction.Rollback(ex);
+                foreach (DataGridViewRow r in dgv_Main.Rows)
+                {
+                    if (r.IsNewRow || r.Index >= oldState.Length)
+                        continue;
+                    r.Cells["编号"].Value = oldNo[r.Index];
+                    r.Cells["状态"].Value = oldState[r.Index];
+                }
                 // An empty string means success, and any other text is the error.
                 return ex.Message;
             }
