@@ -226,6 +226,10 @@ namespace Stock
         private void btn_删除单据_Click(object sender, EventArgs e)
         {
             string errMsg;
+            if (_oPiaoTo == null)
+            {
+                return;
+            }
             // Posted slips cannot be deleted until they are unposted.
             if (_oPiaoTo.is_日结查询 == "T")
             {
