@@ -55,7 +55,7 @@ namespace Stock
                 o_票_新入.DT_LastUpdateTime = DateTime.Now;
 
                 o_Piao_In o_票_新出 = new o_Piao_In();
-                o_票_新出.s_单号 = string.Format("PD{0:yyyyMMddHHmmssfff}", DateTime.Now);
+                o_票_新出.s_单号 = string.Format("PD{0:yyyyMMddHHmmssfff}", DateTime.Now.AddMilliseconds(1));
                 o_票_新出.s_类别 = "盘点";
                 o_票_新出.DataSource = dgv_Main.DataSource;
                 o_票_新出.CangKu_id = _oLib.CangKu_id;
