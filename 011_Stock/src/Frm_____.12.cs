@@ -110,12 +110,15 @@ namespace Stock
                     oRow.Cells[o_PanDianDetail.s_Total].Value = oData[o_PanDianDetail.s_Total];
                     oRow.Cells[o_PanDianDetail.s_LibID].Value = oData[o_PanDianDetail.s_LibID];
 
-                    // Count, difference and recount cells are filled only once a recount value
-                    // exists; rows without one keep these three cells empty.
-                    if (oData[o_PanDianDetail.s_RealCountFuPan].ToString() != "")
+                    // Count and difference cells are filled once a count value exists, and the
+                    // recount cell once a recount value exists; otherwise those cells stay empty.
+                    if (oData[o_PanDianDetail.s_RealCount].ToString() != "")
                     {
                         oRow.Cells[o_PanDianDetail.s_RealCount].Value = oData[o_PanDianDetail.s_RealCount];
                         oRow.Cells[o_PanDianDetail.s_ChaYing].Value = oData[o_PanDianDetail.s_ChaYing];
+                    }
+                    if (oData[o_PanDianDetail.s_RealCountFuPan].ToString() != "")
+                    {
                         oRow.Cells[o_PanDianDetail.s_RealCountFuPan].Value = oData[o_PanDianDetail.s_RealCountFuPan];
                     }
                 }
