@@ -151,12 +151,12 @@ namespace Stock
             }
 
             string[] strArr = new string[6];
-            strArr[0] = "Select";
-            strArr[1] = sPanDianID;
-            strArr[2] = "ProductName, ColorName,SizeName, ";
-            strArr[3] = sLibID;
-            strArr[4] = "from bd_PanDianDetail Where PanDianID = '";
-            strArr[5] = sLibID;
+            strArr[0] = "Select ";
+            strArr[1] = "ProductName, ColorName,SizeName, ";
+            strArr[2] = sLibID;
+            strArr[3] = " as SumAll from bd_PanDianDetail Where PanDianID = '";
+            strArr[4] = sPanDianID;
+            strArr[5] = "'";
 
             string sql = String.Concat(strArr);
             db_NowLib _DBNowLib = new db_NowLib();
@@ -182,7 +182,7 @@ namespace Stock
             decSum = new decimal(0);
 
             db_PanDianDetail _DBPanDianDetail = new db_PanDianDetail();
-            DataSet ds = (DataSet)_DBPanDianDetail.f_ExecuteDataSet("Select Sum(PanDianSum) as SumAll from bd_PanDianDetail where PanDianID ='" + oPanDianPi.PanDianID);
+            DataSet ds = (DataSet)_DBPanDianDetail.f_ExecuteDataSet("Select Sum(PanDianSum) as SumAll from bd_PanDianDetail where PanDianID ='" + oPanDianPi.PanDianID + "'");
 
             if (ds == null) return decSum;
             if (ds.Tables[0] == null) return decSum;
