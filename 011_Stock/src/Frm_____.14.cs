@@ -131,8 +131,8 @@ namespace Stock
                     cells[uR5UIdilMr4ZnOc13jjJ(8576)].Value = row[uR5UIdilMr4ZnOc13jjJ(8576)];
                     cells[uR5UIdilMr4ZnOc13jjJ(8604)].Value = row[uR5UIdilMr4ZnOc13jjJ(8604)];
                     // DBNull.ToString() returns "", so a null value in this column counts as empty
-                    // too. These three cells are copied only then and otherwise stay blank.
-                    if (row[uR5UIdilMr4ZnOc13jjJ(1704)].ToString() == "")
+                    // too. These three cells are copied only when it is not empty and otherwise stay blank.
+                    if (row[uR5UIdilMr4ZnOc13jjJ(1704)].ToString() != "")
                     {
                         cells[uR5UIdilMr4ZnOc13jjJ(16016)].Value = row[uR5UIdilMr4ZnOc13jjJ(16016)];
                         cells[uR5UIdilMr4ZnOc13jjJ(4482)].Value = row[uR5UIdilMr4ZnOc13jjJ(4482)];
