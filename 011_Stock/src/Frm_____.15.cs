@@ -50,7 +50,7 @@ namespace Stock
                     oResult.盘点批ID = _oPanDianPi.盘点批ID;
                     oResult.商品ID = int.Parse(row.Cells[this.商品ID.Name].Value.ToString());
                     oResult.供应商ID = Frame.DataType.int_from_obj(row.Cells[this.供应商ID.Name].Value);
-                    oResult.批号 = row.Cells[this.批号.Name].Value.ToString();
+                    oResult.批号 = Frame.DataType.string_from_obj(row.Cells[this.批号.Name].Value);
                    
                     oResult.库存数量 = Frame.DataType.decimal_from_obj(row.Cells[this.库存数量.Name].Value);
                     oResult.盘点数量 = Frame.DataType.decimal_from_obj(row.Cells[this.盘点数量.Name].Value);
@@ -76,7 +76,7 @@ namespace Stock
         private void Frm_CheckLib_Edit_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (this.Owner != null )
-            { this.Owner.Enabled = false; }
+            { this.Owner.Enabled = true; }
           
         }
         /// <summary>
@@ -92,7 +92,7 @@ namespace Stock
                 return;
             }
             // Rows whose 商品ID is "0" keep their difference unchanged.
-            if (dgv_Main.Rows[e.RowIndex].Cells[this.商品ID.Name].Value.ToString()=="0")
+            if (Frame.DataType.string_from_obj(dgv_Main.Rows[e.RowIndex].Cells[this.商品ID.Name].Value)=="0")
             {
                 return;
             }
