@@ -69,7 +69,7 @@ namespace Stock
 
             #region 1查询、绑定
 
-            string strSql = "SELECT model_info.Art_Technical, gongyi_main.rec_no, gongyi_main.Gongyiname, model_info.modelname FROM gongyi_main INNER JOIN (model_info INNER JOIN model_gongyilist ON model_info.modelname = model_gongyilist.modelname) ON gongyi_main.Gongyiname = model_gongyilist.gongyiname WHERE 1=1";
+            string strSql = "SELECT model_info.Art_Technical, gongyi_main.rec_no, gongyi_main.Gongyiname, model_info.modelname, gongyi_main.beizhu, gongyi_main.isdelete, model_gongyilist.type, model_gongyilist.quantity FROM gongyi_main INNER JOIN (model_info INNER JOIN model_gongyilist ON model_info.modelname = model_gongyilist.modelname) ON gongyi_main.Gongyiname = model_gongyilist.gongyiname WHERE 1=1";
             if (this.txt_品名.O_文本.Trim() != "")
             {
                 // Single quotes are doubled so a name containing an apostrophe stays inside the
