@@ -388,7 +388,7 @@ namespace Stock
             {
                 // This item prompts with the current 品名 and passes the single entered value for
                 // the column list in ary, against the row found by 编码.
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
@@ -415,7 +415,7 @@ namespace Stock
             }
             else if (sender == dgv_A2_加工菜单.修改相似品名_ToolStripMenuItem)
             {
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
@@ -442,7 +442,7 @@ namespace Stock
             }
             else if (sender == dgv_A2_品名菜单.修改相似品名_ToolStripMenuItem)
             {
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
@@ -469,7 +469,7 @@ namespace Stock
             }
             else if (sender == dgv_A3_品名菜单.修改相似品名_ToolStripMenuItem)
             {
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
@@ -496,7 +496,7 @@ namespace Stock
             }
             else if (sender == dgv_B1_品名菜单.修改相似品名_ToolStripMenuItem)
             {
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
@@ -523,7 +523,7 @@ namespace Stock
             }
             else if (sender == dgv_B2_加工菜单.修改相似品名_ToolStripMenuItem)
             {
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
@@ -550,7 +550,7 @@ namespace Stock
             }
             else if (sender == dgv_B2_品名菜单.修改相似品名_ToolStripMenuItem)
             {
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
@@ -577,7 +577,7 @@ namespace Stock
             }
             else if (sender == dgv_B3_品名菜单.修改相似品名_ToolStripMenuItem)
             {
-                string[] ary = "编码".Split(',');
+                string[] ary = "品名".Split(',');
                 html_Form frmInput = new html_Form("品名", "品名", dgv.CurrentRow.Cells["品名"].Value.ToString());
                 if (frmInput.ShowDialog() == DialogResult.OK)
                 {
