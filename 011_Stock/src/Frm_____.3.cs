@@ -159,11 +159,11 @@ namespace Stock
             List<o_PanDianDetail> List_panDianDetail = new List<o_PanDianDetail>();
             foreach (DataGridViewRow dr in dgv_Main.Rows)
             {
-                // Only rows whose 盘点明细ID is empty are collected.
-                if (Frame.DataType.string_from_obj(dr.Cells["盘点明细ID"].Value) == "")
+                // Every row except the grid's new-row placeholder is collected.
+                if (!dr.IsNewRow)
                 {
                     o_PanDianDetail pddetail = new o_PanDianDetail();
-                    if (dr.Cells["盘点明细ID"].Value != null)
+                    if (Frame.DataType.string_from_obj(dr.Cells["盘点明细ID"].Value) != "")
                     {
                         pddetail.盘点明细ID = int.Parse(dr.Cells["盘点明细ID"].Value.ToString());
                     }
