@@ -27,7 +27,7 @@ namespace Stock
             // later check returns.
             _商品ID = o;
 
-            decimal 合并量 = Function.Get_decNumber(this.dgv_Main.CurrentRow.Cells["数量 "].Value);
+            decimal 合并量 = Function.Get_decNumber(this.dgv_Main.CurrentRow.Cells["数量"].Value);
 
             // When negative stock is allowed, a zero or negative quantity still goes on to the
             // dialog.
