@@ -16,8 +16,9 @@ namespace Stock
         //btn_新建批盘点_Click
         private void btn_新建批盘点_Click(object sender, EventArgs e)
         {
-            // The field is replaced before the dialog opens, so a cancelled dialog still leaves a
-            // fresh empty batch here.
+            // The field is replaced before the dialog opens; a cancelled dialog puts the previous
+            // batch back.
+            o_PanDianPi oOldPanDianPi = _oPanDianPi;
             _oPanDianPi = new o_PanDianPi();
             string sSQL = "";
 
@@ -28,6 +29,7 @@ namespace Stock
 
             if (FrameCon.f_ShowF(f) != DialogResult.OK)
             {
+                _oPanDianPi = oOldPanDianPi;
                 return;
             }
 
@@ -128,6 +130,7 @@ namespace Stock
                 return;
             }
 
+            int iOldStage = _oPanDianPi.Fld_Digit42;
             _oPanDianPi.Fld_Digit42 = 2;
 
             // With rows on the sheet, the new stage is saved together with the sheet figures. With
@@ -138,12 +141,14 @@ namespace Stock
 
                 if (sPath != "")
                 {
+                    _oPanDianPi.Fld_Digit42 = iOldStage;
                     MessageBoxEx.Show(sPath, Msg.Caption_Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
             }
             else if (!_oPanDianPi.IsAllowToPanDian())
             {
+                _oPanDianPi.Fld_Digit42 = iOldStage;
                 MessageBoxEx.Show("当前盘点批次不允许盘点", Msg.Caption_Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
@@ -178,6 +183,7 @@ namespace Stock
 
             if (sPath != "")
             {
+                _oPanDianPi.Fld_Digit42 = 2;
                 MessageBoxEx.Show(sPath, Msg.Caption_Error, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
