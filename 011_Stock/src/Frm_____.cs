@@ -62,6 +62,10 @@ namespace Stock
             // Each tab's Tag holds the warehouse ID set when the tabs were built.
             _oCurrentLib = (Parameters.o_Lib)Parameters.Share_Common.GetEntry("Select * from o_Lib where ID_仓库=" + this.tab_Libs.SelectedTab.Tag.ToString());
             //盘点批信息初始化
+            if (_oCurrentPanDian == null)
+            {
+                return;
+            }
             _oCurrentPanDianPi = set_当前盘点批(_oCurrentPanDian.ID_盘点, _oCurrentLib.ID_仓库);
             // Importing from the counting device is turned off when counts are split by supplier
             // or batch.
@@ -156,7 +160,7 @@ namespace Stock
             string[] strs = new string[5];
             strs[0] = "ID_盘点=";
             strs[1] = ID_盘点.ToString();
-            strs[2] = "and ID_供应商 in (";
+            strs[2] = "and ID_仓库 in (";
             strs[3] = ID_仓库.ToString();
             strs[4] = ")";
             // The same condition string is stored on a newly created batch and used to find it
@@ -252,7 +256,7 @@ namespace Stock
                     this.chk_只显示差异行.Checked = false;
                     this.dgv_Main.Columns["状态_盘点简易"].DefaultCellStyle.BackColor = SystemColors.Window;
                     // Correction is offered only when the list has rows.
-                    this.btn_修正库存.Visible = this.dgv_Main.Rows.Count > 0 ? true : false;
+                    this.btn_修正库存.Visible = (_IsHave_单据审核权 && this.dgv_Main.Rows.Count > 0) ? true : false;
                     break;
             }
         }
@@ -277,7 +281,7 @@ namespace Stock
             Save_盘点商品列表(null);
             if (this.MdiParent != null)
             {
-                this.MdiParent.Enabled = false;
+                this.MdiParent.Enabled = true;
             }
         }
 
