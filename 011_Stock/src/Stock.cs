@@ -67,7 +67,7 @@ namespace Stock
             }
             else
             {
-                return objNumberPattern.IsMatch(strNumber);
+                return objNumberPattern.IsMatch(strNumber) && System.Text.RegularExpressions.Regex.IsMatch(strNumber, "[0-9]");
             }
         }
         #endregion 
