@@ -55,6 +55,7 @@ namespace Stock
             oPiaoTo.操作员 = global_Set.sNowOperatorName;
 
             Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
+            int int_原调库票ID = oPiaoTo.调库票ID;
             db.BeginTransaction();
             try
             {
@@ -92,6 +93,8 @@ namespace Stock
             catch (Exception ex)
             {
                 db.RollBack(ex);
+                // A new slip's ID is rolled back too; kept, the next save would modify a slip that is not there.
+                oPiaoTo.调库票ID = int_原调库票ID;
                 return ex.Message;
             }
         }
