@@ -49,6 +49,7 @@ namespace Stock
             oPiaoIn.操作员 = global_Set.sNowOperatorName;
 
             Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
+            int int_原入库票ID = oPiaoIn.入库票ID;
             db.BeginTransaction();
             try
             {
@@ -87,6 +88,8 @@ namespace Stock
             catch (Exception ex)
             {
                 db.RollBack(ex);
+                // A new slip's ID is rolled back too; kept, the next save would modify a slip that is not there.
+                oPiaoIn.入库票ID = int_原入库票ID;
                 return ex.Message;
             }
         }
