@@ -133,6 +133,7 @@ namespace Stock
             oPiaoOut.操作员 = global_Set.sNowOperatorName;
 
             Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
+            int int_原销售票ID = oPiaoOut.销售票ID;
             db.BeginTransaction();
             try
             {
@@ -167,6 +168,8 @@ namespace Stock
             catch (Exception ex)
             {
                 db.RollBack(ex);
+                // A new slip's ID is rolled back too; kept, the next save would modify a slip that is not there.
+                oPiaoOut.销售票ID = int_原销售票ID;
                 return ex.Message;
             }
         }
