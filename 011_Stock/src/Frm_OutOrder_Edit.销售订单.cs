@@ -914,6 +914,7 @@ namespace Stock
             oOrder.操作员 = global_Set.sNowOperatorName;
 
             Frame.Database.DBConnect db = Frame.Database.base_db.dbFunction;
+            int int_原订单票ID = oOrder.订单票ID;
             db.BeginTransaction();
             try
             {
@@ -945,6 +946,8 @@ namespace Stock
             catch (Exception ex)
             {
                 db.RollBack(ex);
+                // A new slip's ID is rolled back too; kept, the next save would modify a slip that is not there.
+                oOrder.订单票ID = int_原订单票ID;
                 return ex.Message;
             }
         }
