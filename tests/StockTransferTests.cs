@@ -185,5 +185,26 @@ namespace Tests
                 Assert.Equal(0m, Stock(c, _到仓库ID));
             }
         }
+
+        [Fact]
+        public void A_slip_whose_save_the_database_refused_is_saved_anew_on_the_next_try()
+        {
+            int d = Goods("T32D", "", 4m, 2m);
+            using (Frm_ToLib_Edit edit = new Frm_ToLib_Edit())
+            {
+                edit._oLibFrom = biz_Lib.Query_oByID(_从仓库ID.ToString());
+                edit._oLibTo = biz_Lib.Query_oByID(_到仓库ID.ToString());
+                edit.Show();
+                Line(edit, "T32D", 3m);
+                // The slip row is written, its line refused: all of it rolls back, the slip's new ID too.
+                Assert.True(_db.ExecuteSQL("create trigger t_refuse before insert on Soldalix_To begin select raise(abort, 'refused'); end"), _db.sErrMsg);
+                try { Answering(() => Call(edit, "btn_审核_Click")); }
+                finally { _db.ExecuteSQL("drop trigger t_refuse"); }
+                List<string> msgs = Answering(() => Call(edit, "btn_审核_Click"));
+                Assert.True(edit.IsDisposed, string.Join("|", msgs));
+                Assert.Equal(1m, Stock(d, _从仓库ID));
+                Assert.Equal(3m, Stock(d, _到仓库ID));
+            }
+        }
     }
 }
