@@ -159,7 +159,7 @@ namespace Query
 
         private void FrmD_选择经营分类_Load(object sender, EventArgs e)
         {
-            DataSet ds = (DataSet)new Parameters.db_Finance_JingYing().SelectAll();
+            DataSet ds = new Parameters.db_Finance_JingYing().SelectAll();
             if (ds == null)
             {
                 // With no data, even a listed "全部" entry stays unchecked.

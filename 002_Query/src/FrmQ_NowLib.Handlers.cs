@@ -27,7 +27,7 @@ namespace Query
                 str_sql_1 += " and a_ID=" + Convert.ToInt32(cb_仓库.SelectedValue);
 
             db_NowLib obj_db = new db_NowLib();
-            DataSet ds = (DataSet)obj_db.ExecSQL(str_sql_1);
+            DataSet ds = obj_db.ExecSQL(str_sql_1);
 
             if (ds == null)
             {
@@ -61,14 +61,14 @@ namespace Query
             DataTable dt = null;
             if (cb_分组.SelectedItem.ToString() == "按商品款号")
             {
-                DataSet ds = (DataSet)new db_NowLib().Get_款号统计(str_sql_款号);
+                DataSet ds = new db_NowLib().Get_款号统计(str_sql_款号);
                 if (ds != null)
                     dt = ds.Tables[0];
             }
             else if (cb_分组.SelectedItem.ToString() == "按商品档口")
             {
                 db_NowLib obj_db = new db_NowLib();
-                DataSet ds = (DataSet)obj_db.Get_档口统计(str_sql);
+                DataSet ds = obj_db.Get_档口统计(str_sql);
                 if (ds != null)
                     dt = ds.Tables[0];
             }

@@ -248,7 +248,7 @@ namespace Query
             string having = is_明细 ? "" : "having 1=1" + GetHaving();
             DataSet ds = new db_NowLib().GetNowLibByCond("", cond, having, is_明细, Frame.global_Set.is_显示虚拟库存, "实际库存", cond2);
 
-            DataGridView dgv = is_明细 ? (DataGridView)this.dgv_明细 : this.dgv_汇总;
+            DataGridView dgv = is_明细 ? this.dgv_明细 : this.dgv_汇总;
             dgv.DataSource = ds == null ? null : ds.Tables[0];
             this.dgv_明细.Visible = this.Query_明细.Visible = is_明细;
             this.dgv_汇总.Visible = this.Query_汇总.Visible = !is_明细;

@@ -105,15 +105,15 @@ namespace Query
             dgv_Main.DataSource = null;
             txt_票合计.Text = "";
             db_HistoryPrice dbTbl = new db_HistoryPrice();
-            DataSet _Set = (DataSet)dbTbl.SelectPriceByCond(getSelectCond());
+            DataSet _Set = dbTbl.SelectPriceByCond(getSelectCond());
             if (_Set != null)
             {
                 dgv_Main.DataSource = _Set.Tables[0];
                 // RowCount equals the data rows because AllowUserToAddRows is false, so there is
                 // no blank new row.
-                txt_票合计.Text = (string)string.Concat("共有", dgv_Main.RowCount.ToString(), "条记录");
+                txt_票合计.Text = string.Concat("共有", dgv_Main.RowCount.ToString(), "条记录");
             }
-            dgvToolButton2.TheHeaderText = (string)string.Concat("取价版本历史查询; 取价日期： ", dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), "-", dtp_日期1._EndDate.ToString("yyyy-MM-dd"));
+            dgvToolButton2.TheHeaderText = string.Concat("取价版本历史查询; 取价日期： ", dtp_日期1._BeginDate.ToString("yyyy-MM-dd"), "-", dtp_日期1._EndDate.ToString("yyyy-MM-dd"));
             // The export footer repeats the count text, which is empty when no data set came back.
             dgvToolButton2.TheEndText = txt_票合计.Text;
         }

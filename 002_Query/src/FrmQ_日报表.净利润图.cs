@@ -36,7 +36,7 @@ namespace Query
                 {
                     return;
                 }
-                DataTable dt = (DataTable)ds.Tables[0];
+                DataTable dt = ds.Tables[0];
                 short cc = 0;
                 short seriesCount = 0;
                 if (dt == null)

@@ -51,7 +51,7 @@ namespace Query
             vs[3] = dtp_资金流动表._EndDate.ToString("yyyy年MM月dd日");
             vs[4] = "'";
             cond = string.Concat(vs);
-            DataSet ds = (DataSet)new db_FinanceRecord().SelectByCond_资金流动表(cond);
+            DataSet ds = new db_FinanceRecord().SelectByCond_资金流动表(cond);
 
             if (ds == null)
             {
@@ -176,18 +176,18 @@ namespace Query
             // the by-category query.
             if (cb_分类统计.Text == "按月统计")
             {
-                ds = (DataSet)base_db.dbFunction.GetDataSet(this.getCond_资金统计表_按月统计(), "", false);
+                ds = base_db.dbFunction.GetDataSet(this.getCond_资金统计表_按月统计(), "", false);
                 if (ds != null)
                 {
-                    dt = convertColumnRowForDataTable((DataTable)ds.Tables[0], _ColumnNames_资金使用统计, "经营分类");
+                    dt = convertColumnRowForDataTable(ds.Tables[0], _ColumnNames_资金使用统计, "经营分类");
                 }
             }
             else
             {
-                ds = (DataSet)base_db.dbFunction.GetDataSet(this.getCond_资金统计表_按经营分类统计(), "", false);
+                ds = base_db.dbFunction.GetDataSet(this.getCond_资金统计表_按经营分类统计(), "", false);
                 if (ds != null)
                 {
-                    dt = (DataTable)ds.Tables[0];
+                    dt = ds.Tables[0];
                 }
             }
 

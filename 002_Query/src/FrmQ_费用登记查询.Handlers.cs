@@ -45,7 +45,7 @@ namespace Query
 
             // One query covers the whole date range, and every marked column filters this same
             // result instead of querying again.
-            DataSet set = (DataSet)new Parameters.db_FinanceRecord().SelectFinanceRecordByCond(sCond);
+            DataSet set = new Parameters.db_FinanceRecord().SelectFinanceRecordByCond(sCond);
             if (set == null)
             {
                 return;
@@ -102,7 +102,7 @@ namespace Query
             CondString[4] = GetString(29378);
             string sCond = string.Concat(CondString);
 
-            DataSet set = (DataSet)new Parameters.db_FinanceRecord().SelectFinanceRecordByCond(sCond);
+            DataSet set = new Parameters.db_FinanceRecord().SelectFinanceRecordByCond(sCond);
             if (set == null)
             {
                 return;

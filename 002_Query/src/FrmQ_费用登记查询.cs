@@ -144,7 +144,7 @@ namespace Query
             DataSet ds;
 
             condition = GetCond();
-            ds = (DataSet)new db_FinanceRecord().SelectFinanceRecordByCond(condition);
+            ds = new db_FinanceRecord().SelectFinanceRecordByCond(condition);
             // One query feeds both tabs, but only the grid of the selected tab is refreshed. The
             // other keeps its last result.
             if (this.tabControl_Main.SelectedTab == this.tabItem_资产)

@@ -142,7 +142,7 @@ namespace Query
         private void RefreshData_Piao()
         {
             db_Piao_In db_piao = new db_Piao_In();
-            DataSet ds_票 = (DataSet)db_piao.Query_采购查询(getPiaoCond());
+            DataSet ds_票 = db_piao.Query_采购查询(getPiaoCond());
 
             if (ds_票 != null)
             {

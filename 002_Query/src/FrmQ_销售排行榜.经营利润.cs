@@ -48,7 +48,7 @@ namespace Query
             string projType = cb_项目.SelectedItem.ToString();     //得到查询的出入库类型 如销售出库或销售入库
             //调用存储过程 查询数据并放入表中
             DataSet dsout;
-            dsout = (DataSet)new Parameters.db_Soldalix_Out().GetProfit(cb_数据.SelectedItem.ToString(), projType, DBeginDate, DEndDate);
+            dsout = new Parameters.db_Soldalix_Out().GetProfit(cb_数据.SelectedItem.ToString(), projType, DBeginDate, DEndDate);
 
             DataTable dtout;
             //赋值操作

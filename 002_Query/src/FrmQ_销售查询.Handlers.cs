@@ -21,7 +21,7 @@ namespace Query
                                "～" + dtp_日期1._EndDate.ToString("yyyy-MM-dd");
 
             //获取数据
-            dataSet = (DataSet)myPiao.Query_销售查询(getPiaoCond());
+            dataSet = myPiao.Query_销售查询(getPiaoCond());
 
             if (dataSet == null)
             {
@@ -100,7 +100,7 @@ namespace Query
             DataSet dataSet = null;
 
             //获取数据
-            dataSet = (DataSet)myPiao.Query_销售明细(getMingXiCond());
+            dataSet = myPiao.Query_销售明细(getMingXiCond());
 
             if (dataSet == null)
             {
