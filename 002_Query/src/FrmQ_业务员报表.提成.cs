@@ -170,7 +170,7 @@ namespace Query
 
             // The commission total is appended only when the method is not 按总金额. This compares
             // against the combo item object by reference.
-            if (this.cb_提成计算方式.SelectedItem != (object)this.ci_按总金额)
+            if (this.cb_提成计算方式.SelectedItem != this.ci_按总金额)
             {
                 Frame.TextBoxLine txt = this.txt_销售票;
 
@@ -234,7 +234,7 @@ namespace Query
 
             txt.Text = String.Concat(tt_);
 
-            if (this.cb_提成计算方式.SelectedItem != (object)this.ci_按总金额)
+            if (this.cb_提成计算方式.SelectedItem != this.ci_按总金额)
             {
                 txt.Text = String.Concat(txt.Text, "，提成合计:", CommFun.GetSumFrom_Dgv(this.dgv_销售票, "提成合计").ToString("###,0.00"), "。");
             }

@@ -22,7 +22,7 @@ namespace Query
 
             // Items are matched by reference, so the combo must hold these same ci_ instances. A
             // null or unmatched selection changes no layout but still re-runs the query.
-            if (item == (object)ci_按单品提成)
+            if (item == ci_按单品提成)
             {
                 tabControl_业务员.SelectedTab = tab_单品提成;
                 tabItem_单品.Visible = true;
@@ -36,7 +36,7 @@ namespace Query
                 dgv_销售提成.Columns["按友利润"].Visible = false;
                 dgv_单品提成明细.Columns["单品提成"].Visible = false;
             }
-            else if (item == (object)ci_按总金额)
+            else if (item == ci_按总金额)
             {
                 tabControl_业务员.SelectedTab = tab_销售提成;
                 tabItem_销售票.Visible = true;
@@ -53,7 +53,7 @@ namespace Query
                 tabItem_收款明细.Visible = false;
                 tabItem_单品.Visible = false;
             }
-            else if (item == (object)ci_按优惠后利润)
+            else if (item == ci_按优惠后利润)
             {
                 tabControl_业务员.SelectedTab = tab_销售提成;
                 tabItem_销售票.Visible = true;
@@ -69,7 +69,7 @@ namespace Query
                 tabItem_收款明细.Visible = false;
                 tabItem_单品.Visible = false;
             }
-            else if (item == (object)ci_按总收款)
+            else if (item == ci_按总收款)
             {
                 tabControl_业务员.SelectedTab = tab_收款提成;
                 tabItem_收款明细.Visible = true;
@@ -81,7 +81,7 @@ namespace Query
                 dgv_销售提成.Columns["按优惠后毛利"].Visible = false;
                 dgv_销售提成.Columns["按友利润"].Visible = false;
             }
-            else if (item == (object)ci_按商品普通限价计算利润)
+            else if (item == ci_按商品普通限价计算利润)
             {
                 tabControl_业务员.SelectedTab = tab_销售提成;
                 tabItem_销售票.Visible = true;
@@ -97,7 +97,7 @@ namespace Query
                 tabItem_收款明细.Visible = false;
                 tabItem_单品.Visible = false;
             }
-            else if (item == (object)ci_按收款后单据的利润)
+            else if (item == ci_按收款后单据的利润)
             {
                 // Only this branch shows these columns, and no other branch hides them, so they
                 // stay visible after switching to another method.
