@@ -101,7 +101,7 @@ namespace Query
             // here refresh nothing.
             if (_Type_提成方式 == Type_提成计算.按商品普通限价
                 || _Type_提成方式 == Type_提成计算.按优惠后利润
-                || (int)_Type_提成方式 == 0)
+                || _Type_提成方式 == Type_提成计算.按总金额)
             {
                 Refresh_销售票();
 
