@@ -202,8 +202,7 @@ namespace Query
             // current.
             string Cond = string.Concat(condStrings);
             db_NowLib db_NowLib = new db_NowLib();
-            DataSet ds = db_NowLib.get_月报表统计(Cond, "月报表");
-            return ds;
+            return db_NowLib.get_月报表统计(Cond, "月报表");
         }
 
         private void cb_形状_SelectedIndexChanged(object sender, EventArgs e)
