@@ -226,8 +226,8 @@ namespace Query
         {
             // Compute returns DBNull when there are no rows or every value is null; that case
             // becomes 0. The column must exist in the table.
-            object obj = dt.Compute("sum(" + columnName + ")", "");
-            return obj == DBNull.Value ? 0m : Convert.ToDecimal(obj);
+            object sum = dt.Compute("sum(" + columnName + ")", "");
+            return sum == DBNull.Value ? 0m : Convert.ToDecimal(sum);
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace Query
 		private void RefreshData_AllMingXi()
 		{
 			string cond = this.getCond_明细();
-			db_Piao_In obj = new db_Piao_In();
-			DataSet ds = obj.GetRecieve_DS(cond);
+			db_Piao_In db_piao = new db_Piao_In();
+			DataSet ds = db_piao.GetRecieve_DS(cond);
 			if (ds != null)
 			{
 				this.dgv_全部明细.DataSource = ds.Tables[0];

@@ -163,19 +163,19 @@ namespace Query
         /// <returns></returns>
         private string getMingXiCond()
         {
-            string enumerable = "";
+            string str_条件 = "";
             string[] strArray = new string[5];
             strArray[0] = "销售日 >= '";
             strArray[1] = dtp_日期_采购明细._BeginDate.ToString("d");
             strArray[2] = " 00:00:00' and 销售日 <= '";
             strArray[3] = dtp_日期_采购明细._EndDate.ToString("d");
             strArray[4] = " 23:59:59'";
-            enumerable = string.Concat(strArray);
+            str_条件 = string.Concat(strArray);
             if(txt_拼音码_销售明细.Text.Trim() != "")
             {
                 // Single quotes are doubled so the typed text stays inside the literal. The code
                 // matches anywhere in 拼音码.
-                enumerable += "and (拼音码 like '%" + txt_拼音码_销售明细.Text.Trim().Replace("'", "''") + "%')";
+                str_条件 += "and (拼音码 like '%" + txt_拼音码_销售明细.Text.Trim().Replace("'", "''") + "%')";
             }
             // Any text other than the two gift values adds no gift filter.
             string text = cb_按赠品查询.Text;
@@ -183,19 +183,19 @@ namespace Query
             {
                 if(text == "赠品")
                 {
-                    enumerable += "and 赠数量 <> 0";
+                    str_条件 += "and 赠数量 <> 0";
                 }
                 else if(text == "非赠品")
                 {
-                    enumerable += "and 赠数量 =0";
+                    str_条件 += "and 赠数量 =0";
                 }
             }
-            enumerable = enumerable + " " + Query_销售明细.getWhere();
+            str_条件 = str_条件 + " " + Query_销售明细.getWhere();
             if(cb_票明细状态.SelectedItem != null && cb_票明细状态.SelectedItem.ToString() != "全部")
             {
-                enumerable = enumerable + "and 红冲 = " + cb_票明细状态.SelectedItem.ToString() + " ";
+                str_条件 = str_条件 + "and 红冲 = " + cb_票明细状态.SelectedItem.ToString() + " ";
             }
-            return enumerable;
+            return str_条件;
         }
         #endregion
         /// <summary>

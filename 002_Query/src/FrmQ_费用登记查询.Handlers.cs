@@ -62,12 +62,12 @@ namespace Query
 
                 // Convert.ToInt32 and Convert.ToDecimal turn an empty cell into 0, so such a row
                 // looks up period 1 or -1.
-                int num = Convert.ToInt32(row.Cells[GetString(27658)].Value);
+                int period = Convert.ToInt32(row.Cells[GetString(27658)].Value);
                 decimal width = Convert.ToDecimal(row.Cells[GetString(28084)].Value);
-                bool flag = width > 0;
+                bool toNext = width > 0;
                 // A positive width links to the next period and zero or negative to the previous
-                // one, e.g. num 5 with width 3 gives 6, with width 0 gives 4.
-                int index = flag ? num + 1 : num - 1;
+                // one, e.g. period 5 with width 3 gives 6, with width 0 gives 4.
+                int index = toNext ? period + 1 : period - 1;
 
                 // A new view is built for each row, so one row's filter never affects the next.
                 DataView view = new DataView(set.Tables[0]);
@@ -77,7 +77,7 @@ namespace Query
                     continue;
                 }
 
-                string strValue = flag ? GetString(29468) : GetString(29458);
+                string strValue = toNext ? GetString(29468) : GetString(29458);
                 // Only the first matching row is used when several share the period.
                 strValue = strValue + Convert.ToString(view[0][GetString(27922)]);
                 row.Cells[GetString(28070)].Value = strValue;
@@ -117,10 +117,10 @@ namespace Query
                     continue;
                 }
 
-                int num = Convert.ToInt32(row.Cells[GetString(28582)].Value);
+                int period = Convert.ToInt32(row.Cells[GetString(28582)].Value);
                 decimal width = Convert.ToDecimal(row.Cells[GetString(28766)].Value);
-                bool flag = width > 0;
-                int index = flag ? num + 1 : num - 1;
+                bool toNext = width > 0;
+                int index = toNext ? period + 1 : period - 1;
 
                 DataView view = new DataView(set.Tables[0]);
                 view.RowFilter = GetString(29440) + index.ToString();
@@ -129,7 +129,7 @@ namespace Query
                     continue;
                 }
 
-                string strValue = flag ? GetString(29468) : GetString(29458);
+                string strValue = toNext ? GetString(29468) : GetString(29458);
                 strValue = strValue + Convert.ToString(view[0][GetString(27922)]);
                 row.Cells[GetString(28752)].Value = strValue;
             }
