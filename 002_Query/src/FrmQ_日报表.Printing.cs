@@ -114,7 +114,7 @@ namespace Query
 
             f.Show();
             // The print buttons print whatever report object was stored by the last preview.
-            ReportObject = (GridppReport)f.GridppReport;
+            ReportObject = f.GridppReport;
             // The host panel follows the selected tab's text, not CurrentReportType.
             if (tab_Main.SelectedTab.ToString() == "日报表")
             {

@@ -77,7 +77,7 @@ namespace Query
                     string s净利润 = dt.Rows[i]["净利润"].ToString();
                     // DBNull and empty cells both become an empty string here and are charted as
                     // 0.
-                    gReport.ControlByName("Chart1").AsChart.set_Value((short)0, i, Frame.CommFun.To_四舍五入(Frame.DataType.strToDecimal(s净利润 == String.Empty ? "0" : s净利润), 2));
+                    gReport.ControlByName("Chart1").AsChart.set_Value(0, i, Frame.CommFun.To_四舍五入(Frame.DataType.strToDecimal(s净利润 == String.Empty ? "0" : s净利润), 2));
                 }
                 gReport.ControlByName("Chart1").AsChart.XAxisTextFormat = "y-m-d";
             }

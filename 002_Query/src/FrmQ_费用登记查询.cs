@@ -105,7 +105,7 @@ namespace Query
             // group, expense under the second.
             temp2经营one = new TreeNode("主要");
             temp2经营one.Tag = "主要";
-            objs = (Parameters.os_Finance_JingYing)biz_Finance_JingYing.Query_osByCond("收入或支出='收入'");
+            objs = biz_Finance_JingYing.Query_osByCond("收入或支出='收入'");
             if (objs != null && objs.objs != null && objs.objs.Length > 0)
             {
                 foreach (Parameters.o_Finance_JingYing obj in objs.objs)
@@ -120,7 +120,7 @@ namespace Query
 
             temp3经营two = new TreeNode("辅助");
             temp3经营two.Tag = "辅助";
-            objs = (Parameters.os_Finance_JingYing)biz_Finance_JingYing.Query_osByCond("收入或支出='支出'");
+            objs = biz_Finance_JingYing.Query_osByCond("收入或支出='支出'");
             if (objs != null && objs.objs != null && objs.objs.Length > 0)
             {
                 foreach (Parameters.o_Finance_JingYing obj in objs.objs)

@@ -23,7 +23,7 @@ namespace Query
         {
             public static bool SavePerference(string sGroup, string sName, string sForm, int value)
             {
-                return IniSetting.SaveGlobalSet(sGroup, sForm + "." + sName, (decimal)value);
+                return IniSetting.SaveGlobalSet(sGroup, sForm + "." + sName, value);
             }
         }
 

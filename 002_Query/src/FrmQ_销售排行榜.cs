@@ -263,7 +263,7 @@ namespace Query
             {
                 DateTime dt = this.dtp_商品排行._BeginDate.AddDays(-1.0);
                 TimeSpan timeSpan = this.dtp_商品排行._EndDate - this.dtp_商品排行._BeginDate;
-                DateTime dtStart = dt.AddDays((double)(-timeSpan.Days));
+                DateTime dtStart = dt.AddDays(-timeSpan.Days);
                 array = new string[5];
                 array[0] = arrQ_销售排行榜库存[44];
                 array[1] = dtStart.ToString(arrQ_销售排行榜库存[24]);

@@ -112,7 +112,7 @@ namespace Query
             }
 
             System.Data.DataSet Table = null;
-            Table = (System.Data.DataSet)Frame.Database.base_db.dbFunction.GetDataSet(getQueryStr(), "", false);
+            Table = Frame.Database.base_db.dbFunction.GetDataSet(getQueryStr(), "", false);
             if (Table != null && Table.Tables != null)
             {
                 #region 设置图标的值
