@@ -28,7 +28,7 @@ namespace Stock
             strs[3] = "";//成品数
             // Shows the raw epersonID, a dot, then the same value zero-padded to five digits, so
             // 42 becomes "42.00042". int.Parse throws if the column is empty or not numeric.
-            strs[4] = dr["epersonID"].ToString() + "." + int.Parse(dr["epersonID"].ToString()).ToString((string)"00000");
+            strs[4] = dr["epersonID"].ToString() + "." + int.Parse(dr["epersonID"].ToString()).ToString("00000");
 
             System.Windows.Forms.ListViewItem item = new System.Windows.Forms.ListViewItem(strs);
             item.Tag = dr["ID"];
@@ -76,7 +76,7 @@ namespace Stock
                 item.SubItems[2].Text = "第" + sellP.InvoiceNo + "号";
 
                 // Keeps the same "value.zero-padded value" layout as column 4 of a new draft row.
-                item.SubItems[4].Text = sellP.MadeTime + "." + sellP.MadeTime.ToString((string)"00000");
+                item.SubItems[4].Text = sellP.MadeTime + "." + sellP.MadeTime.ToString("00000");
                 return;
             }
 
@@ -156,7 +156,7 @@ namespace Stock
                 strs[3] = "";//成品数
                 // Same layout as the draft list: 42 becomes "42.00042". A blank or non-numeric
                 // epersonID throws here.
-                strs[4] = item["epersonID"].ToString() + "." + int.Parse(item["epersonID"].ToString()).ToString((string)"00000");
+                strs[4] = item["epersonID"].ToString() + "." + int.Parse(item["epersonID"].ToString()).ToString("00000");
 
                 System.Windows.Forms.ListViewItem listViewItem = new System.Windows.Forms.ListViewItem(strs);
 

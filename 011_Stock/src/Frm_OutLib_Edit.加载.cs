@@ -47,7 +47,7 @@ namespace Stock
                 txt_顾客.Text = string.Concat(_oCustomer.f_名称, Get_顾客_折扣(_oCustomer, _oCustomerType));
                 if (cb_业务员.Items.Count > 0)
                 {
-                    cb_业务员.SelectedValue = (object)_oCustomer.f_供应商ID;
+                    cb_业务员.SelectedValue = _oCustomer.f_供应商ID;
                 }
             }
             // Falls back to the first salesperson so txt_业务员 is not left empty while the list has
@@ -120,7 +120,7 @@ namespace Stock
         {
             bool flag = false;
             FrmD_ChooseCustomer frmD_ChooseCustomer = new FrmD_ChooseCustomer();
-            frmD_ChooseCustomer.sPIM = (string)txt_顾客IME.Text;
+            frmD_ChooseCustomer.sPIM = txt_顾客IME.Text;
             if (frmD_ChooseCustomer.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -147,7 +147,7 @@ namespace Stock
             // A 供应商ID of 0 leaves the salesperson selection unchanged.
             if (_oCustomer.f_供应商ID != 0)
             {
-                cb_业务员.SelectedValue = (object)_oCustomer.f_供应商ID;
+                cb_业务员.SelectedValue = _oCustomer.f_供应商ID;
             }
             // Rows.Count above 1 is tested together with the flag, so the question appears only
             // when a customer was already set before this pick. The customer fields have already
@@ -206,7 +206,7 @@ namespace Stock
                 decimal x = Convert.ToDecimal(row.Cells["dgvc_售价"].Value);
                 // 金额 takes the customer-level price after Set_单价精度, rounded to 4 places. 单价 is
                 // that price divided by 售价, e.g. 12.5 / 5 = 2.5.
-                row.Cells["dgvc_金额"].Value = (object)Math.Round(u, 4);
+                row.Cells["dgvc_金额"].Value = Math.Round(u, 4);
                 decimal y;
                 // A 售价 of zero gives 单价 0 instead of dividing by zero.
                 if (x == new decimal(0))
@@ -222,9 +222,9 @@ namespace Stock
                 {
                     y = new decimal(1);
                 }
-                row.Cells["dgvc_单价"].Value = (object)y;
-                row.Cells["dgvc_赠送"].Value = (object)Math.Round(v * u, 2);
-                row.Cells["dgvc_利润"].Value = (object)(w == new decimal(0) ? new decimal(0) : Math.Round(v * u / w, 2));
+                row.Cells["dgvc_单价"].Value = y;
+                row.Cells["dgvc_赠送"].Value = Math.Round(v * u, 2);
+                row.Cells["dgvc_利润"].Value = w == new decimal(0) ? new decimal(0) : Math.Round(v * u / w, 2);
             }
             return true;
         }

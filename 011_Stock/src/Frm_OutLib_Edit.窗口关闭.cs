@@ -123,7 +123,7 @@ namespace Stock
         {
             if (dgv_Main.CurrentCell == null)
                 return;
-            string str= (string)(dgv_Main.CurrentCell.OwningColumn.Name);
+            string str= dgv_Main.CurrentCell.OwningColumn.Name;
             if (str == "数量" || str == "单价" || str == "数量小计" || str == "折扣")
             {
                 if (str == "折扣")

@@ -82,7 +82,7 @@ namespace Stock
             // EditedFormattedValue also counts text still being edited.
             for (int i = dgv_Main.RowCount - 1; i >= 0; i--)
             {
-                DataGridViewRow row = ((DataGridViewRow)dgv_Main.Rows[i]);
+                DataGridViewRow row = dgv_Main.Rows[i];
                 if (row.IsNewRow)
                 {
                     continue;
@@ -186,8 +186,8 @@ namespace Stock
         }
         private void btn_回收站_Click(object sender, EventArgs e)
         {
-            int y =(int)dgv_Main.Columns["货号"].Index;
-            int x = (int)dgv_Main.Columns["数量"].Index;
+            int y =dgv_Main.Columns["货号"].Index;
+            int x = dgv_Main.Columns["数量"].Index;
             if (_lst_回收项.Count < 1)
             {
                 return;

@@ -125,7 +125,7 @@ namespace Stock
         {
             for (int i = 0; i < this.dgv_Main.RowCount; i++)
             {
-                DataGridViewRow dgvRow = (DataGridViewRow)this.dgv_Main.Rows[i];
+                DataGridViewRow dgvRow = this.dgv_Main.Rows[i];
                 // New rows, rows without a goods ID and rows whose price is zero are skipped, so
                 // they keep their current discount, price and subtotal.
                 if (dgvRow.IsNewRow
@@ -281,7 +281,7 @@ namespace Stock
             // Walk backwards so removing a row does not shift the rows still to be checked.
             for (int i = this.dgv_Main.RowCount - 1; i >= 0; i--)
             {
-                DataGridViewRow dgvRow = (DataGridViewRow)this.dgv_Main.Rows[i];
+                DataGridViewRow dgvRow = this.dgv_Main.Rows[i];
                 if (dgvRow.IsNewRow)
                 {
                     continue;

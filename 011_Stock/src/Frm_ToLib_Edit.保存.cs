@@ -53,7 +53,7 @@ namespace Stock
             dgv_Main.Rows.Add();
             // Rows.Add inserts above the grid's trailing new row, so the added row sits second
             // from the end; this relies on the new row being kept.
-            DataGridViewRow dgr = (DataGridViewRow)dgv_Main.Rows[dgv_Main.Rows.Count - 2];
+            DataGridViewRow dgr = dgv_Main.Rows[dgv_Main.Rows.Count - 2];
 
             dgr.Cells["编号"].Value = DataRow["编号"];
 
