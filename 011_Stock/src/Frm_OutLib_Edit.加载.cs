@@ -118,7 +118,7 @@ namespace Stock
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btn_顾客_Click(object sender, System.EventArgs e)
         {
-            bool flag = false;
+            bool 已有顾客 = false;
             FrmD_ChooseCustomer frmD_ChooseCustomer = new FrmD_ChooseCustomer();
             frmD_ChooseCustomer.sPIM = txt_顾客IME.Text;
             if (frmD_ChooseCustomer.ShowDialog() != DialogResult.OK)
@@ -132,7 +132,7 @@ namespace Stock
             // Remembers whether a customer was set before this pick, for the question below.
             if (_oCustomer != null)
             {
-                flag = true;
+                已有顾客 = true;
             }
             _oCustomer = frmD_ChooseCustomer.oCustomer;
             // Cleared first so a customer whose 编号 is not positive keeps no type from the previous
@@ -152,7 +152,7 @@ namespace Stock
             // Rows.Count above 1 is tested together with the flag, so the question appears only
             // when a customer was already set before this pick. The customer fields have already
             // changed by now; Cancel only skips the log entry and the repricing.
-            if (dgv_Main.Rows.Count > 1 && flag)
+            if (dgv_Main.Rows.Count > 1 && 已有顾客)
             {
                 if (Msg.Question("存在异常产品品号。[取消]返回修改(推荐)，[确定]继续打印？") == DialogResult.Cancel)
                 {
@@ -243,14 +243,14 @@ namespace Stock
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btn_选择商品_Click(object sender, System.EventArgs e)
         {
-            string text = "";
+            string 自动ID = "";
             // Passes the current row's 自动ID, or an empty string when there is no current row or
             // the cell is empty.
             if (dgv_Main.CurrentRow != null && dgv_Main.CurrentRow.Cells["dgvc_自动ID"].Value != null)
             {
-                text = dgv_Main.CurrentRow.Cells["dgvc_自动ID"].Value.ToString();
+                自动ID = dgv_Main.CurrentRow.Cells["dgvc_自动ID"].Value.ToString();
             }
-            SelectGoods(text);
+            SelectGoods(自动ID);
         }
     }
 }

@@ -67,11 +67,11 @@ namespace Stock
                 return;
             }
             Write_用户操作("删除销售单");
-            int num = _state_PiaoOut.ID;
+            int 票ID = _state_PiaoOut.ID;
             // An ID of 0 means the slip was never saved, so the deletion check is skipped.
-            if (num != 0)
+            if (票ID != 0)
             {
-                String strMsg = Pub.RepDelIsAllow(num.ToString());
+                String strMsg = Pub.RepDelIsAllow(票ID.ToString());
                 if (strMsg != "")
                 {
                     MessageBox.Show(strMsg, "警告", MessageBoxButtons.OK, MessageBoxIcon.Hand);

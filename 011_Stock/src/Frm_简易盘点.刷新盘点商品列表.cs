@@ -138,19 +138,19 @@ namespace Stock {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private decimal retrun_差异数量(bool is_返回正差异数量)
         {
-            decimal num = 0M;
+            decimal 合计 = 0M;
             try
             {
                 for (int i = 0; i < this.dgv_Main.Rows.Count; i++)
                 {
-                    decimal num3 = Convert.ToDecimal(this.dgv_Main.Rows[i].Cells["差异数量"].Value);
+                    decimal 差异 = Convert.ToDecimal(this.dgv_Main.Rows[i].Cells["差异数量"].Value);
                     if (is_返回正差异数量)
                     {
-                        if (num3 > 0M) num += num3;
+                        if (差异 > 0M) 合计 += 差异;
                     }
                     else
                     {
-                        if (num3 < 0M) num += num3;
+                        if (差异 < 0M) 合计 += 差异;
                     }
                 }
             }
@@ -160,7 +160,7 @@ namespace Stock {
                 // result -1 rather than a partial sum.
                 return -1M;
             }
-            return num;
+            return 合计;
         }
     }
 }
