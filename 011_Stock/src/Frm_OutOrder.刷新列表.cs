@@ -178,16 +178,16 @@ namespace Stock
             }
             foreach (DataRow row in dataSet.Tables[0].Rows)
             {
-                string[] strArray2;
+                string[] strArray;
                 string text = (row["出库店铺"].ToString() == "") ? "[无]" : row["出库店铺"].ToString();
-                strArray2 = new string[5];
-                strArray2[0] = text;
-                strArray2[1] = "";
-                strArray2[2] = "单号:" + row["出库单号"];
-                strArray2[3] = "";
+                strArray = new string[5];
+                strArray[0] = text;
+                strArray[1] = "";
+                strArray[2] = "单号:" + row["出库单号"];
+                strArray[3] = "";
                 // Convert.ToDecimal throws on a DBNull 数量 or 金额.
-                strArray2[4] = "数量" + Convert.ToDecimal(row["数量"]).ToString() + " 金额" + Convert.ToDecimal(row["金额"]).ToString("0.00");
-                ListViewItem item = new ListViewItem(strArray2);
+                strArray[4] = "数量" + Convert.ToDecimal(row["数量"]).ToString() + " 金额" + Convert.ToDecimal(row["金额"]).ToString("0.00");
+                ListViewItem item = new ListViewItem(strArray);
                 item.Tag = row["ID"];
                 item.ImageKey = "已完成";
                 // Every completed order goes into the first group. Groups are not cleared here, so
