@@ -55,7 +55,7 @@ namespace Stock
             return value != null && int.TryParse(value.ToString(), out i) ? i : 0;
         }
 
-        /// <summary>Frm_InLib_EditNew.3.cs 的取值</summary>
+        /// <summary>Frm_InLib_EditNew.明细行.cs 的取值</summary>
         private static decimal ToDecimal(object value)
         {
             return DataType.strToDecimal(value);
