@@ -16,7 +16,7 @@ namespace Stock
         private void SelectGoods(string strCode)
         {
             FrmD_SelectGoodsX _SelectGoodsX;
-            int num;
+            int int_仓库ID;
             o_Goods _goods;
             o_NowLib lib;
             if (this.dgv_Main.CurrentRow == null)
@@ -42,9 +42,9 @@ namespace Stock
             if (_PiaoType == "调出单" || _PiaoType == "采购退货单")
             {
                 // A null SelectedValue converts to 0; a non-numeric value throws.
-                num = Convert.ToInt32(this.cb_仓库.SelectedValue);
+                int_仓库ID = Convert.ToInt32(this.cb_仓库.SelectedValue);
                 _SelectGoodsX._enumSelectType = enum_选择商品类型._销售出库;
-                _SelectGoodsX.int_仓库 = num;
+                _SelectGoodsX.int_仓库 = int_仓库ID;
             }
             if (_SelectGoodsX.ShowDialog() == DialogResult.OK)
             {

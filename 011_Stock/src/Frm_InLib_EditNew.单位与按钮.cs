@@ -163,8 +163,7 @@ namespace Stock
             // form still closes with _isDel set.
             if (this._oPiaoIn.id != 0)
             {
-                int num = this._oPiaoIn.id;
-                string message = (string)this.DeletePiaoIn(num.ToString());
+                string message = (string)this.DeletePiaoIn(this._oPiaoIn.id.ToString());
                 if (message != "")
                 {
                     MessageBox.Show(message, this.GetString(4620), MessageBoxButtons.OK, MessageBoxIcon.Hand);

@@ -53,7 +53,7 @@ namespace Stock
                 string saveInfo = SavePiaoSoldalixData();
                 if (saveInfo != "")
                 {
-                    jdS5yWiA1MHLLuhSoHE9(saveInfo);
+                    ShowMessage(saveInfo);
                     e.Cancel = true;
                 }
             }
@@ -69,7 +69,7 @@ namespace Stock
                     string saveInfo = SavePiaoSoldalixData();
                     if (saveInfo != "")
                     {
-                        jdS5yWiA1MHLLuhSoHE9(saveInfo);
+                        ShowMessage(saveInfo);
                         e.Cancel = true;
                     }
                 }
@@ -95,11 +95,11 @@ namespace Stock
                 }
                 if (_WindowState != (string)OKsXuNiA02aHavfC2QJC(2794))
                 {
-                    int piaoId = IFPkvjiAZJAObmwPmnN6(_oPiaoIn);
-                    string delInfo = (string)kn6I6NifhPhZq7w5WumR(piaoId.ToString());
+                    int piaoId = GetPiaoInId(_oPiaoIn);
+                    string delInfo = (string)DeletePiaoIn(piaoId.ToString());
                     if (delInfo != "")
                     {
-                        jdS5yWiA1MHLLuhSoHE9(delInfo);
+                        ShowMessage(delInfo);
                     }
                     _oPiaoIn = null;
                 }
@@ -134,9 +134,9 @@ namespace Stock
             Frm_进度条 frm_进度条 = new Frm_进度条();
             FlMdPtiXpX6tsLv9Ywad(frm_进度条, FMLmaNiXlOcTMEZpOa2u(frm_进度条) - 100);
             frm_进度条._str_标题 = (string)OKsXuNiA02aHavfC2QJC(33570);
-            Ke9mHBiAyp4RDLx3pjhf(frm_进度条);
+            ShowForm(frm_进度条);
             string errInfo3 = "";
-            string text2 = "";
+            string str_条码 = "";
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             for (int i = 0; i < dgv_Main.Rows.Count; i++)
             {
@@ -144,33 +144,33 @@ namespace Stock
                 {
                     continue;
                 }
-                text2 = dgv_Main.Rows[i].Cells[(string)OKsXuNiA02aHavfC2QJC(8576)].Value.ToString().Trim();
-                if (text2 == "")
+                str_条码 = dgv_Main.Rows[i].Cells[(string)OKsXuNiA02aHavfC2QJC(8576)].Value.ToString().Trim();
+                if (str_条码 == "")
                 {
                     continue;
                 }
                 try
                 {
-                    dictionary.Add(text2, "");
+                    dictionary.Add(str_条码, "");
                 }
                 catch (ArgumentException)
                 {
                     errInfo3 = errInfo3 + dgv_Main.Rows[i].Cells[(string)OKsXuNiA02aHavfC2QJC(2928)].Value.ToString() + (string)OKsXuNiA02aHavfC2QJC(33586);
                 }
-                string condition = (string)OKsXuNiA02aHavfC2QJC(25908) + text2 + (string)OKsXuNiA02aHavfC2QJC(76);
+                string condition = (string)OKsXuNiA02aHavfC2QJC(25908) + str_条码 + (string)OKsXuNiA02aHavfC2QJC(76);
                 if (Frame.global_Set.UseMultiCode == 1)
                 {
-                    condition = (string)OKsXuNiA02aHavfC2QJC(33604) + text2 + (string)OKsXuNiA02aHavfC2QJC(25862);
+                    condition = (string)OKsXuNiA02aHavfC2QJC(33604) + str_条码 + (string)OKsXuNiA02aHavfC2QJC(25862);
                 }
-                o_Goods goods = (o_Goods)g35acMiAreodotTmejl3(condition);
+                o_Goods goods = (o_Goods)GetGoods(condition);
                 if (goods != null)
                 {
                     string code = dgv_Main.Rows[i].Cells[(string)OKsXuNiA02aHavfC2QJC(2928)].Value.ToString();
                     errInfo3 = errInfo3 + code + (string)OKsXuNiA02aHavfC2QJC(33630) + (string)qWdcXNiXf174qLPLjatA(goods) + (string)OKsXuNiA02aHavfC2QJC(33636);
                 }
-                Xx1F2viAwSqbGSoV6csY(frm_进度条, dgv_Main.Rows.Count, i);
+                SetProgressValue(frm_进度条, dgv_Main.Rows.Count, i);
             }
-            HsE8gkiACushlr9KHvxe(frm_进度条);
+            CloseForm(frm_进度条);
             return errInfo3;
         }
 

@@ -212,7 +212,7 @@ namespace Stock
             int openID = 0;
             // Starts false so that a busy note is also logged as a failure and shows the 1164
             // message after the 8663 one.
-            bool flag = false;
+            bool is_删除成功 = false;
             if (Parameters.My_System.忙状态控制.TestBusy_票(Parameters.My_System.BusyState_功能.票_入_出_单, ywID(o入库单), ref openID))
             {
                 MessageBox.Show(Frame.Operate.Operate.GetResourceString("8663"));
@@ -221,10 +221,10 @@ namespace Stock
             {
                 // Unlike the order delete above, this call reports success as a bool rather than
                 // as an empty message.
-                flag = (bool)删除CIPiao_In.数据删除(ywID(o入库单).ToString());
+                is_删除成功 = (bool)删除CIPiao_In.数据删除(ywID(o入库单).ToString());
             }
 
-            if (flag)
+            if (is_删除成功)
             {
                 this.oPrint.动作记录_操作成功(o入库单.ToString());
                 this.ReFresh_list审核订单对应入库单();

@@ -64,18 +64,18 @@ namespace Stock
             base_db.dbFunction.OpenDatabaseTransaction();
             try
             {
-                int num;
+                int int_进货单ID;
                 if (SaveState.Equals("新增"))
                 {
                     oPiaoInOrder.编制人编码 = (My_System.gzy = Operator.LoginOperator.Code.ToString());
-                    num = 0;
-                    if (!biz_Piao_In_Order.Add(oPiaoInOrder, ref num))
+                    int_进货单ID = 0;
+                    if (!biz_Piao_In_Order.Add(oPiaoInOrder, ref int_进货单ID))
                     {
                         throw new Exception("保存 进货订单 失败！");
                     }
                     // The new header ID must be set here, before the number is assigned and before
                     // the lines copy it.
-                    oPiaoInOrder.进货单ID = num;
+                    oPiaoInOrder.进货单ID = int_进货单ID;
                     if (!Codes_Manage.getOne(My_System.BusyState_功能.进货订单, oPiaoInOrder.进货单ID))
                     {
                         throw new Exception("获取 单号 失败！");
@@ -193,23 +193,23 @@ namespace Stock
             {
                 o_soldalix_in_order.采购价 = row.Cells["实际采购价格"].Value.ToString();
             }
-            bool flag = false;
+            bool is_成功 = false;
             if (editType.Equals("新增"))
             {
-                int num = 0;
-                flag = biz_Soldalix_In_Order.Add(o_soldalix_in_order, ref num);
+                int int_帐ID = 0;
+                is_成功 = biz_Soldalix_In_Order.Add(o_soldalix_in_order, ref int_帐ID);
                 // Writing the generated ID back means a later "修改" save updates this line instead
                 // of adding it again.
-                row.Cells["帐ID"].Value = num;
-                if (!flag)
+                row.Cells["帐ID"].Value = int_帐ID;
+                if (!is_成功)
                 {
                     return false;
                 }
             }
             if (editType.Equals("修改"))
             {
-                flag = biz_Soldalix_In_Order.Update(o_soldalix_in_order);
-                if (!flag)
+                is_成功 = biz_Soldalix_In_Order.Update(o_soldalix_in_order);
+                if (!is_成功)
                 {
                     return false;
                 }
