@@ -70,7 +70,7 @@ namespace Stock
             // the box stays empty.
             if (long.TryParse(_sCustomerID, out mCustomerID))
             {
-                o = (Parameters.o_HistoryPrice)Parameters.biz_HistoryPrice.Query_oByCond(@"HistoryPrice inner join goods on HistoryPrice.商品ID = goods.商品ID
+                o = Parameters.biz_HistoryPrice.Query_oByCond(@"HistoryPrice inner join goods on HistoryPrice.商品ID = goods.商品ID
 where HistoryPrice.商品ID = " + mStr + " and 购货单位ID = " + mCustomerID.ToString());
             }
             txt_卖价.Text = Parameters.ShangPin.售价.Compute_销售价格(_sCustomerID, _oGoods.商品ID.ToString()).ToString("f2");
@@ -109,7 +109,7 @@ from nowLib inner join lib on nowLib.仓库ID = lib.ID where 商品ID = " + mGoo
             if (_oLib != null) mStr = mStr + " and nowLib.仓库ID = " + _oLib.仓库ID;
 
             //发生SQL语句，更新数据，同时查询它下面的记录数
-            System.Data.DataSet mDataSet = (System.Data.DataSet)new Parameters.db_NowLib().GetNowLibByCond(mStr);
+            System.Data.DataSet mDataSet = new Parameters.db_NowLib().GetNowLibByCond(mStr);
             if (mDataSet != null && mDataSet.Tables != null && mDataSet.Tables[0].Rows.Count >= 0)
             {
                 dgv_Libs.DataSource = mDataSet.Tables[0];
@@ -214,7 +214,7 @@ from nowLib inner join lib on nowLib.仓库ID = lib.ID where 商品ID = " + mGoo
 
             // The batch is re-read by 库存ID, so the stock quantity and cost used below come from
             // the current record, not the grid's snapshot.
-            o_NowLib mNowLib = (o_NowLib)Parameters.biz_NowLib.Query_oByID(dgv_Libs.SelectedRows[0].Cells["库存ID"].Value.ToString());
+            o_NowLib mNowLib = Parameters.biz_NowLib.Query_oByID(dgv_Libs.SelectedRows[0].Cells["库存ID"].Value.ToString());
             if (mNowLib == null)
             {
                 MessageBox.Show("该库存记录可能被其他操作删除。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -112,7 +112,7 @@ namespace Stock
                 str += " and 仓库ID=" + global_Set.LimitLibID;//查询条件，限定仓库
             }
             o_NowLib_serial oNowLib_serial =
-                   (o_NowLib_serial)biz_NowLib_serial.Query_oByCond(str);
+                   biz_NowLib_serial.Query_oByCond(str);
             if (oNowLib_serial == null)
             {
                 txt_序列号.SelectAll();
@@ -125,7 +125,7 @@ namespace Stock
                 return;
             }
             // The hidden 库存ID column carries the stock key for the selected row.
-            o_NowLib oNowLib = (o_NowLib)biz_NowLib.Query_oByID(
+            o_NowLib oNowLib = biz_NowLib.Query_oByID(
                    dgv_库存信息.CurrentRow.Cells["库存ID"].Value.ToString());
             // The caller must assign this delegate; an empty result means the line was added,
             // anything else is an error message to show.
@@ -158,7 +158,7 @@ namespace Stock
                 str += " and 仓库ID=" + global_Set.LimitLibID;//查询条件，限定仓库
             }
 
-            o_NowLib_serial oNowLib_serial = (o_NowLib_serial)biz_NowLib_serial.Query_oByCond(str);
+            o_NowLib_serial oNowLib_serial = biz_NowLib_serial.Query_oByCond(str);
             if (oNowLib_serial == null)
             {
                 MessageBox.Show("没有查到序列号" + txt_序列号.Text + "的信息！");

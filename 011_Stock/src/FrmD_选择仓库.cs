@@ -48,7 +48,7 @@ namespace Stock
             {
                 // The lookup key is read from the hidden 仓库ID column, bound to the table's 仓库ID
                 // field, so that column must stay in the grid even while invisible.
-                _o_Lib = (o_Lib)biz_Lib .Query_oByID ( dgv_仓库.CurrentRow.Cells["仓库ID"].Value.ToString()  ); 
+                _o_Lib = biz_Lib .Query_oByID ( dgv_仓库.CurrentRow.Cells["仓库ID"].Value.ToString()  ); 
             }
         }
 

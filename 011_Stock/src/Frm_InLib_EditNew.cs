@@ -80,7 +80,7 @@ namespace Stock
             }
             for (int i = 0; i < dsSoldalix.Tables[0].Rows.Count; i++)
             {
-                this.Add_NewRow((DataRow)dsSoldalix.Tables[0].Rows[i], dt_商品资料缓存);
+                this.Add_NewRow(dsSoldalix.Tables[0].Rows[i], dt_商品资料缓存);
             }
         }
         #endregion

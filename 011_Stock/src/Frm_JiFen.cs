@@ -782,7 +782,7 @@ namespace Stock
             Parameters.db_JiFen_DuiXian m_db = new db_JiFen_DuiXian();
             // The condition begins with "and" because it is added to the query's own criteria; the
             // ID is the one stored by checkCustomer.
-            m_dsNow = (System.Data.DataSet)m_db.SelectJiFenByCond(" and A.顾客ID=" + _strCustomerID);
+            m_dsNow = m_db.SelectJiFenByCond(" and A.顾客ID=" + _strCustomerID);
             // A null result unbinds the grid and returns before the totals line is written.
             if (m_dsNow == null)
             {

@@ -62,7 +62,7 @@ namespace Stock
             {
                 // ERPLib is joined directly to the file name, so it must end with a path
                 // separator. A missing key throws here and shows the generic message below.
-                string filePath = (string)System.Configuration.ConfigurationManager.AppSettings["ERPLib"].ToString() + "新商品导入模板-医药保健.xlsx";
+                string filePath = System.Configuration.ConfigurationManager.AppSettings["ERPLib"].ToString() + "新商品导入模板-医药保健.xlsx";
                 if (File.Exists(filePath) == false)
                 {
                     MessageBox.Show("模板文件新商品导入模板-医药保健.xlsx(预制格式文件) 丢失");
