@@ -85,8 +85,8 @@ namespace Stock
                 }
                 if (str == this.GetString(2946))
                 {
-                    DataGridViewComboBoxEditingControl control2 = e.Control as DataGridViewComboBoxEditingControl;
-                    control2.MaxDropDownItems = 30;
+                    DataGridViewComboBoxEditingControl control = e.Control as DataGridViewComboBoxEditingControl;
+                    control.MaxDropDownItems = 30;
                 }
             }
             // Only text editing controls get the key filter; combo editors return here.

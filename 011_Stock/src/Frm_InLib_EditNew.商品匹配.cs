@@ -140,7 +140,7 @@ namespace Stock
             string str;
             string open_soldalix;
             int col_FlowNo;
-            string str_0;
+            string str_结果;
             try
             {
                 // The progress window appears only for more than 300 rows.
@@ -224,12 +224,12 @@ namespace Stock
                 col_FlowNo = this.dgv_Main.Columns["FlowNo"].Index;
                 // Recycled lines lose their flow number only after all saves and returns have
                 // finished.
-                foreach (DataGridViewRow row2 in this.lst_回收项)
+                foreach (DataGridViewRow row_回收 in this.lst_回收项)
                 {
-                    row2.Cells[col_FlowNo].Value = "";
+                    row_回收.Cells[col_FlowNo].Value = "";
                 }
                 // An empty string means success; otherwise the exception text is returned.
-                str_0 = "";
+                str_结果 = "";
             }
             catch (Exception ex)
             {
@@ -237,9 +237,9 @@ namespace Stock
                 {
                     frm.delayClose();
                 }
-                str_0 = ex.ToString();
+                str_结果 = ex.ToString();
             }
-            return str_0;
+            return str_结果;
         }
     }
 }

@@ -135,7 +135,7 @@ namespace Stock
             FlMdPtiXpX6tsLv9Ywad(frm_进度条, FMLmaNiXlOcTMEZpOa2u(frm_进度条) - 100);
             frm_进度条._str_标题 = (string)OKsXuNiA02aHavfC2QJC(33570);
             ShowForm(frm_进度条);
-            string errInfo3 = "";
+            string errInfo = "";
             string str_条码 = "";
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             for (int i = 0; i < dgv_Main.Rows.Count; i++)
@@ -155,7 +155,7 @@ namespace Stock
                 }
                 catch (ArgumentException)
                 {
-                    errInfo3 = errInfo3 + dgv_Main.Rows[i].Cells[(string)OKsXuNiA02aHavfC2QJC(2928)].Value.ToString() + (string)OKsXuNiA02aHavfC2QJC(33586);
+                    errInfo = errInfo + dgv_Main.Rows[i].Cells[(string)OKsXuNiA02aHavfC2QJC(2928)].Value.ToString() + (string)OKsXuNiA02aHavfC2QJC(33586);
                 }
                 string condition = (string)OKsXuNiA02aHavfC2QJC(25908) + str_条码 + (string)OKsXuNiA02aHavfC2QJC(76);
                 if (Frame.global_Set.UseMultiCode == 1)
@@ -166,12 +166,12 @@ namespace Stock
                 if (goods != null)
                 {
                     string code = dgv_Main.Rows[i].Cells[(string)OKsXuNiA02aHavfC2QJC(2928)].Value.ToString();
-                    errInfo3 = errInfo3 + code + (string)OKsXuNiA02aHavfC2QJC(33630) + (string)qWdcXNiXf174qLPLjatA(goods) + (string)OKsXuNiA02aHavfC2QJC(33636);
+                    errInfo = errInfo + code + (string)OKsXuNiA02aHavfC2QJC(33630) + (string)qWdcXNiXf174qLPLjatA(goods) + (string)OKsXuNiA02aHavfC2QJC(33636);
                 }
                 SetProgressValue(frm_进度条, dgv_Main.Rows.Count, i);
             }
             CloseForm(frm_进度条);
-            return errInfo3;
+            return errInfo;
         }
 
         /// <summary>

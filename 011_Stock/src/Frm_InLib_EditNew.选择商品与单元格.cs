@@ -76,9 +76,9 @@ namespace Stock
                 item[4] = "";
                 item[5] = "";
                 // A row is reported only when the lookup returns a table holding at least one row.
-                DataSet dr2 = ((DataSet)db_InNew.Dspcz.Dsp_FindGoodsARR(item));
+                DataSet ds_商品 = ((DataSet)db_InNew.Dspcz.Dsp_FindGoodsARR(item));
 
-                if ((dr2.Tables.Count <= 0) || (dr2.Tables[0].Rows.Count <= 0))
+                if ((ds_商品.Tables.Count <= 0) || (ds_商品.Tables[0].Rows.Count <= 0))
                 {
                     continue;
                 }

@@ -114,7 +114,7 @@ namespace Stock
 
         private string save_all_soldalix()
         {
-            string str2;
+            string str_结果;
             List<DataGridViewRow> savedRows = new List<DataGridViewRow>();
             List<object> savedIds = new List<object>();
             List<string> savedTypes = new List<string>();
@@ -160,11 +160,11 @@ namespace Stock
                 }
                 int columnIndex = this.dgv_Main.Columns["attribute"].Index;
                 // Clearing the marker on these rows makes the next save add them as new lines.
-                foreach (DataGridViewRow row3 in this.lst_回收项)
+                foreach (DataGridViewRow row_回收 in this.lst_回收项)
                 {
-                    row3.Cells[columnIndex].Value = "";
+                    row_回收.Cells[columnIndex].Value = "";
                 }
-                str2 = "";
+                str_结果 = "";
             }
             catch (Exception exception)
             {
@@ -173,9 +173,9 @@ namespace Stock
                     savedRows[k].Cells["帐ID"].Value = savedIds[k];
                     savedRows[k].Cells["attribute"].Value = savedTypes[k];
                 }
-                str2 = exception.Message;
+                str_结果 = exception.Message;
             }
-            return str2;
+            return str_结果;
         }
 
         private bool saveRow(DataGridViewRow row, string editType)
