@@ -58,8 +58,7 @@ namespace Stock
         /// </summary>
         private void FrmD_导入说明_KeyDown(object sender, KeyEventArgs e)
         {
-            Keys keys = e.KeyCode;
-            if (keys == Keys.Escape)
+            if (e.KeyCode == Keys.Escape)
             {
                 Close();
             }

@@ -112,8 +112,8 @@ namespace Stock
             sumJinE = 0;
             sumCost = 0;
             //获取总金额和检查明细是否为空
-            string sss = sumJinECount_checkPiaoSoldalix(ref sumJinE, ref sumCost, ref iDetailCount);
-            if (sss != "")
+            string str_检查结果 = sumJinECount_checkPiaoSoldalix(ref sumJinE, ref sumCost, ref iDetailCount);
+            if (str_检查结果 != "")
                 return false;
 
             if (_oPiaoOut == null)

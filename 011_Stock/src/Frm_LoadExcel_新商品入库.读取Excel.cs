@@ -75,8 +75,8 @@ namespace Stock
         {
             // Reads every row of the selected sheet; the sheet name is taken from the combo box
             // text.
-            string filePath = "SELECT * FROM [" + this.cb_ExcelWorkSheet.Text + "$]";
-            return ExcelHelper.ExecuteDataTableByExcel(filePath, this.txt_Excel文件路径.Text);
+            string strSQL = "SELECT * FROM [" + this.cb_ExcelWorkSheet.Text + "$]";
+            return ExcelHelper.ExecuteDataTableByExcel(strSQL, this.txt_Excel文件路径.Text);
         }
         /// <summary>
         /// 验证Excel文件合法性，并填充DataGridView

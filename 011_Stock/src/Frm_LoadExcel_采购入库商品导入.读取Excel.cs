@@ -59,8 +59,8 @@ namespace Stock
         {
             // Any "]" is stripped from the sheet name so it cannot close the bracketed table name
             // early.
-            string filepath = "select * from [" + cb_ExcelWorkSheet.Text.Replace("]", "") + "] where 1=1";
-            return CommFun.GetExcelSheetContent(filepath, this.txt_Excel文件路径.Text);
+            string strSQL = "select * from [" + cb_ExcelWorkSheet.Text.Replace("]", "") + "] where 1=1";
+            return CommFun.GetExcelSheetContent(strSQL, this.txt_Excel文件路径.Text);
         }
 
         private bool Check_ExcelFile()
