@@ -241,13 +241,13 @@ namespace Stock
                 // the 采购入库单 key.
                 if (Frame.global_Set.LimitLibID != 0 && Frame.global_Set.is_连锁模式)
                 {
-                    cb_仓库.SelectedValue = (object)Frame.global_Set.LimitLibID;
+                    cb_仓库.SelectedValue = Frame.global_Set.LimitLibID;
                 }
 
                 int defaultLibID = biz_Set.GetInt("入库", str_PiaoType.采购入库单, "默认仓库", 0);
                 if (defaultLibID != 0)
                 {
-                    cb_仓库.SelectedValue = (object)defaultLibID;
+                    cb_仓库.SelectedValue = defaultLibID;
                 }
 
                 // This copies the display text only after the warehouse and buyer combos hold

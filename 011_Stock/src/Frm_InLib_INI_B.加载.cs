@@ -138,7 +138,7 @@ namespace Stock
                 // The text box then mirrors whatever the combo shows.
                 if (Frame.global_Set.LimitLibID != 0 && Frame.global_Set.is_连锁模式)
                 {
-                    cb_仓库.SelectedValue = (object)Frame.global_Set.LimitLibID;
+                    cb_仓库.SelectedValue = Frame.global_Set.LimitLibID;
                 }
                 txt_仓库.Text = cb_仓库.Text;
 
@@ -190,7 +190,7 @@ namespace Stock
 
             if (_oPiaoIn.LibID > 0)
             {
-                cb_仓库.SelectedValue = (object)_oPiaoIn.LibID;
+                cb_仓库.SelectedValue = _oPiaoIn.LibID;
                 txt_仓库.Text = cb_仓库.Text;
             }
             else
