@@ -52,7 +52,7 @@ namespace ItemsSetting
         private DevComponents.DotNetBar.ButtonX btn_修改;
 
 
-        // InitializeComponent: moved to Frm_Supplier.b.cs (this piece is foreign, see ItemsSetting.csproj)
+        // InitializeComponent: moved to Frm_Supplier.cs (this piece is foreign, see ItemsSetting.csproj)
 
         #region  加载函数
         private System.Windows.Forms.ColumnHeader columnHeader5;
