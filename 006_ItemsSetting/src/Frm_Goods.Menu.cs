@@ -94,8 +94,7 @@ namespace ItemsSetting
                 o.分类编号 = goodsType.分类编号;
                 list.Add(o);
             }
-           bool flag = Parameters.biz_Goods.modify分类编码By商品ID(list);
-           if (flag)
+           if (Parameters.biz_Goods.modify分类编码By商品ID(list))
            {
                RefreshData();
            }
@@ -130,8 +129,7 @@ namespace ItemsSetting
                 o.预警下限 = deci_预警下限;
                 list.Add(o);
             }
-            bool flag = Parameters.biz_Goods.modify预警下限By商品ID(list);
-            if (flag)
+            if (Parameters.biz_Goods.modify预警下限By商品ID(list))
             {
                 RefreshData();
             }

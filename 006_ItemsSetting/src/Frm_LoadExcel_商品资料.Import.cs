@@ -120,16 +120,16 @@ namespace ItemsSetting
             }
             for (int i = dt.Rows.Count - 1; i >= 0; i--)
             {
-                bool flag = true;
+                bool isEmpty = true;
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     if (dt.Rows[i][j] != null && dt.Rows[i][j].ToString() != "")
                     {
-                        flag = false;
+                        isEmpty = false;
                         break;
                     }
                 }
-                if (flag)
+                if (isEmpty)
                 {
                     dt.Rows[i].Delete();
                 }

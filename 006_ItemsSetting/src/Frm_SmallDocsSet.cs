@@ -398,15 +398,15 @@ namespace ItemsSetting
 			{
 				return;
 			}
-			string text = dg_Types.CurrentRow.Cells["类别"].Value.ToString();
-			lb_dgDetail.Text = text + "明细：";
-			Parameters.os_doc_small_items os_doc_small_items = (Parameters.os_doc_small_items)biz_doc_small_items.QueryByClass(text);
-			bool flag = true;
+			string str_类别 = dg_Types.CurrentRow.Cells["类别"].Value.ToString();
+			lb_dgDetail.Text = str_类别 + "明细：";
+			Parameters.os_doc_small_items os_doc_small_items = (Parameters.os_doc_small_items)biz_doc_small_items.QueryByClass(str_类别);
+			bool isValid = true;
 			if (os_doc_small_items == null || !os_doc_small_items.isValid)
 			{
-				flag = false;
+				isValid = false;
 			}
-			if (flag)
+			if (isValid)
 			{
 				dgv_Main.DataSource = os_doc_small_items.objs;
 				// Columns are generated from the bound objects, so these names must exist on them;

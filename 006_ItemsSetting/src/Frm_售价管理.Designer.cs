@@ -82,17 +82,17 @@ namespace ItemsSetting
         //判断有没有选择数据
         private bool is选择记录()
         {
-            bool flag = false;
+            bool selected = false;
 
-            foreach (DataGridViewRow full分红 in dgv_售价.Rows)
+            foreach (DataGridViewRow row in dgv_售价.Rows)
             {
-                if (is选中(full分红))
+                if (is选中(row))
                 {
-                    flag = true;
+                    selected = true;
                     break;
                 }
             }
-            return flag;
+            return selected;
         }
 
     //批量调整折扣率

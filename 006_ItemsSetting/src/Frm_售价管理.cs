@@ -176,7 +176,7 @@ namespace ItemsSetting
         /// </summary>
         private void btn_查询售价_Click(object sender, EventArgs e)
         {
-            string text;
+            string cond;
             DataSet ds;
             o_GoodsType goodsType;
             // Choosing Cancel drops the pending edits, because the grid is reloaded below.
@@ -189,7 +189,7 @@ namespace ItemsSetting
             }
             // A row counts as changed only when its 是否修改 cell reads '是'. v_商品售价 gives the
             // goods' prices under the grid's column names (db_Goods.Select_商品售价ByCond).
-            text = " where 已停用=0";
+            cond = " where 已停用=0";
             if (Tree_售价.SelectedNode != null && Tree_售价.SelectedNode.Level != 0 && Tree_售价.SelectedNode.Tag != null)
             {
                 goodsType = (o_GoodsType)Tree_售价.SelectedNode.Tag;
@@ -197,34 +197,34 @@ namespace ItemsSetting
                 {
                     // A prefix match on 分类编号 also picks up goods in subcategories of the selected
                     // type. The root node, and a type with ID 0 or less, add no filter.
-                    text = text + " and 分类编号 like '" + goodsType.分类编号 + "%'";
+                    cond = cond + " and 分类编号 like '" + goodsType.分类编号 + "%'";
                 }
             }
             if (txt_品名.Text.Trim() != "")
             {
                 // Single quotes are doubled so that names containing an apostrophe still form a
                 // valid literal.
-                text = text + " and 品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
+                cond = cond + " and 品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
             }
             if (txt_拼音码.Text.Trim() != "")
             {
-                text = text + " and 拼音码 like '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
+                cond = cond + " and 拼音码 like '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%'";
             }
             if (txt_条码.Text.Trim() != "")
             {
-                text = text + " and 条码 like '%" + txt_条码.Text.Trim().Replace("'", "''") + "%'";
+                cond = cond + " and 条码 like '%" + txt_条码.Text.Trim().Replace("'", "''") + "%'";
             }
             if (cb_是否特价.Text == "是")
             {
-                text = text + " and 是否特价商品=1";
+                cond = cond + " and 是否特价商品=1";
             }
             if (cb_是否特价.Text == "否")
             {
-                text = text + " and 是否特价商品=0";
+                cond = cond + " and 是否特价商品=0";
             }
             // Sorting by 是否特价商品 groups special-price goods apart from regular ones.
-            text = text + " order by 是否特价商品";
-            ds = new db_Goods().Select_商品售价ByCond(text);
+            cond = cond + " order by 是否特价商品";
+            ds = new db_Goods().Select_商品售价ByCond(cond);
             if (ds == null)
             {
                 _dt_售价 = null;

@@ -20,7 +20,7 @@ namespace ItemsSetting
             {
                 try
                 {
-                    string text;
+                    string postData;
 
                     string qydm_短信群发 = Frame.global_Set.qydm_短信群发;
                     if (qydm_短信群发.StartsWith("CF"))
@@ -28,9 +28,9 @@ namespace ItemsSetting
                         qydm_短信群发 = qydm_短信群发.Substring("CF".Length);
                     }
 
-                    string str = "http://cf.51welink.com/submitdata/GetYE.aspx";
+                    string url = "http://cf.51welink.com/submitdata/GetYE.aspx";
 
-                    text = string.Concat(new string[]
+                    postData = string.Concat(new string[]
                     {
                         "sn=",
                         FormEncode(qydm_短信群发),
@@ -38,7 +38,7 @@ namespace ItemsSetting
                         FormEncode(Frame.global_Set.pw_短信群发)
                     });
 
-                    result = this.remotePost(str, text);
+                    result = this.remotePost(url, postData);
                     int result1;
                     if ((result1 = int.Parse(result)) >= 0)
                     {
@@ -55,18 +55,18 @@ namespace ItemsSetting
             {
                 try
                 {
-                    string str = Frame.global_Set.qydm_短信群发;
+                    string qydm_短信群发 = Frame.global_Set.qydm_短信群发;
 
-                    string str2 = Frame.global_Set.sn_短信群发;
-                    if (str.StartsWith("CF"))
+                    string sn_短信群发 = Frame.global_Set.sn_短信群发;
+                    if (qydm_短信群发.StartsWith("CF"))
                     {
-                        str = str.Substring("CF".Length);
+                        qydm_短信群发 = qydm_短信群发.Substring("CF".Length);
                     }
-                    if (str2.StartsWith("CF"))
+                    if (sn_短信群发.StartsWith("CF"))
                     {
-                        str2 = str2.Substring("CF".Length);
+                        sn_短信群发 = sn_短信群发.Substring("CF".Length);
                     }
-                    result = this.Wss.account(str, str2, Frame.global_Set.pw_短信群发);
+                    result = this.Wss.account(qydm_短信群发, sn_短信群发, Frame.global_Set.pw_短信群发);
                     int result1;
                     if ((result1 = int.Parse(result)) >= 0)
                     {
@@ -96,9 +96,9 @@ namespace ItemsSetting
                 try
                 {
                     str_企业代码 = str_企业代码.Substring("CF".Length);
-                    string str = "http://cf.51welink.com/submitdata/GetYE.aspx";
-                    string text = "sn=" + FormEncode(str_企业代码) + "&pwd=" + FormEncode(str_密码);
-                    result = this.remotePost(str, text);
+                    string url = "http://cf.51welink.com/submitdata/GetYE.aspx";
+                    string postData = "sn=" + FormEncode(str_企业代码) + "&pwd=" + FormEncode(str_密码);
+                    result = this.remotePost(url, postData);
                     int result1;
                     if ((result1 = int.Parse(result)) >= 0)
                     {
@@ -147,73 +147,73 @@ namespace ItemsSetting
         public Dictionary<string, string> Send_批量短信(List<string> list_手机号, string str_发送内容)
         {
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
-            string text = "";
+            string reply = "";
             if (Frame.global_Set.qydm_短信群发.StartsWith("CF"))
             {
-                string text2 = Frame.global_Set.qydm_短信群发;
-                if (text2.StartsWith("CF"))
+                string qydm_短信群发 = Frame.global_Set.qydm_短信群发;
+                if (qydm_短信群发.StartsWith("CF"))
                 {
-                    text2 = text2.Substring("CF".Length);
+                    qydm_短信群发 = qydm_短信群发.Substring("CF".Length);
                 }
-                string str = "";
-                foreach (string text3 in list_手机号)
+                string mobiles = "";
+                foreach (string mobile in list_手机号)
                 {
-                    str = text3 + "," + str;
+                    mobiles = mobile + "," + mobiles;
                 }
-                str = str.Trim(new char[]
+                mobiles = mobiles.Trim(new char[]
                 {
                     ','
                 });
-                string text4 = string.Concat(new string[]
+                string postData = string.Concat(new string[]
                 {
                     "sn=",
-                    FormEncode(text2),
+                    FormEncode(qydm_短信群发),
                     "&pwd=",
                     FormEncode(Frame.global_Set.pw_短信群发),
                     "&mobile=",
-                    FormEncode(str),
+                    FormEncode(mobiles),
                     "&content=",
                     FormEncode(str_发送内容)
                 });
-                string str2 = "http://cf.51welink.com/submitdata/GetYE.aspx";
-                string str3 = "";
+                string url = "http://cf.51welink.com/submitdata/GetYE.aspx";
+                string failure = "";
                 try
                 {
-                    text = this.remotePost(str2, text4);
-                    if (text.StartsWith("0&"))
+                    reply = this.remotePost(url, postData);
+                    if (reply.StartsWith("0&"))
                     {
                         return dictionary;
                     }
-                    if (text.Contains("-2"))
+                    if (reply.Contains("-2"))
                     {
-                        str3 = "发送失败：余额不足";
+                        failure = "发送失败：余额不足";
                     }
-                    if (text.Contains("-3"))
+                    if (reply.Contains("-3"))
                     {
-                        str3 = "固定时间发送，时间格式错误";
+                        failure = "固定时间发送，时间格式错误";
                     }
-                    if (text.Contains("-4"))
+                    if (reply.Contains("-4"))
                     {
-                        str3 = "固定时间发送，时间格式错误";
+                        failure = "固定时间发送，时间格式错误";
                     }
                 }
                 catch (Exception)
                 {
-                    str3 = "连接失败";
+                    failure = "连接失败";
                 }
                 foreach (string key in list_手机号)
                 {
-                    dictionary.Add(key, str3);
+                    dictionary.Add(key, failure);
                 }
             }
             else
             {
-                foreach (string text5 in list_手机号)
+                foreach (string mobile in list_手机号)
                 {
-                    text = this.Send_短信(text5, str_发送内容);
-                    if (text != "")
+                    reply = this.Send_短信(mobile, str_发送内容);
+                    if (reply != "")
                     {
-                        dictionary.Add(text5, text);
+                        dictionary.Add(mobile, reply);
                     }
                 }
             }
@@ -236,7 +236,7 @@ namespace ItemsSetting
                     {
                         qydm_短信群发 = qydm_短信群发.Substring("CF".Length);
                     }
-                    string str = "http://cf.51welink.com/submitdata/GetYE.aspx";
+                    string url = "http://cf.51welink.com/submitdata/GetYE.aspx";
                     string[] array = new string[8];
                     array[0] = "sn=";
                     array[1] = FormEncode(qydm_短信群发);
@@ -246,9 +246,9 @@ namespace ItemsSetting
                     array[5] = FormEncode(str_手机号码);
                     array[6] = "&content=";
                     array[7] = FormEncode(str_发送内容);
-                    string text2 = string.Concat(array);
+                    string postData = string.Concat(array);
 
-                    result = this.remotePost(str, text2);
+                    result = this.remotePost(url, postData);
                     if (result.StartsWith("0&"))
                     {
                         result = "0";
@@ -523,12 +523,12 @@ namespace ItemsSetting
         {
             System.Security.Cryptography.MD5 mD = new System.Security.Cryptography.MD5CryptoServiceProvider();
             byte[] bytes = Encoding.Default.GetBytes(pwd);
-            byte[] array = mD.ComputeHash(bytes);
+            byte[] hash = mD.ComputeHash(bytes);
             mD.Clear();
             string result = "";
-            for (int num = 0; num < array.Length; num++)
+            for (int i = 0; i < hash.Length; i++)
             {
-                result = result + array[num].ToString("x").PadLeft(2, '0');
+                result = result + hash[i].ToString("x").PadLeft(2, '0');
             }
             return result;
         }
