@@ -59,7 +59,7 @@ namespace ItemsSetting
             str = string.Concat(temp);
 
             Parameters.db_Customer customer = new Parameters.db_Customer();
-            ds = (DataSet)customer.SelectCustomerByCond(str);
+            ds = customer.SelectCustomerByCond(str);
             if (ds != null)
             {
                 dgv_Main.DataSource = ds.Tables[0];

@@ -67,7 +67,7 @@ namespace ItemsSetting
                 this.DialogResult = DialogResult.None;
                 return;
             }
-            str_短信内容 = (string)txt_短信内容.Text;
+            str_短信内容 = txt_短信内容.Text;
             this.DialogResult = DialogResult.OK;
             this.Close();
             
@@ -96,7 +96,7 @@ namespace ItemsSetting
             if (dgv_Main.CurrentRow == null)
                 return;
             // A missing value falls back to "", which the OK check then rejects.
-            string strTXT = (string)Frame.CommonX.LoadReg("发送信息", "所有信息"
+            string strTXT = Frame.CommonX.LoadReg("发送信息", "所有信息"
                                         , dgv_Main.CurrentRow.Cells["名称"].Value.ToString()
                     , "");
             txt_短信内容.Text = strTXT ;

@@ -184,7 +184,7 @@ namespace ItemsSetting
             o.ShowDialog();
             // Keeps the shown category text across the reset of option, so the picked category
             // survives the editor closing.
-            string s = (string)cb_顾客类型.Text;
+            string s = cb_顾客类型.Text;
             cb_顾客类型.option = "";
             cb_顾客类型.Text = s;
         }

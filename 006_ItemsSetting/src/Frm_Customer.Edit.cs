@@ -67,7 +67,7 @@ namespace ItemsSetting
                 if (custTree.SelectedNode != null && custTree.SelectedNode.Level > 0)
                 {
                     frm._CustomerTreeNumber = ((o_CustomerTree)custTree.SelectedNode.Tag).分类编号;
-                    frm._CustomerTreeText = (string)custTree.getFullPathName(custTree.SelectedNode);
+                    frm._CustomerTreeText = custTree.getFullPathName(custTree.SelectedNode);
                 }
                 frm._strOperatorType = "新增";
             }
@@ -108,7 +108,7 @@ namespace ItemsSetting
             if (cb_数量显示类型.SelectedItem == ci_前1000名)
                 strTop = " top 1000 ";
             string s = getSQL();
-            DataSet ds = (System.Data.DataSet)new db_Customer().GetList_DataSet(s, strTop);
+            DataSet ds = new db_Customer().GetList_DataSet(s, strTop);
             return ds;
         }
         private void Refresh_dgv_并计算合计(DataSet ds)

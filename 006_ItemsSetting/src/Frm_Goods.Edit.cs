@@ -211,7 +211,7 @@ namespace ItemsSetting
                     if (GoodsTypeTree.SelectedNode.Level >= 1 && GoodsTypeTree.SelectedNode.Tag is Parameters.o_GoodsType)
                     {
                         frm._GoodsTypeNumber = ((Parameters.o_GoodsType)this.GoodsTypeTree.SelectedNode.Tag).分类编号;
-                        frm._GoodsTypeName = (string)this.GoodsTypeTree.SelectedNode.Text;
+                        frm._GoodsTypeName = this.GoodsTypeTree.SelectedNode.Text;
                     }
                 }
             }

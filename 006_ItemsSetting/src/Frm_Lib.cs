@@ -153,7 +153,7 @@ namespace ItemsSetting
 
         private void RefreshData()
         {
-            Parameters.os_Lib _os = (Parameters.os_Lib)Parameters.biz_Lib.QueryAll();
+            Parameters.os_Lib _os = Parameters.biz_Lib.QueryAll();
             Parameters.o_Lib[] _objs;
             DataGridViewRow _row;
             int iRowID;

@@ -254,14 +254,14 @@ namespace ItemsSetting
 
             o_GoodsType 相邻分类节点对象 = (o_GoodsType)相邻分类.Tag;
             int iosition = oGoodsType.分类ID;
-            o_GoodsType 本次分类对象 = (o_GoodsType)Parameters.biz_GoodsType.Query_oByID(iosition.ToString());
+            o_GoodsType 本次分类对象 = Parameters.biz_GoodsType.Query_oByID(iosition.ToString());
             if (本次分类对象 == null)
             {
                 MessageBox.Show("未找到当前分类！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             int 相邻分类ID = 相邻分类节点对象.分类ID;
-            o_GoodsType 相邻分类对象 = (o_GoodsType)Parameters.biz_GoodsType.Query_oByID(相邻分类ID.ToString());
+            o_GoodsType 相邻分类对象 = Parameters.biz_GoodsType.Query_oByID(相邻分类ID.ToString());
             if (相邻分类对象 == null)
             {
                 MessageBox.Show("未找到相邻分类！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -400,7 +400,7 @@ namespace ItemsSetting
 			}
 			string str_类别 = dg_Types.CurrentRow.Cells["类别"].Value.ToString();
 			lb_dgDetail.Text = str_类别 + "明细：";
-			Parameters.os_doc_small_items os_doc_small_items = (Parameters.os_doc_small_items)biz_doc_small_items.QueryByClass(str_类别);
+			Parameters.os_doc_small_items os_doc_small_items = biz_doc_small_items.QueryByClass(str_类别);
 			bool isValid = true;
 			if (os_doc_small_items == null || !os_doc_small_items.isValid)
 			{
@@ -436,7 +436,7 @@ namespace ItemsSetting
 			bool visible = true;
 			string strID = dgv_Main.SelectedRows[0].Cells["MainID"].Value.ToString();
 			// Each selection change queries by ID rather than reading the grid cell.
-			Parameters.o_doc_small_items o_doc_small_items = (Parameters.o_doc_small_items)biz_doc_small_items.Query_oByID(strID);
+			Parameters.o_doc_small_items o_doc_small_items = biz_doc_small_items.Query_oByID(strID);
 			if (o_doc_small_items == null)
 			{
 				return;

@@ -179,7 +179,7 @@ namespace ItemsSetting
             }
             try
             {
-                DataSet myds = (DataSet)Frame.Database.base_db.dbFunction.GetDataSet(mysql);
+                DataSet myds = Frame.Database.base_db.dbFunction.GetDataSet(mysql);
 
                 if (myds != null)
                 {

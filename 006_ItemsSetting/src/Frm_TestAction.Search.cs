@@ -101,7 +101,7 @@ namespace ItemsSetting
             string strTemp;
             if (txt_显示日志.Text != "")
             {
-                strTemp = (string)txt_显示日志.Text;
+                strTemp = txt_显示日志.Text;
             }
             else
                 return;
@@ -117,7 +117,7 @@ namespace ItemsSetting
             {
                 return;
             }
-            Show_只列指定商品ID((string)txt_指定商品ID.Text);
+            Show_只列指定商品ID(txt_指定商品ID.Text);
         }
 
         void Show_只列指定商品ID(string str_商品ID)
@@ -144,7 +144,7 @@ namespace ItemsSetting
             }
             txt_显示日志.Clear();
             Sql_Log.Clear();
-            readFile = new MyFile_Read((string)str_TemplineS);
+            readFile = new MyFile_Read(str_TemplineS);
             // The progress form is only created for files over 100 lines. The later null checks
             // rely on it staying null otherwise.
             if (readFile.linesCount > 100)
@@ -157,7 +157,7 @@ namespace ItemsSetting
             while (true)
             {
                 bool_TextChanged = false;
-                txt_显示日志_Text = (string)readFile.ReadLine();
+                txt_显示日志_Text = readFile.ReadLine();
                 // Reading stops at the end of the file or at the first empty line, whichever comes
                 // first.
                 if (txt_显示日志_Text == "" || txt_显示日志_Text == null)
@@ -197,7 +197,7 @@ namespace ItemsSetting
                 int_readCount = int_readCount + 1;
                 if (_frm_进度条 != null)
                 {
-                    _frm_进度条.AddValue((int)readFile.linesCount, int_readCount);
+                    _frm_进度条.AddValue(readFile.linesCount, int_readCount);
                 }
             }
             readFile.Close();

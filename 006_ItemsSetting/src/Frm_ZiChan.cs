@@ -60,7 +60,7 @@ namespace ItemsSetting
                 // The record is reloaded by ID rather than read from the grid, so the dialog gets
                 // stored values; null means it was removed since the last refresh.
                 string strid = dgv_Main.SelectedRows[0].Cells[this._strObjectName + "ID"].Value.ToString();
-                o = (o_Finance_ZiChan)biz_Finance_ZiChan.Query_oByID(strid);
+                o = biz_Finance_ZiChan.Query_oByID(strid);
                 if (o == null)
                 {
                     MessageBox.Show("找不到该" + _strObjectName + "记录，请刷新后重试！");
@@ -93,7 +93,7 @@ namespace ItemsSetting
 
             string id = dgv_Main.SelectedRows[0].Cells[this._strObjectName + "ID"].Value.ToString();
 
-            o_Finance_ZiChan o = (o_Finance_ZiChan)biz_Finance_ZiChan.Query_oByID(id);
+            o_Finance_ZiChan o = biz_Finance_ZiChan.Query_oByID(id);
             if (o == null)
             {
                 MessageBox.Show("找不到该" + _strObjectName + "记录，请刷新后重试！");
@@ -127,7 +127,7 @@ namespace ItemsSetting
 
             string id = dgv_Main.SelectedRows[0].Cells[this._strObjectName + "ID"].Value.ToString();
 
-            o_Finance_ZiChan o = (o_Finance_ZiChan)biz_Finance_ZiChan.Query_oByID(id);
+            o_Finance_ZiChan o = biz_Finance_ZiChan.Query_oByID(id);
             if (o == null)
                 return;
 
@@ -139,7 +139,7 @@ namespace ItemsSetting
 
             // Any finance record carrying this ID blocks deletion. A null result or empty array
             // counts as unused.
-            os_FinanceRecord fr = (os_FinanceRecord)biz_FinanceRecord.Query_osByCond(
+            os_FinanceRecord fr = biz_FinanceRecord.Query_osByCond(
                 _strObjectName + "ID=" + o.资产分类ID.ToString());
             if (fr != null)
             {
@@ -182,7 +182,7 @@ namespace ItemsSetting
             // query result leaves the grid empty.
             dgv_Main.Rows.Clear();
 
-            os_Finance_ZiChan os = (os_Finance_ZiChan)biz_Finance_ZiChan.Query_osByCond("停用=0");
+            os_Finance_ZiChan os = biz_Finance_ZiChan.Query_osByCond("停用=0");
             if (os == null) return;
             if (os.objs == null) return;
             if (os.objs.Length <= 0) return;
@@ -195,7 +195,7 @@ namespace ItemsSetting
 
                 int m = dgv_Main.Rows.Add();
                 dgv_Main.Rows[m].Cells["资产分类图片"].Value = CommonBiz.GetImageResource(o.图片编号);
-                dgv_Main.Rows[m].Cells["资产分类ID"].Value = (object)o.资产分类ID;
+                dgv_Main.Rows[m].Cells["资产分类ID"].Value = o.资产分类ID;
                 dgv_Main.Rows[m].Cells["名称"].Value = o.名称;
                 dgv_Main.Rows[m].Cells["备注"].Value = o.备注;
                 dgv_Main.Rows[m].Cells["金额"].Value = o.金额;

@@ -231,7 +231,7 @@ namespace ItemsSetting
             }
             else
             {
-                _dt_售价 = (DataTable)ds.Tables[0];
+                _dt_售价 = ds.Tables[0];
             }
             // A failed query clears the grid and the record count.
             if (_dt_售价 == null)
