@@ -108,8 +108,7 @@ namespace ItemsSetting
             if (cb_数量显示类型.SelectedItem == ci_前1000名)
                 strTop = " top 1000 ";
             string s = getSQL();
-            DataSet ds = new db_Customer().GetList_DataSet(s, strTop);
-            return ds;
+            return new db_Customer().GetList_DataSet(s, strTop);
         }
         private void Refresh_dgv_并计算合计(DataSet ds)
         {

@@ -22,8 +22,7 @@ namespace ItemsSetting
         {
             db_Supplier ls_db = new db_Supplier();
             string strSql = this.getSQL();//获得查询所用的sql
-            DataSet ds = ls_db.SelectByCond(" where 1=1" + strSql);
-            return ds;
+            return ls_db.SelectByCond(" where 1=1" + strSql);
         }
 
         /// <summary>

@@ -96,8 +96,7 @@ namespace ItemsSetting
 
         private string Get_窗口名称(string log){
             int 起始 = log.IndexOf("=") + 1;
-            string str = log.Substring(起始, log.IndexOf(" ", 起始) - 起始);
-            return str;
+            return log.Substring(起始, log.IndexOf(" ", 起始) - 起始);
         }
 
         private void btn_读全部_Click(object sender, EventArgs e)
