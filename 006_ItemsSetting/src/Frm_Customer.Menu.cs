@@ -113,8 +113,8 @@ namespace ItemsSetting
         private void txt_顾客名称_KeyPress(object sender, KeyPressEventArgs e)
         {
 
-            // 13 is the Enter key. Pressing it moves focus and then runs the search.
-            if (e.KeyChar == 13)
+            // Enter moves focus and then runs the search.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 //切换焦点
                 ChangeFoucs(txt_顾客名称);
@@ -130,7 +130,7 @@ namespace ItemsSetting
         /// </summary>
         private void txt_电话拼音码条码_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 ChangeFoucs(txt_电话拼音码条码);
                 Query_销售单_MagicQuery查询事件();
@@ -180,8 +180,8 @@ namespace ItemsSetting
             Frame.Frm_InputDialog d = new Frm_InputDialog();
             d.CaptionText = "修改期初预收额度";
             d.PromptText = "请修改[期初预收额度]\r\n该值应该>=0.00.";
-            decimal dd =0M;
-            decimal ddddd =0M;
+            decimal dec_期初预收额 =0M;
+            decimal dec_差额 =0M;
             // The dialog opens with the current opening value already filled in.
             d.returnText = sp .期初预收额.ToString ();
             if (d.ShowDialog() == DialogResult.Cancel)
@@ -191,7 +191,7 @@ namespace ItemsSetting
             {
                 // Non-numeric or out-of-range text throws here and is reported instead of being
                 // saved.
-                dd = Convert.ToDecimal(sJE);
+                dec_期初预收额 = Convert.ToDecimal(sJE);
             }
             catch
             {
@@ -199,20 +199,20 @@ namespace ItemsSetting
                 return;
             }
             // An unchanged value returns without writing to the database.
-            if (dd == sp .期初预收额 )
+            if (dec_期初预收额 == sp .期初预收额 )
                 return;
             // The balance moves by the same amount as the opening value. Example: opening 500,
             // balance 200, new opening 400 gives a difference of 100 and a balance of 100. A new
             // opening of 200 gives a difference of 300 and a balance of -100, so it is rejected.
-            ddddd = sp .期初预收额 - dd;
+            dec_差额 = sp .期初预收额 - dec_期初预收额;
             // Only a negative result is refused. A balance of exactly zero is accepted.
-            if (decimal.Compare(sp .预收款 - ddddd , 0) < 0)
+            if (decimal.Compare(sp .预收款 - dec_差额 , 0) < 0)
             {
                 MyMessageBox.ShowInformation("当前预收余额为" + sp .预收款.ToString() + ",修改后预收余额将小于0,请重新输入!");
                 return;
             }
-            sp .期初预收额=dd ;
-            sp .预收款 = sp .预收款 - ddddd;
+            sp .期初预收额=dec_期初预收额 ;
+            sp .预收款 = sp .预收款 - dec_差额;
 
             // The opening value and the balance are saved together in one update keyed by 顾客ID.
             if (Parameters.biz_Customer.Modify(sp, "期初预收额,预收款"))

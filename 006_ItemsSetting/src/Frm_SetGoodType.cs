@@ -253,8 +253,8 @@ namespace ItemsSetting
             }
 
             o_GoodsType 相邻分类节点对象 = (o_GoodsType)相邻分类.Tag;
-            int iosition = oGoodsType.分类ID;
-            o_GoodsType 本次分类对象 = Parameters.biz_GoodsType.Query_oByID(iosition.ToString());
+            int 本次分类ID = oGoodsType.分类ID;
+            o_GoodsType 本次分类对象 = Parameters.biz_GoodsType.Query_oByID(本次分类ID.ToString());
             if (本次分类对象 == null)
             {
                 MessageBox.Show("未找到当前分类！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -215,11 +215,11 @@ namespace ItemsSetting
                 return;
             }
 
-            int intex = this.txt_显示日志.Find(this.txt_定位条件.Text, txt_显示日志.SelectionStart + txt_显示日志.SelectionLength, RichTextBoxFinds.None);
+            int index = this.txt_显示日志.Find(this.txt_定位条件.Text, txt_显示日志.SelectionStart + txt_显示日志.SelectionLength, RichTextBoxFinds.None);
 
-            if (intex != -1)
+            if (index != -1)
             {
-                this.txt_显示日志.SelectionStart = intex;
+                this.txt_显示日志.SelectionStart = index;
             }
             else
             {
