@@ -137,7 +137,7 @@ namespace ItemsSetting
             this.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.Name = "FrmD_批量设置折扣";
             this.Text = "折扣比例";
-            this.Load += new System.EventHandler(this.FrmD_批量设置价格_Load);
+            this.Load += new System.EventHandler(this.FrmD_批量设置折扣_Load);
 
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);

@@ -19,7 +19,7 @@ namespace ItemsSetting
 
 
         #region  加载调用
-        private void FrmD_批量设置价格_Load(object sender, EventArgs e)
+        private void FrmD_批量设置折扣_Load(object sender, EventArgs e)
         {
         }
         #endregion

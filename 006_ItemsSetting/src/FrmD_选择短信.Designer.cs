@@ -169,7 +169,7 @@ namespace ItemsSetting
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "FrmD_选择短信";
             this.Text = "选择短信";
-            this.Load += new System.EventHandler(this.FrmD_保存短信内容_Load);
+            this.Load += new System.EventHandler(this.FrmD_选择短信_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Top.ResumeLayout(false);

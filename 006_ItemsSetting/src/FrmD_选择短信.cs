@@ -15,7 +15,7 @@ namespace ItemsSetting
 
         }
 
-        private void FrmD_保存短信内容_Load(object sender, EventArgs e)
+        private void FrmD_选择短信_Load(object sender, EventArgs e)
         {
             // Only the designer column 名称 shows, bound through its DataPropertyName.
             dgv_Main.AutoGenerateColumns = false;

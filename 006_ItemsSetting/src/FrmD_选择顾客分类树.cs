@@ -22,7 +22,7 @@ namespace ItemsSetting
             InitializeComponent();
         }
 
-        private void FrmD_选择顾客所属区域_Load(object sender, EventArgs e)
+        private void FrmD_选择顾客分类树_Load(object sender, EventArgs e)
         {
             this.txt_分类.Text = "";
         }
@@ -196,7 +196,7 @@ namespace ItemsSetting
             this.ClientSize = new System.Drawing.Size(380, 183);
             this.Name = "库存：指定顾客的分类树";
             this.Text = "";
-            this.Load += new System.EventHandler(this.FrmD_选择顾客所属区域_Load);
+            this.Load += new System.EventHandler(this.FrmD_选择顾客分类树_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
