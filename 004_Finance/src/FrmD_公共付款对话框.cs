@@ -4,7 +4,7 @@ using Parameters;
 namespace Finance
 {
     /// <summary>
-    /// 公共付款对话框的状态字段（控件在 FrmD_CommonPay.Designer.cs，逻辑在 FrmD________.2.cs/.3.cs）
+    /// 公共付款对话框的状态字段（控件在 FrmD_公共付款对话框.Designer.cs，逻辑在 FrmD_公共付款对话框.LoadAndOk.cs/.PaymentMethod.cs）
     /// </summary>
     public partial class FrmD_公共付款对话框
     {
