@@ -17,24 +17,24 @@ namespace Finance
         [MethodImpl(MethodImplOptions.NoInlining)]
         private decimal return_用顾客预收款()
         {
-            decimal num = default;
+            decimal deci_预收款 = default;
             checked
             {
                 if (cb_收款方式1.Text == "使用预付款")
                 {
-                    num += DataType.strToDecimal(txt_收款1.Text);
+                    deci_预收款 += DataType.strToDecimal(txt_收款1.Text);
                 }
                 // Methods 2 and 3 count only while their panels are visible. Method 1 always
                 // counts.
                 if (pl_2种付款.Visible && cb_收款方式2.Text == "使用预付款")
                 {
-                    num += DataType.strToDecimal(txt_收款2.Text);
+                    deci_预收款 += DataType.strToDecimal(txt_收款2.Text);
                 }
                 if (pl_3种付款.Visible && cb_收款方式3.Text == "使用预付款")
                 {
-                    num += DataType.strToDecimal(txt_收款3.Text);
+                    deci_预收款 += DataType.strToDecimal(txt_收款3.Text);
                 }
-                return num;
+                return deci_预收款;
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -176,7 +176,7 @@ namespace Finance
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string return_付款说明(List<stru_销售一种收款信息> ls_收款方法, decimal deci_优惠额, decimal deci_欠款额)
         {
-            string text = "";
+            string str_付款说明 = "";
             if (ls_收款方法.Count > 0)
             {
                 foreach (stru_销售一种收款信息 item in ls_收款方法)
@@ -185,19 +185,19 @@ namespace Finance
                     // nonzero.
                     if (item.金额 != 0m)
                     {
-                        text = text + item.付款方式 + ":" + item.金额.ToString() + " ";
+                        str_付款说明 = str_付款说明 + item.付款方式 + ":" + item.金额.ToString() + " ";
                     }
                 }
             }
             if (deci_优惠额 != 0m)
             {
-                text = text + "优惠:" + deci_优惠额.ToString();
+                str_付款说明 = str_付款说明 + "优惠:" + deci_优惠额.ToString();
             }
             if (deci_欠款额 != 0m)
             {
-                text = text + " 欠款:" + deci_欠款额.ToString();
+                str_付款说明 = str_付款说明 + " 欠款:" + deci_欠款额.ToString();
             }
-            return text;
+            return str_付款说明;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool checkOk_欠款限额(decimal deci_本次欠款)
@@ -211,8 +211,8 @@ namespace Finance
                 }
                 // The existing debt plus this sale's debt is checked against the limit. Example:
                 // 300 owed + 250 new = 550, which is refused under a 500 limit.
-                decimal num = _oCustomer.应收额 + deci_本次欠款;
-                if (num > _oCustomer.欠款限额)
+                decimal deci_欠款合计 = _oCustomer.应收额 + deci_本次欠款;
+                if (deci_欠款合计 > _oCustomer.欠款限额)
                 {
                     string[] a = new string[5]
                     {
@@ -222,7 +222,7 @@ namespace Finance
                         null,
                         null
                     };
-                    a[1] = num.ToString("0.00");
+                    a[1] = deci_欠款合计.ToString("0.00");
                     a[2] = "已有欠款:";
                     a[3] = _oCustomer.欠款限额.ToString("0.00");
                     a[4] = "\r\n本次新增欠款:";
@@ -302,8 +302,7 @@ namespace Finance
             }
             // Wrapped in parentheses so the combined condition acts as one term.
             str_condition = "(" + str_condition + ")";
-            DataSet dataSet = new db_Finance_ZiChan().SelectByCond_销售收款对话框(str_condition, _Is_允许欠款);
-            cb_付款方式.DataSource = dataSet.Tables[0];
+            cb_付款方式.DataSource = new db_Finance_ZiChan().SelectByCond_销售收款对话框(str_condition, _Is_允许欠款).Tables[0];
             cb_付款方式.DisplayMember = "资产名称";
             cb_付款方式.ValueMember = "资产分类ID";
         }
@@ -312,19 +311,19 @@ namespace Finance
         {
             checked
             {
-                decimal ieee = DataType.strToDecimal(txt_收款1.Text);
-                decimal ieee2 = DataType.strToDecimal(txt_收款2.Text);
-                decimal ieee3 = DataType.strToDecimal(txt_收款3.Text);
-                decimal ieee4 = DataType.strToDecimal(txt_优惠.Text);
+                decimal deci_收款1 = DataType.strToDecimal(txt_收款1.Text);
+                decimal deci_收款2 = DataType.strToDecimal(txt_收款2.Text);
+                decimal deci_收款3 = DataType.strToDecimal(txt_收款3.Text);
+                decimal deci_优惠 = DataType.strToDecimal(txt_优惠.Text);
                 // Amount due minus all three payments and the discount. This reads all three boxes
                 // whether visible or not. Example: due 100, paid 60 + 30, discount 5 gives debt
                 // 5.00. Zero or less is shown as change.
-                decimal num = _YingShouFuJinE - ieee - ieee2 - ieee3 - ieee4;
-                if (num > 0m)
+                decimal deci_欠款 = _YingShouFuJinE - deci_收款1 - deci_收款2 - deci_收款3 - deci_优惠;
+                if (deci_欠款 > 0m)
                 {
                     lb_找零.Text = _str_欠款文本;
                     lb_找零.ForeColor = Color.Red;
-                    txt_找零.Text = num.ToString("0.00");
+                    txt_找零.Text = deci_欠款.ToString("0.00");
                     // There is no change, so nothing can go into prepayment.
                     txt_进预收款.Text = "";
                 }
@@ -332,7 +331,7 @@ namespace Finance
                 {
                     lb_找零.Text = _str_找零文本;
                     lb_找零.ForeColor = Color.Blue;
-                    txt_找零.Text = (-1m * num).ToString("0.00");
+                    txt_找零.Text = (-1m * deci_欠款).ToString("0.00");
                     Fun_找零的零头进入预收款();
                 }
             }
@@ -351,15 +350,15 @@ namespace Finance
                 {
                     return;
                 }
-                decimal num = DataType.strToDecimal(txt_找零.Text);
+                decimal deci_找零 = DataType.strToDecimal(txt_找零.Text);
                 // The fractional part of the change goes to prepayment. Example: change 12.35
                 // becomes change 12.00 and prepayment 0.35. Whole amounts clear the prepayment
                 // box.
-                decimal ieee = Math.Truncate(num);
-                if (num != ieee)
+                decimal deci_找零整数 = Math.Truncate(deci_找零);
+                if (deci_找零 != deci_找零整数)
                 {
-                    txt_进预收款.Text = (num - ieee).ToString("0.00");
-                    txt_找零.Text = ieee.ToString("0.00");
+                    txt_进预收款.Text = (deci_找零 - deci_找零整数).ToString("0.00");
+                    txt_找零.Text = deci_找零整数.ToString("0.00");
                 }
                 else
                 {
@@ -379,8 +378,7 @@ namespace Finance
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Show_付款方式()
         {
-            int num = _Int_付款方式种类;
-            switch (num)
+            switch (_Int_付款方式种类)
             {
                 case 1:
                     txtNum_EnterSpeed(txt_收款1);

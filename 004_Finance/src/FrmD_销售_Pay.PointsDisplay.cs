@@ -18,16 +18,16 @@ namespace Finance
 				this.lb_积分余额.Visible = true;
 				// For example, an amount of 100 at rate 10 shows 10.00 in "N" format; a rate of
 				// zero throws DivideByZeroException.
-				decimal num1 = (DataType.strToDecimal(this.txt_收款1.Text) / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
-				this.lb_积分折现1.Text = ("(折积分：" + num1.ToString("N") + (")"));
+				decimal deci_折积分1 = (DataType.strToDecimal(this.txt_收款1.Text) / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
+				this.lb_积分折现1.Text = ("(折积分：" + deci_折积分1.ToString("N") + (")"));
 			}
 			if ( this.pl_2种付款.Visible ){
 				this.lb_积分折现2.Visible = false;
 				if ( this.cb_收款方式2.Text.Contains("积分") ){
 					this.lb_积分折现2.Visible = true;
 					this.lb_积分余额.Visible = true;
-					decimal num2 = (DataType.strToDecimal(this.txt_收款2.Text) / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
-					this.lb_积分折现2.Text = ("(折积分：" + num2.ToString("N") + (")"));
+					decimal deci_折积分2 = (DataType.strToDecimal(this.txt_收款2.Text) / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
+					this.lb_积分折现2.Text = ("(折积分：" + deci_折积分2.ToString("N") + (")"));
 				}
 			}
 			if ( this.pl_3种付款.Visible ){
@@ -35,8 +35,8 @@ namespace Finance
 				if ( this.cb_收款方式3.Text.Contains("积分") ){
 					this.lb_积分折现3.Visible = true;
 					this.lb_积分余额.Visible = true;
-					decimal num3 = (DataType.strToDecimal(this.txt_收款3.Text) / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
-					this.lb_积分折现3.Text = ("(折积分：" + num3.ToString("N") + (")"));
+					decimal deci_折积分3 = (DataType.strToDecimal(this.txt_收款3.Text) / Convert.ToDecimal(Frame.global_Set.JiFen_ZheXian));
+					this.lb_积分折现3.Text = ("(折积分：" + deci_折积分3.ToString("N") + (")"));
 				}
 			}
 		}
