@@ -56,11 +56,11 @@ namespace Finance
 			}
 			// Saved before the refresh because rebinding the data source resets the selection; it
 			// is restored by display text afterwards.
-			string text = this.cb_付款方式.Text;
+			string str_付款方式 = this.cb_付款方式.Text;
 			ItemsSetting.Frm_ZiChan frm_ZiChan = new ItemsSetting.Frm_ZiChan();
 			frm_ZiChan.ShowDialog();
 			this.Refresh_cb付款方式_and_欠款额();
-			this.cb_付款方式.Text = text;
+			this.cb_付款方式.Text = str_付款方式;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -129,7 +129,7 @@ namespace Finance
 		{
 			// Quoted names joined by commas, e.g. "'收银台','预付款'", passed as one string to
 			// GetAllBankName.
-			string text = "'收银台'";
+			string str_资产名称 = "'收银台'";
 			if (this._oSupplier != null)
 			{
 				this.txt_收付款对象.Text = this._oSupplier.名称 + "[" + this._oSupplier.拼音码 + "]";
@@ -143,7 +143,7 @@ namespace Finance
 				}
 				if (this._recType != enumFinanceRec.订金付款)
 				{
-					text += ",'预付款'";
+					str_资产名称 += ",'预付款'";
 				}
 			}
 			// Runs after the supplier block, so the customer's name and debt overwrite the
@@ -161,11 +161,10 @@ namespace Finance
 				}
 				if (this._recType != enumFinanceRec.赊销还款)
 				{
-					text += ",'欠款'";
+					str_资产名称 += ",'欠款'";
 				}
 			}
-			DataSet dataSet = new db_Finance_ZiChan().SelectByCond_公共付款对话框(text, this._rule.is允许欠款);
-			this.cb_付款方式.DataSource = dataSet.Tables[0];
+			this.cb_付款方式.DataSource = new db_Finance_ZiChan().SelectByCond_公共付款对话框(str_资产名称, this._rule.is允许欠款).Tables[0];
 			this.cb_付款方式.DisplayMember = "名称";
 			this.cb_付款方式.ValueMember = "编号";
 		}

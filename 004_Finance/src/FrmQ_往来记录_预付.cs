@@ -62,8 +62,8 @@ namespace Finance
             {
                 return;
             }
-            Parameters.o_YingSF_rec obj = (Parameters.o_YingSF_rec)Parameters.biz_YingSF_rec.Query_oByID(strID);
-            if (obj == null)
+            Parameters.o_YingSF_rec oYingSF_rec = Parameters.biz_YingSF_rec.Query_oByID(strID);
+            if (oYingSF_rec == null)
             {
                 return;
             }
@@ -74,14 +74,14 @@ namespace Finance
                
                 // Records that came from another document are voided from that document, not here
                 // (the sources 付款记录 voids as FrmQ_往来记录_应付 does).
-                if (obj.来源 != "" && obj.来源 != "采购单" && obj.来源 != "期初供应商欠款" && obj.来源 != "供应商汇款")
+                if (oYingSF_rec.来源 != "" && oYingSF_rec.来源 != "采购单" && oYingSF_rec.来源 != "期初供应商欠款" && oYingSF_rec.来源 != "供应商汇款")
                 {
                     MessageBox.Show("请双击旁边图标 -- > 转到 -- > 点击红字本单 -- > 会跳到相应界面 -- > 点击作废");
                     return;
                 }
 
 
-                if (obj.已红冲 == 1)
+                if (oYingSF_rec.已红冲 == 1)
                 {
                     MessageBox.Show("该记录已红冲,不能作废!");
                     return;
@@ -91,8 +91,8 @@ namespace Finance
                 { return; }
 
               // An empty or blank string means success; anything else is the error text.
-              string strRe = obj.来源 == "供应商汇款" ? Parameters.CaiWu.付款记录.KillRecord_付款_预收预付(obj)
-                  : obj.来源 == "期初供应商欠款" ? Parameters.CaiWu.付款记录.KillRecord_付款_期初(obj) : Parameters.CaiWu.付款记录.KillRecord_付款_应收应付(obj);
+              string strRe = oYingSF_rec.来源 == "供应商汇款" ? Parameters.CaiWu.付款记录.KillRecord_付款_预收预付(oYingSF_rec)
+                  : oYingSF_rec.来源 == "期初供应商欠款" ? Parameters.CaiWu.付款记录.KillRecord_付款_期初(oYingSF_rec) : Parameters.CaiWu.付款记录.KillRecord_付款_应收应付(oYingSF_rec);
 
               if (strRe.Trim() != "")
               {
@@ -125,7 +125,7 @@ namespace Finance
 
         private void Refresh_WangLai()
         {
-           Parameters. o_Supplier obj供应商= (o_Supplier)Parameters.biz_Supplier .Query_oByID (_供应商ID .ToString ());
+           Parameters. o_Supplier obj供应商= Parameters.biz_Supplier .Query_oByID (_供应商ID .ToString ());
           if (obj供应商 == null)
           {
             txt_往来.Text ="";
@@ -133,17 +133,17 @@ namespace Finance
             return ;
           }
 
-          string[] array = new string[5];
+          string[] sqlParts = new string[5];
           // The aliases must match the grid columns' DataPropertyName, since AutoGenerateColumns
           // is off; 记录ID and 已红冲 feed voiding, the totals and the red rows.
-          array[0] = @" Select  记录ID ,来往单位ID,日期,票号, 来往单位名称,收付款标志 as 收付款_往来记录,来源 as 票据来源,记录类型,付款方式,采购金额 as 采购金额_借,付款金额 as 付款金额_贷,欠款额,优惠 , 操作员 ,已红冲 from v_YingFu_rec  Where 日期 Between '";
-          array[1] = date_往来日期._BeginDate.ToString("yyyy-MM-dd");
-          array[2] = "' And '";
-          array[3] = date_往来日期._EndDate.ToString("yyyy-MM-dd");
-          array[4] = "' ";
+          sqlParts[0] = @" Select  记录ID ,来往单位ID,日期,票号, 来往单位名称,收付款标志 as 收付款_往来记录,来源 as 票据来源,记录类型,付款方式,采购金额 as 采购金额_借,付款金额 as 付款金额_贷,欠款额,优惠 , 操作员 ,已红冲 from v_YingFu_rec  Where 日期 Between '";
+          sqlParts[1] = date_往来日期._BeginDate.ToString("yyyy-MM-dd");
+          sqlParts[2] = "' And '";
+          sqlParts[3] = date_往来日期._EndDate.ToString("yyyy-MM-dd");
+          sqlParts[4] = "' ";
           string strSql="" ;
 
-          foreach  (string str in  array)
+          foreach  (string str in  sqlParts)
           {
               strSql +=  str;
           }
