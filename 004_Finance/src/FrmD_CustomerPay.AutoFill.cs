@@ -57,7 +57,7 @@ namespace Finance
             dataSource.DefaultView.Sort = sort;
             // ToTable copies the rows in sorted order, so the writes below do not touch the grid's
             // table until copied back by ID.
-            DataTable sorted = (DataTable)dataSource.DefaultView.ToTable();
+            DataTable sorted = dataSource.DefaultView.ToTable();
             sorted.Columns.Add("收付款", typeof(decimal));
             if (sorted != null && sorted.Rows.Count > 0)
             {
@@ -73,17 +73,17 @@ namespace Finance
                     // Fully received or overpaid bills get 0 and use none of the money.
                     if (rest <= new decimal(0))
                     {
-                        row["收付款"] = (object)0;
+                        row["收付款"] = 0;
                         continue;
                     }
                     // With 150 to pay and open balances 100 and 80, the first bill gets 100, the
                     // second 50, and any later ones 0.
                     if (this._payMoney - used >= rest)
-                        row["收付款"] = (object)rest;
+                        row["收付款"] = rest;
                     else if (this._payMoney > used)
-                        row["收付款"] = (object)(this._payMoney - used);
+                        row["收付款"] = this._payMoney - used;
                     else
-                        row["收付款"] = (object)0;
+                        row["收付款"] = 0;
                     used = used + rest;
                 }
             }

@@ -213,7 +213,7 @@ namespace Finance
             stru_收款信息.顾客或供应商ID = _oCustomer.顾客ID;
             stru_收款信息.金额 = Convert.ToDecimal(txt_实际付款.Text);
             stru_收款信息.日期 = dtp_日期.Value.Date;
-            stru_收款信息.收款人 = (string)txt_收款人.Text;
+            stru_收款信息.收款人 = txt_收款人.Text;
             stru_收款信息.优惠额 = Convert.ToDecimal(txt_优惠额.Text);
 
             List<stru_单票付款信息> list字 = new List<stru_单票付款信息>();

@@ -181,7 +181,7 @@ namespace Finance
 
                 // An empty string means success. Any other text is shown as the error and nothing
                 // further runs.
-                string sErr = (string)Parameters.Biz_Finance.Save_FinanceRecord_收支(o);
+                string sErr = Parameters.Biz_Finance.Save_FinanceRecord_收支(o);
                 if (sErr != "")
                 {
                     MessageBox.Show(sErr, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -149,7 +149,7 @@ namespace Finance
             dt.DefaultView.Sort = s;
             // ToTable gives a separate copy in the sorted order, so the amounts set below reach
             // the grid only through the write-back loop.
-            DataTable dtSorted = (DataTable)dt.DefaultView.ToTable();
+            DataTable dtSorted = dt.DefaultView.ToTable();
 
             if (dtSorted != null && dtSorted.Rows.Count > 0)
             {

@@ -53,7 +53,7 @@ namespace Finance {
             }
         }
         private void Add_异常应付2(int i,decimal deci_统计应付额) {
-            DataRow mDR_应收差异 = (DataRow)_dt_应收差异2.NewRow();
+            DataRow mDR_应收差异 = _dt_应收差异2.NewRow();
             mDR_应收差异[ConstID._编号] = _dt_顾客应收2.Rows[i][ConstID._编号];
             mDR_应收差异[ConstID._顾客ID] = _dt_顾客应收2.Rows[i][ConstID._顾客ID];
             mDR_应收差异[ConstID._购货日期] = _dt_顾客应收2.Rows[i][ConstID._购货日期];
@@ -116,7 +116,7 @@ namespace Finance {
                 dgv_往来2.DataSource = null;
                 return;
             }
-            DataTable mDT_往来 = (DataTable)mDS_往来.Tables[0];
+            DataTable mDT_往来 = mDS_往来.Tables[0];
             dgv_往来2.DataSource = mDT_往来;
         }
 

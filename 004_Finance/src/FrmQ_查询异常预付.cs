@@ -618,7 +618,7 @@ namespace Finance
         {
             if (dgv_预付差异.CurrentRow == null)
                 return;
-            string str_供应商ID = (string)Frame.DataType.string_from_obj(dgv_预付差异.CurrentRow.Cells["供应商ID"].Value);
+            string str_供应商ID = Frame.DataType.string_from_obj(dgv_预付差异.CurrentRow.Cells["供应商ID"].Value);
             ReFresh_顾客应收明细(str_供应商ID);
         }
 
@@ -633,7 +633,7 @@ namespace Finance
             db_YingSF_rec rec = new db_YingSF_rec();
             // The method takes a suffix to its WHERE on v_预付款明细; the ID passes through strToInt, so the
             // filter holds only a number.
-            DataSet ds = (DataSet)rec.Select_预付往来记录(" and 供应商ID = " + Frame.DataType.strToInt(str_供应商ID).ToString());
+            DataSet ds = rec.Select_预付往来记录(" and 供应商ID = " + Frame.DataType.strToInt(str_供应商ID).ToString());
 
             if (ds == null) 
             {
@@ -641,7 +641,7 @@ namespace Finance
                 return;       
             }
 
-            DataTable dt = (DataTable)ds.Tables[0];
+            DataTable dt = ds.Tables[0];
             dgv_往来.DataSource = dt;
         }
     }
