@@ -43,8 +43,7 @@ namespace alipay
             // 以alipay.open.auth.token.app.query为例
             Aop.Api.Request.AlipayOpenAuthTokenAppQueryRequest request = new Aop.Api.Request.AlipayOpenAuthTokenAppQueryRequest();
             request.BizContent = string.Format("{{\"app_auth_token\":\"{0}\"}}", appAuthToken);
-            Aop.Api.Response.AlipayOpenAuthTokenAppQueryResponse response = _serviceClient.Execute<Aop.Api.Response.AlipayOpenAuthTokenAppQueryResponse>(request, null, null);
-            return response;
+            return _serviceClient.Execute<Aop.Api.Response.AlipayOpenAuthTokenAppQueryResponse>(request, null, null);
         }
 
         /// <summary>
@@ -58,8 +57,7 @@ namespace alipay
             // Doubled braces give literal JSON braces: code "abc" gives
             // {"grant_type":"authorization_code","code":"abc"}.
             request.BizContent = string.Format("{{\"grant_type\":\"authorization_code\",\"code\":\"{0}\"}}", code);
-            Aop.Api.Response.AlipayOpenAuthTokenAppResponse response = _serviceClient.Execute<Aop.Api.Response.AlipayOpenAuthTokenAppResponse>(request, null, null);
-            return response;
+            return _serviceClient.Execute<Aop.Api.Response.AlipayOpenAuthTokenAppResponse>(request, null, null);
         }
 
         /// <summary>
@@ -71,8 +69,7 @@ namespace alipay
             // 以alipay.open.auth.token.app为例 使用刷新令牌
             Aop.Api.Request.AlipayOpenAuthTokenAppRequest request = new Aop.Api.Request.AlipayOpenAuthTokenAppRequest();
             request.BizContent = string.Format("{{\"grant_type\":\"refresh_token\",\"refresh_token\":\"{0}\"}}", refresh_token);
-            Aop.Api.Response.AlipayOpenAuthTokenAppResponse response = _serviceClient.Execute<Aop.Api.Response.AlipayOpenAuthTokenAppResponse>(request, null, null);
-            return response;
+            return _serviceClient.Execute<Aop.Api.Response.AlipayOpenAuthTokenAppResponse>(request, null, null);
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
