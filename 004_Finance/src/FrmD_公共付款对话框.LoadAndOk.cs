@@ -265,10 +265,10 @@ namespace Finance
             // 限非负: the amount may not be negative, so a typed minus sign is dropped.
             if (_rule.输入正负限制 == "限非负")
             {
-                decimal num = DataType.strToDecimal(txt_实际收付金额.Text);
-                if (num < 0)
+                decimal deci_实际收付 = DataType.strToDecimal(txt_实际收付金额.Text);
+                if (deci_实际收付 < 0)
                 {
-                    txt_实际收付金额.Text = (num * -1).ToString();
+                    txt_实际收付金额.Text = (deci_实际收付 * -1).ToString();
                 }
             }
             if (lb_欠款金额.Visible)

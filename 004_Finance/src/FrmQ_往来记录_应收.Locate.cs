@@ -12,7 +12,7 @@ namespace Finance
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				int num = default(int);
+				int i_付款记录ID = default(int);
 				foreach (DataGridViewRow f in this.dgv_往来.Rows)
 				{
 					object cellValue = f.Cells["付款记录ID"].Value;
@@ -26,8 +26,8 @@ namespace Finance
 					{
 						continue;
 					}
-					num = Conversions.ToInteger(cellValue);
-					if (num != value)
+					i_付款记录ID = Conversions.ToInteger(cellValue);
+					if (i_付款记录ID != value)
 					{
 						continue;
 					}
