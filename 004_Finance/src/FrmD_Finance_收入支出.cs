@@ -72,7 +72,7 @@ namespace Finance
         /// </summary>
         private void Init资产分类()
         {
-            Parameters.os_Finance_ZiChan os = (Parameters.os_Finance_ZiChan)biz_Finance_ZiChan.Query_osByCond("");
+            Parameters.os_Finance_ZiChan os = biz_Finance_ZiChan.Query_osByCond("");
             if (os != null && os.objs != null && os.objs.Length > 0)
             {
                 foreach (Parameters.o_Finance_ZiChan o in os.objs)
@@ -104,7 +104,7 @@ namespace Finance
                 }
 
                 // 查找资金库信息
-                Parameters.o_Finance_ZiChan o资产分类 = (Parameters.o_Finance_ZiChan)biz_Finance_ZiChan.Query_oByCond("名称='" + this.cb_资产分类.Text.Replace("'", "''") + "'");
+                Parameters.o_Finance_ZiChan o资产分类 = biz_Finance_ZiChan.Query_oByCond("名称='" + this.cb_资产分类.Text.Replace("'", "''") + "'");
                 // The combo items hold only the name text, so the asset record is looked up again
                 // by that name, with any quotes doubled.
                 if (o资产分类 == null)

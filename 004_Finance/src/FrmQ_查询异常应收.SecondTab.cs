@@ -116,8 +116,7 @@ namespace Finance {
                 dgv_往来2.DataSource = null;
                 return;
             }
-            DataTable mDT_往来 = mDS_往来.Tables[0];
-            dgv_往来2.DataSource = mDT_往来;
+            dgv_往来2.DataSource = mDS_往来.Tables[0];
         }
 
         #endregion

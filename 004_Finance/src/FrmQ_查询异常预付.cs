@@ -641,8 +641,7 @@ namespace Finance
                 return;       
             }
 
-            DataTable dt = ds.Tables[0];
-            dgv_往来.DataSource = dt;
+            dgv_往来.DataSource = ds.Tables[0];
         }
     }
 }

@@ -700,8 +700,7 @@ namespace Finance
                 }
                 if (ds!=null)
                 {
-                    System.Data.DataTable dt = ds.Tables[0];
-                    this.dgv_往来.DataSource = dt;
+                    this.dgv_往来.DataSource = ds.Tables[0];
                 }
                 else
                 {

@@ -168,8 +168,8 @@ namespace Finance
                 {
                     // The receipt is reloaded by the record ID returned from the save, not built
                     // from the dialog values.
-                    Parameters.o_YingSF_rec o_junkRE = (Parameters.o_YingSF_rec)Parameters.biz_YingSF_rec.Query_oByID(o_返回.Int_付款记录ID.ToString());
-                    ToPrint.print_收付款(o_junkRE, printType.直接打印);
+                    Parameters.o_YingSF_rec o_付款记录 = Parameters.biz_YingSF_rec.Query_oByID(o_返回.Int_付款记录ID.ToString());
+                    ToPrint.print_收付款(o_付款记录, printType.直接打印);
                 }
 
                 this.Activate();
