@@ -219,10 +219,10 @@ namespace Finance
                      dtp_日期._strEndDate,
             " 23:59:59') order by 交班时间" };
             s = string.Concat(ws);
-            Parameters.os_ChangeGroup oBJ = Parameters.biz_ChangeGroup.Query_osByCond(s);
-            if (oBJ != null && oBJ.objs != null && oBJ.objs.Length > 0)
+            Parameters.os_ChangeGroup os班组 = Parameters.biz_ChangeGroup.Query_osByCond(s);
+            if (os班组 != null && os班组.objs != null && os班组.objs.Length > 0)
             {
-                dgv_His.DataSource = oBJ.objs;
+                dgv_His.DataSource = os班组.objs;
             }
             else
             {

@@ -140,19 +140,19 @@ namespace Finance
                 return;
             }
 
-            FrmD_公共付款对话框 o_aa = new FrmD_公共付款对话框(Parameters.enumFinanceRec.供应商预付单, o_供应商, null, 0);
-            o_aa._日期 = DateTime.Now.Date;
+            FrmD_公共付款对话框 frm付款 = new FrmD_公共付款对话框(Parameters.enumFinanceRec.供应商预付单, o_供应商, null, 0);
+            frm付款._日期 = DateTime.Now.Date;
             DialogResult o_DialogResult;
             // The finally block releases the busy flag on every exit from here, including Cancel,
             // a failed save and printing.
             try
             {
-                o_DialogResult = o_aa.ShowDialog();
+                o_DialogResult = frm付款.ShowDialog();
 
                 if (o_DialogResult == DialogResult.Cancel)
                     return;
 
-                Parameters.stru_付款返回 o_返回 = (Parameters.stru_付款返回)Parameters.CaiWu.预收预付.Save_Transact_供应商_预付款(o_aa._stru_返回参数);
+                Parameters.stru_付款返回 o_返回 = Parameters.CaiWu.预收预付.Save_Transact_供应商_预付款(frm付款._stru_返回参数);
 
                 // A non-empty strMsg means the save failed, so nothing is refreshed or printed.
                 if (o_返回.strMsg.Trim() != "")
@@ -163,8 +163,8 @@ namespace Finance
 
                 this.RefreshData();
                 // Math.Abs shows the amount unsigned, so -500 and 500 both read "预付款+500.00".
-                Common.CommonFunction.PlayAction("付款成功", "预付款+" + Math.Abs(o_aa._stru_返回参数.金额).ToString("n2"));
-                if (o_aa._IsPrint)
+                Common.CommonFunction.PlayAction("付款成功", "预付款+" + Math.Abs(frm付款._stru_返回参数.金额).ToString("n2"));
+                if (frm付款._IsPrint)
                 {
                     // The receipt is reloaded by the record ID returned from the save, not built
                     // from the dialog values.
