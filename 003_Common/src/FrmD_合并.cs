@@ -11,7 +11,7 @@ namespace Common
     /// 合并数量：把当前商品(下级单位)按拆分比例合并成上级商品。
     /// 比例存在货款比例表(上级ID、下级ID、拆分比例 = 几个下级单位合成一个上级单位)，
     /// 库存变动由 拆分合并加工.Do_商品合并 完成。
-    /// (FrmD___.4.cs and FrmD___.5.cs are another program's versions of these members.)
+    /// (FrmD_合并.装载.cs and FrmD_合并.检查与确定.cs are another program's versions of these members.)
     /// </summary>
     public partial class FrmD_合并 : FrmBaseDialog
     {

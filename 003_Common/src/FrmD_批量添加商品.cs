@@ -8,7 +8,7 @@ namespace Common
 {
     /// <summary>
     /// 批量添加商品：把输入的数量、价格作为一行加入调用者的明细表。
-    /// (FrmD_______.4.cs is another program's version of these members and stays out.)
+    /// (FrmD_批量添加商品.添加行.cs is another program's version of these members and stays out.)
     /// </summary>
     public partial class FrmD_批量添加商品 : FrmBaseDialog
     {

@@ -10,7 +10,7 @@ namespace Common
     /// <summary>
     /// 换单位单：把当前商品按拆分比例拆成下级商品(下级单位)。
     /// 拆分比例存在货款比例表(上级ID、下级ID、拆分比例)，库存变动由 拆分合并加工.Do_商品拆分 完成。
-    /// (FrmD_____.2.cs and 3n4ds4qBPD7oP3wdWij.cs are another program's versions of these members.)
+    /// (FrmD_拆分.装载与保存.cs and FrmD_拆分.检查与确定.cs are another program's versions of these members.)
     /// </summary>
     public partial class FrmD_拆分 : FrmBaseDialog
     {
