@@ -9,7 +9,7 @@ namespace Common
     /// <summary>
     /// 录入商品界面：构造、装载、保存商品资料。
     /// _strOperatorType 为"新增"/"复制新增"(录入一个新商品，复制时 _oGoods 是样板)、"修改"或"查看"。
-    /// (FrmD_InputGoods.3.cs and .8.cs are another program's versions of these members.)
+    /// (FrmD_InputGoods.Goods表保存.cs and .商品比例窗口.cs are another program's versions of these members.)
     /// </summary>
     public partial class FrmD_InputGoods : FrmBaseDialog
     {

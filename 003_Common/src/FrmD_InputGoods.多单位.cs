@@ -9,7 +9,7 @@ namespace Common
     /// <summary>
     /// 录入商品界面的"设置多单位"分页：同一品名的上级单位、下级单位及换算比例。
     /// 比例存在货款比例表：上级ID(大单位)、下级ID(小单位)、拆分比例(1 个上级单位 = 几个下级单位)。
-    /// (FrmD_InputGoods.5/.6/.7.cs are other programs' versions of these members.)
+    /// (FrmD_InputGoods.多单位初始化与保存.cs, .拆分比例.cs and .递归更新品名.cs are other programs' versions of these members.)
     /// </summary>
     public partial class FrmD_InputGoods : FrmBaseDialog
     {
