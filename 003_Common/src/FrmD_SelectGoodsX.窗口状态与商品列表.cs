@@ -9,7 +9,7 @@ namespace Common
 {
     /// <summary>
     /// 选择商品窗口：窗口状态、商品列表、当前库存列表、确认。
-    /// (FrmD_SelectGoodsX.2/.3 are another program's versions of these members and stay out.)
+    /// (FrmD_SelectGoodsX.窗口状态.cs and .商品列表.cs are another program's versions of these members and stay out.)
     /// </summary>
     public partial class FrmD_SelectGoodsX : FrmBaseDialog
     {
