@@ -27,7 +27,7 @@ namespace Common
             {
                 lb_Caption.Text = "修改类型";
                 o_CustomerTree _oj;
-                _oj = (o_CustomerTree)biz_CustomerTree.Query_oByID(_EditTypeID.ToString());
+                _oj = biz_CustomerTree.Query_oByID(_EditTypeID.ToString());
                 if (_oj != null)
                 {
                     txt_编号.Text = _oj.分类编号;
@@ -87,7 +87,7 @@ namespace Common
             else
             {
                 // The name must differ from the other categories under the same parent
-                o_CustomerTree _oEdit = (o_CustomerTree)biz_CustomerTree.Query_oByID(_EditTypeID.ToString());
+                o_CustomerTree _oEdit = biz_CustomerTree.Query_oByID(_EditTypeID.ToString());
                 if (biz_CustomerTree.Query_oByCond("名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级ID=" + (_oEdit == null ? 0 : _oEdit.上级ID).ToString() + " and 分类ID<>" + _EditTypeID.ToString()) != null)
 
                 {

@@ -37,7 +37,7 @@ namespace Common
             if (_isNew == false)
             {
                 this.lb_Caption.Text = "库存商品类型修改";
-                o_GoodsType Type = (o_GoodsType)biz_GoodsType.Query_oByID(_EditTypeID.ToString());
+                o_GoodsType Type = biz_GoodsType.Query_oByID(_EditTypeID.ToString());
                 if (Type != null)
                 {
                     this.txt_名称.Text = Type.名称;
@@ -104,7 +104,7 @@ namespace Common
             {
                 // Reloads the stored record so that only the name changes. The code stays as
                 // stored.
-                _oGoodsType = (o_GoodsType)biz_GoodsType.Query_oByID(_EditTypeID.ToString());
+                _oGoodsType = biz_GoodsType.Query_oByID(_EditTypeID.ToString());
                 if (_oGoodsType != null)
                 {
                     _oGoodsType.名称 = this.txt_名称.Text;

@@ -91,7 +91,7 @@ namespace Common
                 startNumber = 1;
                 where = Biz_Goods条码规则.getTodaySqlWhere(Biz_Goods条码规则.get_商品规则());
                 Parameters.db_Goods db_goods = new Parameters.db_Goods();
-                DataSet ds = (DataSet)db_goods.SelectByCond(" where " + where + " order by 条码 desc");
+                DataSet ds = db_goods.SelectByCond(" where " + where + " order by 条码 desc");
                 int num;
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {

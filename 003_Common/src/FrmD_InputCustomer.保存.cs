@@ -31,7 +31,7 @@ namespace Common
    {
     where = where + " and 顾客ID<>" + (_str顾客ID != "" ? _str顾客ID : int.MinValue.ToString());
    }
-   os_Customer c = (os_Customer)Parameters.biz_Customer.Query_osByCond(where);
+   os_Customer c = Parameters.biz_Customer.Query_osByCond(where);
    if (c != null && c.objs != null && c.objs.Length > 0)
    {
     // A duplicate name only asks for confirmation, while a duplicate barcode below always blocks
@@ -50,7 +50,7 @@ namespace Common
     {
      where = where + " and 顾客ID<>" + (_str顾客ID != "" ? _str顾客ID : int.MinValue.ToString());
     }
-    c = (os_Customer)Parameters.biz_Customer.Query_osByCond(where);
+    c = Parameters.biz_Customer.Query_osByCond(where);
     if (c != null && c.objs != null && c.objs.Length > 0)
     {
      MessageBox.Show("条码已存在，不能保存", "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

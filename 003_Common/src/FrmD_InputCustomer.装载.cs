@@ -166,7 +166,7 @@ namespace Common
 
                     {
                         db_Finance_ZiChan db = new db_Finance_ZiChan();
-                        System.Data.DataSet ds = (System.Data.DataSet)db.select_dsum_byfield_from(str, true);
+                        System.Data.DataSet ds = db.select_dsum_byfield_from(str, true);
                         // The first table of the query supplies the payment-method list before
                         // "现金" is picked as the default. With no account yet the query gives null
                         // and the list stays empty.

@@ -158,7 +158,7 @@ namespace Common
                 // duplicate.
                 strCond = strCond + " and 资产分类ID <> " + i资产分类ID.ToString();
             }
-            Parameters.os_Finance_ZiChan oss = (Parameters.os_Finance_ZiChan)Parameters.biz_Finance_ZiChan.Query_osByCond(strCond);
+            Parameters.os_Finance_ZiChan oss = Parameters.biz_Finance_ZiChan.Query_osByCond(strCond);
             if (oss != null && oss.objs != null && oss.objs.Length > 0)
             {
                 MessageBox.Show("名称重复", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -133,7 +133,7 @@ namespace Common
             {
 
                 // An empty result means nothing is ticked, so the dialog refuses to continue.
-                _CustomerTreeNums = (string)tree_Menu.GetSelectSQL("分类编号", this._is优化返回值);
+                _CustomerTreeNums = tree_Menu.GetSelectSQL("分类编号", this._is优化返回值);
 
 
                 if (_CustomerTreeNums == "")
@@ -155,7 +155,7 @@ namespace Common
 
                 _oCustomerTree = (Parameters.o_CustomerTree)tree_Menu.SelectedNode.Tag;
 
-                this._CustomerTreeName = (string)tree_Menu.getFullPathName(tree_Menu.SelectedNode);
+                this._CustomerTreeName = tree_Menu.getFullPathName(tree_Menu.SelectedNode);
 
 
             }

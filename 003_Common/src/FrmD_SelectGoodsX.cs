@@ -138,7 +138,7 @@ namespace Common
             this.Load_窗口控件状态设置();
             // The search mode saved by FrmD_设置查询方式 (0 at once, 1 on Enter), read once per load
             // and 0 when the setting is missing.
-            this._queryStyle = (int)CommonX.LoadReg("Frame", "Server_Set", "_queryStyle", 0);
+            this._queryStyle = CommonX.LoadReg("Frame", "Server_Set", "_queryStyle", 0);
         }
 
         private void FrmD_SelectGoodsX_Shown(object sender, EventArgs e)

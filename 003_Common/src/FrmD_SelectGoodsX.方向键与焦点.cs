@@ -288,7 +288,7 @@ namespace Common
             int intGoodsId = Convert.ToInt32(dgv_Goods.SelectedRows[0].Cells["商品ID"].Value);
             string strWhere = "商品ID=" + intGoodsId.ToString() + " AND 顾客ID=" + _rule.int_顾客ID.ToString();
 
-            o_HistoryPrice oHistoryPrice = (o_HistoryPrice)biz_HistoryPrice.Query_oByCond(strWhere);
+            o_HistoryPrice oHistoryPrice = biz_HistoryPrice.Query_oByCond(strWhere);
 
             // A customer who never bought the goods gets an empty box, still visible.
             txt_历史价.Text = oHistoryPrice == null ? "" : "上次购买价为：" + oHistoryPrice.购买价格.ToString("0.00#") + "\n" + "购买时间：" + oHistoryPrice.购买时间.ToString("yyyy-MM-dd");

@@ -63,7 +63,7 @@ namespace Common
         {
             if (_Current商品ID != "")
             {
-                os_Picture os = (os_Picture)biz_Picture.Query_osByGroupAndName("商品", _Current商品ID);
+                os_Picture os = biz_Picture.Query_osByGroupAndName("商品", _Current商品ID);
                 if (os != null)
                 {
                     this.lb_无图.Visible = false;

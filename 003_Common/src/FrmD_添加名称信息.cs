@@ -155,7 +155,7 @@ namespace Common
             #region 顾客
             if ((_OperatType == OperatType.Type_顾客新增详细信息) || (OperatType.Type_顾客修改详细信息 == _OperatType))
             {
-                objs_Customer = (Parameters.os_CustomerAppend)Parameters.biz_CustomerAppend.Query_osByCond(sql);
+                objs_Customer = Parameters.biz_CustomerAppend.Query_osByCond(sql);
                 // A null result or a null list counts as no duplicates.
                 if (objs_Customer != null && objs_Customer.objs != null)
                 {
@@ -183,7 +183,7 @@ namespace Common
             #region 供应商
             if ((_OperatType == OperatType.Type_供应商新增详细信息) || (OperatType.Type_供应商修改详细信息 == _OperatType))
             {
-                objs_Supplier = (Parameters.os_SupplierAppend)Parameters.biz_SupplierAppend.Query_osByCond(sql);
+                objs_Supplier = Parameters.biz_SupplierAppend.Query_osByCond(sql);
                 if (objs_Supplier != null && objs_Supplier.objs != null)
                 {
                     if (objs_Supplier.objs.Length > 0)

@@ -70,7 +70,7 @@ namespace Common
         private void FrmD_设置查询方式_Load(object sender, EventArgs e)
         {
             //--加载数据
-            int max_record = (int)CommonX.LoadReg("Frame", "Server_Set", "_queryStyle", 0); //注册表
+            int max_record = CommonX.LoadReg("Frame", "Server_Set", "_queryStyle", 0); //注册表
             this._queryStyle = max_record;
             // Any stored value other than 0 selects Enter-triggered search.
             switch (max_record)
@@ -88,7 +88,7 @@ namespace Common
                         break;
                     }
             }
-            string str_查询方式 = (string)CommonX.LoadReg("Frame", "Server_Set", "Str_enum_查询方式", "条码查询");   //注册表
+            string str_查询方式 = CommonX.LoadReg("Frame", "Server_Set", "Str_enum_查询方式", "条码查询");   //注册表
             cb_查询方式.Text = str_查询方式;
             // In a drop-down list, a stored text that matches no item leaves the text empty, so
             // the first item is used instead.

@@ -31,7 +31,7 @@ namespace Common
 				return;
 			}
 			this._list_缓存数据 = new List<o_Reports>();
-			o_Reports[] array = (o_Reports[])this._osReports.objs;
+			o_Reports[] array = this._osReports.objs;
 			for (int i = 0; i < array.Length; i++)
 			{
 				o_Reports item = array[i];

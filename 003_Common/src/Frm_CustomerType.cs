@@ -96,7 +96,7 @@ namespace Common
                 string strID = dgv_Main.SelectedRows[0].Cells["顾客类型ID"].Value.ToString();
                 // Re-read by ID instead of trusting the grid row; null means the record is gone
                 // since the last refresh.
-                oCustomerType = (o_CustomerType)biz_CustomerType.Query_oByID(strID);
+                oCustomerType = biz_CustomerType.Query_oByID(strID);
                 if (oCustomerType == null)
                 {
                     MessageBox.Show("已经查找不到该记录【" + _strObjectName + "】，可能已经被其他人修改！");
@@ -142,7 +142,7 @@ namespace Common
             }
 
             string strID = dgv_Main.SelectedRows[0].Cells["顾客类型ID"].Value.ToString();
-            o_CustomerType oCustomerType = (o_CustomerType)biz_CustomerType.Query_oByID(strID);
+            o_CustomerType oCustomerType = biz_CustomerType.Query_oByID(strID);
             if (oCustomerType == null)
             {
                 MessageBox.Show("已经查找不到该记录【" + _strObjectName + "】，可能已经被其他人修改！");
@@ -176,7 +176,7 @@ namespace Common
             }
 
             string strID = dgv_Main.SelectedRows[0].Cells["顾客类型ID"].Value.ToString();
-            o_CustomerType oCustomerType = (o_CustomerType)biz_CustomerType.Query_oByID(strID);
+            o_CustomerType oCustomerType = biz_CustomerType.Query_oByID(strID);
             if (oCustomerType == null)
             {
                 // Unlike edit, a vanished record returns here without a message.
@@ -184,7 +184,7 @@ namespace Common
             }
 
             //如果该顾客类型已经被使用，则不能删除。
-            os_Customer osCusomter = (os_Customer)biz_Customer.Query_osByCond("顾客类型ID=" + oCustomerType.顾客类型ID.ToString());
+            os_Customer osCusomter = biz_Customer.Query_osByCond("顾客类型ID=" + oCustomerType.顾客类型ID.ToString());
             // A null result or a null objs both count as no customers, so deletion goes ahead.
             if (osCusomter != null && osCusomter.objs != null)
             {
