@@ -275,7 +275,7 @@ namespace Common
             // delete is reported and the loop goes on.
             while (i < dgv_票.Rows.Count)
             {
-                strErrInfo = (string)Parameters.XiaoShou.销售出库.Delete_PiaoSoldalix_销售出库(
+                strErrInfo = Parameters.XiaoShou.销售出库.Delete_PiaoSoldalix_销售出库(
                     dgv_票.Rows[i].Cells[(string)this.Frame_UIStr(35546)].Value.ToString());
                 if (strErrInfo != "")
                 {
@@ -304,7 +304,7 @@ namespace Common
                 return;
             }
 
-            string strErrInfo = (string)Parameters.XiaoShou.销售出库.Delete_PiaoSoldalix_销售出库(
+            string strErrInfo = Parameters.XiaoShou.销售出库.Delete_PiaoSoldalix_销售出库(
                     Frame.DataType.string_from_obj(
                     dgv_票.CurrentRow.Cells[(string)this.Frame_UIStr(35546)].Value));
 

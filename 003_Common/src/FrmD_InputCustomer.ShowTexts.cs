@@ -95,7 +95,7 @@ namespace Common
             // This depends on the SelectedValue set earlier matching an item in the list; if
             // nothing matches, there is no type and the discount text stays empty.
             o_CustomerType customerType = cb_顾客类型.SelectedItem == null ? null : (o_CustomerType)cb_顾客类型.SelectedItem;
-            Decimal TypeDiscount = customerType == null ? 0 : (Decimal)(customerType.折扣 / 100);
+            Decimal TypeDiscount = customerType == null ? 0 : customerType.折扣 / 100;
             // This shows the customer discount to two places, a slash, then the type discount; for
             // example, 折扣 0.9 shows as "0.90/" followed by the type value.
             txt_折扣.Text = _oCustomer == null ? "" : (customerType == null ? "" : TypeDiscount.ToString("0.00"));

@@ -185,7 +185,7 @@ namespace Common
                 msg = "备注";
                 _oFinance_ZiChan.备注 = txt_备注.Text;
                 msg = "停用";
-                _oFinance_ZiChan.停用 = chk_停用.Checked ?(int) 1 : (int)0;
+                _oFinance_ZiChan.停用 = chk_停用.Checked ? 1 : 0;
                 msg = "图片";
                 // Relies on the Load handler having selected an item.
                 string sqyps = ((DevComponents.Editors.ComboItem)cb_图片编号.SelectedItem).Text;

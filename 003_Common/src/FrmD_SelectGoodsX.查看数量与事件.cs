@@ -103,7 +103,7 @@ namespace Common
                 // The selection colour is set too, so a selected row keeps its warning colour.
                 row.DefaultCellStyle.SelectionBackColor = Color.Red;
             }
-            else if (dt_有效期限 >= DateTime.Now.Date && dt_有效期限 <= DateTime.Now.Date.AddDays((double)Frame.global_Set.i商品近效期天数))
+            else if (dt_有效期限 >= DateTime.Now.Date && dt_有效期限 <= DateTime.Now.Date.AddDays(Frame.global_Set.i商品近效期天数))
             {
                 row.DefaultCellStyle.BackColor = Color.FromArgb(255, 128, 0);
                 row.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 128, 0);

@@ -665,7 +665,7 @@ namespace Common
             }
             myCol.is_HavingSql = dgvCol.ToolTipText.StartsWith("HAVING_SQL");
             myCol.show_name = dgvCol.HeaderText;
-            myCol.format = (string)(dgvCol.DefaultCellStyle.Format);
+            myCol.format = dgvCol.DefaultCellStyle.Format;
             return myCol;
         }
 
