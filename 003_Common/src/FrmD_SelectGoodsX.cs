@@ -33,7 +33,7 @@ namespace Common
         public bool _IS清空商品ID为空 = true;
         private string _strType = "";
         private FrmD_商品图片 _FrmD_商品图片;
-        private BoiledEventHandler v;
+        private BoiledEventHandler _对赠品标记为红色字体;
         private IContainer components;
         private Panel panel_Cond;
         private DataGridViewX dgv_Goods;

@@ -154,13 +154,13 @@ namespace Common
             if (_strType == (string)DecryptString(7006)) frm批量添加._strType = FrmD_批量添加商品.en_操作类型.采购订单;
             if (_strType == (string)DecryptString(7060)) frm批量添加._strType = FrmD_批量添加商品.en_操作类型.销售订单;
             if (_strType == (string)DecryptString(42364)) frm批量添加._strType = FrmD_批量添加商品.en_操作类型.加工模板;
-            // The handler is attached only for sales out and sales returns, and only when v is not
+            // The handler is attached only for sales out and sales returns, and only when _对赠品标记为红色字体 is not
             // null.
             if (_strType == (string)DecryptString(42204) || _strType == (string)DecryptString(23022))
             {
-                if (v != null)
+                if (_对赠品标记为红色字体 != null)
                 {
-                    frm批量添加.do_销售出库_对赠品标记为红色字体 += new FrmD_批量添加商品.BoiledEventHandler(v.Invoke);
+                    frm批量添加.do_销售出库_对赠品标记为红色字体 += new FrmD_批量添加商品.BoiledEventHandler(_对赠品标记为红色字体.Invoke);
                 }
             }
             // Only after OK is the code text selected and focused, ready for the next code. On

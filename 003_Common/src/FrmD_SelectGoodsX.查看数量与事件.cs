@@ -12,8 +12,8 @@ namespace Common
     {
         public event BoiledEventHandler do_销售出库_对赠品标记为红色字体
         {
-            add { v = (BoiledEventHandler)Delegate.Combine(v, value); }
-            remove { v = (BoiledEventHandler)Delegate.Remove(v, value); }
+            add { _对赠品标记为红色字体 = (BoiledEventHandler)Delegate.Combine(_对赠品标记为红色字体, value); }
+            remove { _对赠品标记为红色字体 = (BoiledEventHandler)Delegate.Remove(_对赠品标记为红色字体, value); }
         }
         #region 查看数量
 

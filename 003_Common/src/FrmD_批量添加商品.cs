@@ -17,7 +17,7 @@ namespace Common
         /// <summary>
         /// 销售出库加了一行后通知调用者(例如把赠品行标成红字)
         /// </summary>
-        private BoiledEventHandler z;
+        private BoiledEventHandler _对赠品标记为红色字体;
 
         /// <summary>
         /// 文字转数字，去掉千分位逗号；空或不是数字时为 0
@@ -160,9 +160,9 @@ namespace Common
 
             Clear_空行(ref _dgv_Main);
 
-            if ((_strType == en_操作类型.销售出库 || _strType == en_操作类型.销售退货) && z != null)
+            if ((_strType == en_操作类型.销售出库 || _strType == en_操作类型.销售退货) && _对赠品标记为红色字体 != null)
             {
-                z();
+                _对赠品标记为红色字体();
             }
             this.DialogResult = DialogResult.OK;
         }

@@ -69,9 +69,9 @@ namespace Common
 						Add_NewRow_销售(ref _dgv_Main, _oGoods, _oNowLib, deci_出库_卖价, deci_出库_数量, this.rb_赠品销售.Checked);
 						// The callback runs after the row attempt, even when _oGoods is null and
 						// no row was added.
-						if (z != null)
+						if (_对赠品标记为红色字体 != null)
 						{
-							z();
+							_对赠品标记为红色字体();
 						}
 
 					}

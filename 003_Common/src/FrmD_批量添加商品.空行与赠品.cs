@@ -65,29 +65,29 @@ namespace Common
             add
             {
                 BoiledEventHandler OldBoiledHandler, TempBoiledHandler, ReferenceBoiledHandler;
-                ReferenceBoiledHandler = this.z;
+                ReferenceBoiledHandler = this._对赠品标记为红色字体;
                 do
                 {
                     OldBoiledHandler = ReferenceBoiledHandler;
                     TempBoiledHandler = (BoiledEventHandler)Delegate.Combine(OldBoiledHandler, value);
-                    // Publish the combined list only if z still holds the snapshot just read; if
-                    // another thread changed z meanwhile, the loop retries, so no concurrent
+                    // Publish the combined list only if _对赠品标记为红色字体 still holds the snapshot just read; if
+                    // another thread changed _对赠品标记为红色字体 meanwhile, the loop retries, so no concurrent
                     // subscription is lost.
-                    ReferenceBoiledHandler = Interlocked.CompareExchange<BoiledEventHandler>(ref this.z, TempBoiledHandler, OldBoiledHandler);
+                    ReferenceBoiledHandler = Interlocked.CompareExchange<BoiledEventHandler>(ref this._对赠品标记为红色字体, TempBoiledHandler, OldBoiledHandler);
                 }
                 while (ReferenceBoiledHandler != OldBoiledHandler);
             }
             remove
             {
                 BoiledEventHandler OldBoiledHandler, TempBoiledHandler, ReferenceBoiledHandler;
-                ReferenceBoiledHandler = this.z;
+                ReferenceBoiledHandler = this._对赠品标记为红色字体;
                 do
                 {
                     OldBoiledHandler = ReferenceBoiledHandler;
                     TempBoiledHandler = (BoiledEventHandler)Delegate.Remove(OldBoiledHandler, value);
-                    // Same retry scheme as add; removing a handler not in the list leaves z
+                    // Same retry scheme as add; removing a handler not in the list leaves _对赠品标记为红色字体
                     // unchanged.
-                    ReferenceBoiledHandler = Interlocked.CompareExchange<BoiledEventHandler>(ref this.z, TempBoiledHandler, OldBoiledHandler);
+                    ReferenceBoiledHandler = Interlocked.CompareExchange<BoiledEventHandler>(ref this._对赠品标记为红色字体, TempBoiledHandler, OldBoiledHandler);
                 }
                 while (ReferenceBoiledHandler != OldBoiledHandler);
             }
