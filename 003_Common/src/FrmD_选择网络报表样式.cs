@@ -31,10 +31,10 @@ namespace Common
 				return;
 			}
 			this._list_缓存数据 = new List<o_Reports>();
-			o_Reports[] array = this._osReports.objs;
-			for (int i = 0; i < array.Length; i++)
+			o_Reports[] arr_报表 = this._osReports.objs;
+			for (int i = 0; i < arr_报表.Length; i++)
 			{
-				o_Reports item = array[i];
+				o_Reports item = arr_报表[i];
 				this._list_缓存数据.Add(item);
 			}
 			this.refresh_标签列表();
@@ -45,26 +45,26 @@ namespace Common
 		{
 			// Collects distinct tags in first-seen order. Reports with blank tag text add nothing,
 			// and parts are not trimmed, so " A" and "A" count as two tags.
-			List<string> list2 = new List<string>();
+			List<string> list_标签 = new List<string>();
 			foreach (o_Reports current in list)
 			{
 				if (!(current.标签.Trim() == ""))
 				{
-					string[] array = current.标签.Split(new char[]
+					string[] arr_标签 = current.标签.Split(new char[]
 					{
 						','
 					});
-					for (int i = 0; i < array.Length; i++)
+					for (int i = 0; i < arr_标签.Length; i++)
 					{
-						string item = array[i];
-						if (!list2.Contains(item))
+						string item = arr_标签[i];
+						if (!list_标签.Contains(item))
 						{
-							list2.Add(item);
+							list_标签.Add(item);
 						}
 					}
 				}
 			}
-			return list2;
+			return list_标签;
 		}
 		private void refresh_标签列表()
 		{
@@ -92,7 +92,7 @@ namespace Common
 		}
 		private void tmp_CheckedChanged(object sender, EventArgs e)
 		{
-			string text = "";
+			string str_标签 = "";
 			IEnumerator enumerator = this.panel_标签.Controls.GetEnumerator();
 			try
 			{
@@ -104,7 +104,7 @@ namespace Common
 					{
 						// Each checked box adds a leading comma; for "A" and "B" this gives
 						// ",A,B", which the trim below turns into "A,B".
-						text = text + "," + checkBox.Text;
+						str_标签 = str_标签 + "," + checkBox.Text;
 					}
 				}
 			}
@@ -116,11 +116,11 @@ namespace Common
 					disposable.Dispose();
 				}
 			}
-			text = text.Trim(new char[]
+			str_标签 = str_标签.Trim(new char[]
 			{
 				','
 			});
-			this.refresh_Data(this._list_缓存数据, text);
+			this.refresh_Data(this._list_缓存数据, str_标签);
 		}
 		private void refresh_Data(List<o_Reports> list, string tags)
 		{
@@ -129,24 +129,24 @@ namespace Common
 			this.panel_图片容器.Controls.Clear();
 			foreach (o_Reports current in list)
 			{
-				bool flag = false;
+				bool is_显示 = false;
 				// With no box checked, tags is "" and splits to one empty string; every string
 				// contains "", so all reports show. Otherwise a report shows when its tag text
 				// contains any checked tag as a substring.
-				string[] array = tags.Split(new char[]
+				string[] arr_选中标签 = tags.Split(new char[]
 				{
 					','
 				});
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < arr_选中标签.Length; i++)
 				{
-					string tag = array[i];
+					string tag = arr_选中标签[i];
 					if (current.标签.Contains(tag))
 					{
-						flag = true;
+						is_显示 = true;
 						break;
 					}
 				}
-				if (flag)
+				if (is_显示)
 				{
 					MyImage myImage = new MyImage();
 					myImage.image = this.byteToImage(current.图片内容);
@@ -178,11 +178,11 @@ namespace Common
 				while (enumerator.MoveNext())
 				{
 					Control control = (Control)enumerator.Current;
-					MyImage myImage2 = control as MyImage;
-					if (myImage2 != null)
+					MyImage otherImage = control as MyImage;
+					if (otherImage != null)
 					{
 						// Clearing every thumbnail first keeps the selection to a single report.
-						myImage2.isSelect = false;
+						otherImage.isSelect = false;
 					}
 				}
 			}
@@ -233,34 +233,34 @@ namespace Common
 			{
 				return;
 			}
-			string text = Frame.global_Set.ReportPath;
+			string str_文件 = Frame.global_Set.ReportPath;
 			if (this._type == enum_FunType.标签样式)
 			{
-				text += "\\标签样式模板";
+				str_文件 += "\\标签样式模板";
 			}
 			else
 			{
 				if (this._type == enum_FunType.打印存货清单)
 				{
-					text += "\\打印清单\\存货清单";
+					str_文件 += "\\打印清单\\存货清单";
 				}
 				else
 				{
 					if (this._type == enum_FunType.打印客户清单)
 					{
-						text += "\\打印清单\\客户清单";
+						str_文件 += "\\打印清单\\客户清单";
 					}
 					else
 					{
 						if (this._type == enum_FunType.打印供应商清单)
 						{
-							text += "\\打印清单\\供应商清单";
+							str_文件 += "\\打印清单\\供应商清单";
 						}
 						else
 						{
 							if (this._type == enum_FunType.清单报表)
 							{
-								text += "\\报表样式\\清单";
+								str_文件 += "\\报表样式\\清单";
 							}
 							else
 							{
@@ -268,27 +268,27 @@ namespace Common
 								// format. A type not listed here leaves the bare ReportPath.
 								if (this._type == enum_FunType.销售报表)
 								{
-									text += FrmD_选择网络报表样式._fileName_网络下载报表;
+									str_文件 += FrmD_选择网络报表样式._fileName_网络下载报表;
 								}
 							}
 						}
 					}
 				}
 			}
-			// text2 names the step in progress, so the catch reports which one failed.
-			string text2 = "";
+			// str_步骤 names the step in progress, so the catch reports which one failed.
+			string str_步骤 = "";
 			try
 			{
-				text2 = "下载失败!";
-				File.Delete(text);
-				text2 = "文件写入失败!";
-				File.WriteAllBytes(text, oReports.报表内容);
+				str_步骤 = "下载失败!";
+				File.Delete(str_文件);
+				str_步骤 = "文件写入失败!";
+				File.WriteAllBytes(str_文件, oReports.报表内容);
 			}
 			catch (Exception ex)
 			{
 				MessageBox.Show(string.Concat(new string[]
 				{
-					text2,
+					str_步骤,
 					" 错误:",
 					ex.Message
 				}));
