@@ -92,14 +92,14 @@ namespace Common
                 where = Biz_Goods条码规则.getTodaySqlWhere(Biz_Goods条码规则.get_商品规则());
                 Parameters.db_Goods db_goods = new Parameters.db_Goods();
                 DataSet ds = db_goods.SelectByCond(" where " + where + " order by 条码 desc");
-                int num;
+                int int_编号;
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     // Numbering continues after the highest of today's barcodes. With none it
                     // starts at 1.
-                    num = DataType.strToInt(Biz_Goods条码规则.get_数字(ds.Tables[0].Rows[0]["条码"].ToString(), Biz_Goods条码规则.get_商品规则()));
-                    num++;
-                    startNumber = num;
+                    int_编号 = DataType.strToInt(Biz_Goods条码规则.get_数字(ds.Tables[0].Rows[0]["条码"].ToString(), Biz_Goods条码规则.get_商品规则()));
+                    int_编号++;
+                    startNumber = int_编号;
                 }
             }
             return startNumber;
