@@ -497,7 +497,7 @@ namespace Common
 
         private void magicCond_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (Char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 NewCondQuery_Active();
             }
