@@ -83,14 +83,14 @@ namespace Common
 					string current = enumerator.Current;
 					CheckBox checkBox = new CheckBox();
 					checkBox.AutoSize = true;
-					checkBox.CheckedChanged += new EventHandler(this.tmp_CheckedChanged);
+					checkBox.CheckedChanged += new EventHandler(this.标签_CheckedChanged);
 					this.panel_标签.Controls.Add(checkBox);
 					checkBox.Text = current;
 				}
 			}
 			this.panel_标签.Refresh();
 		}
-		private void tmp_CheckedChanged(object sender, EventArgs e)
+		private void 标签_CheckedChanged(object sender, EventArgs e)
 		{
 			string str_标签 = "";
 			IEnumerator enumerator = this.panel_标签.Controls.GetEnumerator();
@@ -153,7 +153,7 @@ namespace Common
 					myImage.isSelect = false;
 					myImage._reportName = current.报表名称;
 					myImage.Tag = current;
-					myImage.ClickEvent += new MyImage.ClickEventHander(this.tmpPicture_ClickEvent);
+					myImage.ClickEvent += new MyImage.ClickEventHander(this.图片_ClickEvent);
 					this.panel_图片容器.Controls.Add(myImage);
 					if (myImage.image != null)
 					{
@@ -170,7 +170,7 @@ namespace Common
 			this.btn_焦点.Focus();
 			this.panel_图片容器.Visible = true;
 		}
-		private void tmpPicture_ClickEvent(MyImage myImage)
+		private void 图片_ClickEvent(MyImage myImage)
 		{
 			IEnumerator enumerator = this.panel_图片容器.Controls.GetEnumerator();
 			try
