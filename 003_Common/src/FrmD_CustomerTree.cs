@@ -55,7 +55,7 @@ namespace Common
                 o_CustomerTree _o;
                 // Single quotes are doubled so a name containing an apostrophe stays inside the
                 // SQL string literal.
-                _o = (o_CustomerTree)biz_CustomerTree.Query_oByCond("名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级ID=" +
+                _o = biz_CustomerTree.Query_oByCond("名称='" + txt_名称.Text.Replace("'", "''") + "' and 上级ID=" +
                     (_ParentType == null ? 0 : _ParentType.分类ID).ToString());
                 if (_o != null)
                 {
@@ -98,7 +98,7 @@ namespace Common
                 }
                 else
                 {
-                    _oCustomerTree = (o_CustomerTree )biz_CustomerTree
+                    _oCustomerTree = biz_CustomerTree
                        .Query_oByID(_EditTypeID.ToString());
                 }
             }

@@ -337,7 +337,7 @@ namespace Common
             // The hidden MainID column holds the key of the selected row.
             string id = dgv_Main.SelectedRows[0].Cells["MainID"].Value.ToString();
             // The record is read again by id, so the edit dialog gets its current stored state.
-            Parameters.o_doc_small_items odoc_small_items = Parameters.biz_doc_small_items.Query_oByID(id) as Parameters.o_doc_small_items;
+            Parameters.o_doc_small_items odoc_small_items = Parameters.biz_doc_small_items.Query_oByID(id);
             if (odoc_small_items == null)
             {
                 MessageBox.Show("记录不存在");
@@ -369,7 +369,7 @@ namespace Common
                 return;
             }
             string id = dgv_Main.SelectedRows[0].Cells["MainID"].Value.ToString();
-            Parameters.o_doc_small_items odoc_small_items = Parameters.biz_doc_small_items.Query_oByID(id) as Parameters.o_doc_small_items;
+            Parameters.o_doc_small_items odoc_small_items = Parameters.biz_doc_small_items.Query_oByID(id);
             // A record that no longer exists is skipped without a message, unlike in edit.
             if (odoc_small_items == null)
             {
