@@ -1,8 +1,0 @@
-using Frame;
-
-namespace RightManage
-{
-	public partial class FrmQ_Operator : FrmBaseFrame
-	{
-	}
-}
