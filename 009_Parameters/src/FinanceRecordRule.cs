@@ -37,7 +37,7 @@ namespace Parameters
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "销售单", false, "正数", Parameters.Constant_Enum.enumFinance_Source.销售单.ToString());
             }
-            else if (IniPayType == enumFinanceRec.供应商_采购 || IniPayType == enumFinanceRec.采购入库) // J27: the in-stock slip's payment dialog pays as 采购入库
+            else if (IniPayType == enumFinanceRec.供应商_采购 || IniPayType == enumFinanceRec.采购入库) // the in-stock slip's payment dialog pays as 采购入库
             {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.采购.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
@@ -86,7 +86,7 @@ namespace Parameters
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),
                     "退货", false, "负数", Parameters.Constant_Enum.enumFinance_Source.销售退货单.ToString());
             }
-            else if (IniPayType == enumFinanceRec.供应商_退货 || IniPayType == enumFinanceRec.采购退库) //供应商退货 (J27: a return slip's dialog pays as 采购退库)
+            else if (IniPayType == enumFinanceRec.供应商_退货 || IniPayType == enumFinanceRec.采购退库) //供应商退货 (a return slip's dialog pays as 采购退库)
             {
                 setAll(Parameters.Constant_Enum.enumFinance_Account.采购.ToString(),
                     Parameters.Constant_Enum.enumFinance_Operation.增大.ToString(),

@@ -96,7 +96,7 @@ namespace Parameters
 where 1=1 " + cond + " order by 订单票ID");
         }
 
-        #region J50 到期订单提醒
+        #region 到期订单提醒
         /// <summary>采购订单与销售订单（类型 区分），到货日期 是交货日期的 yyyy-MM-dd；cond 是对这些列的条件。</summary>
         public DataSet RefreshData_BaseCondition(string cond)
         {

@@ -578,7 +578,7 @@ order by v.顾客ID";
             return dbFunction.GetDataSet(sql);
         }
 		#endregion
-        #region J50 生日/上次进货提醒
+        #region 生日/上次进货提醒
         /// <summary>有生日的顾客，出生日期 是生日的月日（MMdd 数字）；cond 是对 出生日期 的条件。</summary>
         public DataSet RefreshNowDate_Data(string cond)
         {

@@ -1171,7 +1171,7 @@ where v.日期 >= @p0 and v.日期 <= @p1 and v.商品ID = @p2 order by v.日期
 
         #endregion
 
-            #region 进销存统计 (J49 FrmQ_进销存统计)
+            #region 进销存统计 (FrmQ_进销存统计)
         /// <summary>
         /// 收 = 入库帐 (采购入库、期初入库、报溢) 和调入, 发 = 已审核的销售帐 (成本金额)、采购退货、报损和调出; 草稿不计.
         /// 调库 1 的调入调出只在选了一个仓库时计. 日期 为 yyyy-MM-dd.

@@ -1262,7 +1262,7 @@ where 已作废 = 0 " + cond.Replace("报账日期", "substr(费用记录.日期
         }
     
 
-        #region 单品流通表 (J49)
+        #region 单品流通表
         /// <summary>The stock quantity of the NowLib rows that meet cond (0 when none).</summary>
         public decimal mth_db_指定条件语句库存(string cond)
         {
@@ -1290,7 +1290,7 @@ where 库存数量 <> 统计数量 or round(库存金额, 2) <> round(统计库�
             return ParamSql.GetDataSet(sql, int_起始商品ID);
         }
         #endregion
-        #region J50 近效期/库存预警提醒
+        #region 近效期/库存预警提醒
         /// <summary>有库存的批次中有效期在两日之间（不含两端）的；str_条件 是查询面板的条件（" And (...)"），可为空。</summary>
         public DataSet Select_近效期(string str_起始日期, string str_截止日期, string str_条件)
         {

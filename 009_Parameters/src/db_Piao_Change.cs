@@ -256,7 +256,7 @@ namespace Parameters
 
     
 
-        #region 单品流通表 (J49)
+        #region 单品流通表
         /// <summary>
         /// 单品流通表: every movement of one goods in date order: 入库帐 (by 入库方式), 销售帐 (by 销售方式, out as negative),
         /// 调库 out of and into a warehouse; 结余库存 is left for the form's running balance. 批号 "" and 仓库ID 0 mean all.

@@ -936,7 +936,7 @@ where 1=1 " + cond + " order by 入库票ID, 序号";
 
         #endregion
 
-            #region 采购排行榜 (J46)
+            #region 采购排行榜
         // 入库帐 of 采购入库 slips (草稿不计), 日期 from 起始日 to 截止日 (both included); values go in as parameters.
         private const string str_采购排行_帐 = @" from YS_入库帐 s inner join t_Piao_In p on p.入库票ID = s.入库票ID
     inner join zyh_商品资料 g on g.商品ID = s.商品ID left join GoodsType t on t.分类编号 = g.分类编号
@@ -990,7 +990,7 @@ where p.入库方式 = '采购入库' and coalesce(p.票状态, '') <> '草稿' 
             return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, value));
         }
         #endregion
-        #region J46 采购曲线图
+        #region 采购曲线图
         /// <summary>
         /// 采购入库（草稿除外）按日或按月汇总的入库金额或数量，日期含两端，分类编号为空时不限分类；
         /// 最后一列是横轴：统计日期 yyyy-MM-dd 或统计月份 yyyyMM。

@@ -711,7 +711,7 @@ where 1=1 " + cond + " order by 销售票ID, 序号";
         }
 
         #endregion
-            #region 销售排行榜 (J47)
+            #region 销售排行榜
         // 销售帐 join 销售票: 只计已审核的票, 日期 from 起始日 to 截止日 (both included); values go in as parameters.
         private const string str_销售排行_帐 = @" from Soldalix_Out s inner join 销售票 p on p.销售票ID = s.销售票ID
     inner join zyh_商品资料 g on g.商品ID = s.商品ID left join GoodsType t on t.分类编号 = g.分类编号
@@ -782,7 +782,7 @@ where p.票状态 = '票状态已审核' and p.日期 >= @p0 and p.日期 < @p1 
             return ParamSql.GetDataSet(sql, 排行参数(dt_起始, dt_截止, value));
         }
         #endregion
-        #region J47 业务员报表
+        #region 业务员报表
         /// <summary>
         /// 已审核的销售票（日期含两端）按业务员汇总；b_已收款 时只计有收款的票。业务员编码、yywid 都是票上的业务员名。
         /// 毛利 = 利润，优惠后利润 = 利润 - 优惠额，限价利润 = (卖价 - 商品普通限价) × 数量。
@@ -827,7 +827,7 @@ where p.票状态 = '票状态已审核' and p.日期 >= @p0 and p.日期 < @p1 
             return ParamSql.GetDataSet(sql, str_起始日期, str_截止日期);
         }
         #endregion
-        #region J50 顾客欠款提醒
+        #region 顾客欠款提醒
         /// <summary>日期早于 str_日期 的销售票仍欠款的顾客，欠款合计大于 dec_金额 的。</summary>
         public DataSet RefreshClientFee_Data(string str_日期, decimal dec_金额)
         {

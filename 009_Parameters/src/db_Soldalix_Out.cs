@@ -431,7 +431,7 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql);
         }
         #endregion
-            #region 经营利润分析 (J47 销售排行榜)
+            #region 经营利润分析 (销售排行榜)
         /// <summary>
         /// One row per day from 起始日 to 截止日 (yyyy-MM-dd, both included): the chosen figure (毛利 = 利润,
         /// 进价百分比 = 成本金额 / 销售金额 * 100, anything else = 销售金额) then the day as the last column.
