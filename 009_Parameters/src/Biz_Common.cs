@@ -182,7 +182,7 @@ namespace Parameters
         {
            // The literal text "商品ID" in msg is replaced with the product name and specification,
            // or with "ID:" and the number when no product is found.
-           o_Goods model = (o_Goods)biz_Goods.Query_oByID(int_商品ID.ToString());
+           o_Goods model = biz_Goods.Query_oByID(int_商品ID.ToString());
             if(model!=null)
                 return   msg.Replace("商品ID",model.品名+"("+model.规格+")");
            return msg.Replace("商品ID","ID:" + int_商品ID.ToString());

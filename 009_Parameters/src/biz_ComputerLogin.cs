@@ -108,7 +108,7 @@ namespace Parameters
 
             // Returns true when no record carries the current global number, whether the query
             // failed or matched zero rows. Returns false otherwise.
-            objs = (os_ComputerLogin)Query_osByCond("本机号='" + Frame.global_Set.ComputerNum.ToString() + "'");
+            objs = Query_osByCond("本机号='" + Frame.global_Set.ComputerNum.ToString() + "'");
             if (objs == null)
             {
                 return true;

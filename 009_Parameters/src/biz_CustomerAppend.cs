@@ -39,7 +39,7 @@ namespace Parameters
 
 			// The rows are read through os_CustomerAppend.Mapping, so an empty result gives null
 			// rather than an empty collection.
-			System.Data.DataSet ds = (System.Data.DataSet)obj.SelectAll();
+			System.Data.DataSet ds = obj.SelectAll();
 			os_CustomerAppend objs = new os_CustomerAppend();
 			if( objs.Mapping(ds) == false )
 			{
@@ -54,7 +54,7 @@ namespace Parameters
 		{
 			db_CustomerAppend obj = new db_CustomerAppend();
 
-			System.Data.DataSet ds = (System.Data.DataSet)obj.SelectByID(str_信息ID );
+			System.Data.DataSet ds = obj.SelectByID(str_信息ID );
 			os_CustomerAppend objs = new os_CustomerAppend();
 			if( objs.Mapping(ds) == false )
 			{
@@ -69,7 +69,7 @@ namespace Parameters
 		{
 			db_CustomerAppend obj = new db_CustomerAppend();
 
-			System.Data.DataSet ds = (System.Data.DataSet)obj.SelectByCond(cond );
+			System.Data.DataSet ds = obj.SelectByCond(cond );
 			os_CustomerAppend objs = new os_CustomerAppend();
 			if( objs.Mapping(ds) == false )
 			{
@@ -84,7 +84,7 @@ namespace Parameters
 		{
 			db_CustomerAppend obj = new db_CustomerAppend();
 
-			System.Data.DataSet ds = (System.Data.DataSet)obj.SelectByCond(cond );
+			System.Data.DataSet ds = obj.SelectByCond(cond );
 			os_CustomerAppend objs = new os_CustomerAppend();
 			if( objs.Mapping(ds) == false )
 			{

@@ -300,7 +300,7 @@ namespace Parameters
 
             try
             {
-                int i资产分类ID = ((o_FinanceRecord)oFinanceRecord).资产分类ID;
+                int i资产分类ID = oFinanceRecord.资产分类ID;
                 o_Finance_ZiChan oZiChan = make_oZiChan(i资产分类ID);
 
 
@@ -330,9 +330,9 @@ namespace Parameters
             {
                 // Both categories are validated before either insert, so an unknown category fails
                 // before anything is written.
-                o_Finance_ZiChan oZiChan = make_oZiChan(((o_FinanceRecord)oRec_从).资产分类ID);
+                o_Finance_ZiChan oZiChan = make_oZiChan(oRec_从.资产分类ID);
 
-                o_Finance_ZiChan oZiChan_到 = make_oZiChan(((o_FinanceRecord)oRec_到).资产分类ID);
+                o_Finance_ZiChan oZiChan_到 = make_oZiChan(oRec_到.资产分类ID);
 
                 // Both postings share one transaction, so either both records are saved or neither
                 // is.
@@ -362,7 +362,7 @@ namespace Parameters
 
             int i_ZiChanID;
 
-            i_ZiChanID = ((o_FinanceRecord)oKillRecord).资产分类ID;
+            i_ZiChanID = oKillRecord.资产分类ID;
 
             // The category is checked before the transaction opens, so a missing category returns
             // without starting one.

@@ -66,7 +66,7 @@ namespace Parameters
                 db_Picture db1 = new db_Picture();
                 // The cast throws if SelectAll returns something other than a DataSet; only a
                 // failed Mapping becomes a null result.
-                DataSet ds1 = (DataSet)db1.SelectAll();
+                DataSet ds1 = db1.SelectAll();
                 objs = new os_Picture();
 
                 if (!objs.Mapping(ds1))
@@ -91,7 +91,7 @@ namespace Parameters
                 //实例初始化
 
                 db_Picture db1 = new db_Picture();
-                DataSet ds1 = (DataSet)db1.SelectByID(str_PIC_ID);
+                DataSet ds1 = db1.SelectByID(str_PIC_ID);
                 os_Picture objs = new os_Picture();
 
                 if (!objs.Mapping(ds1)) { return null; }
@@ -117,7 +117,7 @@ namespace Parameters
 
                 db_Picture db1 = new db_Picture();
                 // cond is passed to SelectByCond unchanged; no checking happens in this layer.
-                DataSet ds1 = (DataSet)db1.SelectByCond(cond);
+                DataSet ds1 = db1.SelectByCond(cond);
                 os_Picture objs = new os_Picture();
 
                 if (!objs.Mapping(ds1)) { return null; }
@@ -145,7 +145,7 @@ namespace Parameters
                 //实例初始化
 
                 db_Picture db1 = new db_Picture();
-                DataSet ds1 = (DataSet)db1.SelectByCond(cond);
+                DataSet ds1 = db1.SelectByCond(cond);
                 objs = new os_Picture();
 
                 if (!objs.Mapping(ds1)) { return null; }
@@ -170,7 +170,7 @@ namespace Parameters
                 //实例初始化
 
                 db_Picture db1 = new db_Picture();
-                DataSet ds1 = (DataSet)db1.SelectByGroupAndName(group, name);
+                DataSet ds1 = db1.SelectByGroupAndName(group, name);
                 objs = new os_Picture();
 
                 if (!objs.Mapping(ds1)) { return null; }

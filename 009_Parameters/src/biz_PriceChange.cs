@@ -91,7 +91,7 @@ namespace Parameters
                 db_PriceChange db1 = new db_PriceChange();
                 // The cast throws if SelectAll returns something other than a DataSet; only a
                 // failed Mapping is turned into a null result.
-                DataSet ds1 = (DataSet)db1.SelectAll();
+                DataSet ds1 = db1.SelectAll();
                 objs = new os_PriceChange();
                 if (!objs.Mapping(ds1))
                 { return null; }
@@ -114,7 +114,7 @@ namespace Parameters
             {
                 //实例初始化
                 db_PriceChange db1 = new db_PriceChange();
-                DataSet ds1 = (DataSet)db1.SelectByID(str_调价记录ID);
+                DataSet ds1 = db1.SelectByID(str_调价记录ID);
                 os_PriceChange objs = new os_PriceChange();
                 if (!objs.Mapping(ds1)) { return null; }
                 // Only the first mapped object is returned; when mapping fails the caller gets
@@ -139,7 +139,7 @@ namespace Parameters
                 //实例初始化
                 db_PriceChange db1 = new db_PriceChange();
                 // cond is handed to SelectByCond as is; nothing here checks or changes it.
-                DataSet ds1 = (DataSet)db1.SelectByCond(cond);
+                DataSet ds1 = db1.SelectByCond(cond);
                 os_PriceChange objs = new os_PriceChange();
                 if (!objs.Mapping(ds1)) { return null; }
                 // When cond matches several rows, only the first mapped object is returned and the
@@ -166,7 +166,7 @@ namespace Parameters
             {
                 //实例初始化
                 db_PriceChange db1 = new db_PriceChange();
-                DataSet ds1 = (DataSet)db1.SelectByCond(cond);
+                DataSet ds1 = db1.SelectByCond(cond);
 
                 objs = new os_PriceChange();
 

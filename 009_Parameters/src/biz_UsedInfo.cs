@@ -53,7 +53,7 @@ namespace Parameters
         {
             db_UsedInfo obj1 = new db_UsedInfo();
             // The cast throws if SelectAll returns anything other than a DataSet.
-            System.Data.DataSet ds = (System.Data.DataSet)obj1.SelectAll();
+            System.Data.DataSet ds = obj1.SelectAll();
             os_UsedInfo obj2 = new os_UsedInfo();
             bool b = obj2.Mapping(ds);
             // Callers get null, not an empty set, whenever Mapping reports failure.
@@ -66,7 +66,7 @@ namespace Parameters
         public static o_UsedInfo Query_oByID(string str_日期, string str_模块名称)
         {       
             db_UsedInfo obj1 = new db_UsedInfo();
-            System.Data.DataSet ds = (System.Data.DataSet)obj1.SelectByID(str_日期, str_模块名称);
+            System.Data.DataSet ds = obj1.SelectByID(str_日期, str_模块名称);
             os_UsedInfo obj2 = new os_UsedInfo();
             bool b = obj2.Mapping(ds);
             if (b == false) return null;
@@ -80,7 +80,7 @@ namespace Parameters
         public static o_UsedInfo Query_oByCond(string cond)
         {
             db_UsedInfo obj1 = new db_UsedInfo();
-            System.Data.DataSet ds = (System.Data.DataSet)obj1.SelectByCond(cond);
+            System.Data.DataSet ds = obj1.SelectByCond(cond);
             os_UsedInfo obj2 = new os_UsedInfo();
             bool b = obj2.Mapping(ds);
             if (b == false) return null;
@@ -93,7 +93,7 @@ namespace Parameters
         public static os_UsedInfo Query_osByCond(string cond)
         {
             db_UsedInfo obj1 = new db_UsedInfo();
-            System.Data.DataSet ds = (System.Data.DataSet)obj1.SelectByCond(cond);
+            System.Data.DataSet ds = obj1.SelectByCond(cond);
             os_UsedInfo obj2 = new os_UsedInfo();
             bool b = obj2.Mapping(ds);
             if (b == false) return null;

@@ -48,8 +48,8 @@ namespace Parameters
             sb.AddField("打开票ID", obj1.打开票ID);
             // The where clause uses the same two values the object writes, so these key columns
             // are rewritten with what they already hold.
-            sb.SetUpdateWhere("本机号", (object)obj1.本机号);
-            sb.SetUpdateWhere("功能", (object)obj1.功能);
+            sb.SetUpdateWhere("本机号", obj1.本机号);
+            sb.SetUpdateWhere("功能", obj1.功能);
             string str_sql = sb.GetSql_Update();
             return dbFunction.ExecuteSQL(str_sql);
         }
@@ -75,8 +75,8 @@ namespace Parameters
                 if (!sb.AddField(fld[i].Trim(), obj))
                     return false;
             }
-            sb.SetUpdateWhere("本机号", (object)obj1.本机号);
-            sb.SetUpdateWhere("功能", (object)obj1.功能);
+            sb.SetUpdateWhere("本机号", obj1.本机号);
+            sb.SetUpdateWhere("功能", obj1.功能);
             string str_sql = sb.GetSql_Update();
             return dbFunction.ExecuteSQL(str_sql);
         }

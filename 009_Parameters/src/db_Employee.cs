@@ -30,7 +30,7 @@ namespace Parameters
             builder.AddField(GetString(215342), obj1.库存管理权);
             builder.AddField(GetString(215356), obj1.提成比例);
             builder.AddField(GetString(228), obj1.备注);
-            string str = (string) builder.GetSql_Insert();
+            string str = builder.GetSql_Insert();
             return Frame.Database.base_db.dbFunction.ExecuteSQL(str);
         }
 
@@ -51,7 +51,7 @@ namespace Parameters
             builder.AddField(GetString(215342), obj1.库存管理权);
             builder.AddField(GetString(215356), obj1.提成比例);
             builder.AddField(GetString(228), obj1.备注);
-            string str = (string) builder.GetSql_Insert();
+            string str = builder.GetSql_Insert();
             return Frame.Database.base_db.dbFunction.ExecuteSQL(str, ref autoID);
         }
 
@@ -73,7 +73,7 @@ namespace Parameters
             builder.AddField(GetString(215356), obj1.提成比例);
             builder.AddField(GetString(228), obj1.备注);
             builder.SetUpdateWhere(GetString(215368), obj1.员工ID);
-            string str = (string) builder.GetSql_Update();
+            string str = builder.GetSql_Update();
             return Frame.Database.base_db.dbFunction.ExecuteSQL(str);
         }
 
@@ -92,7 +92,7 @@ namespace Parameters
                 }
             }
             builder.SetUpdateWhere(GetString(215368), obj1.员工ID);
-            string str = (string) builder.GetSql_Update();
+            string str = builder.GetSql_Update();
             return Frame.Database.base_db.dbFunction.ExecuteSQL(str);
         }
 
@@ -116,7 +116,7 @@ namespace Parameters
             string str = GetString(11936);
             str = str + GetString(215452);
             str = str + GetString(215492);
-            return (DataSet) Frame.Database.base_db.dbFunction.GetDataSet(str);
+            return Frame.Database.base_db.dbFunction.GetDataSet(str);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -129,14 +129,14 @@ namespace Parameters
             }
             string str = GetString(215524);
             str = str + GetString(215422) + id.ToString();
-            return (DataSet) Frame.Database.base_db.dbFunction.GetDataSet(str);
+            return Frame.Database.base_db.dbFunction.GetDataSet(str);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataSet SelectByCond(string cond)
         {
             string str = GetString(215582) + cond;
-            return (DataSet) Frame.Database.base_db.dbFunction.GetDataSet(str);
+            return Frame.Database.base_db.dbFunction.GetDataSet(str);
         }
 
 

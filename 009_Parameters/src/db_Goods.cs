@@ -34,35 +34,35 @@ namespace Parameters
             MyBuilder = new SqlBuilder();
             MyBuilder.SetTableName("zyh_商品资料");
 
-            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
-            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
-            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
-            MyBuilder.AddField("条码", (object)obj1.条码);
-            MyBuilder.AddField("品名", (object)obj1.品名);
-            MyBuilder.AddField("规格", (object)obj1.规格);
-            MyBuilder.AddField("单位", (object)obj1.单位);
-            MyBuilder.AddField("零售价", (object)obj1.零售价);
-            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
-            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
-            MyBuilder.AddField("特价", (object)obj1.特价);
-            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
-            MyBuilder.AddField("品牌", (object)obj1.品牌);
-            MyBuilder.AddField("已停用", (object)obj1.已停用);
-            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
-            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
-            MyBuilder.AddField("副单位", (object)obj1.副单位);
-            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
-            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
-            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
-            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
-            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
-            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
-            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
-            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
-            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
-            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
-            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
-            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            MyBuilder.AddField("分类1ID", obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", obj1.分类2ID);
+            MyBuilder.AddField("拼音码", obj1.拼音码);
+            MyBuilder.AddField("条码", obj1.条码);
+            MyBuilder.AddField("品名", obj1.品名);
+            MyBuilder.AddField("规格", obj1.规格);
+            MyBuilder.AddField("单位", obj1.单位);
+            MyBuilder.AddField("零售价", obj1.零售价);
+            MyBuilder.AddField("参考售价", obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", obj1.是否特价商品);
+            MyBuilder.AddField("特价", obj1.特价);
+            MyBuilder.AddField("预警下限", obj1.预警下限);
+            MyBuilder.AddField("品牌", obj1.品牌);
+            MyBuilder.AddField("已停用", obj1.已停用);
+            MyBuilder.AddField("商品备注", obj1.商品备注);
+            MyBuilder.AddField("分类编号", obj1.分类编号);
+            MyBuilder.AddField("副单位", obj1.副单位);
+            MyBuilder.AddField("副单位比率", obj1.副单位比率);
+            MyBuilder.AddField("普通限价", obj1.普通限价);
+            MyBuilder.AddField("最低限价", obj1.最低限价);
+            MyBuilder.AddField("默认进价", obj1.默认进价);
+            MyBuilder.AddField("商品折扣", obj1.商品折扣);
+            MyBuilder.AddField("参考价2", obj1.参考价2);
+            MyBuilder.AddField("参考价3", obj1.参考价3);
+            MyBuilder.AddField("库存总金额", obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", obj1.不计算库存);
+            MyBuilder.AddField("积分金额", obj1.积分金额);
+            MyBuilder.AddField("商家编码", obj1.商家编码);
+            MyBuilder.AddField("启用序列号", obj1.启用序列号);
             string strSql = MyBuilder.GetSql_Insert();
             return dbFunction.ExecuteSQL(strSql);
         }
@@ -79,35 +79,35 @@ namespace Parameters
             MyBuilder = new SqlBuilder();
             MyBuilder.SetTableName("zyh_商品资料");
 
-            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
-            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
-            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
-            MyBuilder.AddField("条码", (object)obj1.条码);
-            MyBuilder.AddField("品名", (object)obj1.品名);
-            MyBuilder.AddField("规格", (object)obj1.规格);
-            MyBuilder.AddField("单位", (object)obj1.单位);
-            MyBuilder.AddField("零售价", (object)obj1.零售价);
-            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
-            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
-            MyBuilder.AddField("特价", (object)obj1.特价);
-            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
-            MyBuilder.AddField("品牌", (object)obj1.品牌);
-            MyBuilder.AddField("已停用", (object)obj1.已停用);
-            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
-            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
-            MyBuilder.AddField("副单位", (object)obj1.副单位);
-            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
-            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
-            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
-            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
-            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
-            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
-            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
-            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
-            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
-            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
-            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
-            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            MyBuilder.AddField("分类1ID", obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", obj1.分类2ID);
+            MyBuilder.AddField("拼音码", obj1.拼音码);
+            MyBuilder.AddField("条码", obj1.条码);
+            MyBuilder.AddField("品名", obj1.品名);
+            MyBuilder.AddField("规格", obj1.规格);
+            MyBuilder.AddField("单位", obj1.单位);
+            MyBuilder.AddField("零售价", obj1.零售价);
+            MyBuilder.AddField("参考售价", obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", obj1.是否特价商品);
+            MyBuilder.AddField("特价", obj1.特价);
+            MyBuilder.AddField("预警下限", obj1.预警下限);
+            MyBuilder.AddField("品牌", obj1.品牌);
+            MyBuilder.AddField("已停用", obj1.已停用);
+            MyBuilder.AddField("商品备注", obj1.商品备注);
+            MyBuilder.AddField("分类编号", obj1.分类编号);
+            MyBuilder.AddField("副单位", obj1.副单位);
+            MyBuilder.AddField("副单位比率", obj1.副单位比率);
+            MyBuilder.AddField("普通限价", obj1.普通限价);
+            MyBuilder.AddField("最低限价", obj1.最低限价);
+            MyBuilder.AddField("默认进价", obj1.默认进价);
+            MyBuilder.AddField("商品折扣", obj1.商品折扣);
+            MyBuilder.AddField("参考价2", obj1.参考价2);
+            MyBuilder.AddField("参考价3", obj1.参考价3);
+            MyBuilder.AddField("库存总金额", obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", obj1.不计算库存);
+            MyBuilder.AddField("积分金额", obj1.积分金额);
+            MyBuilder.AddField("商家编码", obj1.商家编码);
+            MyBuilder.AddField("启用序列号", obj1.启用序列号);
             return MyBuilder.GetSql_Insert();
         }
 
@@ -124,35 +124,35 @@ namespace Parameters
             MyBuilder = new SqlBuilder();
             MyBuilder.SetTableName("zyh_商品资料");
 
-            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
-            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
-            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
-            MyBuilder.AddField("条码", (object)obj1.条码);
-            MyBuilder.AddField("品名", (object)obj1.品名);
-            MyBuilder.AddField("规格", (object)obj1.规格);
-            MyBuilder.AddField("单位", (object)obj1.单位);
-            MyBuilder.AddField("零售价", (object)obj1.零售价);
-            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
-            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
-            MyBuilder.AddField("特价", (object)obj1.特价);
-            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
-            MyBuilder.AddField("品牌", (object)obj1.品牌);
-            MyBuilder.AddField("已停用", (object)obj1.已停用);
-            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
-            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
-            MyBuilder.AddField("副单位", (object)obj1.副单位);
-            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
-            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
-            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
-            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
-            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
-            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
-            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
-            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
-            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
-            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
-            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
-            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            MyBuilder.AddField("分类1ID", obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", obj1.分类2ID);
+            MyBuilder.AddField("拼音码", obj1.拼音码);
+            MyBuilder.AddField("条码", obj1.条码);
+            MyBuilder.AddField("品名", obj1.品名);
+            MyBuilder.AddField("规格", obj1.规格);
+            MyBuilder.AddField("单位", obj1.单位);
+            MyBuilder.AddField("零售价", obj1.零售价);
+            MyBuilder.AddField("参考售价", obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", obj1.是否特价商品);
+            MyBuilder.AddField("特价", obj1.特价);
+            MyBuilder.AddField("预警下限", obj1.预警下限);
+            MyBuilder.AddField("品牌", obj1.品牌);
+            MyBuilder.AddField("已停用", obj1.已停用);
+            MyBuilder.AddField("商品备注", obj1.商品备注);
+            MyBuilder.AddField("分类编号", obj1.分类编号);
+            MyBuilder.AddField("副单位", obj1.副单位);
+            MyBuilder.AddField("副单位比率", obj1.副单位比率);
+            MyBuilder.AddField("普通限价", obj1.普通限价);
+            MyBuilder.AddField("最低限价", obj1.最低限价);
+            MyBuilder.AddField("默认进价", obj1.默认进价);
+            MyBuilder.AddField("商品折扣", obj1.商品折扣);
+            MyBuilder.AddField("参考价2", obj1.参考价2);
+            MyBuilder.AddField("参考价3", obj1.参考价3);
+            MyBuilder.AddField("库存总金额", obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", obj1.不计算库存);
+            MyBuilder.AddField("积分金额", obj1.积分金额);
+            MyBuilder.AddField("商家编码", obj1.商家编码);
+            MyBuilder.AddField("启用序列号", obj1.启用序列号);
             string strSql = MyBuilder.GetSql_Insert();
             return dbFunction.ExecuteSQL(strSql, ref autoID);
         }
@@ -174,37 +174,37 @@ namespace Parameters
             MyBuilder = new SqlBuilder();
             MyBuilder.SetTableName("zyh_商品资料");
 
-            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
-            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
-            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
-            MyBuilder.AddField("条码", (object)obj1.条码);
-            MyBuilder.AddField("品名", (object)obj1.品名);
-            MyBuilder.AddField("规格", (object)obj1.规格);
-            MyBuilder.AddField("单位", (object)obj1.单位);
-            MyBuilder.AddField("零售价", (object)obj1.零售价);
-            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
-            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
-            MyBuilder.AddField("特价", (object)obj1.特价);
-            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
-            MyBuilder.AddField("品牌", (object)obj1.品牌);
-            MyBuilder.AddField("已停用", (object)obj1.已停用);
-            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
-            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
-            MyBuilder.AddField("副单位", (object)obj1.副单位);
-            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
-            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
-            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
-            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
-            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
-            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
-            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
-            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
-            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
-            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
-            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
-            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
+            MyBuilder.AddField("分类1ID", obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", obj1.分类2ID);
+            MyBuilder.AddField("拼音码", obj1.拼音码);
+            MyBuilder.AddField("条码", obj1.条码);
+            MyBuilder.AddField("品名", obj1.品名);
+            MyBuilder.AddField("规格", obj1.规格);
+            MyBuilder.AddField("单位", obj1.单位);
+            MyBuilder.AddField("零售价", obj1.零售价);
+            MyBuilder.AddField("参考售价", obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", obj1.是否特价商品);
+            MyBuilder.AddField("特价", obj1.特价);
+            MyBuilder.AddField("预警下限", obj1.预警下限);
+            MyBuilder.AddField("品牌", obj1.品牌);
+            MyBuilder.AddField("已停用", obj1.已停用);
+            MyBuilder.AddField("商品备注", obj1.商品备注);
+            MyBuilder.AddField("分类编号", obj1.分类编号);
+            MyBuilder.AddField("副单位", obj1.副单位);
+            MyBuilder.AddField("副单位比率", obj1.副单位比率);
+            MyBuilder.AddField("普通限价", obj1.普通限价);
+            MyBuilder.AddField("最低限价", obj1.最低限价);
+            MyBuilder.AddField("默认进价", obj1.默认进价);
+            MyBuilder.AddField("商品折扣", obj1.商品折扣);
+            MyBuilder.AddField("参考价2", obj1.参考价2);
+            MyBuilder.AddField("参考价3", obj1.参考价3);
+            MyBuilder.AddField("库存总金额", obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", obj1.不计算库存);
+            MyBuilder.AddField("积分金额", obj1.积分金额);
+            MyBuilder.AddField("商家编码", obj1.商家编码);
+            MyBuilder.AddField("启用序列号", obj1.启用序列号);
 
-            MyBuilder.SetUpdateWhere("商品ID", (object)obj1.商品ID);
+            MyBuilder.SetUpdateWhere("商品ID", obj1.商品ID);
 
             string strSql = MyBuilder.GetSql_Update();
 
@@ -239,7 +239,7 @@ namespace Parameters
                     return false;
             }
 
-            MyBuilder.SetUpdateWhere("商品ID", (object)obj1.商品ID);
+            MyBuilder.SetUpdateWhere("商品ID", obj1.商品ID);
 
             string strSql = MyBuilder.GetSql_Update();
 
@@ -259,36 +259,36 @@ namespace Parameters
             MyBuilder = new SqlBuilder();
             MyBuilder.SetTableName("zyh_商品资料");
 
-            MyBuilder.AddField("分类1ID", (object)obj1.分类1ID);
-            MyBuilder.AddField("分类2ID", (object)obj1.分类2ID);
-            MyBuilder.AddField("拼音码", (object)obj1.拼音码);
-            MyBuilder.AddField("条码", (object)obj1.条码);
-            MyBuilder.AddField("品名", (object)obj1.品名);
-            MyBuilder.AddField("规格", (object)obj1.规格);
-            MyBuilder.AddField("单位", (object)obj1.单位);
-            MyBuilder.AddField("零售价", (object)obj1.零售价);
-            MyBuilder.AddField("参考售价", (object)obj1.参考售价);
-            MyBuilder.AddField("是否特价商品", (object)obj1.是否特价商品);
-            MyBuilder.AddField("特价", (object)obj1.特价);
-            MyBuilder.AddField("预警下限", (object)obj1.预警下限);
-            MyBuilder.AddField("品牌", (object)obj1.品牌);
-            MyBuilder.AddField("已停用", (object)obj1.已停用);
-            MyBuilder.AddField("商品备注", (object)obj1.商品备注);
-            MyBuilder.AddField("分类编号", (object)obj1.分类编号);
-            MyBuilder.AddField("副单位", (object)obj1.副单位);
-            MyBuilder.AddField("副单位比率", (object)obj1.副单位比率);
-            MyBuilder.AddField("普通限价", (object)obj1.普通限价);
-            MyBuilder.AddField("最低限价", (object)obj1.最低限价);
-            MyBuilder.AddField("默认进价", (object)obj1.默认进价);
-            MyBuilder.AddField("商品折扣", (object)obj1.商品折扣);
-            MyBuilder.AddField("参考价2", (object)obj1.参考价2);
-            MyBuilder.AddField("参考价3", (object)obj1.参考价3);
-            MyBuilder.AddField("库存总金额", (object)obj1.库存总金额);
-            MyBuilder.AddField("不计算库存", (object)obj1.不计算库存);
-            MyBuilder.AddField("积分金额", (object)obj1.积分金额);
-            MyBuilder.AddField("商家编码", (object)obj1.商家编码);
-            MyBuilder.AddField("启用序列号", (object)obj1.启用序列号);
-            MyBuilder.SetUpdateWhere("商品ID", (object)obj1.商品ID);
+            MyBuilder.AddField("分类1ID", obj1.分类1ID);
+            MyBuilder.AddField("分类2ID", obj1.分类2ID);
+            MyBuilder.AddField("拼音码", obj1.拼音码);
+            MyBuilder.AddField("条码", obj1.条码);
+            MyBuilder.AddField("品名", obj1.品名);
+            MyBuilder.AddField("规格", obj1.规格);
+            MyBuilder.AddField("单位", obj1.单位);
+            MyBuilder.AddField("零售价", obj1.零售价);
+            MyBuilder.AddField("参考售价", obj1.参考售价);
+            MyBuilder.AddField("是否特价商品", obj1.是否特价商品);
+            MyBuilder.AddField("特价", obj1.特价);
+            MyBuilder.AddField("预警下限", obj1.预警下限);
+            MyBuilder.AddField("品牌", obj1.品牌);
+            MyBuilder.AddField("已停用", obj1.已停用);
+            MyBuilder.AddField("商品备注", obj1.商品备注);
+            MyBuilder.AddField("分类编号", obj1.分类编号);
+            MyBuilder.AddField("副单位", obj1.副单位);
+            MyBuilder.AddField("副单位比率", obj1.副单位比率);
+            MyBuilder.AddField("普通限价", obj1.普通限价);
+            MyBuilder.AddField("最低限价", obj1.最低限价);
+            MyBuilder.AddField("默认进价", obj1.默认进价);
+            MyBuilder.AddField("商品折扣", obj1.商品折扣);
+            MyBuilder.AddField("参考价2", obj1.参考价2);
+            MyBuilder.AddField("参考价3", obj1.参考价3);
+            MyBuilder.AddField("库存总金额", obj1.库存总金额);
+            MyBuilder.AddField("不计算库存", obj1.不计算库存);
+            MyBuilder.AddField("积分金额", obj1.积分金额);
+            MyBuilder.AddField("商家编码", obj1.商家编码);
+            MyBuilder.AddField("启用序列号", obj1.启用序列号);
+            MyBuilder.SetUpdateWhere("商品ID", obj1.商品ID);
             return MyBuilder.GetSql_Update();
         }
 
@@ -359,7 +359,7 @@ namespace Parameters
             strSql += " where 已停用=0 and 已删除=0";
             strSql += " order by 品名";
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -370,7 +370,7 @@ namespace Parameters
             string strSql = "select * from zyh_商品资料";
             strSql += " where 商品ID = " + str_商品ID;
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace Parameters
         {
             string strSql = "select * from zyh_商品资料 " + cond;
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace Parameters
         {
             string strSql = "select * from zyh_商品资料 g left join v_goods_inf ginf on g.商品ID=ginf.商品ID " + cond;
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace Parameters
         {
             string strSql = "select * from [v_商品拆分合并] " + cond;
 
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace Parameters
         {
             string strSql = "select * from zyh_商品资料 g inner join [商品尺码] on g.商品ID=[商品尺码].商品ID inner join v_goods_inf ginf on g.商品ID=ginf.商品ID where 已停用=0 " + cond;
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace Parameters
         {
             string strSql = "select top " + topCount.ToString() + " * from zyh_商品资料 " + cond;
             
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -457,7 +457,7 @@ namespace Parameters
 
             string strSql = string.Concat(str);
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
 
         }
 
@@ -468,7 +468,7 @@ namespace Parameters
         {
             string strSql = "select * from v_分类_品名_uni";
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -573,7 +573,7 @@ namespace Parameters
                 strSql = strSql.Replace("{仓库_实时数量}", " v_goods_inf.仓库ID=" + str_仓库ID);
             }
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -589,7 +589,7 @@ namespace Parameters
 
             strSql = strSql.Replace("{cond}", cond);
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql, "", false);
+            return dbFunction.GetDataSet(strSql, "", false);
         }
 
         /// <summary>
@@ -621,7 +621,7 @@ namespace Parameters
             strSql = strSql.Replace("{cond}", cond);
             strSql = strSql.Replace("{截止日期}", str_截止日期);
 
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -641,7 +641,7 @@ namespace Parameters
             strSql = strSql.Replace("{cond}", cond);
             strSql = strSql.Replace("{采购入库过滤条件}", Biz_Common.get_采购入库过滤条件());
            
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -657,7 +657,7 @@ namespace Parameters
             strSql = strSql.Replace("{cond}", cond);
             strSql = strSql.Replace("{采购入库过滤条件}", Biz_Common.get_采购入库过滤条件());
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace Parameters
             }
 
             strSql = strSql.Replace("{商品ID}", str_商品ID);
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -690,7 +690,7 @@ namespace Parameters
         public System.Data.DataSet QueryById(o_Goods goods)
         {
             string sql = "SELECT  * FROM zyh_商品资料 WHERE 商品ID=" + goods.商品ID.ToString();
-            System.Data.DataSet ds = (System.Data.DataSet)dbFunction.GetDataSet(sql);
+            System.Data.DataSet ds = dbFunction.GetDataSet(sql);
             return ds;
         }
 
@@ -708,7 +708,7 @@ namespace Parameters
             strSql = strSql + " FROM 进货表 WHERE 进货票ID=" + zhangin.入库票ID +
                 "";
 
-            ds = (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            ds = dbFunction.GetDataSet(strSql);
             if (ds != null)
             {
                 if (ds.Tables[0].Rows.Count <= 0)
@@ -733,7 +733,7 @@ namespace Parameters
         {
             string strSql = " select * from v_商品售价 " + cond;
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -743,7 +743,7 @@ namespace Parameters
         {
             string strSql = "select * from v_负进价及无数量存金额";
 
-            return (System.Data.DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -810,7 +810,7 @@ namespace Parameters
                 + ", (select sum(n.数量) from NowLib n where n.商品ID = g.商品ID) as 库存数量"
                 + " from zyh_商品资料 g left join GoodsType t on g.分类编号 = t.分类编号 where g.已删除 = 0) v where " + cond + limit;
 
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         public DataSet Query_商品及分类(string cond)
@@ -821,7 +821,7 @@ namespace Parameters
 
             strSql = strSql.Replace("{cond}", cond);
 
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         #endregion
@@ -895,7 +895,7 @@ namespace Parameters
                 strSql = strSql + " " + cond;
             }
 
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -938,7 +938,7 @@ namespace Parameters
             " 进货价=case when 批次号=0 then 进货价 else 实时进价 end " +
             " ,在单=[无到货提醒数量]-已售数量-已出数量+已退数量,在单数量=[无到货提醒数量]-已售数量-已出数量+已退数量 from v_商品资料 left join v_goods_inf on v_商品资料.商品ID=v_goods_inf.商品ID " + cond;
             strSql = strSql.Replace("{top}", top);
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
         #endregion
 
@@ -954,7 +954,7 @@ namespace Parameters
                 " on v_goods_inf.商品ID = Support_Serial.商品ID" +
                 " where Support_Serial.启用序列号=1 and 进货票ID is null and 销售票ID is null and 出库票ID is null";
 
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         #endregion
@@ -968,7 +968,7 @@ namespace Parameters
             strSql = strSql + cond;
 
             
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
         #endregion
 
@@ -995,7 +995,7 @@ namespace Parameters
                 str[4] = ")";
                 strSql = string.Concat(str);
 
-                ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                ds = dbFunction.GetDataSet_throw(strSql);
                 if (ds != null)
                 {
                     return "已存在单据，不能切换商品重复规则！";
@@ -1014,7 +1014,7 @@ namespace Parameters
                 {
                     strSql = "select 条码 from zyh_商品资料 where 已删除=0 and 条码<>'' group by 条码 having count(*)>1";
 
-                    ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                    ds = dbFunction.GetDataSet_throw(strSql);
                     if (ds != null)
                     {
                         return "存在重复的条码，不能切换商品重复规则！";
@@ -1034,7 +1034,7 @@ namespace Parameters
                 {
                     strSql = "select 商家编码 from zyh_商品资料 where 已删除=0 and 商家编码<>'' group by 商家编码 having count(*)>1";
 
-                    ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                    ds = dbFunction.GetDataSet_throw(strSql);
                     if (ds != null)
                     {
                         return "存在重复的商家编码，不能切换商品重复规则！";
@@ -1067,7 +1067,7 @@ namespace Parameters
                 str[4] = ")";
                 strSql = string.Concat(str);
 
-                ds = (DataSet)dbFunction.GetDataSet_throw(strSql);
+                ds = dbFunction.GetDataSet_throw(strSql);
                 if (ds == null)
                 {
                     return false;

@@ -218,7 +218,7 @@ namespace Parameters
             for (int i = 0; i < fieldArray.Length; i++)
             {
                 string fieldName = fieldArray[i].Trim();
-                if (false ==sb.AddField(fieldName, (object)Frame.CommonX.ReturnPropertyResult(obj1,(fieldName) )))
+                if (false ==sb.AddField(fieldName, Frame.CommonX.ReturnPropertyResult(obj1,(fieldName) )))
                     return false;
             }
 
@@ -604,7 +604,7 @@ namespace Parameters
         /// <returns></returns>
         public string do_更新入库票_品种数_入库金额(int int_入库票ID)
         {
-            o_Piao_In piao = (o_Piao_In)biz_Piao_In.Query_oByID(int_入库票ID.ToString());//查询票的所有信息
+            o_Piao_In piao = biz_Piao_In.Query_oByID(int_入库票ID.ToString());//查询票的所有信息
             if (piao == null)
             {
                 return "更新票失败，查询入库票失败。票ID-" + int_入库票ID;

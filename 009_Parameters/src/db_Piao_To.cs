@@ -144,7 +144,7 @@ namespace Parameters
             strSql = strSql + "select pTo.*, pTo.调库票ID as idx";
             strSql = strSql + " from piao_To pTo";
             strSql = strSql + " order by pTo.调库票ID desc";
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace Parameters
             strSql = strSql + "select pTo.*";
             strSql = strSql + " from piao_To pTo";
             strSql = strSql + " where 调库票ID = " + id_调库票;
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
         /// <summary>
         /// 根据条件查询任意字段字段
@@ -170,7 +170,7 @@ namespace Parameters
         public DataSet SelectByCond(string cond)
         {
             string strSql = "Select pTo.* from piao_To pTo " + cond;
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace Parameters
             string strSql = @"Select pTo.票号, pTo.日期, pTo.时间, pTo.操作员 
             from piao_To pTo WHERE #cond# order by pTo.调库票ID desc";
             strSql = strSql.Replace("#cond#", cond);
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Parameters
             from piao_bk po
             where #cond# order by po.最终修改日期 asc";
             strSql = strSql.Replace("#cond#", cond);
-            return (DataSet)dbFunction.GetDataSet(strSql);
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace Parameters
             where mxb.调库票ID = ps.调库票ID
             group by mxb.调库票ID, mxb.品种数, mxb.调库金额, mxb.票品数";
 
-            DataSet myData = (DataSet)dbFunction.GetDataSet(strSql);
+            DataSet myData = dbFunction.GetDataSet(strSql);
             int intBookCount_票帐, intBookCount_票品;
             decimal decAmountCount_票帐, decAmountCount_票品;
 
@@ -305,7 +305,7 @@ namespace Parameters
             group by a1.票号, a1.调库票ID, a1.品种数, a2.数量, a2.批准价
             , a1.品种ID, a1.调库金额
             , b.bl_sex, bl_tScore, bl_kind, bl_score, bl_psex " + cond;
-            DataSet myData = (DataSet)dbFunction.GetDataSet(strSql);
+            DataSet myData = dbFunction.GetDataSet(strSql);
             return myData;
         }
 

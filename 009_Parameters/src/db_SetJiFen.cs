@@ -39,7 +39,7 @@ namespace Parameters
     
             // 取出SQL语句
             String str_SQL;
-            str_SQL = (String)Bld.GetSql_Insert();
+            str_SQL = Bld.GetSql_Insert();
 
             // 执行Insert操作
             return dbFunction.ExecuteSQL(str_SQL);
@@ -68,7 +68,7 @@ namespace Parameters
     
             // 取出SQL语句
             String str_SQL;
-            str_SQL = (String)Bld.GetSql_Update();
+            str_SQL = Bld.GetSql_Update();
 
             // 执行Update操作
             return dbFunction.ExecuteSQL(str_SQL);

@@ -35,7 +35,7 @@ namespace Parameters
 
             SqlBuilder1.AddField("日期", obj1.日期);
             SqlBuilder1.AddField("模块名称", obj1.模块名称);
-            SqlBuilder1.AddField("频率", (object)obj1.频率);
+            SqlBuilder1.AddField("频率", obj1.频率);
 			
 			string insertSQL = SqlBuilder1.GetSql_Insert();
             return base_db.dbFunction.ExecuteSQL(insertSQL);
@@ -57,7 +57,7 @@ namespace Parameters
 
             SqlBuilder1.AddField("日期", obj1.日期);
             SqlBuilder1.AddField("模块名称", obj1.模块名称);
-            SqlBuilder1.AddField("频率", (object)obj1.频率);
+            SqlBuilder1.AddField("频率", obj1.频率);
 			
 			string insertSQL = SqlBuilder1.GetSql_Insert();
 
@@ -80,7 +80,7 @@ namespace Parameters
 
 			SqlBuilder1.AddField("日期", obj1.日期);
             SqlBuilder1.AddField("模块名称", obj1.模块名称);
-            SqlBuilder1.AddField("频率", (object)obj1.频率);
+            SqlBuilder1.AddField("频率", obj1.频率);
 
 			SqlBuilder1.SetUpdateWhere("日期", obj1.日期);
 			SqlBuilder1.SetUpdateWhere("模块名称", obj1.模块名称);

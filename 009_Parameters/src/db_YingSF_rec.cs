@@ -14,7 +14,7 @@ namespace Parameters
 
 		public DataSet SelectYingFuByCond(string str_SupplierID, bool IsShowAllPiao, bool IsShowInit, string strCond)
 		{
-			return ((DataSet)dbFunction.GetDataSet("SELECT *  FROM [v_应收应付记录]" + strCond + " WITH (NOLOCK)" + " WHERE 1=1 " + (IsShowAllPiao ? "" : " AND 票 <> 0 ") + (IsShowInit ? "" : " AND 付款记录ID > 0 ") + " AND 供应商ID =" + str_SupplierID));
+			return dbFunction.GetDataSet("SELECT *  FROM [v_应收应付记录]" + strCond + " WITH (NOLOCK)" + " WHERE 1=1 " + (IsShowAllPiao ? "" : " AND 票 <> 0 ") + (IsShowInit ? "" : " AND 付款记录ID > 0 ") + " AND 供应商ID =" + str_SupplierID);
 		}
 
 		public DataSet SelectYingShouByCond(string str_CustomerID, bool IsShowAllPiao, string strCond)
@@ -24,7 +24,7 @@ namespace Parameters
 
 		public DataSet SelectYingShouByCond(string str_CustomerID, bool IsShowAllPiao, bool IsShowInit, string strCond)
 		{
-			return ((DataSet)dbFunction.GetDataSet("SELECT *  FROM [v_应收应付记录]" + strCond + " WITH (NOLOCK)" + " WHERE 1=1 " + (IsShowAllPiao ? "" : " AND 票 <> 0 ") + (IsShowInit ? "" : " AND 付款记录ID > 0 ") + " AND  顾客ID =" + str_CustomerID));
+			return dbFunction.GetDataSet("SELECT *  FROM [v_应收应付记录]" + strCond + " WITH (NOLOCK)" + " WHERE 1=1 " + (IsShowAllPiao ? "" : " AND 票 <> 0 ") + (IsShowInit ? "" : " AND 付款记录ID > 0 ") + " AND  顾客ID =" + str_CustomerID);
 		}
 
 		public DataSet SelectYingSFByCond(string cond, string yingSF)
@@ -54,7 +54,7 @@ namespace Parameters
 				return null;
 			}
 			text += cond;
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet SelectYuSFByCond(string cond, string yuSF)
@@ -84,7 +84,7 @@ namespace Parameters
 				return null;
 			}
 			text += cond;
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DateTime SelectMaxPiaoDate(string strPiaoIDs, string strYingSF)
@@ -111,14 +111,14 @@ namespace Parameters
 			{
 				text = text + " WHERE " + strCond;
 			}
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet Select_预付往来记录(string strCond)
 		{
 			string empty = string.Empty;
 			empty = " SELECT '当期前' AS 类型,0 as 预收ID,1 as 单据类型, '" + global_Set.install_Date + "' AS 日期,'' AS 单据号,IsNull(Money(2,SUM(预收款)),0) AS 应结额,0 AS 收付款,Money(2,SUM(预收款))  AS 金额余额 FROM [v_预付款明细]  WHERE 类型<>'支出' " + strCond + "  UNION ALL  SELECT 类型,预收ID,单据类型,日期,单据号,Money(2,预收款) AS 应结额,Money(2,收款) AS 收付款,Money(2,状态) AS 金额余额 FROM [v_预付款明细]  WHERE  类型<>'支出' " + strCond + "  ORDER BY 类型,日期,预收ID";
-			return (DataSet)dbFunction.GetDataSet(empty);
+			return dbFunction.GetDataSet(empty);
 		}
 
 		public DataSet SelectLaiWangRecord_Out(string strCond)
@@ -128,20 +128,20 @@ namespace Parameters
 			{
 				text = text + " WHERE " + strCond;
 			}
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet Select_预收往来记录(string strCond)
 		{
 			string empty = string.Empty;
 			empty = "SELECT '当期前' AS 类型,0 as 预收ID,1 as 单据类型, '" + global_Set.install_Date + "' AS 日期,'' AS 单据号,IsNull(Money(2,SUM(预收款)),0) AS 应结额,0 AS 收付款,Money(2,SUM(预收款))  AS 金额余额 FROM [v_预收款明细]  WHERE 类型<>'支出' " + strCond + "  UNION ALL  SELECT 类型,预收ID,单据类型,日期,单据号,Money(2,预收款) AS 应结额,Money(2,收款) AS 收付款,Money(2,状态) AS 金额余额 FROM [v_预收款明细]  WHERE  类型<>'支出' " + strCond + "  ORDER BY 类型,日期,预收ID";
-			return (DataSet)dbFunction.GetDataSet(empty);
+			return dbFunction.GetDataSet(empty);
 		}
 
 		public decimal Select_预收款(string str_顾客ID)
 		{
 			string sql = "SELECT  SUM(CASE WHEN 类型 = '预收款' THEN (预收款-分摊) ELSE (预收款-分摊) END) FROM v_预收款明细  WHERE  顾客ID= " + str_顾客ID + " GROUP BY 顾客ID";
-			DataSet dataSet = (DataSet)dbFunction.GetDataSet(sql);
+			DataSet dataSet = dbFunction.GetDataSet(sql);
 			decimal result;
 			if (dataSet != null)
 			{
@@ -157,7 +157,7 @@ namespace Parameters
 		public decimal Select_预付款(string str_供应商ID)
 		{
 			string sql = "SELECT  SUM(预收款-分摊)   FROM v_预付款明细  WHERE 类型 = '预付款' AND  供应商ID= " + str_供应商ID + " GROUP BY 供应商ID";
-			DataSet dataSet = (DataSet)dbFunction.GetDataSet(sql);
+			DataSet dataSet = dbFunction.GetDataSet(sql);
 			decimal result;
 			if (dataSet != null)
 			{
@@ -182,14 +182,14 @@ namespace Parameters
 			{
 				text = text + " WHERE " + strCond;
 			}
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public decimal Select_顾客应收额(string str_顾客ID)
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0) FROM v_应收应付记录  WHERE  类型='记录' AND  顾客ID= " + str_顾客ID + " GROUP BY 顾客ID";
-			DataSet dataSet2 = (DataSet)dbFunction.GetDataSet(sql);
+			DataSet dataSet2 = dbFunction.GetDataSet(sql);
 			if (dataSet2 != null)
 			{
 				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
@@ -201,7 +201,7 @@ namespace Parameters
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0) FROM v_应收应付记录  WHERE  类型='记录' AND  顾客ID= " + str_顾客ID + " GROUP BY 供应商ID";
-			DataSet dataSet2 = (DataSet)dbFunction.GetDataSet(sql);
+			DataSet dataSet2 = dbFunction.GetDataSet(sql);
 			if (dataSet2 != null)
 			{
 				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
@@ -213,7 +213,7 @@ namespace Parameters
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0)  FROM v_应收应付记录  WHERE  类型='记录' AND 供应商ID= " + str_供应商ID + " GROUP BY 供应商ID";
-			DataSet dataSet2 = (DataSet)dbFunction.GetDataSet(sql);
+			DataSet dataSet2 = dbFunction.GetDataSet(sql);
 			if (dataSet2 != null)
 			{
 				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
@@ -225,7 +225,7 @@ namespace Parameters
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0)  FROM v_应收应付记录  WHERE  类型='记录' AND 供应商ID= " + str_供应商ID + " GROUP BY 供应商ID";
-			DataSet dataSet2 = (DataSet)dbFunction.GetDataSet(sql);
+			DataSet dataSet2 = dbFunction.GetDataSet(sql);
 			if (dataSet2 != null)
 			{
 				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
@@ -237,21 +237,21 @@ namespace Parameters
 		{
 			string text = "SELECT *,未付款 as 未收款  FROM v_应收应付记录";
 			text = text + " WHERE  类型='记录' AND  供应商ID =  " + str_供应商ID;
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet Select_供应商应付明细2(string str_供应商ID)
 		{
 			string text = "SELECT *,-已付款 as 未收款 FROM [v_应收应付记录]";
 			text = text + " WHERE 类型='记录' and 供应商ID <>  " + str_供应商ID;
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet Select_顾客应收明细(string str_顾客ID)
 		{
 			string text = "SELECT *  FROM [v_应收应付记录]";
 			text = text + " WHERE 类型='记录' and  顾客ID =  " + str_顾客ID;
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		/// <summary>
@@ -270,12 +270,12 @@ namespace Parameters
 		{
 			string text = "SELECT *,(CASE 应收应付标志 WHEN 1 THEN 未付款  ELSE (-已付款) END)  AS 未收款 FROM v_应收应付记录";
 			text = text + " WHERE 类型='记录' and  顾客ID =  " + str_顾客ID;
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet Select_应收应付记录(string cond)
 		{
-			return (DataSet)dbFunction.GetDataSet("SELECT *,未结金额 AS 未付款,未结金额 AS 未付金额  FROM [v_应收应付记录]" + cond);
+			return dbFunction.GetDataSet("SELECT *,未结金额 AS 未付款,未结金额 AS 未付金额  FROM [v_应收应付记录]" + cond);
 		}
 
 		public decimal Select_销售使用预收款额(string cond)
@@ -311,7 +311,7 @@ namespace Parameters
 			{
 				text = text + " WHERE " + strCond;
 			}
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet SelectPiaoDetailBy顾客(string strCond)
@@ -322,25 +322,25 @@ namespace Parameters
 			{
 				text = text + " WHERE " + strCond;
 			}
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet SelectPiaoDetailBy多销售票(string str_多票ID)
 		{
 			string sql = "SELECT 应收应付明细.*,采购票ID as 销售票ID FROM 应收应付明细";
-			return (DataSet)dbFunction.GetDataSet(sql += "WHERE 多销售票ID =(SELECT 多销售票ID from 销售票 WHERE 销售票ID = " + str_多票ID + ") ORDER BY 销售票ID");
+			return dbFunction.GetDataSet(sql += "WHERE 多销售票ID =(SELECT 多销售票ID from 销售票 WHERE 销售票ID = " + str_多票ID + ") ORDER BY 销售票ID");
 		}
 
 		public DataSet SelectPiaoDetailBy多采购票(string str_多票ID)
 		{
 			string sql = "SELECT 应收应付明细.*,采购票ID as 销售票ID FROM 应收应付明细";
-			return (DataSet)dbFunction.GetDataSet(sql += "WHERE 多采购票ID =(SELECT 多采购票ID from 采购票 WHERE 采购票ID = " + str_多票ID + ") ORDER BY 采购票ID");
+			return dbFunction.GetDataSet(sql += "WHERE 多采购票ID =(SELECT 多采购票ID from 采购票 WHERE 采购票ID = " + str_多票ID + ") ORDER BY 采购票ID");
 		}
 
 		public DataSet Select_重复打印(string cond)
 		{
 			string sql = "SELECT * FROM [v_重复打印]";
-			return (DataSet)dbFunction.GetDataSet(sql += cond);
+			return dbFunction.GetDataSet(sql += cond);
 		}
 
 		public bool is_移动支付销售票(int int_销售票ID)
@@ -357,7 +357,7 @@ namespace Parameters
 			text = "SELECT * FROM [收银报表] with(nolock)";
 			str = dt.ToString("yyyy-MM-dd");
 			text = text + " WHERE 日期 >= '" + str + " 00:00:00' AND 日期 <= '" + str + " 23:59:59'";
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 	}
 }

@@ -179,20 +179,20 @@ namespace Parameters
 		{
 			string text = "SELECT * FROM 付款记录";
 			text += " ORDER BY 付款记录ID DESC";
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet SelectByID(string str_付款记录ID)
 		{
 			string text = "SELECT * FROM 付款记录";
 			text = text + " WHERE 付款记录ID=" + long.Parse(str_付款记录ID).ToString();
-			return (DataSet)dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(text);
 		}
 
 		public DataSet SelectByCond(string cond)
 		{
 			string text = "SELECT * FROM 付款记录";
-			return (DataSet)dbFunction.GetDataSet(text += cond);
+			return dbFunction.GetDataSet(text += cond);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace Parameters
             sb.AddField("修改金额", obj1.修改金额);
             sb.AddField("修改优惠额", obj1.修改优惠额);
             sb.AddField("关联票ID", obj1.关联票ID);
-            string sql = (string)sb.GetSql_Insert();
+            string sql = sb.GetSql_Insert();
             return dbFunction.ExecuteSQL(sql);
         }
 
@@ -49,7 +49,7 @@ namespace Parameters
             sb.AddField("修改优惠额", obj1.修改优惠额);
             sb.AddField("关联票ID", obj1.关联票ID);
             sb.SetUpdateWhere("明细ID", obj1.明细ID);
-            string sql = (string)sb.GetSql_Update();
+            string sql = sb.GetSql_Update();
             return dbFunction.ExecuteSQL(sql);
         }
 
@@ -77,7 +77,7 @@ namespace Parameters
         public DataSet SelectAll()
         {
             String strSQL = " Select * From YingSF_rec_detail" + " Order By 明细ID Desc  ";
-            return (DataSet)dbFunction.GetDataSet(strSQL);
+            return dbFunction.GetDataSet(strSQL);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Parameters
                 return null;
             }
             strSQL = strSQL + " where 明细ID =" + id.ToString();
-            return (DataSet)dbFunction.GetDataSet(strSQL);
+            return dbFunction.GetDataSet(strSQL);
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Parameters
         public DataSet SelectByCond(String cond)
         {
             String strSQL = "select * from YingSF_rec_detail " + cond;
-            return (DataSet)dbFunction.GetDataSet(strSQL);
+            return dbFunction.GetDataSet(strSQL);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Parameters
                 return null;
             }
             strSQL = strSQL.Replace("{0}", YingSF_ID.ToString());
-            return (DataSet)dbFunction.GetDataSet(strSQL);
+            return dbFunction.GetDataSet(strSQL);
         }
     }
 

@@ -63,21 +63,21 @@ namespace Parameters
 			{
 				// Values go through ToString and are parsed with the current culture; non-numeric
 				// text throws FormatException.
-				上级ID =   int.Parse((string)(dr["上级ID"].ToString()));
+				上级ID = int.Parse(dr["上级ID"].ToString());
 			}
 
 			 
 			 
 			if (dr["下级ID"]!= System.DBNull.Value)
 			{
-				下级ID =   int.Parse((string)(dr["下级ID"].ToString()));
+				下级ID = int.Parse(dr["下级ID"].ToString());
 			}
 
 			 	  	     
 			 	  	     
 			if (dr["拆分比例"]!= System.DBNull.Value)
 			{
-				拆分比例 =   decimal.Parse((string)(dr["拆分比例"].ToString()));
+				拆分比例 = decimal.Parse(dr["拆分比例"].ToString());
 			}
 
 			 		

@@ -128,7 +128,7 @@ namespace Parameters
             if (ds.Tables.Count < 1) return false;
             if (ds.Tables[0].Rows.Count < 1) return false;
             isValid = true;
-            DataTable dt = (DataTable)ds.Tables[0];
+            DataTable dt = ds.Tables[0];
 
             // One object per row, in row order.
             objs = new o_Picture[dt.Rows.Count];

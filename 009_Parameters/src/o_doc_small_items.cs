@@ -124,7 +124,7 @@ namespace Parameters
             {
                 return false;
             }
-            System.Data.DataTable dt = (System.Data.DataTable)ds.Tables[0];
+            System.Data.DataTable dt = ds.Tables[0];
             if (dt.Rows.Count < 1)
             {
                 return false;

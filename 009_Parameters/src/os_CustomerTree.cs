@@ -26,7 +26,7 @@ namespace Parameters
 			for (int i = 0; i < dv.Count; i++)
 			{
 				objs[i] = new o_CustomerTree();
-				objs[i].Mapping((DataRowView)dv[i]);
+				objs[i].Mapping(dv[i]);
 
 			}
 			return true;

@@ -34,7 +34,7 @@ namespace Parameters
 			// This is set before rows are parsed, so it stays true if a row throws.
 			isValid = true;
 
-			System.Data.DataTable table = (System.Data.DataTable)ds.Tables[0];
+			System.Data.DataTable table = ds.Tables[0];
 
 			objs = new o_GoodsBili[table.Rows.Count];
 
@@ -43,7 +43,7 @@ namespace Parameters
 			{
 				objs[i] = new o_GoodsBili();
 
-				objs[i].Mapping((System.Data.DataRow)table.Rows[i]);
+				objs[i].Mapping(table.Rows[i]);
 			}
 
 			return true;

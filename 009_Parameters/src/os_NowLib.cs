@@ -56,7 +56,7 @@ namespace Parameters
             }
 
             // Only the first table is read, and any further tables in the set are ignored.
-            DataTable objtable = (DataTable)ds.Tables[ 0 ];
+            DataTable objtable = ds.Tables[ 0 ];
             this.objs = new o_NowLib[ objtable.Rows.Count ];
 
             for ( int index = 0; index < objtable.Rows.Count; index++) {

@@ -34,7 +34,7 @@ namespace Parameters
                 return false;
 
             this.isValid = true;
-            DataTable mytable =(DataTable)ds.Tables[0];
+            DataTable mytable =ds.Tables[0];
             objs = new o_Piao_In_Order[mytable.Rows.Count];
             for (int i = 0; i < mytable.Rows.Count; i++)
             {

@@ -31,7 +31,7 @@ namespace Parameters
             {
                 return false;
             }
-            DataTable taInfo = (DataTable)ds.Tables[0];
+            DataTable taInfo = ds.Tables[0];
             if (taInfo.Rows.Count < 1)
             {
                 return false;

@@ -38,7 +38,7 @@ namespace Parameters
               this.isValid = true;
           }
           #endregion
-          DataTable dt = (DataTable)ds.Tables[0];
+          DataTable dt = ds.Tables[0];
           objs = new o_Soldalix_In[dt.Rows.Count];
           for (int i = 0;i<dt.Rows.Count;i++)
           {

@@ -30,7 +30,7 @@ namespace Parameters
         {
             
             //如果已经上传过信息,则略过上传过程
-            string str_case = (string)(Frame.IniSetting.LoadGlobalSet("官方配置","已上传",""));
+            string str_case = Frame.IniSetting.LoadGlobalSet("官方配置","已上传","");
             if(str_case == "ok")
             {
                 return; //已上传过,这里的意思不是此配件已装过,而是用户已登录过一次即不上传

@@ -36,7 +36,7 @@ namespace Parameters.CaiWu
                 for (i = 0; i < os.objs.Length; i++)
                 {
                     o_YingSF_rec_detail = os.objs[i];
-                    po_Piao_In = (o_Piao_In)biz_Piao_In.Query_oByID(o_YingSF_rec_detail.关联票ID.ToString());
+                    po_Piao_In = biz_Piao_In.Query_oByID(o_YingSF_rec_detail.关联票ID.ToString());
                     if (po_Piao_In == null)
                         return "关联票据不存在";
                     // Each detail's amount and discount are taken back from its invoice, and their
@@ -202,7 +202,7 @@ namespace Parameters.CaiWu
                 for (i = 0; i < os.objs.Length; i++)
                 {
                     o_YingSF_rec_detail = os.objs[i];
-                    po_Piao_Out = (o_Piao_Out)biz_Piao_Out.Query_oByID(o_YingSF_rec_detail.关联票ID.ToString());
+                    po_Piao_Out = biz_Piao_Out.Query_oByID(o_YingSF_rec_detail.关联票ID.ToString());
                     if (po_Piao_Out == null)
                         return "关联票据不存在";
                     po_Piao_Out.收款额 = po_Piao_Out.收款额 - o_YingSF_rec_detail.修改金额;

@@ -43,7 +43,7 @@ namespace Parameters.CaiWu
                         stru_temp = stru_收款信息.票付款明细[i];
 
                         //更新入库信息
-                        o_in = (o_Piao_In)biz_Piao_In.Query_oByID(stru_temp.票ID.ToString());
+                        o_in = biz_Piao_In.Query_oByID(stru_temp.票ID.ToString());
                         // Any invoice not in unpaid status aborts the whole payment, so a batch is
                         // never partly applied.
                         if (o_in.票状态 != "未付款")

@@ -301,10 +301,10 @@ namespace Parameters.KuCun
             }
             str_语句 = str_语句 + "  order by 入库日期 ,有效期";
             #endregion
-            os_NowLib os = (os_NowLib)biz_NowLib.Query_osByCond(str_语句);
+            os_NowLib os = biz_NowLib.Query_osByCond(str_语句);
             if (os == null)
             {
-                oGoods = (o_Goods)biz_Goods.Query_oByID(int_商品ID.ToString());
+                oGoods = biz_Goods.Query_oByID(int_商品ID.ToString());
                 if (oGoods != null) return get_商品信息(oGoods) + " 找不到库存信息！";
                 return "商品ID值为" + int_商品ID.ToString() + "的商品找不到库存信息";
             }
@@ -345,7 +345,7 @@ namespace Parameters.KuCun
             // must not save it once a message is returned.
             if (deci_商品数量 != 0)
             {
-                oGoods = (o_Goods)biz_Goods.Query_oByID(int_商品ID.ToString());
+                oGoods = biz_Goods.Query_oByID(int_商品ID.ToString());
                 if (oGoods != null) return get_商品信息(oGoods) + " 库存不足！";
                 return "商品ID值为" + int_商品ID.ToString() + "的商品找不到库存信息";
             }
@@ -394,7 +394,7 @@ namespace Parameters.KuCun
             #region 是否启动按供应商管理库存
             if (Frame.global_Set.Is_启用库存区分供应商) str_语句 = str_语句 + " and 供应商ID=" + oNowLib.供应商ID.ToString();
             #endregion
-            o_NowLib o = (o_NowLib)biz_NowLib.Query_oByCond(str_语句);
+            o_NowLib o = biz_NowLib.Query_oByCond(str_语句);
             return o;
         }
         #endregion
@@ -411,7 +411,7 @@ namespace Parameters.KuCun
             o_Goods oGoods;
             o_Lib oLib;
             o_Supplier oSupplier;
-            oGoods = (o_Goods)biz_Goods.Query_oByID(oItem.商品ID.ToString());
+            oGoods = biz_Goods.Query_oByID(oItem.商品ID.ToString());
             if (oGoods != null)
             {
                 str_信息 = str_信息 + oGoods.品名
@@ -425,7 +425,7 @@ namespace Parameters.KuCun
                 str_信息 = str_信息 + "根据商品ID：" + oItem.商品ID.ToString();
             }
 
-            oLib = (o_Lib)biz_Lib.Query_oByID(oItem.仓库ID.ToString());
+            oLib = biz_Lib.Query_oByID(oItem.仓库ID.ToString());
             if (oLib != null)
             {
                 str_信息 = str_信息 + "   仓库= " + oLib.仓库名称 + " (仓库ID= " + oItem.仓库ID.ToString() + ")";
@@ -440,7 +440,7 @@ namespace Parameters.KuCun
 
             if (Frame.global_Set.Is_启用库存区分供应商)
             {
-                oSupplier = (o_Supplier)biz_Supplier.Query_oByID(oItem.供应商ID.ToString());
+                oSupplier = biz_Supplier.Query_oByID(oItem.供应商ID.ToString());
                 if (oSupplier != null)
                 {
                     str_信息 = str_信息 + "   供应商= " + oSupplier.名称 + " (供应商ID= " + oSupplier.供应商ID.ToString() + ")";
@@ -465,7 +465,7 @@ namespace Parameters.KuCun
             o_NowLib oResult = null;
             if (oNowLib == null) return "库存信息不能为空！";
             #region 判断商品是否存在，是否计算库存
-            o_Goods oGoods = (o_Goods)biz_Goods.Query_oByID(oNowLib.商品ID.ToString());
+            o_Goods oGoods = biz_Goods.Query_oByID(oNowLib.商品ID.ToString());
             if (oGoods == null)
             {
                 return "找不到对应的商品信息！进价：" + oNowLib.进价.ToString("0.0000")
@@ -554,7 +554,7 @@ namespace Parameters.KuCun
             // any non-empty result will stop here too.
             if (oResult.数量 == 0 && oResult.副数量 != 0 && Frame.global_Set.Is_启用副单位 == "True")
             {
-                o_Goods oItem = (o_Goods)biz_Goods.Query_oByID(oResult.商品ID.ToString());
+                o_Goods oItem = biz_Goods.Query_oByID(oResult.商品ID.ToString());
                 if (oItem == null)
                 {
                     return "商品ID值为" + oResult.商品ID.ToString() + "的商品找不到商品信息";

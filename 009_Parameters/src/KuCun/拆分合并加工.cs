@@ -235,7 +235,7 @@ namespace Parameters.KuCun
         {
             string str_error = "";
             //判断是否有此商品，及是否有拆分比例           
-            o_Goods oGoods = (o_Goods)biz_Goods.Query_oByID(int_商品ID_拆前.ToString());
+            o_Goods oGoods = biz_Goods.Query_oByID(int_商品ID_拆前.ToString());
             if (oGoods == null)
             {
                 return "商品库中无商品编号为【" + int_商品ID_拆前 + "】的商品!";
@@ -244,7 +244,7 @@ namespace Parameters.KuCun
             // The ratio row is found by the source as 上级ID, and its 下级ID is the goods produced.
             // Exactly one row is allowed, and a ratio of zero is refused because the price is
             // later divided by it.
-            os_GoodsBili osBili = (os_GoodsBili)biz_GoodsBili.Query_osByCond("上级ID=" + int_商品ID_拆前);
+            os_GoodsBili osBili = biz_GoodsBili.Query_osByCond("上级ID=" + int_商品ID_拆前);
             if (osBili == null)
             {
                 return "拆分合并比例库中无商品编号为【" + int_商品ID_拆前 + "】的商品,请建立拆分比例对应关系!";
@@ -259,7 +259,7 @@ namespace Parameters.KuCun
                 return "拆分合并比例库中商品编号为【" + int_商品ID_拆前 + "】的商品拆分比例为0,请重新编辑拆分合并比例信息!";
             }
             int int_商品ID_拆后 = oBili.下级ID;
-            o_Goods oGoods_拆后 = (o_Goods)biz_Goods.Query_oByID(int_商品ID_拆后.ToString());
+            o_Goods oGoods_拆后 = biz_Goods.Query_oByID(int_商品ID_拆后.ToString());
             if (oGoods_拆后 == null)
             {
                 return "商品库中无商品编号为【" + int_商品ID_拆后 + "】的拆分后商品!";
@@ -270,7 +270,7 @@ namespace Parameters.KuCun
             // Otherwise only the chosen row's quantity counts.
             if (int库存ID == 0)
             {
-                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("商品ID=" + int_商品ID_拆前 + " and 仓库ID=" + int_仓库ID);
+                os库存 = biz_NowLib.Query_osByCond("商品ID=" + int_商品ID_拆前 + " and 仓库ID=" + int_仓库ID);
                 decimal deci_拆前库存数量 = new db_NowLib().SelectByID_库存数量(int_商品ID_拆前, int_仓库ID);
                 if (deci_拆前库存数量 < deci_拆前数量)
                 {
@@ -279,7 +279,7 @@ namespace Parameters.KuCun
             }
             else
             {
-                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("库存ID=" + int库存ID);
+                os库存 = biz_NowLib.Query_osByCond("库存ID=" + int库存ID);
                 if (os库存 == null || os库存.objs.Length == 0)
                 {
                     return "Id为【" + int库存ID + "】的库存记录不存在！";
@@ -324,7 +324,7 @@ namespace Parameters.KuCun
                 }
                 else
                 {
-                    o_NowLib oNowLib = (o_NowLib)biz_NowLib.Query_oByID(int库存ID.ToString());
+                    o_NowLib oNowLib = biz_NowLib.Query_oByID(int库存ID.ToString());
                     if (oNowLib == null)
                     {
                         throw new Exception("库存ID为" + int库存ID + "的库存记录不存在！");
@@ -415,13 +415,13 @@ namespace Parameters.KuCun
         {
             string str_error = "";
             //判断是否有此商品，及是否有拆分比例           
-            o_Goods oGoods = (o_Goods)biz_Goods.Query_oByID(int_商品ID_合并前.ToString());
+            o_Goods oGoods = biz_Goods.Query_oByID(int_商品ID_合并前.ToString());
             if (oGoods == null)
             {
                 return "商品库中无商品编号为【" + int_商品ID_合并前 + "】的商品!";
             }
             //
-            os_GoodsBili osBili = (os_GoodsBili)biz_GoodsBili.Query_osByCond("下级ID=" + int_商品ID_合并前);
+            os_GoodsBili osBili = biz_GoodsBili.Query_osByCond("下级ID=" + int_商品ID_合并前);
             if (osBili == null)
             {
                 return "拆分合并比例库中无商品编号为【" + int_商品ID_合并前 + "】的商品,请建立拆分比例对应关系!";
@@ -436,7 +436,7 @@ namespace Parameters.KuCun
                 return "拆分合并比例库中商品编号为【" + int_商品ID_合并前 + "】的商品拆分比例为0,请重新编辑拆分合并比例信息!";
             }
             int int_下级ID = p.下级ID;
-            o_Goods oGoods_下级 = (o_Goods)biz_Goods.Query_oByID(int_下级ID.ToString());
+            o_Goods oGoods_下级 = biz_Goods.Query_oByID(int_下级ID.ToString());
             if (oGoods_下级 == null)
             {
                 return "商品库中无商品编号为【" + int_下级ID + "】的拆分后商品!";
@@ -450,11 +450,11 @@ namespace Parameters.KuCun
                 {
                     return "商品库存数量【" + deci_合并前库存数量.ToString("#0.######") + "】小于合并数量,请减少合并数量！";
                 }
-                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("商品ID=" + int_商品ID_合并前 + " and 仓库ID=" + int_仓库ID);
+                os库存 = biz_NowLib.Query_osByCond("商品ID=" + int_商品ID_合并前 + " and 仓库ID=" + int_仓库ID);
             }
             else
             {
-                os库存 = (os_NowLib)biz_NowLib.Query_osByCond("库存ID=" + 库存ID);
+                os库存 = biz_NowLib.Query_osByCond("库存ID=" + 库存ID);
                 if (os库存 == null || os库存.objs.Length == 0)
                 {
                     return "库存ID为" + 库存ID + "的库存记录不存在！";
@@ -496,7 +496,7 @@ namespace Parameters.KuCun
                 }
                 else
                 {
-                    o_NowLib oNowLib = (o_NowLib)biz_NowLib.Query_oByID(库存ID.ToString());
+                    o_NowLib oNowLib = biz_NowLib.Query_oByID(库存ID.ToString());
                     if (oNowLib == null)
                     {
                         throw new Exception("库存ID为" + 库存ID + "的库存记录不存在！");
@@ -608,7 +608,7 @@ namespace Parameters.KuCun
                     // Each list is taken to hold rows of one goods, keyed by its first row. An
                     // empty list throws here and rolls back the whole processing.
                     int m_商品ID = list_原料[i][0].商品ID;
-                    o_Goods oGoods = (o_Goods)biz_Goods.Query_oByID(m_商品ID.ToString());
+                    o_Goods oGoods = biz_Goods.Query_oByID(m_商品ID.ToString());
                     if (oGoods == null)
                     {
                         throw new Exception("商品明细账ID为：" + m_商品ID + "的商品不存在！");
@@ -669,7 +669,7 @@ namespace Parameters.KuCun
                     {
                         oNowLib.有效期 = (DateTime)drow["有效期"];
                     }
-                    o_Goods oGoods = (o_Goods)biz_Goods.Query_oByID(m_商品ID.ToString());
+                    o_Goods oGoods = biz_Goods.Query_oByID(m_商品ID.ToString());
                     if (oGoods == null)
                     {
                         throw new Exception("商品明细账ID为：" + m_商品ID + "的商品不存在！");

@@ -13,7 +13,7 @@ namespace Parameters.KuCun
         /// </summary>
         public static string AuditingPiaoTo(string s调库票ID, string s调库方式)
         {
-            o_Piao_To oPiaoTo = (o_Piao_To)biz_Piao_To.Query_oByID(s调库票ID);
+            o_Piao_To oPiaoTo = biz_Piao_To.Query_oByID(s调库票ID);
             if (oPiaoTo == null)
             {
                 return "没有找到相应的单据";
@@ -28,7 +28,7 @@ namespace Parameters.KuCun
             {
                 return "该单据已处于待查帐状态";
             }
-            os_Soldalix_To osSoldalixTo = (os_Soldalix_To)biz_Soldalix_To.Query_osByCond
+            os_Soldalix_To osSoldalixTo = biz_Soldalix_To.Query_osByCond
                 ("调库票ID=" + oPiaoTo.调库票ID.ToString());
             if (osSoldalixTo == null || osSoldalixTo.objs == null || osSoldalixTo.objs.Length < 1) 
             {
@@ -79,7 +79,7 @@ namespace Parameters.KuCun
                         // The expiry date is read from the source warehouse's stock row and
                         // carried into the target row. If that row is missing or has no expiry,
                         // DateTime.MinValue is passed, which leaves the target expiry untouched.
-                        o_NowLib oNowLib = (o_NowLib)库存管理.Select_NowLib
+                        o_NowLib oNowLib = 库存管理.Select_NowLib
                             (getNowLib(oSoldalixTo, oPiaoTo.从仓库ID, true));
                         if (oNowLib != null && oNowLib.有效期 != DateTime.MinValue)
                         {
@@ -94,7 +94,7 @@ namespace Parameters.KuCun
                     }
                     // Serial numbers are always saved against the target warehouse, whatever the
                     // mode.
-                    p = (string)序列号.Save_SoldalixTo_序列号(oSoldalixTo, oPiaoTo.到仓库ID, s调库方式);
+                    p = 序列号.Save_SoldalixTo_序列号(oSoldalixTo, oPiaoTo.到仓库ID, s调库方式);
                     if (!string.IsNullOrEmpty(p.Trim()))
                     {
                         throw new Exception(p);
@@ -174,7 +174,7 @@ namespace Parameters.KuCun
             , bool bl_数量成本取反,DateTime dt有效期)
         {
             string s;
-            o_NowLib oSoldalixNowLib = (o_NowLib)getNowLib((o_Soldalix_To)oSoldalixTo, Int_仓库ID,
+            o_NowLib oSoldalixNowLib = getNowLib((o_Soldalix_To)oSoldalixTo, Int_仓库ID,
                 bl_数量成本取反);
 
             if (dt有效期 != DateTime.MinValue)
@@ -189,7 +189,7 @@ namespace Parameters.KuCun
                 oSoldalixNowLib.入库日期 = Biz_Common.CurrentDate();
             }
 
-            s = (string)库存管理.SaveNowLib(oSoldalixNowLib, Enum_是否允许新增库存, false);
+            s = 库存管理.SaveNowLib(oSoldalixNowLib, Enum_是否允许新增库存, false);
             if (!string.IsNullOrEmpty(s.Trim()))
             {
                 return s;
@@ -200,7 +200,7 @@ namespace Parameters.KuCun
                 decimal deci_增减金额
                     = ((o_Soldalix_To)oSoldalixTo).金额 *
                     (bl_数量成本取反 ? -1 : 1);
-                s = (string)成本核算.ComputeAndRefresh_成本核算(((o_Soldalix_To)oSoldalixTo).商品ID.ToString(), deci_增减金额);
+                s = 成本核算.ComputeAndRefresh_成本核算(((o_Soldalix_To)oSoldalixTo).商品ID.ToString(), deci_增减金额);
                 if (!string.IsNullOrEmpty(s.Trim()))
                 {
                     return s;
@@ -217,7 +217,7 @@ namespace Parameters.KuCun
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
-                o_Piao_To oPiaoTo = (o_Piao_To)biz_Piao_To.Query_oByID(oPiaoToID);
+                o_Piao_To oPiaoTo = biz_Piao_To.Query_oByID(oPiaoToID);
                 if (oPiaoTo == null)
                 {
                     throw new Exception("没有找到单据[" + oPiaoToID + "]!");

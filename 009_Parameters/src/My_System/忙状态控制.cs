@@ -30,7 +30,7 @@ namespace Parameters.My_System
             o_BusyState o忙状态 = null;
             try {
                 string s_sql = "select * from f_bs_busystate where 功能='" + busyState_功能.ToString() + "' and 本机号=" + Frame.global_Set.ComputerNum;
-                o忙状态 = (o_BusyState)return_准确的忙状态_直接抛出异常(s_sql);
+                o忙状态 = return_准确的忙状态_直接抛出异常(s_sql);
             } catch (Exception ex) {
                 // If the lookup fails, nothing is written and the caller gets false.
                 return false;
@@ -84,7 +84,7 @@ namespace Parameters.My_System
             o_BusyState o忙状态 = null;
             try {
                 string s_sql = "select * from f_bs_busystate where 功能='" + busyState_功能.ToString() + "' and 打开票ID=" + PiaoID;
-                o忙状态 = (o_BusyState)return_准确的忙状态_直接抛出异常(s_sql);
+                o忙状态 = return_准确的忙状态_直接抛出异常(s_sql);
             } catch (Exception ex) {
                 // A failed read counts as busy, so a database error never lets a second station
                 // open the document.
@@ -106,13 +106,13 @@ namespace Parameters.My_System
         /// 得到准确的忙状态，如果有异常则直接抛出
         /// </summary>
         private static o_BusyState return_准确的忙状态_直接抛出异常(object sql) {
-            System.Data.DataSet ds = (System.Data.DataSet)Frame.Database.base_db.dbFunction.GetDataSet_throw((string)sql);
+            System.Data.DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet_throw((string)sql);
             os_BusyState os = new os_BusyState();
             bool mr = os.Mapping(ds);
 
             // Only the first mapped row is used. Any further matching rows are ignored.
             if (true == mr)
-                return (o_BusyState)os.objs[0];
+                return os.objs[0];
 
             return null;
         }
@@ -126,7 +126,7 @@ namespace Parameters.My_System
 
             // The payment lock row is keyed by this station's number and the function, so each
             // station has its own row for each function.
-            o_BusyState o忙状态 = (o_BusyState)biz_BusyState.Query_oByID(Frame.global_Set.ComputerNum.ToString(), busyState_功能.ToString());
+            o_BusyState o忙状态 = biz_BusyState.Query_oByID(Frame.global_Set.ComputerNum.ToString(), busyState_功能.ToString());
             if (o忙状态 == null) {
                 o忙状态 = new o_BusyState();
                 o忙状态.功能 = busyState_功能.ToString();
@@ -162,7 +162,7 @@ namespace Parameters.My_System
             if (PiaoID <= 0) return false;
 
             string sql = "select * from f_bs_busystate where 功能='" + busyState_功能.ToString() + "' and 打开票ID=" + PiaoID;
-            o_BusyState o忙状态 = (o_BusyState)biz_BusyState.Query_oByCond(sql);
+            o_BusyState o忙状态 = biz_BusyState.Query_oByCond(sql);
             if (o忙状态 != null) {
                 if (o忙状态.打开票ID > 0) {
                     int_本机号 = o忙状态.本机号;

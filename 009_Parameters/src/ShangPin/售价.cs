@@ -97,7 +97,7 @@ namespace Parameters.ShangPin
                 // and goods returns that customer's last purchase price unchanged.
                 if (mo_Customer != null && mo_Customer.是否默认顾客 != 1)
                 {
-                    o_HistoryPrice oHistoryPrice = (o_HistoryPrice)biz_HistoryPrice.
+                    o_HistoryPrice oHistoryPrice = biz_HistoryPrice.
                         Query_oByCond("顾客ID='" + mo_Customer.顾客ID.ToString() + "' and 商品ID=" + mo_Goods.商品ID.ToString());
                     if (oHistoryPrice != null) { return oHistoryPrice.购买价格; }
                 }

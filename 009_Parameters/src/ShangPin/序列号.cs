@@ -149,7 +149,7 @@ namespace Parameters.ShangPin
         {
             List<stru_多序列号检查> lst序列号信息检查 = new List<stru_多序列号检查>();
             string str增加或删除;
-            os_Soldalix_In o = (os_Soldalix_In)biz_Soldalix_In.Query_osByCond("入库票ID=" + int_入库票ID.ToString());
+            os_Soldalix_In o = biz_Soldalix_In.Query_osByCond("入库票ID=" + int_入库票ID.ToString());
             // A slip with no stock-in rows passes without any check.
             if (o == null || o.objs == null) return "";
             if (o.objs.Length < 1) return "";
@@ -160,7 +160,7 @@ namespace Parameters.ShangPin
                 stru_多序列号检查 str多序列信息 = new stru_多序列号检查();
                 str多序列信息.deci_数量 = oSoldalixIn.数量;
                 str多序列信息.Int_商品ID = oSoldalixIn.商品ID;
-                str多序列信息.str_多序列号 = (string)oSoldalixIn.序列号;
+                str多序列信息.str_多序列号 = oSoldalixIn.序列号;
                 lst序列号信息检查.Add(str多序列信息);
             }
             // If the in-stock method matches none of the constants below, the mode stays "" and
@@ -266,7 +266,7 @@ namespace Parameters.ShangPin
         /// <returns></returns>
         public static string Check_OutLib_序列号(int int销售票ID, string str_增加或删除)
         {
-            os_Soldalix_Out o = (os_Soldalix_Out)biz_Soldalix_Out.Query_osByCond("销售票ID=" + int销售票ID.ToString());
+            os_Soldalix_Out o = biz_Soldalix_Out.Query_osByCond("销售票ID=" + int销售票ID.ToString());
             List<stru_多序列号检查> o序列号检查 = new List<stru_多序列号检查>();
             if (o == null || o.objs == null) return "";
             o_Soldalix_Out[] arrSoldalix =o.objs;
@@ -276,7 +276,7 @@ namespace Parameters.ShangPin
                  stru_多序列号检查 q = new stru_多序列号检查();
                  q.deci_数量 = p.数量;
                  q.Int_商品ID = p.商品ID;
-                 q.str_多序列号 = (string)p.序列号;
+                 q.str_多序列号 = p.序列号;
                  o序列号检查.Add(q);
             }
             // The mode passed by the caller is used as it is, so the caller decides add or deduct.
@@ -348,7 +348,7 @@ namespace Parameters.ShangPin
         /// <returns></returns>
         public static string Check_ToLib_序列号(int int调库票ID, string s调库方式, int 从仓库ID, int 到仓库ID)
         {
-            os_Soldalix_To o = (os_Soldalix_To)biz_Soldalix_To.Query_osByCond("调库票ID =" + int调库票ID.ToString());
+            os_Soldalix_To o = biz_Soldalix_To.Query_osByCond("调库票ID =" + int调库票ID.ToString());
             //序列号检查
             List<stru_多序列号检查> lst序列号信息检查 = new List<stru_多序列号检查>();
             if (o == null || o.objs == null) return "";
@@ -364,7 +364,7 @@ namespace Parameters.ShangPin
                 stru_多序列号检查 str多序列信息 = new stru_多序列号检查();
                 str多序列信息.deci_数量 = p.数量;
                 str多序列信息.Int_商品ID = p.商品ID;
-                str多序列信息.str_多序列号 = (string)p.序列号;
+                str多序列信息.str_多序列号 = p.序列号;
                 lst序列号信息检查.Add(str多序列信息);
             }
 

@@ -27,7 +27,7 @@ namespace Parameters.ShangPin
         public static decimal Get_平均成本价(string str_商品ID)
         {
             decimal result = 0;
-            o_Goods o = (o_Goods)biz_Goods.Query_oByID(str_商品ID);
+            o_Goods o = biz_Goods.Query_oByID(str_商品ID);
             if (o != null)
             {
                 decimal 数量 = new db_NowLib().SelectByID_库存数量(str_商品ID);
@@ -37,7 +37,7 @@ namespace Parameters.ShangPin
                 }
                 else
                 {
-                    o_NowLib oNowLib = (o_NowLib)biz_NowLib.Query_oByCond("商品ID" + "=" + o.商品ID.ToString());
+                    o_NowLib oNowLib = biz_NowLib.Query_oByCond("商品ID" + "=" + o.商品ID.ToString());
                     if (oNowLib != null)
                         result = oNowLib.进价;
                 }
@@ -47,7 +47,7 @@ namespace Parameters.ShangPin
 
         public static string ComputeAndRefresh_成本核算(string str_商品Id, decimal deci_增减金额)
         {
-            o_Goods o = (o_Goods)biz_Goods.Query_oByID(str_商品Id);
+            o_Goods o = biz_Goods.Query_oByID(str_商品Id);
             if (o.不计算库存 == 1)
                 return "";
             // Taken from the value read before the update, so the average uses the new total. With
@@ -88,7 +88,7 @@ namespace Parameters.ShangPin
             {
 
                 int 商品ID = oPriceChange.商品ID;
-                o_Goods goods = (o_Goods)biz_Goods.Query_oByID(商品ID.ToString());
+                o_Goods goods = biz_Goods.Query_oByID(商品ID.ToString());
                 oPriceChange.当时金额 = goods.库存总金额;
                 oPriceChange.时间 = DateTime.Now;
                 // With 40 in stock and a total of 1000, the old price is 25. A new price of 30
@@ -164,7 +164,7 @@ namespace Parameters.ShangPin
         /// </summary>
         private static string Deal_批次合并(bool bl_进价区分, bool bl_供应商区分)
         {
-            os_NowLib os_nowLib = (os_NowLib)biz_NowLib.Query_库存批次重复(bl_进价区分, bl_供应商区分);
+            os_NowLib os_nowLib = biz_NowLib.Query_库存批次重复(bl_进价区分, bl_供应商区分);
             int i_基准行 = 0;
             bool bl_合并过 = false;
             if (os_nowLib != null && os_nowLib.objs.Length > 1)

@@ -17,7 +17,7 @@ namespace Parameters.XiaoShou
             o_Customer o_cus = null;
             if (sCustomerID != "")
             {
-                o_cus = (o_Customer)biz_Customer.Query_oByID(sCustomerID);
+                o_cus = biz_Customer.Query_oByID(sCustomerID);
             }
             if (o_cus == null) return "出错：不存在此顾客。\n";
             o_JiFen_DuiXian jifen_dx = new o_JiFen_DuiXian();
@@ -62,7 +62,7 @@ namespace Parameters.XiaoShou
                 }
                 // The balance is read back after the update, so the record stores the value the
                 // database now holds and the check below sees it.
-                jifen_dx.积分余额 = ((o_Customer)biz_Customer.Query_oByID(sCustomerID)).积分;
+                jifen_dx.积分余额 = biz_Customer.Query_oByID(sCustomerID).积分;
                 if (jifen_dx.积分余额 < 0)
                 {
                     // Throwing here, rather than returning, sends control to the catch, where the
@@ -92,11 +92,11 @@ namespace Parameters.XiaoShou
             // An ID of zero or less counts as no customer.
             if (int_CustomerID > 0)
             {
-                o_cus = (o_Customer)biz_Customer.Query_oByID(int_CustomerID.ToString());
+                o_cus = biz_Customer.Query_oByID(int_CustomerID.ToString());
             }
             if (o_cus == null) return "出错：不存在此顾客。\n";
             // For example, 10 yuan at a rate of 100 costs 1000 points.
-            decimal deci_消耗积分 = deci_积分折现金额 * (decimal)(global_Set.JiFen_ZheXian);
+            decimal deci_消耗积分 = deci_积分折现金额 * global_Set.JiFen_ZheXian;
             if (o_cus.积分 - deci_消耗积分 < 0) return "该顾客积分不足。\n";
             o_JiFen_DuiXian jifen_dx = new o_JiFen_DuiXian();
             jifen_dx.兑现商品ID = 0;
@@ -117,7 +117,7 @@ namespace Parameters.XiaoShou
             {
                 throw new Exception("保存顾客积分信息时出错。\n");
             }
-            jifen_dx.积分余额 = ((o_Customer)biz_Customer.Query_oByID(int_CustomerID.ToString())).积分;
+            jifen_dx.积分余额 = biz_Customer.Query_oByID(int_CustomerID.ToString()).积分;
             if (jifen_dx.积分余额 < 0)
             {
                 throw new Exception("该顾客积分不足。\n");

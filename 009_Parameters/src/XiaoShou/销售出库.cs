@@ -10,7 +10,7 @@ namespace Parameters.XiaoShou
 			Frame.Database.base_db.dbFunction.BeginTransaction();
 			try
 			{
-				o_Piao_Out o_Piao_Out = (o_Piao_Out)biz_Piao_Out.Query_oByID(oPiaoOutID);
+				o_Piao_Out o_Piao_Out = biz_Piao_Out.Query_oByID(oPiaoOutID);
 				if (o_Piao_Out == null)
 				{
 					throw new Frame.NoSendMessageException("0902041904" + oPiaoOutID + "销售出库删除失败！");
@@ -58,7 +58,7 @@ namespace Parameters.XiaoShou
 				// charge succeeds, a later failure still rolls back the rows even though the
 				// customer has already paid.
 				auditing_销售审核_直接抛出异常(stru_销售收款, ref int_付款记录ID_微信支付交易号, ref int_付款记录ID_支付宝支付交易号);
-				o_Piao_Out o_Piao_Out = (o_Piao_Out)biz_Piao_Out.Query_oByID(stru_销售收款.Int_票ID.ToString());
+				o_Piao_Out o_Piao_Out = biz_Piao_Out.Query_oByID(stru_销售收款.Int_票ID.ToString());
 				if (o_Piao_Out == null)
 				{
 					throw new Frame.NoSendMessageException("0909042034系统错误,XiaoShou-销售出库-auditing_销售审核 错误！");
@@ -95,7 +95,7 @@ namespace Parameters.XiaoShou
 
 		public static void auditing_销售审核_直接抛出异常(stru_销售收款参数集 stru_销售收款, ref int int_付款记录ID_微信支付, ref int int_付款记录ID_支付宝支付)
 		{
-			o_Piao_Out o_Piao_Out = (o_Piao_Out)biz_Piao_Out.Query_oByID(stru_销售收款.Int_票ID.ToString());
+			o_Piao_Out o_Piao_Out = biz_Piao_Out.Query_oByID(stru_销售收款.Int_票ID.ToString());
 			if (o_Piao_Out == null)
 			{
 				throw new Exception("1005311026 系统错误");
@@ -104,12 +104,12 @@ namespace Parameters.XiaoShou
 			{
 				throw new Exception("0908282105票不是可编辑状态，不能审核。");
 			}
-			o_Customer oCustomer = (o_Customer)biz_Customer.Query_oByID(o_Piao_Out.顾客ID.ToString());
+			o_Customer oCustomer = biz_Customer.Query_oByID(o_Piao_Out.顾客ID.ToString());
 			if (oCustomer == null)
 			{
 				throw new Exception("0909291932 系统错误,没有找到顾客，顾客ID：" + o_Piao_Out.顾客ID.ToString());
 			}
-			os_Soldalix_Out os_Soldalix_Out = (os_Soldalix_Out)biz_Soldalix_Out.Query_osByCond("销售票ID=" + o_Piao_Out.销售票ID.ToString());
+			os_Soldalix_Out os_Soldalix_Out = biz_Soldalix_Out.Query_osByCond("销售票ID=" + o_Piao_Out.销售票ID.ToString());
 			if (os_Soldalix_Out == null || os_Soldalix_Out.objs == null || os_Soldalix_Out.objs.Length < 1)
 			{
 				throw new Exception("0902031653系统错误,XiaoShou-销售出库 没有找到销售帐信息。");
@@ -174,7 +174,7 @@ namespace Parameters.XiaoShou
 					}
 					// Returns record serial numbers as 退入 and everything else as 销售. Reverse
 					// approval flips this: 销售出库 becomes 退入 and other types become 销售.
-					text = (string)Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售退货" ? "退入" : "销售");
+					text = Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售退货" ? "退入" : "销售");
 					if (text.Trim() != "")
 					{
 						throw new Exception(text);
@@ -227,7 +227,7 @@ namespace Parameters.XiaoShou
 				{
 					if (stru_销售收款.stru_收款方式[j].付款方式 == "积分折现")
 					{
-						text = (string)积分.SaveJiFenZheXian(o_Piao_Out.顾客ID, stru_销售收款.stru_收款方式[j].金额, o_Piao_Out.销售票ID);
+						text = 积分.SaveJiFenZheXian(o_Piao_Out.顾客ID, stru_销售收款.stru_收款方式[j].金额, o_Piao_Out.销售票ID);
 						if (text != "")
 						{
 							throw new Exception(text);
@@ -258,7 +258,7 @@ namespace Parameters.XiaoShou
 				stru_付款参数集.财务记录类型 = enumFinanceRec.顾客_预收;
 				stru_付款参数集.日期 = o_Piao_Out.日期;
 				stru_付款参数集.优惠额 = 0m;
-				o_Finance_ZiChan o_Finance_ZiChan = (o_Finance_ZiChan)biz_Finance_ZiChan.Query_oByCond("资产分类='预收款'");
+				o_Finance_ZiChan o_Finance_ZiChan = biz_Finance_ZiChan.Query_oByCond("资产分类='预收款'");
 				stru_付款参数集.资产分类ID = o_Finance_ZiChan.资产分类ID;
 				int num = 0;
 				text = Parameters.CaiWu.预收预付.save_顾客_预收款(stru_付款参数集, ref num);
@@ -295,7 +295,7 @@ namespace Parameters.XiaoShou
 				stru_付款参数集.日期 = stru_销售收款.日期;
 				stru_付款参数集.备注 = stru_销售收款.str_备注;
 				stru_付款参数集.财务记录类型 = stru_销售收款.财务记录类型;
-				o_YingSF_rec o_YingSF_rec = (o_YingSF_rec)Parameters.KuCun.库存管理.get_YingSF_rec(stru_付款参数集);
+				o_YingSF_rec o_YingSF_rec = Parameters.KuCun.库存管理.get_YingSF_rec(stru_付款参数集);
 				int num2 = 0;
 				if (!biz_YingSF_rec.Add(o_YingSF_rec, ref num2))
 				{
@@ -322,7 +322,7 @@ namespace Parameters.XiaoShou
 				{
 					// The prepayment balance is checked before it is reduced, so a line paid from
 					// prepayment cannot take the balance below the amount the check allows.
-					string text = (string)Parameters.ZiLiao.顾客.Check_顾客预收款满足使用(stru_销售收款.顾客ID.ToString(), stru_付款参数集.金额);
+					string text = Parameters.ZiLiao.顾客.Check_顾客预收款满足使用(stru_销售收款.顾客ID.ToString(), stru_付款参数集.金额);
 					if (text != "")
 					{
 						return text;
@@ -412,7 +412,7 @@ namespace Parameters.XiaoShou
 				// Tries up to three times and stops at the first successful update.
 				for (int i = 3; i > 0; i--)
 				{
-					o_FinanceRecord o_FinanceRecord = (o_FinanceRecord)biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_微信支付交易号);
+					o_FinanceRecord o_FinanceRecord = biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_微信支付交易号);
 					if (o_FinanceRecord == null)
 					{
 						continue;
@@ -429,7 +429,7 @@ namespace Parameters.XiaoShou
 			{
 				for (int j = 3; j > 0; j--)
 				{
-					o_FinanceRecord o_FinanceRecord2 = (o_FinanceRecord)biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_支付宝支付交易号);
+					o_FinanceRecord o_FinanceRecord2 = biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_支付宝支付交易号);
 					if (o_FinanceRecord2 == null)
 					{
 						continue;
@@ -446,7 +446,7 @@ namespace Parameters.XiaoShou
 
 		public static string Auditing_Trans_销售反审核(string str_票ID)
 		{
-			o_Piao_Out o_Piao_Out = (o_Piao_Out)biz_Piao_Out.Query_oByID(str_票ID);
+			o_Piao_Out o_Piao_Out = biz_Piao_Out.Query_oByID(str_票ID);
 			if (o_Piao_Out == null)
 			{
 				return "1005311026 系统错误";
@@ -469,7 +469,7 @@ namespace Parameters.XiaoShou
 				{
 					throw new Frame.NoSendMessageException("1003211729 反审核时修改票状态错误。");
 				}
-				os_Soldalix_Out os_Soldalix_Out = (os_Soldalix_Out)biz_Soldalix_Out.Query_osByCond("销售票ID=" + o_Piao_Out.销售票ID.ToString());
+				os_Soldalix_Out os_Soldalix_Out = biz_Soldalix_Out.Query_osByCond("销售票ID=" + o_Piao_Out.销售票ID.ToString());
 				if (os_Soldalix_Out == null || os_Soldalix_Out.objs == null || os_Soldalix_Out.objs.Length < 1)
 				{
 					throw new Frame.NoSendMessageException("0902031653系统错误,XiaoShou-销售出库 没有找到销售帐信息。");
@@ -495,7 +495,7 @@ namespace Parameters.XiaoShou
 						{
 							o_Soldalix_Out.仓库ID = o_Soldalix_Out.退入仓库ID;
 						}
-						text = (string)Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售出库" ? "退入" : "销售");
+						text = Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售出库" ? "退入" : "销售");
 						if (text.Trim() != "")
 						{
 							throw new Exception(text);
@@ -504,7 +504,7 @@ namespace Parameters.XiaoShou
 					}
 					SaveLog_SoldalixOut(o_Soldalix_Out, "反审核 票号：" + o_Piao_Out.票号 + " 日期：" + o_Piao_Out.日期.ToString("yyyy-MM-dd"));
 				}
-				o_Customer oCustomer = (o_Customer)biz_Customer.Query_oByID(o_Piao_Out.顾客ID.ToString());
+				o_Customer oCustomer = biz_Customer.Query_oByID(o_Piao_Out.顾客ID.ToString());
 				if (oCustomer == null)
 				{
 					throw new Exception("0909291932 系统错误,没有找到顾客，顾客ID：" + o_Piao_Out.顾客ID.ToString());
@@ -517,7 +517,7 @@ namespace Parameters.XiaoShou
 					// step is skipped when that rate is zero, to avoid dividing by zero.
 					if (o_Piao_Out.付款说明.Contains("积分"))
 					{
-						o_JiFen_DuiXian o_JiFen_DuiXian = (o_JiFen_DuiXian)biz_JiFen_DuiXian.Query_oByCond("销售票ID=" + o_Piao_Out.销售票ID);
+						o_JiFen_DuiXian o_JiFen_DuiXian = biz_JiFen_DuiXian.Query_oByCond("销售票ID=" + o_Piao_Out.销售票ID);
 						if (o_JiFen_DuiXian == null)
 						{
 							throw new Exception("1003211730 没有找到该票的积分兑现记录。");
@@ -560,7 +560,7 @@ namespace Parameters.XiaoShou
 
 		private static string Kill_顾客_销售付款(string str_票ID, string str_顾客ID, decimal deci_欠款额)
 		{
-			os_YingSF_rec os_YingSF_rec = (os_YingSF_rec)biz_YingSF_rec.Query_应收付记录("select 付款记录.* from 付款记录 inner join YingSF_rec_detail on YingSF_rec_detail.付款记录ID=付款记录.付款记录ID where YingSF_rec_detail.关联票ID=" + str_票ID);
+			os_YingSF_rec os_YingSF_rec = biz_YingSF_rec.Query_应收付记录("select 付款记录.* from 付款记录 inner join YingSF_rec_detail on YingSF_rec_detail.付款记录ID=付款记录.付款记录ID where YingSF_rec_detail.关联票ID=" + str_票ID);
 			if (os_YingSF_rec != null)
 			{
 				o_YingSF_rec[] objs = os_YingSF_rec.objs;
@@ -584,7 +584,7 @@ namespace Parameters.XiaoShou
 						{
 							return "0902041920修改应收付记录错误。";
 						}
-						string text = (string)Biz_Finance.Kill_FinanceRecord(o_YingSF_rec.付款记录ID, o_YingSF_rec.金额);
+						string text = Biz_Finance.Kill_FinanceRecord(o_YingSF_rec.付款记录ID, o_YingSF_rec.金额);
 						if (text.Trim() != "")
 						{
 							throw new Exception(text);
@@ -614,17 +614,17 @@ namespace Parameters.XiaoShou
 			o_NowLib.进价 = oSoldalixOut.进价;
 			o_NowLib.批号 = oSoldalixOut.批号;
 			o_NowLib.供应商ID = oSoldalixOut.帐供应商ID;
-			o_NowLib.数量 = oSoldalixOut.数量 * (decimal)(bl_数量成本取反 ? (-1) : 1);
-			o_NowLib.副数量 = oSoldalixOut.副数量 * (decimal)(bl_数量成本取反 ? (-1) : 1);
+			o_NowLib.数量 = oSoldalixOut.数量 * (bl_数量成本取反 ? (-1) : 1);
+			o_NowLib.副数量 = oSoldalixOut.副数量 * (bl_数量成本取反 ? (-1) : 1);
 			Parameters.KuCun.库存管理.Enum是否允许新增库存 isAddNew2 = isAddNew ? Parameters.KuCun.库存管理.Enum是否允许新增库存.允许新增库存 : Parameters.KuCun.库存管理.Enum是否允许新增库存.禁止新增库存;
-			string text = (string)Parameters.KuCun.库存管理.SaveNowLib(o_NowLib, isAddNew2, Frame.global_Set.Allow产生负库存);
+			string text = Parameters.KuCun.库存管理.SaveNowLib(o_NowLib, isAddNew2, Frame.global_Set.Allow产生负库存);
 			if (text.Trim() != "")
 			{
 				return text;
 			}
 			if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
 			{
-				text = (string)Parameters.ShangPin.成本核算.ComputeAndRefresh_成本核算(oSoldalixOut.商品ID.ToString(), oSoldalixOut.成本金额 * (decimal)(bl_数量成本取反 ? (-1) : 1));
+				text = Parameters.ShangPin.成本核算.ComputeAndRefresh_成本核算(oSoldalixOut.商品ID.ToString(), oSoldalixOut.成本金额 * (bl_数量成本取反 ? (-1) : 1));
 				if (text.Trim() != "")
 				{
 					return text;
@@ -643,7 +643,7 @@ namespace Parameters.XiaoShou
 			{
 				return "";
 			}
-			o_HistoryPrice o_HistoryPrice = (o_HistoryPrice)biz_HistoryPrice.Query_oByCond(text);
+			o_HistoryPrice o_HistoryPrice = biz_HistoryPrice.Query_oByCond(text);
 			if (o_HistoryPrice == null)
 			{
 				o_HistoryPrice = new o_HistoryPrice();
@@ -686,8 +686,8 @@ namespace Parameters.XiaoShou
 			decimal d3 = return_积分(oPiaoOut, oCustomer, deci_积分折现金额, d);
 			decimal d4 = oPiaoOut.销售金额 - oPiaoOut.优惠额 - deci_积分折现金额;
 			// Reverse approval negates both the points and the spend, undoing what approval added.
-			d3 *= (decimal)(is_反审核操作 ? (-1) : 1);
-			d4 *= (decimal)(is_反审核操作 ? (-1) : 1);
+			d3 *= (is_反审核操作 ? (-1) : 1);
+			d4 *= (is_反审核操作 ? (-1) : 1);
 			// When custom points are on, non-members earn no points, but their spend still
 			// accumulates.
 			if (Frame.global_Set.is_启用顾客积分自定义 && oCustomer.是否正式会员 == 0)
@@ -778,14 +778,14 @@ namespace Parameters.XiaoShou
 			// return is reported as overdue.
 			if (d <= 0m)
 			{
-				o_Goods o_Goods = (o_Goods)biz_Goods.Query_oByID(str_商品ID);
+				o_Goods o_Goods = biz_Goods.Query_oByID(str_商品ID);
 				return text + "存在超过" + i销售几天后不能退货.ToString() + "天不能退货的销售商品。（" + o_Goods.品名 + "）";
 			}
 			// 总数量 is compared in negated form. A value of -5 against 3 sold in the window is
 			// reported as returning more than was sold.
 			if (d < -deci_总数量)
 			{
-				o_Goods o_Goods2 = (o_Goods)biz_Goods.Query_oByID(str_商品ID);
+				o_Goods o_Goods2 = biz_Goods.Query_oByID(str_商品ID);
 				text = text + "存在超过" + o_Goods2.品名 + "的销售数量的退货。";
 			}
 			return text;

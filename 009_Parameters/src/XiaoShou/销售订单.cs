@@ -24,13 +24,13 @@ namespace Parameters.XiaoShou
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
-                o_Piao_Out_Order oPiaoOutOrderN = (o_Piao_Out_Order)biz_Piao_Out_Order.Query_oByID(str_订单票ID);
+                o_Piao_Out_Order oPiaoOutOrderN = biz_Piao_Out_Order.Query_oByID(str_订单票ID);
                 if (oPiaoOutOrderN == null)
                 {
                     throw new Exception("订单票ID=" + str_订单票ID + "所对应的票据在【销售订单票】里不存在。");
                 }
 
-                os_Soldalix_Out_Order oSoldalixOutOrderS = (os_Soldalix_Out_Order)biz_Soldalix_Out_Order.Query_osByCond("订单票ID = " + oPiaoOutOrderN.订单票ID.ToString());
+                os_Soldalix_Out_Order oSoldalixOutOrderS = biz_Soldalix_Out_Order.Query_osByCond("订单票ID = " + oPiaoOutOrderN.订单票ID.ToString());
                 // An order with no lines is refused before anything is written, so no empty
                 // purchase order is created.
                 if (oSoldalixOutOrderS == null || oSoldalixOutOrderS.objs == null || oSoldalixOutOrderS.objs.Length <= 0)
@@ -40,7 +40,7 @@ namespace Parameters.XiaoShou
 
                 o_Piao_In_Order oPiaoInOrder = new o_Piao_In_Order();
 
-                o_Supplier oSupplierN = (o_Supplier)biz_Supplier.Query_oByCond("where 供应商ID = 1");
+                o_Supplier oSupplierN = biz_Supplier.Query_oByCond("where 供应商ID = 1");
                 // If supplier 1 is not found, 供应商ID keeps its default value and the order is still
                 // created.
                 if (oSupplierN != null)
@@ -74,7 +74,7 @@ namespace Parameters.XiaoShou
                 for (int i = 0; i < oSoldalixOutOrderArray.Length; i++)
                 {
                     o_Soldalix_Out_Order oSoldalixOutOrderS2 = oSoldalixOutOrderArray[i];
-                    o_Goods oGoods = (o_Goods)biz_Goods.Query_oByID(oSoldalixOutOrderS2.商品ID.ToString());
+                    o_Goods oGoods = biz_Goods.Query_oByID(oSoldalixOutOrderS2.商品ID.ToString());
                     if (oGoods == null)
                     {
                         throw new Exception("商品ID=" + oSoldalixOutOrderS2.商品ID.ToString() + "所对应的商品在【商品档案】表里不存在，请检查商品档案。");
@@ -174,7 +174,7 @@ namespace Parameters.XiaoShou
             Frame.Database.base_db.dbFunction.BeginTransaction();
             try
             {
-                o_Piao_Out_Order oPiaoOutOrderN = (o_Piao_Out_Order)biz_Piao_Out_Order.Query_oByID(oPiaoOutOrderID);
+                o_Piao_Out_Order oPiaoOutOrderN = biz_Piao_Out_Order.Query_oByID(oPiaoOutOrderID);
                 if (oPiaoOutOrderN == null)
                 {
                     throw new Exception("[销售订单票 ID:" + oPiaoOutOrderID + "]记录在表中不存在。(此异常理应已在Frame异常堆中捕获)");
@@ -189,7 +189,7 @@ namespace Parameters.XiaoShou
 
                 if (oPiaoOutOrderN.状态 == "部分出库")
                 {
-                    os_Piao_Out os_Piao_Out_N = (os_Piao_Out)biz_Piao_Out.Query_osByCond("订单票ID = " + oPiaoOutOrderN.订单票ID.ToString());
+                    os_Piao_Out os_Piao_Out_N = biz_Piao_Out.Query_osByCond("订单票ID = " + oPiaoOutOrderN.订单票ID.ToString());
                     if (os_Piao_Out_N != null && os_Piao_Out_N.objs.Length > 0)
                     {
                         throw new Exception("该销售订单票已在【销售出库票】里出账(登记到出库账)，不能删除。拒绝操作。");

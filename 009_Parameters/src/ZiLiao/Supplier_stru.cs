@@ -19,7 +19,7 @@ namespace Parameters.ZiLiao
         {
             // The existence check comes first, so an unknown ID gets its own message rather than
             // an update failure.
-            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID) as o_Supplier;
+            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID);
             if (o_Supplier == null)
             {
                 throw new Exception("指定的供应商ID不存在");
@@ -42,7 +42,7 @@ namespace Parameters.ZiLiao
         public static void save_增加预付款(string str_供应商ID, decimal dec_预付款额)
         {
             
-            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID) as o_Supplier;
+            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID);
             if (o_Supplier == null)
             {
                 throw new Exception("指定的供应商ID不存在");
@@ -71,7 +71,7 @@ namespace Parameters.ZiLiao
         /// <param name="dec_优惠额"></param>
         public static void save_对期初欠款付款(string str_供应商ID, decimal dec_付款额,decimal dec_优惠额)
         {
-            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID) as o_Supplier;
+            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID);
             if (o_Supplier == null)
             {
                 throw new Exception("指定的供应商ID不存在");
@@ -94,7 +94,7 @@ namespace Parameters.ZiLiao
         /// <returns></returns>
         public static string Check_供应商预付款满足使用(string str_供应商ID, decimal deci_使用金额)
         {
-            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID) as o_Supplier;
+            o_Supplier o_Supplier = biz_Supplier.Query_oByID(str_供应商ID);
             if (o_Supplier == null)
             {
                 return "指定的供应商ID不存在";
@@ -166,7 +166,7 @@ namespace Parameters.ZiLiao
         /// <summary>An empty return means the customer's prepayment (预收款) covers deci_使用金额.</summary>
         public static string Check_顾客预收款满足使用(string str_顾客ID, decimal deci_使用金额)
         {
-            o_Customer o_Customer = biz_Customer.Query_oByID(str_顾客ID) as o_Customer;
+            o_Customer o_Customer = biz_Customer.Query_oByID(str_顾客ID);
             if (o_Customer == null)
             {
                 return "指定的顾客ID不存在";
