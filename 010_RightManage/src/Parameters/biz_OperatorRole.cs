@@ -92,7 +92,7 @@ namespace Parameters
             DataSet data_OperatorRole = null;
             os_OperatorRole objTmp = null;
             objDB_OperatorRole = new db_OperatorRole();
-            data_OperatorRole = (DataSet)objDB_OperatorRole.SelectAll();
+            data_OperatorRole = objDB_OperatorRole.SelectAll();
             objTmp = new os_OperatorRole();
             // Null is returned when Mapping fails. The rows hold only operator and role IDs, so
             // this list carries no rights value.

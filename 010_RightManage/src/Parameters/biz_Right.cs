@@ -73,7 +73,7 @@ namespace Parameters
             obj_db_Right = new db_Right();
             // The explicit cast throws InvalidCastException if SelectAll returns anything other
             // than a DataSet. A null result passes through to Mapping.
-            ds = (DataSet)obj_db_Right.SelectAll();
+            ds = obj_db_Right.SelectAll();
 
             os_Right obj_os_Right=new os_Right();
             if (obj_os_Right.Mapping(ds))
@@ -95,7 +95,7 @@ namespace Parameters
 
             obj_db_Right = new db_Right();
             // strCond is handed over as is. Its format is whatever SelectByCondition expects.
-            ds = (DataSet)obj_db_Right.SelectByCondition(strCond);
+            ds = obj_db_Right.SelectByCondition(strCond);
 
             os_Right obj_os_Right = new os_Right();
             if (obj_os_Right.Mapping(ds))
@@ -116,7 +116,7 @@ namespace Parameters
             DataSet ds;
 
             obj_db_Right = new db_Right();
-            ds = (DataSet)obj_db_Right.SelectByCond(strType, strRoleID);
+            ds = obj_db_Right.SelectByCond(strType, strRoleID);
 
             os_Right obj_os_Role = new os_Right();
             if(obj_os_Role.Mapping(ds))
@@ -136,7 +136,7 @@ namespace Parameters
             DataSet ds;
 
             obj_db_Right = new db_Right();
-            ds =(DataSet) obj_db_Right.SelectByOperator(strType, strOperatorID);
+            ds = obj_db_Right.SelectByOperator(strType, strOperatorID);
 
             os_Right obj_os_Role = new os_Right();
             if (obj_os_Role.Mapping(ds))
@@ -156,7 +156,7 @@ namespace Parameters
             DataSet ds;
 
             obj_db_Right = new db_Right();
-            ds = (DataSet)obj_db_Right.SelectAllMenu(strOperatorID);
+            ds = obj_db_Right.SelectAllMenu(strOperatorID);
 
             os_Right obj_os_Role = new os_Right();
             if (obj_os_Role.Mapping(ds))
@@ -176,7 +176,7 @@ namespace Parameters
             DataSet ds;
 
             obj_db_Right = new db_Right();
-            ds = (DataSet)obj_db_Right.SelectAllByOperator(strOperatorID);
+            ds = obj_db_Right.SelectAllByOperator(strOperatorID);
 
             os_Right obj_os_Role = new os_Right();
             if (obj_os_Role.Mapping(ds))
@@ -197,7 +197,7 @@ namespace Parameters
             obj_db_Right = new db_Right();
             // This calls a separate data-layer method from QueryAllByOperator, so the two are not
             // interchangeable even though they map the same way.
-            ds = (DataSet)obj_db_Right.SelectAllByOperator_强制读取(strOperatorID);
+            ds = obj_db_Right.SelectAllByOperator_强制读取(strOperatorID);
 
             os_Right obj_os_Role = new os_Right();
             if (obj_os_Role.Mapping(ds))
@@ -217,7 +217,7 @@ namespace Parameters
             DataSet ds;
 
             obj_db_Right = new db_Right();
-            ds = (DataSet)obj_db_Right.SelectRoleRight(strOperatorID);
+            ds = obj_db_Right.SelectRoleRight(strOperatorID);
 
             os_Right obj_os_Role = new os_Right();
             if (obj_os_Role.Mapping(ds))
@@ -241,7 +241,7 @@ namespace Parameters
             obj_db_Right = new db_Right();
             // programName goes along with the level, so the same operator and level can give
             // different menus for different startup projects.
-            ds = (DataSet)obj_db_Right.SelectMenuByLevel(strOperatorID,iLevel,programName);
+            ds = obj_db_Right.SelectMenuByLevel(strOperatorID,iLevel,programName);
 
             os_Right obj_os_Role = new os_Right();
             if (obj_os_Role.Mapping(ds))
@@ -262,7 +262,7 @@ namespace Parameters
             DataSet ds;
 
             obj_db_Right = new db_Right();
-            ds = (DataSet)obj_db_Right.SelectMenuByParent(strOperatorID, iParentID);
+            ds = obj_db_Right.SelectMenuByParent(strOperatorID, iParentID);
 
             os_Right obj_os_Role = new os_Right();
             if (obj_os_Role.Mapping(ds))
@@ -300,7 +300,7 @@ namespace Parameters
             DataSet ds;
 
             obj_db_Right = new db_Right();
-            ds = (DataSet)obj_db_Right.Select_oByID(str_权限ID);
+            ds = obj_db_Right.Select_oByID(str_权限ID);
 
             
             os_Right obj_os = new os_Right();
@@ -396,7 +396,7 @@ namespace Parameters
             // Looks up a non-public instance property named ncEx on the runtime type of e, not on
             // the declared Exception type. If that type has no such property, GetProperty returns
             // null and e itself is thrown again, so its original error reaches the caller.
-            System.Reflection.PropertyInfo info = (System.Reflection.PropertyInfo)(e.GetType().GetProperty("ncEx", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic));
+            System.Reflection.PropertyInfo info = e.GetType().GetProperty("ncEx", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             if (info == null)
                 throw e;
             // The empty index array fits a plain, non-indexed property.

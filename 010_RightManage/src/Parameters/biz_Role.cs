@@ -62,7 +62,7 @@ namespace Parameters
         public static os_Role QueryAll()
         {
             db_Role DB_Role = new db_Role();
-            DataSet data_Role = (DataSet)DB_Role.SelectAll();
+            DataSet data_Role = DB_Role.SelectAll();
             os_Role objTmp = new os_Role();
             // Null, not an empty os_Role, is returned whenever Mapping reports false, so callers
             // must check for null before reading the list.
@@ -84,7 +84,7 @@ namespace Parameters
             db_Role objDB_Role = new db_Role();
             // The operator ID goes to SelectByOperator as given, with no checking here. As in
             // QueryAll, a failed mapping gives null.
-            DataSet data = (DataSet)objDB_Role.SelectByOperator(strOperatorID);
+            DataSet data = objDB_Role.SelectByOperator(strOperatorID);
             os_Role objTmp = new os_Role();
             if (objTmp.Mapping(data) == true)
             {

@@ -107,7 +107,7 @@ namespace Parameters
             strSQL += ConstValue.OperatorRole.CPOperatorRoleRoleID + " ";
             strSQL += "from " + ConstValue.TOperatorRole;
 
-            return (DataSet)dbFunction.GetDataSet(strSQL);
+            return dbFunction.GetDataSet(strSQL);
         }
 
         #endregion

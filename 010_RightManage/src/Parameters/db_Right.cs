@@ -135,7 +135,7 @@ namespace Parameters
                 obj1.权限ID = GetMaxID() + 1;
                 for (int i = 0; i < FiledInfoList.Length; i++)
                 {
-                    string temp = (((string)(FiledInfoList[i].Name)).Substring(1)).ToString();
+                    string temp = FiledInfoList[i].Name.Substring(1).ToString();
                     TempNode = DocBookData.CreateNode(XmlNodeType.Element, temp, null);
                     string TmpValue = Frame.CommonX.ReturnPropertyResult(obj1, FiledInfoList[i].Name.Substring(1)).ToString();
                     // Empty values still produce an empty element, so every entry has the same set
@@ -854,7 +854,7 @@ namespace Parameters
             string strSQL = "Select 权限ID From t_操作权限 Where 操作员ID='?'";
             strSQL = strSQL.Replace("?", EscapeSql(strOperatorID));
 
-            return (DataSet)(dbFunction.GetDataSet(strSQL));
+            return dbFunction.GetDataSet(strSQL);
         }
         /// <summary>
         /// 获取平台界面配置表
@@ -866,7 +866,7 @@ namespace Parameters
             string strSQL = "Select 权限ID From t_角色菜单 Where 角色ID in (select 角色ID from OperatorRole where 操作员ID='?')";
             strSQL = strSQL.Replace("?", EscapeSql(strOperatorID));
 
-            return (DataSet)(dbFunction.GetDataSet(strSQL));
+            return dbFunction.GetDataSet(strSQL);
         }
         /// <summary>
         /// 获取操作员界面配置表
@@ -876,7 +876,7 @@ namespace Parameters
         private DataSet SelectOperatorMenuID(string strOperatorID)
         {
             string strSQL = "Select 权限ID From t_操作权限 Where 操作员ID=" + "'" + EscapeSql(strOperatorID) + "'";
-            return (DataSet)(dbFunction.GetDataSet(strSQL));
+            return dbFunction.GetDataSet(strSQL);
         }
         /// <summary>
         /// 根据角色ID取得菜单权限
@@ -887,7 +887,7 @@ namespace Parameters
         {
             string strSQL = "Select 权限ID From t_角色菜单 Where 角色ID=" + "'" + EscapeSql(strRoleID) + "'";
 
-            return (DataSet)(dbFunction.GetDataSet(strSQL));
+            return dbFunction.GetDataSet(strSQL);
         }
         /// <summary>
         /// 转义SQL字符串中的单引号
@@ -943,7 +943,7 @@ namespace Parameters
                 }
                 // Grouped so each ID appears once. A null or empty result means every ID in the
                 // file is inserted.
-                DataSet ds = (DataSet)(dbFunction.GetDataSet("Select 权限ID From t_操作权限  Group by 权限ID"));
+                DataSet ds = dbFunction.GetDataSet("Select 权限ID From t_操作权限  Group by 权限ID");
                 if (ds == null || ds.Tables[0].Rows.Count < 1)//表中无数据
                 {
                     if (Add(list_权限ID) == true)//插入数据库中

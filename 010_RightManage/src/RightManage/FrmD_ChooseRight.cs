@@ -64,7 +64,7 @@ namespace RightManage
                 strWhere = string.Concat(strWhere, " and 权限ID not in(", _strNoShowRights, ") ");
             }
 
-            os_Right os_RightObj = biz_Right.QueryByCondition(strWhere) as os_Right;
+            os_Right os_RightObj = biz_Right.QueryByCondition(strWhere);
             if (os_RightObj != null)
             {
                 if (os_RightObj.isValid)
@@ -128,7 +128,7 @@ namespace RightManage
             string strWhere = string.Concat("权限ID in(", _strRightIDs + ")");
 
             // Checks the ticked IDs against the database again. Any one match counts as success.
-            Parameters.os_Right os_RightObj = biz_Right.QueryByCondition(strWhere) as os_Right;
+            Parameters.os_Right os_RightObj = biz_Right.QueryByCondition(strWhere);
             if (os_RightObj == null || os_RightObj.objs == null || os_RightObj.objs.Length < 1)
             {
                 MessageBox.Show("未找到所选权限！");

@@ -275,7 +275,7 @@ namespace RightManage
 
             Parameters.db_Operator oDB = new db_Operator();
 
-            DataSet ds = (DataSet)oDB.SelectByCond(strSQL);
+            DataSet ds = oDB.SelectByCond(strSQL);
 
             return ds;
         }

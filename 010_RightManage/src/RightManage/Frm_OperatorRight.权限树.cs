@@ -54,7 +54,7 @@ namespace RightManage
         {
             // FindRows searches on the view's Sort column, so dv must already be sorted on the
             // parent-ID column. tnParent.Name holds the parent's 权限ID.
-            DataRowView[] drv = (DataRowView[])dv.FindRows(tnParent.Name);
+            DataRowView[] drv = dv.FindRows(tnParent.Name);
             if (drv.Length == 0)
             {
                 return;
@@ -107,7 +107,7 @@ namespace RightManage
             DataView dv = ds.Tables[0].DefaultView;
             dv.Sort = "上级菜单ID";
 
-            DataRowView[] drv = (DataRowView[])dv.FindRows(tnParent.Name);
+            DataRowView[] drv = dv.FindRows(tnParent.Name);
             if (drv.Length == 0)
             {
                 return;

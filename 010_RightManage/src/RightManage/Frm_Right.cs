@@ -54,7 +54,7 @@ namespace RightManage
         private int Biz_QueryAll()
         {
             //查询数据
-            this.os1 = (os_Right)biz_Right.QueryAll();
+            this.os1 = biz_Right.QueryAll();
 
             //判断
             if (os1 == null || !os1.isValid)
@@ -103,7 +103,7 @@ namespace RightManage
         private void ShowAll_业务权限()
         {
             //查询数据
-            os_Right oRight = (os_Right)biz_Right.QueryByCond("业务权限", "");
+            os_Right oRight = biz_Right.QueryByCond("业务权限", "");
 
             this.dgv_业务.AutoGenerateColumns = false;
 
@@ -134,7 +134,7 @@ namespace RightManage
             // follow.
             for (int i = tnParent.Nodes.Count - 1; i >= 0; i--)
             {
-                TreeNode tn = (TreeNode)tnParent.Nodes[i];
+                TreeNode tn = tnParent.Nodes[i];
                 DeleteAllTree(tn);
             }
 
@@ -159,7 +159,7 @@ namespace RightManage
 
             //查询数据
             db_Right dbRight = new db_Right();
-            DataSet ds = (DataSet)dbRight.SelectByType("菜单权限");
+            DataSet ds = dbRight.SelectByType("菜单权限");
 
             //判断
             if (ds == null || ds.Tables[0] == null)
@@ -175,10 +175,10 @@ namespace RightManage
             //小1：获取第一级菜单
             //小2：添加到根节点下，并挂上权限ID
             //小3：添加下一级节点
-            drvs = (DataRowView[])dv.FindRows(0);
+            drvs = dv.FindRows(0);
             foreach (DataRowView drv in drvs)
             {
-                tnParent = (TreeNode)tree_菜单.Nodes[0].Nodes.Add(drv.Row["菜单标题"].ToString());
+                tnParent = tree_菜单.Nodes[0].Nodes.Add(drv.Row["菜单标题"].ToString());
                 tnParent.Tag = drv.Row["权限ID"].ToString();
                 this.CreateTreeNode(dv, tnParent);
             }
@@ -194,11 +194,11 @@ namespace RightManage
             // Children are the rows whose 上级菜单ID equals the parent's Tag, which is the parent's
             // 权限ID. Only two menu levels are built, and function rights are hung under the second
             // level.
-            DataRowView[] drvs = (DataRowView[])dv.FindRows(tnParent.Tag);
+            DataRowView[] drvs = dv.FindRows(tnParent.Tag);
             TreeNode tn;
             foreach (DataRowView drv in drvs)
             {
-                tn = (TreeNode)tnParent.Nodes.Add(drv.Row["菜单标题"].ToString());
+                tn = tnParent.Nodes.Add(drv.Row["菜单标题"].ToString());
                 tn.Tag = drv.Row["权限ID"].ToString();
                 this.CreateTreeNodeBy(tn);
             }
@@ -208,7 +208,7 @@ namespace RightManage
         {
             db_Right dbRight = new db_Right();
             // Queries the function rights again for every second-level menu node.
-            DataSet ds = (DataSet)dbRight.SelectByType("功能");
+            DataSet ds = dbRight.SelectByType("功能");
             DataView dv = null;
             DataRowView[] drvs;
 
@@ -220,10 +220,10 @@ namespace RightManage
             dv.Sort = "上级菜单ID";
 
             //添加节点开始
-            drvs = (DataRowView[])dv.FindRows(tnParent.Tag);
+            drvs = dv.FindRows(tnParent.Tag);
             foreach (DataRowView drv in drvs)
             {
-                TreeNode tn = (TreeNode)tnParent.Nodes.Add(drv.Row["业务权限名称"].ToString());
+                TreeNode tn = tnParent.Nodes.Add(drv.Row["业务权限名称"].ToString());
                 tn.Tag = drv.Row["权限ID"].ToString();
             }
         }
@@ -279,21 +279,21 @@ namespace RightManage
             TreeNode distinNode;
             Point pt = new Point(e.X, e.Y);
             pt = ((TreeView)sender).PointToClient(pt);
-            distinNode = (TreeNode)((TreeView)sender).GetNodeAt(pt);
+            distinNode = ((TreeView)sender).GetNodeAt(pt);
             if (distinNode == null) return;
 
             ///小４：比较两节点
             ////目标节点有上级菜单时，以上级菜单为目标
             ////来源节点已是目标的子权限或为第一级菜单时，不移动
-            Parameters.o_Right oDrag = (Parameters.o_Right)biz_Right.Query_oByID((string)tmpNode.Tag);
-            Parameters.o_Right oDist = (Parameters.o_Right)biz_Right.Query_oByID((string)distinNode.Tag);
+            Parameters.o_Right oDrag = biz_Right.Query_oByID((string)tmpNode.Tag);
+            Parameters.o_Right oDist = biz_Right.Query_oByID((string)distinNode.Tag);
 
             // Dropping onto a child makes its parent the target, so the dragged menu becomes a
             // sibling of the node it was dropped on.
             if (oDist != null && oDist.上级菜单ID != 0)
             {
                 int iParent = oDist.上级菜单ID;
-                oDist = (Parameters.o_Right)biz_Right.Query_oByID(iParent.ToString());
+                oDist = biz_Right.Query_oByID(iParent.ToString());
             }
 
             if (oDrag == null) return;

@@ -188,9 +188,9 @@ namespace RightManage
 				return;
 			}
 			// iPoint must be a valid index into os1.objs.
-			txt_角色ID.Text = ((o_Role)os1.objs[iPoint]).角色ID.ToString();
-			txt_名称.Text = ((o_Role)os1.objs[iPoint]).名称;
-			txt_备注.Text = ((o_Role)os1.objs[iPoint]).备注;
+			txt_角色ID.Text = os1.objs[iPoint].角色ID.ToString();
+			txt_名称.Text = os1.objs[iPoint].名称;
+			txt_备注.Text = os1.objs[iPoint].备注;
 		}
 
 		protected override bool SaveAll(string strOperate)
@@ -221,7 +221,7 @@ namespace RightManage
 		protected override bool Delete()
 		{
 			// Assumes os1 holds a valid result and iNowPoint_base indexes into its objs.
-			return Parameters.biz_Role.Delete(((o_Role)os1.objs[iNowPoint_base]).角色ID.ToString());
+			return Parameters.biz_Role.Delete(os1.objs[iNowPoint_base].角色ID.ToString());
 		}
 
 		protected override object GetItem(int iPoint)

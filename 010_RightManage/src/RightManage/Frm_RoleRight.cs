@@ -641,7 +641,7 @@ namespace RightManage
         private void ReadAll_BizRights()
         {
             //添加业务权限
-            os_Right BizRight = (os_Right)Parameters.biz_Right.QueryByCond("业务权限", "");
+            os_Right BizRight = Parameters.biz_Right.QueryByCond("业务权限", "");
             if (BizRight == null)
                 return;
             if (BizRight.isValid == false)
@@ -660,7 +660,7 @@ namespace RightManage
 		{
 			db_Right objMenu=new db_Right();
 			DataSet ds;
-            ds = (DataSet)objMenu.SelectByType("菜单权限");
+            ds = objMenu.SelectByType("菜单权限");
 			if ( ds == null || ds.Tables[0] == null ) return;
 
 			DataView dv = ds.Tables[0].DefaultView;
@@ -720,7 +720,7 @@ namespace RightManage
 		{
 			// Selects the first role when any exist. Otherwise the grid stays unbound and
 			// iNowPoint keeps -1.
-			os_Roles1 = (os_Role)biz_Role.QueryAll();
+			os_Roles1 = biz_Role.QueryAll();
 			if ( NoAnyRole() == true )
 				return;
             dg_Role.DataSource = os_Roles1.objs;
@@ -734,7 +734,7 @@ namespace RightManage
 		/// </summary>
 		private void ShowTab_RoleOperationRight( string RoleID )
 		{
-			os_BizRight = (os_Right)biz_Right.QueryByCond("业务权限", RoleID);
+			os_BizRight = biz_Right.QueryByCond("业务权限", RoleID);
 			if ( os_BizRight == null || os_BizRight.isValid == false )
 			{
 				dg_BizRight.DataSource = null;
@@ -750,8 +750,8 @@ namespace RightManage
 		/// <param name="iRoleID"></param>
 		private void ShowTab_RoleRight( int iRoleID )
 		{
-			os_MenuRight = (os_Right)biz_Right.QueryByCond("菜单权限", iRoleID.ToString() );
-			os_BizRight = (os_Right)biz_Right.QueryByCond("业务权限" , iRoleID.ToString() );
+			os_MenuRight = biz_Right.QueryByCond("菜单权限", iRoleID.ToString() );
+			os_BizRight = biz_Right.QueryByCond("业务权限" , iRoleID.ToString() );
 
 			#region 设置树 菜单
             // Every tick is cleared first so the previous role's menu rights do not carry over.
@@ -762,7 +762,7 @@ namespace RightManage
             {
                 for (int i = 0; i < os_MenuRight.objs.Length; i++)
                 {
-                    FindNodeExt(tree_Menu.Nodes[0], ((o_Right)(os_MenuRight.objs[i])).权限ID);
+                    FindNodeExt(tree_Menu.Nodes[0], os_MenuRight.objs[i].权限ID);
                 }
             }
 			#endregion
@@ -832,7 +832,7 @@ namespace RightManage
 		private void ShowTab_RoleOperator( int iRoleID )
 		{
 			//角色包含的操作员 (在用的; 右边, <<移除 从中移除)
-			os_Operator1 = (os_Operator)biz_Operator.QueryByRoleID( iRoleID.ToString() , "否");
+			os_Operator1 = biz_Operator.QueryByRoleID( iRoleID.ToString() , "否");
 			//能担当此角色的其他在用操作员 (左边, 添加>> 从中添加)
 			os_Operator2 = new os_Operator();
 			if (!os_Operator2.Mapping(ParamSql.GetDataSet("select * from Operator where 是否停用 = '否' and 操作员ID not in (select 操作员ID from OperatorRole where 角色ID = @p0)", iRoleID)))
@@ -961,7 +961,7 @@ namespace RightManage
             // CurrentRowIndex is used as an index into os_BizRight.objs. This holds only while
             // os_BizRight is the same array bound to dg_BizRight, which both ShowTab methods
             // assign together.
-            string ID = ((o_Right)(os_BizRight.objs[this.dg_BizRight.CurrentRowIndex])).权限ID.ToString();
+            string ID = os_BizRight.objs[this.dg_BizRight.CurrentRowIndex].权限ID.ToString();
             string RoleID = this.os_Roles1.objs[this.iNowPoint].角色ID.ToString();
             if (biz_RoleRight.Delete(RoleID, ID))
             {
