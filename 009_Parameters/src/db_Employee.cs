@@ -82,10 +82,10 @@ namespace Parameters
         {
             SqlBuilder builder = new SqlBuilder();
             builder.SetTableName(GetString(215230));
-            string[] textArray = fieldList.Split(new char[] { ',' });
-            for (int num = 0; num < textArray.Length; num++)
+            string[] fields = fieldList.Split(new char[] { ',' });
+            for (int i = 0; i < fields.Length; i++)
             {
-                string field = textArray[num].Trim();
+                string field = fields[i].Trim();
                 if (!builder.AddField(field, Frame.CommonX.ReturnPropertyResult(obj1, field)))
                 {
                     return false;

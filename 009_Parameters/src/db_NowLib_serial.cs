@@ -60,12 +60,12 @@ namespace Parameters
 			string str = " delete ";
 			str += " from 商品序列号表";
 			str = str + " where 序列号='" + (str_序列号 ?? "").Replace("'", "''") + "'";
-			bool num = dbFunction.ExecuteSQL_GetRowCount(str, ref rowAffected);
+			bool result = dbFunction.ExecuteSQL_GetRowCount(str, ref rowAffected);
 			if (rowAffected < 1)
 			{
 				return false;
 			}
-			return num;
+			return result;
 		}
 
 		public bool DeleteBy商品ID(string str_商品ID)

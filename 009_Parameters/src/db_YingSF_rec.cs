@@ -29,7 +29,7 @@ namespace Parameters
 
 		public DataSet SelectYingSFByCond(string cond, string yingSF)
 		{
-			string text = "";
+			string sql = "";
 			string a;
 			if ((a = yingSF) != null)
 			{
@@ -37,7 +37,7 @@ namespace Parameters
 				{
 					if (a == "应付")
 					{
-						text = "SELECT * FROM [v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='-1' AND 类型='记录'";
+						sql = "SELECT * FROM [v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='-1' AND 类型='记录'";
 					}
 					else
 					{
@@ -46,20 +46,20 @@ namespace Parameters
 				}
 				else
 				{
-					text = "SELECT * FROM [v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='1' AND 类型='记录'";
+					sql = "SELECT * FROM [v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='1' AND 类型='记录'";
 				}
 			}
 			else
 			{
 				return null;
 			}
-			text += cond;
-			return dbFunction.GetDataSet(text);
+			sql += cond;
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet SelectYuSFByCond(string cond, string yuSF)
 		{
-			string text = "";
+			string sql = "";
 			string a;
 			if ((a = yuSF) != null)
 			{
@@ -67,7 +67,7 @@ namespace Parameters
 				{
 					if (a == "预付")
 					{
-						text = "[v_预付款明细]" + " WITH (NOLOCK)" + " WHERE 类型<>'支出' ";
+						sql = "[v_预付款明细]" + " WITH (NOLOCK)" + " WHERE 类型<>'支出' ";
 					}
 					else
 					{
@@ -76,76 +76,76 @@ namespace Parameters
 				}
 				else
 				{
-					text = "[v_预收款明细]" + " WITH (NOLOCK)" + " WHERE 类型<>'支出' ";
+					sql = "[v_预收款明细]" + " WITH (NOLOCK)" + " WHERE 类型<>'支出' ";
 				}
 			}
 			else
 			{
 				return null;
 			}
-			text += cond;
-			return dbFunction.GetDataSet(text);
+			sql += cond;
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DateTime SelectMaxPiaoDate(string strPiaoIDs, string strYingSF)
 		{
-			string empty = string.Empty;
+			string sql = string.Empty;
 			if (strYingSF == "应收")
 			{
-				empty = "SELECT MAX(Case When 单据日期 IS NULL Then 日期 When 日期 IS NULL Then 单据日期 When 日期 With Then 单据日期 With 单据日期 Less Then 日期 Scope 日期 Scope End) FROM [v_应收应付明细]" + " WITH (NOLOCK)" + " WHERE 销售票ID IN " + strPiaoIDs;
+				sql = "SELECT MAX(Case When 单据日期 IS NULL Then 日期 When 日期 IS NULL Then 单据日期 When 日期 With Then 单据日期 With 单据日期 Less Then 日期 Scope 日期 Scope End) FROM [v_应收应付明细]" + " WITH (NOLOCK)" + " WHERE 销售票ID IN " + strPiaoIDs;
 			}
 			else
 			{
 				if (strYingSF == "应付")
 				{
-					empty = "SELECT MAX(Case When 单据日期 IS NULL Then 日期 When 日期 IS NULL Then 单据日期 When 日期 With Then 单据日期 With 单据日期 Less Then 日期 Scope 日期 Scope End) FROM [v_应收应付明细]" + " WITH (NOLOCK)" + " WHERE 完税凭证ID IN " + strPiaoIDs;
+					sql = "SELECT MAX(Case When 单据日期 IS NULL Then 日期 When 日期 IS NULL Then 单据日期 When 日期 With Then 单据日期 With 单据日期 Less Then 日期 Scope 日期 Scope End) FROM [v_应收应付明细]" + " WITH (NOLOCK)" + " WHERE 完税凭证ID IN " + strPiaoIDs;
 				}
 			}
-			return dbFunction.GetDateTimeValue(empty);
+			return dbFunction.GetDateTimeValue(sql);
 		}
 
 		public DataSet SelectLaiWangRecord_In(string strCond)
 		{
-			string text = "SELECT * FROM [v_往来记录_预收采购]" + " WITH (NOLOCK)";
+			string sql = "SELECT * FROM [v_往来记录_预收采购]" + " WITH (NOLOCK)";
 			if (("" + strCond.Trim()) != "")
 			{
-				text = text + " WHERE " + strCond;
+				sql = sql + " WHERE " + strCond;
 			}
-			return dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet Select_预付往来记录(string strCond)
 		{
-			string empty = string.Empty;
-			empty = " SELECT '当期前' AS 类型,0 as 预收ID,1 as 单据类型, '" + global_Set.install_Date + "' AS 日期,'' AS 单据号,IsNull(Money(2,SUM(预收款)),0) AS 应结额,0 AS 收付款,Money(2,SUM(预收款))  AS 金额余额 FROM [v_预付款明细]  WHERE 类型<>'支出' " + strCond + "  UNION ALL  SELECT 类型,预收ID,单据类型,日期,单据号,Money(2,预收款) AS 应结额,Money(2,收款) AS 收付款,Money(2,状态) AS 金额余额 FROM [v_预付款明细]  WHERE  类型<>'支出' " + strCond + "  ORDER BY 类型,日期,预收ID";
-			return dbFunction.GetDataSet(empty);
+			string sql = string.Empty;
+			sql = " SELECT '当期前' AS 类型,0 as 预收ID,1 as 单据类型, '" + global_Set.install_Date + "' AS 日期,'' AS 单据号,IsNull(Money(2,SUM(预收款)),0) AS 应结额,0 AS 收付款,Money(2,SUM(预收款))  AS 金额余额 FROM [v_预付款明细]  WHERE 类型<>'支出' " + strCond + "  UNION ALL  SELECT 类型,预收ID,单据类型,日期,单据号,Money(2,预收款) AS 应结额,Money(2,收款) AS 收付款,Money(2,状态) AS 金额余额 FROM [v_预付款明细]  WHERE  类型<>'支出' " + strCond + "  ORDER BY 类型,日期,预收ID";
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet SelectLaiWangRecord_Out(string strCond)
 		{
-			string text = " SELECT * FROM [v_往来记录_预收销售]" + " WITH (NOLOCK)";
+			string sql = " SELECT * FROM [v_往来记录_预收销售]" + " WITH (NOLOCK)";
 			if (("" + strCond.Trim()) != "")
 			{
-				text = text + " WHERE " + strCond;
+				sql = sql + " WHERE " + strCond;
 			}
-			return dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet Select_预收往来记录(string strCond)
 		{
-			string empty = string.Empty;
-			empty = "SELECT '当期前' AS 类型,0 as 预收ID,1 as 单据类型, '" + global_Set.install_Date + "' AS 日期,'' AS 单据号,IsNull(Money(2,SUM(预收款)),0) AS 应结额,0 AS 收付款,Money(2,SUM(预收款))  AS 金额余额 FROM [v_预收款明细]  WHERE 类型<>'支出' " + strCond + "  UNION ALL  SELECT 类型,预收ID,单据类型,日期,单据号,Money(2,预收款) AS 应结额,Money(2,收款) AS 收付款,Money(2,状态) AS 金额余额 FROM [v_预收款明细]  WHERE  类型<>'支出' " + strCond + "  ORDER BY 类型,日期,预收ID";
-			return dbFunction.GetDataSet(empty);
+			string sql = string.Empty;
+			sql = "SELECT '当期前' AS 类型,0 as 预收ID,1 as 单据类型, '" + global_Set.install_Date + "' AS 日期,'' AS 单据号,IsNull(Money(2,SUM(预收款)),0) AS 应结额,0 AS 收付款,Money(2,SUM(预收款))  AS 金额余额 FROM [v_预收款明细]  WHERE 类型<>'支出' " + strCond + "  UNION ALL  SELECT 类型,预收ID,单据类型,日期,单据号,Money(2,预收款) AS 应结额,Money(2,收款) AS 收付款,Money(2,状态) AS 金额余额 FROM [v_预收款明细]  WHERE  类型<>'支出' " + strCond + "  ORDER BY 类型,日期,预收ID";
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public decimal Select_预收款(string str_顾客ID)
 		{
 			string sql = "SELECT  SUM(CASE WHEN 类型 = '预收款' THEN (预收款-分摊) ELSE (预收款-分摊) END) FROM v_预收款明细  WHERE  顾客ID= " + str_顾客ID + " GROUP BY 顾客ID";
-			DataSet dataSet = dbFunction.GetDataSet(sql);
+			DataSet ds = dbFunction.GetDataSet(sql);
 			decimal result;
-			if (dataSet != null)
+			if (ds != null)
 			{
-				result = Frame.DataType.decimal_from_obj(dataSet.Tables[0].Rows[0][0]);
+				result = Frame.DataType.decimal_from_obj(ds.Tables[0].Rows[0][0]);
 			}
 			else
 			{
@@ -157,11 +157,11 @@ namespace Parameters
 		public decimal Select_预付款(string str_供应商ID)
 		{
 			string sql = "SELECT  SUM(预收款-分摊)   FROM v_预付款明细  WHERE 类型 = '预付款' AND  供应商ID= " + str_供应商ID + " GROUP BY 供应商ID";
-			DataSet dataSet = dbFunction.GetDataSet(sql);
+			DataSet ds = dbFunction.GetDataSet(sql);
 			decimal result;
-			if (dataSet != null)
+			if (ds != null)
 			{
-				result = Frame.DataType.decimal_from_obj(dataSet.Tables[0].Rows[0][0]);
+				result = Frame.DataType.decimal_from_obj(ds.Tables[0].Rows[0][0]);
 			}
 			else
 			{
@@ -172,27 +172,27 @@ namespace Parameters
 
 		public DataSet SelectPiaoDetail(string strCond, bool IsIn)
 		{
-			string text = string.Empty;
-			text = text + "SELECT [v_应收应付明细].*, 0  AS 明细数 FROM [v_应收应付明细]" + " WITH (NOLOCK)";
+			string sql = string.Empty;
+			sql = sql + "SELECT [v_应收应付明细].*, 0  AS 明细数 FROM [v_应收应付明细]" + " WITH (NOLOCK)";
 			if (!IsIn)
 			{
-				text = " SELECT [v_应收应付明细].*, 0  AS 明细数 FROM [v_应收应付明细]" + " WITH (NOLOCK)";
+				sql = " SELECT [v_应收应付明细].*, 0  AS 明细数 FROM [v_应收应付明细]" + " WITH (NOLOCK)";
 			}
 			if (("" + strCond.Trim()) != "")
 			{
-				text = text + " WHERE " + strCond;
+				sql = sql + " WHERE " + strCond;
 			}
-			return dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public decimal Select_顾客应收额(string str_顾客ID)
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0) FROM v_应收应付记录  WHERE  类型='记录' AND  顾客ID= " + str_顾客ID + " GROUP BY 顾客ID";
-			DataSet dataSet2 = dbFunction.GetDataSet(sql);
-			if (dataSet2 != null)
+			DataSet ds = dbFunction.GetDataSet(sql);
+			if (ds != null)
 			{
-				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
+				result = Frame.DataType.decimal_from_obj(ds.Tables[0].Rows[0][0]);
 			}
 			return result;
 		}
@@ -201,10 +201,10 @@ namespace Parameters
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0) FROM v_应收应付记录  WHERE  类型='记录' AND  顾客ID= " + str_顾客ID + " GROUP BY 供应商ID";
-			DataSet dataSet2 = dbFunction.GetDataSet(sql);
-			if (dataSet2 != null)
+			DataSet ds = dbFunction.GetDataSet(sql);
+			if (ds != null)
 			{
-				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
+				result = Frame.DataType.decimal_from_obj(ds.Tables[0].Rows[0][0]);
 			}
 			return result;
 		}
@@ -213,10 +213,10 @@ namespace Parameters
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0)  FROM v_应收应付记录  WHERE  类型='记录' AND 供应商ID= " + str_供应商ID + " GROUP BY 供应商ID";
-			DataSet dataSet2 = dbFunction.GetDataSet(sql);
-			if (dataSet2 != null)
+			DataSet ds = dbFunction.GetDataSet(sql);
+			if (ds != null)
 			{
-				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
+				result = Frame.DataType.decimal_from_obj(ds.Tables[0].Rows[0][0]);
 			}
 			return result;
 		}
@@ -225,33 +225,33 @@ namespace Parameters
 		{
 			decimal result = new decimal(0);
 			string sql = "SELECT  Isnull(SUM(未付款),0)  FROM v_应收应付记录  WHERE  类型='记录' AND 供应商ID= " + str_供应商ID + " GROUP BY 供应商ID";
-			DataSet dataSet2 = dbFunction.GetDataSet(sql);
-			if (dataSet2 != null)
+			DataSet ds = dbFunction.GetDataSet(sql);
+			if (ds != null)
 			{
-				result = Frame.DataType.decimal_from_obj(dataSet2.Tables[0].Rows[0][0]);
+				result = Frame.DataType.decimal_from_obj(ds.Tables[0].Rows[0][0]);
 			}
 			return result;
 		}
 
 		public DataSet Select_供应商应付明细(string str_供应商ID)
 		{
-			string text = "SELECT *,未付款 as 未收款  FROM v_应收应付记录";
-			text = text + " WHERE  类型='记录' AND  供应商ID =  " + str_供应商ID;
-			return dbFunction.GetDataSet(text);
+			string sql = "SELECT *,未付款 as 未收款  FROM v_应收应付记录";
+			sql = sql + " WHERE  类型='记录' AND  供应商ID =  " + str_供应商ID;
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet Select_供应商应付明细2(string str_供应商ID)
 		{
-			string text = "SELECT *,-已付款 as 未收款 FROM [v_应收应付记录]";
-			text = text + " WHERE 类型='记录' and 供应商ID <>  " + str_供应商ID;
-			return dbFunction.GetDataSet(text);
+			string sql = "SELECT *,-已付款 as 未收款 FROM [v_应收应付记录]";
+			sql = sql + " WHERE 类型='记录' and 供应商ID <>  " + str_供应商ID;
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet Select_顾客应收明细(string str_顾客ID)
 		{
-			string text = "SELECT *  FROM [v_应收应付记录]";
-			text = text + " WHERE 类型='记录' and  顾客ID =  " + str_顾客ID;
-			return dbFunction.GetDataSet(text);
+			string sql = "SELECT *  FROM [v_应收应付记录]";
+			sql = sql + " WHERE 类型='记录' and  顾客ID =  " + str_顾客ID;
+			return dbFunction.GetDataSet(sql);
 		}
 
 		/// <summary>
@@ -268,9 +268,9 @@ namespace Parameters
 
 		public DataSet Select_顾客应收明细2(string str_顾客ID)
 		{
-			string text = "SELECT *,(CASE 应收应付标志 WHEN 1 THEN 未付款  ELSE (-已付款) END)  AS 未收款 FROM v_应收应付记录";
-			text = text + " WHERE 类型='记录' and  顾客ID =  " + str_顾客ID;
-			return dbFunction.GetDataSet(text);
+			string sql = "SELECT *,(CASE 应收应付标志 WHEN 1 THEN 未付款  ELSE (-已付款) END)  AS 未收款 FROM v_应收应付记录";
+			sql = sql + " WHERE 类型='记录' and  顾客ID =  " + str_顾客ID;
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet Select_应收应付记录(string cond)
@@ -305,24 +305,24 @@ namespace Parameters
 
 		public DataSet SelectPiaoDetailBy供应商(string strCond)
 		{
-			string text = string.Empty;
-			text = "SELECT v_应收应付明细.* FROM v_应收应付明细";
+			string sql = string.Empty;
+			sql = "SELECT v_应收应付明细.* FROM v_应收应付明细";
 			if (("" + strCond.Trim()) != "")
 			{
-				text = text + " WHERE " + strCond;
+				sql = sql + " WHERE " + strCond;
 			}
-			return dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet SelectPiaoDetailBy顾客(string strCond)
 		{
-			string text = string.Empty;
-			text = "SELECT v_应收应付明细.*,0 as 明细数, 采购票ID As 销售票ID FROM v_应收应付明细";
+			string sql = string.Empty;
+			sql = "SELECT v_应收应付明细.*,0 as 明细数, 采购票ID As 销售票ID FROM v_应收应付明细";
 			if (("" + strCond.Trim()) != "")
 			{
-				text = text + " WHERE " + strCond;
+				sql = sql + " WHERE " + strCond;
 			}
-			return dbFunction.GetDataSet(text);
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet SelectPiaoDetailBy多销售票(string str_多票ID)
@@ -352,12 +352,12 @@ namespace Parameters
 
 		public DataSet Select_收银报表(DateTime dt)
 		{
-			string text;
+			string sql;
 			string str;
-			text = "SELECT * FROM [收银报表] with(nolock)";
+			sql = "SELECT * FROM [收银报表] with(nolock)";
 			str = dt.ToString("yyyy-MM-dd");
-			text = text + " WHERE 日期 >= '" + str + " 00:00:00' AND 日期 <= '" + str + " 23:59:59'";
-			return dbFunction.GetDataSet(text);
+			sql = sql + " WHERE 日期 >= '" + str + " 00:00:00' AND 日期 <= '" + str + " 23:59:59'";
+			return dbFunction.GetDataSet(sql);
 		}
 	}
 }

@@ -145,10 +145,10 @@ namespace Parameters
 		{
 			SqlBuilder sqlBuilder = new SqlBuilder();
 			sqlBuilder.SetTableName("付款记录");
-			string[] array = fieldList.Split(',');
-			for (int i = 0; i < array.Length; i++)
+			string[] fields = fieldList.Split(',');
+			for (int i = 0; i < fields.Length; i++)
 			{
-				if (!sqlBuilder.AddField(array[i].Trim(), CommonX.ReturnPropertyResult(obj1, array[i].Trim())))
+				if (!sqlBuilder.AddField(fields[i].Trim(), CommonX.ReturnPropertyResult(obj1, fields[i].Trim())))
 				{
 					return false;
 				}
@@ -160,39 +160,39 @@ namespace Parameters
 
 		public bool Delete(string str_付款记录ID)
 		{
-			string text = "DELETE FROM 付款记录";
+			string sql = "DELETE FROM 付款记录";
 			long id;
 			if (!long.TryParse(str_付款记录ID, out id))
 			{
 				return false;
 			}
-			return dbFunction.ExecuteSQL(text += " WHERE 付款记录ID=" + id.ToString());
+			return dbFunction.ExecuteSQL(sql += " WHERE 付款记录ID=" + id.ToString());
 		}
 
 		public string GetSQL_Delete(string str_付款记录ID)
 		{
-			string text = "DELETE FROM 付款记录";
-			return text + " WHERE 付款记录ID=" + long.Parse(str_付款记录ID).ToString();
+			string sql = "DELETE FROM 付款记录";
+			return sql + " WHERE 付款记录ID=" + long.Parse(str_付款记录ID).ToString();
 		}
 
 		public DataSet SelectAll()
 		{
-			string text = "SELECT * FROM 付款记录";
-			text += " ORDER BY 付款记录ID DESC";
-			return dbFunction.GetDataSet(text);
+			string sql = "SELECT * FROM 付款记录";
+			sql += " ORDER BY 付款记录ID DESC";
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet SelectByID(string str_付款记录ID)
 		{
-			string text = "SELECT * FROM 付款记录";
-			text = text + " WHERE 付款记录ID=" + long.Parse(str_付款记录ID).ToString();
-			return dbFunction.GetDataSet(text);
+			string sql = "SELECT * FROM 付款记录";
+			sql = sql + " WHERE 付款记录ID=" + long.Parse(str_付款记录ID).ToString();
+			return dbFunction.GetDataSet(sql);
 		}
 
 		public DataSet SelectByCond(string cond)
 		{
-			string text = "SELECT * FROM 付款记录";
-			return dbFunction.GetDataSet(text += cond);
+			string sql = "SELECT * FROM 付款记录";
+			return dbFunction.GetDataSet(sql += cond);
 		}
 	}
 }

@@ -29,31 +29,31 @@ namespace Parameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Mapping(DataRow dr)
         {
-            int num = dr.Table.Columns.IndexOf("仓库ID");
-            if ((num >= 0) && (dr["仓库ID"] != DBNull.Value))
+            int colIndex = dr.Table.Columns.IndexOf("仓库ID");
+            if ((colIndex >= 0) && (dr["仓库ID"] != DBNull.Value))
             {
                 // Parses the column's text, so a value that is not a whole number in int range,
                 // such as "2.5", throws instead of being skipped.
                 this._仓库ID = int.Parse(dr["仓库ID"].ToString());
             }
-            num = dr.Table.Columns.IndexOf("仓库名称");
-            if ((num >= 0) && (dr["仓库名称"] != DBNull.Value))
+            colIndex = dr.Table.Columns.IndexOf("仓库名称");
+            if ((colIndex >= 0) && (dr["仓库名称"] != DBNull.Value))
             {
                 this._仓库名称 = dr["仓库名称"].ToString();
             }
-            num = dr.Table.Columns.IndexOf("图片编号");
-            if ((num >= 0) && (dr["图片编号"] != DBNull.Value))
+            colIndex = dr.Table.Columns.IndexOf("图片编号");
+            if ((colIndex >= 0) && (dr["图片编号"] != DBNull.Value))
             {
                 this._图片编号 = dr["图片编号"].ToString();
             }
-            num = dr.Table.Columns.IndexOf("备注");
-            if ((num >= 0) && (dr["备注"] != DBNull.Value))
+            colIndex = dr.Table.Columns.IndexOf("备注");
+            if ((colIndex >= 0) && (dr["备注"] != DBNull.Value))
             {
                 this._备注 = dr["备注"].ToString();
             }
             // The 已停用 field is filled from the column 停用状态, not from a column of its own name.
-            num = dr.Table.Columns.IndexOf("停用状态");
-            if ((num >= 0) && (dr["停用状态"] != DBNull.Value))
+            colIndex = dr.Table.Columns.IndexOf("停用状态");
+            if ((colIndex >= 0) && (dr["停用状态"] != DBNull.Value))
             {
                 this._已停用 = int.Parse(dr["停用状态"].ToString());
             }

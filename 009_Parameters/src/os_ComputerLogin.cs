@@ -32,10 +32,10 @@ namespace Parameters
 			this.isValid = true;
 			DataTable dataTable = (DataTable)GetTable(GetTables(ds), 0);
 			this.objs = new o_ComputerLogin[GetCount(GetRows(dataTable))];
-			for (int num2 = 0; num2 < GetCount(GetRows(dataTable)); num2++)
+			for (int i = 0; i < GetCount(GetRows(dataTable)); i++)
 			{
-				this.objs[num2] = new o_ComputerLogin();
-				MapRow(this.objs[num2], GetRow(GetRows(dataTable), num2));
+				this.objs[i] = new o_ComputerLogin();
+				MapRow(this.objs[i], GetRow(GetRows(dataTable), i));
 			}
 			return true;
 		}

@@ -39,10 +39,10 @@ namespace Parameters
             // One element per row, kept in row order. For example, 3 rows give objs[0..2], with
             // objs[i] mapped from Rows[i].
             this.objs = new o_HistoryPrice[GetCount(GetRows(dataTable))];
-            for (int num2 = 0; num2 < GetCount(GetRows(dataTable)); num2++)
+            for (int i = 0; i < GetCount(GetRows(dataTable)); i++)
             {
-                this.objs[num2] = new o_HistoryPrice();
-                MapRow(this.objs[num2], GetRow(GetRows(dataTable), num2));
+                this.objs[i] = new o_HistoryPrice();
+                MapRow(this.objs[i], GetRow(GetRows(dataTable), i));
             }
             return true;
         }

@@ -17,7 +17,7 @@ namespace Parameters
         public bool Mapping(DataSet ds)
         {
             DataTable table;
-            int num;
+            int i;
             if (ds == null)
             {
                 return false;
@@ -34,10 +34,10 @@ namespace Parameters
             this.isValid = true;
             table = ds.Tables[0];
             this.objs = new o_Lib[table.Rows.Count];
-            for (num = 0; num < table.Rows.Count; num++)
+            for (i = 0; i < table.Rows.Count; i++)
             {
-                this.objs[num] = new o_Lib();
-                this.objs[num].Mapping(table.Rows[num]);
+                this.objs[i] = new o_Lib();
+                this.objs[i].Mapping(table.Rows[i]);
             }
             return true;
         }

@@ -280,37 +280,37 @@ namespace Parameters.XiaoShou
 		{
 			// If several lines use WeChat, or several use Alipay, only the last record ID of each
 			// kind is kept for storing the trade number.
-			for (int num = 0; num < stru_销售收款.stru_收款方式.Length; num++)
+			for (int i = 0; i < stru_销售收款.stru_收款方式.Length; i++)
 			{
 				stru_付款参数集 stru_付款参数集 = new stru_付款参数集();
-				stru_付款参数集.金额 = stru_销售收款.stru_收款方式[num].金额;
-				stru_付款参数集.优惠额 = stru_销售收款.stru_收款方式[num].优惠额;
+				stru_付款参数集.金额 = stru_销售收款.stru_收款方式[i].金额;
+				stru_付款参数集.优惠额 = stru_销售收款.stru_收款方式[i].优惠额;
 				stru_付款参数集.顾客或供应商ID = stru_销售收款.顾客ID;
 				stru_付款参数集.顾客或供应商 = stru_销售收款.S顾客;
 				stru_付款参数集.付款人 = stru_销售收款.S付款人;
 				stru_付款参数集.收款人 = stru_销售收款.S收款人;
-				stru_付款参数集.付款方式 = stru_销售收款.stru_收款方式[num].付款方式;
-				stru_付款参数集.使用预付款 = stru_销售收款.stru_收款方式[num].使用预付款;
-				stru_付款参数集.资产分类ID = stru_销售收款.stru_收款方式[num].资产分类ID;
+				stru_付款参数集.付款方式 = stru_销售收款.stru_收款方式[i].付款方式;
+				stru_付款参数集.使用预付款 = stru_销售收款.stru_收款方式[i].使用预付款;
+				stru_付款参数集.资产分类ID = stru_销售收款.stru_收款方式[i].资产分类ID;
 				stru_付款参数集.日期 = stru_销售收款.日期;
 				stru_付款参数集.备注 = stru_销售收款.str_备注;
 				stru_付款参数集.财务记录类型 = stru_销售收款.财务记录类型;
 				o_YingSF_rec o_YingSF_rec = Parameters.KuCun.库存管理.get_YingSF_rec(stru_付款参数集);
-				int num2 = 0;
-				if (!biz_YingSF_rec.Add(o_YingSF_rec, ref num2))
+				int int_付款记录ID = 0;
+				if (!biz_YingSF_rec.Add(o_YingSF_rec, ref int_付款记录ID))
 				{
 					return "0807161215 用于表示顾客欠款冲销情况的数据保存错误";
 				}
 				if (PayMentString.Is_微信支付(stru_付款参数集.付款方式))
 				{
-					int_付款记录ID_微信支付 = num2;
+					int_付款记录ID_微信支付 = int_付款记录ID;
 				}
 				if (PayMentString.Is_支付宝支付(stru_付款参数集.付款方式))
 				{
-					int_付款记录ID_支付宝支付 = num2;
+					int_付款记录ID_支付宝支付 = int_付款记录ID;
 				}
 				o_YingSF_rec_detail o_YingSF_rec_detail = new o_YingSF_rec_detail();
-				o_YingSF_rec_detail.付款记录ID = num2;
+				o_YingSF_rec_detail.付款记录ID = int_付款记录ID;
 				o_YingSF_rec_detail.关联票ID = stru_销售收款.Int_票ID;
 				o_YingSF_rec_detail.修改金额 = stru_付款参数集.金额;
 				o_YingSF_rec_detail.修改优惠额 = stru_付款参数集.优惠额;
@@ -322,17 +322,17 @@ namespace Parameters.XiaoShou
 				{
 					// The prepayment balance is checked before it is reduced, so a line paid from
 					// prepayment cannot take the balance below the amount the check allows.
-					string text = Parameters.ZiLiao.顾客.Check_顾客预收款满足使用(stru_销售收款.顾客ID.ToString(), stru_付款参数集.金额);
-					if (text != "")
+					string str_错误 = Parameters.ZiLiao.顾客.Check_顾客预收款满足使用(stru_销售收款.顾客ID.ToString(), stru_付款参数集.金额);
+					if (str_错误 != "")
 					{
-						return text;
+						return str_错误;
 					}
 					if (!biz_Customer.Update_顾客("预收款=预收款-(" + stru_付款参数集.金额.ToString() + ")", stru_销售收款.顾客ID.ToString()))
 					{
 						return "0902041830修改顾客预收款额错误。";
 					}
 				}
-				Biz_Finance.Save_FinanceRecord(stru_付款参数集, num2);
+				Biz_Finance.Save_FinanceRecord(stru_付款参数集, int_付款记录ID);
 			}
 			// Unpaid debt is added to the customer here. Reverse approval subtracts the ticket's
 			// 欠款额 again in Kill_顾客_销售付款.
@@ -352,9 +352,9 @@ namespace Parameters.XiaoShou
 
 		private static string do_微信支付_支付宝支付(string str_移动支付商户订单号, stru_销售收款参数集 stru_销售收款, ref string str_微信返回交易号, ref string str_支付宝返回交易号)
 		{
-			for (int num = 0; num < stru_销售收款.stru_收款方式.Length; num++)
+			for (int i = 0; i < stru_销售收款.stru_收款方式.Length; i++)
 			{
-				stru_销售一种收款信息 stru_销售一种收款信息 = stru_销售收款.stru_收款方式[num];
+				stru_销售一种收款信息 stru_销售一种收款信息 = stru_销售收款.stru_收款方式[i];
 				decimal 应收款 = stru_销售一种收款信息.金额;
 				string str_手机支付码 = stru_销售一种收款信息.str_手机支付码;
 				if (PayMentString.Is_微信支付(stru_销售一种收款信息.付款方式))
@@ -367,13 +367,13 @@ namespace Parameters.XiaoShou
 					{
 						return "0809152305 微信支付码为空，不能完成微信支付。";
 					}
-					string text = Frame.biz_移动支付.do_微信支付(str_移动支付商户订单号, 应收款, str_手机支付码, ref str_微信返回交易号);
-					if (text != "")
+					string str_微信错误 = Frame.biz_移动支付.do_微信支付(str_移动支付商户订单号, 应收款, str_手机支付码, ref str_微信返回交易号);
+					if (str_微信错误 != "")
 					{
 						// Clears the trade number on failure so the finally block in
 						// Auditing_Trans_销售审核 does not store it.
 						str_微信返回交易号 = "";
-						return text;
+						return str_微信错误;
 					}
 				}
 				else if (PayMentString.Is_支付宝支付(stru_销售一种收款信息.付款方式))
@@ -386,11 +386,11 @@ namespace Parameters.XiaoShou
 					{
 						return "2010042010 支付宝支付码为空，不能完成支付宝支付。";
 					}
-					string text2 = Frame.biz_移动支付.do_支付宝支付(str_移动支付商户订单号, 应收款, str_手机支付码, ref str_支付宝返回交易号);
-					if (text2 != "")
+					string str_支付宝错误 = Frame.biz_移动支付.do_支付宝支付(str_移动支付商户订单号, 应收款, str_手机支付码, ref str_支付宝返回交易号);
+					if (str_支付宝错误 != "")
 					{
 						str_支付宝返回交易号 = "";
-						return text2;
+						return str_支付宝错误;
 					}
 				}
 			}
@@ -616,18 +616,18 @@ namespace Parameters.XiaoShou
 			o_NowLib.供应商ID = oSoldalixOut.帐供应商ID;
 			o_NowLib.数量 = oSoldalixOut.数量 * (bl_数量成本取反 ? (-1) : 1);
 			o_NowLib.副数量 = oSoldalixOut.副数量 * (bl_数量成本取反 ? (-1) : 1);
-			Parameters.KuCun.库存管理.Enum是否允许新增库存 isAddNew2 = isAddNew ? Parameters.KuCun.库存管理.Enum是否允许新增库存.允许新增库存 : Parameters.KuCun.库存管理.Enum是否允许新增库存.禁止新增库存;
-			string text = Parameters.KuCun.库存管理.SaveNowLib(o_NowLib, isAddNew2, Frame.global_Set.Allow产生负库存);
-			if (text.Trim() != "")
+			Parameters.KuCun.库存管理.Enum是否允许新增库存 enum_是否允许新增库存 = isAddNew ? Parameters.KuCun.库存管理.Enum是否允许新增库存.允许新增库存 : Parameters.KuCun.库存管理.Enum是否允许新增库存.禁止新增库存;
+			string str_错误 = Parameters.KuCun.库存管理.SaveNowLib(o_NowLib, enum_是否允许新增库存, Frame.global_Set.Allow产生负库存);
+			if (str_错误.Trim() != "")
 			{
-				return text;
+				return str_错误;
 			}
 			if (Frame.global_Set.str_成本核算 == Frame.Type_成本核算.移动加权平均法.ToString())
 			{
-				text = Parameters.ShangPin.成本核算.ComputeAndRefresh_成本核算(oSoldalixOut.商品ID.ToString(), oSoldalixOut.成本金额 * (bl_数量成本取反 ? (-1) : 1));
-				if (text.Trim() != "")
+				str_错误 = Parameters.ShangPin.成本核算.ComputeAndRefresh_成本核算(oSoldalixOut.商品ID.ToString(), oSoldalixOut.成本金额 * (bl_数量成本取反 ? (-1) : 1));
+				if (str_错误.Trim() != "")
 				{
-					return text;
+					return str_错误;
 				}
 			}
 			return "";
@@ -635,7 +635,7 @@ namespace Parameters.XiaoShou
 
 		private static string Update_商品历史价(int str_商品ID, int str_顾客ID, DateTime Dt_时间, decimal deci_卖价)
 		{
-			string text = "商品ID=" + str_商品ID.ToString() + " AND 顾客ID=" + str_顾客ID.ToString();
+			string str_条件 = "商品ID=" + str_商品ID.ToString() + " AND 顾客ID=" + str_顾客ID.ToString();
 			// A zero price never overwrites the history. There is one row per product and
 			// customer, and a later purchase time replaces it while an earlier or equal time is
 			// ignored.
@@ -643,7 +643,7 @@ namespace Parameters.XiaoShou
 			{
 				return "";
 			}
-			o_HistoryPrice o_HistoryPrice = biz_HistoryPrice.Query_oByCond(text);
+			o_HistoryPrice o_HistoryPrice = biz_HistoryPrice.Query_oByCond(str_条件);
 			if (o_HistoryPrice == null)
 			{
 				o_HistoryPrice = new o_HistoryPrice();
@@ -733,9 +733,9 @@ namespace Parameters.XiaoShou
 			// with JiFen_XiaoShu of 2. A zero JiFen_JinE means no amount-based points.
 			decimal d = dFuKuanJinE / Frame.global_Set.JiFen_JinE;
 			int i小数位数 = Frame.global_Set.JiFen_XiaoShu;
-			string text = d.ToString("0.0000000000");
-			text = text.Substring(0, text.IndexOf(".") + i小数位数 + 1);
-			return Frame.DataType.decimal_from_obj(text);
+			string str_积分金额 = d.ToString("0.0000000000");
+			str_积分金额 = str_积分金额.Substring(0, str_积分金额.IndexOf(".") + i小数位数 + 1);
+			return Frame.DataType.decimal_from_obj(str_积分金额);
 		}
 
 		public static System.Data.DataTable Check_超期销售退货(o_Piao_Out oPiaoOut)
@@ -752,15 +752,15 @@ namespace Parameters.XiaoShou
 				dataTable.Rows.Add(dataRow);
 				return dataTable;
 			}
-			foreach (DataRow dataRow2 in dataSet.Tables[0].Rows)
+			foreach (DataRow dr销售 in dataSet.Tables[0].Rows)
 			{
-				decimal deci_总数量 = Frame.DataType.decimal_from_obj(dataRow2["数量"]);
-				string text = Check_超期销售退货(oPiaoOut, deci_总数量, dataRow2["商品ID"].ToString());
-				if (text != "")
+				decimal deci_总数量 = Frame.DataType.decimal_from_obj(dr销售["数量"]);
+				string str_超期信息 = Check_超期销售退货(oPiaoOut, deci_总数量, dr销售["商品ID"].ToString());
+				if (str_超期信息 != "")
 				{
-					DataRow dataRow3 = dataTable.NewRow();
-					dataRow3["费用名称"] = text;
-					dataTable.Rows.Add(dataRow3);
+					DataRow dr超期 = dataTable.NewRow();
+					dr超期["费用名称"] = str_超期信息;
+					dataTable.Rows.Add(dr超期);
 				}
 			}
 			return dataTable;
@@ -772,23 +772,23 @@ namespace Parameters.XiaoShou
 			// The window runs from i销售几天后不能退货 days ago up to the end of today, for this customer
 			// and product.
 			string str_条件 = "日期>='" + DateTime.Now.AddDays(-i销售几天后不能退货).ToString("yyyy-MM-dd") + "' and 日期<='" + DateTime.Now.ToString("yyyy-MM-dd") + " 23:59:59' and 商品ID=" + str_商品ID + " and 顾客ID=" + oPiaoOut.顾客ID.ToString();
-			string text = "";
+			string str_超期信息 = "";
 			decimal d = new db_Piao_Out().Select_销售帐明细(str_条件);
 			// No net sales in the window means the goods were bought before the window, so the
 			// return is reported as overdue.
 			if (d <= 0m)
 			{
 				o_Goods o_Goods = biz_Goods.Query_oByID(str_商品ID);
-				return text + "存在超过" + i销售几天后不能退货.ToString() + "天不能退货的销售商品。（" + o_Goods.品名 + "）";
+				return str_超期信息 + "存在超过" + i销售几天后不能退货.ToString() + "天不能退货的销售商品。（" + o_Goods.品名 + "）";
 			}
 			// 总数量 is compared in negated form. A value of -5 against 3 sold in the window is
 			// reported as returning more than was sold.
 			if (d < -deci_总数量)
 			{
 				o_Goods o_Goods2 = biz_Goods.Query_oByID(str_商品ID);
-				text = text + "存在超过" + o_Goods2.品名 + "的销售数量的退货。";
+				str_超期信息 = str_超期信息 + "存在超过" + o_Goods2.品名 + "的销售数量的退货。";
 			}
-			return text;
+			return str_超期信息;
 		}
 
 		public static void SaveLog_SoldalixOut(o_Soldalix_Out oSoldalixOut, string strMsg)
@@ -797,16 +797,16 @@ namespace Parameters.XiaoShou
 			{
 				return;
 			}
-			string text = "销售帐ID：" + oSoldalixOut.销售帐ID.ToString() + " 销售票ID：" + oSoldalixOut.销售票ID.ToString();
-			text = text + " 商品ID：" + oSoldalixOut.商品ID.ToString() + " 数量：" + oSoldalixOut.数量.ToString();
-			text = text + " 仓库ID：" + oSoldalixOut.仓库ID.ToString() + " 批号：" + oSoldalixOut.批号;
-			text = text + " 进价：" + oSoldalixOut.进价.ToString() + " 卖价：" + oSoldalixOut.卖价.ToString();
-			text = text + " 供应商ID：" + oSoldalixOut.帐供应商ID.ToString() + " 时间：" + oSoldalixOut.时间.ToString("yyyy-MM-dd HH:mm:ss");
+			string str_日志 = "销售帐ID：" + oSoldalixOut.销售帐ID.ToString() + " 销售票ID：" + oSoldalixOut.销售票ID.ToString();
+			str_日志 = str_日志 + " 商品ID：" + oSoldalixOut.商品ID.ToString() + " 数量：" + oSoldalixOut.数量.ToString();
+			str_日志 = str_日志 + " 仓库ID：" + oSoldalixOut.仓库ID.ToString() + " 批号：" + oSoldalixOut.批号;
+			str_日志 = str_日志 + " 进价：" + oSoldalixOut.进价.ToString() + " 卖价：" + oSoldalixOut.卖价.ToString();
+			str_日志 = str_日志 + " 供应商ID：" + oSoldalixOut.帐供应商ID.ToString() + " 时间：" + oSoldalixOut.时间.ToString("yyyy-MM-dd HH:mm:ss");
 			if (strMsg != "")
 			{
-				text = text + " 说明：" + strMsg;
+				str_日志 = str_日志 + " 说明：" + strMsg;
 			}
-			Frame.SaveLog.Write_Sql(text + "\r\n");
+			Frame.SaveLog.Write_Sql(str_日志 + "\r\n");
 		}
 
 		public static string CreateAllPiaoOut_销售退货(o_Piao_Out oPiaoOut, o_Piao_Out oPiaoOutN)
