@@ -307,7 +307,7 @@ namespace RightManage
                 this.chk_是否停用.Checked = false;
                 return;
             }
-            bool flag = false;
+            bool hasRight = false;
             // Disabling is allowed only if an operator found for this ID holds the 条码商品/库存盘点审核
             // right. Otherwise the box is cleared again.
             foreach (o_Operator operator2 in operators2.objs)
@@ -316,11 +316,11 @@ namespace RightManage
                 os_Right rights = biz_Right.QueryAllByOperator(operID.ToString());
                 if ((rights != null) && rights.HaveRight("条码商品", "库存盘点审核"))
                 {
-                    flag = true;
+                    hasRight = true;
                     break;
                 }
             }
-            if (!flag)
+            if (!hasRight)
             {
                 MessageBox.Show("该操作员不允许停用！");
                 this.chk_是否停用.Checked = false;
@@ -369,21 +369,21 @@ namespace RightManage
         /// </summary>
         private static string GetPinYin_FirstNumber(object str)
         {
-            string text = (string)str;
-            if (text.CompareTo(PinYinBounds[0]) < 0)
+            string strChar = (string)str;
+            if (strChar.CompareTo(PinYinBounds[0]) < 0)
             {
-                return text;
+                return strChar;
             }
             // The first bound the character sorts below ends the search. PinYinBounds[i + 1] is
             // the upper limit for PinYinLetters[i].
             for (int i = 0; i < PinYinLetters.Length; i++)
             {
-                if (text.CompareTo(PinYinBounds[i + 1]) < 0)
+                if (strChar.CompareTo(PinYinBounds[i + 1]) < 0)
                 {
                     return PinYinLetters[i];
                 }
             }
-            return text;
+            return strChar;
         }
 
         /// <summary>
@@ -397,10 +397,10 @@ namespace RightManage
             {
                 return "";
             }
-            int num = TextStr.Length;
+            int length = TextStr.Length;
             string str = "";
-            string[] chars = new string[num];
-            for (int i = 0; i < num; i++)
+            string[] chars = new string[length];
+            for (int i = 0; i < length; i++)
             {
                 chars[i] = TextStr.Substring(i, 1);
                 str = str + GetPinYin_FirstNumber(chars[i]);

@@ -159,13 +159,13 @@ namespace RightManage
 		protected override void Biz_QueryAll()
 		{
 			os1 = Parameters.biz_Role.QueryAll();
-			var flag = true;
+			var hasData = true;
 			// A null or invalid result clears the grid and sets the count to 0.
 			if (os1 == null || !os1.isValid)
 			{
-				flag = false;
+				hasData = false;
 			}
-			if (flag)
+			if (hasData)
 			{
 				itemCount_base = os1.objs.Length;
 				dg_Main.DataSource = os1.objs;
