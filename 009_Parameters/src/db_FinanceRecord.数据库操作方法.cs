@@ -75,8 +75,7 @@ namespace Parameters
 			sb.AddField("移动支付交易号", obj1.移动支付交易号);
 			sb.AddField("移动支付商户订单号", obj1.移动支付商户订单号);
 
-			string strSql = sb.GetSql_Insert();			
-            return strSql;
+            return sb.GetSql_Insert();
 		}
 
 		/// <summary>
@@ -171,8 +170,7 @@ namespace Parameters
 
 			sb.SetUpdateWhere("费用记录ID",obj1.费用记录ID);
 
-			string strSql = sb.GetSql_Update();			
-            return strSql;
+            return sb.GetSql_Update();
 		}
 
 		/// <summary>

@@ -690,8 +690,7 @@ namespace Parameters
         public System.Data.DataSet QueryById(o_Goods goods)
         {
             string sql = "SELECT  * FROM zyh_商品资料 WHERE 商品ID=" + goods.商品ID.ToString();
-            System.Data.DataSet ds = dbFunction.GetDataSet(sql);
-            return ds;
+            return dbFunction.GetDataSet(sql);
         }
 
         /// <summary>

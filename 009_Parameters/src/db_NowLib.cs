@@ -247,8 +247,7 @@ order by e.品名";
                 str_cmd = str_cmd.Replace("{库存数量条件}", "e.总数量 < 0");
             else
                 str_cmd = str_cmd.Replace("{库存数量条件}", "1=1");
-            DataSet ds = dbFunction.GetDataSet(str_cmd);
-            return ds;
+            return dbFunction.GetDataSet(str_cmd);
         }
 
         /// <summary>
@@ -315,8 +314,7 @@ where {库存属性条件}{库存条件}";
             else
                 str_cmd = str_cmd.Replace("{库存条件}", "");
         
-            DataSet ds = dbFunction.GetDataSet(str_cmd);
-            return ds;
+            return dbFunction.GetDataSet(str_cmd);
         }
 
         /// <summary>
@@ -702,8 +700,7 @@ left join (" + Biz_Common.get_采购入库过滤条件() + @") as 采购入库�
         {
             string strcmd = "select * from 商品库存表 ";
             strcmd += @" where " + cond + " ";
-            DataSet ds = dbFunction.GetDataSet(strcmd);
-            return ds;
+            return dbFunction.GetDataSet(strcmd);
         }
 
         /// <summary>
@@ -759,8 +756,7 @@ left join 商品 on 销售出库视图.商品ID=商品.商品ID";
             strcmd += @" and (销售出库视图.类型 = '前台销货' or (销售出库视图.类型 in ('批发发货','物流配货') and 销售出库视图.数量 > 0))
                 group by 商品.商品ID,NowLib.库存数量,商品.商品名称,商品.类别名称 ";
             strcmd += @" having NowLib.库存数量 <= " + str_可销天数 + " ";
-            DataSet ds = dbFunction.GetDataSet(strcmd);
-            return ds;
+            return dbFunction.GetDataSet(strcmd);
         }
 
         /// <summary>

@@ -88,8 +88,7 @@ namespace Parameters
 			if(1!=0){/*sf构造sql*/sb.AddField("评价",obj1.评价);}
 			
 
-            string sql = sb.GetSql_Insert();
-            return sql;
+            return sb.GetSql_Insert();
 
         }
         /// <summary>
@@ -199,8 +198,7 @@ namespace Parameters
 
 			sb.SetUpdateWhere("入库票ID", obj1.入库票ID);
 
-            string sql = sb.GetSql_Update();
-            return sql;
+            return sb.GetSql_Update();
         }
         /// <summary>
         /// update some fields

@@ -16,8 +16,7 @@ namespace Parameters
         {
             string str_sql = "select count(*) from 销售票";
 
-            int intRecNum = dbFunction.GetIntValue(str_sql);
-            return intRecNum;
+            return dbFunction.GetIntValue(str_sql);
         }
         //按日期查询首次付款
         public DataSet Select_首次付款(string cond_日期)

@@ -266,8 +266,7 @@ namespace Parameters
             strSql = strSql + "select count(调库票ID) AS num";
             strSql = strSql + " from piao_To";
             strSql = strSql + " " + strCond;
-            int result = dbFunction.GetIntValue(strSql);
-            return result;
+            return dbFunction.GetIntValue(strSql);
         }
 
         /// <summary>
@@ -280,8 +279,7 @@ namespace Parameters
             strSql = @"SELECT count(ISNULL(RIGHT(票号, 10),0)) 
             from piao_To t_p
             WHERE LEFT(票号, 3) = '900'";
-            int result = dbFunction.GetIntValue(strSql);
-            return result;
+            return dbFunction.GetIntValue(strSql);
         }
 
         /// <summary>
@@ -305,8 +303,7 @@ namespace Parameters
             group by a1.票号, a1.调库票ID, a1.品种数, a2.数量, a2.批准价
             , a1.品种ID, a1.调库金额
             , b.bl_sex, bl_tScore, bl_kind, bl_score, bl_psex " + cond;
-            DataSet myData = dbFunction.GetDataSet(strSql);
-            return myData;
+            return dbFunction.GetDataSet(strSql);
         }
 
         #region 调库查询 (002_Query)

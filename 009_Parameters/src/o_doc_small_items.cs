@@ -286,8 +286,7 @@ namespace Parameters
         public static bool Add(o_CustomerTree obj1)
         {
             db_CustomerTree d1 = new db_CustomerTree();
-            bool bl_r = d1.Insert(obj1);
-            return bl_r;
+            return d1.Insert(obj1);
         }
         /// <summary>
         /// autoID is passed by ref so Insert can write a value back to the caller.
@@ -295,26 +294,22 @@ namespace Parameters
         public static bool Add(o_CustomerTree obj1, ref int autoID)
         {
             db_CustomerTree d1 = new db_CustomerTree();
-            bool bl_r = d1.Insert(obj1, ref autoID);
-            return bl_r;
+            return d1.Insert(obj1, ref autoID);
         }
         public static bool Modify(o_CustomerTree obj1)
         {
             db_CustomerTree d1 = new db_CustomerTree();
-            bool bl_r = d1.Update(obj1);
-            return bl_r;
+            return d1.Update(obj1);
         }
         public static bool Modify(o_CustomerTree obj1, string fieldList)
         {
             db_CustomerTree d1 = new db_CustomerTree();
-            bool bl_r = d1.Update(obj1, fieldList);
-            return bl_r;
+            return d1.Update(obj1, fieldList);
         }
         public static bool Delete(string str_分类ID)
         {
             db_CustomerTree d1 = new db_CustomerTree();
-            bool bl_r = d1.Delete(str_分类ID);
-            return bl_r;
+            return d1.Delete(str_分类ID);
         }
         public static os_CustomerTree QueryAll()
         {

@@ -394,8 +394,7 @@ namespace Parameters.KuCun
             #region 是否启动按供应商管理库存
             if (Frame.global_Set.Is_启用库存区分供应商) str_语句 = str_语句 + " and 供应商ID=" + oNowLib.供应商ID.ToString();
             #endregion
-            o_NowLib o = biz_NowLib.Query_oByCond(str_语句);
-            return o;
+            return biz_NowLib.Query_oByCond(str_语句);
         }
         #endregion
         #region 取商品信息

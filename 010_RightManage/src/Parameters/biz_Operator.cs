@@ -93,15 +93,13 @@ namespace Parameters
         public static bool Modify(o_Operator obj1)
         {
             db_Operator dsOperator = new db_Operator();
-            bool bResult = dsOperator.Update(obj1);
-            return bResult;
+            return dsOperator.Update(obj1);
         }
 
         public static bool Delete(string str_操作员ID)
         {
             db_Operator dsOperator = new db_Operator();
-            bool bResult = dsOperator.Delete(str_操作员ID);
-            return bResult;
+            return dsOperator.Delete(str_操作员ID);
         }
 
         public static os_Operator QueryAll()

@@ -76,8 +76,7 @@ namespace Parameters
         public static bool Delete(string strRoleID, string strOperatorID)
         {
             db_OperatorRole objDB_OperatorRole = new db_OperatorRole();
-            bool result = objDB_OperatorRole.Delete(strRoleID, strOperatorID);
-            return result;
+            return objDB_OperatorRole.Delete(strRoleID, strOperatorID);
         }
         #endregion
 

@@ -21,8 +21,7 @@ namespace Parameters
             // Each call builds its own db_Role and keeps no state between calls, so these static
             // methods need no biz_Role instance.
             db_Role objDB_Role = new db_Role();
-            bool result = objDB_Role.Insert(obj1);
-            return result;
+            return objDB_Role.Insert(obj1);
         }
         #endregion
 
@@ -35,8 +34,7 @@ namespace Parameters
         public static bool Modify(o_Role obj1)
         {
             db_Role objDB_Role = new db_Role();
-            bool result = objDB_Role.Update(obj1);
-            return result;
+            return objDB_Role.Update(obj1);
         }
         #endregion
 
@@ -49,8 +47,7 @@ namespace Parameters
         public static bool Delete(string str_ID_Value)
         {
             db_Role objDB_Role = new db_Role();
-            bool result = objDB_Role.Delete(str_ID_Value);
-            return result;
+            return objDB_Role.Delete(str_ID_Value);
         }
         #endregion
 

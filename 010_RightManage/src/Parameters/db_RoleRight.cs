@@ -95,8 +95,7 @@ namespace Parameters
             // LEFT JOIN keeps role-right rows even when no [D_Role] row has that ID.
             strSql1 = strSql1 + " LEFT JOIN [D_Role] ON temp.[角色ID] = [D_Role].ID ";
 
-            DataSet ds1 = dbFunction.GetDataSet(strSql1);
-            return ds1;
+            return dbFunction.GetDataSet(strSql1);
         }
 
 
