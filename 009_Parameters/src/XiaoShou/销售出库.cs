@@ -148,7 +148,7 @@ namespace Parameters.XiaoShou
 				text = SoldalixOut_增减库存(o_Soldalix_Out, true);
 				if (text != "")
 				{
-					throw new Frame.throw_Exception(text, default(Frame.enum_业务));
+					throw new Frame.throw_Exception(text, Frame.enum_业务.销售审核);
 				}
 				if (o_Piao_Out.销售方式 != "销售退货" && o_Piao_Out.销售方式 != "销售换货" && oCustomer.是否默认顾客 != 1)
 				{
