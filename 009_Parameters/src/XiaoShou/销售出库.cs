@@ -429,14 +429,14 @@ namespace Parameters.XiaoShou
 			{
 				for (int j = 3; j > 0; j--)
 				{
-					o_FinanceRecord o_FinanceRecord2 = biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_支付宝支付交易号);
-					if (o_FinanceRecord2 == null)
+					o_FinanceRecord o_FinanceRecord = biz_FinanceRecord.Query_oByCond("付款记录ID=" + int_付款记录ID_支付宝支付交易号);
+					if (o_FinanceRecord == null)
 					{
 						continue;
 					}
-					o_FinanceRecord2.移动支付交易号 = str_支付宝返回交易号;
-					o_FinanceRecord2.移动支付商户订单号 = str_移动支付商户订单号;
-					if (biz_FinanceRecord.Modify(o_FinanceRecord2, "移动支付交易号,移动支付商户订单号"))
+					o_FinanceRecord.移动支付交易号 = str_支付宝返回交易号;
+					o_FinanceRecord.移动支付商户订单号 = str_移动支付商户订单号;
+					if (biz_FinanceRecord.Modify(o_FinanceRecord, "移动支付交易号,移动支付商户订单号"))
 					{
 						break;
 					}
@@ -672,42 +672,42 @@ namespace Parameters.XiaoShou
 
 		private static string Update_顾客积分_累计消费金额_累计积分(o_Piao_Out oPiaoOut, o_Customer oCustomer, bool is_反审核操作, decimal deci_积分折现金额)
 		{
-			decimal d;
+			decimal dec_实收比例;
 			if (oPiaoOut.销售金额 == 0m)
 			{
-				d = 0m;
+				dec_实收比例 = 0m;
 			}
 			else
 			{
 				// Share of the sale actually received. Example: sales 100, discount 10 and points
 				// cash 5 give 0.85. A zero sale gives 0 so there is no division.
-				d = (oPiaoOut.销售金额 - oPiaoOut.优惠额 - deci_积分折现金额) / oPiaoOut.销售金额;
+				dec_实收比例 = (oPiaoOut.销售金额 - oPiaoOut.优惠额 - deci_积分折现金额) / oPiaoOut.销售金额;
 			}
-			decimal d3 = return_积分(oPiaoOut, oCustomer, deci_积分折现金额, d);
-			decimal d4 = oPiaoOut.销售金额 - oPiaoOut.优惠额 - deci_积分折现金额;
+			decimal deci_本次积分 = return_积分(oPiaoOut, oCustomer, deci_积分折现金额, dec_实收比例);
+			decimal deci_消费金额 = oPiaoOut.销售金额 - oPiaoOut.优惠额 - deci_积分折现金额;
 			// Reverse approval negates both the points and the spend, undoing what approval added.
-			d3 *= (is_反审核操作 ? (-1) : 1);
-			d4 *= (is_反审核操作 ? (-1) : 1);
+			deci_本次积分 *= (is_反审核操作 ? (-1) : 1);
+			deci_消费金额 *= (is_反审核操作 ? (-1) : 1);
 			// When custom points are on, non-members earn no points, but their spend still
 			// accumulates.
 			if (Frame.global_Set.is_启用顾客积分自定义 && oCustomer.是否正式会员 == 0)
 			{
-				d3 = 0m;
+				deci_本次积分 = 0m;
 			}
-			if (d3 == 0m && d4 == 0m)
+			if (deci_本次积分 == 0m && deci_消费金额 == 0m)
 			{
 				return "";
 			}
-			if (!new db_Customer().Updata_顾客积分_累计消费金额_累计积分(d3.ToString(), oPiaoOut.顾客ID.ToString(), d4.ToString()))
+			if (!new db_Customer().Updata_顾客积分_累计消费金额_累计积分(deci_本次积分.ToString(), oPiaoOut.顾客ID.ToString(), deci_消费金额.ToString()))
 			{
 				return "0909142041顾客积分自定义 销售出库时修改顾客的积分错误 。";
 			}
 			// 本次积分 on the ticket is updated only when points are nonzero.
-			if (d3 == 0m)
+			if (deci_本次积分 == 0m)
 			{
 				return "";
 			}
-			oPiaoOut.本次积分 = d3;
+			oPiaoOut.本次积分 = deci_本次积分;
 			if (!biz_Piao_Out.Update(oPiaoOut))
 			{
 				throw new Exception("0909142042 修改票的本次积分错误。");

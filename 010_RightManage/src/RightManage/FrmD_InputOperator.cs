@@ -300,8 +300,8 @@ namespace RightManage
                 this.chk_是否停用.Checked = false;
                 return;
             }
-            os_Operator operators2 = biz_Operator.Query_osByCond("操作员ID=" + this._oOperator.操作员ID);
-            if (operators2 == null)
+            os_Operator operators = biz_Operator.Query_osByCond("操作员ID=" + this._oOperator.操作员ID);
+            if (operators == null)
             {
                 MessageBox.Show("未找到该操作员！");
                 this.chk_是否停用.Checked = false;
@@ -310,9 +310,9 @@ namespace RightManage
             bool hasRight = false;
             // Disabling is allowed only if an operator found for this ID holds the 条码商品/库存盘点审核
             // right. Otherwise the box is cleared again.
-            foreach (o_Operator operator2 in operators2.objs)
+            foreach (o_Operator oOperator in operators.objs)
             {
-                int operID = operator2.操作员ID;
+                int operID = oOperator.操作员ID;
                 os_Right rights = biz_Right.QueryAllByOperator(operID.ToString());
                 if ((rights != null) && rights.HaveRight("条码商品", "库存盘点审核"))
                 {
