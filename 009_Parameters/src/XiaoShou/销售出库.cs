@@ -67,10 +67,10 @@ namespace Parameters.XiaoShou
 				{
 					// Only 销售出库 and 销售零售 tickets charge WeChat or Alipay. Other sale types record
 					// payment rows but never call the mobile payment service.
-					string text2 = do_微信支付_支付宝支付(str_移动支付商户订单号, stru_销售收款, ref str_微信返回交易号, ref str_支付宝返回交易号);
-					if (text2 != "")
+					string str_错误 = do_微信支付_支付宝支付(str_移动支付商户订单号, stru_销售收款, ref str_微信返回交易号, ref str_支付宝返回交易号);
+					if (str_错误 != "")
 					{
-						throw new Frame.NoSendMessageException("2010280936 客户的微信支付或支付宝支付失败了，这次交易不能完成！以下是失败原因：" + text2);
+						throw new Frame.NoSendMessageException("2010280936 客户的微信支付或支付宝支付失败了，这次交易不能完成！以下是失败原因：" + str_错误);
 					}
 				}
 				Frame.Database.base_db.dbFunction.Commit();
@@ -584,10 +584,10 @@ namespace Parameters.XiaoShou
 						{
 							return "0902041920修改应收付记录错误。";
 						}
-						string text = Biz_Finance.Kill_FinanceRecord(o_YingSF_rec.付款记录ID, o_YingSF_rec.金额);
-						if (text.Trim() != "")
+						string str_错误 = Biz_Finance.Kill_FinanceRecord(o_YingSF_rec.付款记录ID, o_YingSF_rec.金额);
+						if (str_错误.Trim() != "")
 						{
-							throw new Exception(text);
+							throw new Exception(str_错误);
 						}
 					}
 					else if (o_YingSF_rec.来源 == "欠款冲销")
