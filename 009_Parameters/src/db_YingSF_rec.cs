@@ -30,12 +30,12 @@ namespace Parameters
 		public DataSet SelectYingSFByCond(string cond, string yingSF)
 		{
 			string sql = "";
-			string a;
-			if ((a = yingSF) != null)
+			string str_应收应付;
+			if ((str_应收应付 = yingSF) != null)
 			{
-				if (!(a == "应收"))
+				if (!(str_应收应付 == "应收"))
 				{
-					if (a == "应付")
+					if (str_应收应付 == "应付")
 					{
 						sql = "SELECT * FROM [v_应收应付记录]" + " WITH (NOLOCK)" + " WHERE 应收应付标志='-1' AND 类型='记录'";
 					}
@@ -60,12 +60,12 @@ namespace Parameters
 		public DataSet SelectYuSFByCond(string cond, string yuSF)
 		{
 			string sql = "";
-			string a;
-			if ((a = yuSF) != null)
+			string str_预收预付;
+			if ((str_预收预付 = yuSF) != null)
 			{
-				if (!(a == "预收"))
+				if (!(str_预收预付 == "预收"))
 				{
-					if (a == "预付")
+					if (str_预收预付 == "预付")
 					{
 						sql = "[v_预付款明细]" + " WITH (NOLOCK)" + " WHERE 类型<>'支出' ";
 					}
