@@ -140,7 +140,7 @@ namespace MainSpace
             MainForm_SizeChanged(null, null);
             FrmButtons.Show();
             FrmButtons.BringToFront();
-            // The first section's buttons are shown (the call order kept by MainForm.9's ClickFirstButton).
+            // The first section's buttons are shown (the call order kept by MainForm.辅助方法's ClickFirstButton).
             FrmButtons.firstBtnClick();
             // The home tab is created only once, and later reloads keep the existing tab.
             if (this.tabStrip_Nav.Tabs[HomeTabName] != null)
