@@ -125,7 +125,7 @@ INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES ('1', 1521), ('1', 155
 INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1027), ('1', 1028), ('1', 1029), ('1', 1030), ('1', 1031), ('1', 1032), ('1', 1173), ('1', 1220), ('1', 1353), ('1', 1354),
   ('1', 1522), ('1', 1523), ('1', 1524), ('1', 1525), ('1', 1533), ('1', 1543);
--- J45/J48/J49 Query: the goods and supplier names db_NowLib's stock query reads; the day
+-- Query: the goods and supplier names db_NowLib's stock query reads; the day
 -- summaries of the slips (日进销存) and of the receipts and payments (收付款) for the daily report.
 ALTER TABLE NowLib ADD COLUMN 不含税进价 decimal(18,4) DEFAULT 0;
 CREATE VIEW 商品 AS SELECT g.商品ID, g.拼音码 AS 助记符, g.条码 AS 商品编码, t.名称 AS 类别名称, g.规格 AS 规格型号, g.品牌 AS 执行标准,
@@ -152,11 +152,11 @@ CREATE VIEW v_收付款 AS
     FROM 付款记录 WHERE 已红冲 = 0
       AND NOT (收款或付款 = '收款' AND 付款记录ID IN (SELECT d.付款记录ID FROM YingSF_rec_detail d JOIN 销售票 s ON s.销售票ID = d.关联票ID WHERE s.销售方式 = '销售零售'))
   UNION ALL SELECT substr(日期, 1, 10), '前台', 付款方式, 收款额, 0, 0, 优惠额, '', 收款额 FROM 销售票 WHERE 票状态 = '票状态已审核' AND 销售方式 = '销售零售';
--- J39-J43 Finance: the customer-type name the customer query joins (客户类型).
+-- Finance: the customer-type name the customer query joins (客户类型).
 CREATE VIEW 客户类型 AS SELECT 顾客类型ID AS 客户类型ID, 类型名称 FROM CustomerType;
--- J22 售价管理 (db_Goods.Select_商品售价ByCond): the goods' prices under the price grid's column names
+-- 售价管理 (db_Goods.Select_商品售价ByCond): the goods' prices under the price grid's column names
 CREATE VIEW v_商品售价 AS SELECT g.商品ID, t.名称 AS 分类, g.品名, g.规格, g.单位, g.零售价 AS 售价, g.参考售价 AS 参考售价1, g.参考价2 AS 参考售价2, g.参考价3 AS 参考售价3, g.特价 AS 商品特价, g.商品折扣 AS 折扣, g.最低限价, g.普通限价, g.是否特价商品, g.默认进价, g.品牌, g.拼音码, g.条码, g.商品备注, g.分类编号, g.已停用 FROM zyh_商品资料 g LEFT JOIN GoodsType t ON g.分类编号 = t.分类编号 WHERE g.已删除 = 0;
--- J30/J33 sales payment (Finance FrmD_销售_Pay): the business category its Load looks up by 分类类型/类别
+-- Sales payment (Finance FrmD_销售_Pay): the business category its Load looks up by 分类类型/类别
 -- (CommonBiz.get_经营分类ID), the account flags its account list filters on, and the cash account it falls back to.
 ALTER TABLE Finance_JingYing ADD COLUMN 分类类型 varchar(10);
 ALTER TABLE Finance_JingYing ADD COLUMN 类别 varchar(50);
@@ -164,16 +164,16 @@ INSERT INTO Finance_JingYing (名称, 收入或支出, 分类类型, 类别) VAL
 ALTER TABLE Finance_ZiChan ADD COLUMN is_销售 int DEFAULT 1;
 ALTER TABLE Finance_ZiChan ADD COLUMN is_参与积分算法 int DEFAULT 1;
 INSERT INTO Finance_ZiChan (资产分类, 名称) VALUES ('短期资产', '现金');
--- J33 POS: the default customer (是否默认顾客) a POS sale starts with.
+-- POS: the default customer (是否默认顾客) a POS sale starts with.
 INSERT INTO 顾客表 (顾客名称, 拼音码, 是否默认顾客) VALUES ('散客', 'SK', 1);
--- J49: the in-slip lines with their goods and warehouse, as db_Soldalix_In reads them by 票ID.
+-- The in-slip lines with their goods and warehouse, as db_Soldalix_In reads them by 票ID.
 CREATE VIEW View_YS_入库帐 AS SELECT YS_入库帐.*, YS_入库帐.入库票ID AS 票ID, g.品名, g.规格, g.单位, g.副单位, g.品牌, g.条码, Lib.仓库名称
   FROM YS_入库帐 INNER JOIN zyh_商品资料 g ON g.商品ID = YS_入库帐.商品ID INNER JOIN t_Piao_In p ON p.入库票ID = YS_入库帐.入库票ID
   LEFT JOIN Lib ON Lib.仓库ID = p.仓库ID;
--- J38 工艺管理 (Parameters db_GongYi/db_GongYi_Detail): process templates; 类型 1 = raw material (taken from 仓库ID), 0 = product.
+-- 工艺管理 (Parameters db_GongYi/db_GongYi_Detail): process templates; 类型 1 = raw material (taken from 仓库ID), 0 = product.
 CREATE TABLE GongYi (工艺ID INTEGER PRIMARY KEY AUTOINCREMENT, 名称 varchar(100), 说明 varchar(255), 是否停用 int DEFAULT 0);
 CREATE TABLE GongYi_Detail (工艺明细ID INTEGER PRIMARY KEY AUTOINCREMENT, 工艺ID int, 类型 int DEFAULT 0, 商品ID int, 数量 decimal(18,4) DEFAULT 0, 仓库ID int DEFAULT 0);
--- J39-J42 Finance: the receivable/payable ledger (bills still owing and payment records, 收款/付款 by
+-- Finance: the receivable/payable ledger (bills still owing and payment records, 收款/付款 by
 -- 收款或付款), the bills each payment covers, and a customer's collection history.
 CREATE VIEW 应收应付明细 AS SELECT 明细ID, 付款记录ID, 关联票ID AS 销售票ID, 关联票ID AS 采购票ID, 关联票ID AS 完税凭证ID, 修改金额, 修改优惠额 FROM YingSF_rec_detail;
 CREATE VIEW v_应收应付记录 AS
@@ -188,7 +188,7 @@ CREATE VIEW v_应收应付明细 AS
     CASE WHEN r.收款或付款 = '付款' THEN i.票号 ELSE s.票号 END AS 票号, d.修改金额 AS 付款额, d.修改优惠额 AS 优惠额
   FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID
     LEFT JOIN 销售票 s ON s.销售票ID = d.关联票ID LEFT JOIN t_Piao_In i ON i.入库票ID = d.关联票ID;
--- J42 Finance: the bills one collection (收款) or payment (付款) covers, under the detail dialog's columns
+-- Finance: the bills one collection (收款) or payment (付款) covers, under the detail dialog's columns
 -- (db_YingSF_rec_detail.SelectYingSF_detailByCond, FrmD_YingSF_PiaoDetail): 本次收款/本次付款 and 本次优惠 are this record's share.
 CREATE VIEW v_YingSF_rec_detail AS
   SELECT d.付款记录ID, d.关联票ID AS 票ID, s.票号, s.日期, s.品种数, NULL AS 入库金额, s.销售金额, NULL AS 付款额, s.收款额, s.欠款额, s.优惠额,
@@ -197,7 +197,7 @@ CREATE VIEW v_YingSF_rec_detail AS
   UNION ALL SELECT d.付款记录ID, d.关联票ID, i.票号, i.日期, i.品种数, i.入库金额, NULL, i.付款额, NULL, i.欠款额, i.优惠额,
     d.修改金额, NULL, d.修改优惠额, i.付款方式, NULL, i.入库方式, i.采购员, NULL, NULL, i.操作员
     FROM YingSF_rec_detail d JOIN 付款记录 r ON r.付款记录ID = d.付款记录ID JOIN t_Piao_In i ON i.入库票ID = d.关联票ID WHERE r.收款或付款 = '付款';
--- J40/J42 Finance prepayments (db_YingSF_rec.Select_预付款/Select_预付往来记录, 异常预付; Select_预收款/Select_预收往来记录, 异常预收):
+-- Finance prepayments (db_YingSF_rec.Select_预付款/Select_预付往来记录, 异常预付; Select_预收款/Select_预收往来记录, 异常预收):
 -- a prepayment (来源 供应商汇款/顾客汇款) puts 预收款 in, a payment made from it (the 预付款 methods that set 使用预付款, or the
 -- sales slip's 预收款) takes 收款 = 分摊 out; 状态 is what the row leaves. Their sum is the stored 预付款/预收款 less the opening one.
 CREATE VIEW v_预付款明细 AS
@@ -210,7 +210,7 @@ CREATE VIEW v_预收款明细 AS
     单位ID AS 顾客ID, CASE WHEN 来源 = '顾客汇款' THEN 金额 ELSE 0 END AS 预收款, CASE WHEN 来源 = '顾客汇款' THEN 0 ELSE 金额 END AS 收款,
     CASE WHEN 来源 = '顾客汇款' THEN 0 ELSE 金额 END AS 分摊, CASE WHEN 来源 = '顾客汇款' THEN 金额 ELSE -金额 END AS 状态
     FROM 付款记录 WHERE 收款或付款 = '收款' AND 已红冲 = 0 AND (来源 = '顾客汇款' OR 付款方式 LIKE '%预付款%' OR 付款方式 = '预收款');
--- J40 Finance 往来记录_预付 (FrmQ_往来记录_预付): a supplier's purchase bills and payment records, prepayments among them;
+-- Finance 往来记录_预付 (FrmQ_往来记录_预付): a supplier's purchase bills and payment records, prepayments among them;
 -- 记录ID is the payment record a row voids (0 on a bill).
 CREATE VIEW v_YingFu_rec AS
   SELECT 0 AS 记录ID, 供应商ID AS 来往单位ID, substr(日期, 1, 10) AS 日期, 票号, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 来往单位名称,
@@ -227,11 +227,11 @@ CREATE VIEW v_往来记录_预收销售 AS
   UNION ALL SELECT 付款记录ID, 日期, 单位ID, NULL, 单位ID, NULL, NULL, (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), NULL, NULL, NULL,
     NULL, '明细', (SELECT 顾客名称 FROM 顾客表 c WHERE c.顾客ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '收款' END FROM 付款记录 r WHERE 收款或付款 = '收款';
--- J48: the cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
+-- The cashier report (db_YingSF_rec.Select_收银报表) lists the day's sales slips; a date
 -- without time counts as its midnight.
 CREATE VIEW 收银报表 AS SELECT CASE WHEN length(日期) = 10 THEN 日期 || ' 00:00:00' ELSE 日期 END AS 日期, 票号, 销售方式, 收款员, 操作员,
   付款方式, 销售金额, 优惠额, 收款额, 欠款额, 使用预收款 FROM 销售票 WHERE 票状态 = '票状态已审核';
--- J47 销售订单查询 (db_Piao_Out_Order): the orders and their lines with the customer, under the names the screen's
+-- 销售订单查询 (db_Piao_Out_Order): the orders and their lines with the customer, under the names the screen's
 -- conditions use: time1/dtwait the entry day, state 0 草稿 / 2 已审核 / 3 已完成 (the state box's values; 1 is 全部),
 -- customerID, zfPY the customer's and ItemPY the goods' 拼音码, libID the order's warehouse; 已销售 is what approved
 -- sales slips of the order took.
@@ -248,13 +248,13 @@ CREATE VIEW View_Soldalix_Out_Order AS SELECT v.*, v.数量 - v.已销售 AS 未
   g.商家编码, p.备注, g.商品备注, p.state, p.time1 AS dtwait, p.customerID, g.拼音码 AS ItemPY, p.libID
   FROM Soldalix_Out_Order s INNER JOIN View_Piao_销售订单管理 p ON p.订单票ID = s.订单票ID INNER JOIN zyh_商品资料 g ON g.商品ID = s.商品ID
     LEFT JOIN Lib ON Lib.仓库ID = p.libID) v;
--- J47 销售曲线图: the lines of approved sales slips (a return's lines are negative) with the slip's day and the goods'
+-- 销售曲线图: the lines of approved sales slips (a return's lines are negative) with the slip's day and the goods'
 -- category code (empty when it has none); gifts (赠品标志) count as 赠送金额. No whole-bill discount or payment adjustment per line.
 CREATE VIEW v_销售明细 AS SELECT p.日期 AS 销售日期, a.销售金额, 0 AS 整单折让金额, 0 AS 付款调整金额,
   CASE WHEN a.赠品标志 = 1 THEN a.销售金额 ELSE 0 END AS 赠送金额, 0 AS 商品类型, a.数量 AS 单据数量, a.利润 AS 销售毛利金额, a.成本金额 AS 销售成本,
   ifnull(g.分类编号, '') AS 商品类别系统编码
   FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID WHERE p.票状态 = '票状态已审核';
--- J47 网店销售查询 (db_Piao_Out.SelectPiao_销售单管理/selectPiaoSoldalixByCond): this program keeps no separate online-shop
+-- 网店销售查询 (db_Piao_Out.SelectPiao_销售单管理/selectPiaoSoldalixByCond): this program keeps no separate online-shop
 -- channel, so the screen lists the approved sales slips and their lines under its names: 销售日 the slip's day with its time,
 -- 拼音码 the customer's (slips) or the goods' (lines), 库id the warehouse, 红冲 0 (no sales slip is reversed), 赠数量 a gift's quantity.
 CREATE VIEW v_网店销售 AS SELECT p.销售票ID AS ID, p.票号, CASE WHEN length(p.日期) = 10 THEN p.日期 || ' 00:00:00' ELSE p.日期 END AS 销售日,
@@ -267,7 +267,7 @@ CREATE VIEW v_网店销售明细 AS SELECT a.销售帐ID, a.销售票ID AS ID, p
   g.副单位, a.副数量, a.有效期 AS 效期, a.进价, a.进价 AS 成本价, a.成本金额 AS 成本, a.利润, a.利润 AS 毛利, a.序列号, Lib.仓库名称, a.仓库ID AS 库id, 0 AS 红冲
   FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID INNER JOIN zyh_商品资料 g ON g.商品ID = a.商品ID
     LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID WHERE p.票状态 = '票状态已审核';
--- J50 打印报表 (FrmQ_打印报表): the slips it reprints by day under the names its lists read: in-slips (报损/报溢 as 库存调整),
+-- 打印报表 (FrmQ_打印报表): the slips it reprints by day under the names its lists read: in-slips (报损/报溢 as 库存调整),
 -- approved sales slips, transfers (类型 the route) and receipts/payments (录入时间 their day, 应收付额差 their amount).
 CREATE VIEW v_打印报表_入库 AS SELECT p.入库票ID AS 票ID, s.名称 AS 单位, p.票号 AS 单据号, p.品种数 AS 品种明细数,
   CASE WHEN p.入库方式 IN ('报损', '报溢') THEN '库存调整' ELSE p.入库方式 END AS 类型, p.日期, p.票状态
@@ -278,7 +278,7 @@ CREATE VIEW v_打印报表_调库 AS SELECT p.调库票ID AS 票ID, ifnull(a.仓
   FROM piao_To p LEFT JOIN Lib a ON a.仓库ID = p.从仓库ID LEFT JOIN Lib b ON b.仓库ID = p.到仓库ID;
 CREATE VIEW v_打印报表_收付款 AS SELECT 付款记录ID AS 票ID, 收款或付款, 付款方式, 金额, 单据号 AS 原单据号, 日期, 日期 AS 录入时间, 单位ID, 备注, 操作员,
   金额 AS 应收付额差 FROM 付款记录 WHERE 已红冲 = 0;
--- J50 费用曲线图: each ledger record under its 经营分类 and under 全部收入/全部支出 by the category's kind, by month
+-- 费用曲线图: each ledger record under its 经营分类 and under 全部收入/全部支出 by the category's kind, by month
 -- (the number yyyyMM); an expense counts as a positive amount.
 CREATE VIEW v_费用曲线 AS SELECT j.名称 AS 类别, cast(strftime('%Y%m', f.日期) AS integer) AS 月份,
   CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END AS 金额
@@ -286,13 +286,13 @@ CREATE VIEW v_费用曲线 AS SELECT j.名称 AS 类别, cast(strftime('%Y%m', f
   UNION ALL SELECT CASE WHEN j.收入或支出 = '支出' THEN '全部支出' ELSE '全部收入' END, cast(strftime('%Y%m', f.日期) AS integer),
   CASE WHEN j.收入或支出 = '支出' THEN -f.金额 ELSE f.金额 END
   FROM 费用记录 f INNER JOIN Finance_JingYing j ON j.经营分类ID = f.经营分类ID WHERE f.已作废 = 0 AND j.收入或支出 IN ('收入', '支出');
--- J39/J40 Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
+-- Finance: the business class a collection or payment is booked under (Biz_Finance.get_经营分类ID).
 ALTER TABLE Finance_JingYing ADD COLUMN 经营类别 varchar(50);
--- J41 Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
+-- Finance: the account kind the transfer dialog leaves out (FrmD_Finance_流转: 分类 <> 1 and 分类 <> 4).
 ALTER TABLE Finance_ZiChan ADD COLUMN 分类 int DEFAULT 0;
--- J32 supplier transfers: db_Piao_To.Check_票帐数据一致性 reads the lines of a transfer slip as piaoshu (品种ID = 商品ID, 批准价 = 进价).
+-- Supplier transfers: db_Piao_To.Check_票帐数据一致性 reads the lines of a transfer slip as piaoshu (品种ID = 商品ID, 批准价 = 进价).
 CREATE VIEW piaoshu AS SELECT 调库票ID, 商品ID AS 品种ID, 数量, 进价 AS 批准价 FROM Soldalix_To;
--- J40 Finance: a supplier's payment history (FrmQ_往来记录_应付): his purchase bills and his payment records.
+-- Finance: a supplier's payment history (FrmQ_往来记录_应付): his purchase bills and his payment records.
 CREATE VIEW v_往来记录_预收采购 AS
   SELECT 入库票ID AS 记录ID, 日期 AS 操作时间, 供应商ID, 入库票ID AS 入库票ID_票, 供应商ID AS 供应商ID_票, 日期 AS 日期_排列, 票号 AS 票号_票,
     (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = p.供应商ID) AS 供应商, 入库金额 AS 采购总额_票, 欠款额 AS 欠款额_票, 操作员 AS 操作员_票,
@@ -302,7 +302,7 @@ CREATE VIEW v_往来记录_预收采购 AS
   UNION ALL SELECT 付款记录ID, 日期, 单位ID, NULL, 单位ID, 日期, NULL, (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), NULL, NULL, NULL,
     '明细', (SELECT 名称 FROM 供应商资料 s WHERE s.供应商ID = r.单位ID), 单据号, 付款方式, 金额, 优惠额, 付款人, 收款人, 操作员, 备注,
     付款记录ID, 来源, CASE WHEN 已红冲 = 1 THEN '红冲' ELSE '付款' END FROM 付款记录 r WHERE 收款或付款 = '付款';
--- J50 序列号管理: a serial's movements (db_Soldalix_In.Select_流通情况_By序列号): purchase, sale and transfer lines.
+-- 序列号管理: a serial's movements (db_Soldalix_In.Select_流通情况_By序列号): purchase, sale and transfer lines.
 CREATE VIEW v_YS_流通情况 AS
   SELECT a.序列号, p.日期, a.时间, p.入库方式 AS 原因, p.票号, s.名称 AS 供应商或顾客, a.进价 AS 卖价, p.付款方式 AS 首次付款说明, p.操作员, a.帐备注,
     NULL AS 从仓库, Lib.仓库名称 AS 到仓库
@@ -311,7 +311,7 @@ CREATE VIEW v_YS_流通情况 AS
     FROM Soldalix_Out a INNER JOIN 销售票 p ON p.销售票ID = a.销售票ID LEFT JOIN 顾客表 c ON c.顾客ID = p.顾客ID LEFT JOIN Lib ON Lib.仓库ID = a.仓库ID
   UNION ALL SELECT a.序列号, p.日期, a.时间, '调库', p.票号, NULL, a.进价, NULL, p.操作员, NULL, 从库.仓库名称, 到库.仓库名称
     FROM Soldalix_To a INNER JOIN piao_To p ON p.调库票ID = a.调库票ID LEFT JOIN Lib 从库 ON 从库.仓库ID = p.从仓库ID LEFT JOIN Lib 到库 ON 到库.仓库ID = p.到仓库ID;
--- J06 数据检查 (Common.CheckData.Check_票据, under the names its SQL reads): a stock slip beside its lines
+-- 数据检查 (Common.CheckData.Check_票据, under the names its SQL reads): a stock slip beside its lines
 -- (品种数 - singlePin > 0: lines are missing; new-goods lines count too); this program has no package (套餐)
 -- goods, so 不含套餐singlePin is every line. 单票详细: the sales lines (票类型 1). Piao_ChaiFen / Piao_HeBing: the
 -- lines of the split slips and of the others (合并, 加工). fun_piao_OutOrderCount: the sales orders without lines
@@ -337,5 +337,5 @@ CREATE VIEW 序列号库存 AS SELECT n.库存ID, n.商品ID, n.仓库ID, n.批�
     FROM NowLib n LEFT JOIN Lib ON Lib.仓库ID = n.仓库ID LEFT JOIN 供应商资料 s ON s.供应商ID = n.供应商ID;
 CREATE VIEW View_库存金额表 AS SELECT n.库存ID, n.商品ID, n.仓库ID, n.供应商ID, Lib.仓库名称, n.数量, g.单位, n.批号, s.名称 AS 供应商, n.有效期, n.入库日期
     FROM NowLib n INNER JOIN zyh_商品资料 g ON g.商品ID = n.商品ID LEFT JOIN Lib ON Lib.仓库ID = n.仓库ID LEFT JOIN 供应商资料 s ON s.供应商ID = n.供应商ID;
--- J40 Finance: the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
+-- Finance: the purchase bill under the name the payable history's bill-number lookup uses (完税凭证).
 CREATE VIEW 完税凭证 AS SELECT 入库票ID AS 完税凭证ID, 票号 FROM t_Piao_In;
