@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 004_Finance (J39-J44) on the local SQLite database: each screen is opened (constructor,
+    /// 004_Finance on the local SQLite database: each screen is opened (constructor,
     /// InitializeComponent, Load) and driven through its own handlers; modal windows and message
     /// boxes are answered by a timer as a user would.
     /// </summary>
@@ -231,7 +231,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J39_a_customer_payment_spread_over_two_bills_lowers_their_debt_and_writes_the_payment_record()
+        public void a_customer_payment_spread_over_two_bills_lowers_their_debt_and_writes_the_payment_record()
         {
             // Two sales of 200 and 100 on credit, approved from the sales editor.
             int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 拼音码, 是否允许欠款) values ('客J39', 'KJ39', 1)");
@@ -279,7 +279,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J42_the_ledger_lists_a_customers_bills_and_payments_and_the_check_finds_a_planted_disagreement()
+        public void the_ledger_lists_a_customers_bills_and_payments_and_the_check_finds_a_planted_disagreement()
         {
             // A sale of 100 taking 20 in cash: the approval writes the collection and its bill.
             int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客J42', 1)");
@@ -320,7 +320,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J40_a_supplier_payment_spread_over_two_purchase_bills_lowers_their_debt_and_the_cash()
+        public void a_supplier_payment_spread_over_two_purchase_bills_lowers_their_debt_and_the_cash()
         {
             // Two purchases of 200 and 100 on credit, approved from the in-stock editor.
             int 供应商ID = Insert("供应商资料", "供应商ID", "(名称, 拼音码) values ('供J40', 'GJ40')");
@@ -428,7 +428,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J41_an_income_an_expense_and_a_transfer_change_the_account_balances()
+        public void an_income_an_expense_and_a_transfer_change_the_account_balances()
         {
             Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称, 金额) values ('短期资产', '银行J41', 0)");
             decimal 现金 = Money("select 金额 from Finance_ZiChan where 名称='现金'");
@@ -468,7 +468,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J43_a_shift_handover_totals_the_takings_per_payment_method_and_closes_the_shift()
+        public void a_shift_handover_totals_the_takings_per_payment_method_and_closes_the_shift()
         {
             // Earlier shifts are handed over; this shift sold two bills in cash and one by card.
             Assert.True(_db.ExecuteSQL("update 销售票 set 班组ID = -1 where 班组ID = 0"));
@@ -496,7 +496,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J44_a_mobile_payment_taken_at_the_checkout_is_reported_unpaid_by_the_stand_in()
+        public void a_mobile_payment_taken_at_the_checkout_is_reported_unpaid_by_the_stand_in()
         {
             int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称) values ('客J44')");
             Insert("Finance_ZiChan", "资产分类ID", "(资产分类, 名称) values ('短期资产', '支付宝支付')");

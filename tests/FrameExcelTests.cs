@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// J24/J37: the import screens read a workbook through Frame's CommFun (sheet list, then the sheet's
-    /// rows); J26: the log viewer asks LPTControl.isUsed whether a log is opened exclusively elsewhere.
+    /// The import screens read a workbook through Frame's CommFun (sheet list, then the sheet's
+    /// rows); the log viewer asks LPTControl.isUsed whether a log is opened exclusively elsewhere.
     /// </summary>
     [Collection("global_Set")]
     public class FrameExcelTests
@@ -46,7 +46,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J24_J37_a_workbook_reads_into_the_sheet_list_and_the_named_table()
+        public void a_workbook_reads_into_the_sheet_list_and_the_named_table()
         {
             string file = MakeXlsx();
             try
@@ -71,7 +71,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J26_isUsed_tells_a_free_log_from_one_opened_exclusively()
+        public void isUsed_tells_a_free_log_from_one_opened_exclusively()
         {
             string log = Path.GetTempFileName();
             try

@@ -12,8 +12,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// J09 (local database backup and restore, Frm_MdbManage, and the daily backup's two calls)
-    /// and J10 (the grid tools of dgvToolButton, the debug window). The forms need a display
+    /// Local database backup and restore (Frm_MdbManage, and the daily backup's two calls)
+    /// and the grid tools (dgvToolButton, the debug window). The forms need a display
     /// (xvfb-run); the grid layout is kept in the user's registry (Mono's registry folder).
     /// </summary>
     [Collection("global_Set")]
@@ -88,7 +88,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J09_a_backup_made_in_the_backup_window_restores_into_an_account_set()
+        public void a_backup_made_in_the_backup_window_restores_into_an_account_set()
         {
             DBConnect db = _folder.Connect();
             string dataDir = Path.Combine(_folder.Dir, "DataBase");
@@ -123,7 +123,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J09_the_daily_backup_copies_the_database_once_a_day()
+        public void the_daily_backup_copies_the_database_once_a_day()
         {
             // The backup folder set in the system settings, as Program's daily backup reads it.
             global_Set.DB_备份路径 = BackUpDir;
@@ -142,7 +142,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J09_old_backups_are_removed_after_35_days_once_35_of_them_are_kept()
+        public void old_backups_are_removed_after_35_days_once_35_of_them_are_kept()
         {
             global_Set.DB_备份路径 = "";
             string dir = BackUpDir;
@@ -211,7 +211,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_hidden_columns_chosen_through_the_tool_button_are_saved_and_read_again()
+        public void hidden_columns_chosen_through_the_tool_button_are_saved_and_read_again()
         {
             global_Set.IsHave_表格工具使用权 = true;
             string grid = "dgv_" + Guid.NewGuid().ToString("N");
@@ -243,7 +243,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_statistics_sum_the_chosen_item_per_condition()
+        public void statistics_sum_the_chosen_item_per_condition()
         {
             global_Set.IsHave_表格工具使用权 = true;
             System.Data.DataTable result = null;
@@ -279,7 +279,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_statistics_by_a_date_put_the_times_of_one_day_in_one_row()
+        public void statistics_by_a_date_put_the_times_of_one_day_in_one_row()
         {
             global_Set.IsHave_表格工具使用权 = true;
             System.Data.DataTable result = null;
@@ -316,7 +316,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_the_excel_export_writes_a_spreadsheet_xml_file_of_the_visible_columns()
+        public void the_excel_export_writes_a_spreadsheet_xml_file_of_the_visible_columns()
         {
             string file = Path.Combine(_folder.Dir, "导出.xls");
             using (GridHost host = new GridHost("dgv_导出"))
@@ -345,7 +345,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_the_debug_window_shows_the_last_sql()
+        public void the_debug_window_shows_the_last_sql()
         {
             DBConnect db = _folder.Connect();
             db.GetIntValue("select count(*) from Role where 名称='调试'");

@@ -117,7 +117,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_a_goods_added_from_the_goods_screen_lands_in_its_category_and_shows_in_the_list()
+        public void a_goods_added_from_the_goods_screen_lands_in_its_category_and_shows_in_the_list()
         {
             o_GoodsType 调料 = NewType("调料J15", null, 50);
             using (Frm_Goods frm = new Frm_Goods())
@@ -152,7 +152,7 @@ namespace Tests
             }
         }
         [Fact]
-        public void J16_moving_a_category_up_swaps_its_sequence_number_with_the_one_above()
+        public void moving_a_category_up_swaps_its_sequence_number_with_the_one_above()
         {
             o_GoodsType 蔬菜 = NewType("蔬菜J16", null, 60);
             o_GoodsType 白菜 = NewType("白菜J16", 蔬菜, 1);
@@ -173,7 +173,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J17_editing_a_customers_opening_receivable_moves_the_receivable_by_the_difference()
+        public void editing_a_customers_opening_receivable_moves_the_receivable_by_the_difference()
         {
             o_Customer customer = new o_Customer();
             customer.顾客名称 = "期初顾客J17";
@@ -210,7 +210,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J18_a_supplier_with_a_stock_in_bill_is_not_deleted_and_one_without_is()
+        public void a_supplier_with_a_stock_in_bill_is_not_deleted_and_one_without_is()
         {
             foreach (string 名称 in new[] { "有单供应商J18", "无单供应商J18" })
             {
@@ -244,7 +244,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J19_a_warehouse_is_added_renamed_and_deleted_from_the_warehouse_screen()
+        public void a_warehouse_is_added_renamed_and_deleted_from_the_warehouse_screen()
         {
             using (Frm_Lib frm = new Frm_Lib())
             {
@@ -286,7 +286,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J21_an_income_category_in_use_by_a_ledger_record_is_not_deleted()
+        public void an_income_category_in_use_by_a_ledger_record_is_not_deleted()
         {
             o_Finance_JingYing 房租 = new o_Finance_JingYing();
             房租.名称 = "房租J21";
@@ -317,7 +317,7 @@ namespace Tests
             }
         }
         [Fact]
-        public void J20_the_employee_screen_opens_and_its_new_employee_dialog_asks_for_a_name()
+        public void the_employee_screen_opens_and_its_new_employee_dialog_asks_for_a_name()
         {
             // The employee table and columns are hidden strings (db_Employee), so no employee can
             // be stored here; the screen and its dialog still run.
@@ -341,7 +341,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J22_bulk_price_changes_on_the_ticked_goods_are_saved_as_their_sale_and_default_purchase_prices()
+        public void bulk_price_changes_on_the_ticked_goods_are_saved_as_their_sale_and_default_purchase_prices()
         {
             o_Goods goods = new o_Goods();
             goods.品名 = "牛奶J22";
@@ -394,7 +394,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J23_an_item_added_to_a_small_list_is_stored_under_that_list_and_deleted()
+        public void an_item_added_to_a_small_list_is_stored_under_that_list_and_deleted()
         {
             using (Frm_SmallDocsSet frm = new Frm_SmallDocsSet())
             {
@@ -427,7 +427,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J26_points_are_zeroed_for_every_customer_and_a_months_log_is_listed_and_deleted()
+        public void points_are_zeroed_for_every_customer_and_a_months_log_is_listed_and_deleted()
         {
             foreach (string 名称 in new[] { "积分甲J26", "积分乙J26" })
             {
@@ -475,7 +475,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J15_to_J21_each_screen_opens_from_its_main_window_button()
+        public void each_screen_opens_from_its_main_window_button()
         {
             NewType("通用MAIN", null, 80); // the goods screen asks for a category first
             // The main window opens a button's screen by its rights row: CommandGenerator loads the DLL
@@ -507,7 +507,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J25_a_members_mobile_is_picked_for_the_bulk_sms_and_the_gateway_answers_not_available()
+        public void a_members_mobile_is_picked_for_the_bulk_sms_and_the_gateway_answers_not_available()
         {
             o_Customer customer = new o_Customer();
             customer.顾客名称 = "短信顾客J25";

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J01: the login checks the password against the operator table; a wrong one keeps the window open.
+    // The login checks the password against the operator table; a wrong one keeps the window open.
     [Collection("global_Set")]
     public class LoginTests : IClassFixture<HisDbFolder>
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// J03-J08, J11: the main window's own screens (password, screen lock, registration, busy locks,
+    /// The main window's own screens (password, screen lock, registration, busy locks,
     /// data check, mobile-payment settings, account sets, support windows) on the local SQLite database.
     /// Message boxes and dialogs are answered by a timer, as a user would.
     /// </summary>
@@ -81,7 +81,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J03_a_changed_password_logs_in_and_unlocks_the_screen()
+        public void a_changed_password_logs_in_and_unlocks_the_screen()
         {
             // The rights row 1630 names MainSpace.dll and the class, as the main window creates it.
             System.IO.File.Copy(typeof(MainForm).Assembly.Location, System.IO.Path.Combine(_folder.Dir, "MainSpace.dll"), true);
@@ -134,7 +134,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J04_the_registration_shows_the_machine_code_refuses_a_wrong_code_and_counts_trial_days()
+        public void the_registration_shows_the_machine_code_refuses_a_wrong_code_and_counts_trial_days()
         {
             using (Frm_UseReg frm = new Frm_UseReg())
             {
@@ -155,7 +155,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J05_the_busy_lock_list_clears_one_workstation()
+        public void the_busy_lock_list_clears_one_workstation()
         {
             Assert.True(_db.ExecuteSQL("insert into 访问库_忙状态 (本机号, 功能, 打开票ID) values (2, '销售', 7)"));
             Assert.True(_db.ExecuteSQL("insert into 访问库_忙状态 (本机号, 功能, 打开票ID) values (3, '入库', 8)"));
@@ -173,7 +173,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J06_the_data_check_counts_a_customer_whose_receivable_has_no_records()
+        public void the_data_check_counts_a_customer_whose_receivable_has_no_records()
         {
             Assert.True(_db.ExecuteSQL("update 顾客表 set 应收额 = 50 where 顾客名称 = '散客'"));
             using (Frm_CheckData frm = new Frm_CheckData())
@@ -188,7 +188,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J07_payment_settings_are_read_back_and_a_test_payment_is_answered_unpaid()
+        public void payment_settings_are_read_back_and_a_test_payment_is_answered_unpaid()
         {
             global_Set.payment.ali_启用支付宝支付 = true;
             global_Set.payment.ali_子商户PID = "2088";
@@ -222,7 +222,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J08_in_local_mode_the_connection_manager_connects_locally_and_the_server_book_list_stays_empty()
+        public void in_local_mode_the_connection_manager_connects_locally_and_the_server_book_list_stays_empty()
         {
             string toolPwd = global_Set.sDBToolPwd;
             using (SG_Manager frm = new SG_Manager())
@@ -253,7 +253,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_support_and_promotion_windows_open_without_the_vendor_services()
+        public void support_and_promotion_windows_open_without_the_vendor_services()
         {
             using (Frm_QQ客服 qq = new Frm_QQ客服())
             {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    // J44: the mobile payments answer unpaid unless a test's own call sets the stand-in paid.
+    // The mobile payments answer unpaid unless a test's own call sets the stand-in paid.
     [Collection("payments")]
     public class PaymentTests
     {

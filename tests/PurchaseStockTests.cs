@@ -15,7 +15,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 18 on the local SQLite database: opening stock typed in, the supplier box's Enter, serial numbers
+    /// On the local SQLite database: opening stock typed in, the supplier box's Enter, serial numbers
     /// following their goods, split with a chosen lot, slip lines and new goods from a workbook, stocktake slips.
     /// The screens run through their own handlers; their dialogs are answered by a timer as a user would.
     /// </summary>
@@ -203,7 +203,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J28_a_code_typed_in_the_new_rows_品名_puts_the_goods_on_the_opening_stock_slip()
+        public void a_code_typed_in_the_new_rows_品名_puts_the_goods_on_the_opening_stock_slip()
         {
             int g = Goods("Q18A", 3m, 0);
             using (Frm_InLib_INI_B frm = new Frm_InLib_INI_B())
@@ -221,7 +221,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J27_Enter_in_the_supplier_code_box_opens_the_supplier_picker()
+        public void Enter_in_the_supplier_code_box_opens_the_supplier_picker()
         {
             using (Frm_InLib_Edit edit = new Frm_InLib_Edit())
             {
@@ -303,7 +303,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J36_a_split_with_指定批次_changes_only_the_lot_picked()
+        public void a_split_with_指定批次_changes_only_the_lot_picked()
         {
             int g = Goods("CF18", 24m, 0, "L1", 5m, "L2", 3m);
             _db.ExecuteSQL("insert into doc_small_items (小资料类型, 名称) values ('单位自定义', '瓶')");
@@ -330,7 +330,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J37_a_workbooks_two_lines_land_in_the_sales_slip()
+        public void a_workbooks_two_lines_land_in_the_sales_slip()
         {
             Goods("XL18A", 4m, 0, "", 10m);
             Goods("XL18B", 5m, 0, "", 10m);
@@ -358,7 +358,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J37_new_goods_from_a_workbook_go_on_a_new_goods_slip_that_saves_them_with_their_拼音码()
+        public void new_goods_from_a_workbook_go_on_a_new_goods_slip_that_saves_them_with_their_拼音码()
         {
             string file = Workbook(new[] { "品名", "规格", "单位", "数量", "进价", "零售价" },
                 new object[] { "可口可乐", "500ml", "瓶", 24, 2.5, 3.5 }, new object[] { "百事可乐", "500ml", "瓶", 12, 2, 3 });

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query rankings and statistics (J46, J47, J49) on the local SQLite database: slips are written
+    /// 002_Query rankings and statistics on the local SQLite database: slips are written
     /// through the program's own biz_ classes, then the screen ranks or totals them.
     /// </summary>
     [Collection("global_Set")]
@@ -104,7 +104,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J46_J47_rankings_order_goods_categories_customers_and_suppliers_within_the_dates()
+        public void rankings_order_goods_categories_customers_and_suppliers_within_the_dates()
         {
             o_GoodsType type = new o_GoodsType();
             type.分类编号 = "4710000";
@@ -190,7 +190,7 @@ namespace Tests
             }
         }
             [Fact]
-        public void J49_stock_statistics_and_single_goods_flow_total_the_slips_and_find_stock_that_differs()
+        public void stock_statistics_and_single_goods_flow_total_the_slips_and_find_stock_that_differs()
         {
             o_GoodsType type = new o_GoodsType();
             type.分类编号 = "4910000";

@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query reports (J46 purchase chart, J47 salesman report, J50 near-expiry reminders) on the local
+    /// 002_Query reports (purchase chart, salesman report, near-expiry reminders) on the local
     /// SQLite database: slips are written through the program's own biz_ classes, then the screen shows them.
     /// </summary>
     [Collection("global_Set")]
@@ -85,7 +85,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J46_purchase_chart_shows_the_purchase_amount_of_each_month()
+        public void purchase_chart_shows_the_purchase_amount_of_each_month()
         {
             string oldPath = global_Set.ReportPath;
             global_Set.ReportPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "bin", "Report") + Path.DirectorySeparatorChar;
@@ -125,7 +125,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J47_salesman_report_totals_each_salesmans_sales_and_lists_his_bills()
+        public void salesman_report_totals_each_salesmans_sales_and_lists_his_bills()
         {
             NewSale("张J47", 100m, 25m);
             NewSale("张J47", 50m, 5m);
@@ -148,7 +148,7 @@ namespace Tests
             }
         }
         [Fact]
-        public void J50_near_expiry_lists_the_batches_whose_lot_expires_within_the_chosen_days()
+        public void near_expiry_lists_the_batches_whose_lot_expires_within_the_chosen_days()
         {
             int goods = NewGoods("J50近效");
             foreach (int days in new[] { 10, 100 })

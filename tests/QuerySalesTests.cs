@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query purchase, sales and expense queries (J46, J47, J50) on the local SQLite database:
+    /// 002_Query purchase, sales and expense queries on the local SQLite database:
     /// slips are written through the program's own biz_ classes, then the query screen lists them.
     /// </summary>
     [Collection("global_Set")]
@@ -115,7 +115,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J46_purchase_order_query_lists_the_orders_with_received_quantities_and_filters_by_supplier()
+        public void purchase_order_query_lists_the_orders_with_received_quantities_and_filters_by_supplier()
         {
             int goods = NewGoods("J46订货");
             o_Supplier 甲 = NewSupplier("J46甲供"), 乙 = NewSupplier("J46乙供");
@@ -193,7 +193,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J47_sales_orders_summed_by_goods_count_what_the_sales_bills_shipped_and_filter_by_customer()
+        public void sales_orders_summed_by_goods_count_what_the_sales_bills_shipped_and_filter_by_customer()
         {
             int goods = NewGoods("J47订货");
             o_Customer 甲 = NewCustomer("J47甲客"), 乙 = NewCustomer("J47乙客");
@@ -255,7 +255,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J50_receivables_statistics_carry_the_earlier_balance_and_total_the_period_the_other_queries_open()
+        public void receivables_statistics_carry_the_earlier_balance_and_total_the_period_the_other_queries_open()
         {
             o_Customer customer = new o_Customer();
             customer.顾客名称 = "J50欠款客";
@@ -281,7 +281,7 @@ namespace Tests
                 Assert.Contains("当前欠款总额：" + CommFun.GetSumFrom_Dgv(dgv, "期末余额").ToString("0.00"), Field<Control>(frm, "txt_合计").Text);
             }
 
-            // the other J50 screens open on this database without a message
+            // the other screens open on this database without a message
             foreach (Func<Form> open in new Func<Form>[] { () => new FrmQ_打印报表(), () => new FrmQ_费用登记查询() })
             {
                 using (CloseBoxes boxes = new CloseBoxes())

@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query screens that read this program's views (issue 21: stock query filters, sales-order query, sales and
+    /// 002_Query screens that read this program's views (stock query filters, sales-order query, sales and
     /// expense charts, online-shop sales, reprint list, cashier report) and the smaller rules they rest on. Rows are
     /// written into the local SQLite database, each test on its own days, then the screen is opened (ctor + Load) and
     /// driven through its controls.
@@ -84,7 +84,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J45_stock_query_requeries_as_each_filter_changes_and_clears_letters_typed_as_a_quantity()
+        public void stock_query_requeries_as_each_filter_changes_and_clears_letters_typed_as_a_quantity()
         {
             Id("insert into GoodsType (上级ID, 分类编号, 名称, 序号) values (0, 'Q45', '库存查询类', 1)");
             int a = Id("insert into zyh_商品资料 (品名, 单位, 零售价, 分类编号) values ('J45甲', '个', 5, 'Q45')");
@@ -128,7 +128,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J47_sales_order_query_opens_on_the_approved_orders_and_lists_their_lines()
+        public void sales_order_query_opens_on_the_approved_orders_and_lists_their_lines()
         {
             int customer = Id("insert into 顾客表 (顾客名称, 拼音码) values ('J47订货客', 'DHK')");
             int goods = Id("insert into zyh_商品资料 (品名, 单位) values ('J47订货品', '个')");
@@ -156,7 +156,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J47_sales_chart_adds_up_approved_sales_by_day_and_redraws_on_each_change()
+        public void sales_chart_adds_up_approved_sales_by_day_and_redraws_on_each_change()
         {
             int goods = Id("insert into zyh_商品资料 (品名, 单位) values ('J47曲线品', '个')");
             Sale("2020-03-02", "票状态已审核", 1, goods, 2m, 5m);
@@ -188,7 +188,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J47_online_shop_query_lists_the_approved_sales_slips_and_lines_of_its_days()
+        public void online_shop_query_lists_the_approved_sales_slips_and_lines_of_its_days()
         {
             int customer = Id("insert into 顾客表 (顾客名称, 拼音码) values ('J47网店客', 'WDK')");
             int goods = Id("insert into zyh_商品资料 (品名, 单位) values ('J47网店品', '个')");
@@ -214,7 +214,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J50_expense_chart_and_fund_flow_count_the_ledger_by_category_month_and_sign()
+        public void expense_chart_and_fund_flow_count_the_ledger_by_category_month_and_sign()
         {
             int 收入 = Id("insert into Finance_JingYing (名称, 收入或支出) values ('J50租金收入', '收入')");
             int 支出 = Id("insert into Finance_JingYing (名称, 收入或支出) values ('J50水电', '支出')");
@@ -245,7 +245,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J50_reprint_list_shows_the_slips_of_the_chosen_type_and_day()
+        public void reprint_list_shows_the_slips_of_the_chosen_type_and_day()
         {
             int supplier = Id("insert into 供应商资料 (名称) values ('J50补打供')");
             Id("insert into t_Piao_In (票号, 日期, 供应商ID, 仓库ID, 入库方式, 品种数, 票状态) values ('R50入', '2020-05-20', " + supplier + ", 1, '采购入库', 2, '未付款')");

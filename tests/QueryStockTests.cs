@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query's stock queries and reports (J45, J48, J49, J50) on the local SQLite database: slips
+    /// 002_Query's stock queries and reports on the local SQLite database: slips
     /// are written through the program's own biz_ classes, then each screen is opened (ctor + Load)
     /// and queried through its own handlers. Message boxes are answered OK and their texts kept.
     /// </summary>
@@ -125,7 +125,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J45_stock_query_lists_the_stock_a_slip_booked_per_warehouse_with_totals_and_backlog()
+        public void stock_query_lists_the_stock_a_slip_booked_per_warehouse_with_totals_and_backlog()
         {
             global_Set.Allow产生负库存 = false;
             int goods = NewGoods("库存查询商品");
@@ -164,7 +164,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J49_loss_overflow_and_transfer_queries_list_the_slips_and_their_lines()
+        public void loss_overflow_and_transfer_queries_list_the_slips_and_their_lines()
         {
             global_Set.Allow产生负库存 = false;
             int goods = NewGoods("损溢调库商品");
@@ -242,7 +242,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J48_daily_report_totals_the_days_slips_and_receipts_and_the_cashier_report_lists_the_sales()
+        public void daily_report_totals_the_days_slips_and_receipts_and_the_cashier_report_lists_the_sales()
         {
             global_Set.Allow产生负库存 = false;
             int goods = NewGoods("日报商品");
@@ -299,7 +299,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J50_price_history_lists_the_prices_a_customer_paid_and_filters_by_name()
+        public void price_history_lists_the_prices_a_customer_paid_and_filters_by_name()
         {
             o_Customer customer = new o_Customer();
             customer.顾客名称 = "历史价顾客";

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query's purchase and sales queries (J46 FrmQ_采购查询, J47 FrmQ_销售查询) on the local SQLite
+    /// 002_Query's purchase and sales queries (FrmQ_采购查询, FrmQ_销售查询) on the local SQLite
     /// database: slips and lines are written through the program's own biz_ classes, then each screen is
     /// opened (ctor + Load) and queried through its own condition builders.
     /// </summary>
@@ -126,7 +126,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J46_purchase_query_lists_the_slips_and_lines_by_date_supplier_goods_and_kind_with_totals()
+        public void purchase_query_lists_the_slips_and_lines_by_date_supplier_goods_and_kind_with_totals()
         {
             o_Supplier 甲方 = new o_Supplier { 名称 = "采购甲方", 拼音码 = "CGJF" }, 乙方 = new o_Supplier { 名称 = "采购乙方", 拼音码 = "CGYF" };
             Assert.True(biz_Supplier.Add(甲方) && biz_Supplier.Add(乙方));
@@ -174,7 +174,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J47_sales_query_lists_the_slips_and_lines_by_date_customer_goods_and_state_with_totals()
+        public void sales_query_lists_the_slips_and_lines_by_date_customer_goods_and_state_with_totals()
         {
             o_Customer 张 = new o_Customer { 顾客名称 = "销售张三", 拼音码 = "XSZS" }, 李 = new o_Customer { 顾客名称 = "销售李四", 拼音码 = "XSLS" };
             int id = 0;
@@ -219,7 +219,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J50_serial_management_lists_the_serials_with_their_goods_and_traces_one_through_its_slips()
+        public void serial_management_lists_the_serials_with_their_goods_and_traces_one_through_its_slips()
         {
             o_Supplier 供方 = new o_Supplier { 名称 = "序列号供方" };
             Assert.True(biz_Supplier.Add(供方));
@@ -244,7 +244,7 @@ namespace Tests
                 Field<ComboBox>(frm, "cb_数量显示类型").SelectedIndex = 2;
                 Assert.Equal(new[] { "SN-J50-2" }, Col(frm, "dgv_Main", "序列号"));
 
-                // the serial's way (slips kept out of the J46/J47 date ranges): bought from the supplier, sold to the customer
+                // the serial's way (slips kept out of the purchase and sales query tests' date ranges): bought from the supplier, sold to the customer
                 Field<Control>(frm, "txt_序列号").Text = "SN-J50-1";
                 Call(frm, "btn_序列号查询_Click");
                 Assert.Equal("序列号手机", Field<Control>(frm, "txt_商品名称").Text);

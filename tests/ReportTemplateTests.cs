@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The Grid++Report templates MainExe ships into the program folder's Report\ (J51): each name the
+    /// The Grid++Report templates MainExe ships into the program folder's Report\: each name the
     /// code loads is there, holds the controls the code asks for by name, and a sales bill prints into it.
     /// </summary>
     [Collection("global_Set")]

@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 21 (points 1, 2, 5, 6): the reports count approved sales slips only, include their end day and
+    /// The reports count approved sales slips only, include their end day and
     /// add up what the slips moved; the administrator holds the price and profit rights the windows ask for.
     /// Each test plants its slips on a day of its own, so the totals of one day are its own.
     /// </summary>

@@ -13,8 +13,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 010_RightManage on the local SQLite database: operators (J12), operator and role rights (J13)
-    /// and the menu/right tree of the rights file (J14). Each test starts from the small rights file
+    /// 010_RightManage on the local SQLite database: operators, operator and role rights
+    /// and the menu/right tree of the rights file. Each test starts from the small rights file
     /// below, written the way db_Right writes it. The forms need a display (xvfb-run).
     /// </summary>
     [Collection("global_Set")]
@@ -116,7 +116,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J12_operators_are_added_copied_edited_listed_blanked_and_deleted()
+        public void operators_are_added_copied_edited_listed_blanked_and_deleted()
         {
             // FrmQ_Operator opens the input dialog as 新增 for add and copy-add, as 修改 for edit
             SaveOperatorDialog("新增", null, "测试甲", "csj", DialogResult.OK);
@@ -156,7 +156,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J13_operator_and_role_rights_are_saved_and_read_back()
+        public void operator_and_role_rights_are_saved_and_read_back()
         {
             o_Operator op = NewOperator("权限甲", "qxj");
             string id = op.操作员ID.ToString();
@@ -198,7 +198,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J14_the_menu_tree_is_edited_in_the_rights_file()
+        public void the_menu_tree_is_edited_in_the_rights_file()
         {
             o_Right r = new o_Right();
             r.权限类别 = "菜单权限";

@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Issue 24: every right the windows ask for, under the kind and name their check passes, is in the rights
+    /// Every right the windows ask for, under the kind and name their check passes, is in the rights
     /// file (008_MainExe/Setup/SetupRight.xml) and the administrator holds it (HIS.sql); an operator whose
     /// rights list lacks one is refused its guarded action.
     /// </summary>

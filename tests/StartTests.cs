@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// J01/J02: the start behind the licence check. Program's own steps run by reflection in Main's order on a
+    /// The start behind the licence check. Program's own steps run by reflection in Main's order on a
     /// program folder that holds the built database, rights file and images; the login is answered as a user would.
     /// </summary>
     [Collection("global_Set")]
@@ -87,7 +87,7 @@ namespace Tests
             Parameters.os_Right rights = Parameters.biz_Right.QueryAllByOperator_强制读取(global_Set.sNowOperatorID);
             Assert.Contains(rights.objs, r => r.权限ID.ToString() == "1610");
 
-            // J02: the main window shows the home page's section labels and the operator's buttons; a button opens its form.
+            // The main window shows the home page's section labels and the operator's buttons; a button opens its form.
             MainSpace.MainForm main = new MainSpace.MainForm();
             main.FrmReg = (MainSpace.Frm_UseReg)program.GetField("FrmRegist", All).GetValue(null);
             // Without network the background contact lookup (Frm_AllButtons.InitQQLink) reports its failure in a box: answered as a user would.

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock stocktake by batches (J35) and customer points (J34) on the local SQLite database: the screens are
+    /// 011_Stock stocktake by batches and customer points on the local SQLite database: the screens are
     /// driven through their own handlers; their dialogs and message boxes are answered by a timer.
     /// </summary>
     [Collection("global_Set")]
@@ -89,7 +89,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J35_a_batch_is_started_by_goods_condition_counted_and_audited_into_the_stock()
+        public void a_batch_is_started_by_goods_condition_counted_and_audited_into_the_stock()
         {
             int lib = Insert("insert into Lib (仓库名称) values ('盘点仓')");
             int a = Insert("insert into zyh_商品资料 (拼音码, 品名, 单位) values ('PD35A', '盘点甲', '个')");
@@ -147,7 +147,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J34_a_sales_points_are_spendable_adjusted_and_cashed_out_from_the_points_screen()
+        public void a_sales_points_are_spendable_adjusted_and_cashed_out_from_the_points_screen()
         {
             o_Customer customer = new o_Customer();
             customer.顾客名称 = "积分会员";

@@ -12,8 +12,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock goods processing on the local SQLite database: split/merge (J36), process templates and
-    /// processing runs (J38), Excel import of slip lines (J37); dialogs and message boxes are answered by a timer.
+    /// 011_Stock goods processing on the local SQLite database: split/merge, process templates and
+    /// processing runs, Excel import of slip lines; dialogs and message boxes are answered by a timer.
     /// </summary>
     [Collection("global_Set")]
     public class StockProcessTests : IClassFixture<HisDbFolder>
@@ -79,7 +79,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J36_a_box_is_split_into_pieces_and_pieces_merged_back_from_the_split_merge_screen()
+        public void a_box_is_split_into_pieces_and_pieces_merged_back_from_the_split_merge_screen()
         {
             int 箱 = Goods("拆分酒", "箱", 3m, 24m), 瓶 = Goods("拆分酒", "瓶", 0m, 2m);
             Assert.True(_db.ExecuteSQL("insert into 货款比例 (上级ID, 下级ID, 拆分比例) values (" + 箱 + ", " + 瓶 + ", 12)"), _db.sErrMsg);
@@ -140,7 +140,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J38_a_process_template_is_made_and_a_processing_run_takes_the_flour_and_stocks_the_bread()
+        public void a_process_template_is_made_and_a_processing_run_takes_the_flour_and_stocks_the_bread()
         {
             int 面粉 = Goods("面粉", "斤", 10m, 3m), 面包 = Goods("面包", "个", 0m, 0m);
             using (Frm_工艺管理 frm = new Frm_工艺管理())
@@ -193,7 +193,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J37_the_import_screens_turn_a_sheets_rows_into_in_stock_sales_and_order_lines()
+        public void the_import_screens_turn_a_sheets_rows_into_in_stock_sales_and_order_lines()
         {
             int id = 0;
             Assert.True(_db.ExecuteSQL("insert into zyh_商品资料 (拼音码, 品名, 单位, 条码, 商家编码, 默认进价) values ('DRJ', '导入酱', '瓶', '690001', 'DR-1', 4)", ref id), _db.sErrMsg);
@@ -264,7 +264,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J38_a_run_on_a_suppliers_lot_books_its_product_under_that_supplier()
+        public void a_run_on_a_suppliers_lot_books_its_product_under_that_supplier()
         {
             int 豆 = Goods("黄豆", "斤", 4m, 3m), 豆浆 = Goods("豆浆", "杯", 0m, 0m), 工艺ID = 0;
             Assert.True(_db.ExecuteSQL("update NowLib set 供应商ID=7 where 商品ID=" + 豆), _db.sErrMsg);
@@ -284,7 +284,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J38_a_run_needing_more_than_the_stock_is_not_computed_and_changes_nothing()
+        public void a_run_needing_more_than_the_stock_is_not_computed_and_changes_nothing()
         {
             int 糖 = Goods("白糖", "斤", 3m, 5m), 糖块 = Goods("糖块", "个", 0m, 0m), 工艺ID = 0;
             Assert.True(_db.ExecuteSQL("insert into GongYi (名称) values ('做糖块')", ref 工艺ID), _db.sErrMsg);

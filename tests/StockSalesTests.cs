@@ -140,7 +140,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J30_a_sales_slip_with_two_lines_is_saved_and_approved_from_the_sales_list()
+        public void a_sales_slip_with_two_lines_is_saved_and_approved_from_the_sales_list()
         {
             int a = Goods("S30A", "L1", 5m, "L2", 5m), b = Goods("S30B", "", 10m);
             decimal 应收 = 应收额();
@@ -196,7 +196,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J33_a_POS_sale_paid_in_cash_writes_its_bill_and_lowers_the_stock()
+        public void a_POS_sale_paid_in_cash_writes_its_bill_and_lowers_the_stock()
         {
             int e = Goods("S33E", "", 10m), f = Goods("S33F", "", 10m);
             using (Frm_LibPOS pos = new Frm_LibPOS())
@@ -239,7 +239,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J31_a_sales_order_is_entered_approved_and_turned_into_an_out_slip()
+        public void a_sales_order_is_entered_approved_and_turned_into_an_out_slip()
         {
             int h = Goods("S31H", "M1", 3m, "M2", 5m);
             using (Frm_OutOrder list = new Frm_OutOrder())

@@ -171,7 +171,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J27_a_purchase_slip_with_two_lines_is_saved_and_approved_from_the_in_stock_list()
+        public void a_purchase_slip_with_two_lines_is_saved_and_approved_from_the_in_stock_list()
         {
             int a = Goods("J27A", 2m), b = Goods("J27B", 5m);
             decimal 应付 = 应付额();
@@ -257,7 +257,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J28_opening_stock_is_entered_and_approved_without_a_payable()
+        public void opening_stock_is_entered_and_approved_without_a_payable()
         {
             int d = Goods("J28D", 3m);
             decimal 应付 = 应付额();
@@ -284,7 +284,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J29_an_order_is_entered_approved_and_turned_into_an_in_stock_slip_only_for_what_is_still_missing()
+        public void an_order_is_entered_approved_and_turned_into_an_in_stock_slip_only_for_what_is_still_missing()
         {
             int e = Goods("J29E", 4m);
             using (Frm_InOrder list = new Frm_InOrder())
@@ -321,7 +321,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J29_the_smart_plan_lists_what_to_buy_and_makes_a_draft_order_per_supplier()
+        public void the_smart_plan_lists_what_to_buy_and_makes_a_draft_order_per_supplier()
         {
             int g = Goods("PLAN", 3m);
             采购("采购入库", 0m, new object[] { "PLAN", 2m });

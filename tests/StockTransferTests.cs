@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock supplier transfers (J32) on the local SQLite database: the list and the transfer slip editor are
+    /// 011_Stock supplier transfers on the local SQLite database: the list and the transfer slip editor are
     /// driven through their own handlers; the warehouse and goods pickers and message boxes are answered by a timer.
     /// </summary>
     [Collection("global_Set")]
@@ -138,7 +138,7 @@ namespace Tests
         #endregion
 
         [Fact]
-        public void J32_a_transfer_slip_with_two_lines_is_entered_saved_and_approved_from_the_list()
+        public void a_transfer_slip_with_two_lines_is_entered_saved_and_approved_from_the_list()
         {
             int a = Goods("T32A", "P1", 5m, 2m), b = Goods("T32B", "", 10m, 3m);
             using (Frm_ToLib list = new Frm_ToLib())

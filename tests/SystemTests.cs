@@ -13,8 +13,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The start and the system screens on the local SQLite database: the daily backup (J09), 商品速查,
-    /// the grid tools' right (J10), the roles screens, the support contacts and the data check (J06).
+    /// The start and the system screens on the local SQLite database: the daily backup, 商品速查,
+    /// the grid tools' right, the roles screens, the support contacts and the data check.
     /// Message boxes are answered by a timer, as a user would.
     /// </summary>
     [Collection("global_Set")]
@@ -75,7 +75,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J09_the_daily_backup_of_a_fresh_install_goes_to_the_program_folders_BackUp()
+        public void the_daily_backup_of_a_fresh_install_goes_to_the_program_folders_BackUp()
         {
             // no backup folder is set: the one the build ships beside the program is used
             Assert.True(global_Set.LoadAll_ServerSetting());
@@ -116,7 +116,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_the_grid_tools_are_the_administrators_and_refused_to_an_operator_without_使用表格()
+        public void the_grid_tools_are_the_administrators_and_refused_to_an_operator_without_使用表格()
         {
             os_Right admin = biz_Right.QueryAllByOperator_强制读取("1");
             Assert.True(biz_file.IsHaveFun(admin, "_表格", "使用表格"));
@@ -167,7 +167,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J06_the_data_check_runs_its_nine_bill_checks_and_finds_empty_slips_and_orders()
+        public void the_data_check_runs_its_nine_bill_checks_and_finds_empty_slips_and_orders()
         {
             // a purchase slip, a sales slip and a sales order whose lines are missing
             Assert.True(_db.ExecuteSQL("insert into t_Piao_In (票号, 日期, 入库方式, 品种数, 入库金额, 票状态) values ('CG1', '2026-01-02', '采购入库', 2, 10, '已审核')"));
