@@ -111,7 +111,7 @@ namespace Frame
                 _checkedCount = 0;
                 for (i = 0; i < _dgv_Using.Rows.Count; i++)
                 {
-                    _dgv_Using.Rows[i].Cells[_ColumnName].Value = (object)1;
+                    _dgv_Using.Rows[i].Cells[_ColumnName].Value = 1;
                     _checkedCount++;
                 }
             }
@@ -120,7 +120,7 @@ namespace Frame
                 _checkedCount = 0;
                 for (i = 0; i < _dgv_Using.Rows.Count; i++)
                 {
-                    _dgv_Using.Rows[i].Cells[_ColumnName].Value = (object)0;
+                    _dgv_Using.Rows[i].Cells[_ColumnName].Value = 0;
                 }
             }
 

@@ -196,7 +196,7 @@ namespace Frame
         private void set_当前控件()
         {
             if ( NativeConfig.is_确定菜单)
-                FrmD_NativeBuilder.getInsance().setFoucus((Control)NativeConfig.GetFocusedControl());
+                FrmD_NativeBuilder.getInsance().setFoucus(NativeConfig.GetFocusedControl());
         }
         private void show_导航编辑()
         {
@@ -215,7 +215,7 @@ namespace Frame
                 }
                 else
                 {
-                    Control focused = (Control)NativeConfig.GetFocusedControl();
+                    Control focused = NativeConfig.GetFocusedControl();
                     if (focused == null)
                     {
                         MessageBox.Show("无法获取对象");
@@ -306,7 +306,7 @@ namespace Frame
                 return;
             }
             // This uses the focused control's form, which may not be this window.
-            Control c = (Control)NativeConfig.GetFocusedControl();
+            Control c = NativeConfig.GetFocusedControl();
             if (c != null)
             {
                 Native.getInstance().set_突然关闭窗口(c.FindForm());
@@ -322,7 +322,7 @@ namespace Frame
                 return;
             }
             
-            Control c =(Control) NativeConfig.getCurrentForm(btn_Close);
+            Control c = NativeConfig.getCurrentForm(btn_Close);
             if (c != null)
             {
                 string dllName = NativeConfig.getKey(c);
@@ -344,7 +344,7 @@ namespace Frame
                     }
                 }
             }
-            Control currentForm = (Control)NativeConfig.getCurrentForm(btn_Close);
+            Control currentForm = NativeConfig.getCurrentForm(btn_Close);
             // This runs whether or not a menu was built.
             Native.getInstance().startNewForm(NativeConfig.getKey(currentForm), NativeConfig.getFormTitle(this), currentForm);
 
@@ -363,7 +363,7 @@ namespace Frame
             native = (Native)Native.getInstance();
             // The callback resets the button text when guidance finishes.
             native.callBack = new finishCallBack(this.finishCallBack);
-            Control currentForm = (Control)NativeConfig.getCurrentForm(btn_Close);
+            Control currentForm = NativeConfig.getCurrentForm(btn_Close);
             native.start(NativeConfig.getKey(currentForm), toolStripMenuItem.Text, currentForm);
             btn_导航.Text = "取消配置";
         }

@@ -140,7 +140,7 @@ namespace Frame
             // ancestors.
             if ((target.Name == "") && (target.GetType() == typeof(Panel)))
             {
-                target = (Control)(control.Parent.Parent);
+                target = control.Parent.Parent;
             }
             // Steps record the control by name, so an unnamed target is rejected.
             if (target.Name == "")

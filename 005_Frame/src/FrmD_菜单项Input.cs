@@ -27,7 +27,7 @@ namespace Frame
 
         private void btn_Ok_Click(object sender, EventArgs e)
         {
-            this.returnText = (string)(this.txt_returnText.Text);
+            this.returnText = this.txt_returnText.Text;
             base.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -47,7 +47,7 @@ namespace Frame
 			foreach (string current in menutItems)
 			{
 				int index = this.dgv_Main.Rows.Add();
-				this.dgv_Main.Rows[index].Cells["菜单名称"].Value = (object)current;
+				this.dgv_Main.Rows[index].Cells["菜单名称"].Value = current;
 			}
 		}
 

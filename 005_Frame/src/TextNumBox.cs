@@ -147,7 +147,7 @@ namespace Frame
                 {
                     return;
                 }
-                ctr = (Control)this.Parent;
+                ctr = this.Parent;
                 next = ctr.GetNextControl(this, true);
                 if (next == null)
                 {
@@ -167,7 +167,7 @@ namespace Frame
                 {
                     return;
                 }
-                ctr = (Control)this.Parent;
+                ctr = this.Parent;
                 next = ctr.GetNextControl(this, true);
                 if (next == null)
                 {
@@ -186,7 +186,7 @@ namespace Frame
                 {
                     return;
                 }
-                ctr = (Control)this.Parent;
+                ctr = this.Parent;
                 // Passing false gives the previous control in the parent's tab order.
                 pre = ctr.GetNextControl(this, false);
                 if (pre == null)

@@ -394,15 +394,15 @@ namespace Frame
             DataTable dt = IniSetting.selectAll();
             if (dt == null) return false;
 
-            str_每日一报手机号 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "每日一报手机号", "", dt);
+            str_每日一报手机号 = IniSetting.LoadGlobalSet(Tables.T系统设置, "每日一报手机号", "", dt);
             is_启用条码包含功能 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "条码含货号", 0, dt)) == 1;
-            Is_启用副单位 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "启用副单位", "0", dt);
+            Is_启用副单位 = IniSetting.LoadGlobalSet(Tables.T系统设置, "启用副单位", "0", dt);
             if ((IniSetting.LoadGlobalSet(Tables.T系统设置, "启用网店", 0, dt)) == 1) { is_启用网店功能 = true; }
             else { is_启用网店功能 = false; }
             is_检测数值过大的错误 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "检测数值过大的错误", 1, dt)) == 1;
-            str_折扣规则 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "折扣规则", "", dt);
+            str_折扣规则 = IniSetting.LoadGlobalSet(Tables.T系统设置, "折扣规则", "", dt);
             // A missing key yields 移动加权平均法, which differs from the field initializer 个别计价法.
-            str_成本核算 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "成本核算", Type_成本核算.移动加权平均法.ToString(), dt);
+            str_成本核算 = IniSetting.LoadGlobalSet(Tables.T系统设置, "成本核算", Type_成本核算.移动加权平均法.ToString(), dt);
 
             is_显示期初建账页 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "期初建账页", 1, dt)) == 1;
 
@@ -417,14 +417,14 @@ namespace Frame
             isSelectSellPrice = ((int)IniSetting.LoadGlobalSet(Tables.T系统设置, "默认显示批发价", 0, dt)) == 1;
 
 
-            date已处理日期 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "月已处理日期", "", dt);
+            date已处理日期 = IniSetting.LoadGlobalSet(Tables.T系统设置, "月已处理日期", "", dt);
             // A missing key yields 30, while the field initializer is 365.
             i几天后清空0库存 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "几天后清空0库存", 30, dt));
 
             UseMultiCode = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "UseMultiCode", 0, dt));
             Is_自动计算主单位数量 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "自动计算主单位数量", 1, dt)) == 1;
 
-            printCompanyName = (string)IniSetting.LoadGlobalSet(Tables.T客户打印信息, "名称", "", dt);
+            printCompanyName = IniSetting.LoadGlobalSet(Tables.T客户打印信息, "名称", "", dt);
 
             if ((int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "启用有效期功能", 0, dt)) == 1)
             {
@@ -448,21 +448,21 @@ namespace Frame
 
 
 
-            Used_用户号 = (string)(IniSetting.LoadGlobalSet(Tables.T系统设置, "服务器备份模块使用情况", "", dt));
+            Used_用户号 = IniSetting.LoadGlobalSet(Tables.T系统设置, "服务器备份模块使用情况", "", dt);
             // A missing key yields DateTime.MinValue formatted as "0001-01-01".
-            date最后上传日期 = (string)(IniSetting.LoadGlobalSet(Tables.T系统设置, "最后上传日期", DateTime.MinValue.ToString("yyyy-MM-dd"), dt));
+            date最后上传日期 = IniSetting.LoadGlobalSet(Tables.T系统设置, "最后上传日期", DateTime.MinValue.ToString("yyyy-MM-dd"), dt);
 
             i商品近效期天数 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "近效期天数", 30, dt));
 
             i销售几天后不能退货 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "销售几天后不能退货", 30, dt));
 
-            str_用户卡号 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "用户卡号", "", dt);
-            str_用户密码 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "用户密码", "", dt);
+            str_用户卡号 = IniSetting.LoadGlobalSet(Tables.T系统设置, "用户卡号", "", dt);
+            str_用户密码 = IniSetting.LoadGlobalSet(Tables.T系统设置, "用户密码", "", dt);
 
             // The value is stored as DateTime.ToString() text, which depends on the machine's
             // culture. A missing key falls back to the current time.
             dt_最后抓包时间 = DataType.ToDateTime(
-                (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "最后抓包时间", DateTime.Now.ToString(), dt));
+                IniSetting.LoadGlobalSet(Tables.T系统设置, "最后抓包时间", DateTime.Now.ToString(), dt));
             if (dt_最后抓包时间.ToString("yyyy-MM-dd") == "?") dt_最后抓包时间 = DateTime.Now;
 
             //刷卡选顾客
@@ -472,15 +472,15 @@ namespace Frame
 
             // The fallback is the field's current value, so a missing key leaves whatever the
             // field already holds.
-            str_商品条码生成规则 = (string)(IniSetting.LoadGlobalSet(Tables.T系统设置, "条码规则", str_商品条码生成规则, dt));
+            str_商品条码生成规则 = IniSetting.LoadGlobalSet(Tables.T系统设置, "条码规则", str_商品条码生成规则, dt);
             is_商品条码生成 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "生成商品条码", 0, dt)) == 1;
-            str_售价取整单位 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "取整单位", "元", dt);
-            str_售价进位规则 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "进位规则", "四舍五入", dt);
-            DB_备份路径 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "备份路径", AppStartPath + @"BackUp\", dt);
-            str_商品重复检测 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "商品重复检测", "[um_code]+[class_id]+[split1]+[Brand]+[factory_id]", dt);
+            str_售价取整单位 = IniSetting.LoadGlobalSet(Tables.T系统设置, "取整单位", "元", dt);
+            str_售价进位规则 = IniSetting.LoadGlobalSet(Tables.T系统设置, "进位规则", "四舍五入", dt);
+            DB_备份路径 = IniSetting.LoadGlobalSet(Tables.T系统设置, "备份路径", AppStartPath + @"BackUp\", dt);
+            str_商品重复检测 = IniSetting.LoadGlobalSet(Tables.T系统设置, "商品重复检测", "[um_code]+[class_id]+[split1]+[Brand]+[factory_id]", dt);
 
             is_连锁模式 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "连锁模式", 0, dt)) == 1;
-            is_售价方案 = (string)IniSetting.LoadGlobalSet(Tables.T系统设置, "简易售价模式", "", dt);
+            is_售价方案 = IniSetting.LoadGlobalSet(Tables.T系统设置, "简易售价模式", "", dt);
             i顾客供应商显示数量 = (int)(IniSetting.LoadGlobalSet(Tables.T系统设置, "调用顾客供应商数量", 0, dt));
 
 
@@ -498,20 +498,20 @@ namespace Frame
             #region 支付宝
             if (dt == null) dt = IniSetting.selectAll();
             if (dt == null) return false;
-            payment.ali_开发者AppID = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_开发者AppID", "", dt);
-            payment.ali_开发者私钥 = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_开发者私钥", "", dt);
-            payment.ali_开发者PID = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_开发者PID", "", dt);
-            payment.ali_支付宝公钥 = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_支付宝公钥", "", dt);
-            payment.ali_子商户PID = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_子商户PID", "", dt);
+            payment.ali_开发者AppID = IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_开发者AppID", "", dt);
+            payment.ali_开发者私钥 = IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_开发者私钥", "", dt);
+            payment.ali_开发者PID = IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_开发者PID", "", dt);
+            payment.ali_支付宝公钥 = IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_支付宝公钥", "", dt);
+            payment.ali_子商户PID = IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_子商户PID", "", dt);
             payment.ali_启用支付宝支付 = (int)(IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_启用支付宝支付", 0, dt)) == 1;
-            payment.ali_应用授权令牌 = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_应用授权令牌", "", dt);
+            payment.ali_应用授权令牌 = IniSetting.LoadGlobalSet(Tables.T支付接口, "支付宝_应用授权令牌", "", dt);
             #endregion
 
             #region 微信
-            payment.wx_开发者AppID = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_开发者AppID", "", dt);
-            payment.wx_开发者商户号 = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_开发者商户号", "", dt);
-            payment.wx_开发者支付秘钥 = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_开发者支付秘钥", "", dt);
-            payment.wx_子商户商户号 = (string)IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_子商户商户号", "", dt);
+            payment.wx_开发者AppID = IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_开发者AppID", "", dt);
+            payment.wx_开发者商户号 = IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_开发者商户号", "", dt);
+            payment.wx_开发者支付秘钥 = IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_开发者支付秘钥", "", dt);
+            payment.wx_子商户商户号 = IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_子商户商户号", "", dt);
             payment.wx_启用微信支付 = (int)(IniSetting.LoadGlobalSet(Tables.T支付接口, "微信支付_启用微信支付", 0, dt)) == 1;
             #endregion
             return true;

@@ -27,7 +27,7 @@ namespace MainSpace
             {
                 return;
             }
-            Control c = (Control)panel_Nav.Controls[0];
+            Control c = panel_Nav.Controls[0];
             if (c.Visible && c.GetType() == typeof(LabelX))
             {
                 this.btn_ItemSet_Click(c, EventArgs.Empty);
@@ -60,7 +60,7 @@ namespace MainSpace
                 }
                 _OrderNumber--;
             }
-            Control ctrl = (Control)panel_Nav.Controls[_OrderNumber];
+            Control ctrl = panel_Nav.Controls[_OrderNumber];
             if (ctrl.Visible && ctrl.GetType() == typeof(LabelX))
             {
                 this.btn_ItemSet_Click(ctrl, EventArgs.Empty);

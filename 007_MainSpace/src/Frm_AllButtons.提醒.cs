@@ -164,14 +164,14 @@ namespace MainSpace
                 if ((item.GetType() == typeof(MyButton)) && (item.Tag.Equals(AA_Form_Name_All.STR_在库查询)))
                 {
                     MyButton mb = (MyButton)item;
-                    string btx = (string)mb.Text;
+                    string btx = mb.Text;
                     // Any count suffix from an earlier refresh is cut off first, so repeated
                     // refreshes do not stack counts. For example, "超过3月(12)" becomes "超过3月". A
                     // text that starts with "(" gives 0 and is kept whole.
                     int l = mb.Text.IndexOfAny("(".ToCharArray());
                     if (l > 0)
                     {
-                        btx = (string)btx.Substring(0, l);
+                        btx = btx.Substring(0, l);
                     }
                     string iStr = "";
                     if (btx.Equals("库存正常"))

@@ -61,7 +61,7 @@ namespace MainSpace
         {
            // The button text is the state machine, so these strings must stay identical to the
            // ones assigned here and in the designer.
-           if ((string)btn_控制.Text == "开始检查数据")
+           if (btn_控制.Text == "开始检查数据")
             {
                 _statTime = DateTime.Now;
                 _bl_执行 = true;
@@ -69,18 +69,18 @@ namespace MainSpace
                 btn_控制.Text = "暂停检查数据";
                 Begin_检测异常数据();
             }
-          else if ((string)btn_控制.Text == "暂停检查数据")
+          else if (btn_控制.Text == "暂停检查数据")
             {
                 _bl_执行 = false;
                 btn_控制.Text = "继续检查数据";
             }
-          else if ((string)btn_控制.Text == "继续检查数据")
+          else if (btn_控制.Text == "继续检查数据")
             {
                 _bl_执行 = true;
                 btn_控制.Text = "暂停检查数据";
                 Begin_检测异常数据();
             }
-          else if ((string)btn_控制.Text == "检测完成")
+          else if (btn_控制.Text == "检测完成")
             {
                 MessageBox.Show("数据已检测完成");
             }

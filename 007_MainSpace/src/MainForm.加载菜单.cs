@@ -40,9 +40,9 @@ namespace MainSpace
                 // last. Only the second one gets Tag -1; the first has no Tag.
                 if (rights.菜单标题 == "拿货开单")
                 {
-                    ToolStripMenuItem initialChildItem2 = new ToolStripMenuItem((string)"划串销售", null, menuItem_Click);
+                    ToolStripMenuItem initialChildItem2 = new ToolStripMenuItem("划串销售", null, menuItem_Click);
                     newParenItem.DropDownItems.Add(initialChildItem2);
-                    ToolStripMenuItem initialChildItem3 = new ToolStripMenuItem((string)"未划串销售", null, menuItem_Click);
+                    ToolStripMenuItem initialChildItem3 = new ToolStripMenuItem("未划串销售", null, menuItem_Click);
                     initialChildItem3.Tag = -1;
                     newParenItem.DropDownItems.Add(initialChildItem3);
                 }
@@ -69,7 +69,7 @@ namespace MainSpace
                 btnTmp.Name = rights.按钮图片;
                 btnTmp.Size = new Size(178, 48);
                 btnTmp.ImageTextSpacing = 7;
-                btnTmp.Text = (string)rights.菜单标题;
+                btnTmp.Text = rights.菜单标题;
                 btnTmp.Tag = rights.程序访问名称;
                 btnTmp.MouseLeave += new EventHandler(FrmButtons.btn_Nav_MouseLeave);
                 btnTmp.Click += new EventHandler(FrmButtons.btn_ItemSet_Click);

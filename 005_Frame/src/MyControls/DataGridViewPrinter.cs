@@ -150,7 +150,7 @@ namespace Frame.MyControls
             // this list.
             DataView _dv = _dt.DefaultView;
             _dv.Sort = "ColumnIndex";
-            _dt = (DataTable)_dv.ToTable();
+            _dt = _dv.ToTable();
             for (int j = 0; j < _dt.Rows.Count; j++)
             {
                 orderColumnsName.Add(_dt.Rows[j]["Columnheader"].ToString());

@@ -107,7 +107,7 @@ namespace Frame.MyControls
             { 
                 if (_allowEnter == true) 
                 { 
-                    Control ctl = (Control)this.Parent;
+                    Control ctl = this.Parent;
                     // Enter and Down move forward in tab order, and Up moves back. When a flag is
                     // off, the key is left to the box.
                     Control nextCTL = ctl.GetNextControl(this, true);
@@ -130,7 +130,7 @@ namespace Frame.MyControls
             { 
                 if (_allowDown == true) 
                 { 
-                    Control ctl = (Control)this.Parent;
+                    Control ctl = this.Parent;
                     Control nextCTL = ctl.GetNextControl(this, true);
                     if (nextCTL != null)
                     {
@@ -151,7 +151,7 @@ namespace Frame.MyControls
             { 
                 if (_allowUp == true) 
                 { 
-                    Control ctl = (Control)this.Parent; 
+                    Control ctl = this.Parent; 
                     Control nextCTL = ctl.GetNextControl(this, false); 
                     if (nextCTL != null) 
                     { 
