@@ -30,11 +30,11 @@ namespace Frame
         {
             // GetObject already logs its own failures and returns null, so a null here is returned
             // without logging again.
-            object obj = GetObject(classname, dllname);
+            object instance = GetObject(classname, dllname);
 
-            ICommand obj1 = null;
+            ICommand command = null;
 
-            if (obj == null)
+            if (instance == null)
             {
                 return null;
             }
@@ -43,14 +43,14 @@ namespace Frame
             // is logged and null is returned, so callers must always check the result for null.
             try
             {
-                obj1 = (ICommand)obj;
+                command = (ICommand)instance;
             }
             catch (Exception ex)
             {
                 string strError = "创建类" + classname + "时发生异常。\r\n" + ex.Message;
                 SaveLog.Write_App(strError, true);
             }
-            return obj1;
+            return command;
         }
 
         /// <summary>

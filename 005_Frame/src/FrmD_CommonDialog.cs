@@ -52,17 +52,17 @@ namespace Frame
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void time_close_Tick(object sender, EventArgs e)
         {
-            int num = 0;
+            int step = 0;
             // Fading from 0.85 in 0.05 steps takes about 17 steps of 70 ms. The 100-step bound
             // only caps the loop.
-            while (num < 100)
+            while (step < 100)
             {
-                double num2 = this.Opacity - 0.05;
-                if (num2 < 0.0)
+                double opacity = this.Opacity - 0.05;
+                if (opacity < 0.0)
                 {
-                    num2 = 0.0;
+                    opacity = 0.0;
                 }
-                this.Opacity = num2;
+                this.Opacity = opacity;
                 if (this.Opacity <= 0.0)
                 {
                     break;
@@ -70,7 +70,7 @@ namespace Frame
                 Thread.Sleep(70);
                 // This lets the window repaint each step while this handler blocks the UI thread.
                 Application.DoEvents();
-                num++;
+                step++;
             }
             this.time_close.Stop();
             this.lb_Msg.Text = "";

@@ -97,7 +97,7 @@ namespace Frame
                 dt.Columns.Add("selfIndex", typeof(Int32));
                 String strGroupXml = "<Row>";
                 int intCol = 0;
-                bool flag;
+                bool found;
                 String strRowValue;
 
                 // intCol is the 0-based position among visible columns in collection order.
@@ -112,16 +112,16 @@ namespace Frame
                     if (dgv_Main.Columns[i].Tag != null)
                     {
                         strRowValue = dgv_Main.Columns[i].Tag.ToString();
-                        flag = false;
+                        found = false;
                         foreach (DataRow temp in dt.Rows)
                         {
                             if (temp["RowIndex"].ToString() == strRowValue)
                             {
                                 temp["selfIndex"] = DataType.strToInt(temp["selfIndex"].ToString()) + 1;
-                                flag = true;
+                                found = true;
                             }
                         }
-                        if (!flag)
+                        if (!found)
                         {
                             DataRow dt_r = dt.NewRow();
                             dt_r["RowIndex"] = strRowValue;

@@ -328,11 +328,11 @@ namespace MainSpace
         /// </summary>
         private void Frm_QQ客服_Load(object sender, EventArgs e)
         {
-            int num = 0;
+            int index = 0;
             foreach (String url in list_qq)
             {
                 string aa = url;
-                string bb = "btn_qq" + (num + 1).ToString();
+                string bb = "btn_qq" + (index + 1).ToString();
                 Control[] ctrl = panel_Main.Controls.Find(bb, false);
                 if (ctrl[0].GetType() == typeof(DevComponents.DotNetBar.ButtonX))
                 {
@@ -342,7 +342,7 @@ namespace MainSpace
                     btn.Tag = aa;
                     btn.Text = aa;
                 }
-                num++;
+                index++;
             }           
         }
 

@@ -139,14 +139,14 @@ namespace MainExe
 
             //磁盘分区
             string str_DiskEX_Value = Application.StartupPath.Substring(0, Application.StartupPath.IndexOf(GetStringResource(2418)));
-            long SpaceFreeCMDLL = Frame.GetDiskSN.GetHardDiskFreeSpace(str_DiskEX_Value) * 1024L;
+            long freeSpace = Frame.GetDiskSN.GetHardDiskFreeSpace(str_DiskEX_Value) * 1024L;
 
             // A result of 0 is skipped, so no warning appears when no figure comes back. The
             // warning does not stop startup.
-            if (SpaceFreeCMDLL > 0 && SpaceFreeCMDLL < 100)
+            if (freeSpace > 0 && freeSpace < 100)
             {
                 Face_Close();
-                string[] str = { GetStringResource(2424), str_DiskEX_Value, GetStringResource(2430), SpaceFreeCMDLL.ToString(), GetStringResource(2464) };
+                string[] str = { GetStringResource(2424), str_DiskEX_Value, GetStringResource(2430), freeSpace.ToString(), GetStringResource(2464) };
                 MessageBox.Show(string.Concat(str), GetStringResource(2504));
             }
 
@@ -659,7 +659,7 @@ namespace MainExe
         /// <returns></returns>
         private static bool IsGridReport_在注册表已注册()
         {
-            bool flag = true;
+            bool registered = true;
 
             try
             {
@@ -669,10 +669,10 @@ namespace MainExe
             }
             catch (Exception)
             {
-                flag = false;
+                registered = false;
             }
 
-            return flag;
+            return registered;
         }
         /// <summary>
         /// 报表控件未注册时执行自注册

@@ -37,9 +37,9 @@ namespace Frame.Database
                         continue;
                     }
                     this.dgv_帐套.Rows.Clear();
-                    string str3 = item.Substring(0, item.LastIndexOf('.'));
-                    this.cb_数据库_备份还原.Items.Add(str3);
-                    this.cb_数据库_U盘备份还原.Items.Add(str3);
+                    string setName = item.Substring(0, item.LastIndexOf('.'));
+                    this.cb_数据库_备份还原.Items.Add(setName);
+                    this.cb_数据库_U盘备份还原.Items.Add(setName);
                 }
                 // The current set's name is shown only when at least one set was found.
                 if (this.cb_数据库_备份还原.Items.Count > 0)
@@ -60,35 +60,35 @@ namespace Frame.Database
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string[] Get_数据库名称列表(string db_Path)
         {
-            string text = "";
+            string names = "";
             string[] files = Directory.GetFiles(db_Path);
             if ((files != null) && (files.Length > 0))
             {
-                for (int num = 0; num < files.Length; num++)
+                for (int index = 0; index < files.Length; index++)
                 {
-                    string text3 = Path.GetFileName(files[num]);
-                    if (text3.LastIndexOf('.') < 0)
+                    string fileName = Path.GetFileName(files[index]);
+                    if (fileName.LastIndexOf('.') < 0)
                     {
                         continue;
                     }
-                    if (text3.Substring(text3.LastIndexOf('.')).ToLower() != ".db")
+                    if (fileName.Substring(fileName.LastIndexOf('.')).ToLower() != ".db")
                     {
                         continue;
                     }
                     // Builds a comma list with a leading comma. For a.db and b.DB this gives
                     // ",a,b", trimmed to "a,b" and split into {"a","b"}. A comma inside a file
                     // name would split that name.
-                    text = text + "," + text3.Substring(0, text3.LastIndexOf('.'));
+                    names = names + "," + fileName.Substring(0, fileName.LastIndexOf('.'));
                 }
             }
-            text = text.TrimStart(',');
-            if (text == "")
+            names = names.TrimStart(',');
+            if (names == "")
             {
                 // No .db files gives null, not an empty array, which is what the cloud combo box
                 // is bound to.
                 return null;
             }
-            return text.Split(',');
+            return names.Split(',');
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -108,24 +108,24 @@ namespace Frame.Database
             }
             // Names are appended straight to _DBPath, so it is expected to end with a path
             // separator.
-            string str2 = this._DBPath + path._strName + ".db";
-            string str3 = this._DBPath + "\\C_C.db";
-            if (!File.Exists(str3))
+            string newSetFile = this._DBPath + path._strName + ".db";
+            string templateFile = this._DBPath + "\\C_C.db";
+            if (!File.Exists(templateFile))
             {
-                MessageBox.Show("模板帐套不存在:" + str3, "提示");
+                MessageBox.Show("模板帐套不存在:" + templateFile, "提示");
                 return;
             }
             // An existing set is never overwritten by the template.
-            if (File.Exists(str2))
+            if (File.Exists(newSetFile))
             {
                 MessageBox.Show("帐套已存在", "提示", MessageBoxButtons.OK);
                 return;
             }
             // CopyFile returns "" on success and an error text otherwise.
-            string str = FileUtil.CopyFile(str3, str2);
-            if (str != "")
+            string error = FileUtil.CopyFile(templateFile, newSetFile);
+            if (error != "")
             {
-                MessageBox.Show(str);
+                MessageBox.Show(error);
                 return;
             }
             this.Refresh_帐套();
@@ -215,7 +215,7 @@ namespace Frame.Database
                 MessageBox.Show("备份目录不存在");
                 return;
             }
-            string str2 = this._DBPath + this.cb_数据库_备份还原.SelectedItem + ".db";
+            string setFile = this._DBPath + this.cb_数据库_备份还原.SelectedItem + ".db";
             string[] fileNames = new string[5];
             fileNames[0] = this._BackUpPath;
             fileNames[1] = this.cb_数据库_备份还原.SelectedItem.ToString();
@@ -237,8 +237,8 @@ namespace Frame.Database
                     return;
                 }
             }
-            string str = FileUtil.CopyFile(str2, fileName);
-            if (str != "")
+            string error = FileUtil.CopyFile(setFile, fileName);
+            if (error != "")
             {
                 MessageBox.Show("备份失败");
                 return;

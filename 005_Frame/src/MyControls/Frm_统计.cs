@@ -103,9 +103,9 @@ namespace Frame.MyControls
                     text = text + "," + textInput;
                 }
             }
-            for (int num3 = 0; num3 < this.clst_统计项目.Items.Count; num3++)
+            for (int index = 0; index < this.clst_统计项目.Items.Count; index++)
             {
-                string item = this.clst_统计项目.Items[num3].ToString();
+                string item = this.clst_统计项目.Items[index].ToString();
                 if (!this.clst_统计项目.CheckedItems.Contains(item))
                 {
                     continue;
