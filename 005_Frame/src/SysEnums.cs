@@ -139,7 +139,7 @@ namespace Frame.Database
     /// <summary>
     /// 数据库连接设置窗口 (SG_Manager) 用的文本
     /// </summary>
-    public static class ClassType
+    public static class SG_ManagerTexts
     {
         /// <summary>
         /// 连接测试时连接的系统数据库
@@ -149,6 +149,6 @@ namespace Frame.Database
         /// <summary>
         /// 关闭帐套管理后的当前窗口名称 (原文本不可知, 为空)
         /// </summary>
-        public const string Str6 = "";
+        public const string StrWindowNameAfterClose = "";
     }
 }

@@ -205,7 +205,7 @@ namespace Frame.Database
             _conMsg.sServerName = txt_主机名称.Text;
             _conMsg.sLoginName = txt_数据库用户名.Text;
             _conMsg.sPassword = txt_数据库密码.Text;
-            _conMsg.sIniDataBase = ClassType.StrMaster;
+            _conMsg.sIniDataBase = SG_ManagerTexts.StrMaster;
             _conMsg.str_新海账号 = txt_客户端_输入账号.Text;
             _conMsg.str_新海密码 = txt_客户端_输入密码.Text;
             _conMsg.str_实例名或端口号 = txt_实例名或端口号.Text;
@@ -242,7 +242,7 @@ namespace Frame.Database
             {
                 _isConnectOk = false;
                 btn_帐套管理.Enabled = false;
-                MessageBox.Show(ClassType.StrDatabaseConnectionError+base_db.dbFunction.sErrMsg);
+                MessageBox.Show(SG_ManagerTexts.StrDatabaseConnectionError+base_db.dbFunction.sErrMsg);
             }
 
         }
@@ -294,7 +294,7 @@ namespace Frame.Database
             f.ShowDialog();
 
             // ShowDialog blocks, so the window name is restored only after the dialog closes.
-            global_Set.sCurrentWindowName = ClassType.Str6;
+            global_Set.sCurrentWindowName = SG_ManagerTexts.StrWindowNameAfterClose;
         }
         #endregion
 
