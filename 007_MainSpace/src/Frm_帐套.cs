@@ -73,8 +73,8 @@ namespace MainSpace
                 return false;
             }
 
-            SG_Manager frm2 = new SG_Manager();
-            frm2.ShowDialog();
+            SG_Manager sgManager = new SG_Manager();
+            sgManager.ShowDialog();
             // Returns false even after server management, so the caller must try again.
             MessageBox.Show("对不起，连接数据库失败!");
 

@@ -190,8 +190,8 @@ namespace MainSpace
             // Cleared first so that a null result leaves the grid empty instead of showing the old
             // list.
             dgv_Main.DataSource = null;
-            db_BusyState db_BusyState2 = new Parameters.db_BusyState();
-            DataSet dataSet = db_BusyState2.get_忙状态票列表();
+            db_BusyState busyState = new Parameters.db_BusyState();
+            DataSet dataSet = busyState.get_忙状态票列表();
             if (dataSet != null)
             {
                 dgv_Main.DataSource = dataSet.Tables[0];

@@ -24,8 +24,8 @@ namespace MainSpace
             }
             if (o.Name == "_ChangePassword")
             {
-                Frm_ChangePassword as1 = new Frm_ChangePassword();
-                as1.ShowDialog();
+                Frm_ChangePassword frm = new Frm_ChangePassword();
+                frm.ShowDialog();
                 return;
             }
             if (o.Name == "_ChangeSkin")

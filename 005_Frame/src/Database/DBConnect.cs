@@ -265,13 +265,13 @@ namespace Frame.Database
             {
                 dbTransactionBase.Rollback();
             }
-            catch (Exception ex_2)
+            catch (Exception rollbackError)
             {
                 // A failed rollback is only logged, except for OperationCanceledException. The
                 // flag is then cleared either way.
-                if (ex_2 != null && ex_2.GetType() != typeof(OperationCanceledException))
+                if (rollbackError != null && rollbackError.GetType() != typeof(OperationCanceledException))
                 {
-                    SaveLog.Write_Sql(@"dbTransactionBase.Rollback();" + ex_2.Message + @" -- " + ex_2.StackTrace, SqlLogType.Error);
+                    SaveLog.Write_Sql(@"dbTransactionBase.Rollback();" + rollbackError.Message + @" -- " + rollbackError.StackTrace, SqlLogType.Error);
                 }
             }               
 
