@@ -17,11 +17,11 @@ namespace Tests
     /// (xvfb-run); the grid layout is kept in the user's registry (Mono's registry folder).
     /// </summary>
     [Collection("global_Set")]
-    public class FrameJobsTests : IClassFixture<HisDbFolder>
+    public class FrameBackupAndGridToolTests : IClassFixture<HisDbFolder>
     {
         private readonly HisDbFolder _folder;
 
-        public FrameJobsTests(HisDbFolder folder)
+        public FrameBackupAndGridToolTests(HisDbFolder folder)
         {
             _folder = folder;
             global_Set.isAccessDatabase = true;
