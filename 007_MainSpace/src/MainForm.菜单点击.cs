@@ -16,35 +16,35 @@ namespace MainSpace
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void menuItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem o = (ToolStripMenuItem)sender;
-            if (o.Name == "_Exit")
+            ToolStripMenuItem item = (ToolStripMenuItem)sender;
+            if (item.Name == "_Exit")
             {
                 Application.Exit();
                 return;
             }
-            if (o.Name == "_ChangePassword")
+            if (item.Name == "_ChangePassword")
             {
                 Frm_ChangePassword frm = new Frm_ChangePassword();
                 frm.ShowDialog();
                 return;
             }
-            if (o.Name == "_ChangeSkin")
+            if (item.Name == "_ChangeSkin")
             {
                 this.FrmButtons.Refresh();
                 MessageBox.Show("The button panel has been refreshed.");
                 return;
             }
-            if (o.Name == "_Screen_Save")
+            if (item.Name == "_Screen_Save")
             {
-                Frm_屏幕锁定 by = new Frm_屏幕锁定(true);
+                Frm_屏幕锁定 frmLock = new Frm_屏幕锁定(true);
                 // On OK the screen-lock item falls through to the right-ID lookup below, using its
                 // own Tag.
-                if (by.ShowDialog() != DialogResult.OK)
+                if (frmLock.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
             }
-            int iRightID = Convert.ToInt32(o.Tag);
+            int iRightID = Convert.ToInt32(item.Tag);
             // Rights 322 and 184 may not be open together, nor 323 and 242 below; either one is
             // refused while its partner has a tab.
             if ((iRightID == 322 && this.NowMdiHaveID(184)) || (iRightID == 184 && this.NowMdiHaveID(322)))
@@ -57,8 +57,8 @@ namespace MainSpace
                 MessageBox.Show("Please close the related window before opening this one.");
                 return;
             }
-            int ch = Parameters.biz_Right.os_NowOperatorRights.GetIndex(iRightID);
-            Parameters.o_Right ci = Parameters.biz_Right.os_NowOperatorRights.objs[ch];
+            int rightIndex = Parameters.biz_Right.os_NowOperatorRights.GetIndex(iRightID);
+            Parameters.o_Right ci = Parameters.biz_Right.os_NowOperatorRights.objs[rightIndex];
             // Set before the checks below, so it keeps the name even when the open is then
             // refused.
             global_Set.sCurrentWindowName = ci.菜单标题;
@@ -172,10 +172,10 @@ namespace MainSpace
             {
                 return false;
             }
-            Parameters.db_Right e = new Parameters.db_Right();
-            for (int o = 0; o < this.tabStrip_Nav.Tabs.Count; o++)
+            Parameters.db_Right right = new Parameters.db_Right();
+            for (int i = 0; i < this.tabStrip_Nav.Tabs.Count; i++)
             {
-                string sWindowType = e.getFormLimitStr(this.tabStrip_Nav.Tabs[o].Tag.ToString());
+                string sWindowType = right.getFormLimitStr(this.tabStrip_Nav.Tabs[i].Tag.ToString());
                 if (sWindowType == "Alone")
                 {
                     return true;
@@ -191,10 +191,10 @@ namespace MainSpace
             {
                 return false;
             }
-            Parameters.db_Right e = new Parameters.db_Right();
-            for (int o = 0; o < this.tabStrip_Nav.Tabs.Count; o++)
+            Parameters.db_Right right = new Parameters.db_Right();
+            for (int i = 0; i < this.tabStrip_Nav.Tabs.Count; i++)
             {
-                string sWindowType = e.getFormLimitStr(this.tabStrip_Nav.Tabs[o].Tag.ToString());
+                string sWindowType = right.getFormLimitStr(this.tabStrip_Nav.Tabs[i].Tag.ToString());
                 if (sWindowType == "Simple")
                 {
                     return true;
@@ -214,12 +214,12 @@ namespace MainSpace
             {
                 return false;
             }
-            for (int e = 0; e < this.tabStrip_Nav.Tabs.Count; e++)
+            for (int i = 0; i < this.tabStrip_Nav.Tabs.Count; i++)
             {
                 // Every tab's Tag must convert to an integer; tabs added by menuItem_Click carry
                 // the right ID.
-                int o = Convert.ToInt32(this.tabStrip_Nav.Tabs[e].Tag.ToString());
-                if (o == RightID)
+                int tabRightID = Convert.ToInt32(this.tabStrip_Nav.Tabs[i].Tag.ToString());
+                if (tabRightID == RightID)
                 {
                     return true;
                 }
@@ -230,34 +230,34 @@ namespace MainSpace
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private string getNextCaption(string sOldCaption)
         {
-            int e = 0;
-            for (int o = 0; o < this.MdiChildren.Length; o++)
+            int maxCopy = 0;
+            for (int i = 0; i < this.MdiChildren.Length; i++)
             {
-                string sCaption = this.MdiChildren[o].Text;
+                string sCaption = this.MdiChildren[i].Text;
                 if (sCaption == sOldCaption)
                 {
                     // An exact match counts as copy 1, so the next caption gets the suffix 2.
-                    if (e < 1)
+                    if (maxCopy < 1)
                     {
-                        e = 1;
+                        maxCopy = 1;
                     }
                     continue;
                 }
                 // Only one trailing character is read as the copy number, so "Orders10" does not
                 // count as a copy of "Orders".
-                string by = sCaption.Substring(0, sCaption.Length - 1);
-                int ch;
-                if (by == sOldCaption && int.TryParse(sCaption.Substring(sCaption.Length - 1), out ch))
+                string captionStem = sCaption.Substring(0, sCaption.Length - 1);
+                int copyNumber;
+                if (captionStem == sOldCaption && int.TryParse(sCaption.Substring(sCaption.Length - 1), out copyNumber))
                 {
-                    if (e < ch)
+                    if (maxCopy < copyNumber)
                     {
-                        e = ch;
+                        maxCopy = copyNumber;
                     }
                 }
             }
-            if (e != 0)
+            if (maxCopy != 0)
             {
-                return sOldCaption + (e + 1).ToString();
+                return sOldCaption + (maxCopy + 1).ToString();
             }
             return sOldCaption;
         }
@@ -277,27 +277,27 @@ namespace MainSpace
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SetToolButtons()
         {
-            for (int l = 0; l < this.tabStrip_Nav.Tabs.Count; l++)
+            for (int i = 0; i < this.tabStrip_Nav.Tabs.Count; i++)
             {
-                string o = this.tabStrip_Nav.Tabs[l].Text;
+                string tabText = this.tabStrip_Nav.Tabs[i].Text;
                 // Selects the tab whose caption matches the active child.
-                if (this.ActiveMdiChild != null && this.ActiveMdiChild.Text == o)
+                if (this.ActiveMdiChild != null && this.ActiveMdiChild.Text == tabText)
                 {
-                    this.tabStrip_Nav.SelectedTab = this.tabStrip_Nav.Tabs[l];
+                    this.tabStrip_Nav.SelectedTab = this.tabStrip_Nav.Tabs[i];
                 }
                 // The home tab is never removed here.
-                if (o == "首页")
+                if (tabText == "首页")
                 {
                     continue;
                 }
                 bool bRemove = true;
-                for (int by = 0; by < this.MdiChildren.Length; by++)
+                for (int j = 0; j < this.MdiChildren.Length; j++)
                 {
-                    if (this.MdiChildren[by].IsDisposed)
+                    if (this.MdiChildren[j].IsDisposed)
                     {
-                        MessageBox.Show(this.MdiChildren[by].Text);
+                        MessageBox.Show(this.MdiChildren[j].Text);
                     }
-                    if (this.MdiChildren[by].Text == o)
+                    if (this.MdiChildren[j].Text == tabText)
                     {
                         bRemove = false;
                         break;
@@ -307,8 +307,8 @@ namespace MainSpace
                 // dropped.
                 if (bRemove)
                 {
-                    this.tabStrip_Nav.Tabs.RemoveAt(l);
-                    l--;
+                    this.tabStrip_Nav.Tabs.RemoveAt(i);
+                    i--;
                 }
             }
         }
