@@ -274,8 +274,8 @@ namespace MainExe
                 return false;
             }
 
-            bool falg = Frame.Database.base_db.dbFunction.IniConnect(dd);
-            if (falg == false)
+            bool connected = Frame.Database.base_db.dbFunction.IniConnect(dd);
+            if (connected == false)
             {
                 do_处理连接失败();
                 return false;
@@ -770,10 +770,10 @@ namespace MainExe
             string strMsg = "";
             DateTime today = DateTime.Now;
             DateTime yestoday = today.AddDays(-1);
-            string tomarry = yestoday.ToString("yyyy-MM-dd");
+            string yesterdayDate = yestoday.ToString("yyyy-MM-dd");
 
-            Parameters.db_Piao_Out test = new Parameters.db_Piao_Out();
-            System.Data.DataSet ds = (System.Data.DataSet)test.acountPiaoSoldalix(tomarry, tomarry);
+            Parameters.db_Piao_Out piaoOut = new Parameters.db_Piao_Out();
+            System.Data.DataSet ds = piaoOut.acountPiaoSoldalix(yesterdayDate, yesterdayDate);
             // Rows[0] throws if the query returns no rows. The exception reaches Main's catch and
             // startup ends, and the date key is not saved, so the daily jobs run again on the next
             // start.
@@ -785,14 +785,14 @@ namespace MainExe
             decimal accout_kaipiao_week = 0;
             string week_end = today.AddDays(-2).ToString("yyyy-MM-dd");
             string week_begin = today.AddDays(-8).ToString("yyyy-MM-dd");
-            System.Data.DataSet dsWeek = (System.Data.DataSet)test.acountPiaoSoldalix(week_begin, week_end);
+            System.Data.DataSet dsWeek = piaoOut.acountPiaoSoldalix(week_begin, week_end);
             // The week runs from today-8 to today-2, which is seven calendar dates, hence the /7.
             // For example, on the 10th it covers the 2nd to the 8th, and yesterday (the 9th) is
             // reported on its own above.
             accout_kaipiao_week = Frame.DataType.strToDecimal(dsWeek.Tables[0].Rows[0][GetStringResource(4472)].ToString()) / 7;
 
             string[] msg = { GetStringResource(4500),
-                             tomarry,
+                             yesterdayDate,
                              GetStringResource(4518),
                              dayValue2.ToString("0.00"),
                              GetStringResource(4542),
