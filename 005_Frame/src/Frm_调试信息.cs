@@ -613,7 +613,7 @@ namespace Frame
         private void btn_Executesql_Click(object sender, EventArgs e)
         {
             string sql;
-            System.Data.DataSet dt;
+            System.Data.DataSet ds;
 
             if (txt_Sql.Text.Length < 1) return;
 
@@ -630,12 +630,12 @@ namespace Frame
                 {
                     tab_执行结果.SelectedIndex = 1;
 
-                    dt = Frame.Database.base_db.dbFunction.GetDataSet_NoSendMessage(sql);
+                    ds = Frame.Database.base_db.dbFunction.GetDataSet_NoSendMessage(sql);
 
-                    if (dt == null) 
+                    if (ds == null) 
                          dgv_QueryResult.DataSource = null;
                     else
-                        dgv_QueryResult.DataSource = dt.Tables[0];
+                        dgv_QueryResult.DataSource = ds.Tables[0];
                     return;
                 }
 

@@ -905,14 +905,14 @@ namespace MainSpace
             // current-cell change, including moves between cells of the same row.
             string sGoodsID = "NowLib.数量 <> 0 and NowLib.商品ID=" + this.dgv_Goods.CurrentRow.Cells["商品ID"].Value.ToString();
             Parameters.db_NowLib nw = new Parameters.db_NowLib();
-            System.Data.DataSet dt = nw.Get_当前库存列表(sGoodsID, "", false, "");
+            System.Data.DataSet ds = nw.Get_当前库存列表(sGoodsID, "", false, "");
 
-            if (dt == null || dt.Tables[0] == null || dt.Tables[0].Rows.Count < 0)
+            if (ds == null || ds.Tables[0] == null || ds.Tables[0].Rows.Count < 0)
             {
                 this.dgv_NowLib.DataSource = null;
                 return;
             }
-            this.dgv_NowLib.DataSource = dt.Tables[0];
+            this.dgv_NowLib.DataSource = ds.Tables[0];
         }
         #endregion
 

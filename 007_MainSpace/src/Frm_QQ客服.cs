@@ -331,16 +331,16 @@ namespace MainSpace
             int index = 0;
             foreach (String url in list_qq)
             {
-                string aa = url;
-                string bb = "btn_qq" + (index + 1).ToString();
-                Control[] ctrl = panel_Main.Controls.Find(bb, false);
+                string contact = url;
+                string buttonName = "btn_qq" + (index + 1).ToString();
+                Control[] ctrl = panel_Main.Controls.Find(buttonName, false);
                 if (ctrl[0].GetType() == typeof(DevComponents.DotNetBar.ButtonX))
                 {
                     DevComponents.DotNetBar.ButtonX btn = (DevComponents.DotNetBar.ButtonX)ctrl[0];
                     btn.Visible = true;
                     // Tag carries the contact for the click handler; Text shows it.
-                    btn.Tag = aa;
-                    btn.Text = aa;
+                    btn.Tag = contact;
+                    btn.Text = contact;
                 }
                 index++;
             }           

@@ -82,22 +82,22 @@ namespace MainSpace
                 return;
             }
 
-            String d = Frame.WebService_API.Get_DownLoadURL("");
+            String downloadUrl = Frame.WebService_API.Get_DownLoadURL("");
             // An empty base address means no download server is known, so nothing starts and the
             // busy state is left unchanged.
-            if (d == "")
+            if (downloadUrl == "")
             {
                 return;
             }
 
-            d = d + "/api_SoftWare_SelfUpgrader/教程.rar";
+            downloadUrl = downloadUrl + "/api_SoftWare_SelfUpgrader/教程.rar";
 
             if (_webClient.IsBusy)
             {
                 _webClient.CancelAsync();
             }
 
-            _webClient.DownloadFileAsync(new System.Uri(d), _teacPath + "教程.rar");
+            _webClient.DownloadFileAsync(new System.Uri(downloadUrl), _teacPath + "教程.rar");
 
             busyIng(true);
         }

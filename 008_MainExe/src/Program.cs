@@ -248,8 +248,8 @@ namespace MainExe
 
         static bool ini_数据库连接()
         {
-            Frame.Database.ConnectMsg dd = new Frame.Database.ConnectMsg();
-            dd.Read_XML_File();
+            Frame.Database.ConnectMsg conMsg = new Frame.Database.ConnectMsg();
+            conMsg.Read_XML_File();
             global_Set.willThrowSqlError = false;
 
             if (global_Set.sServerName.Trim() == GetStringResource(2898))
@@ -264,17 +264,17 @@ namespace MainExe
             // On first use against a server, the connection fields are reset and the settings
             // window is shown. Startup then stops, so a restart is needed to connect with the new
             // settings.
-            if (!global_Set.isAccessDatabase && dd.sIniDataBase == GetStringResource(2958))
+            if (!global_Set.isAccessDatabase && conMsg.sIniDataBase == GetStringResource(2958))
             {
                 global_Set.sServerName = GetStringResource(2904);
                 global_Set.str_实例名或端口号 = GetStringResource(2944);
                 global_Set.sPassword = GetStringResource(2976);
-                dd.sIniDataBase = GetStringResource(3006);
+                conMsg.sIniDataBase = GetStringResource(3006);
                 First_直接进入设置窗口();
                 return false;
             }
 
-            bool connected = Frame.Database.base_db.dbFunction.IniConnect(dd);
+            bool connected = Frame.Database.base_db.dbFunction.IniConnect(conMsg);
             if (connected == false)
             {
                 do_处理连接失败();
@@ -552,15 +552,15 @@ namespace MainExe
         {
             global_Set.sCurrentWindowName = "允许使用本地补救方案";
 
-            Frame.Database.FrmD_InputPath dd = new Frame.Database.FrmD_InputPath();
-            dd._InputType = GetStringResource(4168);
-            if (dd.ShowDialog() == DialogResult.Cancel)
+            Frame.Database.FrmD_InputPath frmPassword = new Frame.Database.FrmD_InputPath();
+            frmPassword._InputType = GetStringResource(4168);
+            if (frmPassword.ShowDialog() == DialogResult.Cancel)
             {
                 return;
             }
             // The typed password is trimmed before it is compared; the stored value is compared as
             // it is.
-            if (dd._strName.Trim() != global_Set.sDBToolPwd)
+            if (frmPassword._strName.Trim() != global_Set.sDBToolPwd)
             {
                 MessageBox.Show("密码错误");
                 return;
@@ -591,7 +591,7 @@ namespace MainExe
 
         private static void do_处理连接失败()
         {
-            Frame.Database.FrmD_InputPath dd;
+            Frame.Database.FrmD_InputPath frmPassword;
             Frame.Database.SG_Manager frmLYsMng;
 
             Face_Close();
@@ -608,13 +608,13 @@ namespace MainExe
                 return;
             }
 
-            dd = new Frame.Database.FrmD_InputPath();
-            dd._InputType = GetStringResource(4168);
-            if (dd.ShowDialog() == DialogResult.Cancel)
+            frmPassword = new Frame.Database.FrmD_InputPath();
+            frmPassword._InputType = GetStringResource(4168);
+            if (frmPassword.ShowDialog() == DialogResult.Cancel)
             {
                 return;
             }
-            if (dd._strName.Trim() != global_Set.sDBToolPwd)
+            if (frmPassword._strName.Trim() != global_Set.sDBToolPwd)
             {
                 MessageBox.Show("密码错误");
                 return;
