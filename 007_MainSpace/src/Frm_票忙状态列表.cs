@@ -208,21 +208,21 @@ namespace MainSpace
             {
                 return;
             }
-            int 本机号 = Frame.DataType.int_from_obj(dgv_Main.CurrentRow.Cells["本机号"].Value);
-            if (本机号 < 1)
+            int machineNo = Frame.DataType.int_from_obj(dgv_Main.CurrentRow.Cells["本机号"].Value);
+            if (machineNo < 1)
             {
                 return;
             }
             try
             {
                 // Cancel is the default button, so pressing Enter does not clear the lock.
-                if (MessageBox.Show("注意：将要清除" + 本机号.ToString() + "号机的忙状态,使该机器可以正常工作" + "\r\n" + "确认要清除该忙状态吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.OK)
+                if (MessageBox.Show("注意：将要清除" + machineNo.ToString() + "号机的忙状态,使该机器可以正常工作" + "\r\n" + "确认要清除该忙状态吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) != DialogResult.OK)
                 {
                     return;
                 }
                 // num is a parsed int of at least 1, so only digits reach the SQL. This removes
                 // every busy row for that workstation, not just the selected ticket.
-                string sQL = "delete from 访问库_忙状态 where 本机号 = " + 本机号.ToString();
+                string sQL = "delete from 访问库_忙状态 where 本机号 = " + machineNo.ToString();
                 if (Frame.Database.base_db.dbFunction.ExecuteSQL(sQL))
                 {
                     MessageBox.Show("清除忙状态成功");
@@ -230,7 +230,7 @@ namespace MainSpace
                 }
                 else
                 {
-                    MessageBox.Show("清除忙状态失败：" + 本机号.ToString());
+                    MessageBox.Show("清除忙状态失败：" + machineNo.ToString());
                 }
             }
             catch
