@@ -79,15 +79,15 @@ namespace Frame
                 // not found, hence the explicit check below.
                 t = asm.GetType(classname.ToString());
 
-                string[] strError3 = new string[5];
-                strError3[0] = "从程序集文件";
-                strError3[1] = dllname.ToString();
-                strError3[2] = "中加载非程序集类";
-                strError3[3] = classname.ToString();
-                strError3[4] = "的类型失败，请检查指定的DLL程序集文件是否存在或存在相应的类名。";
+                string[] typeErrorParts = new string[5];
+                typeErrorParts[0] = "从程序集文件";
+                typeErrorParts[1] = dllname.ToString();
+                typeErrorParts[2] = "中加载非程序集类";
+                typeErrorParts[3] = classname.ToString();
+                typeErrorParts[4] = "的类型失败，请检查指定的DLL程序集文件是否存在或存在相应的类名。";
                 if (t == null)
                 {
-                    throw (new Exception(string.Concat(strError3)));
+                    throw (new Exception(string.Concat(typeErrorParts)));
                 }
 
                 // Only a public parameterless constructor is accepted. Types that need arguments
@@ -96,13 +96,13 @@ namespace Frame
 
                 if (Constructor == null)
                 {
-                    string[] strError2 = new string[5];
-                    strError2[0] = "从程序集文件";
-                    strError2[1] = dllname.ToString();
-                    strError2[2] = "中加载非程序集类";
-                    strError2[3] = classname.ToString();
-                    strError2[4] = "的型号失败，请检查指定的DLL程序集文件是否存在或存在相应的类名。";
-                    throw (new Exception(string.Concat(strError2)));
+                    string[] constructorErrorParts = new string[5];
+                    constructorErrorParts[0] = "从程序集文件";
+                    constructorErrorParts[1] = dllname.ToString();
+                    constructorErrorParts[2] = "中加载非程序集类";
+                    constructorErrorParts[3] = classname.ToString();
+                    constructorErrorParts[4] = "的型号失败，请检查指定的DLL程序集文件是否存在或存在相应的类名。";
+                    throw (new Exception(string.Concat(constructorErrorParts)));
                 }
 
                 Object Obj = Constructor.Invoke(null);

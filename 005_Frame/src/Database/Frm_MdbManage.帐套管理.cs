@@ -216,16 +216,16 @@ namespace Frame.Database
                 return;
             }
             string setFile = this._DBPath + this.cb_数据库_备份还原.SelectedItem + ".db";
-            string[] fileNames = new string[5];
-            fileNames[0] = this._BackUpPath;
-            fileNames[1] = this.cb_数据库_备份还原.SelectedItem.ToString();
-            fileNames[2] = "(";
+            string[] nameParts = new string[5];
+            nameParts[0] = this._BackUpPath;
+            nameParts[1] = this.cb_数据库_备份还原.SelectedItem.ToString();
+            nameParts[2] = "(";
             // Backup name is set name + "(" + 14-digit timestamp + ").db", e.g.
             // "A(yyyyMMddHHmmss).db", so Refresh_所有备份 lists it. Two backups within the same second would collide, hence the
             // overwrite prompt below.
-            fileNames[3] = DateTime.Now.ToString("yyyyMMddHHmmss");
-            fileNames[4] = ").db";
-            string fileName = string.Concat(fileNames);
+            nameParts[3] = DateTime.Now.ToString("yyyyMMddHHmmss");
+            nameParts[4] = ").db";
+            string fileName = string.Concat(nameParts);
             if (MessageBox.Show("是否备份该帐套？", "请选择", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 return;
