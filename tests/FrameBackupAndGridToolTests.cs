@@ -128,6 +128,7 @@ namespace Tests
             // The backup folder set in the system settings, as Program's daily backup reads it.
             global_Set.DB_备份路径 = BackUpDir;
             Directory.CreateDirectory(BackUpDir);
+            foreach (string f in Directory.GetFiles(BackUpDir)) File.Delete(f);
             using (Frm_MdbManage mdbManage = new Frm_MdbManage())
             {
                 mdbManage.delOld_删除旧数据库备份();
