@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 003_Common's printing wrapper (ToPrint over Frm_PrintBase and the Grid++Report stand-in) and
+    /// Common's printing wrapper (ToPrint over Frm_PrintBase and the Grid++Report stand-in) and
     /// the goods picker with its batch-add dialog, on the local SQLite database.
     /// </summary>
     [Collection("global_Set")]

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 003_Common on the local SQLite database: the goods-category picker, the category dialog's
+    /// Common on the local SQLite database: the goods-category picker, the category dialog's
     /// sequence numbers, the customer dialog's save, the barcode rule and the start's database
     /// check. The dialogs are driven through their own handlers; a path that ends in a message box
     /// would wait for a click, so only paths without one are taken.

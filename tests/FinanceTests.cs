@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 004_Finance on the local SQLite database: each screen is opened (constructor,
+    /// Finance on the local SQLite database: each screen is opened (constructor,
     /// InitializeComponent, Load) and driven through its own handlers; modal windows and message
     /// boxes are answered by a timer as a user would.
     /// </summary>

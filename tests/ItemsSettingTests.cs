@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 006_ItemsSetting on the local SQLite database: each job's screen driven through its own
+    /// ItemsSetting on the local SQLite database: each job's screen driven through its own
     /// handlers. Its modal dialogs and message boxes are answered by Answer, as a user would.
     /// </summary>
     [Collection("global_Set")]

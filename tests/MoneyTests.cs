@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Money as a user handles it (004_Finance): opening balances, prepayment records and checks, the
+    /// Money as a user handles it (Finance): opening balances, prepayment records and checks, the
     /// detail dialogs and the anomaly screens, on bills the program's own purchase and sales editors
     /// approved (the helpers of FinanceTests).
     /// </summary>

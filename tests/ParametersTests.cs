@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 009_Parameters on the local SQLite database: master data written through a db_ class and read
+    /// Parameters on the local SQLite database: master data written through a db_ class and read
     /// back through its os_ Mapping, and the rules the stock, points and bill jobs rest on.
     /// </summary>
     [Collection("global_Set")]

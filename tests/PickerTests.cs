@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 003_Common's pickers that every slip uses (goods, customer), opened as their slips open them, with the
+    /// Common's pickers that every slip uses (goods, customer), opened as their slips open them, with the
     /// logged-in operator's rights, on the local SQLite database.
     /// </summary>
     [Collection("global_Set")]

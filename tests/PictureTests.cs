@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The local SQLite mode through a db_ class of 009_Parameters: a picture written and read back through its os_ Mapping.
+    // The local SQLite mode through a db_ class of Parameters: a picture written and read back through its os_ Mapping.
     [Collection("global_Set")]
     public class PictureTests : IClassFixture<HisDbFolder>
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query rankings and statistics on the local SQLite database: slips are written
+    /// Query rankings and statistics on the local SQLite database: slips are written
     /// through the program's own biz_ classes, then the screen ranks or totals them.
     /// </summary>
     [Collection("global_Set")]

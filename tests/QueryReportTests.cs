@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query reports (purchase chart, salesman report, near-expiry reminders) on the local
+    /// Query reports (purchase chart, salesman report, near-expiry reminders) on the local
     /// SQLite database: slips are written through the program's own biz_ classes, then the screen shows them.
     /// </summary>
     [Collection("global_Set")]

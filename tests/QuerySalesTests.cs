@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query purchase, sales and expense queries on the local SQLite database:
+    /// Query purchase, sales and expense queries on the local SQLite database:
     /// slips are written through the program's own biz_ classes, then the query screen lists them.
     /// </summary>
     [Collection("global_Set")]

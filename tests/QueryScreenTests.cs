@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query screens that read this program's views (stock query filters, sales-order query, sales and
+    /// Query screens that read this program's views (stock query filters, sales-order query, sales and
     /// expense charts, online-shop sales, reprint list, cashier report) and the smaller rules they rest on. Rows are
     /// written into the local SQLite database, each test on its own days, then the screen is opened (ctor + Load) and
     /// driven through its controls.

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query's stock queries and reports on the local SQLite database: slips
+    /// Query's stock queries and reports on the local SQLite database: slips
     /// are written through the program's own biz_ classes, then each screen is opened (ctor + Load)
     /// and queried through its own handlers. Message boxes are answered OK and their texts kept.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002_Query's purchase and sales queries (FrmQ_采购查询, FrmQ_销售查询) on the local SQLite
+    /// Query's purchase and sales queries (FrmQ_采购查询, FrmQ_销售查询) on the local SQLite
     /// database: slips and lines are written through the program's own biz_ classes, then each screen is
     /// opened (ctor + Load) and queried through its own condition builders.
     /// </summary>

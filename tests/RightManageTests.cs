@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 010_RightManage on the local SQLite database: operators, operator and role rights
+    /// RightManage on the local SQLite database: operators, operator and role rights
     /// and the menu/right tree of the rights file. Each test starts from the small rights file
     /// below, written the way db_Right writes it. The forms need a display (xvfb-run).
     /// </summary>
@@ -33,7 +33,7 @@ namespace Tests
             global_Set.str_单机数据库类型 = "SQLite";
             global_Set.AppStartPath = folder.Dir + "\\";
             folder.Connect();
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "008_MainExe", "Setup", "菜单.Xsd"), Path.Combine(folder.Dir, "菜单.Xsd"), true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "MainExe", "Setup", "菜单.Xsd"), Path.Combine(folder.Dir, "菜单.Xsd"), true);
 
             global_Set.xml_RightFile = Path.Combine(folder.Dir, "SetupRight.xml");
             XmlDocument doc = new XmlDocument();

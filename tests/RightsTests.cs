@@ -12,7 +12,7 @@ namespace Tests
 {
     /// <summary>
     /// Every right the windows ask for, under the kind and name their check passes, is in the rights
-    /// file (008_MainExe/Setup/SetupRight.xml) and the administrator holds it (HIS.sql); an operator whose
+    /// file (MainExe/Setup/SetupRight.xml) and the administrator holds it (HIS.sql); an operator whose
     /// rights list lacks one is refused its guarded action.
     /// </summary>
     [Collection("global_Set")]

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock stocktake by batches and customer points on the local SQLite database: the screens are
+    /// Stock stocktake by batches and customer points on the local SQLite database: the screens are
     /// driven through their own handlers; their dialogs and message boxes are answered by a timer.
     /// </summary>
     [Collection("global_Set")]

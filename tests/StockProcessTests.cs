@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock goods processing on the local SQLite database: split/merge, process templates and
+    /// Stock goods processing on the local SQLite database: split/merge, process templates and
     /// processing runs, Excel import of slip lines; dialogs and message boxes are answered by a timer.
     /// </summary>
     [Collection("global_Set")]

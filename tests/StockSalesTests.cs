@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock sales on the local SQLite database: out-stock slips, POS and sales orders are driven
+    /// Stock sales on the local SQLite database: out-stock slips, POS and sales orders are driven
     /// through their own handlers; pickers, the sales payment dialog and message boxes are answered by a timer.
     /// </summary>
     [Collection("global_Set")]

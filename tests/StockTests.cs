@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock purchasing on the local SQLite database: the screens are driven through their own
+    /// Stock purchasing on the local SQLite database: the screens are driven through their own
     /// handlers; the goods picker, the payment dialog and message boxes are answered by a timer
     /// as a user would.
     /// </summary>

@@ -14,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011_Stock supplier transfers on the local SQLite database: the list and the transfer slip editor are
+    /// Stock supplier transfers on the local SQLite database: the list and the transfer slip editor are
     /// driven through their own handlers; the warehouse and goods pickers and message boxes are answered by a timer.
     /// </summary>
     [Collection("global_Set")]

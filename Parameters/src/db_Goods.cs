@@ -1081,7 +1081,7 @@ namespace Parameters
         }
         #endregion
 
-        #region 商品进销情况报表 (002_Query)
+        #region 商品进销情况报表 (Query)
 
         /// <summary>Db查询_商品分类进销存统计 的商品分类条件 (Db设置分类条件 设置; 可用 T.商品分类名称 = '!!' + 分类编号).</summary>
         private static string _str_分类条件 = "1=1";

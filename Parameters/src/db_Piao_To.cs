@@ -306,7 +306,7 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql);
         }
 
-        #region 调库查询 (002_Query)
+        #region 调库查询 (Query)
 
         /// <summary>
         /// 调库票的查询来源: 调库日期、从仓库、到仓库 (仓库ID) 和 state (审核 1、待查帐 2、其他 3).

@@ -1,5 +1,5 @@
 -- Schema of the local single-machine database (global_Set.isAccessDatabase, type "SQLite").
--- The build runs: sqlite3 bin/DataBase/HIS.db < 008_MainExe/DataBase/HIS.sql
+-- The build runs: sqlite3 bin/DataBase/HIS.db < MainExe/DataBase/HIS.sql
 -- Columns follow the given SQL of the db_ classes (SqlBuilder INSERT/UPDATE) and the o_ classes.
 -- Dates are kept as text 'yyyy-MM-dd HH:mm:ss', 'yyyy-MM-dd' for a date without time (SqlBuilder's form; NULL for an empty date).
 
@@ -8,7 +8,7 @@ CREATE TABLE SYSSET (sGroup varchar(50) NOT NULL, sName varchar(50) NOT NULL, sV
 CREATE TABLE mkl190m (ss varchar(10));
 CREATE TABLE mkl264M (ss varchar(20));
 
--- Operators, roles and rights (010_RightManage)
+-- Operators, roles and rights (RightManage)
 CREATE TABLE 科室 (科室ID INTEGER PRIMARY KEY AUTOINCREMENT, 科室名称 varchar(50));
 CREATE TABLE 操作员优惠分配 (科室ID int, 授权额度 decimal(18,4) DEFAULT 0);
 CREATE TABLE Operator (操作员ID INTEGER PRIMARY KEY AUTOINCREMENT, 科室ID int DEFAULT 0, 输入码 varchar(20), 权限类别 varchar(20), 姓名 varchar(50), 性别 varchar(4), 有效日期 varchar(20), 联系方式 varchar(100), 密码 varchar(50), 是否停用 varchar(4) DEFAULT '否', 销售优惠限额 decimal(18,4) DEFAULT 0, 备注 varchar(255));
@@ -63,7 +63,7 @@ CREATE TABLE ChangeGroup (班组ID INTEGER PRIMARY KEY AUTOINCREMENT, 交班时�
 CREATE TABLE UsedInfo (日期 varchar(20), 模块名称 varchar(100), 频率 int DEFAULT 0);
 CREATE TABLE doc_small_items (MainID INTEGER PRIMARY KEY AUTOINCREMENT, 小资料类型 varchar(50), 名称 varchar(100), 序号 int DEFAULT 0, 备注 varchar(255));
 
--- Data layer tables of 009_Parameters (db_/biz_ classes; columns = their SqlBuilder fields and o_ properties)
+-- Data layer tables of Parameters (db_/biz_ classes; columns = their SqlBuilder fields and o_ properties)
 CREATE TABLE GoodsType (分类ID INTEGER PRIMARY KEY AUTOINCREMENT, 上级ID int DEFAULT 0, 分类编号 varchar(50), 名称 varchar(50), 序号 int DEFAULT 0);
 CREATE TABLE CustomerTree (分类ID INTEGER PRIMARY KEY AUTOINCREMENT, 上级ID int DEFAULT 0, 分类编号 varchar(50), 名称 varchar(50), 序号 int DEFAULT 0);
 CREATE TABLE CustomerType (顾客类型ID INTEGER PRIMARY KEY AUTOINCREMENT, 类型名称 varchar(50), 折扣 decimal(18,4) DEFAULT 1, 备注 varchar(255));
@@ -97,7 +97,7 @@ INSERT INTO Role (角色ID, 名称, 备注) VALUES (1, '系统管理员', '');
 INSERT INTO Operator (操作员ID, 科室ID, 输入码, 权限类别, 姓名, 性别, 有效日期, 联系方式, 密码, 是否停用, 销售优惠限额, 备注)
   VALUES (1, 1, 'GLY', '管理员', '管理员', '男', '2099-12-31 00:00:00', '', 'd41d8cd98f00b204e9800998ecf8427e', '否', 0, '');
 INSERT INTO OperatorRole (操作员ID, 角色ID, 权限值) VALUES (1, 1, '');
--- The administrator holds every right of the rights file (008_MainExe/Setup/SetupRight.xml), so that
+-- The administrator holds every right of the rights file (MainExe/Setup/SetupRight.xml), so that
 -- the menus show after login (db_Right reads an operator's menus from t_操作权限).
 INSERT INTO t_操作权限 (操作员ID, 权限ID) VALUES
   ('1', 1000), ('1', 1010), ('1', 1011), ('1', 1012), ('1', 1013), ('1', 1014), ('1', 1015), ('1', 1016), ('1', 1017), ('1', 1018),

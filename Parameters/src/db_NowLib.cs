@@ -1103,7 +1103,7 @@ where Get_库存商品.商家编码 = '" + (str_商家编码 ?? "").Replace("'",
             return dbFunction.GetDataSet(strcmd);
         }
 
-        #region 库存查询、日报表 (002_Query)
+        #region 库存查询、日报表 (Query)
 
         /// <summary>
         /// 积压商品 (FrmQ_NowLib): 每个商品每个仓库的库存合计、金额和最后出库 (销售) 日期;

@@ -853,7 +853,7 @@ and isnull(不含套餐singlePin,0)=0 and (singlePin = case when 新商品标志
             return list.Count > 0 ? string.Join(",", list.ToArray()) : "NULL";
         }
 
-        #region 报损报溢查询 (002_Query)
+        #region 报损报溢查询 (Query)
 
         /// <summary>报损报溢票 (a) 带仓库 (b.LibraryID) 的来源; a.Date_Time 日期, a.No 票号, a.InPiece_Type 报损 1、报溢 2.</summary>
         private const string str_报损报溢票 = @"(select t_Piao_In.*, 日期 as Date_Time, 票号 as No,
@@ -897,7 +897,7 @@ where 1=1 " + cond + " order by a.入库票ID desc, b.序号";
 
         #endregion
 
-        #region 采购查询 (002_Query FrmQ_采购查询)
+        #region 采购查询 (Query FrmQ_采购查询)
 
         /// <summary>
         /// 采购票带供应商、仓库名称和帐合计. 单据日期 为日期部分; 单据状态: 草稿, 其余 (未付款、已审核 ...) 为 已审核.

@@ -673,7 +673,7 @@ namespace Parameters
             return DateTime.TryParse(dbFunction.GetStringValue("select max(日期) from 销售票"), out dt) ? dt : DateTime.Now;
         }
 
-        #region 销售查询 (002_Query FrmQ_销售查询)
+        #region 销售查询 (Query FrmQ_销售查询)
 
         /// <summary>
         /// 销售票带顾客、仓库名称. 销售日期 为日期部分; 单据状态: 票状态已审核 为 已审核, 其余为 草稿.
