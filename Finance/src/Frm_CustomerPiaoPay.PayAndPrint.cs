@@ -135,7 +135,7 @@ namespace Finance
 
             String strFileName = "";
 
-            strFileName = (String)saveFileDialog.FileName;
+            strFileName = saveFileDialog.FileName;
 
             String strTitle = "客户票应收明细导出表";
 

@@ -87,7 +87,7 @@ namespace Finance
             {
                 // Read the selection before InitTree资产 rebuilds the tree, so the same node's Tag
                 // can be shown again afterwards.
-                System.Windows.Forms.TreeNode oParentNode = (System.Windows.Forms.TreeNode)tree_资产.SelectedNode;
+                System.Windows.Forms.TreeNode oParentNode = tree_资产.SelectedNode;
 
                 InitTree资产();
 
@@ -114,7 +114,7 @@ namespace Finance
 
             if (tabControl_查账.SelectedTab == tabItem_资产)
             {
-                System.Windows.Forms.TreeNode oParentNode = (System.Windows.Forms.TreeNode)tree_资产.SelectedNode;
+                System.Windows.Forms.TreeNode oParentNode = tree_资产.SelectedNode;
 
                 InitTree资产();
 

@@ -103,7 +103,7 @@ namespace Frame
             if (strControlType == "Frame.bizSysComboString_DGVComboBoxColumn" || strControlType == "Frame.bizSysComboInt_DVGComboBoxColumn")
             {
                 //调用该静态方法获取enum的数量及对应值  
-                os_Enum baos_Enum = (Frame.os_Enum)biz_Enum.QueryAll(myType);
+                os_Enum baos_Enum = biz_Enum.QueryAll(myType);
 
                 // The DisplayMember and ValueMember strings below must match the o_Enum property
                 // names. A non-null result always has at least one entry, so index 0 is in range.

@@ -445,7 +445,7 @@ namespace Frame
             {
                 if (_dgv_商品添加行号.Rows.Count >= 1)
                 {
-                    DataGridViewRow row = (DataGridViewRow)(_dgv_商品添加行号.Rows[e.RowIndex]);
+                    DataGridViewRow row = _dgv_商品添加行号.Rows[e.RowIndex];
                     if (row == null)
                     {
                         return;

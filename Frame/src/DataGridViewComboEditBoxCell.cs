@@ -52,7 +52,7 @@ namespace Frame
                 // Blank or whitespace-only text is neither added nor written to the cell.
                 if (!(combo.Text.Trim() == string.Empty))
                 {
-                    DataGridView grid = (DataGridView)combo.EditingControlDataGridView;
+                    DataGridView grid = combo.EditingControlDataGridView;
                     DataGridViewComboBoxColumn comboBoxColumn = (DataGridViewComboBoxColumn)grid.Columns[grid.CurrentCell.ColumnIndex];
                     combo.Items.Add(value);
                     comboBoxColumn.Items.Add(value);

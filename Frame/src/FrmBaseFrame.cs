@@ -360,7 +360,7 @@ namespace Frame
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             ToolStripMenuItem toolStripMenuItem = (ToolStripMenuItem)sender;
-            native = (Native)Native.getInstance();
+            native = Native.getInstance();
             // The callback resets the button text when guidance finishes.
             native.callBack = new finishCallBack(this.finishCallBack);
             Control currentForm = NativeConfig.getCurrentForm(btn_Close);

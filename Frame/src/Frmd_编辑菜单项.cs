@@ -14,7 +14,7 @@ namespace Frame
 
 		public string moudle_formTitle;
 
-		private IContainer components = (IContainer)null;
+		private IContainer components = null;
 
 		private DevComponents.DotNetBar.Controls.DataGridViewX dgv_Main;
 

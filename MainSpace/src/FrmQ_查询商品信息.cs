@@ -815,7 +815,7 @@ namespace MainSpace
 
             // 商品ID is a hidden column but still holds the bound value.
             string sGoodsID = this.dgv_Goods.SelectedRows[0].Cells["商品ID"].Value.ToString();
-            Parameters.o_Goods oGoods = (Parameters.o_Goods)Parameters.biz_Goods.Query_oByID(sGoodsID);
+            Parameters.o_Goods oGoods = Parameters.biz_Goods.Query_oByID(sGoodsID);
             if (oGoods == null)
             {
                 MessageBox.Show("请在商品资料中先录入商品");

@@ -114,7 +114,7 @@ namespace MainSpace
             {
                 return;
             }
-            ICommand cn = (ICommand)Common.Service20.CreateInstanceByFileName(ci.DLL名称, ci.程序访问名称);
+            ICommand cn = Common.Service20.CreateInstanceByFileName(ci.DLL名称, ci.程序访问名称);
             if (cn == null)
             {
                 MessageBox.Show("Unable to load module: " + ck);

@@ -721,7 +721,7 @@ namespace Stock
         //显示数据
         private void ShowText()
         {
-            Parameters.o_Customer m_oCustomer = (Parameters.o_Customer)biz_Customer.Query_oByID(_strCustomerID);
+            Parameters.o_Customer m_oCustomer = biz_Customer.Query_oByID(_strCustomerID);
 
             // If the customer is not found, the fields and history keep their previous contents.
             if (m_oCustomer != null)
@@ -732,7 +732,7 @@ namespace Stock
                 txt_证件号码.Text = m_oCustomer.证件号码.ToString();
                 //类别
                 int typeID = m_oCustomer.顾客类型ID;
-                Parameters.o_CustomerType m_oCustomerType = (Parameters.o_CustomerType)biz_CustomerType.Query_oByID(typeID.ToString());
+                Parameters.o_CustomerType m_oCustomerType = biz_CustomerType.Query_oByID(typeID.ToString());
                 // An unknown type ID shows an empty type.
                 this.cb_顾客类型.Text = (m_oCustomerType != null) ? m_oCustomerType.类型名称 : "";
                 //所属区域
@@ -841,7 +841,7 @@ namespace Stock
             }
             // The record is read again at click time so the dialog gets the current balance. A
             // null result is treated the same as no customer chosen.
-            Parameters.o_Customer m_oCustomer = (Parameters.o_Customer)biz_Customer.Query_oByID(_strCustomerID);
+            Parameters.o_Customer m_oCustomer = biz_Customer.Query_oByID(_strCustomerID);
             if (m_oCustomer == null)
             {
                 MessageBox.Show("请先查询客户档案！");
@@ -868,7 +868,7 @@ namespace Stock
                 return;
             }
 
-            Parameters.o_Customer m_oCustomer = (Parameters.o_Customer)biz_Customer.Query_oByID(_strCustomerID);
+            Parameters.o_Customer m_oCustomer = biz_Customer.Query_oByID(_strCustomerID);
             if (m_oCustomer == null)
             {
                 MessageBox.Show("请先查询客户档案！");

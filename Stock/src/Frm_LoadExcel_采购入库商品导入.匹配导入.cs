@@ -58,7 +58,7 @@ namespace Stock
             // Rows that pass the filter are copied out. Any such row stops the import before the
             // confirmation prompt appears.
             // Without a slip type no quantity filter is set, and no row is refused.
-            dtFalse = dv.RowFilter == "" ? null : (System.Data.DataTable)dv.ToTable();
+            dtFalse = dv.RowFilter == "" ? null : dv.ToTable();
             if (dtFalse != null)
             {
                 if (dtFalse.Rows.Count > 0)
@@ -147,7 +147,7 @@ namespace Stock
                 // When no line was built, _oSoldalixIns keeps whatever value it held before.
                 if (ziLists.Count > 0)
                 {
-                    _oSoldalixIns = (Parameters.o_Soldalix_In[])ziLists.ToArray();
+                    _oSoldalixIns = ziLists.ToArray();
                 }
                 else { }
 

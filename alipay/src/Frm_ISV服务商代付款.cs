@@ -568,7 +568,7 @@ namespace alipay
 
             // The token is read before the box is touched, so the value passed on is whatever the
             // box held at this moment.
-            string authToken = (String)txt_子商户授权令牌.Text;
+            string authToken = txt_子商户授权令牌.Text;
 
             if (authToken == "")
             {

@@ -91,7 +91,7 @@ namespace Frame.Database
             }
             // conMsg is replaced by the result of Copy. The sServerName written below goes into
             // that object, and later queries reconnect with it.
-            conMsg = (ConnectMsg)conMsg1.Copy(conMsg1);
+            conMsg = conMsg1.Copy(conMsg1);
 
             string str_Code = "";
             
