@@ -97,14 +97,14 @@ namespace Parameters
 
             // The counter is read from character 6 onward (after yyMMdd) of the current maximum
             // and then incremented.
-            int num =int.Parse( maxNum.Substring(6)) + 1;
+            int nextNum =int.Parse( maxNum.Substring(6)) + 1;
             if (type == "采购入库_进")
             {
-                return PiaoDate.ToString("yyMMdd") + num.ToString("0000");
+                return PiaoDate.ToString("yyMMdd") + nextNum.ToString("0000");
             }
             else
             {
-                return PiaoDate.ToString("yyMMdd") + num.ToString("000");
+                return PiaoDate.ToString("yyMMdd") + nextNum.ToString("000");
             }
         }
         #endregion

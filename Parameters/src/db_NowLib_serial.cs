@@ -171,10 +171,10 @@ namespace Parameters
 		{
 			SqlBuilder sqlBuilder = new SqlBuilder();
 			sqlBuilder.SetTableName("商品序列号表");
-			string[] array = fieldList.Split(',');
-			for (int i = 0; i < array.Length; i++)
+			string[] fields = fieldList.Split(',');
+			for (int i = 0; i < fields.Length; i++)
 			{
-				if (!sqlBuilder.AddField(array[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, array[i].Trim())))
+				if (!sqlBuilder.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim())))
 				{
 					return false;
 				}

@@ -114,7 +114,7 @@ namespace Parameters.XiaoShou
 			{
 				throw new Exception("0902031653系统错误,XiaoShou-销售出库 没有找到销售帐信息。");
 			}
-			string text = "";
+			string str_错误 = "";
 			decimal deci_成本金额 = 0m;
 			decimal deci_利润 = 0m;
 			o_Soldalix_Out[] objs = os_Soldalix_Out.objs;
@@ -145,10 +145,10 @@ namespace Parameters.XiaoShou
 				}
 				// Passing true negates quantity and cost, so approving a line of 5 posts -5 to
 				// stock. Reverse approval passes false and posts +5.
-				text = SoldalixOut_增减库存(o_Soldalix_Out, true);
-				if (text != "")
+				str_错误 = SoldalixOut_增减库存(o_Soldalix_Out, true);
+				if (str_错误 != "")
 				{
-					throw new Frame.throw_Exception(text, Frame.enum_业务.销售审核);
+					throw new Frame.throw_Exception(str_错误, Frame.enum_业务.销售审核);
 				}
 				if (o_Piao_Out.销售方式 != "销售退货" && o_Piao_Out.销售方式 != "销售换货" && oCustomer.是否默认顾客 != 1)
 				{
@@ -174,10 +174,10 @@ namespace Parameters.XiaoShou
 					}
 					// Returns record serial numbers as 退入 and everything else as 销售. Reverse
 					// approval flips this: 销售出库 becomes 退入 and other types become 销售.
-					text = Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售退货" ? "退入" : "销售");
-					if (text.Trim() != "")
+					str_错误 = Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售退货" ? "退入" : "销售");
+					if (str_错误.Trim() != "")
 					{
-						throw new Exception(text);
+						throw new Exception(str_错误);
 					}
 					o_Soldalix_Out.仓库ID = int_仓库ID;
 				}
@@ -227,24 +227,24 @@ namespace Parameters.XiaoShou
 				{
 					if (stru_销售收款.stru_收款方式[j].付款方式 == "积分折现")
 					{
-						text = 积分.SaveJiFenZheXian(o_Piao_Out.顾客ID, stru_销售收款.stru_收款方式[j].金额, o_Piao_Out.销售票ID);
-						if (text != "")
+						str_错误 = 积分.SaveJiFenZheXian(o_Piao_Out.顾客ID, stru_销售收款.stru_收款方式[j].金额, o_Piao_Out.销售票ID);
+						if (str_错误 != "")
 						{
-							throw new Exception(text);
+							throw new Exception(str_错误);
 						}
 						deci_积分折现金额 += stru_销售收款.stru_收款方式[j].金额;
 					}
 				}
-				text = Update_顾客积分_累计消费金额_累计积分(o_Piao_Out, oCustomer, false, deci_积分折现金额);
-				if (text != "")
+				str_错误 = Update_顾客积分_累计消费金额_累计积分(o_Piao_Out, oCustomer, false, deci_积分折现金额);
+				if (str_错误 != "")
 				{
-					throw new Exception(text);
+					throw new Exception(str_错误);
 				}
 			}
-			text = Save_顾客_销售付款(stru_销售收款, ref int_付款记录ID_微信支付, ref int_付款记录ID_支付宝支付);
-			if (text != "")
+			str_错误 = Save_顾客_销售付款(stru_销售收款, ref int_付款记录ID_微信支付, ref int_付款记录ID_支付宝支付);
+			if (str_错误 != "")
 			{
-				throw new Exception(text);
+				throw new Exception(str_错误);
 			}
 			// Any change above the amount owed is booked as a cash prepayment. This needs an asset
 			// category whose type is 预收款.
@@ -260,19 +260,19 @@ namespace Parameters.XiaoShou
 				stru_付款参数集.优惠额 = 0m;
 				o_Finance_ZiChan o_Finance_ZiChan = biz_Finance_ZiChan.Query_oByCond("资产分类='预收款'");
 				stru_付款参数集.资产分类ID = o_Finance_ZiChan.资产分类ID;
-				int num = 0;
-				text = Parameters.CaiWu.预收预付.save_顾客_预收款(stru_付款参数集, ref num);
-				if (text != "")
+				int int_付款记录ID = 0;
+				str_错误 = Parameters.CaiWu.预收预付.save_顾客_预收款(stru_付款参数集, ref int_付款记录ID);
+				if (str_错误 != "")
 				{
-					throw new Exception(text);
+					throw new Exception(str_错误);
 				}
 			}
 			// The ticket-versus-ledger consistency check runs last, so a mismatch rolls back
 			// everything done above.
-			string text2 = new db_Piao_Out().Check_票帐数据一致性(o_Piao_Out.销售票ID);
-			if (text2 != "")
+			string str_票帐一致性错误 = new db_Piao_Out().Check_票帐数据一致性(o_Piao_Out.销售票ID);
+			if (str_票帐一致性错误 != "")
 			{
-				throw new Exception(text2);
+				throw new Exception(str_票帐一致性错误);
 			}
 		}
 
@@ -474,7 +474,7 @@ namespace Parameters.XiaoShou
 				{
 					throw new Frame.NoSendMessageException("0902031653系统错误,XiaoShou-销售出库 没有找到销售帐信息。");
 				}
-				string text = "";
+				string str_错误 = "";
 				o_Soldalix_Out[] objs = os_Soldalix_Out.objs;
 				for (int i = 0; i < objs.Length; i++)
 				{
@@ -483,10 +483,10 @@ namespace Parameters.XiaoShou
 					{
 						o_Soldalix_Out.退入仓库ID = o_Piao_Out.退入仓库ID;
 					}
-					text = SoldalixOut_增减库存(o_Soldalix_Out, false);
-					if (text != "")
+					str_错误 = SoldalixOut_增减库存(o_Soldalix_Out, false);
+					if (str_错误 != "")
 					{
-						throw new Frame.throw_Exception(text, default(Frame.enum_业务));
+						throw new Frame.throw_Exception(str_错误, default(Frame.enum_业务));
 					}
 					if (o_Piao_Out.销售方式 != "销售零售" && o_Piao_Out.销售方式 != "销售换货")
 					{
@@ -495,10 +495,10 @@ namespace Parameters.XiaoShou
 						{
 							o_Soldalix_Out.仓库ID = o_Soldalix_Out.退入仓库ID;
 						}
-						text = Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售出库" ? "退入" : "销售");
-						if (text.Trim() != "")
+						str_错误 = Parameters.ShangPin.序列号.Save_SoldalixOut_序列号(o_Soldalix_Out, o_Piao_Out.销售方式 == "销售出库" ? "退入" : "销售");
+						if (str_错误.Trim() != "")
 						{
-							throw new Exception(text);
+							throw new Exception(str_错误);
 						}
 						o_Soldalix_Out.仓库ID = int_仓库ID;
 					}
@@ -535,18 +535,18 @@ namespace Parameters.XiaoShou
 							throw new Exception("1003211732 恢复顾客积分错误。");
 						}
 					}
-					text = Update_顾客积分_累计消费金额_累计积分(o_Piao_Out, oCustomer, true, deci_积分折现金额);
-					if (text != "")
+					str_错误 = Update_顾客积分_累计消费金额_累计积分(o_Piao_Out, oCustomer, true, deci_积分折现金额);
+					if (str_错误 != "")
 					{
-						throw new Exception(text);
+						throw new Exception(str_错误);
 					}
 				}
 				// A non-empty return from this call is thrown, so the early returns inside it roll
 				// back the prepayment and record changes already made.
-				text = Kill_顾客_销售付款(o_Piao_Out.销售票ID.ToString(), o_Piao_Out.顾客ID.ToString(), o_Piao_Out.欠款额);
-				if (text != "")
+				str_错误 = Kill_顾客_销售付款(o_Piao_Out.销售票ID.ToString(), o_Piao_Out.顾客ID.ToString(), o_Piao_Out.欠款额);
+				if (str_错误 != "")
 				{
-					throw new Exception(text);
+					throw new Exception(str_错误);
 				}
 				Frame.Database.base_db.dbFunction.Commit();
 				return "";
