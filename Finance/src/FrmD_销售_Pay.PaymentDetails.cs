@@ -43,94 +43,94 @@ namespace Finance
             checked
             {
                 err = "";
-                decimal num = DataType.strToDecimal(txt_优惠.Text);
-                decimal num2 = default;
+                decimal deci_优惠 = DataType.strToDecimal(txt_优惠.Text);
+                decimal deci_找零 = default;
                 // Change to subtract from a 微信支付 line: the cash change, plus the part moved into
                 // prepayment when that option is on. Example: bill 97.50 paid with 100 by 微信支付
                 // gives change 2.00 + prepayment 0.50, so the line is recorded as 97.50.
                 if (lb_找零.Text == _str_找零文本)
                 {
-                    num2 = DataType.strToDecimal(txt_找零.Text);
+                    deci_找零 = DataType.strToDecimal(txt_找零.Text);
                     if (global_Set.is_找零自动变成预收款)
                     {
-                        num2 += DataType.strToDecimal(txt_进预收款.Text);
+                        deci_找零 += DataType.strToDecimal(txt_进预收款.Text);
                     }
                 }
                 List<stru_销售一种收款信息> list = new List<stru_销售一种收款信息>();
                 if (DataType.int_from_obj(cb_收款方式1.SelectedValue) > 0)
                 {
-                    decimal num3 = DataType.strToDecimal(txt_收款1.Text);
+                    decimal deci_收款1 = DataType.strToDecimal(txt_收款1.Text);
                     if (cb_收款方式1.Text == "微信支付")
                     {
-                        num3 -= num2;
+                        deci_收款1 -= deci_找零;
                     }
                     // Lines whose net amount is zero are left out, so the list can be empty even
                     // when methods are selected.
-                    if (num3 != 0m)
+                    if (deci_收款1 != 0m)
                     {
-                        stru_销售一种收款信息 item = new stru_销售一种收款信息
+                        stru_销售一种收款信息 stru_收款1 = new stru_销售一种收款信息
                         {
                             使用预付款 = cb_收款方式1.Text.Contains("使用预付款"),
                             资产分类ID = DataType.int_from_obj(cb_收款方式1.SelectedValue),
                             付款方式 = cb_收款方式1.Text,
                             优惠额 = 0m,
-                            金额 = num3
+                            金额 = deci_收款1
                         };
-                        list.Add(item);
+                        list.Add(stru_收款1);
                     }
                 }
                 if (pl_2种付款.Visible && DataType.int_from_obj(cb_收款方式2.SelectedValue) > 0)
                 {
-                        decimal num4 = DataType.strToDecimal(txt_收款2.Text);
+                        decimal deci_收款2 = DataType.strToDecimal(txt_收款2.Text);
                         if (cb_收款方式2.Text == "微信支付")
                         {
-                            num4 -= num2;
+                            deci_收款2 -= deci_找零;
                         }
-                        if (num4 != 0m)
+                        if (deci_收款2 != 0m)
                         {
-                            stru_销售一种收款信息 item2 = new stru_销售一种收款信息
+                            stru_销售一种收款信息 stru_收款2 = new stru_销售一种收款信息
                             {
                                 付款方式 = cb_收款方式2.Text,
                                 资产分类ID = DataType.int_from_obj(cb_收款方式2.SelectedValue),
                                 使用预付款 = cb_收款方式2.Text.Contains("使用预付款"),
                                 优惠额 = 0m,
-                                金额 = num4
+                                金额 = deci_收款2
                             };
-                            list.Add(item2);
+                            list.Add(stru_收款2);
                         }
                     }
                 if (pl_3种付款.Visible && DataType.int_from_obj(cb_收款方式3.SelectedValue) > 0)
                 {
-                        decimal num5 = DataType.strToDecimal(txt_收款3.Text);
+                        decimal deci_收款3 = DataType.strToDecimal(txt_收款3.Text);
                         stru_销售收款.deci_收银 += DataType.decimal_from_obj(txt_收款3.Text);
                         if (cb_收款方式3.Text == "微信支付")
                         {
-                            num5 -= num2;
+                            deci_收款3 -= deci_找零;
                         }
-                        if (num5 != 0m)
+                        if (deci_收款3 != 0m)
                         {
-                            stru_销售一种收款信息 item3 = new stru_销售一种收款信息
+                            stru_销售一种收款信息 stru_收款3 = new stru_销售一种收款信息
                             {
                                 付款方式 = cb_收款方式3.Text,
                                 资产分类ID = DataType.int_from_obj(cb_收款方式3.SelectedValue),
                                 使用预付款 = cb_收款方式3.Text.Contains("使用预付款"),
                                 优惠额 = 0m,
-                                金额 = num5
+                                金额 = deci_收款3
                             };
                             if (list.Count < 1)
                             {
-                                item3.优惠额 = num;
+                                stru_收款3.优惠额 = deci_优惠;
                             }
-                            list.Add(item3);
+                            list.Add(stru_收款3);
                         }
                     }
-                if (num != 0m)
+                if (deci_优惠 != 0m)
                 {
                     // The discount covers the whole amount due and nothing was paid, so a
                     // zero-amount entry on method 1's account carries the discount.
-                    if (num == _YingShouFuJinE && list.Count < 1)
+                    if (deci_优惠 == _YingShouFuJinE && list.Count < 1)
                     {
-                        stru_销售一种收款信息 item4 = new stru_销售一种收款信息
+                        stru_销售一种收款信息 stru_全额优惠 = new stru_销售一种收款信息
                         {
                             付款方式 = cb_收款方式1.Text,
                             金额 = 0m,
@@ -139,12 +139,12 @@ namespace Finance
                         };
                         // A negative ID means method 1 has no account chosen, and an entry without
                         // an account cannot be saved.
-                        if (item4.资产分类ID < 0)
+                        if (stru_全额优惠.资产分类ID < 0)
                         {
                             err = "付款方式没有指定 不能保存";
                             return null;
                         }
-                        list.Add(item4);
+                        list.Add(stru_全额优惠);
                     }
                     else if (list.Count < 1)
                     {
@@ -154,19 +154,19 @@ namespace Finance
                             err = "没有 现金 资产科目，不能优惠";
                             return null;
                         }
-                        stru_销售一种收款信息 item5 = new stru_销售一种收款信息
+                        stru_销售一种收款信息 stru_现金优惠 = new stru_销售一种收款信息
                         {
                             付款方式 = cb_收款方式1.Text,
                             金额 = 0m,
                             使用预付款 = false,
                             资产分类ID = o_Finance_ZiChan.资产分类ID
                         };
-                        list.Add(item5);
+                        list.Add(stru_现金优惠);
                     }
                     // The discount always ends up on the first entry. The entry is read, changed
                     // and stored back because list items are struct copies.
                     stru_销售一种收款信息 value = list[0];
-                    value.优惠额 = num;
+                    value.优惠额 = deci_优惠;
                     list[0] = value;
                     stru_销售收款.stru_收款方式 = list.ToArray();
                 }
