@@ -108,19 +108,19 @@ namespace Query
             string sqlcond = "";
             int year, month, year1, month1;
             DateTime date1, date2;
-            string[] str1, str2;
+            string[] dayRange, monthRange;
 
             if (rb_按日收付款.Checked)
             {
-                str1 = new string[5];
+                dayRange = new string[5];
                 // BETWEEN is inclusive, so both the start and end days are included.
-                str1[0] = "WHERE 会计日期 BETWEEN '";
-                str1[1] = dtp_收付款统计._BeginDate.ToString("yyyy-MM-dd");
-                str1[2] = "' AND '";
-                str1[3] = dtp_收付款统计._EndDate.ToString("yyyy-MM-dd");
-                str1[4] = "' ";
+                dayRange[0] = "WHERE 会计日期 BETWEEN '";
+                dayRange[1] = dtp_收付款统计._BeginDate.ToString("yyyy-MM-dd");
+                dayRange[2] = "' AND '";
+                dayRange[3] = dtp_收付款统计._EndDate.ToString("yyyy-MM-dd");
+                dayRange[4] = "' ";
 
-                sqlcond = string.Concat(str1);
+                sqlcond = string.Concat(dayRange);
             }
             else
             {
@@ -136,16 +136,16 @@ namespace Query
                 date1 = new DateTime(year, month, 1);
                 date2 = new DateTime(year1, month1, 1);
 
-                str2 = new string[5];
-                str2[0] = "WHERE 会计日期 BETWEEN '";
-                str2[1] = date1.ToString("yyyy-MM-dd");
-                str2[2] = "' AND '";
+                monthRange = new string[5];
+                monthRange[0] = "WHERE 会计日期 BETWEEN '";
+                monthRange[1] = date1.ToString("yyyy-MM-dd");
+                monthRange[2] = "' AND '";
                 // Going to the first of the next month and back one day gives the last day of the
                 // end month, so the whole month is included: end month 2 of 2024 gives 2024-02-29.
-                str2[3] = date2.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
-                str2[4] = "' ";
+                monthRange[3] = date2.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
+                monthRange[4] = "' ";
 
-                sqlcond = string.Concat(str2);
+                sqlcond = string.Concat(monthRange);
             }
 
             return sqlcond;
@@ -218,7 +218,7 @@ namespace Query
             string sqlcond = "";
             DateTime currentReportDate;
             int year, month;
-            string[] str1, str2;
+            string[] dayRange, monthRange;
 
             // 日报表 gets a single-day range from dtp_报表日期; any other type gets the whole month
             // from the year and month combos.
@@ -226,15 +226,15 @@ namespace Query
             {
                 currentReportDate = dtp_报表日期.Value;
 
-                str1 = new string[5];
+                dayRange = new string[5];
                 // The condition starts with AND, so it is appended after an existing WHERE.
-                str1[0] = "AND 报账日期 BETWEEN '";
-                str1[1] = currentReportDate.ToString("yyyy-MM-dd");
-                str1[2] = "' and '";
-                str1[3] = currentReportDate.ToString("yyyy-MM-dd");
-                str1[4] = "' ";
+                dayRange[0] = "AND 报账日期 BETWEEN '";
+                dayRange[1] = currentReportDate.ToString("yyyy-MM-dd");
+                dayRange[2] = "' and '";
+                dayRange[3] = currentReportDate.ToString("yyyy-MM-dd");
+                dayRange[4] = "' ";
 
-                sqlcond = string.Concat(str1);
+                sqlcond = string.Concat(dayRange);
             }
             else
             {
@@ -243,15 +243,15 @@ namespace Query
                 month = Convert.ToInt32(cb_报表月.Text.Substring(0, cb_报表月.Text.Length - 1));
                 currentReportDate = new DateTime(year, month, 1);
 
-                str2 = new string[5];
-                str2[0] = "AND 报账日期 BETWEEN '";
-                str2[1] = currentReportDate.ToString("yyyy-MM-dd");
-                str2[2] = "' and '";
+                monthRange = new string[5];
+                monthRange[0] = "AND 报账日期 BETWEEN '";
+                monthRange[1] = currentReportDate.ToString("yyyy-MM-dd");
+                monthRange[2] = "' and '";
                 // This is the last day of the chosen month, as in getSQLcond_收付款统计.
-                str2[3] = currentReportDate.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
-                str2[4] = "' ";
+                monthRange[3] = currentReportDate.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
+                monthRange[4] = "' ";
 
-                sqlcond = string.Concat(str2);
+                sqlcond = string.Concat(monthRange);
             }
 
             return sqlcond;

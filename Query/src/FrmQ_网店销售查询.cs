@@ -178,14 +178,14 @@ namespace Query
                 str_条件 += "and (拼音码 like '%" + txt_拼音码_销售明细.Text.Trim().Replace("'", "''") + "%')";
             }
             // Any text other than the two gift values adds no gift filter.
-            string text = cb_按赠品查询.Text;
-            if(text != null)
+            string str_赠品选项 = cb_按赠品查询.Text;
+            if(str_赠品选项 != null)
             {
-                if(text == "赠品")
+                if(str_赠品选项 == "赠品")
                 {
                     str_条件 += "and 赠数量 <> 0";
                 }
-                else if(text == "非赠品")
+                else if(str_赠品选项 == "非赠品")
                 {
                     str_条件 += "and 赠数量 =0";
                 }

@@ -160,15 +160,15 @@ namespace Query
                 {
                     for (short p = 0; p < i; p++)
                     {
-                        string str1 = dt.Rows[j][p].ToString();
+                        string str_金额 = dt.Rows[j][p].ToString();
                         // A month with no amount for a category leaves an empty cell, which is
                         // charted as zero.
-                        if (str1 == "") str1 = "0.00";
+                        if (str_金额 == "") str_金额 = "0.00";
                         // 123456.78 becomes 12.35 in ten-thousands, or 123457 in units.
                         if (Is_万元)
-                            gReport.ControlByName("Chart0").AsChart.set_Value(p, j, Math.Round(Convert.ToDouble(str1) / 10000, 2));
+                            gReport.ControlByName("Chart0").AsChart.set_Value(p, j, Math.Round(Convert.ToDouble(str_金额) / 10000, 2));
                         else
-                            gReport.ControlByName("Chart0").AsChart.set_Value(p, j, Math.Round(Convert.ToDouble(str1), 0));
+                            gReport.ControlByName("Chart0").AsChart.set_Value(p, j, Math.Round(Convert.ToDouble(str_金额), 0));
                     }
                 }
             }
