@@ -126,21 +126,21 @@ namespace Common
         /// </summary>
         private string get_商品属性条件(List<object> values)
         {
-            string str1 = "g.已停用=0";
+            string str_条件 = "g.已停用=0";
             if (rb_按编码.Checked && txt_编码.Text.Trim() != "")
             {
                 values.Add("%" + txt_编码.Text.Trim() + "%");
                 string p = "@p" + (values.Count - 1);
-                str1 += " and (g.商家编码 like " + p + " or g.条码 like " + p + " or g.拼音码 like " + p + " or g.品名 like " + p + ")";
+                str_条件 += " and (g.商家编码 like " + p + " or g.条码 like " + p + " or g.拼音码 like " + p + " or g.品名 like " + p + ")";
             }
 
             if (rb_按分类树.Checked && Tree_Goods.SelectedNode != null && Tree_Goods.SelectedNode.Level != 0 && Tree_Goods.SelectedNode.Tag != null)
             {
                 o_GoodsType oGoodsType = (o_GoodsType)Tree_Goods.SelectedNode.Tag;
                 values.Add(oGoodsType.分类编号 + "%");
-                str1 += " and g.分类编号 like @p" + (values.Count - 1);
+                str_条件 += " and g.分类编号 like @p" + (values.Count - 1);
             }
-            return str1;
+            return str_条件;
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace Common
             // name is not reported as a duplicate.
             if (OperatType.Type_供应商修改详细信息 == _OperatType)
             {
-                string[] str3 = new string[8]
+                string[] sqlParts = new string[8]
                 {
                 sql,
                 " and 信息ID<>",
@@ -108,11 +108,11 @@ namespace Common
                 this.txt_名称.Text.Trim().Replace("'", "''"),
                 "'"
                 };
-                sql = string.Concat(str3);
+                sql = string.Concat(sqlParts);
             }
             else if (OperatType.Type_顾客修改详细信息 == _OperatType)
             {
-                string[] str3 = new string[8]
+                string[] sqlParts = new string[8]
                 {
                 sql,
                 " and 信息ID<>",
@@ -123,11 +123,11 @@ namespace Common
                 this.txt_名称.Text.Trim().Replace("'", "''"),
                 "'"
                 };
-                sql = string.Concat(str3);
+                sql = string.Concat(sqlParts);
             }
             else if (_OperatType == OperatType.Type_供应商新增详细信息)
             {
-                string[] str3 = new string[6]
+                string[] sqlParts = new string[6]
                 {
                 sql,
                 " and 供应商ID=",
@@ -136,11 +136,11 @@ namespace Common
                 this.txt_名称.Text.Trim().Replace("'", "''"),
                 "'"
                 };
-                sql = string.Concat(str3);
+                sql = string.Concat(sqlParts);
             }
             else if (_OperatType == OperatType.Type_顾客新增详细信息)
             {
-                string[] str3 = new string[6]
+                string[] sqlParts = new string[6]
                 {
                 sql,
                 " and 顾客ID=",
@@ -149,7 +149,7 @@ namespace Common
                 this.txt_名称.Text.Trim().Replace("'", "''"),
                 "'"
                 };
-                sql = string.Concat(str3);
+                sql = string.Concat(sqlParts);
             }
 
             #region 顾客

@@ -238,7 +238,7 @@ namespace Common
 
         private bool get验证数据结果(Type dataType, string value, string format)
         {
-            bool flag = true; //假设正确...
+            bool is_正确 = true; //假设正确...
             if (dataType == typeof(System.Decimal) || dataType == typeof(System.Int32) || dataType == typeof(System.Int64))
             {
 
@@ -248,7 +248,7 @@ namespace Common
                 }
                 catch
                 {
-                    flag = false;
+                    is_正确 = false;
                 }
             }
             if (dataType == typeof(System.DateTime))
@@ -262,7 +262,7 @@ namespace Common
                         case "yyyy/MM/dd":
                             if (!System.Text.RegularExpressions.Regex.IsMatch(value, @"^20[0-9][0-9][0-1][0-9][0-3][0-9]$"))
                             {
-                                flag = false;
+                                is_正确 = false;
                             }
                             // DateTime.Parse below does not read 20200315; it reads 2020-03-15.
                             value = value.Insert(6, "-").Insert(4, "-");
@@ -270,24 +270,24 @@ namespace Common
                         default:
                             if (!System.Text.RegularExpressions.Regex.IsMatch(value, @"^((19|20)[0-9][0-9])[-/]{0,1}([0-1][0-9])[-/]{0,1}([0-3][0-9])$"))
                             {
-                                flag = false;
+                                is_正确 = false;
                             
                             }
                             break;
                     }
-                    if (flag)
+                    if (is_正确)
                     {
                         DateTime a1 = DateTime.Parse(value);
                     }
                 }
                 catch
                 {
-                    flag = false;
+                    is_正确 = false;
                 }
 
             }
 
-            return flag;
+            return is_正确;
         }
 
         public void refresh_Dgv所有列()
@@ -530,15 +530,15 @@ namespace Common
             _Frm_新条件._iDgv当前行 = e.RowIndex;
             _Frm_新条件._iDgv当前列 = e.ColumnIndex;
 
-            bool flag = getColumnMsg(_dgv_Using.Columns[e.ColumnIndex]).data_Type == typeof(System.String);
+            bool is_文本列 = getColumnMsg(_dgv_Using.Columns[e.ColumnIndex]).data_Type == typeof(System.String);
 
-            本列查询大于.Visible = !flag;
-            本列查询大于等于.Visible = !flag;
-            本列查询小于.Visible = !flag;
-            本列查询小于等于.Visible = !flag;
-            本列查询Like.Visible = flag;
-            本列查询开头.Visible = flag;
-            本列查询包含.Visible = flag;
+            本列查询大于.Visible = !is_文本列;
+            本列查询大于等于.Visible = !is_文本列;
+            本列查询小于.Visible = !is_文本列;
+            本列查询小于等于.Visible = !is_文本列;
+            本列查询Like.Visible = is_文本列;
+            本列查询开头.Visible = is_文本列;
+            本列查询包含.Visible = is_文本列;
 
         }
         private void 本列查询等于_Click(object sender, EventArgs e)
