@@ -513,7 +513,7 @@ namespace Frame
             }
 
             DataGridViewTextBoxEditingControl dTextBox = (DataGridViewTextBoxEditingControl)dgv_Main.EditingControl;
-            string text;
+            string newText;
             if (dTextBox == null)
                 return;
 
@@ -527,33 +527,33 @@ namespace Frame
             // selection replaced by the key.
             if (dTextBox.SelectionLength > 0)
             {
-                text = dTextBox.Text.Substring(0, dTextBox.SelectionStart) + Convert.ToString(e.KeyChar) + dTextBox.Text.Substring(dTextBox.SelectionStart + dTextBox.SelectionLength);
+                newText = dTextBox.Text.Substring(0, dTextBox.SelectionStart) + Convert.ToString(e.KeyChar) + dTextBox.Text.Substring(dTextBox.SelectionStart + dTextBox.SelectionLength);
             }
             else
             {
-                text = dTextBox.Text.Insert(dTextBox.SelectionStart, Convert.ToString(e.KeyChar));
+                newText = dTextBox.Text.Insert(dTextBox.SelectionStart, Convert.ToString(e.KeyChar));
             }
 
             // A lone "-" or "." is let through as the start of a number even though it does not
             // parse.
-            if (text == "-")
+            if (newText == "-")
             {
                 return;
             }
-            if (text == ".")
+            if (newText == ".")
             {
                 return;
             }
             // 不是第一个则不允许输入-号
-            if (text.IndexOf('-') > 0)
+            if (newText.IndexOf('-') > 0)
             {
                 e.Handled = true;
                 return;
             }
-            if (text.IndexOf('.') >= 0)
+            if (newText.IndexOf('.') >= 0)
             {
                 //限制小数点后面位数
-                int pointIndex = text.Length - (text.LastIndexOf('.') + 1);
+                int pointIndex = newText.Length - (newText.LastIndexOf('.') + 1);
 
                 if (pointIndex > i_限制小数位)
                 {
@@ -567,7 +567,7 @@ namespace Frame
             {
                 // Anything left that does not parse as a decimal in the current culture is
                 // blocked.
-                Convert.ToDecimal(text);
+                Convert.ToDecimal(newText);
             }
             catch
             {

@@ -691,7 +691,7 @@ namespace Frame
         private void Set_时间()
         {
             int index;
-            string text;
+            string str_时间;
             DateTime t;
 
             if (dgv_Time.Rows.Count <= 0 )
@@ -701,7 +701,7 @@ namespace Frame
             {
                 t = (DateTime)dgv_Time.Rows[index].Cells["时间"].Value;
 
-                text = t.ToLongTimeString();
+                str_时间 = t.ToLongTimeString();
 
                 // A "" group label is still not null, so it too gets two spaces appended.
                 if (dgv_Time.Rows[index].Cells["重复组"].Value != null)
@@ -712,7 +712,7 @@ namespace Frame
                 }
                 else
                 {
-                    dgv_Time.Rows[index].Cells["时间"].Value = text;
+                    dgv_Time.Rows[index].Cells["时间"].Value = str_时间;
                 }
             }
         }

@@ -155,7 +155,7 @@ namespace Frame
             CaseReplaceState state = new CaseReplaceState();
             state.varr = string.Empty;
             state.count = 0;
-            state.flag = false;
+            state.elseSeen = false;
 
             // One call rewrites a single CASE. For example, "case x when 1 then 'a' when 2 then
             // 'b' else 'c' end" becomes "iif(x=1,'a',iif(x=2,'b','c'))".
@@ -170,7 +170,7 @@ namespace Frame
         {
             public string varr;
             public int count;
-            public bool flag;
+            public bool elseSeen;
 
             public string ci(Match m)
             {
@@ -206,11 +206,11 @@ namespace Frame
 
                 if (key == "else")
                 {
-                    flag = true;
+                    elseSeen = true;
                     return "," + m.Groups["value"].Value;
                 }
 
-                if (flag)
+                if (elseSeen)
                 {
                     // Each WHEN after the first opens one iif, and the first uses the iif opened
                     // by CASE. So count equals the number of WHEN branches, and that many

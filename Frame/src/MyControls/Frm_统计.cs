@@ -31,15 +31,15 @@ namespace Frame.MyControls
             }
             for (int i = 0; i < this.dgv_Main.Columns.Count; i++)
             {
-                string text = this.dgv_Main.Columns[i].HeaderText;
+                string columnName = this.dgv_Main.Columns[i].HeaderText;
                 // If another column's header contains this header, the column's Name is used
                 // instead, so table column names stay distinct. For example, with headers "Qty"
                 // and "Qty Sum", "Qty" is replaced by its Name, and "Qty Sum" keeps its header.
                 for (int j = 0; j < this.dgv_Main.Columns.Count; j++)
                 {
-                    if ((j != i) && this.dgv_Main.Columns[j].HeaderText.Contains(text))
+                    if ((j != i) && this.dgv_Main.Columns[j].HeaderText.Contains(columnName))
                     {
-                        text = this.dgv_Main.Columns[i].Name;
+                        columnName = this.dgv_Main.Columns[i].Name;
                     }
                 }
                 if (this.dgv_Main.Columns[i].Visible)
@@ -49,13 +49,13 @@ namespace Frame.MyControls
                     // as conditions only.
                     if ((valueType == typeof(int)) || (valueType == typeof(decimal)))
                     {
-                        this.clst_统计项目.Items.Add(text, false);
+                        this.clst_统计项目.Items.Add(columnName, false);
                     }
-                    this.clst_统计条件.Items.Add(text, false);
+                    this.clst_统计条件.Items.Add(columnName, false);
                 }
                 // Hidden columns are added too, so table column m always lines up with grid column
                 // m in the copy loop below.
-                this.dt.Columns.Add(text);
+                this.dt.Columns.Add(columnName);
             }
             for (int k = 0; k < this.dgv_Main.Rows.Count; k++)
             {
@@ -84,7 +84,7 @@ namespace Frame.MyControls
                 MessageBox.Show("未选择统计条件！");
                 return;
             }
-            string text = "";
+            string conditions = "";
             string statistics = "";
             // The names are joined in list order, not in the order they were ticked.
             for (int index = 0; index < this.clst_统计条件.Items.Count; index++)
@@ -94,13 +94,13 @@ namespace Frame.MyControls
                 {
                     continue;
                 }
-                if (text == "")
+                if (conditions == "")
                 {
-                    text = text + textInput;
+                    conditions = conditions + textInput;
                 }
                 else
                 {
-                    text = text + "," + textInput;
+                    conditions = conditions + "," + textInput;
                 }
             }
             for (int index = 0; index < this.clst_统计项目.Items.Count; index++)
@@ -120,7 +120,7 @@ namespace Frame.MyControls
                 }
             }
             string[] strArray2 = statistics.Split(new char[] { ',' });
-            string[] strArray = text.Split(new char[] { ',' });
+            string[] strArray = conditions.Split(new char[] { ',' });
             Frm_统计结果 frm = new Frm_统计结果();
             // The result window receives this same table instance.
             frm._dt_源 = this.dt;
