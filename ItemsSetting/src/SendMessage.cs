@@ -237,16 +237,16 @@ namespace ItemsSetting
                         qydm_短信群发 = qydm_短信群发.Substring("CF".Length);
                     }
                     string url = "http://cf.51welink.com/submitdata/GetYE.aspx";
-                    string[] array = new string[8];
-                    array[0] = "sn=";
-                    array[1] = FormEncode(qydm_短信群发);
-                    array[2] = "&pwd=";
-                    array[3] = FormEncode(Frame.global_Set.pw_短信群发);
-                    array[4] = "&mobile=";
-                    array[5] = FormEncode(str_手机号码);
-                    array[6] = "&content=";
-                    array[7] = FormEncode(str_发送内容);
-                    string postData = string.Concat(array);
+                    string[] postParts = new string[8];
+                    postParts[0] = "sn=";
+                    postParts[1] = FormEncode(qydm_短信群发);
+                    postParts[2] = "&pwd=";
+                    postParts[3] = FormEncode(Frame.global_Set.pw_短信群发);
+                    postParts[4] = "&mobile=";
+                    postParts[5] = FormEncode(str_手机号码);
+                    postParts[6] = "&content=";
+                    postParts[7] = FormEncode(str_发送内容);
+                    string postData = string.Concat(postParts);
 
                     result = this.remotePost(url, postData);
                     if (result.StartsWith("0&"))
