@@ -192,24 +192,24 @@ namespace RightManage
                 MessageBox.Show(str + "输入有误！");
                 return false;
             }
-            bool flag = false;
+            bool is_保存成功 = false;
             if (this._strOperatorType == "新增")
             {
                 // New accounts always get the initial password, whatever the hidden password box
                 // holds; it is stored as MD5, the form the login compares.
                 this._oOperator.密码 = SymmetryCrypt.MD5_Encrypt(InitialPassword);
-                flag = biz_Operator.Add(this._oOperator);
-                if (flag)
+                is_保存成功 = biz_Operator.Add(this._oOperator);
+                if (is_保存成功)
                 {
                     MessageBox.Show("操作员【" + this._oOperator.姓名 + "】添加成功！初始密码：" + InitialPassword + "，请" + this._oOperator.姓名 + "登录后修改初始密码。");
                 }
             }
             if (this._strOperatorType == "修改")
             {
-                flag = biz_Operator.Modify(this._oOperator);
+                is_保存成功 = biz_Operator.Modify(this._oOperator);
             }
             // Stays false when the operation type is neither 新增 nor 修改.
-            return flag;
+            return is_保存成功;
         }
 
         /// <summary>
