@@ -166,17 +166,17 @@ namespace Stock
             }
 
             // The condition of db_NowLib.get_序列号管理 (view 序列号库存, one row per stock batch).
-            string str1 = "商品ID=" + oNowLib_serial.商品ID.ToString();
-            str1 += "  and 仓库ID=" + oNowLib_serial.仓库ID.ToString();
+            string str_库存条件 = "商品ID=" + oNowLib_serial.商品ID.ToString();
+            str_库存条件 += "  and 仓库ID=" + oNowLib_serial.仓库ID.ToString();
             // Under 个别计价 costing, stock rows must also match the serial's 进价.
             if (global_Set.str_成本核算 == Type_成本核算.个别计价法.ToString())
             {
-                str1 += "  and 进价=" + oNowLib_serial.进价.ToString();
+                str_库存条件 += "  and 进价=" + oNowLib_serial.进价.ToString();
             }
             // Only rows that still have quantity are listed.
-            str1 += "  and 数量>0";
+            str_库存条件 += "  and 数量>0";
 
-            DataSet ds = new db_NowLib().get_序列号管理(str1);
+            DataSet ds = new db_NowLib().get_序列号管理(str_库存条件);
             if (ds != null && ds.Tables.Count != 0)
             {
                 dgv_库存信息.DataSource = ds.Tables[0];
