@@ -150,7 +150,7 @@ namespace Tests
                 {
                     frm._osReports = styles;
                     frm._type = Frame.Service1.Web1.enum_FunType.销售报表;
-                    Call(frm, "FrmD_SelectSerial_Load");
+                    Call(frm, "FrmD_选择网络报表样式_Load");
                     Control pictures = Field<Control>(frm, "panel_图片容器");
                     MyImage 乙 = pictures.Controls.OfType<MyImage>().Single(i => i._reportName == "乙");
                     乙.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(乙, new object[] { EventArgs.Empty });

@@ -75,7 +75,7 @@ namespace Tests
                     frm._CheckBoxes = true;
                     frm._is优化返回值 = 优化;
                     frm._GoodTypeNums = 饮料.分类编号 + "," + 果汁.分类编号;
-                    Call(frm, "FrmD_选择商品分类_Load");
+                    Call(frm, "FrmD_SelectGoodsType_Load");
                     Call(frm, "btn_Ok_Click");
                     Assert.Equal(DialogResult.OK, frm.DialogResult);
                     Assert.Equal(优化 ? 饮料.分类编号 : 饮料.分类编号 + "," + 果汁.分类编号, frm._GoodTypeNums);

@@ -125,7 +125,7 @@ namespace Common
             this.ClientSize = new System.Drawing.Size(353, 150);
             this.Name = "FrmD_ChooseMyCombox";
             this.Text = "支架设置";
-            this.Load += new System.EventHandler(this.FrmD_SetType_Load);
+            this.Load += new System.EventHandler(this.FrmD_ChooseMyCombox_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);

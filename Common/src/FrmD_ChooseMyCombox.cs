@@ -14,7 +14,7 @@ namespace Common
         /// Set myTitle before showing the dialog; it is read only here, on Load, into all three
         /// texts.
         /// </summary>
-        private void FrmD_SetType_Load(object sender, EventArgs e)
+        private void FrmD_ChooseMyCombox_Load(object sender, EventArgs e)
         {
             this.Text = myTitle;
             lb_Caption.Text = myTitle;

@@ -30,7 +30,7 @@ namespace Common
             InitializeComponent();
         }
 
-        private void FrmI_GoodType_Load(object sender, EventArgs e)
+        private void FrmD_GoodType_Load(object sender, EventArgs e)
         {
             #region 编辑初始化
 
@@ -266,7 +266,7 @@ namespace Common
             this.KeyPreview = true;
             this.Name = "FrmD_GoodType";
             this.Text = "库存商品类型";
-            this.Load += new EventHandler(this.FrmI_GoodType_Load);
+            this.Load += new EventHandler(this.FrmD_GoodType_Load);
             this.Shown += new EventHandler(this.FrmD_GoodType_Shown);
             this.KeyDown += new KeyEventHandler(this.FrmD_GoodType_KeyDown);
             this.panel_Bottom.ResumeLayout(false);

@@ -534,7 +534,7 @@ namespace Common
             this.KeyPreview = true;
             this.Name = "FrmD_InputEmployee";
             this.Text = "员工信息";
-            this.Load += new System.EventHandler(this.FrmD_InputCustomer_Load);
+            this.Load += new System.EventHandler(this.FrmD_InputEmployee_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_Bottom.PerformLayout();
             this.panel_BottomBtn.ResumeLayout(false);

@@ -23,7 +23,7 @@ namespace Common
             InitializeComponent();
         }
 
-        private void FrmD_InputCustomer_Load(object sender, EventArgs e)
+        private void FrmD_InputEmployee_Load(object sender, EventArgs e)
         {
             ShowTexts();
             txt_备注.SelectAll();

@@ -53,7 +53,7 @@ namespace Common
         #endregion
 
         #region 事件
-        private void FrmD_选择顾客分类_Load(object sender, EventArgs e)
+        private void FrmD_SelectCustomerTree_Load(object sender, EventArgs e)
         {
 
             tree_Menu.CheckBoxes = _CheckBoxes;

@@ -98,7 +98,7 @@ namespace Common
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "";
             this.Shown += new System.EventHandler(this.FrmD_SelectGoodsType_Shown);
-            this.Load += new System.EventHandler(this.FrmD_选择商品分类_Load);
+            this.Load += new System.EventHandler(this.FrmD_SelectGoodsType_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);

@@ -36,7 +36,7 @@ namespace Common
             _GoodTypeNums = "";
         }
 
-        private void FrmD_选择商品分类_Load(object sender, EventArgs e)
+        private void FrmD_SelectGoodsType_Load(object sender, EventArgs e)
         {
             tree_Menu.CheckBoxes = _CheckBoxes;
             tree_Menu.canEditTree = _CanEditTree;

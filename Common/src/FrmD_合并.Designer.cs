@@ -751,7 +751,7 @@ namespace Common
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "FrmD_合并";
             this.Text = "合并数量";
-            this.Load += new System.EventHandler(this.FrmD_合并数量_Load);
+            this.Load += new System.EventHandler(this.FrmD_合并_Load);
             this.Shown += new System.EventHandler(this.FrmD_合并_Shown);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);

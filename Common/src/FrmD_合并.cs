@@ -20,7 +20,7 @@ namespace Common
             InitializeComponent();
         }
 
-        private void FrmD_合并数量_Load(object sender, EventArgs e)
+        private void FrmD_合并_Load(object sender, EventArgs e)
         {
             if (_oGoods_当前商品 == null)
             {

@@ -769,7 +769,7 @@ namespace Common
             this.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.Name = "FrmD_拆分";
             this.Text = "换单位单";
-            this.Load += new System.EventHandler(this.FrmD_拆分数量_Load);
+            this.Load += new System.EventHandler(this.FrmD_拆分_Load);
             this.Shown += new System.EventHandler(this.FrmD_拆分_Shown);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);

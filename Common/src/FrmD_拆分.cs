@@ -50,7 +50,7 @@ namespace Common
             base.Dispose(disposing);
         }
 
-        private void FrmD_拆分数量_Load(object sender, EventArgs e)
+        private void FrmD_拆分_Load(object sender, EventArgs e)
         {
             // Every later step reads the current goods, so loading stops when none was supplied.
             if (_oGoods_当前商品 == null)

@@ -23,7 +23,7 @@ namespace Common
 		{
 			InitializeComponent();
 		}
-		private void FrmD_SelectSerial_Load(object sender, EventArgs e)
+		private void FrmD_选择网络报表样式_Load(object sender, EventArgs e)
 		{
 			// Without a report set the dialog stays empty and nothing can be selected.
 			if (this._osReports == null)
@@ -436,7 +436,7 @@ namespace Common
 			this.MaximizeBox = true;
 			this.Name = "";
 			this.Text = "";
-			this.Load += new EventHandler(this.FrmD_SelectSerial_Load);
+			this.Load += new EventHandler(this.FrmD_选择网络报表样式_Load);
 			this.panel_Bottom.ResumeLayout(false);
 			this.panel_BottomBtn.ResumeLayout(false);
 			this.panel_Top.ResumeLayout(false);
