@@ -364,7 +364,7 @@ namespace Finance
             Text = "";
             Load += new System.EventHandler(FrmD_Finance_收入支出_Load);
             Shown += new System.EventHandler(FrmD_Finance_收入支出_Shown);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(FrmD_FinanceRecord_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(FrmD_Finance_收入支出_KeyDown);
             panel_Bottom.ResumeLayout(false);
             panel_Bottom.PerformLayout();
             panel_BottomBtn.ResumeLayout(false);

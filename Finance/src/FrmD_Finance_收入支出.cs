@@ -226,7 +226,7 @@ namespace Finance
         /// <summary>
         /// KeyPreview is on, so Escape cancels from any control.
         /// </summary>
-        private void FrmD_FinanceRecord_KeyDown(object sender, KeyEventArgs e)
+        private void FrmD_Finance_收入支出_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

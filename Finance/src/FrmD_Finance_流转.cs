@@ -103,7 +103,7 @@ namespace Finance
         /// <summary>
         /// KeyPreview is on, so Escape cancels from any field.
         /// </summary>
-        private void FrmD_FinanceRecord_KeyDown(object sender, KeyEventArgs e)
+        private void FrmD_Finance_流转_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 this.DialogResult = DialogResult.Cancel;
@@ -637,7 +637,7 @@ namespace Finance
             this.Text = "";
             this.Load += new System.EventHandler(this.FrmD_Finance_流转_Load);
             this.Shown += new System.EventHandler(this.FrmD_Finance_流转_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmD_FinanceRecord_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmD_Finance_流转_KeyDown);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Top.ResumeLayout(false);

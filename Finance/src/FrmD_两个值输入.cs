@@ -24,7 +24,7 @@ namespace Finance
 
 
         //窗口加载
-        private void FrmD_一两个值输入_Load(object sender, EventArgs e)
+        private void FrmD_两个值输入_Load(object sender, EventArgs e)
         {
             // Only a positive place count switches the box to this input type with a 12-character
             // limit; zero keeps the designer's Num type and 50.
@@ -246,7 +246,7 @@ namespace Finance
             this.ClientSize = new System.Drawing.Size(394, 157);
             this.Name = "FrmD_一两个值输入";
             this.Text = "FrmD_两个值输入";
-            this.Load += new System.EventHandler(this.FrmD_一两个值输入_Load);
+            this.Load += new System.EventHandler(this.FrmD_两个值输入_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_Bottom.PerformLayout();
             this.panel_BottomBtn.ResumeLayout(false);

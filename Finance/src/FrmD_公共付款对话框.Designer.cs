@@ -554,7 +554,7 @@ namespace Finance
             this.KeyPreview = true;
             this.Name = "FrmD_公共付款对话框";
             this.Text = "";
-            this.Shown += new System.EventHandler(this.FrmD_CommonPay_Load);
+            this.Shown += new System.EventHandler(this.FrmD_公共付款对话框_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmD_公共付款对话框_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dtp_日期)).EndInit();
             this.panel_Bottom.ResumeLayout(false);

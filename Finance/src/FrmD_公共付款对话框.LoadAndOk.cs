@@ -28,7 +28,7 @@ namespace Finance
             _rule = new Parameters.Rule_公共付款(_recTypeIni);//按付款类型确定规则
         }
 
-        private void FrmD_CommonPay_Load(object sender, EventArgs e)
+        private void FrmD_公共付款对话框_Shown(object sender, EventArgs e)
         {
             txt_收付款日期.Text = DataType.DateTimeToStr(_日期);
             dtp_日期.Value = _日期;

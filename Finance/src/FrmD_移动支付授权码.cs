@@ -37,7 +37,7 @@ namespace Finance
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmD_付款码_Load(object sender, EventArgs e)
+        private void FrmD_移动支付授权码_Load(object sender, EventArgs e)
         {
         }
 
@@ -46,7 +46,7 @@ namespace Finance
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmD_付款码_Shown(object sender, EventArgs e)
+        private void FrmD_移动支付授权码_Shown(object sender, EventArgs e)
         {
             // Focus is set in Shown because a control cannot take focus before the form is
             // visible.
@@ -195,8 +195,8 @@ namespace Finance
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "FrmD_移动支付授权码";
             this.Text = "";
-            this.Load += new System.EventHandler(this.FrmD_付款码_Load);
-            this.Shown += new System.EventHandler(this.FrmD_付款码_Shown);
+            this.Load += new System.EventHandler(this.FrmD_移动支付授权码_Load);
+            this.Shown += new System.EventHandler(this.FrmD_移动支付授权码_Shown);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);

@@ -616,7 +616,7 @@ namespace Finance
             this.KeyPreview = true;
             this.Name = "FrmD_销售_Pay";
             this.Text = "零售开单付款";
-            this.Load += new System.EventHandler(this.FrmD_POS_Pay_Load);
+            this.Load += new System.EventHandler(this.FrmD_销售_Pay_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmD_销售_Pay_KeyDown);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_Bottom.PerformLayout();

@@ -96,7 +96,7 @@ namespace Finance
         /// <summary>
         /// 此窗体被设计成，只显示 当前销售员/售后员， 且不能修改 
         /// </summary>
-        private void FrmD_POS_Pay_Load(object sender, EventArgs e)
+        private void FrmD_销售_Pay_Load(object sender, EventArgs e)
         {
             //读取优惠金额
             _YouHuiJinE_Operator = Parameters.biz_Operator.GetMaxYouHuiJinE(global_Set.sNowOperatorID);

@@ -584,7 +584,7 @@ namespace Finance
             this.MaximizeBox = false;
             this.Name = "FrmQ_往来记录_应付";
             this.Text = "供应商往来记录";
-            this.Load += new System.EventHandler(this.FrmQ_供应商往来记录_应付_Load);
+            this.Load += new System.EventHandler(this.FrmQ_往来记录_应付_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);

@@ -36,7 +36,7 @@ namespace Finance
 
         #region event
 
-        private void FrmQ_供应商往来记录_应付_Load(object sender, EventArgs e)
+        private void FrmQ_往来记录_应付_Load(object sender, EventArgs e)
         {
             this.date_日期._BeginDate = DateTime.Now.AddMonths(-1);
             this.date_日期._EndDate = DateTime.Now;

@@ -515,7 +515,7 @@ namespace Finance
             this.MinimizeBox = false;
             this.Name = "FrmQ_往来记录_预付";
             this.Text = "往来记录";
-            this.Load += new System.EventHandler(this.FrmQ_供应商往来记录_预付_Load);
+            this.Load += new System.EventHandler(this.FrmQ_往来记录_预付_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);

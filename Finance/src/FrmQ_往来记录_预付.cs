@@ -25,7 +25,7 @@ namespace Finance
          
         }
 
-        private void FrmQ_供应商往来记录_预付_Load(object sender, EventArgs e)
+        private void FrmQ_往来记录_预付_Load(object sender, EventArgs e)
         {
             dgv_往来.AutoGenerateColumns = false ;  
             date_往来日期._EndDate = DateTime.Now ;
