@@ -53,7 +53,7 @@ namespace Frame
         /// <summary>
         /// 窗体加载
         /// </summary>
-        private void Frm_InputDialog_Load(object sender, EventArgs e)
+        private void FrmD_打印设置_Load(object sender, EventArgs e)
         {
             //上
             txt_窗口标题.Text = this.TheTitleText;
@@ -347,7 +347,7 @@ namespace Frame
             this.ClientSize = new System.Drawing.Size(402, 261);
             this.Name = "FrmD_打印设置";
             this.Text = "FrmD_打印设置";
-            this.Load += new System.EventHandler(this.Frm_InputDialog_Load);
+            this.Load += new System.EventHandler(this.FrmD_打印设置_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);

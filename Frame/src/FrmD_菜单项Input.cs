@@ -15,7 +15,7 @@ namespace Frame
         private Label lb_Prompt;
         private TextNumBox txt_returnText;
 
-        private void Frm_InputDialog_Load(object sender, EventArgs e)
+        private void FrmD_菜单项Input_Load(object sender, EventArgs e)
         {
             base.Text = this.CaptionText;
             this.lb_Caption.Text = this.CaptionText;
@@ -108,7 +108,7 @@ namespace Frame
             this.txt_returnText.TabIndex = 10;
             this.ClientSize = new Size(402, 184);
             this.Name = btFy13pd5uf4WC4h18.kgbOBx7BanbFa22Hp9.ol99ukmDA(9776);
-            this.Load += new EventHandler(this.Frm_InputDialog_Load);
+            this.Load += new EventHandler(this.FrmD_菜单项Input_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);

@@ -156,7 +156,7 @@ namespace Frame.Database
             this.Name = "FrmD_修改密码";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "";
-            this.Load += new System.EventHandler(this.FrmD_InputPath_Load);
+            this.Load += new System.EventHandler(this.FrmD_修改密码_Load);
             this.panel_Main.ResumeLayout(false);
             this.panel_Main.PerformLayout();
             this.panel_Top.ResumeLayout(false);
@@ -190,7 +190,7 @@ namespace Frame.Database
 
 
 
-        private void FrmD_InputPath_Load(object sender, EventArgs e)
+        private void FrmD_修改密码_Load(object sender, EventArgs e)
         {
             // Clears the designer placeholder; since this runs on Load, text a caller sets before
             // showing is lost.
