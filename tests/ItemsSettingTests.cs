@@ -122,7 +122,7 @@ namespace Tests
             o_GoodsType 调料 = NewType("调料J15", null, 50);
             using (Frm_Goods frm = new Frm_Goods())
             {
-                Call(frm, "FrmQ_Goods_Load");
+                Call(frm, "Frm_Goods_Load");
                 Call(frm, "Frm_Goods_Shown");
                 GoodsTree tree = Field<GoodsTree>(frm, "GoodsTypeTree");
                 tree.SelectedNode = Node(tree, 调料.分类ID);
@@ -185,7 +185,7 @@ namespace Tests
 
             using (Frm_Customer frm = new Frm_Customer())
             {
-                Call(frm, "FrmQ_Customer_Load");
+                Call(frm, "Frm_Customer_Load");
                 Call(frm, "Frm_Customer_Shown");
                 Build(frm);
                 Pick(Field<DataGridView>(frm, "dgv_Main"), "顾客ID", id);
@@ -224,7 +224,7 @@ namespace Tests
 
             using (Frm_Supplier frm = new Frm_Supplier())
             {
-                Call(frm, "FrmQ_Supplier_Load");
+                Call(frm, "Frm_Supplier_Load");
                 Call(frm, "Frm_Supplier_Shown");
                 Build(frm);
                 DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
@@ -248,7 +248,7 @@ namespace Tests
         {
             using (Frm_Lib frm = new Frm_Lib())
             {
-                Call(frm, "FrmQ_Lib_Load");
+                Call(frm, "Frm_Lib_Load");
                 DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
                 string 名称 = "东库J19";
                 Func<Form, bool> fill = dialog =>
@@ -667,7 +667,7 @@ namespace Tests
             using (Frm_Goods frm = new Frm_Goods())
             using (new Answer(null))
             {
-                Call(frm, "FrmQ_Goods_Load");
+                Call(frm, "Frm_Goods_Load");
                 Call(frm, "Frm_Goods_Shown");
                 Build(frm);
                 GoodsTree tree = Field<GoodsTree>(frm, "GoodsTypeTree");
@@ -705,7 +705,7 @@ namespace Tests
 
             using (Frm_Lib frm = new Frm_Lib())
             {
-                Call(frm, "FrmQ_Lib_Load");
+                Call(frm, "Frm_Lib_Load");
                 DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
                 Answer answer;
                 using (answer = new Answer(null))

@@ -782,7 +782,7 @@ namespace ItemsSetting
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "Frm_Customer";
             this.Text = "顾客资料";
-            this.Load += new System.EventHandler(this.FrmQ_Customer_Load);
+            this.Load += new System.EventHandler(this.Frm_Customer_Load);
             this.Shown += new System.EventHandler(this.Frm_Customer_Shown);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);

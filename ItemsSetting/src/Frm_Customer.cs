@@ -29,7 +29,7 @@ namespace ItemsSetting
 
         /// <summary>加载时触发事件
         ///</summary>
-        private void FrmQ_Customer_Load(object sender, System.EventArgs e)
+        private void Frm_Customer_Load(object sender, System.EventArgs e)
         {
             cb_数量显示类型.SelectedIndex = 0;
 

@@ -38,7 +38,7 @@ namespace ItemsSetting
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmQ_Goods_Load(object sender, System.EventArgs e)
+        private void Frm_Goods_Load(object sender, System.EventArgs e)
         {
             this._FrmD_商品图片 = new FrmD_商品图片();
             // As an owned form, the picture window is minimised and closed together with this

@@ -788,7 +788,7 @@ namespace ItemsSetting
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "Frm_Goods";
             this.Text = "商品设置";
-            this.Load += new System.EventHandler(FrmQ_Goods_Load);
+            this.Load += new System.EventHandler(Frm_Goods_Load);
             this.Shown += new System.EventHandler(Frm_Goods_Shown);
             this.Controls.SetChildIndex(this.panel_Top, 0);
             this.Controls.SetChildIndex(this.panel_Main, 0);

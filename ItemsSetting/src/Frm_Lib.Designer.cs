@@ -190,7 +190,7 @@ namespace ItemsSetting
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "Frm_Lib";
             this.Text = "仓库设置";
-            this.Load += new System.EventHandler(this.FrmQ_Lib_Load);
+            this.Load += new System.EventHandler(this.Frm_Lib_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);

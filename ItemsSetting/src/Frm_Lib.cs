@@ -17,7 +17,7 @@ namespace ItemsSetting
             _strObjectName = "仓库";
         }
 
-        private void FrmQ_Lib_Load(object sender, EventArgs e)
+        private void Frm_Lib_Load(object sender, EventArgs e)
         {
             dgv_Main.AutoGenerateColumns = false;
             RefreshData();

@@ -477,7 +477,7 @@ namespace ItemsSetting
             this.Text = "导入商品资料";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_LoadExcel_商品资料_FormClosed);
             this.Load += new System.EventHandler(this.Frm_LoadExcel_商品资料_Load);
-            this.Shown += new System.EventHandler(this.Frm_LoadExcel_Shown);
+            this.Shown += new System.EventHandler(this.Frm_LoadExcel_商品资料_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();
             this.tabControl1.ResumeLayout(false);
             this.tabControlPanel2.ResumeLayout(false);

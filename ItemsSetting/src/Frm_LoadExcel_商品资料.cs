@@ -93,7 +93,7 @@ namespace ItemsSetting
             this.dgv_Main.ReadOnly = false;
         }
 
-        private void Frm_LoadExcel_Shown(object sender, EventArgs e)
+        private void Frm_LoadExcel_商品资料_Shown(object sender, EventArgs e)
         {
             if (_IsAllowShow)
             {

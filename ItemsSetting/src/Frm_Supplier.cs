@@ -90,7 +90,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
 
 
         #region 对话框事件
-        private void FrmQ_Supplier_Load(object sender, System.EventArgs e)
+        private void Frm_Supplier_Load(object sender, System.EventArgs e)
         {//Load
             //变量声明
             string strIsShowWindow = "";
@@ -1184,7 +1184,7 @@ private System.Windows.Forms.DataGridViewTextBoxColumn 供应商备注;
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "Frm_Supplier";
             this.Text = "供应商资料";
-            this.Load += new System.EventHandler(this.FrmQ_Supplier_Load);
+            this.Load += new System.EventHandler(this.Frm_Supplier_Load);
             this.Shown += new System.EventHandler(this.Frm_Supplier_Shown);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
