@@ -227,7 +227,7 @@ namespace Tests
             string toolPwd = global_Set.sDBToolPwd;
             using (SG_Manager frm = new SG_Manager())
             {
-                Click(frm, "SG_Manage_Shown");
+                Click(frm, "SG_Manager_Shown");
                 Assert.Contains("数据库连接成功！", Answering(() => Click(frm, "btn_连接测试_数据库_Click")));
                 Answering(() => Click(frm, "btn_修改密码_Click"), f =>
                 {

@@ -669,9 +669,9 @@ namespace Frame.Database
             this.MinimizeBox = false;
             this.Name = "客户端新海密码检测(手机端)";
             this.Text = "客户端新海密码检测(手机端)";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SG_Manage_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SG_Manager_FormClosing);
             this.Load += new System.EventHandler(this.SG_Manager_Load);
-            this.Shown += new System.EventHandler(this.SG_Manage_Shown);
+            this.Shown += new System.EventHandler(this.SG_Manager_Shown);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);

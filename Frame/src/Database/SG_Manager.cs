@@ -35,7 +35,7 @@ namespace Frame.Database
         /// <summary>
         /// 加载完显示保存的数据库连接数据
         /// </summary>
-        private void SG_Manage_Shown(object sender, EventArgs e)
+        private void SG_Manager_Shown(object sender, EventArgs e)
         {
             // The mode is stored as the enum member's name, so renaming a member breaks saved
             // settings. If nothing matches, the designer default (host name) stays checked.
@@ -69,7 +69,7 @@ namespace Frame.Database
         /// <summary>
         /// 关闭事件：按本地保存的连接数据连接数据库，然后退出系统
         /// </summary>
-        private void SG_Manage_FormClosing(object sender, FormClosingEventArgs e)
+        private void SG_Manager_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing always ends the process. It reconnects with the settings saved in the XML
             // file, not with the values in the form.
