@@ -165,7 +165,7 @@ namespace MainSpace
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "FrmD_测试微信支付";
             this.Text = "";
-            this.Load += new System.EventHandler(this.FrmD_微信支付参数_Load);
+            this.Load += new System.EventHandler(this.FrmD_测试微信支付_Load);
             this.Shown += new System.EventHandler(this.FrmD_测试微信支付_Shown);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
@@ -178,7 +178,7 @@ namespace MainSpace
         #endregion
 
         #region 随机生成订单唯一编号
-        private void FrmD_微信支付参数_Load(object sender, EventArgs e)
+        private void FrmD_测试微信支付_Load(object sender, EventArgs e)
         {
             // The order number is the day as yyyyMMdd, a dash, then a random number from 1 to
             // 9999, because Next excludes its upper bound.

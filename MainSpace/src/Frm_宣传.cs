@@ -21,7 +21,7 @@ namespace MainSpace
             InitializeComponent();
         }
 
-        private void Frm_Test_Shown(object sender, EventArgs e)
+        private void Frm_宣传_Shown(object sender, EventArgs e)
         {
             // The text is copied only once, here, so str_标题 must be set before Show; later changes
             // are not displayed.
@@ -41,7 +41,7 @@ namespace MainSpace
             this.Close();
         }
 
-        private void Frm_Test_Paint(object sender, PaintEventArgs e)
+        private void Frm_宣传_Paint(object sender, PaintEventArgs e)
         {
             // FormBorderStyle is None, so a one-pixel frame is drawn here instead.
             ControlPaint.DrawBorder(e.Graphics,
@@ -140,8 +140,8 @@ namespace MainSpace
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "Promotion";
             this.TopMost = true;
-            this.Shown += new EventHandler(this.Frm_Test_Shown);
-            this.Paint += new PaintEventHandler(this.Frm_Test_Paint);
+            this.Shown += new EventHandler(this.Frm_宣传_Shown);
+            this.Paint += new PaintEventHandler(this.Frm_宣传_Paint);
             this.ResumeLayout(false);
         }
     }

@@ -158,7 +158,7 @@ namespace MainSpace
             ClientSize = new Size(642, 323);
             Name = "Frm_ZiChan";
             Text = "Frm_票忙状态列表";
-            Load += new EventHandler(Frm_ZiChan_Load);
+            Load += new EventHandler(Frm_票忙状态列表_Load);
 
             panel_Top.ResumeLayout(false);
             panel_Close.ResumeLayout(false);
@@ -172,7 +172,7 @@ namespace MainSpace
             InitializeComponent();
         }
 
-        private void Frm_ZiChan_Load(object sender, EventArgs e)
+        private void Frm_票忙状态列表_Load(object sender, EventArgs e)
         {
             // Only the three designer columns show, bound by their DataPropertyName.
             dgv_Main.AutoGenerateColumns = false;

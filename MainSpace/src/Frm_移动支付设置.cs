@@ -272,7 +272,7 @@ namespace MainSpace
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "FrmD_移动支付参数设置";
             this.Text = "";
-            this.Load += new System.EventHandler(this.FrmD_移动支付参数设置_Load);
+            this.Load += new System.EventHandler(this.Frm_移动支付设置_Load);
             this.panel_Bottom.ResumeLayout(false);
             this.panel_BottomBtn.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
@@ -291,7 +291,7 @@ namespace MainSpace
 
         //-------------------------------------------------
         //5-2.InitializeForm
-        private void FrmD_移动支付参数设置_Load(object sender, EventArgs e)
+        private void Frm_移动支付设置_Load(object sender, EventArgs e)
         {
             //文本框-用户名
             txt_卡号.Text = global_Set.str_用户卡号;
