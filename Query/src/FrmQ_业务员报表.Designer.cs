@@ -584,7 +584,7 @@ namespace Query
             // 
             this.ClientSize = new System.Drawing.Size(830, 579);
             this.Name = "FrmQ_业务员报表";
-            this.Load += new System.EventHandler(this.业务员报表_Load);
+            this.Load += new System.EventHandler(this.FrmQ_业务员报表_Load);
             this.Shown += new System.EventHandler(this.FrmQ_业务员报表_Shown);
             this.tabControlPanel7.ResumeLayout(false);
             this.tabControlPanel6.ResumeLayout(false);

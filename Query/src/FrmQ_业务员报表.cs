@@ -14,7 +14,7 @@ namespace Query
         {
             InitializeComponent();
         }
-        private void 业务员报表_Load(object sender, EventArgs e)
+        private void FrmQ_业务员报表_Load(object sender, EventArgs e)
         {
             this.dgv_销售提成.AutoGenerateColumns = false;
             this.dgv_收款明细.AutoGenerateColumns = false;

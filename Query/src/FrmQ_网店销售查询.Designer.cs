@@ -421,7 +421,7 @@ namespace Query
             // FrmQ_网店销售查询
             // 
             this.Name = "FrmQ_网店销售查询";
-            this.Load += new System.EventHandler(this.FrmQ_销售查询_Load);
+            this.Load += new System.EventHandler(this.FrmQ_网店销售查询_Load);
             this.tabControlPanel2.ResumeLayout(false);
             this.tabControlPanel1.ResumeLayout(false);
             this.tab_Main.ResumeLayout(false);

@@ -22,7 +22,7 @@ namespace Query
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmQ_销售查询_Load(object sender, EventArgs e)
+        private void FrmQ_网店销售查询_Load(object sender, EventArgs e)
         {
             // Round-tripping the short date through ToString("d") and back gives today's midnight
             // under the current culture. For example, opening at 14:35 gives a range of today

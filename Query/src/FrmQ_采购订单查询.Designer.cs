@@ -1289,7 +1289,7 @@ namespace Query
             this.ClientSize = new System.Drawing.Size(847, 531);
             this.Font = new System.Drawing.Font("宋体", 10.5F);
             this.Name = "FrmQ_采购订单查询";
-            this.Load += new System.EventHandler(this.FrmQ_采购查询_Load);
+            this.Load += new System.EventHandler(this.FrmQ_采购订单查询_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);

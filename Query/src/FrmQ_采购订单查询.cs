@@ -123,7 +123,7 @@ namespace  Query
         /// Rights are read before anything else because hiding the price columns and locking the
         /// warehouse pickers both depend on them.
         /// </summary>
-        private void FrmQ_采购查询_Load(object sender, EventArgs e)
+        private void FrmQ_采购订单查询_Load(object sender, EventArgs e)
         {
 
             //进价利润查看权

@@ -889,7 +889,7 @@ namespace Query
             this.ClientSize = new System.Drawing.Size(987, 544);
             this.Name = "FrmQ_销售订单按商品汇总";
             this.Text = "查询.销售订单按商品汇总";
-            this.Load += new System.EventHandler(this.FrmD_订单缺货汇总_Load);
+            this.Load += new System.EventHandler(this.FrmQ_销售订单按商品汇总_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);
@@ -904,7 +904,7 @@ namespace Query
         #endregion
 
         #region 页面加载
-        private void FrmD_订单缺货汇总_Load(object sender, EventArgs e)
+        private void FrmQ_销售订单按商品汇总_Load(object sender, EventArgs e)
         {
             #region 控件属性
             // Only the designer columns are shown, matched to data by DataPropertyName.

@@ -1337,7 +1337,7 @@ namespace Query
             this.ClientSize = new System.Drawing.Size(834, 580);
             this.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.Name = "FrmQ_销售订单查询";
-            this.Load += new System.EventHandler(this.FrmQ_销售查询_Load);
+            this.Load += new System.EventHandler(this.FrmQ_销售订单查询_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);

@@ -16,7 +16,7 @@ namespace Query
             InitializeComponent ();
         }
 
-        private void FrmQ_销售查询_Load ( object sender , EventArgs e )
+        private void FrmQ_销售订单查询_Load ( object sender , EventArgs e )
         {
             // Both rights must be read before myInit, which uses the all-warehouse right to decide
             // the branch limit.
