@@ -1363,10 +1363,10 @@ namespace Stock
             this.Name = "Frm_InOrder_Edit";
             this.StartPosition = System.Windows.Forms.FormStartPosition.WindowsDefaultLocation;
             this.Text = "";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_InLib_Edit_FormClosed);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_InLib_Edit_FormClosing);
-            this.Load += new System.EventHandler(this.Frm_InLib_Edit_Load);
-            this.Shown += new System.EventHandler(this.Frm_InLib_Edit_Shown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_InOrder_Edit_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_InOrder_Edit_FormClosing);
+            this.Load += new System.EventHandler(this.Frm_InOrder_Edit_Load);
+            this.Shown += new System.EventHandler(this.Frm_InOrder_Edit_Shown);
             this.Controls.SetChildIndex(this.panel_Top, 0);
             this.Controls.SetChildIndex(this.panel_Main, 0);
             this.panel_Top.ResumeLayout(false);

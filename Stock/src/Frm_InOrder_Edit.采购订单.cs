@@ -252,7 +252,7 @@ namespace Stock
         }
 
         #region 装载
-        private void Frm_InLib_Edit_Load(object sender, EventArgs e)
+        private void Frm_InOrder_Edit_Load(object sender, EventArgs e)
         {
             cb_仓库.Load_下拉内容();
             cb_经办人.Load_下拉内容();
@@ -263,7 +263,7 @@ namespace Stock
             ReLoad();
         }
 
-        private void Frm_InLib_Edit_Shown(object sender, EventArgs e)
+        private void Frm_InOrder_Edit_Shown(object sender, EventArgs e)
         {
             if (!is_只读)
             {
@@ -886,7 +886,7 @@ namespace Stock
         #endregion
 
         #region 关闭
-        private void Frm_InLib_Edit_FormClosing(object sender, FormClosingEventArgs e)
+        private void Frm_InOrder_Edit_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!_is_修改过 || is_只读 || dgv_Main.Rows.Count == 0)
             {
@@ -910,7 +910,7 @@ namespace Stock
         }
 
         /// <summary>宿主的编辑窗口容器随之隐藏, 宿主由此刷新列表</summary>
-        private void Frm_InLib_Edit_FormClosed(object sender, FormClosedEventArgs e)
+        private void Frm_InOrder_Edit_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (this.Parent != null)
             {

@@ -1271,8 +1271,8 @@ namespace Stock
             this.MinimizeBox = false;
             this.Name = "Frm_LibPOS";
             this.Text = "POS收银";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_POS_FormClosing);
-            this.Load += new System.EventHandler(this.Frm_POS_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_LibPOS_FormClosing);
+            this.Load += new System.EventHandler(this.Frm_LibPOS_Load);
             this.panel_Top.ResumeLayout(false);
             this.panel_Close.ResumeLayout(false);
             this.panel_Main.ResumeLayout(false);

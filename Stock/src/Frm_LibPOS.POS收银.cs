@@ -44,7 +44,7 @@ namespace Stock
         }
 
         #region 装载
-        private void Frm_POS_Load(object sender, EventArgs e)
+        private void Frm_LibPOS_Load(object sender, EventArgs e)
         {
             dgv_Main.AllowUserToAddRows = false;
             dgv_Goods.AutoGenerateColumns = false;
@@ -667,7 +667,7 @@ namespace Stock
             this.Close();
         }
 
-        private void Frm_POS_FormClosing(object sender, FormClosingEventArgs e)
+        private void Frm_LibPOS_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (dgv_Main.Rows.Count > 0 && MessageBoxEx.Show("还有没收款的商品, 要挂单吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {

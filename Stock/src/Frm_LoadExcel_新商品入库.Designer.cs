@@ -635,7 +635,7 @@ namespace Stock
             this.Name = "Frm_LoadExcel_新商品入库";
             this.Text = "新商品入库";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_LoadExcel_新商品入库_FormClosed);
-            this.Load += new System.EventHandler(this.Frm_LoadExcel_商品资料_Load);
+            this.Load += new System.EventHandler(this.Frm_LoadExcel_新商品入库_Load);
             this.panel_Main.ResumeLayout(false);
             this.panel_Main.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();

@@ -20,7 +20,7 @@ namespace Stock
             InitializeComponent();
         }
 
-        private void Frm_LoadExcel_商品资料_Load(object sender, EventArgs e)
+        private void Frm_LoadExcel_新商品入库_Load(object sender, EventArgs e)
         {
             // The designer gives the screen its own top bar and panel_Main, where FrmBaseFrame has its own:
             // the screen goes into the frame's, under the frame's top bar.

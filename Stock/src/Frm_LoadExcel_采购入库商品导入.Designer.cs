@@ -383,8 +383,8 @@ namespace Stock
             this.panel_Main.Controls.Add(this.panelEx1);
             this.Text = "采购入库商品导入";
             this.lb_Caption.Text = "采购入库商品导入";
-            this.Load += new System.EventHandler(this.Frm_LoadExcel_商品资料_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_ImportByExcel_采购入库商品_FormClosing);
+            this.Load += new System.EventHandler(this.Frm_LoadExcel_采购入库商品导入_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_LoadExcel_采购入库商品导入_FormClosing);
             this.Name = "Frm_LoadExcel_采购入库商品导入";
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).EndInit();
             this.ResumeLayout(false);

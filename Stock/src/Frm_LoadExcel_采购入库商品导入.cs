@@ -60,7 +60,7 @@ namespace Stock
 
         #endregion
 
-        private void Frm_ImportByExcel_采购入库商品_FormClosing(object sender, FormClosingEventArgs e)
+        private void Frm_LoadExcel_采购入库商品导入_FormClosing(object sender, FormClosingEventArgs e)
         {
             #region 1、全局变量的定义
 

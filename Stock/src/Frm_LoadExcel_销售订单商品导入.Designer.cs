@@ -350,7 +350,7 @@ namespace Stock
             this.panel_Main.Controls.Add(this.panelEx1);
             this.Text = "销售订单商品导入";
             this.lb_Caption.Text = "销售订单商品导入";
-            this.Load += new System.EventHandler(this.Frm_LoadExcel_商品资料_Load);
+            this.Load += new System.EventHandler(this.Frm_LoadExcel_销售订单商品导入_Load);
             this.Name = "Frm_LoadExcel_销售订单商品导入";
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).EndInit();
             this.ResumeLayout(false);

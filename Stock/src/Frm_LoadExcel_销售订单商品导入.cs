@@ -64,7 +64,7 @@ namespace Stock
             InitializeComponent();
         }
 
-        private void Frm_LoadExcel_商品资料_Load(object sender, EventArgs e)
+        private void Frm_LoadExcel_销售订单商品导入_Load(object sender, EventArgs e)
         {
             // Only the columns defined on the grid are shown; extra Excel columns are not added.
             dgv_Main.AutoGenerateColumns = false;

@@ -140,7 +140,7 @@ namespace Stock
         }
 
         #region 装载
-        private void Frm_OutLib_Edit_Load(object sender, EventArgs e)
+        private void Frm_OutOrder_Edit_Load(object sender, EventArgs e)
         {
             cb_业务员.Load_下拉内容();
             cb_备注.option = "摘要_销售";
@@ -148,7 +148,7 @@ namespace Stock
             ReLoad();
         }
 
-        private void Frm_OutLib_Edit_Shown(object sender, EventArgs e)
+        private void Frm_OutOrder_Edit_Shown(object sender, EventArgs e)
         {
             if (!is_只读)
             {
@@ -820,7 +820,7 @@ namespace Stock
             balloonTip_顾客.ShowBalloon(lb_PiaoTitle);
         }
 
-        private void Frm_OutLib_Edit_FormClosing(object sender, FormClosingEventArgs e)
+        private void Frm_OutOrder_Edit_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!_is_修改过 || is_只读 || dgv_Main.Rows.Count == 0)
             {
@@ -843,7 +843,7 @@ namespace Stock
             }
         }
 
-        private void Frm_OutLib_Edit_FormClosed(object sender, FormClosedEventArgs e)
+        private void Frm_OutOrder_Edit_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (this.Parent != null)
             {

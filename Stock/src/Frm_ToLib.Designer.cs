@@ -469,7 +469,7 @@ namespace Stock
             Name = "Frm_ToLib";
             StartPosition = System.Windows.Forms.FormStartPosition.WindowsDefaultLocation;
             Text = "供应商调库";
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(Frm_OutLib_FormClosing);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(Frm_ToLib_FormClosing);
             Load += new System.EventHandler(Frm_ToLib_Load);
             Shown += new System.EventHandler(Frm_ToLib_Shown);
             Controls.SetChildIndex(panel_Top, 0);

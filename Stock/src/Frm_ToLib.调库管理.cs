@@ -34,7 +34,7 @@ namespace Stock
             btn_新票.Focus();
         }
 
-        private void Frm_OutLib_FormClosing(object sender, FormClosingEventArgs e)
+        private void Frm_ToLib_FormClosing(object sender, FormClosingEventArgs e)
         {
             // An open editor asks about its unsaved slip; cancelling there keeps this window open.
             Form f = _FrmToLibEdit;

@@ -1040,9 +1040,9 @@ namespace Stock
             this.Name = "Frm_分批盘点";
             this.Text = "分批盘点";
             this.lb_Caption.Text = "分批盘点";
-            this.Load += new System.EventHandler(this.Frm_CheckLib_Edit_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_CheckLib_Edit_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_CheckLib_Edit_FormClosed);
+            this.Load += new System.EventHandler(this.Frm_分批盘点_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Frm_分批盘点_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Frm_分批盘点_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Main)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_PiInf)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgv_Detail)).EndInit();

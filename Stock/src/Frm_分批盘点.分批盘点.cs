@@ -34,7 +34,7 @@ namespace Stock
         }
 
         #region 窗体Load / 关闭
-        private void Frm_CheckLib_Edit_Load(object sender, EventArgs e)
+        private void Frm_分批盘点_Load(object sender, EventArgs e)
         {
             if (_WindowState == "Add")
             {
@@ -81,7 +81,7 @@ namespace Stock
             Refresh_库存明细();
         }
 
-        private void Frm_CheckLib_Edit_FormClosing(object sender, FormClosingEventArgs e)
+        private void Frm_分批盘点_FormClosing(object sender, FormClosingEventArgs e)
         {
             // 新建的盘点一个盘点批都没有时删掉
             if (_WindowState == "Add" && _oPanDian != null && _oPanDian.盘点ID > 0)

@@ -73,7 +73,7 @@ namespace Stock
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Frm_CheckLib_Edit_FormClosed(object sender, FormClosedEventArgs e)
+        private void Frm_分批盘点_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (this.Owner != null )
             { this.Owner.Enabled = true; }
