@@ -786,7 +786,7 @@ namespace Common
             this.txt_顾客名称.Name = "txt_顾客名称";
             this.txt_顾客名称.Size = new System.Drawing.Size(332, 23);
             this.txt_顾客名称.TabIndex = 110;
-            this.txt_顾客名称.Leave += new System.EventHandler(this.txt_名称_Leave);
+            this.txt_顾客名称.Leave += new System.EventHandler(this.txt_顾客名称_Leave);
             // 
             // dtp_开户日期
             // 

@@ -210,7 +210,7 @@ namespace Common
   }
   #endregion
 
-  private void txt_名称_Leave(object sender, EventArgs e)
+  private void txt_顾客名称_Leave(object sender, EventArgs e)
   {
    if (txt_拼音码.Text == "")
    {

@@ -1130,7 +1130,7 @@ namespace Common
             this.bar1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.bar1.Name = "bar1";
             this.bar1.Size = new System.Drawing.Size(500, 4);
-            this.txt_品名.Leave += new System.EventHandler(this.txt_名称_Leave);
+            this.txt_品名.Leave += new System.EventHandler(this.txt_品名_Leave);
             this.txt_商品备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_商品备注_KeyDown);
             this.cb_单位.TextChanged += new System.EventHandler(this.cb_单位_TextChanged);
             this.btn_生成拼音码.Click += new System.EventHandler(this.btn_生成拼音码_Click);

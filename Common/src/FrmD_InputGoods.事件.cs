@@ -25,7 +25,7 @@ namespace Common
       if (keyData == Keys.F9) { this.btn_Ok.PerformClick(); return true; }
       return base.ProcessCmdKey(ref msg, keyData);
     }
-    private void txt_名称_Leave(object sender, EventArgs e)
+    private void txt_品名_Leave(object sender, EventArgs e)
     {
       string spy = "";
 

@@ -168,7 +168,7 @@ namespace Common
             this.txt_备注.Name = "txt_备注";
             this.txt_备注.Size = new System.Drawing.Size(187, 23);
             this.txt_备注.TabIndex = 2;
-            this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_顾客备注_KeyDown);
+            this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_备注_KeyDown);
             // 
             // lb_经营分类ID
             // 

@@ -184,7 +184,7 @@ namespace Common
             return bResult;
         }
 
-        private void txt_顾客备注_KeyDown(object sender, KeyEventArgs e)
+        private void txt_备注_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
