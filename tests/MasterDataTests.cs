@@ -112,7 +112,7 @@ namespace Tests
                 dlg._strOperatorType = "新增";
                 dlg.Show();
                 Field<Control>(dlg, "txt_姓名").Text = "张收银";
-                Call(dlg, "txt_名称_Leave");
+                Call(dlg, "txt_姓名_Leave");
                 Assert.Equal("ZSY", Field<Control>(dlg, "txt_输入码").Text);
                 messages = Answering(() => Call(dlg, "btn_Ok_Click"));
             }

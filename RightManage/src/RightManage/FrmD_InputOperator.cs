@@ -257,7 +257,7 @@ namespace RightManage
             return true;
         }
 
-        private void txt_顾客备注_KeyDown(object sender, KeyEventArgs e)
+        private void txt_备注_KeyDown(object sender, KeyEventArgs e)
         {
             // Pressing Enter in the note box submits the form.
             if (e.KeyCode == Keys.Return)
@@ -270,7 +270,7 @@ namespace RightManage
         /// Rebuilds the typing shortcut whenever focus leaves the name box, replacing anything
         /// typed into it by hand.
         /// </summary>
-        private void txt_名称_Leave(object sender, EventArgs e)
+        private void txt_姓名_Leave(object sender, EventArgs e)
         {
             this.txt_输入码.Text = My_数据转换.ShuRuMa(this.txt_姓名.Text);
         }
@@ -616,7 +616,7 @@ namespace RightManage
             this.txt_姓名.Name = "txt_姓名";
             this.txt_姓名.Size = new Size(170, 0x17);
             this.txt_姓名.TabIndex = 0;
-            this.txt_姓名.Leave += new EventHandler(this.txt_名称_Leave);
+            this.txt_姓名.Leave += new EventHandler(this.txt_姓名_Leave);
             this.txt_联系方式.allowDown = true;
             this.txt_联系方式.allowEnter = true;
             this.txt_联系方式.AllowNegative = true;
@@ -643,7 +643,7 @@ namespace RightManage
             this.txt_备注.Name = "txt_备注";
             this.txt_备注.Size = new Size(170, 0x17);
             this.txt_备注.TabIndex = 6;
-            this.txt_备注.KeyDown += new KeyEventHandler(this.txt_顾客备注_KeyDown);
+            this.txt_备注.KeyDown += new KeyEventHandler(this.txt_备注_KeyDown);
             this.lb_输入码.Location = new Point(14, 40);
             this.lb_输入码.Name = "lb_输入码";
             this.lb_输入码.Size = new Size(0x5e, 20);
