@@ -355,9 +355,9 @@ namespace Finance
             this.Load += new System.EventHandler(this.FrmD_SupplierPay_Load);
             this.btn_Ok.Click += new System.EventHandler(this.btn_Ok_Click);
             this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_备注_KeyDown);
-            this.dgv_Main.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_票_CellValueChanged);
-            this.dgv_Main.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_票_CellValidated);
-            this.dgv_Main.Enter += new System.EventHandler(this.dgv_票_Enter);
+            this.dgv_Main.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Main_CellValueChanged);
+            this.dgv_Main.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Main_CellValidated);
+            this.dgv_Main.Enter += new System.EventHandler(this.dgv_Main_Enter);
             this.btn_银行设置.Click += new System.EventHandler(this.btn_银行设置_Click);
             this.cb_付款方式.SelectedIndexChanged += new System.EventHandler(this.cb_付款方式_SelectedIndexChanged);
             this.btn_自动填金额.Click += new System.EventHandler(this.btn_自动填金额_Click);

@@ -113,7 +113,7 @@ namespace Finance
         /// <summary>
         /// 单元格值改变时刷新合计信息
         /// </summary>
-        private void dgv_票_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void dgv_Main_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             this.set_合计信息();
         }
@@ -129,7 +129,7 @@ namespace Finance
             this.txt_欠款额.Text = (Convert.ToDecimal(this.txt_金额.Text) - Convert.ToDecimal(this.txt_实际付款.Text) - Convert.ToDecimal(this.txt_优惠额.Text)).ToString("");
         }
 
-        private void dgv_票_CellValidated(object sender, DataGridViewCellEventArgs e)
+        private void dgv_Main_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             IsRight_CurrentCellValue(e.ColumnIndex);
         }
@@ -270,7 +270,7 @@ namespace Finance
         /// <summary>
         /// 明细进入事件，为了让焦点在实付出现
         /// </summary>
-        private void dgv_票_Enter(object sender, EventArgs e)
+        private void dgv_Main_Enter(object sender, EventArgs e)
         {
             if (dgv_Main.RowCount <= 0)
                 return;

@@ -302,7 +302,7 @@ namespace Finance
             this.dgv_预付差异.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_预付差异.Size = new System.Drawing.Size(658, 169);
             this.dgv_预付差异.TabIndex = 100;
-            this.dgv_预付差异.SelectionChanged += new System.EventHandler(this.dgv_应收差异_SelectionChanged);
+            this.dgv_预付差异.SelectionChanged += new System.EventHandler(this.dgv_预付差异_SelectionChanged);
             // 
             // pl_进度条
             // 
@@ -614,7 +614,7 @@ namespace Finance
             progressBar.Value = 0;
         }
 
-        private void dgv_应收差异_SelectionChanged(object sender, EventArgs e)
+        private void dgv_预付差异_SelectionChanged(object sender, EventArgs e)
         {
             if (dgv_预付差异.CurrentRow == null)
                 return;

@@ -193,7 +193,7 @@ namespace Finance
             this.dgv_预收差异.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_预收差异.Size = new System.Drawing.Size(734, 169);
             this.dgv_预收差异.TabIndex = 97;
-            this.dgv_预收差异.SelectionChanged += new System.EventHandler(this.dgv_应收差异_SelectionChanged);
+            this.dgv_预收差异.SelectionChanged += new System.EventHandler(this.dgv_预收差异_SelectionChanged);
             // 
             // pl_进度条
             // 
@@ -670,7 +670,7 @@ namespace Finance
         /// <summary>
         /// 改变往来账户。
         /// </summary>
-        private void dgv_应收差异_SelectionChanged(object sender, System.EventArgs e)
+        private void dgv_预收差异_SelectionChanged(object sender, System.EventArgs e)
         {
             // CurrentRow is null while the grid is unbound or empty.
             if (this.dgv_预收差异.CurrentRow == null)
