@@ -349,7 +349,7 @@ namespace Query
             this.dgv_销售提成.AllowUserToAddRows = false;
             this.dgv_销售提成.ReadOnly = true;
             this.dgv_销售提成.Name = "dgv_销售提成";
-            this.dgv_销售提成.SelectionChanged += new System.EventHandler(this.dgv_Main_SelectionChanged);
+            this.dgv_销售提成.SelectionChanged += new System.EventHandler(this.dgv_销售提成_SelectionChanged);
             // 
             // txt_合计_收款提成
             // 

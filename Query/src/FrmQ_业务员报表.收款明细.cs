@@ -95,7 +95,7 @@ namespace Query
             frm.ShowDialog();
         }
 
-        private void dgv_Main_SelectionChanged(object sender, EventArgs e)
+        private void dgv_销售提成_SelectionChanged(object sender, EventArgs e)
         {
             // A method value of 0 takes the same path as these two methods. Methods not listed
             // here refresh nothing.

@@ -1072,7 +1072,7 @@ namespace Query
             this.btn_顾客.Size = new System.Drawing.Size(36, 24);
             this.btn_顾客.TabIndex = 53;
             this.btn_顾客.Text = "目标";
-            this.btn_顾客.Click += new System.EventHandler(this.btn_供应商_Click);
+            this.btn_顾客.Click += new System.EventHandler(this.btn_顾客_Click);
             // 
             // label2
             // 

@@ -13,7 +13,7 @@ namespace Query
     {
         #region 固定方法
 
-        private void btn_供应商_Click(object sender, EventArgs e)
+        private void btn_顾客_Click(object sender, EventArgs e)
         {
             FrmD_ChooseCustomer Frm_供应商 = new FrmD_ChooseCustomer();
             Frm_供应商._Allow_添加顾客 = false;
