@@ -404,8 +404,8 @@ namespace Stock
             this.cb_经办人.TabIndex = 3;
             this.cb_经办人.TabStop = false;
             this.cb_经办人.Leave += new System.EventHandler(this.cb_经办人_Leave);
-            this.cb_经办人.SelectedIndexChanged += new System.EventHandler(this.cb_采购员_SelectedIndexChanged);
-            this.cb_经办人.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cb_采购员_KeyDown);
+            this.cb_经办人.SelectedIndexChanged += new System.EventHandler(this.cb_经办人_SelectedIndexChanged);
+            this.cb_经办人.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cb_经办人_KeyDown);
             // 
             // txt_经办人
             // 
@@ -422,7 +422,7 @@ namespace Stock
             this.txt_经办人.Name = "txt_经办人";
             this.txt_经办人.Size = new System.Drawing.Size(72, 24);
             this.txt_经办人.TabIndex = 8;
-            this.txt_经办人.MouseEnter += new System.EventHandler(this.txt_采购员_MouseEnter);
+            this.txt_经办人.MouseEnter += new System.EventHandler(this.txt_经办人_MouseEnter);
             // 
             // txt_金额
             // 

@@ -583,7 +583,7 @@ namespace Stock
                 txt_供应商.Text = _oSupplier.名称;
                 txt_供应商IME.Text = _oSupplier.拼音码;
                 _is_修改过 = true;
-                txt_采购员_MouseEnter(txt_经办人, EventArgs.Empty);
+                txt_经办人_MouseEnter(txt_经办人, EventArgs.Empty);
                 cb_经办人.Focus();
             }
             else
@@ -659,7 +659,7 @@ namespace Stock
             }
         }
 
-        private void txt_采购员_MouseEnter(object sender, EventArgs e)
+        private void txt_经办人_MouseEnter(object sender, EventArgs e)
         {
             Show_编辑控件(txt_经办人, cb_经办人);
         }
@@ -670,13 +670,13 @@ namespace Stock
             cb_经办人.Visible = false;
         }
 
-        private void cb_采购员_SelectedIndexChanged(object sender, EventArgs e)
+        private void cb_经办人_SelectedIndexChanged(object sender, EventArgs e)
         {
             txt_经办人.Text = cb_经办人.Text;
             _is_修改过 = true;
         }
 
-        private void cb_采购员_KeyDown(object sender, KeyEventArgs e)
+        private void cb_经办人_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {

@@ -277,7 +277,7 @@ namespace Stock {
             this.txt_顾客IME.Name = "txt_顾客IME";
             this.txt_顾客IME.Size = new System.Drawing.Size(67, 17);
             this.txt_顾客IME.TabIndex = 1;
-            this.txt_顾客IME.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_供应商IME_KeyDown);
+            this.txt_顾客IME.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_顾客IME_KeyDown);
             this.txt_顾客IME.MouseEnter += new System.EventHandler(this.txt_顾客IME_MouseEnter);
             // 
             // panel_Bottom

@@ -550,7 +550,7 @@ namespace Stock
             Set_顾客(_oCustomer == null ? null : biz_Customer.Query_oByID(_oCustomer.顾客ID.ToString()));
         }
 
-        private void txt_供应商IME_KeyDown(object sender, KeyEventArgs e)
+        private void txt_顾客IME_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter && !is_只读)
             {

@@ -161,7 +161,7 @@ namespace Stock
             lstv_已调库.TileSize = new System.Drawing.Size(225, 100);
             lstv_已调库.UseCompatibleStateImageBehavior = false;
             lstv_已调库.View = System.Windows.Forms.View.Tile;
-            lstv_已调库.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(lstv_已入库_MouseDoubleClick);
+            lstv_已调库.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(lstv_已调库_MouseDoubleClick);
             lstv_已调库.MouseUp += new System.Windows.Forms.MouseEventHandler(lstv_已调库_MouseUp);
             // 
             // columnHeader8

@@ -121,7 +121,7 @@ namespace Stock
             btn_打开.Enabled = btn_删除.Enabled = lstv_草稿.SelectedItems.Count > 0;
         }
 
-        private void lstv_已入库_MouseDoubleClick(object sender, MouseEventArgs e)
+        private void lstv_已调库_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             btn_查看.PerformClick();
         }

@@ -702,7 +702,7 @@ namespace Stock
             this.cb_备注.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cb_备注.TabIndex = 79;
             this.cb_备注.Visible = false;
-            this.cb_备注.TextChanged += new System.EventHandler(this.txt_备注_TextChanged);
+            this.cb_备注.TextChanged += new System.EventHandler(this.cb_备注_TextChanged);
             this.cb_备注.Leave += new System.EventHandler(this.cb_备注_Leave);
             this.cb_备注.MouseLeave += new System.EventHandler(this.cb_备注_MouseLeave);
             // 

@@ -485,7 +485,7 @@ namespace Stock
             cb_备注.Visible = false;
         }
 
-        private void txt_备注_TextChanged(object sender, EventArgs e)
+        private void cb_备注_TextChanged(object sender, EventArgs e)
         {
             _is_修改过 = true;
         }
