@@ -428,7 +428,7 @@ namespace Common
             this.txt_备注.Name = "txt_备注";
             this.txt_备注.Size = new System.Drawing.Size(476, 23);
             this.txt_备注.TabIndex = 6;
-            this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_员工备注_KeyDown);
+            this.txt_备注.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_备注_KeyDown);
             //
             //cb_性别
             //

@@ -284,7 +284,7 @@ namespace Common
             return str_值 == null ? "" : str_值.Replace("'", "''");
         }
 
-        private void txt_员工备注_KeyDown(object sender, KeyEventArgs e)
+        private void txt_备注_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {

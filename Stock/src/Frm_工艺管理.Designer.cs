@@ -1133,7 +1133,7 @@ namespace Stock
             this.btn_删除模板.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btn_删除模板.TabIndex = 3;
             this.btn_删除模板.Text = "删除工艺";
-            this.btn_删除模板.Click += new System.EventHandler(this.bnt_删除模板_Click);
+            this.btn_删除模板.Click += new System.EventHandler(this.btn_删除模板_Click);
             // 
             // tab_模板
             // 

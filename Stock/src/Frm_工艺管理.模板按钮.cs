@@ -93,7 +93,7 @@ namespace Stock
         /// Deletes either the current row or, when chk_批量删除 is checked, every selected row. Both
         /// paths ask for confirmation first.
         /// </summary>
-        private void bnt_删除模板_Click(object sender, EventArgs e)
+        private void btn_删除模板_Click(object sender, EventArgs e)
         {
             //删除操作和单行删除操作判定
             string _工艺ID = "";
