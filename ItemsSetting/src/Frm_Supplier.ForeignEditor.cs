@@ -234,14 +234,14 @@ namespace ItemsSetting
         /// <returns>成功返回 true 失败返回 false</returns>
         private bool AddSupplierInfo()
         {
-            Parameters.o_Supplier o_Supplier = Parameters.biz_Supplier.Query_oByID(" 供应商ID = '" + SqlText(dgvCode.SelectedRows[0].Cells["供应商ID"].Value.ToString()) + "'").供应商;
+            Parameters.o_Supplier o_Supplier = new Parameters.o_Supplier();
             o_Supplier.应付额= Frame.CommFun.即四舍五入(DataType.formatToD(sb_应付额_0.ValueObject));
             o_Supplier.预付款=Frame.CommFun.即四舍五入(DataType.formatToD(sb_预付款_0.ValueObject));
             o_Supplier.期初应付额=Frame.CommFun.即四舍五入(DataType.formatToD(sb_期初应付换算前.ValueObject));
             o_Supplier.期初已付额=Frame.CommFun.即四舍五入(DataType.formatToD(sb_期初已付额_0.ValueObject));
             o_Supplier.期初欠款额=Frame.CommFun.即四舍五入(DataType.formatToD(sb_期初欠款_0.ValueObject));
             o_Supplier.期初优惠额=Frame.CommFun.即四舍五入(DataType.formatToD(sb_期初优惠.ValueObject)); 
-            return Parameters.biz_Supplier.Modify(o_Supplier, "");
+            return Parameters.biz_Supplier.Add(o_Supplier);
         }
         #endregion
 
