@@ -151,7 +151,9 @@ namespace Query
 
 		private void ShowReport()
 		{
-			grid_view.Print();
+			gReport_Initialize();
+			grid_view.Report = gReport;
+			grid_view.Start();
 		}
 	}
 }
