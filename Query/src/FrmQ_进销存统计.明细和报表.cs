@@ -47,7 +47,7 @@ namespace Query
                 if (Tree_Goods_明细.SelectedNode.Tag != null)
                 {
                     Parameters.o_GoodsType IDType = (Parameters.o_GoodsType)Tree_Goods_明细.SelectedNode.Tag;
-                    GoodsWhere = GoodsWhere + " and GoodsTypeID = '" + IDType + "' ";
+                    GoodsWhere = GoodsWhere + " and GoodsTypeID = '" + IDType.分类ID + "' ";
                 }
             }
 
