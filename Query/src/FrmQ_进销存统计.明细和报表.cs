@@ -180,7 +180,7 @@ namespace Query
                 }
                 else if (cb_图形状.Text == "直线图")
                 {
-                    gReport.ControlByName("GroupChart").AsChart.ChartType = GRChartType.grctBarChart;
+                    gReport.ControlByName("GroupChart").AsChart.ChartType = GRChartType.grctLineChart;
                 }
 
                 //设置显示数量还是金额
