@@ -214,6 +214,29 @@ namespace Tests
         }
 
         [Fact]
+        public void online_shop_query_keeps_pinyin_letters_in_the_order_they_are_typed()
+        {
+            int customer = Id("insert into 顾客表 (顾客名称, 拼音码) values ('J47拼音客', 'PYK')");
+            int goods = Id("insert into zyh_商品资料 (品名, 单位) values ('J47拼音品', '个')");
+            Sale("2020-05-02", "票状态已审核", customer, goods, 1m, 4m);
+            using (FrmQ_网店销售查询 frm = new FrmQ_网店销售查询())
+            {
+                frm.Show();
+                Application.DoEvents();
+                Field<Common.DateInterval>(frm, "dtp_日期1")._BeginDate = new DateTime(2020, 5, 1);
+                Field<Common.DateInterval>(frm, "dtp_日期1")._EndDate = new DateTime(2020, 5, 31);
+                TextBox box = Field<TextBox>(frm, "txt_拼音码");
+                foreach (char c in "pyk")
+                {
+                    box.SelectedText = c.ToString();
+                }
+                Assert.Equal("PYK", box.Text);
+                Query(frm, "Query_销售单");
+                Assert.Equal(new[] { "J47拼音客" }, Col(frm, "dgv_票", "顾客名称"));
+            }
+        }
+
+        [Fact]
         public void expense_chart_and_fund_flow_count_the_ledger_by_category_month_and_sign()
         {
             int 收入 = Id("insert into Finance_JingYing (名称, 收入或支出) values ('J50租金收入', '收入')");

@@ -91,11 +91,13 @@ namespace Query
             // Writing Text back raises TextChanged again, so this handler also runs on its own
             // output.
             txt_拼音码.Text = Frame.My_数据转换.GetChineseSMSpell(txt_拼音码.Text, false);
+            txt_拼音码.SelectionStart = txt_拼音码.Text.Length;
         }
 
         private void txt_拼音码_销售明细_TextChanged(object sender, EventArgs e)
         {
             txt_拼音码_销售明细.Text = Frame.My_数据转换.GetChineseSMSpell(txt_拼音码_销售明细.Text, false);
+            txt_拼音码_销售明细.SelectionStart = txt_拼音码_销售明细.Text.Length;
         }
 
         private void Query_销售单_MagicQuery查询事件()

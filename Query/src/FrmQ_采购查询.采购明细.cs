@@ -253,11 +253,13 @@ namespace Query
             // Setting Text runs this handler again. It stops once the converted text no longer
             // changes.
             txt_拼音码.Text = Frame.EncodingHelp._字符_拼音(txt_拼音码.Text);
+            txt_拼音码.SelectionStart = txt_拼音码.Text.Length;
         }
 
         private void txt_拼音码_明细_TextChanged(object sender, EventArgs e)
         {
             txt_拼音码明细.Text = Frame.EncodingHelp._字符_拼音(txt_拼音码明细.Text);
+            txt_拼音码明细.SelectionStart = txt_拼音码明细.Text.Length;
         }
 
         private void Query_采购明细_MagicQuery查询事件()
