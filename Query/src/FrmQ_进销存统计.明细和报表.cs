@@ -47,7 +47,7 @@ namespace Query
                 if (Tree_Goods_明细.SelectedNode.Tag != null)
                 {
                     Parameters.o_GoodsType IDType = (Parameters.o_GoodsType)Tree_Goods_明细.SelectedNode.Tag;
-                    GoodsWhere = GoodsWhere + " and GoodsTypeID = '" + IDType + "' ";
+                    GoodsWhere = GoodsWhere + " and GoodsTypeID = '" + IDType.分类ID + "' ";
                 }
             }
 
@@ -180,7 +180,7 @@ namespace Query
                 }
                 else if (cb_图形状.Text == "直线图")
                 {
-                    gReport.ControlByName("GroupChart").AsChart.ChartType = GRChartType.grctBarChart;
+                    gReport.ControlByName("GroupChart").AsChart.ChartType = GRChartType.grctLineChart;
                 }
 
                 //设置显示数量还是金额
