@@ -159,6 +159,20 @@ namespace Tests
         }
 
         [Fact]
+        public void Access_mode_leaves_a_typed_word_case_that_is_no_CASE_expression()
+        {
+            try
+            {
+                global_Set.str_单机数据库类型 = "Access";
+                Assert.Equal("select * from Goods where 品名 like '%phone case%'", SqlConvert.AutoConvertSql("select * from Goods where 品名 like '%phone case%'"));
+            }
+            finally
+            {
+                global_Set.str_单机数据库类型 = "SQLite";
+            }
+        }
+
+        [Fact]
         public void Settings_file_round_trips_every_field_it_writes()
         {
             global_Set.xmlFileName = Path.Combine(_folder.Dir, "VBPOS.xml");

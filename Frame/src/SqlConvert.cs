@@ -142,6 +142,11 @@ namespace Frame
                 ss = s.ToString().Substring(0, n);
                 tail = s.ToString().Substring(n);
 
+                // A "case" that starts no CASE expression (inside a name or a string) leaves the
+                // tail unchanged; then only the prefix is scanned again.
+                if (AccessSql_Case(tail) == tail)
+                    return AccessSql_多个Case(ss) + tail;
+
                 return AccessSql_多个Case(ss + AccessSql_Case(tail));
             }
 
