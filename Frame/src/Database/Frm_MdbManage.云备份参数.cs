@@ -102,11 +102,12 @@ namespace Frame.Database
             global_Set.Cloud_User = str_用户名;
             global_Set.Cloud_PassWord = str_密码;
             global_Set.Cloud_Pop服务器地址 = str_Pop;
-            // An empty or null port falls back to 110; non-numeric text throws FormatException.
+            // An empty or null port falls back to 110 (POP3) or 25 (SMTP); non-numeric text throws
+            // FormatException.
             global_Set.Cloud_Pop端口 = Convert.ToInt32((string.IsNullOrEmpty(str_PopPort) ? "110" : str_PopPort));
             global_Set.Cloud_PopPasswork = str_PopPwd;
             global_Set.Cloud_Smtp服务器地址 = str_Smtp;
-            global_Set.Cloud_Smtp端口 = Convert.ToInt32((string.IsNullOrEmpty(str_smtpPort) ? "110" : str_smtpPort));
+            global_Set.Cloud_Smtp端口 = Convert.ToInt32((string.IsNullOrEmpty(str_smtpPort) ? "25" : str_smtpPort));
             global_Set.Cloud_SmtpPopPasswork = str_SmtpPwd;
             // A null or empty size becomes 0; a non-numeric one throws.
             global_Set.Cloud_MaxBoxSiz = System.Convert.ToInt32((string.IsNullOrEmpty(str_boxSiz) ? "0" : str_boxSiz));
