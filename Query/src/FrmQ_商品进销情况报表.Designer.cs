@@ -482,11 +482,12 @@ namespace Query
             this.panel1.Location = new System.Drawing.Point(3, 3);
             this.panel1.Size = new System.Drawing.Size(536, 24);
             this.splitContainer1.Panel2.Controls.Add(this.dgv_Main);
-            this.dgv_Main.Location = new System.Drawing.Point(545, 3);
-            this.dgv_Main.Size = new System.Drawing.Size(110, 24);
+            this.dgv_Main.Location = new System.Drawing.Point(3, 219);
+            this.dgv_Main.Size = new System.Drawing.Size(820, 255);
+            this.dgv_Main.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.splitContainer1.Panel2.Controls.Add(this.panel5);
             this.panel5.Location = new System.Drawing.Point(3, 33);
-            this.panel5.Size = new System.Drawing.Size(820, 240);
+            this.panel5.Size = new System.Drawing.Size(820, 180);
             this.panel1.Controls.Add(this.rb_商品统计);
             this.rb_商品统计.Location = new System.Drawing.Point(3, 3);
             this.rb_商品统计.Size = new System.Drawing.Size(100, 24);
