@@ -147,6 +147,9 @@ namespace Tests
                 Field<ComboBox>(frm, "cb_票状态").SelectedIndex = 3;
                 Query(frm, "Query_销售单");
                 Assert.Equal(2, Col(frm, "dgv_票", "票号_销售单").Length);
+                Field<TextBox>(frm, "txt_拼音码").SelectedText = "dhk";
+                Query(frm, "Query_销售单");
+                Assert.Equal(2, Col(frm, "dgv_票", "票号_销售单").Length);
                 Field<DevComponents.DotNetBar.TabControl>(frm, "tab_Main").SelectedTabIndex = 1;
                 Application.DoEvents();
                 Query(frm, "Query_销售明细");

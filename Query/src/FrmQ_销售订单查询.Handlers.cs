@@ -57,13 +57,13 @@ namespace Query
         {
             // Assigning Text raises TextChanged again only if the value differs, so the repeat
             // pass stops once conversion changes nothing.
-            txt_拼音码.Text = My_数据转换.str_转换半角为全角(txt_拼音码.Text);
+            txt_拼音码.Text = My_数据转换.str_转换全角为半角(txt_拼音码.Text);
             txt_拼音码.SelectionStart = txt_拼音码.Text.Length;
         }
 
         private void txt_拼音码_销售明细_TextChanged(object sender, EventArgs e)
         {
-            txt_拼音码_销售明细.Text = My_数据转换.str_转换半角为全角(txt_拼音码_销售明细.Text);
+            txt_拼音码_销售明细.Text = My_数据转换.str_转换全角为半角(txt_拼音码_销售明细.Text);
             txt_拼音码_销售明细.SelectionStart = txt_拼音码_销售明细.Text.Length;
         }
 
