@@ -271,6 +271,31 @@ namespace Tests
         }
 
         [Fact]
+        public void A_supplier_payment_whose_bill_is_gone_is_not_voided_and_leaves_the_database_free()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供缺票')");
+            int 票ID = 采购(供应商ID, Goods("V3"), 50m, 0m);
+            stru_付款参数集 pay = new stru_付款参数集
+            {
+                财务记录类型 = enumFinanceRec.购货付款, 资产分类ID = 现金ID(), 付款方式 = "现金", 金额 = 40m, 日期 = DateTime.Now.Date,
+                顾客或供应商ID = 供应商ID, 顾客或供应商 = "供缺票", 票付款明细 = new[] { new stru_单票付款信息 { 票ID = 票ID, 付款额 = 40m } },
+            };
+            int 记录ID = Parameters.CaiWu.采购付款.Save_Transact_供应商_对采购票收款(pay).Int_付款记录ID;
+            Assert.True(_db.ExecuteSQL("delete from t_Piao_In where 入库票ID=" + 票ID), _db.sErrMsg);
+            using (Answer answer = new Answer())
+            using (FrmQ_往来记录_应付 records = Open(new FrmQ_往来记录_应付()))
+            {
+                records.RefreshAll(供应商ID);
+                Rights("往来记录_应付作废");
+                VoidRow(records, "付款记录ID", 记录ID);
+                Assert.Contains("该记录不允许作废：关联票据不存在", answer.Messages);
+            }
+            Assert.Equal(0, Convert.ToInt32(Value("select 已红冲 from 付款记录 where 付款记录ID=" + 记录ID)));
+            // The refused void leaves no transaction open, which would take in every later save uncommitted.
+            Assert.Null(_db.DbTransaction1);
+        }
+
+        [Fact]
         public void A_customer_collection_voided_from_his_records_owes_the_bill_and_the_receivable_again()
         {
             int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客红冲', 1)");

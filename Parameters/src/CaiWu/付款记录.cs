@@ -38,7 +38,7 @@ namespace Parameters.CaiWu
                     o_YingSF_rec_detail = os.objs[i];
                     po_Piao_In = biz_Piao_In.Query_oByID(o_YingSF_rec_detail.关联票ID.ToString());
                     if (po_Piao_In == null)
-                        return "关联票据不存在";
+                        throw new Exception("关联票据不存在");
                     // Each detail's amount and discount are taken back from its invoice, and their
                     // sum goes back onto the amount owed, so paid plus discount plus owed stays
                     // the same. Example: paid 200, discount 20, owed 50, with a detail of 80 and
@@ -47,7 +47,7 @@ namespace Parameters.CaiWu
                     po_Piao_In.优惠额 = po_Piao_In.优惠额 - o_YingSF_rec_detail.修改优惠额;
                     po_Piao_In.欠款额 = po_Piao_In.欠款额 + (o_YingSF_rec_detail.修改金额 + o_YingSF_rec_detail.修改优惠额);
                     if (!biz_Piao_In.Modify(po_Piao_In, "付款额,优惠额,欠款额"))
-                        return "修改关联票据失败";
+                        throw new Exception("修改关联票据失败");
                 }
 
                 // Update_供应商 takes the SET clause: the amount and its discount go back onto the
@@ -204,7 +204,7 @@ namespace Parameters.CaiWu
                     o_YingSF_rec_detail = os.objs[i];
                     po_Piao_Out = biz_Piao_Out.Query_oByID(o_YingSF_rec_detail.关联票ID.ToString());
                     if (po_Piao_Out == null)
-                        return "关联票据不存在";
+                        throw new Exception("关联票据不存在");
                     po_Piao_Out.收款额 = po_Piao_Out.收款额 - o_YingSF_rec_detail.修改金额;
                     po_Piao_Out.优惠额 = po_Piao_Out.优惠额 - o_YingSF_rec_detail.修改优惠额;
                     po_Piao_Out.欠款额 = po_Piao_Out.欠款额 + (o_YingSF_rec_detail.修改金额 + o_YingSF_rec_detail.修改优惠额);
