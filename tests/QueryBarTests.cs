@@ -198,5 +198,29 @@ namespace Tests
                 Assert.Single(Entries(frm, "MagicQuery"), "加入[单据号");
             }
         }
+
+        [Fact]
+        public void The_condition_dialog_of_a_date_column_takes_a_date_written_with_dashes()
+        {
+            using (Frm_添加条件 d = new Frm_添加条件 { DataType = typeof(DateTime), format = "" })
+            {
+                d.cb_符号.SelectedIndex = 0;
+                bool typed = false;
+                Timer timer = new Timer { Interval = 30 };
+                timer.Tick += (s, e) =>
+                {
+                    // a message box is closed; the dialog gets the date once and OK
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f != d).ToArray()) f.Close();
+                    if (typed || !d.Visible) return;
+                    typed = true;
+                    d.txt_条件值.Text = "2026-12-17";
+                    d.BeginInvoke((Action)(() => { Field<Button>(d, "btn_Ok").PerformClick(); if (d.Visible) d.Close(); }));
+                };
+                timer.Start();
+                DialogResult result = d.ShowDialog();
+                timer.Dispose();
+                Assert.Equal(DialogResult.OK, result);
+            }
+        }
     }
 }

@@ -108,7 +108,7 @@ namespace Common
             {
                 try
                 {
-                    String reg_int = @"^[-]?\d+[.]?\d*$";
+                    String reg_int = @"^((19|20)[0-9][0-9])[-/]{0,1}([0-1][0-9])[-/]{0,1}([0-3][0-9])$";
                     if (format == "包含" || format == "Like" || format == "开头")
                     {
                         reg_int = "";
