@@ -233,7 +233,7 @@ namespace Common
 
                 this.bindingSourceParentGoodsSel.DataSource = this.cmbParent.DataSource = oarrSelNew;
                 this.cmbParent.DisplayMember = "商品名称";
-                this.cmbParent.ValueMember = "分类编号";
+                this.cmbParent.ValueMember = "商品ID";
                 // Rebinding replaces the typed text, so it is restored and the caret is put back
                 // at the end.
                 this.cmbParent.Text = s;
