@@ -203,6 +203,30 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void Auto_fill_in_the_collection_dialog_opened_on_a_bill_no_longer_there_lists_nothing()
+        {
+            int 顾客ID = Insert("顾客表", "顾客ID", "(顾客名称, 是否允许欠款) values ('客票已删', 1)");
+            int 票ID = Insert("销售票", "销售票ID", "(顾客ID, 销售方式, 日期, 票号, 销售金额, 欠款额) values (" + 顾客ID + ", '销售出库', '2020-05-01', 'SC1', 10, 10)");
+            // the list showed the bill, but it is gone when the dialog opens on it
+            Assert.True(_db.ExecuteSQL("delete from 销售票 where 销售票ID = " + 票ID));
+            using (FrmD_CustomerPay frm = new FrmD_CustomerPay { _oCustomer = biz_Customer.Query_oByID(顾客ID.ToString()), _strPiaoIDs = 票ID.ToString(), _JinE_总应收额 = 10m })
+            {
+                Open(frm);
+                using (new Answer(dialog =>
+                {
+                    Field<Control>(dialog, "txt_付款金额").Text = "10";
+                    Call(dialog, "btn_Ok_Click");
+                    return true;
+                }))
+                {
+                    Call(frm, "btn_自动填金额_Click");
+                }
+                Assert.Equal(0, Field<DataGridView>(frm, "dgv_票").Rows.Count);
+                Assert.Equal(10m, Field<decimal>(frm, "_payMoney"));
+            }
+        }
+
         /// <summary>The operator holds these rights of the window elements (页面元素) and no other.</summary>
         private static void Rights(params string[] 菜单标题)
         {

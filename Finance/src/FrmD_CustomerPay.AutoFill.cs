@@ -45,7 +45,7 @@ namespace Finance
 
         private void set_自动填充金额()
         {
-            if (this.dgv_票 == null && this.dgv_票.Rows.Count > 0)
+            if (this.dgv_票 == null || this.dgv_票.Rows.Count == 0)
                 return;
             DataTable dataSource = (DataTable)this.dgv_票.DataSource;
             // The grid lists the chosen sales bills (销售票); FrmD_自动填金额's type 0 pays the older bills first.
