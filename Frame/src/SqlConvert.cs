@@ -144,10 +144,11 @@ namespace Frame
 
                 // A "case" that starts no CASE expression (inside a name or a string) leaves the
                 // tail unchanged; then only the prefix is scanned again.
-                if (AccessSql_Case(tail) == tail)
+                string converted = AccessSql_Case(tail);
+                if (converted == tail)
                     return AccessSql_多个Case(ss) + tail;
 
-                return AccessSql_多个Case(ss + AccessSql_Case(tail));
+                return AccessSql_多个Case(ss + converted);
             }
 
             return s.ToString();
