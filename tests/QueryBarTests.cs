@@ -205,21 +205,17 @@ namespace Tests
             using (Frm_添加条件 d = new Frm_添加条件 { DataType = typeof(DateTime), format = "" })
             {
                 d.cb_符号.SelectedIndex = 0;
-                bool typed = false;
-                Timer timer = new Timer { Interval = 30 };
-                timer.Tick += (s, e) =>
+                // the dialog gets the date and OK; a message box it raises is answered, then the dialog is closed
+                using (new Answer(form =>
                 {
-                    // a message box is closed; the dialog gets the date once and OK
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f != d).ToArray()) f.Close();
-                    if (typed || !d.Visible) return;
-                    typed = true;
+                    if (form != d) return false;
                     d.txt_条件值.Text = "2026-12-17";
-                    d.BeginInvoke((Action)(() => { Field<Button>(d, "btn_Ok").PerformClick(); if (d.Visible) d.Close(); }));
-                };
-                timer.Start();
-                DialogResult result = d.ShowDialog();
-                timer.Dispose();
-                Assert.Equal(DialogResult.OK, result);
+                    Field<Button>(d, "btn_Ok").PerformClick();
+                    return true;
+                }))
+                {
+                    Assert.Equal(DialogResult.OK, d.ShowDialog());
+                }
             }
         }
     }
