@@ -21,14 +21,15 @@ public partial class Frm_提成设置 : FrmBaseFrame
             return;
         }
         string text = dgv_Main.Columns[e.ColumnIndex].Name;
-        if (text == "序号")
+        if (text == "col_状态")
         {
             return;
         }
-        // The 序号 column holds the same "X"/"#" change marker as 删除 in the staff grid.
-        if (getCellText(dgv_Main.Rows[e.RowIndex].Cells["序号"]) == "X")
+        // The col_状态 column's "*" marks an unchanged row (refresh_Dgv); the first edit turns it
+        // to "#", and the save writes every row that no longer reads "*".
+        if (getCellText(dgv_Main.Rows[e.RowIndex].Cells["col_状态"]) == "*")
         {
-            dgv_Main.Rows[e.RowIndex].Cells["序号"].Value = "#";
+            dgv_Main.Rows[e.RowIndex].Cells["col_状态"].Value = "#";
             if (!bl_是否修改)
             {
                 bl_是否修改 = true;
