@@ -320,6 +320,17 @@ namespace Tests
         }
 
         [Fact]
+        public void the_supplier_payable_detail_variant_lists_the_requested_suppliers_bills_and_no_other_suppliers()
+        {
+            int 供应商ID = Insert("供应商资料", "供应商ID", "(名称) values ('供J44')");
+            int 其他ID = Insert("供应商资料", "供应商ID", "(名称) values ('供J45')");
+            Assert.True(_db.ExecuteSQL("insert into t_Piao_In (票号, 日期, 供应商ID, 入库方式, 入库金额, 欠款额, 票状态) values ('CG44', '2026-01-02', " + 供应商ID + ", '采购入库', 30, 30, '已审核')"));
+            Assert.True(_db.ExecuteSQL("insert into t_Piao_In (票号, 日期, 供应商ID, 入库方式, 入库金额, 欠款额, 票状态) values ('CG45', '2026-01-02', " + 其他ID + ", '采购入库', 20, 20, '已审核')"));
+            System.Data.DataTable rows = new db_YingSF_rec().Select_供应商应付明细2(供应商ID.ToString()).Tables[0];
+            Assert.Equal(new[] { "CG44" }, rows.Rows.Cast<System.Data.DataRow>().Select(r => r["单据号"].ToString()).ToArray());
+        }
+
+        [Fact]
         public void a_supplier_payment_spread_over_two_purchase_bills_lowers_their_debt_and_the_cash()
         {
             // Two purchases of 200 and 100 on credit, approved from the in-stock editor.

@@ -243,7 +243,7 @@ namespace Parameters
 		public DataSet Select_供应商应付明细2(string str_供应商ID)
 		{
 			string sql = "SELECT *,-已付款 as 未收款 FROM [v_应收应付记录]";
-			sql = sql + " WHERE 类型='记录' and 供应商ID <>  " + str_供应商ID;
+			sql = sql + " WHERE 类型='记录' and 供应商ID =  " + str_供应商ID;
 			return dbFunction.GetDataSet(sql);
 		}
 
