@@ -155,6 +155,19 @@ namespace Tests
         }
 
         [Fact]
+        public void Switching_the_role_screen_to_its_operators_tab_lists_the_chosen_roles_operators()
+        {
+            using (RightManage.Frm_RoleRight rr = new RightManage.Frm_RoleRight())
+            {
+                // the role list maps its columns through hidden names, so the chosen role is set as the list would
+                rr.GetType().GetField("os_Roles1", All).SetValue(rr, new os_Role { isValid = true, objs = new[] { new o_Role { 角色ID = 1 } } });
+                rr.GetType().GetField("iNowPoint", All).SetValue(rr, 0);
+                ((DevComponents.DotNetBar.TabControl)Field(rr, "tab_Right")).SelectedTabIndex = 1;
+                Assert.Equal(new[] { "管理员" }, ((os_Operator)Field(rr, "os_Operator1")).objs.Select(o => o.姓名).ToArray());
+            }
+        }
+
+        [Fact]
         public void The_support_contacts_are_read_from_the_contact_files_element_1()
         {
             string file = Path.Combine(_folder.Dir, "联系方式.xml");

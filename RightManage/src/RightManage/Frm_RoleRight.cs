@@ -479,6 +479,7 @@ namespace RightManage
             this.tab_Right.Tabs.Add(this.tp_角色拥有的权限);
             this.tab_Right.Tabs.Add(this.tp_角色包含的操作员);
             this.tab_Right.Text = "tabControl1";
+            this.tab_Right.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(this.tab_Right_SelectedIndexChanged);
             // 
             // tabControlPanel1
             // 
