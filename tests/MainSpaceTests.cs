@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Frame;
@@ -250,6 +252,26 @@ namespace Tests
                 frm.Show();
                 Assert.Null(Field<DataGridView>(frm, "dgv_账套").DataSource);
             }
+        }
+
+        [Fact]
+        public void choosing_an_account_set_whose_database_cannot_be_opened_keeps_the_working_one_in_memory_and_in_the_settings_file()
+        {
+            Assert.True(global_Set.SaveAll_LocalSetting());
+            File.WriteAllText(Path.Combine(_folder.Dir, "DataBase", "坏帐套.db"), "not a database file, only text of some length to be read as its header");
+            using (Frm_帐套 frm = new Frm_帐套())
+            {
+                frm.Show();
+                DataTable books = new DataTable();
+                books.Columns.Add("name");
+                books.Rows.Add("坏帐套");
+                Field<DataGridView>(frm, "dgv_账套").DataSource = books;
+                Assert.Contains("对不起，连接数据库失败!", Answering(() => Click(frm, "btn_Ok_Click"))[0]);
+                Assert.Equal("HIS", global_Set.sIniDataBase);
+                Answering(frm.Close);
+            }
+            Assert.Equal("", global_Set.LoadAll_LocalSetting());
+            Assert.Equal("HIS", global_Set.sIniDataBase);
         }
 
         [Fact]

@@ -83,24 +83,27 @@ namespace MainSpace
 
         private void btn_Ok_Click(object sender, EventArgs e)
         {
-            string sName;
+            string sName, sOld;
 
             if (dgv_账套.CurrentRow == null) return;
 
             sName = dgv_账套.CurrentRow.Cells["帐套名称"].Value.ToString();
+            sOld = global_Set.sIniDataBase;
 
-            // Saved before the connection test, so the choice persists even if connecting fails.
+            // Set before the connection test, as local mode opens the file it names; a failed choice
+            // is taken back and only a connected one is saved.
             global_Set.sIniDataBase = sName;
-            global_Set.SaveAll_LocalSetting();
 
             _conMsg.sIniDataBase = sName;
 
             //连接
             if (!Check_Connect())
             {
+                global_Set.sIniDataBase = sOld;
                 this.DialogResult = DialogResult.Cancel;
                 return;
             }
+            global_Set.SaveAll_LocalSetting();
         }
 
         private void dgv_账套_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
