@@ -97,8 +97,8 @@ namespace MainSpace
                 string str周期 = Parameters.iniFile.ReadString(AA_Form_Name_All.STR_字段配置文件, "默认", "预警出库周期", "");
                 decimal d金额 = 0;
                 string str金额 = Parameters.iniFile.ReadString(AA_Form_Name_All.STR_字段配置文件, "默认", "预警出库金额", "");
-                // An empty or non-numeric amount setting throws here.
-                d金额 = Convert.ToDecimal(str金额);
+                // An empty amount setting leaves 0; a non-numeric one throws here.
+                if (str金额 != "") d金额 = Convert.ToDecimal(str金额);
                 DateTime dt起 = DateTime.Now.Date;
                 // Any period other than the listed ones leaves the start at today, so only today's
                 // outbound rows are checked.
