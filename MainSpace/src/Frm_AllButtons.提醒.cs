@@ -176,7 +176,7 @@ namespace MainSpace
                     string iStr = "";
                     if (btx.Equals("库存正常"))
                     {
-                        int i = db.BRC_DataCount("ora_state in ('在库','客户确认') and invalid_date < getdate()");
+                        int i = db.BRC_DataCount("ora_state in ('在库','客户确认') and invalid_date >= getdate()");
                         iStr = i.ToString();
                     }
                     if (btx.Equals("库存预警"))
