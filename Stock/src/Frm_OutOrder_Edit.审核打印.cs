@@ -99,12 +99,12 @@ namespace Stock
             }
 
             o_Piao_Out_Order oPiao = PiaoOutOrderQuery.get_data("a.PiaoChuID = " + HQueryCheck.isNullingInt(_oPiaoOutOrder).ToString());
-            oPiao.set_日期(oPiao.get_日期().Date);
             if (oPiao == null)
             {
                 MessageBox.Show("单据读取失败，请重新打开单据。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            oPiao.set_日期(oPiao.get_日期().Date);
             // Once saved, the order exists in storage, so an Add window is treated as Modify from
             // here on.
             if (HQueryCheck.isEquals(_WindowState, Const._FrmWindowState_Add))
