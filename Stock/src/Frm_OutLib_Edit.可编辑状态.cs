@@ -119,7 +119,7 @@ namespace Stock
                 {
                     continue;
                 }
-                int goodsId = Convert.ToInt32(row.Cells["库存总数"].Value);
+                int goodsId = Convert.ToInt32(row.Cells["商品ID"].Value);
                 if (goodsId < 1)
                 {
                     continue;
