@@ -160,6 +160,7 @@ namespace Stock
             }
 
             oSoldalix_Out.dec_出售价 = Convert.ToDecimal(row.Cells["销售价"].Value);
+            oSoldalix_Out.dec_成本价 = Convert.ToDecimal(row.Cells["进价"].Value);
             oSoldalix_Out.str_批次号 = getCellText(row.Cells["批次号"]);
             oSoldalix_Out.sum战略数量 = Convert.ToDecimal(row.Cells["销售数量"].Value);
 
