@@ -79,25 +79,26 @@ namespace Stock
             {
                 dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.None) - 1].DefaultCellStyle.BackColor = System.Drawing.Color.White;
             }
-            dgv_Main.Rows[dgv_Main.Rows.Add()].DefaultCellStyle.BackColor = System.Drawing.Color.Lavender;
+            int int_新行 = dgv_Main.Rows.Add();
+            dgv_Main.Rows[int_新行].DefaultCellStyle.BackColor = System.Drawing.Color.Lavender;
             // Id 0 marks a line not yet stored.
-            dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.None)].Cells["Id"].Value = 0;
-            dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.None)].Cells["InDate"].Value = System.DateTime.Now;
+            dgv_Main.Rows[int_新行].Cells["Id"].Value = 0;
+            dgv_Main.Rows[int_新行].Cells["InDate"].Value = System.DateTime.Now;
 
-            dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["FormerId"].Value = oGoods.GoodsCode;
-            dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["Former_Name_CHN"].Value = oGoods.Name_CHN;
-            dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["BarCode"].Value = oGoods.BarCode;
+            dgv_Main.Rows[int_新行].Cells["FormerId"].Value = oGoods.GoodsCode;
+            dgv_Main.Rows[int_新行].Cells["Former_Name_CHN"].Value = oGoods.Name_CHN;
+            dgv_Main.Rows[int_新行].Cells["BarCode"].Value = oGoods.BarCode;
 
-            dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["WarehouseNo"].Value = oNowLib.WarehouseId;
-            dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["Warehouse_Name_CHN"].Value = oNowLib.Warehouse_Name;
+            dgv_Main.Rows[int_新行].Cells["WarehouseNo"].Value = oNowLib.WarehouseId;
+            dgv_Main.Rows[int_新行].Cells["Warehouse_Name_CHN"].Value = oNowLib.Warehouse_Name;
             // Quotes are doubled so the id stays inside the SQL literal. A null id becomes "".
             Parameters.o_GoodsType o_GoodsType = (Parameters.o_GoodsType)Parameters.biz_Soldalix_KeeperManage.ReadOne("tGoodsType", "GoodsCode='" + ("" + oGoods.GoodsType_Id).Replace("'", "''") + "'");
             // With no type record found, the category cells stay empty.
             if (o_GoodsType != null)
             {
-                dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["BarCodeGoodsType"].Value = o_GoodsType.BarCode;
-                dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["GoodsTypeName"].Value = o_GoodsType.Name_CHN;
-                dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.Selected)].Cells["GoodsType"].Value = o_GoodsType.GoodsCode;
+                dgv_Main.Rows[int_新行].Cells["BarCodeGoodsType"].Value = o_GoodsType.BarCode;
+                dgv_Main.Rows[int_新行].Cells["GoodsTypeName"].Value = o_GoodsType.Name_CHN;
+                dgv_Main.Rows[int_新行].Cells["GoodsType"].Value = o_GoodsType.GoodsCode;
             }
         }
     }
