@@ -75,7 +75,7 @@ namespace Stock
 
             // Only the newest line stays Lavender. With the new-row placeholder last, minus 1 is
             // the previous real line.
-            if (dgv_Main.NewRowIndex >= 0)
+            if (dgv_Main.NewRowIndex > 0)
             {
                 dgv_Main.Rows[dgv_Main.Rows.GetLastRow(System.Windows.Forms.DataGridViewElementStates.None) - 1].DefaultCellStyle.BackColor = System.Drawing.Color.White;
             }
