@@ -244,7 +244,9 @@ namespace Stock
 
             if (editType == "修改")
             {
-                ret = oSoldalixTo.Find();
+                ret = biz_Soldalix_To.Modify(oSoldalixTo);
+                if (!ret)
+                    return false;
             }
 
             // Back to "键", so a later save skips this row unless it is edited again.
