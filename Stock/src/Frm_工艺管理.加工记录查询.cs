@@ -25,8 +25,6 @@ namespace Stock
             s[4] = "')";
             string filter = String.Concat(s);
 
-            filter += "   order by 加工日期 ";
-
             if (this.txt_品名或拼音码.Text.Trim() != "")
             {
                 // Doubling single quotes keeps a quote in the keyword from ending the like
@@ -34,6 +32,8 @@ namespace Stock
                 string 关键字 = this.txt_品名或拼音码.Text.Replace("'", "''");
                 filter += "   and (品名 like '%" + 关键字 + "%' or 拼音码 like '%" + 关键字 + "%')";
             }
+
+            filter += "   order by 加工日期 ";
 
             DataSet ds = new Parameters.db_Piao_Change().Start(filter);
             if (ds == null)
