@@ -102,49 +102,49 @@ namespace Stock
 
             if (tab_楼号.SelectedTab.Text == Name_A1)
             {
-                dgv.DataSource = get_A1值();
+                dgv.DataSource = get_A1值(sql_条件);
                 label_A1总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
             else if (tab_楼号.SelectedTab.Text == Name_A2)
             {
-                dgv.DataSource = get_A2值();
+                dgv.DataSource = get_A2值(sql_条件);
                 label_A2总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
             else if (tab_楼号.SelectedTab.Text == Name_A2_加工)
             {
-                dgv.DataSource = get_A2_加工值();
+                dgv.DataSource = get_A2_加工值(sql_条件);
                 label_A2_加工总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
             else if (tab_楼号.SelectedTab.Text == Name_A3)
             {
-                dgv.DataSource = get_A3值();
+                dgv.DataSource = get_A3值(sql_条件);
                 label_A3总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
             else if (tab_楼号.SelectedTab.Text == Name_B1)
             {
-                dgv.DataSource = get_B1值();
+                dgv.DataSource = get_B1值(sql_条件);
                 label_B1总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
             else if (tab_楼号.SelectedTab.Text == Name_B2)
             {
-                dgv.DataSource = get_B2值();
+                dgv.DataSource = get_B2值(sql_条件);
                 label_B2总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
             else if (tab_楼号.SelectedTab.Text == Name_B2_加工)
             {
-                dgv.DataSource = get_B2_加工值();
+                dgv.DataSource = get_B2_加工值(sql_条件);
                 label_B2_加工总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
             else if (tab_楼号.SelectedTab.Text == Name_B3)
             {
-                dgv.DataSource = get_B3值();
+                dgv.DataSource = get_B3值(sql_条件);
                 label_B3总数量.Text = dgv.Rows.Count.ToString();
                 return;
             }
