@@ -136,25 +136,25 @@ namespace Stock
             for (int j = 0; j < dgv_票明细.Rows.Count; j++)
             {
                 DataGridViewRow row = dgv_票明细.Rows[j];
-                int int_转换票ID = Function.Get_intNumber(row.Cells["Int_转换票ID"].Value);
+                int int_转换票ID = Function.Get_intNumber(row.Cells["转换票ID"].Value);
 
                 // The six str_ variables are shared across rows; get_帐信息 clears them on entry, so
                 // a record without account rows shows blanks, not the previous row's values.
                 get_帐信息(int_转换票ID, ds_原帐, ref str_原规格, ref str_原单位, ref str_原进价, ref str_原批号, ref str_原数量, ref str_原供应商);
-                row.Cells["原规格"].Value = str_原规格;
-                row.Cells["原单位"].Value = str_原单位;
-                row.Cells["原批号"].Value = str_原批号;
-                row.Cells["原进价"].Value = str_原进价;
-                row.Cells["原数量"].Value = str_原数量;
-                row.Cells["原供应商"].Value = str_原供应商;
+                row.Cells["前规格"].Value = str_原规格;
+                row.Cells["前单位"].Value = str_原单位;
+                row.Cells["前批号"].Value = str_原批号;
+                row.Cells["前进价"].Value = str_原进价;
+                row.Cells["前数量"].Value = str_原数量;
+                row.Cells["前供应商"].Value = str_原供应商;
 
                 get_帐信息(int_转换票ID, ds_转换帐, ref str_转换规格, ref str_转换单位, ref str_转换进价, ref str_转换批号, ref str_转换数量, ref str_转换供应商);
-                row.Cells["转换规格"].Value = str_转换规格;
-                row.Cells["转换单位"].Value = str_转换单位;
-                row.Cells["转换批号"].Value = str_转换批号;
-                row.Cells["转换进价"].Value = str_转换进价;
-                row.Cells["转换数量"].Value = str_转换数量;
-                row.Cells["转换供应商"].Value = str_转换供应商;
+                row.Cells["后规格"].Value = str_转换规格;
+                row.Cells["后单位"].Value = str_转换单位;
+                row.Cells["后批号"].Value = str_转换批号;
+                row.Cells["后进价"].Value = str_转换进价;
+                row.Cells["后数量"].Value = str_转换数量;
+                row.Cells["后供应商"].Value = str_转换供应商;
             }
 
             txt_拆分票合计.Text = "总数：" + this.dgv_票明细.Rows.Count.ToString();
