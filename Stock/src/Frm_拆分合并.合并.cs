@@ -20,14 +20,14 @@ namespace Stock
             if (this.dgv_Main.Rows.Count < 1) return;
             if (this.dgv_Main.CurrentRow == null) return;
 
-            int o = Function.Get_intNumber(this.dgv_Main.CurrentRow.Cells["Int_商品ID"].Value);
+            int o = Function.Get_intNumber(this.dgv_Main.CurrentRow.Cells["商品ID"].Value);
             if (o <= 0) return;
 
             // _商品ID is set before the stock and product checks, so it keeps this ID even when a
             // later check returns.
             _商品ID = o;
 
-            decimal 合并量 = Function.Get_decNumber(this.dgv_Main.CurrentRow.Cells["数量"].Value);
+            decimal 合并量 = Function.Get_decNumber(this.dgv_Main.CurrentRow.Cells["库存数量"].Value);
 
             // When negative stock is allowed, a zero or negative quantity still goes on to the
             // dialog.
