@@ -165,6 +165,20 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void purchase_order_query_writes_the_detail_totals_when_an_order_line_has_no_price()
+        {
+            int goods = NewGoods("J44无价");
+            int order = NewPurchaseOrder(NewSupplier("J44无价供"), goods, 3m, 4m);
+            Assert.True(Frame.Database.base_db.dbFunction.ExecuteSQL("update Soldalix_In_Order set 进价=NULL where 订单票ID=" + order));
+
+            using (FrmQ_采购订单查询 frm = new FrmQ_采购订单查询())
+            {
+                frm.Show();
+                Assert.StartsWith("返回行数：", Field<Control>(frm, "txt_明细合计").Text);
+            }
+        }
+
         private static o_Customer NewCustomer(string 名称)
         {
             o_Customer customer = new o_Customer();

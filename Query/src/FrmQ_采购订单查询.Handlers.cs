@@ -154,9 +154,8 @@ namespace Query
 
             for (int i = 0; i < this.dgv_全部明细.RowCount; i++)
             {
-                // An empty or DBNull 实付 cell makes decimal.Parse throw, after the grid is already
-                // bound but before the totals are written.
-                wValue = decimal.Parse(dgv_全部明细.Rows[i].Cells["实付"].Value.ToString());
+                // An empty or DBNull 实付 cell counts as 0, as in the 实付合计 below.
+                wValue = DataType.decimal_from_obj(dgv_全部明细.Rows[i].Cells["实付"].Value);
 
                 iCount_小计 += wValue;
             }
