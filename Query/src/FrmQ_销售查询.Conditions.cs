@@ -150,7 +150,7 @@ namespace Query
             {
                 if (txt_顾客.Text.Trim() != "")
                 {
-                    cond = cond.Replace("{?4}", _oCustomer.顾客ID.ToString());
+                    cond += " and 顾客ID=" + _oCustomer.顾客ID.ToString();
                 }
             }
 
@@ -254,7 +254,7 @@ namespace Query
 
             if (chk_顾客_采购明细.Checked)//如果有过滤顾客，就按该顾客显示
                 if (txt_顾客_采购明细.Text.Trim() != "")
-                    cond = cond.Replace("{?4}", _oCustomer.顾客ID.ToString());
+                    cond += " and 顾客ID=" + _oCustomer.顾客ID.ToString();
 
             if (txt_拼音码_销售明细.Text.Trim() != "")
             {
