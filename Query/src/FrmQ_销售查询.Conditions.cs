@@ -180,12 +180,12 @@ namespace Query
                         // chosen.
                         if (cb_仓库_票.Text != "仓库")
                         {
-                            cond = cond.Replace("{?3}", cb_仓库_票.SelectedValue.ToString());
+                            cond += " and H_ShopStock=" + cb_仓库_票.SelectedValue.ToString();
                         }
                     }
                     else
                     {
-                        cond = cond.Replace("{?3}", Frame.global_Set.LimitLibID.ToString());
+                        cond += " and H_ShopStock=" + Frame.global_Set.LimitLibID.ToString();
                     }
                 }
             }
