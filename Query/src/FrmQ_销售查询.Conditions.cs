@@ -208,7 +208,7 @@ namespace Query
                     break;
             }
 
-            cond = cond.Replace("{?5}", Query_销售单.getWhere());
+            cond += Query_销售单.getWhere();
 
             if (cb_票状态.SelectedItem != null)
             {
@@ -294,7 +294,7 @@ namespace Query
                     break;
             }
 
-            cond = cond.Replace("{?5}", Query_销售明细.getWhere());
+            cond += Query_销售明细.getWhere();
 
             if (cb_票明细状态.SelectedItem != null)
             {
