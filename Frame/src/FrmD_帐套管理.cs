@@ -309,7 +309,8 @@ namespace Frame
         public string _Closing_Err;
         //数据库路径（在预取得）
         string _sDatabasePath;
-        string _IniDBPath;
+        // The template book Ini.mdf/Ini_log.ldf is kept in the program's DataBase folder, as the local mode keeps its C_C.db.
+        string _IniDBPath = global_Set.AppStartPath + @"DataBase\";
         public bool is允许数据库管理;
 
         #endregion
