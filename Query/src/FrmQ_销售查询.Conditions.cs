@@ -150,7 +150,7 @@ namespace Query
             {
                 if (txt_顾客.Text.Trim() != "")
                 {
-                    cond = cond.Replace("{?4}", _oCustomer.顾客ID.ToString());
+                    cond += " and 顾客ID=" + _oCustomer.顾客ID.ToString();
                 }
             }
 
@@ -180,12 +180,12 @@ namespace Query
                         // chosen.
                         if (cb_仓库_票.Text != "仓库")
                         {
-                            cond = cond.Replace("{?3}", cb_仓库_票.SelectedValue.ToString());
+                            cond += " and H_ShopStock=" + cb_仓库_票.SelectedValue.ToString();
                         }
                     }
                     else
                     {
-                        cond = cond.Replace("{?3}", Frame.global_Set.LimitLibID.ToString());
+                        cond += " and H_ShopStock=" + Frame.global_Set.LimitLibID.ToString();
                     }
                 }
             }
@@ -208,7 +208,7 @@ namespace Query
                     break;
             }
 
-            cond = cond.Replace("{?5}", Query_销售单.getWhere());
+            cond += Query_销售单.getWhere();
 
             if (cb_票状态.SelectedItem != null)
             {
@@ -254,7 +254,7 @@ namespace Query
 
             if (chk_顾客_采购明细.Checked)//如果有过滤顾客，就按该顾客显示
                 if (txt_顾客_采购明细.Text.Trim() != "")
-                    cond = cond.Replace("{?4}", _oCustomer.顾客ID.ToString());
+                    cond += " and 顾客ID=" + _oCustomer.顾客ID.ToString();
 
             if (txt_拼音码_销售明细.Text.Trim() != "")
             {
@@ -294,7 +294,7 @@ namespace Query
                     break;
             }
 
-            cond = cond.Replace("{?5}", Query_销售明细.getWhere());
+            cond += Query_销售明细.getWhere();
 
             if (cb_票明细状态.SelectedItem != null)
             {
