@@ -58,9 +58,9 @@ namespace Stock
                 return;
             }
 
-            // Only orders still in state "完成" can be reverted. On any mismatch all three order
+            // Only orders still in state "已完成" can be reverted. On any mismatch all three order
             // lists are refreshed so the user sees the current state.
-            if (o票完成.State != "完成")
+            if (o票完成.State != "已完成")
             {
                 ("订单状态已经发生变化，当前状态为：" + o票完成.State).ShowMsg_Info();
                 refresh_List草稿();
