@@ -87,9 +87,8 @@ namespace Stock
             Pay();
 
             #region 清屏
-            // Totals are cleared whenever Pay returns.
-            txt_总金额.Text = "0";
-            txt_总数量.Text = "0";
+            // Totals are worked again from the lines on screen, so an unpaid ticket keeps its totals.
+            set_刷新合计();
             #endregion
         }
     }
