@@ -42,10 +42,9 @@ namespace Stock
                 #endregion
 
                 #region 检查是否存在售价为0
-                // A zero retail price blocks checkout only on rows already coloured red; a zero
-                // price on any other row passes. With price-edit rights, the cursor moves to the
-                // row so it can be fixed.
-                if (dDecimal_零售价 == 0 && aRow.DefaultCellStyle.BackColor == Color.Red)
+                // A zero retail price blocks checkout on every row whose background is not red.
+                // With price-edit rights, the cursor moves to the row so it can be fixed.
+                if (dDecimal_零售价 == 0 && aRow.DefaultCellStyle.BackColor != Color.Red)
                 {
                     if (_IsHave_修改销售价权 == true)
                     {
@@ -74,7 +73,7 @@ namespace Stock
                 {
                     continue;
                 }
-                // Zero is excluded here because zero prices are handled by the red-row check
+                // Zero is excluded here because zero prices are handled by the zero-price check
                 // above.
                 if (dDecimal_零售价 < dDecimal_批发价 && dDecimal_零售价 != 0)
                 {
