@@ -207,7 +207,7 @@ namespace Stock
         #region Save_PiaoSoldalix_销售订单(o_Piao_Out_Order oPiaoOutOrder, string SaveState)
         public string Save_PiaoSoldalix_销售订单(o_Piao_Out_Order oPiaoOutOrder, string SaveState)
         {
-            DataBase_Enterprise.EndTranScope(Frame.Database.base_db.dbFunction);
+            DataBase_Enterprise.BeginTranScope(Frame.Database.base_db.dbFunction);
 
             try
             {
