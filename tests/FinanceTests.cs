@@ -543,6 +543,17 @@ namespace Tests
         }
 
         [Fact]
+        public void a_supplier_name_typed_into_the_payment_list_keeps_its_capital_letters()
+        {
+            using (new Answer())
+            using (Frm_SupplierPay list = Open(new Frm_SupplierPay()))
+            {
+                Field<TextBox>(list, "txt_名称").Text = "SONY";
+                Assert.Equal("SONY", Field<TextBox>(list, "txt_名称").Text);
+            }
+        }
+
+        [Fact]
         public void A_sale_without_a_customer_opens_the_payment_dialog_and_shows_the_change()
         {
             // Debt allowed (the default) and no customer: the customer's own debt setting is not read.

@@ -17,7 +17,7 @@ namespace Common
         /// <returns></returns>
         public static string To_过滤特殊字符(string TextStr)
         {
-            TextStr = TextStr.Replace("S", ""); //去除特殊字符
+            TextStr = TextStr.Replace("\r\n", ""); //去除特殊字符
             TextStr = TextStr.Replace("_x000D__x000A_", ""); //去除特殊字符
             return TextStr;
         }

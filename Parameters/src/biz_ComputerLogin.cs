@@ -88,7 +88,7 @@ namespace Parameters
             {
                 obj1.是否上线 = 0;
                 obj1.退出时间 = System.DateTime.Now;
-                return Modify(obj1, "退出时间");
+                return Modify(obj1, "是否上线,退出时间");
             }
             // If no record exists at logout, an offline record is still inserted, with
             // DateTime.MinValue as its login time.

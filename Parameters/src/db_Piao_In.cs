@@ -394,7 +394,7 @@ namespace Parameters
         public DataSet SelectPiaoInfoByCond(string cond)
         {
 
-            string s = @"select * from [view_Piao_In(进货数据汇总)] ";
+            string s = @"select * from [view_Piao_In(进货数据汇总)] where [cond] ";
             s=s.Replace("[cond]", cond);
 
             return base_db.dbFunction.GetDataSet(s);
@@ -440,7 +440,7 @@ namespace Parameters
         /// <returns>返回记录集。供应商名称保留字段为空</returns>
         public DataSet selectPiaoSoldalixByCond(string cond)
         {
-            string s = @"select * from [View_Piao_In(进货明细报表)] ";
+            string s = @"select * from [View_Piao_In(进货明细报表)] where [cond] ";
             s = s.Replace("[cond]", cond);
 
             return base_db.dbFunction.GetDataSet(s);
