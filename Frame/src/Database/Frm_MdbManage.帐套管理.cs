@@ -258,6 +258,10 @@ namespace Frame.Database
             {
                 return;
             }
+            if (this.cb_数据库_备份还原.SelectedIndex < 0)
+            {
+                return;
+            }
             string srcFileName = this._BackUpPath + this.dgv_所有备份.CurrentRow.Cells["文件名"].Value.ToString();
             // The restore target is whichever set is chosen in the combo box, not the set the
             // backup was taken from.
